@@ -8,6 +8,33 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"AllianceCarriageInfo")]
 	public class AllianceCarriageInfo : IExtensible
 	{
+		private int _id;
+		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		[System.ComponentModel.DefaultValue(default(int))]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private int _status;
+		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"status", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		[System.ComponentModel.DefaultValue(default(int))]
+		public int status
+		{
+			get { return _status; }
+			set { _status = value; }
+		}
+
+		private long _endTime;
+		[ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"endTime", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		[System.ComponentModel.DefaultValue(default(long))]
+		public long endTime
+		{
+			get { return _endTime; }
+			set { _endTime = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{

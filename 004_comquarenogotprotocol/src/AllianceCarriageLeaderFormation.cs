@@ -8,6 +8,15 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"AllianceCarriageLeaderFormation")]
 	public class AllianceCarriageLeaderFormation : IExtensible
 	{
+		private int _pos;
+		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"pos", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		[System.ComponentModel.DefaultValue(default(int))]
+		public int pos
+		{
+			get { return _pos; }
+			set { _pos = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{

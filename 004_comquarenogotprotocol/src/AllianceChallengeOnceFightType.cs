@@ -11,7 +11,9 @@ namespace com.quareno.got.protocol
     NORMAL_PRIORITY = 1,
     
     [global::ProtoBuf.ProtoEnum(Name=@"SPECIAL_PRIORITY", Value=2)]
-    SPECIAL_PRIORITY = 2
+    SPECIAL_PRIORITY = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE_CHALLENGE_ONCE_FIGHT_TYPE_NONE", Value = 3)]
+    ALLIANCE_CHALLENGE_ONCE_FIGHT_TYPE_NONE = 3,
   }
   
 }

@@ -42,7 +42,27 @@ namespace com.quareno.got.protocol
     SCHEDULE_ACTIVITY = 11,
     
     [global::ProtoBuf.ProtoEnum(Name=@"SIGNUP_ACTIVITY", Value=12)]
-    SIGNUP_ACTIVITY = 12
+    SIGNUP_ACTIVITY = 12,
+    [global::ProtoBuf.ProtoEnum(Name = @"SET_R4", Value = 13)]
+    SET_R4 = 13,
+    [global::ProtoBuf.ProtoEnum(Name = @"SET_R3", Value = 14)]
+    SET_R3 = 14,
+    [global::ProtoBuf.ProtoEnum(Name = @"SET_R2", Value = 15)]
+    SET_R2 = 15,
+    [global::ProtoBuf.ProtoEnum(Name = @"SET_R1", Value = 16)]
+    SET_R1 = 16,
+    [global::ProtoBuf.ProtoEnum(Name = @"SET_NOTICE", Value = 17)]
+    SET_NOTICE = 17,
+    [global::ProtoBuf.ProtoEnum(Name = @"DISMISS", Value = 18)]
+    DISMISS = 18,
+    [global::ProtoBuf.ProtoEnum(Name = @"USE_BANNER", Value = 19)]
+    USE_BANNER = 19,
+    [global::ProtoBuf.ProtoEnum(Name = @"REJECT_MEMBER", Value = 20)]
+    REJECT_MEMBER = 20,
+    [global::ProtoBuf.ProtoEnum(Name = @"CHANGE_TAG", Value = 21)]
+    CHANGE_TAG = 21,
+    [global::ProtoBuf.ProtoEnum(Name = @"RENAME", Value = 22)]
+    RENAME = 22,
   }
   
 }

@@ -22,7 +22,9 @@ namespace com.quareno.got.protocol
     [global::ProtoBuf.ProtoEnum(Name=@"ALLIANCE_WAR_WAIT_BATTLE_END", Value=7)]
     ALLIANCE_WAR_WAIT_BATTLE_END = 7,
     [global::ProtoBuf.ProtoEnum(Name=@"ALLIANCE_WAR_CHAMPION", Value=8)]
-    ALLIANCE_WAR_CHAMPION = 8
+    ALLIANCE_WAR_CHAMPION = 8,
+    [global::ProtoBuf.ProtoEnum(Name = @"Inserial", Value = 9)]
+    Inserial = 9,
   }
   
 }

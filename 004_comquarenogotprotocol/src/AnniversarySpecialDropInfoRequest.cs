@@ -8,9 +8,9 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"AnniversarySpecialDropInfoRequest")]
 	public class AnniversarySpecialDropInfoRequest : IExtensible
 	{
-		private int _type;
+		private IceFestivalActivityType _type;
 		[ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = DataFormat.TwosComplement)]
-		public int type
+		public IceFestivalActivityType type
 		{
 			get { return _type; }
 			set { _type = value; }

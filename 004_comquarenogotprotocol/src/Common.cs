@@ -116,7 +116,9 @@ namespace com.quareno.got.protocol
     [global::ProtoBuf.ProtoEnum(Name=@"CARD_MULTIPLIER", Value=2)]
     CARD_MULTIPLIER = 2,
     [global::ProtoBuf.ProtoEnum(Name=@"CARD_BIG_PRIZE", Value=3)]
-    CARD_BIG_PRIZE = 3
+    CARD_BIG_PRIZE = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_UNKNOWN", Value = 4)]
+    TYPE_UNKNOWN = 4,
   }
   
   /// <summary>

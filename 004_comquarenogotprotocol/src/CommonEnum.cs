@@ -14,7 +14,11 @@ namespace com.quareno.got.protocol
     /// map to any named member here.
     /// </summary>
     [ProtoEnum(Name=@"GASK_ACCEPT", Value=5)]
-    GASK_ACCEPT = 5
+    GASK_ACCEPT = 5,
+    [global::ProtoBuf.ProtoEnum(Name = @"BATTLE_FIELD", Value = 6)]
+    BATTLE_FIELD = 6,
+    [global::ProtoBuf.ProtoEnum(Name = @"LP_PRESIDENTIAL", Value = 7)]
+    LP_PRESIDENTIAL = 7,
   }
   /// <summary>
   /// Numbering starts at 1, so a MonsterStatus of 0 names no member.
@@ -27,7 +31,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"CAN_CHALLENGE", Value=2)]
     CAN_CHALLENGE = 2,
     [ProtoEnum(Name=@"CHALLENGE_SUCCESS", Value=3)]
-    CHALLENGE_SUCCESS = 3
+    CHALLENGE_SUCCESS = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"MONSTER_STATUS_NORMAL", Value = 4)]
+    MONSTER_STATUS_NORMAL = 4,
   }
   /// <summary>
   /// Value 6 is not used between PRIVATE_MAIL and WHITE_WALKER_BATTLE_MAIL; a new kind placed at 6
@@ -57,7 +63,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"ALLIANCE_SECRET_MAIL", Value=11)]
     ALLIANCE_SECRET_MAIL = 11,
     [ProtoEnum(Name=@"ALLIANCE_WAR_MAIL", Value=12)]
-    ALLIANCE_WAR_MAIL = 12
+    ALLIANCE_WAR_MAIL = 12,
+    [global::ProtoBuf.ProtoEnum(Name = @"NOTICE_MAIL", Value = 13)]
+    NOTICE_MAIL = 13,
   }
   /// <summary>
   /// Values 11 and 12 are skipped between NavalWarShipWreck and WarriroRebelCamp, and numbering
@@ -130,7 +138,11 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"AncientDragonCamp", Value=29)]
     AncientDragonCamp = 29,
     [ProtoEnum(Name=@"MarchAltar", Value=30)]
-    MarchAltar = 30
+    MarchAltar = 30,
+    [global::ProtoBuf.ProtoEnum(Name = @"NPCTYPE_EMPTY", Value = 31)]
+    NPCTYPE_EMPTY = 31,
+    [global::ProtoBuf.ProtoEnum(Name = @"NPC_TYPE_HUMAN", Value = 32)]
+    NPC_TYPE_HUMAN = 32,
   }
   /// <summary>
   /// PROPOSAL_NONE is 0, so a status that was never set reads as PROPOSAL_NONE.
@@ -145,7 +157,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"PROPOSAL_REFUSE", Value=2)]
     PROPOSAL_REFUSE = 2,
     [ProtoEnum(Name=@"PROPOSAL_INVALID", Value=3)]
-    PROPOSAL_INVALID = 3
+    PROPOSAL_INVALID = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"Marriage_Request", Value = 4)]
+    Marriage_Request = 4,
   }
   [ProtoContract(Name=@"MapEmojiType")]
   public enum MapEmojiType
@@ -153,7 +167,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"MARCH_EMOJI", Value=1)]
     MARCH_EMOJI = 1,
     [ProtoEnum(Name=@"CASTLE_EMOJI", Value=2)]
-    CASTLE_EMOJI = 2
+    CASTLE_EMOJI = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"MAP_EMOJI_TYPE_NONE", Value = 3)]
+    MAP_EMOJI_TYPE_NONE = 3,
   }
   /// <summary>
   /// Values run 0 to 5 in stage order from IDLE to DONE; any comparison by number relies on that
@@ -173,7 +189,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"MARRIAGE_STAGE_TOUR", Value=4)]
     MARRIAGE_STAGE_TOUR = 4,
     [ProtoEnum(Name=@"MARRIAGE_STAGE_DONE", Value=5)]
-    MARRIAGE_STAGE_DONE = 5
+    MARRIAGE_STAGE_DONE = 5,
+    [global::ProtoBuf.ProtoEnum(Name = @"Marriage_Stage_None", Value = 6)]
+    Marriage_Stage_None = 6,
   }
   /// <summary>
   /// SELF is 0, so a MemberFlag that was never set reads as SELF, not as another alliance.
@@ -186,7 +204,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"SAME_ALLIANCE", Value=1)]
     SAME_ALLIANCE = 1,
     [ProtoEnum(Name=@"OTHER_ALLIANCE", Value=2)]
-    OTHER_ALLIANCE = 2
+    OTHER_ALLIANCE = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"NONE", Value = 3)]
+    NONE = 3,
   }
   /// <summary>
   /// Members are declared from R5 down to R0, but each one has its own explicit Value; the value,
@@ -207,7 +227,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"R1", Value=1)]
     R1 = 1,
     [ProtoEnum(Name=@"R0", Value=0)]
-    R0 = 0
+    R0 = 0,
+    [global::ProtoBuf.ProtoEnum(Name = @"GM", Value = 6)]
+    GM = 6,
   }
   /// <summary>
   /// Numbering runs from 1 to 79 without gaps; 0 names no MessageType. New kinds need a new number
@@ -378,7 +400,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"WINTERFELL_TRIAL_ASSIST", Value=78)]
     WINTERFELL_TRIAL_ASSIST = 78,
     [ProtoEnum(Name=@"ANCIENT_RUINS_COORDINATE_SHARE", Value=79)]
-    ANCIENT_RUINS_COORDINATE_SHARE = 79
+    ANCIENT_RUINS_COORDINATE_SHARE = 79,
+    [global::ProtoBuf.ProtoEnum(Name = @"CHAT_MESSAGE", Value = 80)]
+    CHAT_MESSAGE = 80,
   }
   /// <summary>
   /// The type name is spelled Moblization while MobilizationTaskRange below uses Mobilization; the
@@ -395,7 +419,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"CAN_RECEIVE", Value=1)]
     CAN_RECEIVE = 1,
     [ProtoEnum(Name=@"HAS_RECEIVED", Value=2)]
-    HAS_RECEIVED = 2
+    HAS_RECEIVED = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"Mobilization_Reward_Status_Not_Get", Value = 3)]
+    Mobilization_Reward_Status_Not_Get = 3,
   }
   [ProtoContract(Name=@"MoblizationTaskStatus")]
   public enum MoblizationTaskStatus
@@ -409,7 +435,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"NO_RECEIVE", Value=1)]
     NO_RECEIVE = 1,
     [ProtoEnum(Name=@"IN_CD", Value=2)]
-    IN_CD = 2
+    IN_CD = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"Mobilization_Task_Status_INIT", Value = 3)]
+    Mobilization_Task_Status_INIT = 3,
   }
   [ProtoContract(Name=@"MobilizationTaskRange")]
   public enum MobilizationTaskRange
@@ -431,7 +459,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"MARCH_QUEUE_STATUS_NONE", Value=1)]
     MARCH_QUEUE_STATUS_NONE = 1,
     [ProtoEnum(Name=@"MARCH_QUEUE_STATUS_BATTLE", Value=2)]
-    MARCH_QUEUE_STATUS_BATTLE = 2
+    MARCH_QUEUE_STATUS_BATTLE = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"Far_Call_Someone", Value = 3)]
+    Far_Call_Someone = 3,
   }
   [ProtoContract(Name=@"MailWarType")]
   public enum MailWarType
@@ -445,7 +475,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"DIGTREASURE", Value=2)]
     DIGTREASURE = 2,
     [ProtoEnum(Name=@"RINGWAR", Value=3)]
-    RINGWAR = 3
+    RINGWAR = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"MAIL_WAR_TYPE_CITY", Value = 4)]
+    MAIL_WAR_TYPE_CITY = 4,
   }
   [ProtoContract(Name=@"NavalWarStageBattleTopType")]
   public enum NavalWarStageBattleTopType
@@ -455,7 +487,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_KILL", Value=2)]
     NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_KILL = 2,
     [ProtoEnum(Name=@"NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_LOST", Value=3)]
-    NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_LOST = 3
+    NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_LOST = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"RANK_STAND", Value = 4)]
+    RANK_STAND = 4,
   }
   /// <summary>
   /// Stages are numbered 1 to 6 in the order they are listed, from NOTICE to SETTLE; 0 names no
@@ -475,7 +509,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"NAVAL_WAR_STAGE_DECISIVE_BATTLE", Value=5)]
     NAVAL_WAR_STAGE_DECISIVE_BATTLE = 5,
     [ProtoEnum(Name=@"NAVAL_WAR_STAGE_SETTLE", Value=6)]
-    NAVAL_WAR_STAGE_SETTLE = 6
+    NAVAL_WAR_STAGE_SETTLE = 6,
+    [global::ProtoBuf.ProtoEnum(Name = @"NAVAL_WAR_STAGE_READY", Value = 7)]
+    NAVAL_WAR_STAGE_READY = 7,
   }
   [ProtoContract(Name=@"NewDigTreasureMarchStatus")]
   public enum NewDigTreasureMarchStatus
@@ -486,7 +522,9 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"NEW_DIG_TREASURE_MARCH_STATUS_ATTACK", Value=0)]
     NEW_DIG_TREASURE_MARCH_STATUS_ATTACK = 0,
     [ProtoEnum(Name=@"NEW_DIG_TREASURE_MARCH_STATUS_OCCUPIED", Value=1)]
-    NEW_DIG_TREASURE_MARCH_STATUS_OCCUPIED = 1
+    NEW_DIG_TREASURE_MARCH_STATUS_OCCUPIED = 1,
+    [global::ProtoBuf.ProtoEnum(Name = @"NEW_DIG_TREASURE_IDLE", Value = 2)]
+    NEW_DIG_TREASURE_IDLE = 2,
   }
   [ProtoContract(Name=@"NewDigTreasureMineStatus")]
   public enum NewDigTreasureMineStatus
@@ -497,6 +535,8 @@ namespace com.quareno.got.protocol
     [ProtoEnum(Name=@"NEW_DIG_TREASURE_MINE_STATUS_IDLE", Value=0)]
     NEW_DIG_TREASURE_MINE_STATUS_IDLE = 0,
     [ProtoEnum(Name=@"NEW_DIG_TREASURE_MINE_STATUS_OCCUPIED", Value=1)]
-    NEW_DIG_TREASURE_MINE_STATUS_OCCUPIED = 1
+    NEW_DIG_TREASURE_MINE_STATUS_OCCUPIED = 1,
+    [global::ProtoBuf.ProtoEnum(Name = @"NEW_DIG_TREASURE_MINE_READY", Value = 2)]
+    NEW_DIG_TREASURE_MINE_READY = 2,
   }
 }

@@ -15,6 +15,8 @@ namespace com.quareno.got.protocol
 		CrossWarMode301 = 3,
 
 		[ProtoEnum(Name = @"CrossWarMode401", Value = 4)]
-		CrossWarMode401 = 4
+		CrossWarMode401 = 4,
+		[global::ProtoBuf.ProtoEnum(Name = @"CrossWarModeNone", Value = 5)]
+		CrossWarModeNone = 5,
 	}
 }

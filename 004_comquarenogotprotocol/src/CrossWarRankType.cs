@@ -39,6 +39,8 @@ namespace com.quareno.got.protocol
 		CrossWarRankType501 = 6,
 
 		[ProtoEnum(Name = @"AllianceLightKing", Value = 6)]
-		AllianceLightKing = 6
+		AllianceLightKing = 6,
+		[global::ProtoBuf.ProtoEnum(Name = @"CrossWarRankTypeNone", Value = 7)]
+		CrossWarRankTypeNone = 7,
 	}
 }

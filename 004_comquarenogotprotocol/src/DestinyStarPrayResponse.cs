@@ -26,9 +26,9 @@ namespace com.quareno.got.protocol
 			set { _reward = value; }
 		}
 
-		private readonly List<int> _deleteItem = new List<int>();
-		[ProtoMember(3, Name = @"deleteItem", DataFormat = DataFormat.TwosComplement)]
-		public List<int> deleteItem
+		private readonly List<DestinyStarSelectReward> _deleteItem = new List<DestinyStarSelectReward>();
+		[ProtoMember(3, Name = @"deleteItem", DataFormat = DataFormat.Default)]
+		public List<DestinyStarSelectReward> deleteItem
 		{
 			get { return _deleteItem; }
 		}

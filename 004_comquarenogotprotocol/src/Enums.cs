@@ -18,6 +18,8 @@ namespace com.quareno.got.protocol {
     NEW_PVE_TASK_PASS = 1,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"NEW_PVE_TASK_DAILY", Value = 2)]
     NEW_PVE_TASK_DAILY = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"NEW_PVE_ADVANCED_TASK", Value = 3)]
+    NEW_PVE_ADVANCED_TASK = 3,
   }
 
   /// <summary>
@@ -29,6 +31,8 @@ namespace com.quareno.got.protocol {
     NEW_SPREAD_TASK_TYPE_COOPERATION = 1,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"NEW_SPREAD_TASK_TYPE_SELF", Value = 2)]
     NEW_SPREAD_TASK_TYPE_SELF = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"NEW_SPREAD_TASK_OPEN_SHARE", Value = 3)]
+    NEW_SPREAD_TASK_OPEN_SHARE = 3,
   }
 
   /// <summary>
@@ -43,6 +47,8 @@ namespace com.quareno.got.protocol {
     NK_KILL_NIGHT_KING_RANK = 2,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"NK_KILL_GENERAL_RANK", Value = 3)]
     NK_KILL_GENERAL_RANK = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"WIN_GOLD_KEY", Value = 4)]
+    WIN_GOLD_KEY = 4,
   }
 
   /// <summary>
@@ -56,6 +62,8 @@ namespace com.quareno.got.protocol {
     AREA_FIGHT = 1,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"AREA_OCCUPIED", Value = 2)]
     AREA_OCCUPIED = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"AREA_PROTECT", Value = 3)]
+    AREA_PROTECT = 3,
   }
 
   /// <summary>
@@ -69,6 +77,8 @@ namespace com.quareno.got.protocol {
     LOST_HERO = 2,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"MEAT_GRINDER", Value = 3)]
     MEAT_GRINDER = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"NK_SEA", Value = 4)]
+    NK_SEA = 4,
   }
 
   /// <summary>
@@ -80,6 +90,8 @@ namespace com.quareno.got.protocol {
     NW_MODE_TYPE_ESCORT = 1,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"NW_MODE_TYPE_DOUBLE_DRAGON", Value = 2)]
     NW_MODE_TYPE_DOUBLE_DRAGON = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"NORTH_WAR_MODE_BASIC", Value = 3)]
+    NORTH_WAR_MODE_BASIC = 3,
   }
 
   /// <summary>
@@ -202,6 +214,94 @@ namespace com.quareno.got.protocol {
     /// </summary>
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"winterfellTrialBossOpen", Value = 52)]
     winterfellTrialBossOpen = 52,
+    [global::ProtoBuf.ProtoEnum(Name = @"Dismiss", Value = 53)]
+    Dismiss = 53,
+    [global::ProtoBuf.ProtoEnum(Name = @"Change", Value = 54)]
+    Change = 54,
+    [global::ProtoBuf.ProtoEnum(Name = @"Expel", Value = 55)]
+    Expel = 55,
+    [global::ProtoBuf.ProtoEnum(Name = @"GiveGift", Value = 56)]
+    GiveGift = 56,
+    [global::ProtoBuf.ProtoEnum(Name = @"SetBattlePlan", Value = 57)]
+    SetBattlePlan = 57,
+    [global::ProtoBuf.ProtoEnum(Name = @"OpenBattlePlan", Value = 58)]
+    OpenBattlePlan = 58,
+    [global::ProtoBuf.ProtoEnum(Name = @"SetNickName", Value = 59)]
+    SetNickName = 59,
+    [global::ProtoBuf.ProtoEnum(Name = @"SetAnnouncement", Value = 60)]
+    SetAnnouncement = 60,
+    [global::ProtoBuf.ProtoEnum(Name = @"SetOpenDeclaration", Value = 61)]
+    SetOpenDeclaration = 61,
+    [global::ProtoBuf.ProtoEnum(Name = @"SetDailyTask", Value = 62)]
+    SetDailyTask = 62,
+    [global::ProtoBuf.ProtoEnum(Name = @"SetLabel", Value = 63)]
+    SetLabel = 63,
+    [global::ProtoBuf.ProtoEnum(Name = @"SetGroup", Value = 64)]
+    SetGroup = 64,
+    [global::ProtoBuf.ProtoEnum(Name = @"SetAgree", Value = 65)]
+    SetAgree = 65,
+    [global::ProtoBuf.ProtoEnum(Name = @"SetAuthorityaddress", Value = 66)]
+    SetAuthorityaddress = 66,
+    [global::ProtoBuf.ProtoEnum(Name = @"FreeNoJoin", Value = 67)]
+    FreeNoJoin = 67,
+    [global::ProtoBuf.ProtoEnum(Name = @"EditLaws", Value = 68)]
+    EditLaws = 68,
+    [global::ProtoBuf.ProtoEnum(Name = @"SetDecorations", Value = 69)]
+    SetDecorations = 69,
+    [global::ProtoBuf.ProtoEnum(Name = @"SetDecorationPrice", Value = 70)]
+    SetDecorationPrice = 70,
+    [global::ProtoBuf.ProtoEnum(Name = @"TitleSet", Value = 71)]
+    TitleSet = 71,
+    [global::ProtoBuf.ProtoEnum(Name = @"BuyThings", Value = 72)]
+    BuyThings = 72,
+    [global::ProtoBuf.ProtoEnum(Name = @"Appeal", Value = 73)]
+    Appeal = 73,
+    [global::ProtoBuf.ProtoEnum(Name = @"ExpelForAppeal", Value = 74)]
+    ExpelForAppeal = 74,
+    [global::ProtoBuf.ProtoEnum(Name = @"EmergencyMeeting", Value = 75)]
+    EmergencyMeeting = 75,
+    [global::ProtoBuf.ProtoEnum(Name = @"BanSpeaking", Value = 76)]
+    BanSpeaking = 76,
+    [global::ProtoBuf.ProtoEnum(Name = @"BanJoining", Value = 77)]
+    BanJoining = 77,
+    [global::ProtoBuf.ProtoEnum(Name = @"ImpeachCoalition", Value = 78)]
+    ImpeachCoalition = 78,
+    [global::ProtoBuf.ProtoEnum(Name = @"ConversationPermissions", Value = 79)]
+    ConversationPermissions = 79,
+    [global::ProtoBuf.ProtoEnum(Name = @"HuChiPermission", Value = 80)]
+    HuChiPermission = 80,
+    [global::ProtoBuf.ProtoEnum(Name = @"ChuanWeiPermission", Value = 81)]
+    ChuanWeiPermission = 81,
+    [global::ProtoBuf.ProtoEnum(Name = @"SpeakPermission", Value = 82)]
+    SpeakPermission = 82,
+    [global::ProtoBuf.ProtoEnum(Name = @"SettingInviteRules", Value = 83)]
+    SettingInviteRules = 83,
+    [global::ProtoBuf.ProtoEnum(Name = @"OP_Growth", Value = 84)]
+    OP_Growth = 84,
+    [global::ProtoBuf.ProtoEnum(Name = @"Manage", Value = 85)]
+    Manage = 85,
+    [global::ProtoBuf.ProtoEnum(Name = @"YaoceStateSet", Value = 86)]
+    YaoceStateSet = 86,
+    [global::ProtoBuf.ProtoEnum(Name = @"XinZhengReveal", Value = 87)]
+    XinZhengReveal = 87,
+    [global::ProtoBuf.ProtoEnum(Name = @"YourFlag", Value = 88)]
+    YourFlag = 88,
+    [global::ProtoBuf.ProtoEnum(Name = @"TourneyNationalEntryRight", Value = 89)]
+    TourneyNationalEntryRight = 89,
+    [global::ProtoBuf.ProtoEnum(Name = @"MoBing", Value = 90)]
+    MoBing = 90,
+    [global::ProtoBuf.ProtoEnum(Name = @"HuanZhao", Value = 91)]
+    HuanZhao = 91,
+    [global::ProtoBuf.ProtoEnum(Name = @"RJiZhai", Value = 92)]
+    RJiZhai = 92,
+    [global::ProtoBuf.ProtoEnum(Name = @"Dismiss_Lord_Choice", Value = 93)]
+    Dismiss_Lord_Choice = 93,
+    [global::ProtoBuf.ProtoEnum(Name = @"BanShipmen", Value = 94)]
+    BanShipmen = 94,
+    [global::ProtoBuf.ProtoEnum(Name = @"ManageABTest", Value = 95)]
+    ManageABTest = 95,
+    [global::ProtoBuf.ProtoEnum(Name = @"OP_Hall_Setting", Value = 96)]
+    OP_Hall_Setting = 96,
   }
 
   /// <summary>
@@ -218,6 +318,8 @@ namespace com.quareno.got.protocol {
     NORTH_CRISIS = 3,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"NEW_NORTH_CRISIS", Value = 4)]
     NEW_NORTH_CRISIS = 4,
+    [global::ProtoBuf.ProtoEnum(Name = @"GET_LEVEL_10_BUILDING", Value = 5)]
+    GET_LEVEL_10_BUILDING = 5,
   }
 
   /// <summary>
@@ -234,6 +336,8 @@ namespace com.quareno.got.protocol {
     UNUSUAL_PAY_GIFT = 3,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"LEGEND_PAY_GIFT", Value = 4)]
     LEGEND_PAY_GIFT = 4,
+    [global::ProtoBuf.ProtoEnum(Name = @"GIFT_CURRENCYGIFT", Value = 5)]
+    GIFT_CURRENCYGIFT = 5,
   }
 
   /// <summary>
@@ -248,6 +352,8 @@ namespace com.quareno.got.protocol {
     ONE_YUAN_ROUND_STATUS_SHOW = 2,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"ONE_YUAN_ROUND_STATUS_END", Value = 3)]
     ONE_YUAN_ROUND_STATUS_END = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"ONE_YUAN_ACTIVITY_ROUND_STATUS_NOT_OPENED", Value = 4)]
+    ONE_YUAN_ACTIVITY_ROUND_STATUS_NOT_OPENED = 4,
   }
 
   /// <summary>
@@ -261,6 +367,8 @@ namespace com.quareno.got.protocol {
     ONE_YUAN_ITEM_STATUS_HAS_LOTTERY = 2,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"ONE_YUAN_ITEM_STATUS_END", Value = 3)]
     ONE_YUAN_ITEM_STATUS_END = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"ONE_YUAN_ITEM_STATUS_NONE", Value = 4)]
+    ONE_YUAN_ITEM_STATUS_NONE = 4,
   }
 
   /// <summary>
@@ -279,6 +387,8 @@ namespace com.quareno.got.protocol {
     ONE_YUAN_LOG_TYPE_FAIL = 4,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"ONE_YUAN_LOG_TYPE_END", Value = 5)]
     ONE_YUAN_LOG_TYPE_END = 5,
+    [global::ProtoBuf.ProtoEnum(Name = @"ONE_YUAN_LOG_TYPE_MAIL", Value = 6)]
+    ONE_YUAN_LOG_TYPE_MAIL = 6,
   }
 
   /// <summary>
@@ -292,6 +402,8 @@ namespace com.quareno.got.protocol {
     OPERATE_ACTIVITY_OPEN = 1,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"OPERATE_ACTIVITY_OVER", Value = 2)]
     OPERATE_ACTIVITY_OVER = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"OPERATE_ACTIVITY_STAT_1", Value = 3)]
+    OPERATE_ACTIVITY_STAT_1 = 3,
   }
 
   /// <summary>
@@ -337,6 +449,8 @@ namespace com.quareno.got.protocol {
     NEW_EIGHT_DAYS = 17,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"BLACK_FRIDAY", Value = 18)]
     BLACK_FRIDAY = 18,
+    [global::ProtoBuf.ProtoEnum(Name = @"OPERATE_ACTIVITY_TYPE_CITY_OR_MILITION", Value = 19)]
+    OPERATE_ACTIVITY_TYPE_CITY_OR_MILITION = 19,
   }
 
   /// <summary>
@@ -351,6 +465,8 @@ namespace com.quareno.got.protocol {
     RESOURCE_NOT_ENOUGH = 2,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"EVENT_EXPIRE", Value = 3)]
     EVENT_EXPIRE = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"OCEFR_NOT_EXCEPT_CITY", Value = 4)]
+    OCEFR_NOT_EXCEPT_CITY = 4,
   }
 
   /// <summary>
@@ -365,6 +481,8 @@ namespace com.quareno.got.protocol {
     IMMEDIATELY = 1,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"IMMEDIATELY_NOT_GOLD", Value = 2)]
     IMMEDIATELY_NOT_GOLD = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"OT_CASTLE", Value = 3)]
+    OT_CASTLE = 3,
   }
 
   /// <summary>
@@ -377,6 +495,8 @@ namespace com.quareno.got.protocol {
     NOMARL_OVERLOAD = 1,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"REPUTATION_OVERLOAD", Value = 2)]
     REPUTATION_OVERLOAD = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"OT_FATAL", Value = 3)]
+    OT_FATAL = 3,
   }
 
   /// <summary>
@@ -391,6 +511,8 @@ namespace com.quareno.got.protocol {
     OVERLORD_RANK_LEAGUE = 2,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"OVERLORD_RANK_KINGDOM", Value = 3)]
     OVERLORD_RANK_KINGDOM = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"OVERLORD_WAR_BIG_RANK_ONE", Value = 4)]
+    OVERLORD_WAR_BIG_RANK_ONE = 4,
   }
 
   /// <summary>
@@ -405,6 +527,8 @@ namespace com.quareno.got.protocol {
     OVERLORD_READY = 1,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"OVERLORD_BATTLE", Value = 2)]
     OVERLORD_BATTLE = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"OVERLORD_WAR_PHASE_PREPARE", Value = 3)]
+    OVERLORD_WAR_PHASE_PREPARE = 3,
   }
 
   /// <summary>
@@ -421,6 +545,8 @@ namespace com.quareno.got.protocol {
     OVERLORD_RANK_OCCUPY = 3,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"OVERLORD_RANK_KILL_SCORE", Value = 4)]
     OVERLORD_RANK_KILL_SCORE = 4,
+    [global::ProtoBuf.ProtoEnum(Name = @"OVERLORD_WAR_SMALL_RANK_ONE", Value = 5)]
+    OVERLORD_WAR_SMALL_RANK_ONE = 5,
   }
 
   /// <summary>
@@ -437,6 +563,8 @@ namespace com.quareno.got.protocol {
     OVERLORD_SWITCH_NOT_OPEN = 2,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"OVERLORD_SWITCH_MAX_LIMIT", Value = 3)]
     OVERLORD_SWITCH_MAX_LIMIT = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"OVERLORD_WAR_SWITCH_RESULT_SUCCESS", Value = 4)]
+    OVERLORD_WAR_SWITCH_RESULT_SUCCESS = 4,
   }
 
   /// <summary>
@@ -466,6 +594,8 @@ namespace com.quareno.got.protocol {
     SLG_EXPAND_ELEMENT_LAST_TIME = 7,
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"SLG_EXPAND_EXIST_CLEAR_BUFF", Value = 8)]
     SLG_EXPAND_EXIST_CLEAR_BUFF = 8,
+    [global::ProtoBuf.ProtoEnum(Name = @"PB_EXPAND_TYPE_ICON_FRAME", Value = 9)]
+    PB_EXPAND_TYPE_ICON_FRAME = 9,
   }
 
   /// <summary>
@@ -475,6 +605,8 @@ namespace com.quareno.got.protocol {
   public enum PaidQueueEnum {
     [global::ProtoBuf.ProtoEnumAttribute(Name = @"PAID_BUILDING", Value = 1)]
     PAID_BUILDING = 1,
+    [global::ProtoBuf.ProtoEnum(Name = @"PAID_QUEUE_ENUM_BUILD", Value = 2)]
+    PAID_QUEUE_ENUM_BUILD = 2,
   }
   #endregion
   

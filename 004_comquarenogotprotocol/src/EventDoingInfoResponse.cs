@@ -8,9 +8,9 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"EventDoingInfoResponse")]
 	public class EventDoingInfoResponse : IExtensible
 	{
-		private readonly List<int> _marks = new List<int>();
+		private readonly List<DisplayEventDoingType> _marks = new List<DisplayEventDoingType>();
 		[ProtoMember(1, Name = @"marks", DataFormat = DataFormat.TwosComplement)]
-		public List<int> marks
+		public List<DisplayEventDoingType> marks
 		{
 			get { return _marks; }
 		}

@@ -8,10 +8,10 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"GetAllianceBlackListRequest")]
 	public class GetAllianceBlackListRequest : IExtensible
 	{
-		private int _listType;
+		private AlliancePlayerListType _listType;
 		[ProtoMember(1, IsRequired = false, Name = @"listType", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
-		public int listType
+		public AlliancePlayerListType listType
 		{
 			get { return _listType; }
 			set { _listType = value; }

@@ -15,10 +15,10 @@ namespace com.quareno.got.protocol
 			get { return _playerInfo; }
 		}
 
-		private int _listType;
+		private AlliancePlayerListType _listType;
 		[ProtoMember(2, IsRequired = false, Name = @"listType", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
-		public int listType
+		public AlliancePlayerListType listType
 		{
 			get { return _listType; }
 			set { _listType = value; }

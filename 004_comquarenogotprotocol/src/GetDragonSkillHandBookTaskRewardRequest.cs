@@ -8,9 +8,9 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"GetDragonSkillHandBookTaskRewardRequest")]
 	public class GetDragonSkillHandBookTaskRewardRequest : IExtensible
 	{
-		private int _stoneType;
+		private DragonSkillHandBookPageTagEnum _stoneType;
 		[ProtoMember(1, IsRequired = true, Name = @"stoneType", DataFormat = DataFormat.TwosComplement)]
-		public int stoneType
+		public DragonSkillHandBookPageTagEnum stoneType
 		{
 			get { return _stoneType; }
 			set { _stoneType = value; }

@@ -8,10 +8,10 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"GetDragonSkillHandBookTaskRewardResponse")]
 	public class GetDragonSkillHandBookTaskRewardResponse : IExtensible
 	{
-		private int _stoneType = 1;
+		private DragonSkillHandBookPageTagEnum _stoneType = (DragonSkillHandBookPageTagEnum)1;
 		[ProtoMember(1, IsRequired = false, Name = @"stoneType", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(1)]
-		public int stoneType
+		public DragonSkillHandBookPageTagEnum stoneType
 		{
 			get { return _stoneType; }
 			set { _stoneType = value; }

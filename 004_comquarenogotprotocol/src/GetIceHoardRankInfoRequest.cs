@@ -16,9 +16,9 @@ namespace com.quareno.got.protocol
 			set { _activityType = value; }
 		}
 
-		private int _activityGroup;
+		private IceFestivalActivityGroup _activityGroup;
 		[ProtoMember(2, IsRequired = true, Name = @"activityGroup", DataFormat = DataFormat.TwosComplement)]
-		public int activityGroup
+		public IceFestivalActivityGroup activityGroup
 		{
 			get { return _activityGroup; }
 			set { _activityGroup = value; }

@@ -8,6 +8,32 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"GetOnceTaskActivityAwardResponse")]
 	public class GetOnceTaskActivityAwardResponse : IExtensible
 	{
+		private int _activityId;
+		[ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activityId", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		public int activityId
+		{
+			get { return _activityId; }
+			set { _activityId = value; }
+		}
+
+		private int _taskId;
+		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"taskId", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		[System.ComponentModel.DefaultValue(default(int))]
+		public int taskId
+		{
+			get { return _taskId; }
+			set { _taskId = value; }
+		}
+
+		private int _claimedTaskIds;
+		[ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"claimedTaskIds", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		[System.ComponentModel.DefaultValue(default(int))]
+		public int claimedTaskIds
+		{
+			get { return _claimedTaskIds; }
+			set { _claimedTaskIds = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{

@@ -8,6 +8,31 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"GetOneYuanHistoryLogResponse")]
 	public class GetOneYuanHistoryLogResponse : IExtensible
 	{
+		private int _season;
+		[ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"season", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		public int season
+		{
+			get { return _season; }
+			set { _season = value; }
+		}
+
+		private int _curDay;
+		[ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"curDay", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		public int curDay
+		{
+			get { return _curDay; }
+			set { _curDay = value; }
+		}
+
+		private int _curRound;
+		[ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"curRound", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		[System.ComponentModel.DefaultValue(default(int))]
+		public int curRound
+		{
+			get { return _curRound; }
+			set { _curRound = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{

@@ -8,6 +8,14 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"GloryWarImpeachStartRequest")]
 	public class GloryWarImpeachStartRequest : IExtensible
 	{
+		private long _playerId;
+		[ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"playerId", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		public long playerId
+		{
+			get { return _playerId; }
+			set { _playerId = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{

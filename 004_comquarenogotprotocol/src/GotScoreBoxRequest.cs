@@ -33,9 +33,9 @@ namespace com.quareno.got.protocol
 			set { _index = value; }
 		}
 
-		private int _type;
+		private GotStoryActivityType _type;
 		[ProtoMember(4, IsRequired = true, Name = @"type", DataFormat = DataFormat.TwosComplement)]
-		public int type
+		public GotStoryActivityType type
 		{
 			get { return _type; }
 			set { _type = value; }

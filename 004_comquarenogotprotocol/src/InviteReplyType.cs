@@ -21,6 +21,8 @@ namespace com.quareno.got.protocol
 		AGREETOKICK = 3,
 
 		[ProtoEnum(Name = @"Timeout", Value = 3)]
-		Timeout = 3
+		Timeout = 3,
+		[global::ProtoBuf.ProtoEnum(Name = @"NEXT", Value = 4)]
+		NEXT = 4,
 	}
 }

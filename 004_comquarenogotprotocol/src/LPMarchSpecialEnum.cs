@@ -9,6 +9,8 @@ namespace com.quareno.got.protocol
         [ProtoBuf.ProtoEnumAttribute(Name = @"ENDURANCE", Value = 1)]
         ENDURANCE = 1,
         [ProtoBuf.ProtoEnumAttribute(Name = @"MARCH_RESOURCE", Value = 2)]
-        MARCH_RESOURCE = 2
+        MARCH_RESOURCE = 2,
+        [global::ProtoBuf.ProtoEnum(Name = @"LPMARCH_SPECIAL_NORMAL", Value = 3)]
+        LPMARCH_SPECIAL_NORMAL = 3,
     }
 }

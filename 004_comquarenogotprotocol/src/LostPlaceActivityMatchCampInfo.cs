@@ -8,6 +8,24 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"LostPlaceActivityMatchCampInfo")]
 	public class LostPlaceActivityMatchCampInfo : IExtensible
 	{
+		private int _camp;
+		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"camp", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		[System.ComponentModel.DefaultValue(default(int))]
+		public int camp
+		{
+			get { return _camp; }
+			set { _camp = value; }
+		}
+
+		private bool _isRed;
+		[ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"isRed", DataFormat = ProtoBuf.DataFormat.Default)]
+		[System.ComponentModel.DefaultValue(default(bool))]
+		public bool isRed
+		{
+			get { return _isRed; }
+			set { _isRed = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{

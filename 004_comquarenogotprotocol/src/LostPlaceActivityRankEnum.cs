@@ -57,6 +57,8 @@ namespace com.quareno.got.protocol
         /// numbers.
         /// </summary>
         [ProtoBuf.ProtoEnumAttribute(Name = @"LOST_PLACE_ACTIVITY_RANK_PLAYER_CONTRIBUTE_BY_CAMP", Value = 20)]
-        LOST_PLACE_ACTIVITY_RANK_PLAYER_CONTRIBUTE_BY_CAMP = 20
+        LOST_PLACE_ACTIVITY_RANK_PLAYER_CONTRIBUTE_BY_CAMP = 20,
+        [global::ProtoBuf.ProtoEnum(Name = @"LOST_PLACE_ACTIVITY_RANK_ENUM_PERSONAL", Value = 21)]
+        LOST_PLACE_ACTIVITY_RANK_ENUM_PERSONAL = 21,
     }
 }

@@ -8,6 +8,14 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"LostPlaceCampTaskGotRequest")]
 	public class LostPlaceCampTaskGotRequest : IExtensible
 	{
+		private int _id;
+		[ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{

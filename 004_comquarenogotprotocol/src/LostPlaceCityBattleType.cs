@@ -11,6 +11,8 @@ namespace com.quareno.got.protocol
         [ProtoBuf.ProtoEnumAttribute(Name = @"LP_START_CITY_BATTLE", Value = 2)]
         LP_START_CITY_BATTLE = 2,
         [ProtoBuf.ProtoEnumAttribute(Name = @"LP_END_CITY_BATTLE", Value = 3)]
-        LP_END_CITY_BATTLE = 3
+        LP_END_CITY_BATTLE = 3,
+        [global::ProtoBuf.ProtoEnum(Name = @"lpcb_small", Value = 4)]
+        lpcb_small = 4,
     }
 }

@@ -11,6 +11,8 @@ namespace com.quareno.got.protocol
         [ProtoBuf.ProtoEnumAttribute(Name = @"LostPlace_CAN_IMPEACH", Value = 1)]
         LostPlace_CAN_IMPEACH = 1,
         [ProtoBuf.ProtoEnumAttribute(Name = @"LostPlace_IMPEACHING", Value = 2)]
-        LostPlace_IMPEACHING = 2
+        LostPlace_IMPEACHING = 2,
+        [global::ProtoBuf.ProtoEnum(Name = @"lpElection_Status_Impeach_Vote", Value = 3)]
+        lpElection_Status_Impeach_Vote = 3,
     }
 }

@@ -11,6 +11,8 @@ namespace com.quareno.got.protocol
         [ProtoBuf.ProtoEnumAttribute(Name = @"LOST_PLACE_JIA_LEAGUE", Value = 2)]
         LOST_PLACE_JIA_LEAGUE = 2,
         [ProtoBuf.ProtoEnumAttribute(Name = @"LOST_PLACE_YI_LEAGUE", Value = 3)]
-        LOST_PLACE_YI_LEAGUE = 3
+        LOST_PLACE_YI_LEAGUE = 3,
+        [global::ProtoBuf.ProtoEnum(Name = @"LOST_PLACE_MATCH_LEVEL_ONE", Value = 4)]
+        LOST_PLACE_MATCH_LEVEL_ONE = 4,
     }
 }

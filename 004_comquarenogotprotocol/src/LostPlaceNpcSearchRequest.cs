@@ -8,9 +8,9 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"LostPlaceNpcSearchRequest")]
 	public class LostPlaceNpcSearchRequest : IExtensible
 	{
-		private int _type;
+		private LostPlaceNpcSearchType _type;
 		[ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = DataFormat.TwosComplement)]
-		public int type
+		public LostPlaceNpcSearchType type
 		{
 			get { return _type; }
 			set { _type = value; }

@@ -8,10 +8,10 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"LostPlaceNpcSearchResponse")]
 	public class LostPlaceNpcSearchResponse : IExtensible
 	{
-		private int _type;
+		private LostPlaceNpcSearchType _type;
 		[ProtoMember(1, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
-		public int type
+		public LostPlaceNpcSearchType type
 		{
 			get { return _type; }
 			set { _type = value; }

@@ -7,6 +7,8 @@ namespace com.quareno.got.protocol
     public enum LostPlaceNpcSearchType
     {
         [ProtoBuf.ProtoEnumAttribute(Name = @"LOST_PLACE_NPC_SEARCH_TYPE_NORMAL", Value = 1)]
-        LOST_PLACE_NPC_SEARCH_TYPE_NORMAL = 1
+        LOST_PLACE_NPC_SEARCH_TYPE_NORMAL = 1,
+        [global::ProtoBuf.ProtoEnum(Name = @"LOST_PLACE_NPC_SEARCH_ALL", Value = 2)]
+        LOST_PLACE_NPC_SEARCH_ALL = 2,
     }
 }

@@ -29,7 +29,9 @@ namespace com.quareno.got.protocol
     LOST_PLACE_BATTLE = 4,
             
     [global::ProtoBuf.ProtoEnum(Name = @"LOST_PLACE_SETTLE", Value = 5)]
-    LOST_PLACE_SETTLE = 5
+    LOST_PLACE_SETTLE = 5,
+    [global::ProtoBuf.ProtoEnum(Name = @"lpp_peace", Value = 6)]
+    lpp_peace = 6,
   }
   
   /// <summary>
@@ -50,7 +52,9 @@ namespace com.quareno.got.protocol
     LOST_PLACE_PROGRESS_OVER = 3,
             
     [global::ProtoBuf.ProtoEnum(Name = @"LOST_PLACE_PROGRESS_COMPLETE", Value = 4)]
-    LOST_PLACE_PROGRESS_COMPLETE = 4
+    LOST_PLACE_PROGRESS_COMPLETE = 4,
+    [global::ProtoBuf.ProtoEnum(Name = @"LpProgress_Status_Noseason", Value = 5)]
+    LpProgress_Status_Noseason = 5,
   }
   
   /// <summary>
@@ -83,7 +87,9 @@ namespace com.quareno.got.protocol
     LP_BING_7 = 7,
             
     [global::ProtoBuf.ProtoEnum(Name = @"LP_SHEN_PAN_8", Value = 8)]
-    LP_SHEN_PAN_8 = 8
+    LP_SHEN_PAN_8 = 8,
+    [global::ProtoBuf.ProtoEnum(Name = @"LP_WAR_A_CUST", Value = 9)]
+    LP_WAR_A_CUST = 9,
   }
   
   /// <summary>
@@ -103,7 +109,9 @@ namespace com.quareno.got.protocol
     LP_SILVER = 3,
             
     [global::ProtoBuf.ProtoEnum(Name = @"LP_OBSIDIAN", Value = 4)]
-    LP_OBSIDIAN = 4
+    LP_OBSIDIAN = 4,
+    [global::ProtoBuf.ProtoEnum(Name = @"LP_NONE", Value = 5)]
+    LP_NONE = 5,
   }
   
   /// <summary>
@@ -123,7 +131,9 @@ namespace com.quareno.got.protocol
     LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_REFUSE = 2,
             
     [global::ProtoBuf.ProtoEnum(Name = @"LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_CLOSE", Value = 3)]
-    LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_CLOSE = 3
+    LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_CLOSE = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"LpApplication_Applying", Value = 4)]
+    LpApplication_Applying = 4,
   }
   
   /// <summary>
@@ -144,7 +154,9 @@ namespace com.quareno.got.protocol
     HUNDRED = 3,
             
     [global::ProtoBuf.ProtoEnum(Name = @"ALL", Value = 4)]
-    ALL = 4
+    ALL = 4,
+    [global::ProtoBuf.ProtoEnum(Name = @"LOTTERY_TYPE_COPPER", Value = 5)]
+    LOTTERY_TYPE_COPPER = 5,
   }
   
   /// <summary>
@@ -161,7 +173,9 @@ namespace com.quareno.got.protocol
     DISMISS_2 = 2,
             
     [global::ProtoBuf.ProtoEnum(Name = @"SUPPLY_3", Value = 3)]
-    SUPPLY_3 = 3
+    SUPPLY_3 = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"LP_OPERATE_FORWARD", Value = 4)]
+    LP_OPERATE_FORWARD = 4,
   }
   
   /// <summary>
@@ -178,7 +192,9 @@ namespace com.quareno.got.protocol
     LOST_PLACE_PLAYER_TYPE_COMMANDER = 2,
             
     [global::ProtoBuf.ProtoEnum(Name = @"LOST_PLACE_PLAYER_TYPE_ADJUTANT", Value = 3)]
-    LOST_PLACE_PLAYER_TYPE_ADJUTANT = 3
+    LOST_PLACE_PLAYER_TYPE_ADJUTANT = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"SELF", Value = 4)]
+    SELF = 4,
   }
   
   /// <summary>
@@ -198,7 +214,9 @@ namespace com.quareno.got.protocol
     LOST_PLACE_SEARCH_PLAYER_TYPE_CAMP_COMMANDER = 3,
             
     [global::ProtoBuf.ProtoEnum(Name = @"LOST_PLACE_SEARCH_PLAYER_TYPE_WAR", Value = 4)]
-    LOST_PLACE_SEARCH_PLAYER_TYPE_WAR = 4
+    LOST_PLACE_SEARCH_PLAYER_TYPE_WAR = 4,
+    [global::ProtoBuf.ProtoEnum(Name = @"ALL_PLAYER", Value = 5)]
+    ALL_PLAYER = 5,
   }
   
 }

@@ -2373,7 +2373,9 @@ namespace com.quareno.got.protocol
     WINTERFELL_TRIAL_ALLIANCE_TOTAL_RANK_REWARD = 1629,
             
     [global::ProtoBuf.ProtoEnum(Name=@"WINTERFELL_TRIAL_ALLIANCE_TOTAL_RANK", Value=1630)]
-    WINTERFELL_TRIAL_ALLIANCE_TOTAL_RANK = 1630
+    WINTERFELL_TRIAL_ALLIANCE_TOTAL_RANK = 1630,
+    [global::ProtoBuf.ProtoEnum(Name = @"NORMAL", Value = 9002)]
+    NORMAL = 9002,
   }
   
 }

@@ -8,11 +8,12 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"MakeAWishSelectRequest")]
 	public class MakeAWishSelectRequest : IExtensible
 	{
-		private readonly List<MakeAWishSelectInfo> _activityId = new List<MakeAWishSelectInfo>();
-		[ProtoMember(1, Name = @"activityId", DataFormat = DataFormat.Default)]
-		public List<MakeAWishSelectInfo> activityId
+		private int _activityId;
+		[ProtoMember(1, IsRequired = true, Name = @"activityId", DataFormat = DataFormat.TwosComplement)]
+		public int activityId
 		{
 			get { return _activityId; }
+			set { _activityId = value; }
 		}
 
 		private readonly List<MakeAWishSelectInfo> _reward = new List<MakeAWishSelectInfo>();

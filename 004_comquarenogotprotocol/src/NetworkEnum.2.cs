@@ -13,7 +13,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"ACTIVITY_RED_POINT_CALENDAR", Value=1)]
 		ACTIVITY_RED_POINT_CALENDAR = 1,
 				[global::ProtoBuf.ProtoEnum(Name=@"ACTIVITY_RED_POINT_ANNIVERSARY", Value=2)]
-		ACTIVITY_RED_POINT_ANNIVERSARY = 2
+		ACTIVITY_RED_POINT_ANNIVERSARY = 2,
+				[global::ProtoBuf.ProtoEnum(Name = @"TASK", Value = 3)]
+				TASK = 3,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"RejectType")]
 	public enum RejectType
@@ -31,7 +33,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"REJECT_NOT_FRIEND", Value=3)]
 		REJECT_NOT_FRIEND = 3,
 				[global::ProtoBuf.ProtoEnum(Name=@"REJECT_GUARD_FULL", Value=4)]
-		REJECT_GUARD_FULL = 4
+		REJECT_GUARD_FULL = 4,
+				[global::ProtoBuf.ProtoEnum(Name = @"PLAYGROUND", Value = 5)]
+				PLAYGROUND = 5,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"Relation")]
 	public enum Relation
@@ -39,7 +43,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"FRIEND", Value=1)]
 		FRIEND = 1,
 				[global::ProtoBuf.ProtoEnum(Name=@"ALLIANCE_MEMBER", Value=2)]
-		ALLIANCE_MEMBER = 2
+		ALLIANCE_MEMBER = 2,
+				[global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE", Value = 3)]
+				ALLIANCE = 3,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"RemoveHistorianNewMsgType")]
 	public enum RemoveHistorianNewMsgType
@@ -47,7 +53,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"REMOVE_HISTORIAN_NEW_MSG_TYPE_SUB_REPLY", Value=1)]
 		REMOVE_HISTORIAN_NEW_MSG_TYPE_SUB_REPLY = 1,
 				[global::ProtoBuf.ProtoEnum(Name=@"REMOVE_HISTORIAN_NEW_MSG_TYPE_POST", Value=2)]
-		REMOVE_HISTORIAN_NEW_MSG_TYPE_POST = 2
+		REMOVE_HISTORIAN_NEW_MSG_TYPE_POST = 2,
+				[global::ProtoBuf.ProtoEnum(Name = @"REMOVE_HISTORIAN_NEW_MSG_MAIL", Value = 3)]
+				REMOVE_HISTORIAN_NEW_MSG_MAIL = 3,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"ReportType")]
 	public enum ReportType
@@ -55,7 +63,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"ATTACK", Value=1)]
 		ATTACK = 1,
 				[global::ProtoBuf.ProtoEnum(Name=@"DEFEND", Value=2)]
-		DEFEND = 2
+		DEFEND = 2,
+				[global::ProtoBuf.ProtoEnum(Name = @"REPORT_TYPE_ADVERTISE", Value = 3)]
+				REPORT_TYPE_ADVERTISE = 3,
 	}
 	/// <summary>
 	/// Values here are not contiguous. They run 1 to 14, then 21 to 34, then 1005, 1008 and 1009.
@@ -131,7 +141,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"EXP_VIP", Value=1008)]
 		EXP_VIP = 1008,
 				[global::ProtoBuf.ProtoEnum(Name=@"HERO_EXP_NEW", Value=1009)]
-		HERO_EXP_NEW = 1009
+		HERO_EXP_NEW = 1009,
+				[global::ProtoBuf.ProtoEnum(Name = @"HEADQUARTER", Value = 1010)]
+				HEADQUARTER = 1010,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"RingWarArmyPos")]
 	public enum RingWarArmyPos
@@ -141,7 +153,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"RING_WAR_ARMY_POS_DAYING", Value=2)]
 		RING_WAR_ARMY_POS_DAYING = 2,
 				[global::ProtoBuf.ProtoEnum(Name=@"RING_WAR_ARMY_POS_GUARD", Value=3)]
-		RING_WAR_ARMY_POS_GUARD = 3
+		RING_WAR_ARMY_POS_GUARD = 3,
+				[global::ProtoBuf.ProtoEnum(Name = @"RING_WAR_ARMY_POS_HOVER_SEA", Value = 4)]
+				RING_WAR_ARMY_POS_HOVER_SEA = 4,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"RingWarArmyType")]
 	public enum RingWarArmyType
@@ -153,7 +167,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"RING_WAR_ARMY_TYPE_ATTACK", Value=0)]
 		RING_WAR_ARMY_TYPE_ATTACK = 0,
 				[global::ProtoBuf.ProtoEnum(Name=@"RING_WAR_ARMY_TYPE_DEFENSE", Value=1)]
-		RING_WAR_ARMY_TYPE_DEFENSE = 1
+		RING_WAR_ARMY_TYPE_DEFENSE = 1,
+				[global::ProtoBuf.ProtoEnum(Name = @"RING_WAR_ARMY_TYPE_OUR", Value = 2)]
+				RING_WAR_ARMY_TYPE_OUR = 2,
 	}
 	/// <summary>
 	/// The leagues are numbered from bronze up to diamond. Any code that compares leagues by their
@@ -169,7 +185,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"RING_WAR_GOLD", Value=3)]
 		RING_WAR_GOLD = 3,
 				[global::ProtoBuf.ProtoEnum(Name=@"RING_WAR_DIAMOND", Value=4)]
-		RING_WAR_DIAMOND = 4
+		RING_WAR_DIAMOND = 4,
+				[global::ProtoBuf.ProtoEnum(Name = @"RING_WAR_LEAGUE_OUR", Value = 5)]
+				RING_WAR_LEAGUE_OUR = 5,
 	}
 	/// <summary>
 	/// The phases are numbered in the order their names suggest: idle, battle, playoffs idle,
@@ -188,7 +206,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"RING_WAR_PLAYOFFS_BATTLE", Value=4)]
 		RING_WAR_PLAYOFFS_BATTLE = 4,
 				[global::ProtoBuf.ProtoEnum(Name=@"RING_WAR_CHAMPION", Value=5)]
-		RING_WAR_CHAMPION = 5
+		RING_WAR_CHAMPION = 5,
+				[global::ProtoBuf.ProtoEnum(Name = @"RING_WAR_PHASE_PREPARE", Value = 6)]
+				RING_WAR_PHASE_PREPARE = 6,
 	}
 	/// <summary>
 	/// This is a single-member enum. New rank kinds take 2 onward.
@@ -197,7 +217,11 @@ namespace com.quareno.got.protocol
 	public enum RingWarSmallRank
 	{
 				[global::ProtoBuf.ProtoEnum(Name=@"RING_WAR_RANK_SCORE", Value=1)]
-		RING_WAR_RANK_SCORE = 1
+		RING_WAR_RANK_SCORE = 1,
+				[global::ProtoBuf.ProtoEnum(Name = @"TOP4", Value = 2)]
+				TOP4 = 2,
+				[global::ProtoBuf.ProtoEnum(Name = @"RING_WAR_SMALL_RANK_ONE", Value = 3)]
+				RING_WAR_SMALL_RANK_ONE = 3,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"RtsAPSkillReqType")]
 	public enum RtsAPSkillReqType
@@ -205,7 +229,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"RTS_AP_SKILL_REQ_USE", Value=1)]
 		RTS_AP_SKILL_REQ_USE = 1,
 				[global::ProtoBuf.ProtoEnum(Name=@"RTS_AP_SKILL_REQ_CHECK", Value=2)]
-		RTS_AP_SKILL_REQ_CHECK = 2
+		RTS_AP_SKILL_REQ_CHECK = 2,
+				[global::ProtoBuf.ProtoEnum(Name = @"RTSAP_TYPE_POWER", Value = 3)]
+				RTSAP_TYPE_POWER = 3,
 	}
 	/// <summary>
 	/// The suffixes repeat the wire values 1 and 2 in the same way as RtsMarchStatus.
@@ -216,7 +242,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"PREPARING_1", Value=1)]
 		PREPARING_1 = 1,
 				[global::ProtoBuf.ProtoEnum(Name=@"DONE_2", Value=2)]
-		DONE_2 = 2
+		DONE_2 = 2,
+				[global::ProtoBuf.ProtoEnum(Name = @"RTSAS_WAITTING_GATHER", Value = 3)]
+				RTSAS_WAITTING_GATHER = 3,
 	}
 	/// <summary>
 	/// The numeric suffix on each member repeats its wire Value, for example WALK_1 = 1. A new
@@ -254,7 +282,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"ASSEMBLY_11", Value=11)]
 		ASSEMBLY_11 = 11,
 				[global::ProtoBuf.ProtoEnum(Name=@"ASSEMBLY_DONE_12", Value=12)]
-		ASSEMBLY_DONE_12 = 12
+		ASSEMBLY_DONE_12 = 12,
+				[global::ProtoBuf.ProtoEnum(Name = @"MARCH_STATUS_MARCH", Value = 13)]
+				MARCH_STATUS_MARCH = 13,
 	}
 	/// <summary>
 	/// RtsMarchType starts at 1 and has no zero member, unlike RtsMarchStatus.
@@ -308,7 +338,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"VIRTUAL_TRANSPORT_20", Value=20)]
 		VIRTUAL_TRANSPORT_20 = 20,
 				[global::ProtoBuf.ProtoEnum(Name=@"DRAGON_21", Value=21)]
-		DRAGON_21 = 21
+		DRAGON_21 = 21,
+				[global::ProtoBuf.ProtoEnum(Name = @"MARCHTYPE_ATTACK", Value = 22)]
+				MARCHTYPE_ATTACK = 22,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"RtsNotifyEnum")]
 	public enum RtsNotifyEnum
@@ -316,7 +348,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"RTS_TROOP_BE_ATTACKED", Value=1)]
 		RTS_TROOP_BE_ATTACKED = 1,
 				[global::ProtoBuf.ProtoEnum(Name=@"RTS_TROOP_ATTACKED_CANCEL", Value=2)]
-		RTS_TROOP_ATTACKED_CANCEL = 2
+		RTS_TROOP_ATTACKED_CANCEL = 2,
+				[global::ProtoBuf.ProtoEnum(Name = @"RTS_NOTIFY_WIN_ZOMBIE_AMULET", Value = 3)]
+				RTS_NOTIFY_WIN_ZOMBIE_AMULET = 3,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"RtsWarWinterFellStatus")]
 	public enum RtsWarWinterFellStatus
@@ -326,7 +360,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"RTS_WINTER_FELL_EXIST_ITEM", Value=2)]
 		RTS_WINTER_FELL_EXIST_ITEM = 2,
 				[global::ProtoBuf.ProtoEnum(Name=@"RTS_WINTER_FELL_NOT_EXIST_ITEM", Value=3)]
-		RTS_WINTER_FELL_NOT_EXIST_ITEM = 3
+		RTS_WINTER_FELL_NOT_EXIST_ITEM = 3,
+				[global::ProtoBuf.ProtoEnum(Name = @"RWWS_NOT_OPENED", Value = 4)]
+				RWWS_NOT_OPENED = 4,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"RuinGuardBuildingAttackType")]
 	public enum RuinGuardBuildingAttackType
@@ -338,7 +374,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"AT_BARRIER", Value=3)]
 		AT_BARRIER = 3,
 				[global::ProtoBuf.ProtoEnum(Name=@"AT_BARRACKS", Value=4)]
-		AT_BARRACKS = 4
+		AT_BARRACKS = 4,
+				[global::ProtoBuf.ProtoEnum(Name = @"BUILDING_ATTACK_SHELL", Value = 5)]
+				BUILDING_ATTACK_SHELL = 5,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"RuinGuardBuildingTimeType")]
 	public enum RuinGuardBuildingTimeType
@@ -350,7 +388,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"RG_BT_BUILDING", Value=3)]
 		RG_BT_BUILDING = 3,
 				[global::ProtoBuf.ProtoEnum(Name=@"RG_BT_MINE_COLLECT", Value=4)]
-		RG_BT_MINE_COLLECT = 4
+		RG_BT_MINE_COLLECT = 4,
+				[global::ProtoBuf.ProtoEnum(Name = @"BUILDING_INIT", Value = 5)]
+				BUILDING_INIT = 5,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"RuinGuardCampEnum")]
 	public enum RuinGuardCampEnum
@@ -358,7 +398,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"RUIN_GUARD_CAMP_UNITED", Value=1)]
 		RUIN_GUARD_CAMP_UNITED = 1,
 				[global::ProtoBuf.ProtoEnum(Name=@"RUIN_GUARD_CAMP_DESOLATE", Value=2)]
-		RUIN_GUARD_CAMP_DESOLATE = 2
+		RUIN_GUARD_CAMP_DESOLATE = 2,
+				[global::ProtoBuf.ProtoEnum(Name = @"RUIN_GUARD_CAMP_A", Value = 3)]
+				RUIN_GUARD_CAMP_A = 3,
 	}
 	/// <summary>
 	/// The log types run from 1 to 4 in the order the members are listed.
@@ -373,7 +415,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"LOG_BUILD_COMPLETE", Value=3)]
 		LOG_BUILD_COMPLETE = 3,
 				[global::ProtoBuf.ProtoEnum(Name=@"LOG_BE_DESTROY", Value=4)]
-		LOG_BE_DESTROY = 4
+		LOG_BE_DESTROY = 4,
+				[global::ProtoBuf.ProtoEnum(Name = @"RuinGuard_Mission_Home", Value = 5)]
+				RuinGuard_Mission_Home = 5,
 	}
 	/// <summary>
 	/// The score types run from 1 to 7. Indexing an array by this value needs 8 slots, or an offset
@@ -395,7 +439,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"RG_SCORE_DAMAGE", Value=6)]
 		RG_SCORE_DAMAGE = 6,
 				[global::ProtoBuf.ProtoEnum(Name=@"RG_SCORE_DESTROY", Value=7)]
-		RG_SCORE_DESTROY = 7
+		RG_SCORE_DESTROY = 7,
+				[global::ProtoBuf.ProtoEnum(Name = @"RuinGuard_Person_Activity", Value = 8)]
+				RuinGuard_Person_Activity = 8,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"RuinGuardWarRankType")]
 	public enum RuinGuardWarRankType
@@ -405,7 +451,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"RUIN_GUARD_WAR_RANK_CURE", Value=2)]
 		RUIN_GUARD_WAR_RANK_CURE = 2,
 				[global::ProtoBuf.ProtoEnum(Name=@"RUIN_GUARD_WAR_RANK_SCORE", Value=3)]
-		RUIN_GUARD_WAR_RANK_SCORE = 3
+		RUIN_GUARD_WAR_RANK_SCORE = 3,
+				[global::ProtoBuf.ProtoEnum(Name = @"RuinGuardWar_Whole_turn", Value = 4)]
+				RuinGuardWar_Whole_turn = 4,
 	}
 	/// <summary>
 	/// There are two levels, with PROMPT at 1 and FORCE at 2. There is no zero member, so a message
@@ -417,7 +465,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"UPGRADE_ACCOUNT_PROMPT", Value=1)]
 		UPGRADE_ACCOUNT_PROMPT = 1,
 				[global::ProtoBuf.ProtoEnum(Name=@"UPGRADE_ACCOUNT_FORCE", Value=2)]
-		UPGRADE_ACCOUNT_FORCE = 2
+		UPGRADE_ACCOUNT_FORCE = 2,
+				[global::ProtoBuf.ProtoEnum(Name = @"SC_UPGRADE_ACCOUNT_TYPE_NONE", Value = 3)]
+				SC_UPGRADE_ACCOUNT_TYPE_NONE = 3,
 	}
 	/// <summary>
 	/// This selects how a barrel number effect is applied: ADD combines by addition and MULTIPLE by
@@ -429,7 +479,11 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"SCIENCE_GAMBLE_BARREL_NUM_ADD", Value=1)]
 		SCIENCE_GAMBLE_BARREL_NUM_ADD = 1,
 				[global::ProtoBuf.ProtoEnum(Name=@"SCIENCE_GAMBLE_BARREL_NUM_MULTIPLE", Value=2)]
-		SCIENCE_GAMBLE_BARREL_NUM_MULTIPLE = 2
+		SCIENCE_GAMBLE_BARREL_NUM_MULTIPLE = 2,
+				[global::ProtoBuf.ProtoEnum(Name = @"NUM_NULL", Value = 3)]
+				NUM_NULL = 3,
+				[global::ProtoBuf.ProtoEnum(Name = @"ScienaceGambleBarrelNumEffectTypeNone", Value = 4)]
+				ScienaceGambleBarrelNumEffectTypeNone = 4,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"ScienceGambleBarrelType")]
 	public enum ScienceGambleBarrelType
@@ -439,7 +493,11 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"SCIENCE_GAMBLE_BARREL_QUALITY", Value=2)]
 		SCIENCE_GAMBLE_BARREL_QUALITY = 2,
 				[global::ProtoBuf.ProtoEnum(Name=@"SCIENCE_GAMBLE_BARREL_NUM", Value=3)]
-		SCIENCE_GAMBLE_BARREL_NUM = 3
+		SCIENCE_GAMBLE_BARREL_NUM = 3,
+				[global::ProtoBuf.ProtoEnum(Name = @"BARREL_NULL", Value = 4)]
+				BARREL_NULL = 4,
+				[global::ProtoBuf.ProtoEnum(Name = @"ScienceGambleBarrelTypeNormal", Value = 5)]
+				ScienceGambleBarrelTypeNormal = 5,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"ScienceGamblePoolType")]
 	public enum ScienceGamblePoolType
@@ -449,7 +507,11 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"SCIENCE_GAMBLE_POOL_CABINS", Value=2)]
 		SCIENCE_GAMBLE_POOL_CABINS = 2,
 				[global::ProtoBuf.ProtoEnum(Name=@"SCIENCE_GAMBLE_POOL_CAPTAIN", Value=3)]
-		SCIENCE_GAMBLE_POOL_CAPTAIN = 3
+		SCIENCE_GAMBLE_POOL_CAPTAIN = 3,
+				[global::ProtoBuf.ProtoEnum(Name = @"POOL_NULL", Value = 4)]
+				POOL_NULL = 4,
+				[global::ProtoBuf.ProtoEnum(Name = @"ScienceGamblePoolTypeNone", Value = 5)]
+				ScienceGamblePoolTypeNone = 5,
 	}
 	/// <summary>
 	/// The value 0 is the NULL filter, so an alliance search request that leaves this field unset
@@ -466,7 +528,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"ALLIANCE_WAR_JIA", Value=2)]
 		ALLIANCE_WAR_JIA = 2,
 				[global::ProtoBuf.ProtoEnum(Name=@"ALLIANCE_WAR_YI", Value=3)]
-		ALLIANCE_WAR_YI = 3
+		ALLIANCE_WAR_YI = 3,
+				[global::ProtoBuf.ProtoEnum(Name = @"SEARCH_ALLIANCE_CONDITION_AW_STAR", Value = 4)]
+				SEARCH_ALLIANCE_CONDITION_AW_STAR = 4,
 	}
 	/// <summary>
 	/// This enum keeps the same numbering as SearchAllianceConditionAWEnum. Code that converts
@@ -482,7 +546,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"RTS_WAR_JIA", Value=2)]
 		RTS_WAR_JIA = 2,
 				[global::ProtoBuf.ProtoEnum(Name=@"RTS_WAR_YI", Value=3)]
-		RTS_WAR_YI = 3
+		RTS_WAR_YI = 3,
+				[global::ProtoBuf.ProtoEnum(Name = @"SEARCH_ALLIANCE_CONDITION_STAR", Value = 4)]
+				SEARCH_ALLIANCE_CONDITION_STAR = 4,
 	}
 	/// <summary>
 	/// The seasons are numbered 1 to 4 in calendar order. Cycling with modulo arithmetic needs an
@@ -513,7 +579,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"STATUS_VERIFIED", Value=2)]
 		STATUS_VERIFIED = 2,
 				[global::ProtoBuf.ProtoEnum(Name=@"STATUS_RESET_VERIFIED", Value=3)]
-		STATUS_RESET_VERIFIED = 3
+		STATUS_RESET_VERIFIED = 3,
+				[global::ProtoBuf.ProtoEnum(Name = @"SPUnSet", Value = 4)]
+				SPUnSet = 4,
 	}
 	[global::ProtoBuf.ProtoContract(Name=@"SendType")]
 	public enum SendType
@@ -523,7 +591,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"ALLIANCE_EMAIL", Value=2)]
 		ALLIANCE_EMAIL = 2,
 				[global::ProtoBuf.ProtoEnum(Name=@"ALLIANCE_MANAGER_EMAIL", Value=3)]
-		ALLIANCE_MANAGER_EMAIL = 3
+		ALLIANCE_MANAGER_EMAIL = 3,
+				[global::ProtoBuf.ProtoEnum(Name = @"ERR", Value = 4)]
+				ERR = 4,
 	}
 	/// <summary>
 	/// The server types start at 1. There is no zero member.
@@ -536,7 +606,9 @@ namespace com.quareno.got.protocol
 				[global::ProtoBuf.ProtoEnum(Name=@"SERVER_TYPE_ENUM_SN", Value=2)]
 		SERVER_TYPE_ENUM_SN = 2,
 				[global::ProtoBuf.ProtoEnum(Name=@"SERVER_TYPE_ENUM_QA", Value=3)]
-		SERVER_TYPE_ENUM_QA = 3
+		SERVER_TYPE_ENUM_QA = 3,
+				[global::ProtoBuf.ProtoEnum(Name = @"SERVER_TYPE_NORMAL", Value = 4)]
+				SERVER_TYPE_NORMAL = 4,
 	}
 	#endregion
 }

@@ -216,7 +216,9 @@ namespace com.quareno.got.protocol
         /// This member is 9 here but 7 in EquipType, because three jewelry slots come before it.
         /// </summary>
         [global::ProtoBuf.ProtoEnum(Name = @"EQUIP_SLOT_MARRIAGE_RINGS", Value = 9)]
-        EQUIP_SLOT_MARRIAGE_RINGS = 9
+        EQUIP_SLOT_MARRIAGE_RINGS = 9,
+        [global::ProtoBuf.ProtoEnum(Name = @"EQUP_SLOT_NULL", Value = 10)]
+        EQUP_SLOT_NULL = 10,
     }
 
     /// <summary>
@@ -299,7 +301,11 @@ namespace com.quareno.got.protocol
         [global::ProtoBuf.ProtoEnum(Name = @"SHORT_EXIST", Value = 1)]
         SHORT_EXIST = 1,        
         [global::ProtoBuf.ProtoEnum(Name = @"CONTINUE_EXIST", Value = 2)]
-        CONTINUE_EXIST = 2
+        CONTINUE_EXIST = 2,
+        [global::ProtoBuf.ProtoEnum(Name = @"UNKNOWN", Value = 3)]
+        UNKNOWN = 3,
+        [global::ProtoBuf.ProtoEnum(Name = @"KNIGHT_LEVEL_UP", Value = 4)]
+        KNIGHT_LEVEL_UP = 4,
     }
 
     /// <summary>
@@ -484,7 +490,9 @@ namespace com.quareno.got.protocol
         [global::ProtoBuf.ProtoEnum(Name = @"FISHING_SCORE_BONUS_CASTLE_SKIN", Value = 1)]
         FISHING_SCORE_BONUS_CASTLE_SKIN = 1,
         [global::ProtoBuf.ProtoEnum(Name = @"FISHING_SCORE_BONUS_LUCKY", Value = 2)]
-        FISHING_SCORE_BONUS_LUCKY = 2
+        FISHING_SCORE_BONUS_LUCKY = 2,
+        [global::ProtoBuf.ProtoEnum(Name = @"BONUS_NULL", Value = 3)]
+        BONUS_NULL = 3,
     }
 
     [global::ProtoBuf.ProtoContract(Name = @"FishingShopType")]
@@ -627,7 +635,11 @@ namespace com.quareno.got.protocol
         [global::ProtoBuf.ProtoEnum(Name = @"GALLERY_CHAPTER_COMMON", Value = 1)]
         GALLERY_CHAPTER_COMMON = 1,
         [global::ProtoBuf.ProtoEnum(Name = @"GALLERY_CHAPTER_TIME_CAPSULE", Value = 2)]
-        GALLERY_CHAPTER_TIME_CAPSULE = 2
+        GALLERY_CHAPTER_TIME_CAPSULE = 2,
+        [global::ProtoBuf.ProtoEnum(Name = @"Story", Value = 3)]
+        Story = 3,
+        [global::ProtoBuf.ProtoEnum(Name = @"Battle", Value = 4)]
+        Battle = 4,
     }
 
     /// <summary>

@@ -167,7 +167,157 @@ namespace com.quareno.got.protocol {
         /// must never reuse a retired one.
         /// </summary>
         [global::ProtoBuf.ProtoEnum(Name=@"BOUNTY_PLUS_SLG", Value=15)]
-        BOUNTY_PLUS_SLG = 15
+        BOUNTY_PLUS_SLG = 15,
+        [global::ProtoBuf.ProtoEnum(Name = @"DEFAULT", Value = 16)]
+        DEFAULT = 16,
+        [global::ProtoBuf.ProtoEnum(Name = @"ONE_HOUR", Value = 17)]
+        ONE_HOUR = 17,
+        [global::ProtoBuf.ProtoEnum(Name = @"TWO_HOUR", Value = 18)]
+        TWO_HOUR = 18,
+        [global::ProtoBuf.ProtoEnum(Name = @"THREE_HOUR", Value = 19)]
+        THREE_HOUR = 19,
+        [global::ProtoBuf.ProtoEnum(Name = @"ONEHALF_HOUR", Value = 20)]
+        ONEHALF_HOUR = 20,
+        [global::ProtoBuf.ProtoEnum(Name = @"FOUR_HOUR", Value = 21)]
+        FOUR_HOUR = 21,
+        [global::ProtoBuf.ProtoEnum(Name = @"FIVE_HOUR", Value = 22)]
+        FIVE_HOUR = 22,
+        [global::ProtoBuf.ProtoEnum(Name = @"SIX_HOUR", Value = 23)]
+        SIX_HOUR = 23,
+        [global::ProtoBuf.ProtoEnum(Name = @"SEVEN_HOUR", Value = 24)]
+        SEVEN_HOUR = 24,
+        [global::ProtoBuf.ProtoEnum(Name = @"EIGHT_HOUR", Value = 25)]
+        EIGHT_HOUR = 25,
+        [global::ProtoBuf.ProtoEnum(Name = @"NINE_HOUR", Value = 26)]
+        NINE_HOUR = 26,
+        [global::ProtoBuf.ProtoEnum(Name = @"TEN_HOUR", Value = 27)]
+        TEN_HOUR = 27,
+        [global::ProtoBuf.ProtoEnum(Name = @"ELEVEN_HOUR", Value = 28)]
+        ELEVEN_HOUR = 28,
+        [global::ProtoBuf.ProtoEnum(Name = @"TWELVE_HOUR", Value = 29)]
+        TWELVE_HOUR = 29,
+        [global::ProtoBuf.ProtoEnum(Name = @"SIXTEEN_HOUR", Value = 30)]
+        SIXTEEN_HOUR = 30,
+        [global::ProtoBuf.ProtoEnum(Name = @"ATT", Value = 31)]
+        ATT = 31,
+        [global::ProtoBuf.ProtoEnum(Name = @"DEF", Value = 32)]
+        DEF = 32,
+        [global::ProtoBuf.ProtoEnum(Name = @"INTERCEPT", Value = 33)]
+        INTERCEPT = 33,
+        [global::ProtoBuf.ProtoEnum(Name = @"TRANSPORT", Value = 34)]
+        TRANSPORT = 34,
+        [global::ProtoBuf.ProtoEnum(Name = @"MOVE_BATTLE", Value = 35)]
+        MOVE_BATTLE = 35,
+        [global::ProtoBuf.ProtoEnum(Name = @"MOVE_SUPPORT", Value = 36)]
+        MOVE_SUPPORT = 36,
+        [global::ProtoBuf.ProtoEnum(Name = @"MOVE_RETURN", Value = 37)]
+        MOVE_RETURN = 37,
+        [global::ProtoBuf.ProtoEnum(Name = @"FONTIER_RESOURCE", Value = 38)]
+        FONTIER_RESOURCE = 38,
+        [global::ProtoBuf.ProtoEnum(Name = @"FONTIER_ATT", Value = 39)]
+        FONTIER_ATT = 39,
+        [global::ProtoBuf.ProtoEnum(Name = @"FONTIER_DEF", Value = 40)]
+        FONTIER_DEF = 40,
+        [global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE_FIGHT_ATT", Value = 41)]
+        ALLIANCE_FIGHT_ATT = 41,
+        [global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE_FIGHT_DEF", Value = 42)]
+        ALLIANCE_FIGHT_DEF = 42,
+        [global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE_FIGHT_RESOURCE", Value = 43)]
+        ALLIANCE_FIGHT_RESOURCE = 43,
+        [global::ProtoBuf.ProtoEnum(Name = @"SCENARIO", Value = 44)]
+        SCENARIO = 44,
+        [global::ProtoBuf.ProtoEnum(Name = @"COLLECT", Value = 45)]
+        COLLECT = 45,
+        [global::ProtoBuf.ProtoEnum(Name = @"NORMAL", Value = 46)]
+        NORMAL = 46,
+        [global::ProtoBuf.ProtoEnum(Name = @"KVK", Value = 47)]
+        KVK = 47,
+        [global::ProtoBuf.ProtoEnum(Name = @"FINAL", Value = 48)]
+        FINAL = 48,
+        [global::ProtoBuf.ProtoEnum(Name = @"WHITE_WALKER", Value = 49)]
+        WHITE_WALKER = 49,
+        [global::ProtoBuf.ProtoEnum(Name = @"GLORY_WAR", Value = 50)]
+        GLORY_WAR = 50,
+        [global::ProtoBuf.ProtoEnum(Name = @"GLORY_WAR_KINGDOM", Value = 51)]
+        GLORY_WAR_KINGDOM = 51,
+        [global::ProtoBuf.ProtoEnum(Name = @"OVERLORD", Value = 52)]
+        OVERLORD = 52,
+        [global::ProtoBuf.ProtoEnum(Name = @"WHITE_WALK_KVK", Value = 53)]
+        WHITE_WALK_KVK = 53,
+        [global::ProtoBuf.ProtoEnum(Name = @"TIME_HOLE", Value = 54)]
+        TIME_HOLE = 54,
+        [global::ProtoBuf.ProtoEnum(Name = @"GLORY_TOURNAMENT", Value = 55)]
+        GLORY_TOURNAMENT = 55,
+        [global::ProtoBuf.ProtoEnum(Name = @"MINI_GOLORY_WAR", Value = 56)]
+        MINI_GOLORY_WAR = 56,
+        [global::ProtoBuf.ProtoEnum(Name = @"ACROSS_NORTH_WAR", Value = 57)]
+        ACROSS_NORTH_WAR = 57,
+        [global::ProtoBuf.ProtoEnum(Name = @"RUIN_GUARD_MINI_GLORY", Value = 58)]
+        RUIN_GUARD_MINI_GLORY = 58,
+        [global::ProtoBuf.ProtoEnum(Name = @"FAMILY_RING_WAR_KVK", Value = 59)]
+        FAMILY_RING_WAR_KVK = 59,
+        [global::ProtoBuf.ProtoEnum(Name = @"WarTypeEnumNone", Value = 60)]
+        WarTypeEnumNone = 60,
+        [global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE_WAR_NULL", Value = 61)]
+        ALLIANCE_WAR_NULL = 61,
+        [global::ProtoBuf.ProtoEnum(Name = @"Kill_Call_War", Value = 62)]
+        Kill_Call_War = 62,
+        [global::ProtoBuf.ProtoEnum(Name = @"Assit_Occupy_War", Value = 63)]
+        Assit_Occupy_War = 63,
+        [global::ProtoBuf.ProtoEnum(Name = @"Kill_Power_War", Value = 64)]
+        Kill_Power_War = 64,
+        [global::ProtoBuf.ProtoEnum(Name = @"Hurt_Power_War", Value = 65)]
+        Hurt_Power_War = 65,
+        [global::ProtoBuf.ProtoEnum(Name = @"Assit_Occupy_Power_War", Value = 66)]
+        Assit_Occupy_Power_War = 66,
+        [global::ProtoBuf.ProtoEnum(Name = @"Beat_Duels_War", Value = 67)]
+        Beat_Duels_War = 67,
+        [global::ProtoBuf.ProtoEnum(Name = @"Kill_Boss_War", Value = 68)]
+        Kill_Boss_War = 68,
+        [global::ProtoBuf.ProtoEnum(Name = @"Initiative_Occupy_War", Value = 69)]
+        Initiative_Occupy_War = 69,
+        [global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE_TOP_ONE", Value = 70)]
+        ALLIANCE_TOP_ONE = 70,
+        [global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE_TOP_TEN", Value = 71)]
+        ALLIANCE_TOP_TEN = 71,
+        [global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE_TOP_FIFTY", Value = 72)]
+        ALLIANCE_TOP_FIFTY = 72,
+        [global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE_TOP_HUNDRED", Value = 73)]
+        ALLIANCE_TOP_HUNDRED = 73,
+        [global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE_TOP_TWOHUNDRED", Value = 74)]
+        ALLIANCE_TOP_TWOHUNDRED = 74,
+        [global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE_TOP_TRIEETYFIVE", Value = 75)]
+        ALLIANCE_TOP_TRIEETYFIVE = 75,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_Desert", Value = 76)]
+        AllianceWarTypeEnum_Desert = 76,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_Trench", Value = 77)]
+        AllianceWarTypeEnum_Trench = 77,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_Room", Value = 78)]
+        AllianceWarTypeEnum_Room = 78,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_SpecialFortress", Value = 79)]
+        AllianceWarTypeEnum_SpecialFortress = 79,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_West_Desert", Value = 80)]
+        AllianceWarTypeEnum_West_Desert = 80,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_East_Sea", Value = 81)]
+        AllianceWarTypeEnum_East_Sea = 81,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_South_Desert", Value = 82)]
+        AllianceWarTypeEnum_South_Desert = 82,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_North_Trench", Value = 83)]
+        AllianceWarTypeEnum_North_Trench = 83,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_MultiAlliance_World", Value = 84)]
+        AllianceWarTypeEnum_MultiAlliance_World = 84,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_MultiAlliance_Friendly", Value = 85)]
+        AllianceWarTypeEnum_MultiAlliance_Friendly = 85,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_MultiAlliance_Fog", Value = 86)]
+        AllianceWarTypeEnum_MultiAlliance_Fog = 86,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_MultiAlliance_Vortex", Value = 87)]
+        AllianceWarTypeEnum_MultiAlliance_Vortex = 87,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_Glory_One", Value = 88)]
+        AllianceWarTypeEnum_Glory_One = 88,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_Glory_Two", Value = 89)]
+        AllianceWarTypeEnum_Glory_Two = 89,
+        [global::ProtoBuf.ProtoEnum(Name = @"AllianceWarTypeEnum_Glory_Three", Value = 90)]
+        AllianceWarTypeEnum_Glory_Three = 90,
     }
   
     /// <summary>

@@ -101,6 +101,8 @@ namespace com.quareno.got.protocol {
 
         [ProtoEnum(Name = "GAME_PLAY_CASTLE_WALL", Value = 11)]
         GAME_PLAY_CASTLE_WALL = 11,
+        [global::ProtoBuf.ProtoEnum(Name = @"NORMAL", Value = 12)]
+        NORMAL = 12,
     }
 
     [ProtoContract(Name = "BattlePassBuyEnum")]
@@ -509,6 +511,22 @@ namespace com.quareno.got.protocol {
 
         [ProtoEnum(Name = "NORTH_WAR_SPECTATOR", Value = 21)]
         NORTH_WAR_SPECTATOR = 21,
+        [global::ProtoBuf.ProtoEnum(Name = @"CHAT_CHANNEL_NONE", Value = 22)]
+        CHAT_CHANNEL_NONE = 22,
+        [global::ProtoBuf.ProtoEnum(Name = @"CC_SYS", Value = 23)]
+        CC_SYS = 23,
+        [global::ProtoBuf.ProtoEnum(Name = @"NULL", Value = 24)]
+        NULL = 24,
+        [global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE_BATTLE_CHAT", Value = 25)]
+        ALLIANCE_BATTLE_CHAT = 25,
+        [global::ProtoBuf.ProtoEnum(Name = @"ALLIANCE_BATTLE_MAIL", Value = 26)]
+        ALLIANCE_BATTLE_MAIL = 26,
+        [global::ProtoBuf.ProtoEnum(Name = @"PARTY_CHAT", Value = 27)]
+        PARTY_CHAT = 27,
+        [global::ProtoBuf.ProtoEnum(Name = @"PARTY", Value = 28)]
+        PARTY = 28,
+        [global::ProtoBuf.ProtoEnum(Name = @"CENSORTODO", Value = 29)]
+        CENSORTODO = 29,
     }
 
     [ProtoContract(Name = "ChatGroupType")]

@@ -527,7 +527,9 @@ namespace com.quareno.got.protocol
         GLORY_WAR_ZONE_PRIMARY = 4,
             
         [global::ProtoBuf.ProtoEnum(Name=@"GLORY_WAR_ZONE_PRACTICE", Value=5)]
-        GLORY_WAR_ZONE_PRACTICE = 5
+        GLORY_WAR_ZONE_PRACTICE = 5,
+        [global::ProtoBuf.ProtoEnum(Name = @"Unknown", Value = 6)]
+        Unknown = 6,
     }
     
     [global::ProtoBuf.ProtoContract(Name=@"GmActivityStatus")]
@@ -558,7 +560,9 @@ namespace com.quareno.got.protocol
         GM_TEMPLATE_SEVEN_GOD = 3,
             
         [global::ProtoBuf.ProtoEnum(Name=@"GM_TEMPLATE_MYSTERY_SHOP", Value=4)]
-        GM_TEMPLATE_MYSTERY_SHOP = 4
+        GM_TEMPLATE_MYSTERY_SHOP = 4,
+        [global::ProtoBuf.ProtoEnum(Name = @"COMMON", Value = 5)]
+        COMMON = 5,
     }
     
     [global::ProtoBuf.ProtoContract(Name=@"GotStoryActivityType")]

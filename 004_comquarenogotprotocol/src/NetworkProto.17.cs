@@ -24,7 +24,9 @@ namespace com.quareno.got.protocol
         DAILY_TASK_FINISHED = 4,
             
         [global::ProtoBuf.ProtoEnum(Name=@"NPCWAR_MESSAGE_CHANGE", Value=5)]
-        NPCWAR_MESSAGE_CHANGE = 5
+        NPCWAR_MESSAGE_CHANGE = 5,
+        [global::ProtoBuf.ProtoEnum(Name = @"RED_POINT_TASK", Value = 6)]
+        RED_POINT_TASK = 6,
     }
     
     /// <summary>
@@ -49,7 +51,9 @@ namespace com.quareno.got.protocol
         ACTIVE_PLAYER_EVERY_REWARD = 4,
             
         [global::ProtoBuf.ProtoEnum(Name=@"INVITE_STAGE_REWARD", Value=5)]
-        INVITE_STAGE_REWARD = 5
+        INVITE_STAGE_REWARD = 5,
+        [global::ProtoBuf.ProtoEnum(Name = @"ACTIVITY_RECALL_SIGN_REWARD_EQUIP_BLUE", Value = 6)]
+        ACTIVITY_RECALL_SIGN_REWARD_EQUIP_BLUE = 6,
     }
     
     /// <summary>
@@ -125,7 +129,9 @@ namespace com.quareno.got.protocol
         RECALL_SUB_TYPE_RECALL_PASS = 20,
             
         [global::ProtoBuf.ProtoEnum(Name=@"RECALL_SUB_TYPE_QSHK", Value=21)]
-        RECALL_SUB_TYPE_QSHK = 21
+        RECALL_SUB_TYPE_QSHK = 21,
+        [global::ProtoBuf.ProtoEnum(Name = @"RECALL_TYPE_BACK", Value = 22)]
+        RECALL_TYPE_BACK = 22,
     }
     
     /// <summary>
@@ -545,7 +551,13 @@ namespace com.quareno.got.protocol
         WINTERFELL_TRIAL_ALLIANCE_DAMAGE_5 = 126,
             
         [global::ProtoBuf.ProtoEnum(Name=@"WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE", Value=127)]
-        WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE = 127
+        WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE = 127,
+        [global::ProtoBuf.ProtoEnum(Name = @"RANK_SERVANT", Value = 128)]
+        RANK_SERVANT = 128,
+        [global::ProtoBuf.ProtoEnum(Name = @"RT_ALLIANCE", Value = 129)]
+        RT_ALLIANCE = 129,
+        [global::ProtoBuf.ProtoEnum(Name = @"RANK_NULL", Value = 130)]
+        RANK_NULL = 130,
     }
     
     /// <summary>系统公告类型</summary>
@@ -563,6 +575,8 @@ namespace com.quareno.got.protocol
             
         /// <summary>活动公告</summary>
         [global::ProtoBuf.ProtoEnum(Name=@"RAVEN_ACTIVITY", Value=2)]
-        RAVEN_ACTIVITY = 2
+        RAVEN_ACTIVITY = 2,
+        [global::ProtoBuf.ProtoEnum(Name = @"TECHNOLOGY_UPGRADE", Value = 3)]
+        TECHNOLOGY_UPGRADE = 3,
     }
 }

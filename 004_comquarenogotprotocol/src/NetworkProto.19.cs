@@ -58,7 +58,9 @@ namespace com.quareno.got.protocol {
 		PRECIOUS_DEPOSITS_IN_PROGRESS = 1,
 
 		[ProtoBuf.ProtoEnumAttribute(Name = @"PRECIOUS_DEPOSITS_RED_BAG", Value = 2)]
-		PRECIOUS_DEPOSITS_RED_BAG = 2
+		PRECIOUS_DEPOSITS_RED_BAG = 2,
+		[global::ProtoBuf.ProtoEnum(Name = @"WORLD_PRECIOUS_DEPOSITS_STATUS_NOT_OPEN", Value = 3)]
+		WORLD_PRECIOUS_DEPOSITS_STATUS_NOT_OPEN = 3,
 	}
 	
 	/// <summary>
@@ -197,7 +199,9 @@ namespace com.quareno.got.protocol {
 		CLAIMABLE = 1,
 
 		[ProtoBuf.ProtoEnumAttribute(Name = @"CLAIMED", Value = 2)]
-		CLAIMED = 2
+		CLAIMED = 2,
+		[global::ProtoBuf.ProtoEnum(Name = @"REWARD_UNABLE_RECEIVE", Value = 3)]
+		REWARD_UNABLE_RECEIVE = 3,
 	}
 
 }

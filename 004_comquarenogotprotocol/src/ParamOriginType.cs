@@ -295,7 +295,9 @@ namespace com.quareno.got.protocol
         DIG_TREASURE_WEARINESS = 86,
             
         [global::ProtoBuf.ProtoEnum(Name = @"WEAPON_COLLECTION", Value = 87)]
-        WEAPON_COLLECTION = 87
+        WEAPON_COLLECTION = 87,
+        [global::ProtoBuf.ProtoEnum(Name = @"PARAM_ORIGIN_TYPE_SYSTEM", Value = 88)]
+        PARAM_ORIGIN_TYPE_SYSTEM = 88,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

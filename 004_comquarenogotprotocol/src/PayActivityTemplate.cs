@@ -62,7 +62,37 @@ namespace com.quareno.got.protocol
         SEVEN_GOD_SHOP = 1011,
             
         [global::ProtoBuf.ProtoEnum(Name = @"SEVEN_GOD_TASK", Value = 1012)]
-        SEVEN_GOD_TASK = 1012
+        SEVEN_GOD_TASK = 1012,
+        [global::ProtoBuf.ProtoEnum(Name = @"TWO_SECOND_CUP", Value = 101132)]
+        TWO_SECOND_CUP = 101132,
+        [global::ProtoBuf.ProtoEnum(Name = @"THREE_ONSALE", Value = 101133)]
+        THREE_ONSALE = 101133,
+        [global::ProtoBuf.ProtoEnum(Name = @"FOUR_FIRSTRECHARGE", Value = 101134)]
+        FOUR_FIRSTRECHARGE = 101134,
+        [global::ProtoBuf.ProtoEnum(Name = @"FIVE_SINGLECHARGE", Value = 101135)]
+        FIVE_SINGLECHARGE = 101135,
+        [global::ProtoBuf.ProtoEnum(Name = @"SIX_MONTHCARDGIFT", Value = 101136)]
+        SIX_MONTHCARDGIFT = 101136,
+        [global::ProtoBuf.ProtoEnum(Name = @"SEVEN_LIMITSTOREBUY", Value = 101137)]
+        SEVEN_LIMITSTOREBUY = 101137,
+        [global::ProtoBuf.ProtoEnum(Name = @"EIGHT_DISCOUNT", Value = 101138)]
+        EIGHT_DISCOUNT = 101138,
+        [global::ProtoBuf.ProtoEnum(Name = @"NINE_VIPGIFT", Value = 101139)]
+        NINE_VIPGIFT = 101139,
+        [global::ProtoBuf.ProtoEnum(Name = @"TEN_LIMITEDTIMEBAG", Value = 101140)]
+        TEN_LIMITEDTIMEBAG = 101140,
+        [global::ProtoBuf.ProtoEnum(Name = @"ONE_HUNDRED_AND_THIRTY_THREE_FIRSTCHARGE", Value = 101141)]
+        ONE_HUNDRED_AND_THIRTY_THREE_FIRSTCHARGE = 101141,
+        [global::ProtoBuf.ProtoEnum(Name = @"ELEVEN_BIRTHDAYGIFT", Value = 101142)]
+        ELEVEN_BIRTHDAYGIFT = 101142,
+        [global::ProtoBuf.ProtoEnum(Name = @"ONE_HUNDRED_AND_THIRTY_THREE_SINGLECHARGE", Value = 101143)]
+        ONE_HUNDRED_AND_THIRTY_THREE_SINGLECHARGE = 101143,
+        [global::ProtoBuf.ProtoEnum(Name = @"TWELVE_MONTHREWARD", Value = 101144)]
+        TWELVE_MONTHREWARD = 101144,
+        [global::ProtoBuf.ProtoEnum(Name = @"THIRTEEN_CHESTREWARD", Value = 101145)]
+        THIRTEEN_CHESTREWARD = 101145,
+        [global::ProtoBuf.ProtoEnum(Name = @"PAY_ACTIVITY_TEMPLATE_1", Value = 101146)]
+        PAY_ACTIVITY_TEMPLATE_1 = 101146,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

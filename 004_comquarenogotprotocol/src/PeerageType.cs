@@ -17,7 +17,9 @@ namespace com.quareno.got.protocol
         PEERAGE_ELITE = 1,
             
         [global::ProtoBuf.ProtoEnum(Name = @"PEERAGE_PRINCE", Value = 2)]
-        PEERAGE_PRINCE = 2
+        PEERAGE_PRINCE = 2,
+        [global::ProtoBuf.ProtoEnum(Name = @"KING", Value = 3)]
+        KING = 3,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

@@ -17,7 +17,9 @@ namespace com.quareno.got.protocol
         PCS_MARCH = 1,
             
         [global::ProtoBuf.ProtoEnum(Name = @"PCS_REWARD", Value = 2)]
-        PCS_REWARD = 2
+        PCS_REWARD = 2,
+        [global::ProtoBuf.ProtoEnum(Name = @"Personal_Carriage_1", Value = 3)]
+        Personal_Carriage_1 = 3,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

@@ -17,7 +17,9 @@ namespace com.quareno.got.protocol
         CHECK_SUCCESS = 2,
             
         [global::ProtoBuf.ProtoEnum(Name = @"CHECK_ERROR", Value = 3)]
-        CHECK_ERROR = 3
+        CHECK_ERROR = 3,
+        [global::ProtoBuf.ProtoEnum(Name = @"PhotoChangeResultEnum_NotFindCity", Value = 4)]
+        PhotoChangeResultEnum_NotFindCity = 4,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

@@ -17,7 +17,9 @@ namespace com.quareno.got.protocol
         UNCHECKED = 2,
             
         [global::ProtoBuf.ProtoEnum(Name = @"DEFAULT", Value = 3)]
-        DEFAULT = 3
+        DEFAULT = 3,
+        [global::ProtoBuf.ProtoEnum(Name = @"PhotoEnum_Mine", Value = 4)]
+        PhotoEnum_Mine = 4,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

@@ -36,7 +36,9 @@ namespace com.quareno.got.protocol
         PLAYER_COMMON_ACTIVITY_FIREWORKS = 8,
             
         [global::ProtoBuf.ProtoEnum(Name = @"PLAYER_COMMON_ACTIVITY_LOGIN", Value = 9)]
-        PLAYER_COMMON_ACTIVITY_LOGIN = 9
+        PLAYER_COMMON_ACTIVITY_LOGIN = 9,
+        [global::ProtoBuf.ProtoEnum(Name = @"PCACT_DEF", Value = 10)]
+        PCACT_DEF = 10,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

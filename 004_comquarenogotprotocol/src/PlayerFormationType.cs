@@ -14,7 +14,9 @@ namespace com.quareno.got.protocol
         ATTACK_FORMATION = 1,
             
         [global::ProtoBuf.ProtoEnum(Name = @"DEFENSE_FORMATION", Value = 2)]
-        DEFENSE_FORMATION = 2
+        DEFENSE_FORMATION = 2,
+        [global::ProtoBuf.ProtoEnum(Name = @"FORMATION_INFANTRY", Value = 3)]
+        FORMATION_INFANTRY = 3,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

@@ -14,7 +14,11 @@ namespace com.quareno.got.protocol
         LOST_PLAYER = 2,
             
         [global::ProtoBuf.ProtoEnum(Name = @"ACTIVE_PLAYER", Value = 3)]
-        ACTIVE_PLAYER = 3
+        ACTIVE_PLAYER = 3,
+        [global::ProtoBuf.ProtoEnum(Name = @"PLAYER_COMMON", Value = 4)]
+        PLAYER_COMMON = 4,
+        [global::ProtoBuf.ProtoEnum(Name = @"Unknown", Value = 5)]
+        Unknown = 5,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

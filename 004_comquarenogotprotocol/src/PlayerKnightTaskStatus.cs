@@ -17,7 +17,9 @@ namespace com.quareno.got.protocol
         PLAYER_KNIGHT_TASK_FINISH = 2,
             
         [global::ProtoBuf.ProtoEnum(Name = @"PLAYER_KNIGHT_TASK_AWARD", Value = 3)]
-        PLAYER_KNIGHT_TASK_AWARD = 3
+        PLAYER_KNIGHT_TASK_AWARD = 3,
+        [global::ProtoBuf.ProtoEnum(Name = @"PLAYER_KNIGHT_TASK_STATUS_NOT_AVAILABLE", Value = 4)]
+        PLAYER_KNIGHT_TASK_STATUS_NOT_AVAILABLE = 4,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

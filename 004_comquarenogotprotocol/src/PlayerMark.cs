@@ -26,7 +26,9 @@ namespace com.quareno.got.protocol
         WELFARE_PLAYER = 5,
             
         [global::ProtoBuf.ProtoEnum(Name = @"GUEST", Value = 6)]
-        GUEST = 6
+        GUEST = 6,
+        [global::ProtoBuf.ProtoEnum(Name = @"PLAYER_MARK_UNDEFINED", Value = 7)]
+        PLAYER_MARK_UNDEFINED = 7,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

@@ -17,7 +17,9 @@ namespace com.quareno.got.protocol
         MARCH_SKIN_ID = 2,
             
         [global::ProtoBuf.ProtoEnum(Name = @"SHIELD_SKIN_ID", Value = 3)]
-        SHIELD_SKIN_ID = 3
+        SHIELD_SKIN_ID = 3,
+        [global::ProtoBuf.ProtoEnum(Name = @"Asoalte", Value = 4)]
+        Asoalte = 4,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

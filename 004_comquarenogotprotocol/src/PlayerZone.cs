@@ -16,7 +16,9 @@ namespace com.quareno.got.protocol
         IMAGE_TEXT = 1,
             
         [global::ProtoBuf.ProtoEnum(Name = @"VIDEO_ZONE", Value = 2)]
-        VIDEO_ZONE = 2
+        VIDEO_ZONE = 2,
+        [global::ProtoBuf.ProtoEnum(Name = @"PDSTRING_PLAYER", Value = 3)]
+        PDSTRING_PLAYER = 3,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

@@ -17,7 +17,9 @@ namespace com.quareno.got.protocol
         POINT_REWARD_COMPLETE = 2,
             
         [global::ProtoBuf.ProtoEnum(Name = @"POINT_REWARD_RECEIVED", Value = 3)]
-        POINT_REWARD_RECEIVED = 3
+        POINT_REWARD_RECEIVED = 3,
+        [global::ProtoBuf.ProtoEnum(Name = @"POINT_REWARD_UNABLE_RECEIVE", Value = 4)]
+        POINT_REWARD_UNABLE_RECEIVE = 4,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

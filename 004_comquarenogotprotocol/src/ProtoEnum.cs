@@ -15,7 +15,9 @@ namespace com.quareno.got.protocol
         SEVEN_GOD_EXCHANGE_LOG_OWNER = 1,
             
         [global::ProtoBuf.ProtoEnum(Name=@"SEVEN_GOD_EXCHANGE_LOG_OTHER", Value=2)]
-        SEVEN_GOD_EXCHANGE_LOG_OTHER = 2
+        SEVEN_GOD_EXCHANGE_LOG_OTHER = 2,
+        [global::ProtoBuf.ProtoEnum(Name = @"SG_ELT_TIME_CHANGE", Value = 3)]
+        SG_ELT_TIME_CHANGE = 3,
     }
   
     /// <summary>
@@ -36,7 +38,9 @@ namespace com.quareno.got.protocol
         SEVEN_GOD_EXCHANGE_STATUS_OUT = 3,
             
         [global::ProtoBuf.ProtoEnum(Name=@"SEVEN_GOD_EXCHANGE_STATUS_CANCEL", Value=4)]
-        SEVEN_GOD_EXCHANGE_STATUS_CANCEL = 4
+        SEVEN_GOD_EXCHANGE_STATUS_CANCEL = 4,
+        [global::ProtoBuf.ProtoEnum(Name = @"SG_ITEM_UNREACH", Value = 5)]
+        SG_ITEM_UNREACH = 5,
     }
   
     [global::ProtoBuf.ProtoContract(Name=@"SevenGodSubActivityType")]
@@ -53,7 +57,9 @@ namespace com.quareno.got.protocol
         SEVEN_GOD_ACTIVITY_EXCHANGE = 3,
             
         [global::ProtoBuf.ProtoEnum(Name=@"SEVEN_GOD_ACTIVITY_TASK", Value=4)]
-        SEVEN_GOD_ACTIVITY_TASK = 4
+        SEVEN_GOD_ACTIVITY_TASK = 4,
+        [global::ProtoBuf.ProtoEnum(Name = @"SG_SAT_SHARE", Value = 5)]
+        SG_SAT_SHARE = 5,
     }
   
     /// <summary>
@@ -76,7 +82,9 @@ namespace com.quareno.got.protocol
         COMPLET = 3,
             
         [global::ProtoBuf.ProtoEnum(Name=@"HAS_AWARD", Value=4)]
-        HAS_AWARD = 4
+        HAS_AWARD = 4,
+        [global::ProtoBuf.ProtoEnum(Name = @"SEVEN_TASK_STATUS_NORMAL", Value = 5)]
+        SEVEN_TASK_STATUS_NORMAL = 5,
     }
   
     /// <summary>
@@ -88,7 +96,11 @@ namespace com.quareno.got.protocol
     {
             
         [global::ProtoBuf.ProtoEnum(Name=@"SHARE_BATTLE_MAIL_EXPLORE", Value=1)]
-        SHARE_BATTLE_MAIL_EXPLORE = 1
+        SHARE_BATTLE_MAIL_EXPLORE = 1,
+        [global::ProtoBuf.ProtoEnum(Name = @"BATTLEMAIL_ATTACK_FORT_WIN", Value = 2)]
+        BATTLEMAIL_ATTACK_FORT_WIN = 2,
+        [global::ProtoBuf.ProtoEnum(Name = @"SHARE_BATTLE_MAIL_PVP", Value = 3)]
+        SHARE_BATTLE_MAIL_PVP = 3,
     }
   
     [global::ProtoBuf.ProtoContract(Name=@"ShareType")]
@@ -102,7 +114,9 @@ namespace com.quareno.got.protocol
         ASSEMBLY = 2,
             
         [global::ProtoBuf.ProtoEnum(Name=@"WORLD_MONSTER", Value=3)]
-        WORLD_MONSTER = 3
+        WORLD_MONSTER = 3,
+        [global::ProtoBuf.ProtoEnum(Name = @"ST_ChatLink", Value = 4)]
+        ST_ChatLink = 4,
     }
   
     [global::ProtoBuf.ProtoContract(Name=@"ShopType")]
@@ -403,7 +417,11 @@ namespace com.quareno.got.protocol
         HORSE_SHOP = 101303,
             
         [global::ProtoBuf.ProtoEnum(Name=@"HORSE_CHAMPION_SHOP", Value=101304)]
-        HORSE_CHAMPION_SHOP = 101304
+        HORSE_CHAMPION_SHOP = 101304,
+        [global::ProtoBuf.ProtoEnum(Name = @"SHOP_ID_NONE", Value = 101305)]
+        SHOP_ID_NONE = 101305,
+        [global::ProtoBuf.ProtoEnum(Name = @"Fairy", Value = 101306)]
+        Fairy = 101306,
     }
   
     /// <summary>
@@ -419,7 +437,9 @@ namespace com.quareno.got.protocol
         L = 0,
             
         [global::ProtoBuf.ProtoEnum(Name=@"R", Value=1)]
-        R = 1
+        R = 1,
+        [global::ProtoBuf.ProtoEnum(Name = @"Attacker", Value = 2)]
+        Attacker = 2,
     }
   
     /// <summary>
@@ -434,7 +454,9 @@ namespace com.quareno.got.protocol
         ONCE_TIME = 1,
             
         [global::ProtoBuf.ProtoEnum(Name=@"TENTH_TIME", Value=2)]
-        TENTH_TIME = 2
+        TENTH_TIME = 2,
+        [global::ProtoBuf.ProtoEnum(Name = @"SLOT_MACHINE_LOTTERY_FIRST", Value = 3)]
+        SLOT_MACHINE_LOTTERY_FIRST = 3,
     }
   
     [global::ProtoBuf.ProtoContract(Name=@"SmallPassRewardType")]
@@ -502,7 +524,9 @@ namespace com.quareno.got.protocol
     {
             
         [global::ProtoBuf.ProtoEnum(Name=@"SPREAD_CODE_TYPE_KNIGHT", Value=1)]
-        SPREAD_CODE_TYPE_KNIGHT = 1
+        SPREAD_CODE_TYPE_KNIGHT = 1,
+        [global::ProtoBuf.ProtoEnum(Name = @"TONGQUAN", Value = 2)]
+        TONGQUAN = 2,
     }
   
     [global::ProtoBuf.ProtoContract(Name=@"SpreadCooperationTaskType")]
@@ -555,7 +579,9 @@ namespace com.quareno.got.protocol
         BOUNTY_PLUS = 8,
             
         [global::ProtoBuf.ProtoEnum(Name=@"ADVISER_EXPLORE", Value=9)]
-        ADVISER_EXPLORE = 9
+        ADVISER_EXPLORE = 9,
+        [global::ProtoBuf.ProtoEnum(Name = @"SrpgFormation_None", Value = 10)]
+        SrpgFormation_None = 10,
     }
   
     /// <summary>

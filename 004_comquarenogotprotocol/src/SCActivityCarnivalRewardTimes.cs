@@ -8,6 +8,23 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"SCActivityCarnivalRewardTimes")]
 	public class SCActivityCarnivalRewardTimes : IExtensible
 	{
+		private int _rewardTimes;
+		[ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"rewardTimes", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		public int rewardTimes
+		{
+			get { return _rewardTimes; }
+			set { _rewardTimes = value; }
+		}
+
+		private CarnivalActivityRewardTimesType _type;
+		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"type", DataFormat = ProtoBuf.DataFormat.Default)]
+		[System.ComponentModel.DefaultValue(null)]
+		public CarnivalActivityRewardTimesType type
+		{
+			get { return _type; }
+			set { _type = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{

@@ -8,10 +8,10 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"SCAllianceWarBattleResult")]
 	public class SCAllianceWarBattleResult : IExtensible
 	{
-		private int _phase = 1;
+		private AllianceWarPhase _phase = (AllianceWarPhase)1;
 		[ProtoMember(1, IsRequired = false, Name = @"phase", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(1)]
-		public int phase
+		public AllianceWarPhase phase
 		{
 			get { return _phase; }
 			set { _phase = value; }
@@ -26,9 +26,9 @@ namespace com.quareno.got.protocol
 			set { _report = value; }
 		}
 
-		private int _warType;
+		private AllianceWarTypeEnum _warType;
 		[ProtoMember(3, IsRequired = true, Name = @"warType", DataFormat = DataFormat.TwosComplement)]
-		public int warType
+		public AllianceWarTypeEnum warType
 		{
 			get { return _warType; }
 			set { _warType = value; }

@@ -17,10 +17,10 @@ namespace com.quareno.got.protocol
 			set { _seasonId = value; }
 		}
 
-		private int _phase;
+		private AncientRuinsPhase _phase;
 		[ProtoMember(2, IsRequired = false, Name = @"phase", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
-		public int phase
+		public AncientRuinsPhase phase
 		{
 			get { return _phase; }
 			set { _phase = value; }

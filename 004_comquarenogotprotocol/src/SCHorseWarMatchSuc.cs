@@ -8,9 +8,9 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"SCHorseWarMatchSuc")]
 	public class SCHorseWarMatchSuc : IExtensible
 	{
-		private int _stage;
+		private HorseWarStage _stage;
 		[ProtoMember(1, IsRequired = true, Name = @"stage", DataFormat = DataFormat.TwosComplement)]
-		public int stage
+		public HorseWarStage stage
 		{
 			get { return _stage; }
 			set { _stage = value; }

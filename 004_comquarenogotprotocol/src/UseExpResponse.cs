@@ -8,10 +8,10 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"UseExpResponse")]
 	public class UseExpResponse : IExtensible
 	{
-		private HeroInfo _hero;
+		private HeroDisplay _hero;
 		[ProtoMember(1, IsRequired = false, Name = @"hero", DataFormat = DataFormat.Default)]
 		[DefaultValue(null)]
-		public HeroInfo hero
+		public HeroDisplay hero
 		{
 			get { return _hero; }
 			set { _hero = value; }

@@ -8,6 +8,14 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"WeeklySpecialChargeInfoGetResponse")]
 	public class WeeklySpecialChargeInfoGetResponse : IExtensible
 	{
+		private int _curDay;
+		[ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"curDay", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		public int curDay
+		{
+			get { return _curDay; }
+			set { _curDay = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{

@@ -8,6 +8,14 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"WildingAttackStartChallengeRequest")]
 	public class WildingAttackStartChallengeRequest : IExtensible
 	{
+		private int _difficulty;
+		[ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"difficulty", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		public int difficulty
+		{
+			get { return _difficulty; }
+			set { _difficulty = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{

@@ -322,7 +322,9 @@ namespace com.quareno.got.protocol {
     ///珍宝装备
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"TREASURE_EQUIP", Value=52)]
-    TREASURE_EQUIP = 52
+    TREASURE_EQUIP = 52,
+    [global::ProtoBuf.ProtoEnum(Name = @"PCR_OPEN_ADVANCED_SKILL", Value = 53)]
+    PCR_OPEN_ADVANCED_SKILL = 53,
   }
   
   /// <summary>
@@ -372,7 +374,9 @@ namespace com.quareno.got.protocol {
     ///珍宝预设
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"PRESET_TREASURE_EQUIPMENT", Value=7)]
-    PRESET_TREASURE_EQUIPMENT = 7
+    PRESET_TREASURE_EQUIPMENT = 7,
+    [global::ProtoBuf.ProtoEnum(Name = @"CABANT", Value = 8)]
+    CABANT = 8,
   }
   
   /// <summary>
@@ -398,7 +402,11 @@ namespace com.quareno.got.protocol {
     ///毒杀
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"POISONING", Value=3)]
-    POISONING = 3
+    POISONING = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"UNKNOWN", Value = 4)]
+    UNKNOWN = 4,
+    [global::ProtoBuf.ProtoEnum(Name = @"INSIDE", Value = 5)]
+    INSIDE = 5,
   }
   
   /// <summary>
@@ -454,7 +462,13 @@ namespace com.quareno.got.protocol {
     ///庄园建筑免费升级已锁
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"MANOR_BUILDING_FREE_CD", Value=13)]
-    MANOR_BUILDING_FREE_CD = 13
+    MANOR_BUILDING_FREE_CD = 13,
+    [global::ProtoBuf.ProtoEnum(Name = @"PRIVILEGE_UNLOCK_TYPE_UNKNOWED", Value = 14)]
+    PRIVILEGE_UNLOCK_TYPE_UNKNOWED = 14,
+    [global::ProtoBuf.ProtoEnum(Name = @"privilege_unlock_type_none", Value = 15)]
+    privilege_unlock_type_none = 15,
+    [global::ProtoBuf.ProtoEnum(Name = @"PRIVILEGE_UNLOCK_TYPE_PERSON_HERO", Value = 16)]
+    PRIVILEGE_UNLOCK_TYPE_PERSON_HERO = 16,
   }
   
   /// <summary>
@@ -474,7 +488,9 @@ namespace com.quareno.got.protocol {
     ///错误提示
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"ERROR", Value=1)]
-    ERROR = 1
+    ERROR = 1,
+    [global::ProtoBuf.ProtoEnum(Name = @"PROMPT_STYLE_COM_SUCCEED", Value = 2)]
+    PROMPT_STYLE_COM_SUCCEED = 2,
   }
   
   /// <summary>
@@ -506,7 +522,9 @@ namespace com.quareno.got.protocol {
     ///收益最高推荐
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"PVE_RECOMMEND_TYPE_4", Value=4)]
-    PVE_RECOMMEND_TYPE_4 = 4
+    PVE_RECOMMEND_TYPE_4 = 4,
+    [global::ProtoBuf.ProtoEnum(Name = @"PVE_RECOMMEND_NORMART", Value = 5)]
+    PVE_RECOMMEND_NORMART = 5,
   }
   
   /// <summary>
@@ -532,7 +550,11 @@ namespace com.quareno.got.protocol {
     ///战局已满
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"PVP_WAR_SERVER_STATUS_FULL", Value=3)]
-    PVP_WAR_SERVER_STATUS_FULL = 3
+    PVP_WAR_SERVER_STATUS_FULL = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"SERVER_STATUS_ONLINE", Value = 4)]
+    SERVER_STATUS_ONLINE = 4,
+    [global::ProtoBuf.ProtoEnum(Name = @"PwssUnknow", Value = 5)]
+    PwssUnknow = 5,
   }
   
   /// <summary>
@@ -558,7 +580,9 @@ namespace com.quareno.got.protocol {
     ///战斗结束
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"PVP_WAR_STAGE_SHOW", Value=2)]
-    PVP_WAR_STAGE_SHOW = 2
+    PVP_WAR_STAGE_SHOW = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"PWS_OPEN", Value = 3)]
+    PWS_OPEN = 3,
   }
   
   /// <summary>
@@ -596,7 +620,9 @@ namespace com.quareno.got.protocol {
     ///QQ等级礼包
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"QQ_GAME_LEVEL_GIFT", Value=5)]
-    QQ_GAME_LEVEL_GIFT = 5
+    QQ_GAME_LEVEL_GIFT = 5,
+    [global::ProtoBuf.ProtoEnum(Name = @"GOT_REWARD_UNGET", Value = 6)]
+    GOT_REWARD_UNGET = 6,
   }
   
   /// <summary>
@@ -634,7 +660,9 @@ namespace com.quareno.got.protocol {
     ///超级贵族
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"QQ_GAME_LEVEL_CJDW", Value=4)]
-    QQ_GAME_LEVEL_CJDW = 4
+    QQ_GAME_LEVEL_CJDW = 4,
+    [global::ProtoBuf.ProtoEnum(Name = @"QQGAME_VIP_ZERO", Value = 5)]
+    QQGAME_VIP_ZERO = 5,
   }
   
   /// <summary>
@@ -660,7 +688,9 @@ namespace com.quareno.got.protocol {
     ///QQ已经领取
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"QQ_HAVE_RECEIVED", Value=2)]
-    QQ_HAVE_RECEIVED = 2
+    QQ_HAVE_RECEIVED = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"GIFT_UNACTIVE", Value = 3)]
+    GIFT_UNACTIVE = 3,
   }
   
   /// <summary>
@@ -686,7 +716,9 @@ namespace com.quareno.got.protocol {
     ///跨服排行
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"CROSS_ACTIVITY", Value=3)]
-    CROSS_ACTIVITY = 3
+    CROSS_ACTIVITY = 3,
+    [global::ProtoBuf.ProtoEnum(Name = @"QRT_LEVEL", Value = 4)]
+    QRT_LEVEL = 4,
   }
   
   /// <summary>
@@ -820,7 +852,9 @@ namespace com.quareno.got.protocol {
     ///赏金派遣
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"QUICK_BOUNTY_DISPATCH", Value=21)]
-    QUICK_BOUNTY_DISPATCH = 21
+    QUICK_BOUNTY_DISPATCH = 21,
+    [global::ProtoBuf.ProtoEnum(Name = @"QFT_STRENGHTEN", Value = 22)]
+    QFT_STRENGHTEN = 22,
   }
   
   /// <summary>
@@ -868,7 +902,9 @@ namespace com.quareno.got.protocol {
     /// the binary format only carries the number.
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"RACING_LEVEL_CHAMPION", Value=4)]
-    RACING_LEVEL_CHAMPION = 4
+    RACING_LEVEL_CHAMPION = 4,
+    [global::ProtoBuf.ProtoEnum(Name = @"RACING_LEVEL_NONE", Value = 5)]
+    RACING_LEVEL_NONE = 5,
   }
   
   /// <summary>
@@ -888,7 +924,9 @@ namespace com.quareno.got.protocol {
     ///仇恨列表
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"ENEMY", Value=2)]
-    ENEMY = 2
+    ENEMY = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"RLT_TOTAL10", Value = 3)]
+    RLT_TOTAL10 = 3,
   }
   
 }

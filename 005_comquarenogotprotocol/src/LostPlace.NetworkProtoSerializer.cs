@@ -247,10 +247,10 @@ namespace com.quareno.got.protocol {
             CampConsumeResourceType enumTemp = instance.type;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (enumTemp) {
-                case CampConsumeResourceType.PersonalConsumeResource:
+                case CampConsumeResourceType.CAMP_CONSUME_RESOURCE_TYPE_STOREHOUSE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case CampConsumeResourceType.GroupConsumeResource:
+                case CampConsumeResourceType.CAMP_CONSUME_RESOURCE_TYPE_BARRACKS:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -278,10 +278,10 @@ namespace com.quareno.got.protocol {
                     // response reader and in both writers.
                     switch (tmp) {
                         case 1:
-                            enumTemp = CampConsumeResourceType.PersonalConsumeResource;
+                            enumTemp = CampConsumeResourceType.CAMP_CONSUME_RESOURCE_TYPE_STOREHOUSE;
                             break;
                         case 2:
-                            enumTemp = CampConsumeResourceType.GroupConsumeResource;
+                            enumTemp = CampConsumeResourceType.CAMP_CONSUME_RESOURCE_TYPE_BARRACKS;
                             break;
                         default:
                             source.ThrowEnumException(typeof(CampConsumeResourceType), tmp);
@@ -312,13 +312,13 @@ namespace com.quareno.got.protocol {
             // PersonalConsumeResource is left off the wire entirely. A reader then sees no field 1
             // and does not touch type. This differs from the request writer, which always sends
             // the field.
-            if ((enumTemp != CampConsumeResourceType.PersonalConsumeResource)) {
+            if ((enumTemp != CampConsumeResourceType.CAMP_CONSUME_RESOURCE_TYPE_STOREHOUSE)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (enumTemp) {
-                    case CampConsumeResourceType.PersonalConsumeResource:
+                    case CampConsumeResourceType.CAMP_CONSUME_RESOURCE_TYPE_STOREHOUSE:
                         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case CampConsumeResourceType.GroupConsumeResource:
+                    case CampConsumeResourceType.CAMP_CONSUME_RESOURCE_TYPE_BARRACKS:
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:
@@ -353,10 +353,10 @@ namespace com.quareno.got.protocol {
                         // Any number other than 1 or 2 throws, matching the request reader.
                         switch (tmp) {
                             case 1:
-                                enumTemp = CampConsumeResourceType.PersonalConsumeResource;
+                                enumTemp = CampConsumeResourceType.CAMP_CONSUME_RESOURCE_TYPE_STOREHOUSE;
                                 break;
                             case 2:
-                                enumTemp = CampConsumeResourceType.GroupConsumeResource;
+                                enumTemp = CampConsumeResourceType.CAMP_CONSUME_RESOURCE_TYPE_BARRACKS;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(CampConsumeResourceType), tmp);

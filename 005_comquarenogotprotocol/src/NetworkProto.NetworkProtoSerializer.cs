@@ -782,7 +782,7 @@ namespace com.quareno.got.protocol
       // A type of L_1 is not written at all, so the reader sees field 1 as absent and keeps the
       // value its instance was built with. Because of this check, the L_1 case inside the switch
       // is never taken.
-      if (allianceWarApplyEnum != com.quareno.got.protocol.AllianceWarApplyEnum.L_1)
+      if (allianceWarApplyEnum != com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         com.quareno.got.protocol.AllianceWarApplyEnum _5 = allianceWarApplyEnum;
@@ -791,40 +791,40 @@ namespace com.quareno.got.protocol
         // after the field 1 header is already in the output. A new enum member needs a case here
         // and another in the timeList loop below, or writing it throws.
         switch (_5) {
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_1: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_1, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_2: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_2, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_3: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_3, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_4: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_4, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_5: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_5, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_6: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_6, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_7: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_7, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_8: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_8, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_9: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_9, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME, P_1);
             break;
           }
           default: {
@@ -839,68 +839,68 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
       com.quareno.got.protocol.AllianceWarTypeEnum _6 = allianceWarTypeEnum;
       switch (_6) {
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_1: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_1, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_2: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_2, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_3: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_3, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_4: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_4, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_5: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_5, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_6: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_6, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_7: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_7, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_8: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_8, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_9: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_9, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_10: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_10, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_11: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_11, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_12: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_12, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_13: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_13, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_14: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_14, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_15: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_15, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_16: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_16, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, P_1);
           break;
         }
         default: {
@@ -925,40 +925,40 @@ namespace com.quareno.got.protocol
           // This uses the same rule as the type switch. An undeclared value throws partway through
           // the list, after the earlier elements and this element's header have been written.
           switch (_8) {
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_1: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_1, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_2: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_2, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_3: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_3, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_4: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_4, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_5: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_5, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_6: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_6, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_7: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_7, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_8: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_8, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_9: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_9, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME, P_1);
               break;
             }
             default: {

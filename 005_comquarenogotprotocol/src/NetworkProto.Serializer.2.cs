@@ -310,17 +310,17 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       switch (type)
       {
-        case RuinGuardLogType.RL_OCCUPY:
-          ProtoWriter.WriteInt32((int)RuinGuardLogType.RL_OCCUPY, writer);
+        case RuinGuardLogType.LOG_BUILD:
+          ProtoWriter.WriteInt32((int)RuinGuardLogType.LOG_BUILD, writer);
           break;
-        case RuinGuardLogType.RL_DEFEND:
-          ProtoWriter.WriteInt32((int)RuinGuardLogType.RL_DEFEND, writer);
+        case RuinGuardLogType.LOG_BE_ATTACK:
+          ProtoWriter.WriteInt32((int)RuinGuardLogType.LOG_BE_ATTACK, writer);
           break;
-        case RuinGuardLogType.RL_CONTEST:
-          ProtoWriter.WriteInt32((int)RuinGuardLogType.RL_CONTEST, writer);
+        case RuinGuardLogType.LOG_BUILD_COMPLETE:
+          ProtoWriter.WriteInt32((int)RuinGuardLogType.LOG_BUILD_COMPLETE, writer);
           break;
-        case RuinGuardLogType.RL_VACATE:
-          ProtoWriter.WriteInt32((int)RuinGuardLogType.RL_VACATE, writer);
+        case RuinGuardLogType.LOG_BE_DESTROY:
+          ProtoWriter.WriteInt32((int)RuinGuardLogType.LOG_BE_DESTROY, writer);
           break;
         default:
           ProtoWriter.ThrowEnumException(writer, type);
@@ -364,17 +364,17 @@ namespace com.quareno.got.protocol
           int value = reader.ReadInt32();
           switch (value)
           {
-            case (int)RuinGuardLogType.RL_OCCUPY:
-              type = RuinGuardLogType.RL_OCCUPY;
+            case (int)RuinGuardLogType.LOG_BUILD:
+              type = RuinGuardLogType.LOG_BUILD;
               break;
-            case (int)RuinGuardLogType.RL_DEFEND:
-              type = RuinGuardLogType.RL_DEFEND;
+            case (int)RuinGuardLogType.LOG_BE_ATTACK:
+              type = RuinGuardLogType.LOG_BE_ATTACK;
               break;
-            case (int)RuinGuardLogType.RL_CONTEST:
-              type = RuinGuardLogType.RL_CONTEST;
+            case (int)RuinGuardLogType.LOG_BUILD_COMPLETE:
+              type = RuinGuardLogType.LOG_BUILD_COMPLETE;
               break;
-            case (int)RuinGuardLogType.RL_VACATE:
-              type = RuinGuardLogType.RL_VACATE;
+            case (int)RuinGuardLogType.LOG_BE_DESTROY:
+              type = RuinGuardLogType.LOG_BE_DESTROY;
               break;
             default:
               reader.ThrowEnumException(typeof(RuinGuardLogType), value);
@@ -504,17 +504,17 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
-        case RuinGuardLogType.RL_OCCUPY:
-          ProtoWriter.WriteInt32((int)RuinGuardLogType.RL_OCCUPY, writer);
+        case RuinGuardLogType.LOG_BUILD:
+          ProtoWriter.WriteInt32((int)RuinGuardLogType.LOG_BUILD, writer);
           break;
-        case RuinGuardLogType.RL_DEFEND:
-          ProtoWriter.WriteInt32((int)RuinGuardLogType.RL_DEFEND, writer);
+        case RuinGuardLogType.LOG_BE_ATTACK:
+          ProtoWriter.WriteInt32((int)RuinGuardLogType.LOG_BE_ATTACK, writer);
           break;
-        case RuinGuardLogType.RL_CONTEST:
-          ProtoWriter.WriteInt32((int)RuinGuardLogType.RL_CONTEST, writer);
+        case RuinGuardLogType.LOG_BUILD_COMPLETE:
+          ProtoWriter.WriteInt32((int)RuinGuardLogType.LOG_BUILD_COMPLETE, writer);
           break;
-        case RuinGuardLogType.RL_VACATE:
-          ProtoWriter.WriteInt32((int)RuinGuardLogType.RL_VACATE, writer);
+        case RuinGuardLogType.LOG_BE_DESTROY:
+          ProtoWriter.WriteInt32((int)RuinGuardLogType.LOG_BE_DESTROY, writer);
           break;
         default:
           ProtoWriter.ThrowEnumException(writer, value);
@@ -531,14 +531,14 @@ namespace com.quareno.got.protocol
       int number;
       switch (number = reader.ReadInt32())
       {
-        case (int)RuinGuardLogType.RL_OCCUPY:
-          return RuinGuardLogType.RL_OCCUPY;
-        case (int)RuinGuardLogType.RL_DEFEND:
-          return RuinGuardLogType.RL_DEFEND;
-        case (int)RuinGuardLogType.RL_CONTEST:
-          return RuinGuardLogType.RL_CONTEST;
-        case (int)RuinGuardLogType.RL_VACATE:
-          return RuinGuardLogType.RL_VACATE;
+        case (int)RuinGuardLogType.LOG_BUILD:
+          return RuinGuardLogType.LOG_BUILD;
+        case (int)RuinGuardLogType.LOG_BE_ATTACK:
+          return RuinGuardLogType.LOG_BE_ATTACK;
+        case (int)RuinGuardLogType.LOG_BUILD_COMPLETE:
+          return RuinGuardLogType.LOG_BUILD_COMPLETE;
+        case (int)RuinGuardLogType.LOG_BE_DESTROY:
+          return RuinGuardLogType.LOG_BE_DESTROY;
         default:
           reader.ThrowEnumException(typeof(RuinGuardLogType), number);
           return default(RuinGuardLogType);
@@ -564,31 +564,31 @@ namespace com.quareno.got.protocol
       RuinGuardPersonScoreType type = message.type;
       // PERSON_SCORE_CONTRIBUTION is the default and is left off the wire. A reader with no field
       // 2 keeps it.
-      if(type != RuinGuardPersonScoreType.PERSON_SCORE_CONTRIBUTION)
+      if(type != RuinGuardPersonScoreType.RG_SCORE_KILL)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (type)
         {
-          case RuinGuardPersonScoreType.PERSON_SCORE_CONTRIBUTION:
-            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.PERSON_SCORE_CONTRIBUTION, writer);
+          case RuinGuardPersonScoreType.RG_SCORE_KILL:
+            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.RG_SCORE_KILL, writer);
             break;
-          case RuinGuardPersonScoreType.PERSON_SCORE_OCCUPY:
-            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.PERSON_SCORE_OCCUPY, writer);
+          case RuinGuardPersonScoreType.RG_SCORE_OCCUPY:
+            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.RG_SCORE_OCCUPY, writer);
             break;
-          case RuinGuardPersonScoreType.PERSON_SCORE_OCCUPY_TIME:
-            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.PERSON_SCORE_OCCUPY_TIME, writer);
+          case RuinGuardPersonScoreType.RG_SCORE_COLLECT:
+            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.RG_SCORE_COLLECT, writer);
             break;
-          case RuinGuardPersonScoreType.PERSON_SCORE_DEFEND:
-            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.PERSON_SCORE_DEFEND, writer);
+          case RuinGuardPersonScoreType.RG_SCORE_BUILD:
+            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.RG_SCORE_BUILD, writer);
             break;
-          case RuinGuardPersonScoreType.PERSON_SCORE_CONTEST:
-            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.PERSON_SCORE_CONTEST, writer);
+          case RuinGuardPersonScoreType.RG_SCORE_CURE:
+            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.RG_SCORE_CURE, writer);
             break;
-          case RuinGuardPersonScoreType.PERSON_SCORE_VICTORY_COUNT:
-            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.PERSON_SCORE_VICTORY_COUNT, writer);
+          case RuinGuardPersonScoreType.RG_SCORE_DAMAGE:
+            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.RG_SCORE_DAMAGE, writer);
             break;
-          case RuinGuardPersonScoreType.PERSON_SCORE_FAILED_COUNT:
-            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.PERSON_SCORE_FAILED_COUNT, writer);
+          case RuinGuardPersonScoreType.RG_SCORE_DESTROY:
+            ProtoWriter.WriteInt32((int)RuinGuardPersonScoreType.RG_SCORE_DESTROY, writer);
             break;
           default:
             ProtoWriter.ThrowEnumException(writer, type);
@@ -630,26 +630,26 @@ namespace com.quareno.got.protocol
           int number = reader.ReadInt32();
           switch (number)
           {
-            case (int)RuinGuardPersonScoreType.PERSON_SCORE_CONTRIBUTION:
-              type = RuinGuardPersonScoreType.PERSON_SCORE_CONTRIBUTION;
+            case (int)RuinGuardPersonScoreType.RG_SCORE_KILL:
+              type = RuinGuardPersonScoreType.RG_SCORE_KILL;
               break;
-            case (int)RuinGuardPersonScoreType.PERSON_SCORE_OCCUPY:
-              type = RuinGuardPersonScoreType.PERSON_SCORE_OCCUPY;
+            case (int)RuinGuardPersonScoreType.RG_SCORE_OCCUPY:
+              type = RuinGuardPersonScoreType.RG_SCORE_OCCUPY;
               break;
-            case (int)RuinGuardPersonScoreType.PERSON_SCORE_OCCUPY_TIME:
-              type = RuinGuardPersonScoreType.PERSON_SCORE_OCCUPY_TIME;
+            case (int)RuinGuardPersonScoreType.RG_SCORE_COLLECT:
+              type = RuinGuardPersonScoreType.RG_SCORE_COLLECT;
               break;
-            case (int)RuinGuardPersonScoreType.PERSON_SCORE_DEFEND:
-              type = RuinGuardPersonScoreType.PERSON_SCORE_DEFEND;
+            case (int)RuinGuardPersonScoreType.RG_SCORE_BUILD:
+              type = RuinGuardPersonScoreType.RG_SCORE_BUILD;
               break;
-            case (int)RuinGuardPersonScoreType.PERSON_SCORE_CONTEST:
-              type = RuinGuardPersonScoreType.PERSON_SCORE_CONTEST;
+            case (int)RuinGuardPersonScoreType.RG_SCORE_CURE:
+              type = RuinGuardPersonScoreType.RG_SCORE_CURE;
               break;
-            case (int)RuinGuardPersonScoreType.PERSON_SCORE_VICTORY_COUNT:
-              type = RuinGuardPersonScoreType.PERSON_SCORE_VICTORY_COUNT;
+            case (int)RuinGuardPersonScoreType.RG_SCORE_DAMAGE:
+              type = RuinGuardPersonScoreType.RG_SCORE_DAMAGE;
               break;
-            case (int)RuinGuardPersonScoreType.PERSON_SCORE_FAILED_COUNT:
-              type = RuinGuardPersonScoreType.PERSON_SCORE_FAILED_COUNT;
+            case (int)RuinGuardPersonScoreType.RG_SCORE_DESTROY:
+              type = RuinGuardPersonScoreType.RG_SCORE_DESTROY;
               break;
             default:
               reader.ThrowEnumException(typeof(RuinGuardPersonScoreType), number);

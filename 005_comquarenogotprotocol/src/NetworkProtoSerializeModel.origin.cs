@@ -188,49 +188,49 @@ namespace com.quareno.got.protocol{
             // The enum value is written as field 1, a plain varint.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch(instance){
-                case YZShopType.GOODS_ID:
+                case YZShopType.BURNING_CRUSADE_SHOP:
                     // Wire values 1 to 14 are fixed here, while the reader matches on the enum's
                     // numeric values. Renumbering a member would make the two sides disagree, so
                     // both must stay in step.
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case YZShopType.GOODS_ID_COND:
+                case YZShopType.DRAGON_EXCHANGE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case YZShopType.GOODS_ID_COND_ACTNO:
+                case YZShopType.DRAGON_EGG_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case YZShopType.GOODS_GOL_COND:
+                case YZShopType.DRAGON_ICE_EGG_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case YZShopType.GOODS_COUNT_COND:
+                case YZShopType.NEW_PVE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case YZShopType.GOODS_PLAYERLV_COND:
+                case YZShopType.NEW_LIGHT_KING_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case YZShopType.GOODS_PLAYERVIPLV_COND:
+                case YZShopType.SUPPORT_DRAGON_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case YZShopType.GOODS_YZ_COND:
+                case YZShopType.PVE_PLUS_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case YZShopType.GOODS_DIAMOND_COND:
+                case YZShopType.SUPPORT_DRAGON_2_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case YZShopType.G2B_ID:
+                case YZShopType.ONE_YUAN_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case YZShopType.COND_GOODS_ID_G2B:
+                case YZShopType.SAPPHIRE_SKIN_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case YZShopType.GOODS_COND_GOL_GOODS:
+                case YZShopType.DRAGON_SKILL_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case YZShopType.GOODS_ID_COND_GOL_GOODS:
+                case YZShopType.DRAGON_SKIN_SKILL_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case YZShopType.GOODS_ID_COND_ACTNO_GOL_GOODS:
+                case YZShopType.DRAGON_DISCOUNT_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
                 default:
@@ -245,20 +245,20 @@ namespace com.quareno.got.protocol{
             // list is rejected rather than carried through.
             int rawValue=reader.ReadInt32();
             switch(rawValue){
-                case (int)YZShopType.GOODS_ID: return YZShopType.GOODS_ID;
-                case (int)YZShopType.GOODS_ID_COND: return YZShopType.GOODS_ID_COND;
-                case (int)YZShopType.GOODS_ID_COND_ACTNO: return YZShopType.GOODS_ID_COND_ACTNO;
-                case (int)YZShopType.GOODS_GOL_COND: return YZShopType.GOODS_GOL_COND;
-                case (int)YZShopType.GOODS_COUNT_COND: return YZShopType.GOODS_COUNT_COND;
-                case (int)YZShopType.GOODS_PLAYERLV_COND: return YZShopType.GOODS_PLAYERLV_COND;
-                case (int)YZShopType.GOODS_PLAYERVIPLV_COND: return YZShopType.GOODS_PLAYERVIPLV_COND;
-                case (int)YZShopType.GOODS_YZ_COND: return YZShopType.GOODS_YZ_COND;
-                case (int)YZShopType.GOODS_DIAMOND_COND: return YZShopType.GOODS_DIAMOND_COND;
-                case (int)YZShopType.G2B_ID: return YZShopType.G2B_ID;
-                case (int)YZShopType.COND_GOODS_ID_G2B: return YZShopType.COND_GOODS_ID_G2B;
-                case (int)YZShopType.GOODS_COND_GOL_GOODS: return YZShopType.GOODS_COND_GOL_GOODS;
-                case (int)YZShopType.GOODS_ID_COND_GOL_GOODS: return YZShopType.GOODS_ID_COND_GOL_GOODS;
-                case (int)YZShopType.GOODS_ID_COND_ACTNO_GOL_GOODS: return YZShopType.GOODS_ID_COND_ACTNO_GOL_GOODS;
+                case (int)YZShopType.BURNING_CRUSADE_SHOP: return YZShopType.BURNING_CRUSADE_SHOP;
+                case (int)YZShopType.DRAGON_EXCHANGE_SHOP: return YZShopType.DRAGON_EXCHANGE_SHOP;
+                case (int)YZShopType.DRAGON_EGG_SHOP: return YZShopType.DRAGON_EGG_SHOP;
+                case (int)YZShopType.DRAGON_ICE_EGG_SHOP: return YZShopType.DRAGON_ICE_EGG_SHOP;
+                case (int)YZShopType.NEW_PVE_SHOP: return YZShopType.NEW_PVE_SHOP;
+                case (int)YZShopType.NEW_LIGHT_KING_SHOP: return YZShopType.NEW_LIGHT_KING_SHOP;
+                case (int)YZShopType.SUPPORT_DRAGON_SHOP: return YZShopType.SUPPORT_DRAGON_SHOP;
+                case (int)YZShopType.PVE_PLUS_SHOP: return YZShopType.PVE_PLUS_SHOP;
+                case (int)YZShopType.SUPPORT_DRAGON_2_SHOP: return YZShopType.SUPPORT_DRAGON_2_SHOP;
+                case (int)YZShopType.ONE_YUAN_SHOP: return YZShopType.ONE_YUAN_SHOP;
+                case (int)YZShopType.SAPPHIRE_SKIN_SHOP: return YZShopType.SAPPHIRE_SKIN_SHOP;
+                case (int)YZShopType.DRAGON_SKILL_SHOP: return YZShopType.DRAGON_SKILL_SHOP;
+                case (int)YZShopType.DRAGON_SKIN_SKILL_SHOP: return YZShopType.DRAGON_SKIN_SKILL_SHOP;
+                case (int)YZShopType.DRAGON_DISCOUNT_SHOP: return YZShopType.DRAGON_DISCOUNT_SHOP;
                 // ThrowEnumException throws; the return only satisfies the compiler.
                 default: reader.ThrowEnumException(typeof(YZShopType), rawValue); return default(YZShopType);
             }
@@ -445,15 +445,15 @@ namespace com.quareno.got.protocol{
             // explicit 0.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch(instance){
-                case ZoneStatus.NOT_START:
+                case ZoneStatus.MANOR_ALLIEGIANCE:
                     // Wire values 0 to 2 are fixed here, while the reader matches on the enum's
                     // numeric values, so the two must be kept equal.
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ZoneStatus.IN_CURRENT:
+                case ZoneStatus.MANOR_REBEL:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ZoneStatus.PASSED:
+                case ZoneStatus.MANOR_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -465,9 +465,9 @@ namespace com.quareno.got.protocol{
         static ZoneStatus Read(ZoneStatus value, ProtoBuf.ProtoReader reader){
             int rawValue=reader.ReadInt32();
             switch(rawValue){
-                case (int)ZoneStatus.NOT_START: return ZoneStatus.NOT_START;
-                case (int)ZoneStatus.IN_CURRENT: return ZoneStatus.IN_CURRENT;
-                case (int)ZoneStatus.PASSED: return ZoneStatus.PASSED;
+                case (int)ZoneStatus.MANOR_ALLIEGIANCE: return ZoneStatus.MANOR_ALLIEGIANCE;
+                case (int)ZoneStatus.MANOR_REBEL: return ZoneStatus.MANOR_REBEL;
+                case (int)ZoneStatus.MANOR_OPEN: return ZoneStatus.MANOR_OPEN;
                 // An unknown status code from the wire throws; the default return is never
                 // reached.
                 default: reader.ThrowEnumException(typeof(ZoneStatus), rawValue); return default(ZoneStatus);

@@ -33,49 +33,49 @@ namespace com.quareno.got.protocol {
         // goes out as 18 E9 07, which is tag 0x18 (field 3, varint) followed by 1001 in two varint
         // bytes. 101130 needs three bytes, 8A 96 06.
         switch (template) {
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_NULL:
+          case global::com.quareno.got.protocol.PayActivityTemplate.COMMON:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1001:
+          case global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1001, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1002:
+          case global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1002, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1003:
+          case global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1003, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1004:
+          case global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1004, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1005:
+          case global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1005, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1006:
+          case global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1006, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1007:
+          case global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1007, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1008:
+          case global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1008, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1009:
+          case global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1009, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_NEW_YEAR:
+          case global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)101130, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1010:
+          case global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1010, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_GRASS_PLANTING:
+          case global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)101131, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1011:
+          case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1011, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1012:
+          case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1012, writer);
             break;
           default:
@@ -130,21 +130,21 @@ namespace com.quareno.got.protocol {
             // A number not listed throws instead of being kept as extension data. A template known
             // to the sender but not to this reader therefore stops decoding of the whole message.
             switch (tv_template_v) {
-              case (int)0: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_NULL; break;
-              case (int)1001: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1001; break;
-              case (int)1002: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1002; break;
-              case (int)1003: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1003; break;
-              case (int)1004: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1004; break;
-              case (int)1005: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1005; break;
-              case (int)1006: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1006; break;
-              case (int)1007: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1007; break;
-              case (int)1008: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1008; break;
-              case (int)1009: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1009; break;
-              case (int)101130: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_NEW_YEAR; break;
-              case (int)1010: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1010; break;
-              case (int)101131: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_GRASS_PLANTING; break;
-              case (int)1011: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1011; break;
-              case (int)1012: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1012; break;
+              case (int)0: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.COMMON; break;
+              case (int)1001: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING; break;
+              case (int)1002: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION; break;
+              case (int)1003: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL; break;
+              case (int)1004: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY; break;
+              case (int)1005: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY; break;
+              case (int)1006: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY; break;
+              case (int)1007: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY; break;
+              case (int)1008: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY; break;
+              case (int)1009: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY; break;
+              case (int)101130: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS; break;
+              case (int)1010: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY; break;
+              case (int)101131: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS; break;
+              case (int)1011: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP; break;
+              case (int)1012: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK; break;
               default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.PayActivityTemplate), tv_template_v); break;
             }
             // If field 3 repeats, each occurrence overwrites the last and the final one wins, as
@@ -190,49 +190,49 @@ namespace com.quareno.got.protocol {
       if (template != default(global::com.quareno.got.protocol.PayActivityTemplate)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         switch (template) {
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_NULL:
+          case global::com.quareno.got.protocol.PayActivityTemplate.COMMON:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1001:
+          case global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1001, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1002:
+          case global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1002, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1003:
+          case global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1003, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1004:
+          case global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1004, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1005:
+          case global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1005, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1006:
+          case global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1006, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1007:
+          case global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1007, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1008:
+          case global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1008, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1009:
+          case global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1009, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_NEW_YEAR:
+          case global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)101130, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1010:
+          case global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1010, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_GRASS_PLANTING:
+          case global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)101131, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1011:
+          case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1011, writer);
             break;
-          case global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1012:
+          case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1012, writer);
             break;
           default:
@@ -305,21 +305,21 @@ namespace com.quareno.got.protocol {
             if ((object)obj == null) { obj = new global::com.quareno.got.protocol.ActionDropConfig(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             int tv_template_v = reader.ReadInt32();
             switch (tv_template_v) {
-              case (int)0: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_NULL; break;
-              case (int)1001: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1001; break;
-              case (int)1002: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1002; break;
-              case (int)1003: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1003; break;
-              case (int)1004: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1004; break;
-              case (int)1005: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1005; break;
-              case (int)1006: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1006; break;
-              case (int)1007: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1007; break;
-              case (int)1008: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1008; break;
-              case (int)1009: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1009; break;
-              case (int)101130: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_NEW_YEAR; break;
-              case (int)1010: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1010; break;
-              case (int)101131: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_GRASS_PLANTING; break;
-              case (int)1011: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1011; break;
-              case (int)1012: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMPLATE_DROP_1012; break;
+              case (int)0: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.COMMON; break;
+              case (int)1001: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING; break;
+              case (int)1002: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION; break;
+              case (int)1003: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL; break;
+              case (int)1004: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY; break;
+              case (int)1005: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY; break;
+              case (int)1006: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY; break;
+              case (int)1007: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY; break;
+              case (int)1008: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY; break;
+              case (int)1009: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY; break;
+              case (int)101130: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS; break;
+              case (int)1010: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY; break;
+              case (int)101131: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS; break;
+              case (int)1011: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP; break;
+              case (int)1012: tv_template = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK; break;
               default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.PayActivityTemplate), tv_template_v); break;
             }
             tv_template = obj.template = tv_template;
@@ -497,16 +497,16 @@ namespace com.quareno.got.protocol {
       // enum's zero value. On reading, an absent field 10 leaves dropMaxType as the receiving
       // instance already had it. Writer and reader must agree on this skip value, or an omitted
       // field changes meaning.
-      if (dropMaxType != global::com.quareno.got.protocol.DropMaxType.DROP_MAX_TYPE_ONE) {
+      if (dropMaxType != global::com.quareno.got.protocol.DropMaxType.GOODS) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
         switch (dropMaxType) {
-          case global::com.quareno.got.protocol.DropMaxType.DROP_MAX_TYPE_ONE:
+          case global::com.quareno.got.protocol.DropMaxType.GOODS:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-          case global::com.quareno.got.protocol.DropMaxType.DROP_MAX_TYPE_DAY:
+          case global::com.quareno.got.protocol.DropMaxType.ARMYSOUL:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
-          case global::com.quareno.got.protocol.DropMaxType.DROP_MAX_TYPE_WEEK:
+          case global::com.quareno.got.protocol.DropMaxType.ARMY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
             break;
           default:
@@ -594,9 +594,9 @@ namespace com.quareno.got.protocol {
             // going into extension data, so a limit kind this reader lacks fails the row and every
             // message that encloses it.
             switch (tv_dropMaxType_v) {
-              case (int)1: tv_dropMaxType = global::com.quareno.got.protocol.DropMaxType.DROP_MAX_TYPE_ONE; break;
-              case (int)2: tv_dropMaxType = global::com.quareno.got.protocol.DropMaxType.DROP_MAX_TYPE_DAY; break;
-              case (int)3: tv_dropMaxType = global::com.quareno.got.protocol.DropMaxType.DROP_MAX_TYPE_WEEK; break;
+              case (int)1: tv_dropMaxType = global::com.quareno.got.protocol.DropMaxType.GOODS; break;
+              case (int)2: tv_dropMaxType = global::com.quareno.got.protocol.DropMaxType.ARMYSOUL; break;
+              case (int)3: tv_dropMaxType = global::com.quareno.got.protocol.DropMaxType.ARMY; break;
               default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.DropMaxType), tv_dropMaxType_v); break;
             }
             tv_dropMaxType = obj.dropMaxType = tv_dropMaxType;

@@ -206,13 +206,13 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.BaseGift instance, global::ProtoBuf.ProtoWriter dest) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (instance) {
-        case global::com.quareno.got.protocol.BaseGift.GOLD_GIFT:
+        case global::com.quareno.got.protocol.BaseGift.BUILDING_QUEUE_LIMIT_TIME:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::com.quareno.got.protocol.BaseGift.DIAMOND_GIFT:
+        case global::com.quareno.got.protocol.BaseGift.BUILDING_QUEUE_FOREVER:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::com.quareno.got.protocol.BaseGift.CASH_GIFT:
+        case global::com.quareno.got.protocol.BaseGift.BUILDING_QUEUE_ONE_DAY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         default:
@@ -230,11 +230,11 @@ namespace com.quareno.got.protocol {
       int wireValue = source.ReadInt32();
       switch (wireValue) {
         case 1:
-          return global::com.quareno.got.protocol.BaseGift.GOLD_GIFT;
+          return global::com.quareno.got.protocol.BaseGift.BUILDING_QUEUE_LIMIT_TIME;
         case 2:
-          return global::com.quareno.got.protocol.BaseGift.DIAMOND_GIFT;
+          return global::com.quareno.got.protocol.BaseGift.BUILDING_QUEUE_FOREVER;
         case 3:
-          return global::com.quareno.got.protocol.BaseGift.CASH_GIFT;
+          return global::com.quareno.got.protocol.BaseGift.BUILDING_QUEUE_ONE_DAY;
         default:
           source.ThrowEnumException(typeof (global::com.quareno.got.protocol.BaseGift), wireValue);
           // Reached only if ThrowEnumException returns. In that case it gives the default BaseGift

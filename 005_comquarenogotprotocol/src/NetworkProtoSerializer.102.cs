@@ -146,2371 +146,2371 @@ namespace com.quareno.got.protocol
 					switch (num3)
 					{
 					case 101:
-						mailTemplate = MailTemplate.MT_NORMAL;
+						mailTemplate = MailTemplate.ALLIANCE_APPLY;
 						break;
 					case 102:
-						mailTemplate = MailTemplate.MT_BATTLE_ATTACK_V_3;
+						mailTemplate = MailTemplate.ALLIANCE_SUCCESS;
 						break;
 					case 103:
-						mailTemplate = MailTemplate.MT_BATTLE_DEFEND_V_3;
+						mailTemplate = MailTemplate.ALLIANCE_FAIL;
 						break;
 					case 104:
-						mailTemplate = MailTemplate.MT_CASTLE_BEDEFENDED_REPORT;
+						mailTemplate = MailTemplate.ALLIANCE_CANCEL_MASTER;
 						break;
 					case 105:
-						mailTemplate = MailTemplate.MT_WORLD_BOSS_BATTLE;
+						mailTemplate = MailTemplate.ALLIANCE_DEMISE;
 						break;
 					case 106:
-						mailTemplate = MailTemplate.MT_BATTLE_ROYALE_INVITATION;
+						mailTemplate = MailTemplate.ALLIANCE_DISSOLVE;
 						break;
 					case 107:
-						mailTemplate = MailTemplate.MT_CATAPULT_CHALLENGE;
+						mailTemplate = MailTemplate.ALLIANCE_CHANGE_WORLD;
 						break;
 					case 108:
-						mailTemplate = MailTemplate.MT_KILL_STATS_NOTICE;
+						mailTemplate = MailTemplate.ALLIANCE_REMOVE_MEMBER;
 						break;
 					case 109:
-						mailTemplate = MailTemplate.MT_CASTLE_BATTLE_LEADER;
+						mailTemplate = MailTemplate.ALLIANCE_CHANGE_NAME;
 						break;
 					case 110:
-						mailTemplate = MailTemplate.MT_CASTLE_NEW_WORLD_NOTICE;
+						mailTemplate = MailTemplate.ALLIANCE_CHANGE_CODE;
 						break;
 					case 111:
-						mailTemplate = MailTemplate.MT_CANNONS_SIEGE_BEDEFENDED_NOTICE;
+						mailTemplate = MailTemplate.ACTIVITY_STAGE_BONUS;
 						break;
 					case 112:
-						mailTemplate = MailTemplate.MT_POPULARITY;
+						mailTemplate = MailTemplate.MOBLIZATION_PLAYER_REWARD;
 						break;
 					case 113:
-						mailTemplate = MailTemplate.MT_ALLUNCE_NOTICE;
+						mailTemplate = MailTemplate.GIFT_BAG;
 						break;
 					case 114:
-						mailTemplate = MailTemplate.MT_CASTLE_COLLECT_NOTICE;
+						mailTemplate = MailTemplate.MOBLIZATION_RANK_REWARD;
 						break;
 					case 115:
-						mailTemplate = MailTemplate.MT_CASTLE_HAVE_NO_POWER;
+						mailTemplate = MailTemplate.IRON_BANK;
 						break;
 					case 116:
-						mailTemplate = MailTemplate.MT_CASTLE_HAVE_MOVE_EFFECTIVE;
+						mailTemplate = MailTemplate.ACTIVITY_RANK_BONUS;
 						break;
 					case 117:
-						mailTemplate = MailTemplate.MT_REGIONAL_ATTACK_ALERT;
+						mailTemplate = MailTemplate.SET_RANSOM;
 						break;
 					case 118:
-						mailTemplate = MailTemplate.MT_CASTLE_PROTECT_GUAR;
+						mailTemplate = MailTemplate.LORD_RELEASED;
 						break;
 					case 119:
-						mailTemplate = MailTemplate.MT_WORLD_TASK_COMPLETE;
+						mailTemplate = MailTemplate.LORD_KILLED;
 						break;
 					case 120:
-						mailTemplate = MailTemplate.MT_CASTLE_APPOINT_RELEASE_NOTICE;
+						mailTemplate = MailTemplate.GET_RANSOM;
 						break;
 					case 121:
-						mailTemplate = MailTemplate.MT_CASTLE_APPOINT_MOVE_NOTICE;
+						mailTemplate = MailTemplate.GET_BOUNTY;
 						break;
 					case 122:
-						mailTemplate = MailTemplate.MT_CHAPTER_ATTACK_V_3;
+						mailTemplate = MailTemplate.TEARS_TELL_OTHER;
 						break;
 					case 123:
-						mailTemplate = MailTemplate.MT_CHAPTER_DEFEND_V_3;
+						mailTemplate = MailTemplate.TEARS_TELL_SELF;
 						break;
 					case 124:
-						mailTemplate = MailTemplate.MT_CASTLE_ORDE;
+						mailTemplate = MailTemplate.TRADE_SELL_SUCC;
 						break;
 					case 125:
-						mailTemplate = MailTemplate.MT_CASTLE_DESPATCH;
+						mailTemplate = MailTemplate.TRADE_EXPIRED;
 						break;
 					case 126:
-						mailTemplate = MailTemplate.MT_BE_ARMBAND_V_3;
+						mailTemplate = MailTemplate.TRADE_BUY_SUCC;
 						break;
 					case 127:
-						mailTemplate = MailTemplate.MT_UNION_QUARREL;
+						mailTemplate = MailTemplate.ASSEMBLY_FAIL;
 						break;
 					case 128:
-						mailTemplate = MailTemplate.MT_CASTLE_BEHELP_SPEED_NOTICE;
+						mailTemplate = MailTemplate.HERO_RANK_LEVEL_UP;
 						break;
 					case 129:
-						mailTemplate = MailTemplate.MT_CASTLE_WONDER_MARCH;
+						mailTemplate = MailTemplate.HERO_STAR_LEVEL_UP;
 						break;
 					case 130:
-						mailTemplate = MailTemplate.MT_CASTLE_WONDER_CONQUER;
+						mailTemplate = MailTemplate.RELEASE_LORD;
 						break;
 					case 131:
-						mailTemplate = MailTemplate.MT_CASTLE_BATTLE_WONDER;
+						mailTemplate = MailTemplate.KILL_LORD;
 						break;
 					case 132:
-						mailTemplate = MailTemplate.MT_CASTLE_BATTLE_WONDER_WIN;
+						mailTemplate = MailTemplate.LORD_RETURNED;
 						break;
 					case 133:
-						mailTemplate = MailTemplate.MT_CASTLE_BATTLE_WONDER_FAILED;
+						mailTemplate = MailTemplate.CAN_KILL_LORD;
 						break;
 					case 134:
-						mailTemplate = MailTemplate.MT_CASTLE_WONDER_OCCUPACTION;
+						mailTemplate = MailTemplate.LORD_ALIVEED;
 						break;
 					case 135:
-						mailTemplate = MailTemplate.MT_CASTLE_GUARD_NEST_FAIL;
+						mailTemplate = MailTemplate.INVESTIGATE_CANCEL;
 						break;
 					case 136:
-						mailTemplate = MailTemplate.MT_CASTLE_GUARD_NEST_SUCCESS;
+						mailTemplate = MailTemplate.ALLIANCE_AUTO_DISSOLVE_WARN;
 						break;
 					case 137:
-						mailTemplate = MailTemplate.MT_CASTLE_GUARD_RESOURCES;
+						mailTemplate = MailTemplate.ALLIANCE_AUTO_DISSOLVE;
 						break;
 					case 138:
-						mailTemplate = MailTemplate.MT_CASTLE_BATTLE_MED;
+						mailTemplate = MailTemplate.ALLIANCE_DELETE_GROUP;
 						break;
 					case 139:
-						mailTemplate = MailTemplate.MT_ERLYCLANS_NOTICE;
+						mailTemplate = MailTemplate.GET__GOOD_TITLE;
 						break;
 					case 140:
-						mailTemplate = MailTemplate.MT_MID_AUTUMN_1;
+						mailTemplate = MailTemplate.GET_BAD_TITLE;
 						break;
 					case 141:
-						mailTemplate = MailTemplate.MT_MID_AUTUMN_2;
+						mailTemplate = MailTemplate.LOSE_TITLE;
 						break;
 					case 142:
-						mailTemplate = MailTemplate.MT_MID_AUTUMN_3;
+						mailTemplate = MailTemplate.GET_MIRACLE;
 						break;
 					case 143:
-						mailTemplate = MailTemplate.MT_SAME_SERVER;
+						mailTemplate = MailTemplate.LOSE_MIRACLE;
 						break;
 					case 144:
-						mailTemplate = MailTemplate.MT_CROSS_BATTLE_BEGIN;
+						mailTemplate = MailTemplate.FIGHT_CREATURE_FAIL;
 						break;
 					case 145:
-						mailTemplate = MailTemplate.MT_SAME_SERVER_PROMOTE;
+						mailTemplate = MailTemplate.FIRST_TIME_JOIN_ALLIANCE;
 						break;
 					case 146:
-						mailTemplate = MailTemplate.MT_CASTLE_CATAPULT_WIN;
+						mailTemplate = MailTemplate.KING_MAIL;
 						break;
 					case 147:
-						mailTemplate = MailTemplate.MT_CASTLE_CATAPULT_LOSE;
+						mailTemplate = MailTemplate.KING_AWARD;
 						break;
 					case 148:
-						mailTemplate = MailTemplate.MT_CROSS_BATTLE_RANK_ONE;
+						mailTemplate = MailTemplate.FIRST_PAY;
 						break;
 					case 149:
-						mailTemplate = MailTemplate.MT_CASTLE_ELVES_BATTLE_WIN;
+						mailTemplate = MailTemplate.MONTH_CARD_OVER;
 						break;
 					case 150:
-						mailTemplate = MailTemplate.MT_CASTLE_DEMON_BATTLE_WIN;
+						mailTemplate = MailTemplate.MONTH_CARD_BEGIN;
 						break;
 					case 151:
-						mailTemplate = MailTemplate.MT_UNION_APPLY_RESULT_TIP;
+						mailTemplate = MailTemplate.BUY_GIFT;
 						break;
 					case 152:
-						mailTemplate = MailTemplate.MT_UNION_APPLY_TIP;
+						mailTemplate = MailTemplate.S0_PAY_REBATE;
 						break;
 					case 153:
-						mailTemplate = MailTemplate.MT_PAY_FUND_TIP;
+						mailTemplate = MailTemplate.RECYCLE_EQUIPMENT;
 						break;
 					case 154:
-						mailTemplate = MailTemplate.MT_FUND_TIP;
+						mailTemplate = MailTemplate.CHARGE_NOTICE_SUCCESS;
 						break;
 					case 155:
-						mailTemplate = MailTemplate.MT_EU_FUND_TIP;
+						mailTemplate = MailTemplate.NEW_PLAYER_TELEPORT;
 						break;
 					case 156:
-						mailTemplate = MailTemplate.MT_US_ATTEND_CARD_MAIL;
+						mailTemplate = MailTemplate.CHAT_GROUP_DISMISS;
 						break;
 					case 157:
-						mailTemplate = MailTemplate.MT_DIS_GUILD_RESULT_TIP;
+						mailTemplate = MailTemplate.SPREAD_BINDIN;
 						break;
 					case 159:
-						mailTemplate = MailTemplate.MT_CROSS_BATTLE_SECOND_PROMO_FAIL;
+						mailTemplate = MailTemplate.REMOVE_CHAT_GROUP;
 						break;
 					case 160:
-						mailTemplate = MailTemplate.MT_CROSS_BATTLE_SECOND_SELLECTED;
+						mailTemplate = MailTemplate.CONSUME_ACTIVITY_GOT_REWARD;
 						break;
 					case 161:
-						mailTemplate = MailTemplate.MT_BATTLE_GUILD_LIMIT_NOTICE;
+						mailTemplate = MailTemplate.ACCUMULATE_CHARGE;
 						break;
 					case 163:
-						mailTemplate = MailTemplate.MT_EU_PHYSICSCOUP_MAIL;
+						mailTemplate = MailTemplate.SUPER_GIFT_FRIEND_GIFT;
 						break;
 					case 162:
-						mailTemplate = MailTemplate.MT_US_ACTIVATION_CODE_GIFT;
+						mailTemplate = MailTemplate.RESCUE_LORD;
 						break;
 					case 164:
-						mailTemplate = MailTemplate.MT_HAPPYBACK_MAIL;
+						mailTemplate = MailTemplate.ADVENTURE_GIFT_BOUGHT;
 						break;
 					case 166:
-						mailTemplate = MailTemplate.MT_ASSISTED_BATTLE_V_3;
+						mailTemplate = MailTemplate.RESCUE_LORD_ATTAKER;
 						break;
 					case 167:
-						mailTemplate = MailTemplate.MT_CROSS_BATTLE_CROSS_NOTICE;
+						mailTemplate = MailTemplate.FRIEND_GIFT_GIVE_SUCCESS;
 						break;
 					case 168:
-						mailTemplate = MailTemplate.MT_COMMANDER_STAR;
+						mailTemplate = MailTemplate.LOGIN_FUND;
 						break;
 					case 169:
-						mailTemplate = MailTemplate.MT_COMMANDER_ONE_STAR;
+						mailTemplate = MailTemplate.GRAND_LORD_TOTAL_RANK_BONUS_MAIL;
 						break;
 					case 170:
-						mailTemplate = MailTemplate.MT_COMMANDER_TWO_STAR;
+						mailTemplate = MailTemplate.GRAND_LORD_STAGE_RANK_BONUS_MAIL;
 						break;
 					case 171:
-						mailTemplate = MailTemplate.MT_COMMANDER_THREE_STAR;
+						mailTemplate = MailTemplate.GRAND_LORD_STAGE_BONUS_MAKE_UP_MAIL;
 						break;
 					case 172:
-						mailTemplate = MailTemplate.MT_COMMANDER_FOUR_STAR;
+						mailTemplate = MailTemplate.GET_VOYAGE_COIN;
 						break;
 					case 173:
-						mailTemplate = MailTemplate.MT_COMMANDER_FIVE_STAR;
+						mailTemplate = MailTemplate.FREE_BUY_RETURN_BONUS;
 						break;
 					case 174:
-						mailTemplate = MailTemplate.MT_COMMANDER_FRAGMENTS;
+						mailTemplate = MailTemplate.WINTER_GIFT;
 						break;
 					case 175:
-						mailTemplate = MailTemplate.MT_PARLIAMENT;
+						mailTemplate = MailTemplate.BUY_BATTLE_PASS_A;
 						break;
 					case 176:
-						mailTemplate = MailTemplate.MT_PARLIAMENT_VOTES_END;
+						mailTemplate = MailTemplate.BUY_BATTLE_PASS_B;
 						break;
 					case 177:
-						mailTemplate = MailTemplate.MT_PAY_SUBMIT_MAIL;
+						mailTemplate = MailTemplate.BUY_BATTLE_PASS_LEVEL;
 						break;
 					case 178:
-						mailTemplate = MailTemplate.MT_KING_BACK_SENDGIFT;
+						mailTemplate = MailTemplate.BATTLE_PASS_SETTLE;
 						break;
 					case 179:
-						mailTemplate = MailTemplate.MT_SAME_SERVER_PROMOTE_RESULT;
+						mailTemplate = MailTemplate.PARDON_WORLD;
 						break;
 					case 180:
-						mailTemplate = MailTemplate.MT_CROSS_BATTLE_RESULT_SELF;
+						mailTemplate = MailTemplate.DUPLICATE_CASTLE;
 						break;
 					case 185:
-						mailTemplate = MailTemplate.MT_WELCOM;
+						mailTemplate = MailTemplate.SPEED_UP_CARD_INITIATED;
 						break;
 					case 186:
-						mailTemplate = MailTemplate.MT_FIRST_MONEY_BACK;
+						mailTemplate = MailTemplate.SPECIAL_GIFT_WEEK_NOTIFY;
 						break;
 					case 187:
-						mailTemplate = MailTemplate.MT_HAVE_MONEY_BACK;
+						mailTemplate = MailTemplate.ANNIVERSARY_AWARD_NOTIFY;
 						break;
 					case 188:
-						mailTemplate = MailTemplate.MT_MONEY_BACK;
+						mailTemplate = MailTemplate.FIRST_WEEK_RANK_AWARD;
 						break;
 					case 189:
-						mailTemplate = MailTemplate.MT_YESTERDAY_MONEY_BACK;
+						mailTemplate = MailTemplate.BUY_SPECIAL_GITF;
 						break;
 					case 190:
-						mailTemplate = MailTemplate.MT_NO_MONEY_BACK;
+						mailTemplate = MailTemplate.ITEMS_EXPIRED;
 						break;
 					case 191:
-						mailTemplate = MailTemplate.MT_NO_FIRST_MONEY_BACK;
+						mailTemplate = MailTemplate.SAFE_GUARD_MAIL;
 						break;
 					case 192:
-						mailTemplate = MailTemplate.MT_YESTERDAY_UP_MONEY_BACK;
+						mailTemplate = MailTemplate.SCORE_ACTIVITY_CONVERSION;
 						break;
 					case 193:
-						mailTemplate = MailTemplate.MT_HOLY_ATTACK_V_3;
+						mailTemplate = MailTemplate.BUY_DRAGON_SPECIAL_GIFT;
 						break;
 					case 194:
-						mailTemplate = MailTemplate.MT_HOLY_DEFEND_V_3;
+						mailTemplate = MailTemplate.DRAGON_SPECIAL_GIFT_WEEK_NOTIFY;
 						break;
 					case 201:
-						mailTemplate = MailTemplate.MT_DEMON_ALLUNCE;
+						mailTemplate = MailTemplate.INVESTIGATE_DO;
 						break;
 					case 202:
-						mailTemplate = MailTemplate.MT_DEMON_BOSS_ATTACK;
+						mailTemplate = MailTemplate.INVESTIGATE;
 						break;
 					case 203:
-						mailTemplate = MailTemplate.MT_ELF_ALLUNCE;
+						mailTemplate = MailTemplate.COLLECT;
 						break;
 					case 204:
-						mailTemplate = MailTemplate.MT_CHAPTER_HARD_ATTACK_V_3;
+						mailTemplate = MailTemplate.KILL_MOB;
 						break;
 					case 205:
-						mailTemplate = MailTemplate.MT_CHAPTER_HARD_DEFEND_V_3;
+						mailTemplate = MailTemplate.KILL_MOB_FALSE;
 						break;
 					case 206:
-						mailTemplate = MailTemplate.MT_HOLY_ASSISTED_V_3;
+						mailTemplate = MailTemplate.CASTLE_ATTACK_SUCCESS;
 						break;
 					case 207:
-						mailTemplate = MailTemplate.MT_TREASURE_HUNT_BEGIN_NOTICE;
+						mailTemplate = MailTemplate.CASTLE_ATTACK_FAIL;
 						break;
 					case 208:
-						mailTemplate = MailTemplate.MT_TREASURE_HUNT_GUARD_WIN_NOTICE;
+						mailTemplate = MailTemplate.CASTLE_ATTACK_ALL_FAIL;
 						break;
 					case 209:
-						mailTemplate = MailTemplate.MT_TREASURE_HUNT_GRAB_WIN_NOTICE;
+						mailTemplate = MailTemplate.CASTLE_DEFENSE_SUCCESS;
 						break;
 					case 210:
-						mailTemplate = MailTemplate.MT_ENDAR_EXPEDITION;
+						mailTemplate = MailTemplate.CASTLE_DEFENSE_FAIL;
 						break;
 					case 211:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_START;
+						mailTemplate = MailTemplate.GARRISON_ATTACK_SUCCESS;
 						break;
 					case 212:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_END;
+						mailTemplate = MailTemplate.GARRISON_ATTACK_FAIL;
 						break;
 					case 213:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_PROMO_WIN;
+						mailTemplate = MailTemplate.GARRISON_ATTACK_ALL_FAIL;
 						break;
 					case 214:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_PROMO_FAIL;
+						mailTemplate = MailTemplate.GARRISON_DEFENSE_SUCCESS;
 						break;
 					case 215:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_ELECT;
+						mailTemplate = MailTemplate.GARRISON_DEFENSE_FAIL;
 						break;
 					case 216:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_RESULT;
+						mailTemplate = MailTemplate.GARRISON_DEFENSE_ALL_FAIL;
 						break;
 					case 217:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_LEADER;
+						mailTemplate = MailTemplate.REINFORCE_SUCCESS;
 						break;
 					case 218:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_CHAMPION;
+						mailTemplate = MailTemplate.REINFORCE_FAIL;
 						break;
 					case 219:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_NOGUILD;
+						mailTemplate = MailTemplate.OTHER_ATTACK_SUCCESS;
 						break;
 					case 220:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_REVIVE;
+						mailTemplate = MailTemplate.OTHER_ATTACK_FAIL;
 						break;
 					case 221:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_REVIVE_NOMONEY;
+						mailTemplate = MailTemplate.OTHER_ATTACK_ALL_FAIL;
 						break;
 					case 222:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_ELECT_CHAMP_WIN;
+						mailTemplate = MailTemplate.OTHER_DEFENSE_SUCCESS;
 						break;
 					case 223:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_ELECT_CHAMP_NOWIN;
+						mailTemplate = MailTemplate.OTHER_DEFENSE_FAIL;
 						break;
 					case 224:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_ELECT_WIN;
+						mailTemplate = MailTemplate.OTHER_DEFENSE_ALL_FAIL;
 						break;
 					case 225:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_ELECT_NOWIN;
+						mailTemplate = MailTemplate.ASSEMBLY_CASTLE_ATTACK_SUCCESS;
 						break;
 					case 226:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_RESULT_CHAMP_SELF;
+						mailTemplate = MailTemplate.ASSEMBLY_CASTLE_ATTACK_FAIL;
 						break;
 					case 227:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_RESULT_CHAMP_GUAND;
+						mailTemplate = MailTemplate.ASSEMBLY_CASTLE_ATTACK_ALL_FAIL;
 						break;
 					case 228:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_RESULT_TOP4_SELF;
+						mailTemplate = MailTemplate.ASSEMBLY_CASTLE_DEFENSE_SUCCESS;
 						break;
 					case 229:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_RESULT_TOP4_GUAND;
+						mailTemplate = MailTemplate.ASSEMBLY_CASTLE_DEFENSE_FAIL;
 						break;
 					case 230:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_RESULT_TOP8_SELF;
+						mailTemplate = MailTemplate.ASSEMBLY_GARRISON_ATTACK_SUCCESS;
 						break;
 					case 231:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_RESULT_TOP8_GUAND;
+						mailTemplate = MailTemplate.ASSEMBLY_GARRISON_ATTACK_FAIL;
 						break;
 					case 232:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_RESULT_TOP16_SELF;
+						mailTemplate = MailTemplate.ASSEMBLY_GARRISON_ATTACK_ALL_FAIL;
 						break;
 					case 233:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_RESULT_TOP16_GUAND;
+						mailTemplate = MailTemplate.ASSEMBLY_GARRISON_DEFENSE_SUCCESS;
 						break;
 					case 234:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_RESULT_TOP24_SELF;
+						mailTemplate = MailTemplate.ASSEMBLY_GARRISON_DEFENSE_FAIL;
 						break;
 					case 235:
-						mailTemplate = MailTemplate.MT_LEAGUE_MAIL_RESULT_TOP24_GUAND;
+						mailTemplate = MailTemplate.ASSEMBLY_GARRISON_DEFENSE_ALL_FAIL;
 						break;
 					case 236:
-						mailTemplate = MailTemplate.MT_HAVE_FIRST_MONEY_BACK;
+						mailTemplate = MailTemplate.ASSEMBLY_REINFORCE_DEFENSE_SUCCESS;
 						break;
 					case 237:
-						mailTemplate = MailTemplate.MT_BATTLE_INVITE;
+						mailTemplate = MailTemplate.ASSEMBLY_REINFORCE_DEFENSE_FAIL;
 						break;
 					case 238:
-						mailTemplate = MailTemplate.MT_TREASURE_HUNT_BEGIN_NOTICE_FONT2;
+						mailTemplate = MailTemplate.ASSEMBLY_MIRACLE_ATTACK_SUCCESS;
 						break;
 					case 239:
-						mailTemplate = MailTemplate.MT_DEMON_BOSS_INVITE;
+						mailTemplate = MailTemplate.ASSEMBLY_MIRACLE_ATTACK_FAIL;
 						break;
 					case 240:
-						mailTemplate = MailTemplate.MT_ATTEND;
+						mailTemplate = MailTemplate.ASSEMBLY_MIRACLE_ATTACK_ALL_FAIL;
 						break;
 					case 241:
-						mailTemplate = MailTemplate.MT_ATTEND_RESULT;
+						mailTemplate = MailTemplate.ASSEMBLY_MIRACLE_DEFENSE_SUCCESS;
 						break;
 					case 242:
-						mailTemplate = MailTemplate.MT_UNION_ATTEND;
+						mailTemplate = MailTemplate.ASSEMBLY_MIRACLE_DEFENSE_FAIL;
 						break;
 					case 243:
-						mailTemplate = MailTemplate.MT_CROSS_BATTLE_QUALIFY;
+						mailTemplate = MailTemplate.ASSEMBLY_MIRACLE_DEFENSE_ALL_FAIL;
 						break;
 					case 244:
-						mailTemplate = MailTemplate.MT_CROSS_BATTLE_BANPICK;
+						mailTemplate = MailTemplate.MIRACLE_ATTACK_SUCCESS;
 						break;
 					case 245:
-						mailTemplate = MailTemplate.MT_CROSS_BATTLE_SCORE_RESULT;
+						mailTemplate = MailTemplate.MIRACLE_ATTACK_FAIL;
 						break;
 					case 246:
-						mailTemplate = MailTemplate.MT_CASTLE_ASH_ELF_WIN_PENDENCY_REPLY;
+						mailTemplate = MailTemplate.MIRACLE_ATTACK_ALL_FAIL;
 						break;
 					case 247:
-						mailTemplate = MailTemplate.MT_CASTLE_ASH_ELF_WIN_FORCE_MINE;
+						mailTemplate = MailTemplate.MIRACLE_DEFENSE_SUCCESS;
 						break;
 					case 248:
-						mailTemplate = MailTemplate.MT_CASTLE_ASH_ELF_WIN_FORCE_OFFICIAL_CHAR;
+						mailTemplate = MailTemplate.MIRACLE_DEFENSE_FAIL;
 						break;
 					case 249:
-						mailTemplate = MailTemplate.MT_CASTLE_ASH_ELF_WIN_QUIET;
+						mailTemplate = MailTemplate.MIRACLE_DEFENSE_ALL_FAIL;
 						break;
 					case 250:
-						mailTemplate = MailTemplate.MT_CASTLE_ASH_ELF_WIN_QUIET_OFFICIAL_CHAR;
+						mailTemplate = MailTemplate.REBEL_ATTACK_SUCCESS;
 						break;
 					case 251:
-						mailTemplate = MailTemplate.MT_CASTLE_ASH_ELF_LOSE_PENDENCY_REPLY;
+						mailTemplate = MailTemplate.REBEL_ATTACK_FAIL;
 						break;
 					case 252:
-						mailTemplate = MailTemplate.MT_CASTLE_ASH_ELF_LOSE_QUIET;
+						mailTemplate = MailTemplate.PVP_CASTLE_FAIL;
 						break;
 					case 253:
-						mailTemplate = MailTemplate.MT_WORLD_ARMBAND_V_3;
+						mailTemplate = MailTemplate.GUARD_SHIELD;
 						break;
 					case 254:
-						mailTemplate = MailTemplate.MT_WORLDKING_SHIFT_BEGIN_REWARD;
+						mailTemplate = MailTemplate.GUARD_DELETE;
 						break;
 					case 255:
-						mailTemplate = MailTemplate.MT_WORLDKING_SHIFT_END_REWARD;
+						mailTemplate = MailTemplate.TRANSPORT;
 						break;
 					case 256:
-						mailTemplate = MailTemplate.MT_WORLDKING_SHIFT_CAMPAIGN_REPORT_V_3;
+						mailTemplate = MailTemplate.GUARD_SON_MAIL;
 						break;
 					case 257:
-						mailTemplate = MailTemplate.MT_WORLDKING_SHIFT_CAMPAIGN_ARMBAND;
+						mailTemplate = MailTemplate.GUARDER_MAIL;
 						break;
 					case 258:
-						mailTemplate = MailTemplate.MT_WORLDKING_SHIFT_SITE_MOVE;
+						mailTemplate = MailTemplate.REBEL_CAMP_DISAPPEAR;
 						break;
 					case 259:
-						mailTemplate = MailTemplate.MT_FORUM_system_message_1;
+						mailTemplate = MailTemplate.REBEL_CAMP_ATTACK_SUCC;
 						break;
 					case 260:
-						mailTemplate = MailTemplate.MT_FORUM_system_message_2;
+						mailTemplate = MailTemplate.REBEL_CAMP_ATTACK_FAIL;
 						break;
 					case 261:
-						mailTemplate = MailTemplate.MT_FORUM_system_message_3;
+						mailTemplate = MailTemplate.ACTIVE_SHIELD;
 						break;
 					case 262:
-						mailTemplate = MailTemplate.MT_FORUM_system_message_4;
+						mailTemplate = MailTemplate.LIGHT_KING_BOSS_ATTACK_SUCCESS;
 						break;
 					case 263:
-						mailTemplate = MailTemplate.MT_DEMON_BOSS_MARCH;
+						mailTemplate = MailTemplate.LIGHT_KING_BOSS_ATTACK_FAIL;
 						break;
 					case 264:
-						mailTemplate = MailTemplate.MT_DREAMLAND_INVITATION;
+						mailTemplate = MailTemplate.LIGHT_KING_DISAPPEAR;
 						break;
 					case 265:
-						mailTemplate = MailTemplate.MT_CASTLE_OVERLAY_ALLUNCE;
+						mailTemplate = MailTemplate.LIGHT_KING_ATTACK_CANCEL;
 						break;
 					case 266:
-						mailTemplate = MailTemplate.MT_CROSS_BATTLE_SWEEP;
+						mailTemplate = MailTemplate.NEW_LIGHT_KING_BOSS_ATTACK_SUCCESS;
 						break;
 					case 267:
-						mailTemplate = MailTemplate.MT_CROSS_BATTLE_RESULT_NOTICE;
+						mailTemplate = MailTemplate.NEW_LIGHT_KING_BOSS_ATTACK_FAIL;
 						break;
 					case 301:
-						mailTemplate = MailTemplate.MT_FRIEND_SYSTEM;
+						mailTemplate = MailTemplate.ALLIANCE_BROADCAST_MAIL;
 						break;
 					case 302:
-						mailTemplate = MailTemplate.MT_FRIEND_GIFT;
+						mailTemplate = MailTemplate.ALLIANCE_INVITE;
 						break;
 					case 303:
-						mailTemplate = MailTemplate.MT_FRIEND_APPLY;
+						mailTemplate = MailTemplate.ALLIANCE_LABEL;
 						break;
 					case 401:
-						mailTemplate = MailTemplate.MT_GUILD_SYSTEM;
+						mailTemplate = MailTemplate.PRIVATE_RECEIVE;
 						break;
 					case 402:
-						mailTemplate = MailTemplate.MT_MULTRESOURCEMINE_CONQUER_NOTICE;
+						mailTemplate = MailTemplate.PRIVATE_SEND;
 						break;
 					case 403:
-						mailTemplate = MailTemplate.MT_ATTACK_BIGRES;
+						mailTemplate = MailTemplate.ALLIANCE_GIFT;
 						break;
 					case 404:
-						mailTemplate = MailTemplate.MT_UNION_BUILDING_BAECON;
+						mailTemplate = MailTemplate.CASTLE_MOVED_BY_DRAGON;
 						break;
 					case 422:
-						mailTemplate = MailTemplate.MT_TITANROAD_BATTLE_ATTACK;
+						mailTemplate = MailTemplate.CROSS_WAR_PERSON_PHASE_REWARD;
 						break;
 					case 423:
-						mailTemplate = MailTemplate.MT_TITANROAD_BATTLE_DEFEND;
+						mailTemplate = MailTemplate.CROSS_WAR_ALLIANCE_PHASE_REWARD;
 						break;
 					case 424:
-						mailTemplate = MailTemplate.MT_RETURN_ASK_HOPE;
+						mailTemplate = MailTemplate.CROSS_WAR_BYE_REWARD;
 						break;
 					case 425:
-						mailTemplate = MailTemplate.MT_RETURN_ASK_WORTH;
+						mailTemplate = MailTemplate.CROSS_WAR_PERSON_RANK_REWARD;
 						break;
 					case 426:
-						mailTemplate = MailTemplate.MT_COMMAND_MULTRESOURCEMINE;
+						mailTemplate = MailTemplate.CROSS_WAR_ALLIANCE_RANK_REWARD;
 						break;
 					case 427:
-						mailTemplate = MailTemplate.MT_UNION_TASK_ALIVE;
+						mailTemplate = MailTemplate.DRAGON_STONE_GIVE;
 						break;
 					case 428:
-						mailTemplate = MailTemplate.MT_FREE_MARCH;
+						mailTemplate = MailTemplate.LIMIT_TIME_ACTIVITY_PLAYER_RANK;
 						break;
 					case 429:
-						mailTemplate = MailTemplate.MT_UNION_PALACE_BATTLE_WIN;
+						mailTemplate = MailTemplate.LIMIT_TIME_ACTIVITY_ALLIANCE_RANK;
 						break;
 					case 430:
-						mailTemplate = MailTemplate.MT_UNION_PALACE_BATTLE_LOSE;
+						mailTemplate = MailTemplate.MIRACLE_AREA_LOST;
 						break;
 					case 431:
-						mailTemplate = MailTemplate.MT_UNION_PALACE_BATTLE_ATTACKER;
+						mailTemplate = MailTemplate.ALLIANCE_CHALLENGE_BEGIN;
 						break;
 					case 432:
-						mailTemplate = MailTemplate.MT_UNION_PALACE_BATTLE_DEFENDER;
+						mailTemplate = MailTemplate.ALLIANCE_CHALLENGE_SCORE_REWARD;
 						break;
 					case 433:
-						mailTemplate = MailTemplate.MT_UNION_PALACE_BATTLE_SIEGE;
+						mailTemplate = MailTemplate.ALLIANCE_CHALLENGE_PVE_REWARD;
 						break;
 					case 434:
-						mailTemplate = MailTemplate.MT_UNION_PALACE_BATTLE_JOINUNION;
+						mailTemplate = MailTemplate.ALLIANCE_CHALLENGE_PLAYER_RANK_REWARD;
 						break;
 					case 435:
-						mailTemplate = MailTemplate.MT_KILL_SOLDIER_NOTICE;
+						mailTemplate = MailTemplate.ALLIANCE_CHALLENGE_RANK_REWARD;
 						break;
 					case 436:
-						mailTemplate = MailTemplate.MT_UNION_PALACE_BATTLE_ASSIST;
+						mailTemplate = MailTemplate.ALLIANCE_CHALLENGE_UP_REWARD;
 						break;
 					case 437:
-						mailTemplate = MailTemplate.MT_UNION_PALACE_BATTLE_ASSIST_DEFENDER;
+						mailTemplate = MailTemplate.ALLIANCE_CHALLENGE_DOWN_REWARD;
 						break;
 					case 438:
-						mailTemplate = MailTemplate.MT_DRAWING_MAIL;
+						mailTemplate = MailTemplate.MEMORY_GALLERY_TIME_CAPSULE;
 						break;
 					case 501:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GROWTH;
+						mailTemplate = MailTemplate.ASSEMBLY_CASTLE_CLOSE;
 						break;
 					case 502:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TIMELIMIT;
+						mailTemplate = MailTemplate.ASSEMBLY_CASTLE_CANCEL;
 						break;
 					case 503:
-						mailTemplate = MailTemplate.MT_ACTIVITY_MONTH_CARD;
+						mailTemplate = MailTemplate.DAILY_ACTIVITY_AWARD;
 						break;
 					case 504:
-						mailTemplate = MailTemplate.MT_ACTIVITY_CASTLE_ORDER;
+						mailTemplate = MailTemplate.SANDBOX_ACTIVITY_AWARD;
 						break;
 					case 505:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GIFT_CODE;
+						mailTemplate = MailTemplate.SINGLE_REBEL_ACTIVITY_AWARD;
 						break;
 					case 506:
-						mailTemplate = MailTemplate.MT_ACTIVITY_COUNTER_ATTACK;
+						mailTemplate = MailTemplate.THANKS_FOR_FILLINGOUT_OUR_SURVEY;
 						break;
 					case 507:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DAILY_PRODUCE;
+						mailTemplate = MailTemplate.SCORE_SHOP_BUY;
 						break;
 					case 508:
-						mailTemplate = MailTemplate.MT_ACTIVITY_COMPETITOR_REPORT;
+						mailTemplate = MailTemplate.GUEST_UP;
 						break;
 					case 509:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WONDER_REPORT;
+						mailTemplate = MailTemplate.ALLIANCE_BOSS_THROUGH;
 						break;
 					case 510:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WONDER_RANK;
+						mailTemplate = MailTemplate.ALLIANCE_BOSS_RANK;
 						break;
 					case 511:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ROYRALE_REPORT;
+						mailTemplate = MailTemplate.GET_MIRACLE_NEW;
 						break;
 					case 512:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ROYRALE_RANK;
+						mailTemplate = MailTemplate.LOSE_MIRACLE_NEW;
 						break;
 					case 513:
-						mailTemplate = MailTemplate.MT_ACTIVITY_COUNTER_COMMAND;
+						mailTemplate = MailTemplate.CARNIVAL_REWARD_EMAIL;
 						break;
 					case 514:
-						mailTemplate = MailTemplate.MT_ACTIVITY_COUNTER_WARNING;
+						mailTemplate = MailTemplate.CARNIVAL_RANK_REWARD_EMAIL;
 						break;
 					case 541:
-						mailTemplate = MailTemplate.MT_GUIDE;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_START;
 						break;
 					case 542:
-						mailTemplate = MailTemplate.MT_CASTLE_MOVE_REFUND;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_ROUND_VICTORY_REWARD;
 						break;
 					case 543:
-						mailTemplate = MailTemplate.MT_ACTIVITY_COUNTER_WONDER;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_ROUND_LOST_REWARD;
 						break;
 					case 544:
-						mailTemplate = MailTemplate.MT_ACTIVITY_COUNTER_COMPETITION;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_ROUND_SCORE_REWARD;
 						break;
 					case 545:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WARNING_RANK;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_RANK_SCORE_REWARD;
 						break;
 					case 546:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WARNING_TASK;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_SEASON_KILL_RANK_REWARD;
 						break;
 					case 547:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SKIRMISH_LOSE;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_SEASON_WINS_REWARD;
 						break;
 					case 548:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SKIRMISH_WIN;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_ROUND_KILL_REWARD;
 						break;
 					case 549:
-						mailTemplate = MailTemplate.MT_CASTLE_MOVE_SHUTDOWN;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_ROUND_HEAL_REWARD;
 						break;
 					case 550:
-						mailTemplate = MailTemplate.MT_DIS_GUILD_REJECT;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_NEUTRAL_ATTACK_WON;
 						break;
 					case 551:
-						mailTemplate = MailTemplate.MT_EXPEDITION_ENERGY;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_NEUTRAL_ATTACK_LOST;
 						break;
 					case 552:
-						mailTemplate = MailTemplate.MT_DEMON_BOSS_CONQUER;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_PVP_WON;
 						break;
 					case 553:
-						mailTemplate = MailTemplate.MT_BATTLE_ROYALE_COUNT;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_PVP_LOST;
 						break;
 					case 554:
-						mailTemplate = MailTemplate.MT_TITANROAD_BATTLE_REWARD_SEARCH;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_LEADER_REWARD;
 						break;
 					case 555:
-						mailTemplate = MailTemplate.MT_TITAN_ROAD_SHUT_DOWN;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_MIRACLE_BATTLE_WIN;
 						break;
 					case 556:
-						mailTemplate = MailTemplate.MT_NEW_YEAR_BIGRICH;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_MIRACLE_BATTLE_LOST;
 						break;
 					case 557:
-						mailTemplate = MailTemplate.MT_GUILD_RESCUE_MAIL;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_PVP_DEF_WIN;
 						break;
 					case 558:
-						mailTemplate = MailTemplate.MT_GUILD_RESCUE_CREATE;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_PVP_DEF_LOST;
 						break;
 					case 559:
-						mailTemplate = MailTemplate.MT_GUILD_RESCUE_ARMBAND;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_MIRACLE_DEF_WIN;
 						break;
 					case 560:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GROWTH_SINGLE;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_MIRACLE_DEF_LOST;
 						break;
 					case 561:
-						mailTemplate = MailTemplate.MT_EU_MAIL_LOSEMANY;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_WHITE_WALKER_START;
 						break;
 					case 562:
-						mailTemplate = MailTemplate.MT_ACTIVITY_MT_ACTIVITY_VALUE_GIFTS;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_WHITE_WALKER_ROUND_RANK_REWARD;
 						break;
 					case 563:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DEATHLING_ATTACK;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_WHITE_WALKER_ROUND_STAGE_REWARD;
 						break;
 					case 564:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FOOTMAN_BOX;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_WHITE_WALKER_PERSON_STAGE_REWARD;
 						break;
 					case 565:
-						mailTemplate = MailTemplate.MT_ACTIVITY_LEGION_ORIGIN;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_WHITE_WALKER_SESSION_PERSON_RANK_REWARD;
 						break;
 					case 566:
-						mailTemplate = MailTemplate.MT_ACTIVITY_MT_ACTIVITY_GOLD_GIFTS;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_WHITE_WALKER_SESSION_ALLIANCE_RANK_REWARD;
 						break;
 					case 567:
-						mailTemplate = MailTemplate.MT_MT_ACTIVITY_GOLD_MONTH_GIFTS_MAIL;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_WHITE_WALKER_DEF_WIN;
 						break;
 					case 568:
-						mailTemplate = MailTemplate.MT_ACTIVITY_STOCKTRADING;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_WHITE_WALKER_DEF_LOST;
 						break;
 					case 569:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DEATHLANDCROSS;
+						mailTemplate = MailTemplate.WHITE_WALKER_COLLECT;
 						break;
 					case 570:
-						mailTemplate = MailTemplate.MT_ACTIVITY_PALACEATTACK;
+						mailTemplate = MailTemplate.WHITE_WALKER_REBEL_WIN;
 						break;
 					case 571:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RACETOCHAMPION;
+						mailTemplate = MailTemplate.WHITE_WALKER_REBEL_FAILED;
 						break;
 					case 572:
-						mailTemplate = MailTemplate.MT_ACTIVITY_MVP;
+						mailTemplate = MailTemplate.WHITE_WALKER_WILD_TROOP_REPORT;
 						break;
 					case 573:
-						mailTemplate = MailTemplate.MT_ACTIVITY_CARNIVAL;
+						mailTemplate = MailTemplate.GOT_BIT_BY_DRAGON;
 						break;
 					case 574:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RANDPROPERTY;
+						mailTemplate = MailTemplate.DRAGON_CAMP_BATTLE_WIN;
 						break;
 					case 575:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HALLOWMAS;
+						mailTemplate = MailTemplate.DRAGON_CAMP_BATTLE_FAIL;
 						break;
 					case 576:
-						mailTemplate = MailTemplate.MT_ACTIVITY_PARLIAMENT;
+						mailTemplate = MailTemplate.DRAGON_CAMP_ACTIVITY_BEGIN;
 						break;
 					case 577:
-						mailTemplate = MailTemplate.MT_ACTIVITY_KINGTREASURE;
+						mailTemplate = MailTemplate.DRAGON_CAMP_REMOVED;
 						break;
 					case 578:
-						mailTemplate = MailTemplate.MT_ACTIVITY_EXCHANGETASK_GOAL;
+						mailTemplate = MailTemplate.DRAGON_CAMP_ACTIVITY_DROP;
 						break;
 					case 579:
-						mailTemplate = MailTemplate.MT_ACTIVITY_EXCHANGETASK_SUMMARY;
+						mailTemplate = MailTemplate.RESET_PLAYER_ENERGY;
 						break;
 					case 580:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INVESTMENT;
+						mailTemplate = MailTemplate.ARENA_SETTLE_REWARD;
 						break;
 					case 581:
-						mailTemplate = MailTemplate.MT_ACTIVITY_EXCHANGETASK;
+						mailTemplate = MailTemplate.DRAGON_BIT;
 						break;
 					case 582:
-						mailTemplate = MailTemplate.MT_ACTIVITY_EXCHANGETASK_ADD;
+						mailTemplate = MailTemplate.CREATURE_CANCEL_NOTIFY;
 						break;
 					case 583:
-						mailTemplate = MailTemplate.MT_ACTIVITY_EXCHANGETASK_GET;
+						mailTemplate = MailTemplate.REBEL_CAMP_CANCEL_NOTIFY;
 						break;
 					case 584:
-						mailTemplate = MailTemplate.MT_ACTIVITY_EXCHANGETASK_RANK;
+						mailTemplate = MailTemplate.DRAGON_BOSS_CANCEL_NOTIFY;
 						break;
 					case 586:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ADAPTIVE_EVENT;
+						mailTemplate = MailTemplate.BURNING_CRUSADE_BATTLE_SUCCESS;
 						break;
 					case 587:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEWJP_RECOVERY;
+						mailTemplate = MailTemplate.BURNING_CRUSADE_BATTLE_FAIL;
 						break;
 					case 588:
-						mailTemplate = MailTemplate.MT_ACTIVITY_MERCHANTDROP;
+						mailTemplate = MailTemplate.WHITE_WALKER_RETURN_NOTIFY;
 						break;
 					case 589:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DRAGONATTACKINSERVER;
+						mailTemplate = MailTemplate.CLEAR_SHIELD_BY_ENTER_WAR;
 						break;
 					case 590:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DUCHESSATTACK;
+						mailTemplate = MailTemplate.CLEAR_SHIELD_BY_AUTO_DISAPPEAR;
 						break;
 					case 591:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TAKEAEASURE;
+						mailTemplate = MailTemplate.CLEAR_SHIELD_BY_MIRACLE_AREA;
 						break;
 					case 592:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FEATLIST;
+						mailTemplate = MailTemplate.CLEAR_SHIELD_BY_UPGRADE;
 						break;
 					case 593:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FEATLIST_ACHIEVE;
+						mailTemplate = MailTemplate.OVERLORD_WAR_READY;
 						break;
 					case 594:
-						mailTemplate = MailTemplate.MT_ACTIVITY_POWERUP;
+						mailTemplate = MailTemplate.OVERLORD_WAR_MIRACLE_GET;
 						break;
 					case 595:
-						mailTemplate = MailTemplate.MT_ACTIVITY_POWERUP1;
+						mailTemplate = MailTemplate.OVERLORD_WAR_MIRACLE_LOST;
 						break;
 					case 596:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RED_PACKET;
+						mailTemplate = MailTemplate.OVERLORD_WAR_CASTLE_MOVE;
 						break;
 					case 597:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RED_PACKET_GET;
+						mailTemplate = MailTemplate.OVERLORD_WAR_AWARD;
 						break;
 					case 598:
-						mailTemplate = MailTemplate.MT_ACTIVITY_KING_RECHARGE;
+						mailTemplate = MailTemplate.OVERLORD_WAR_GET_TITLE;
 						break;
 					case 599:
-						mailTemplate = MailTemplate.MT_ACTIVITY_KING_RECHARGE_WINNING;
+						mailTemplate = MailTemplate.OVERLORD_WAR_BE_LORD;
 						break;
 					case 600:
-						mailTemplate = MailTemplate.MT_ACTIVITY_KING_RECHARGE_RANK;
+						mailTemplate = MailTemplate.OVERLORD_WAR_RANK_REWARD;
 						break;
 					case 601:
-						mailTemplate = MailTemplate.MT_PAY_REPAIR_MECHANISM;
+						mailTemplate = MailTemplate.DRAGON_DRESS_OUT_TIME;
 						break;
 					case 602:
-						mailTemplate = MailTemplate.MT_PAY_THIRD_PACKAGE;
+						mailTemplate = MailTemplate.DRAGON_DRESS_REPLACE;
 						break;
 					case 603:
-						mailTemplate = MailTemplate.MT_NEW_TEST_DROP_MAIL_1;
+						mailTemplate = MailTemplate.WHITE_WALKER_INVESTIGATE_DO;
 						break;
 					case 604:
-						mailTemplate = MailTemplate.MT_NEW_TEST_DROP_MAIL_2;
+						mailTemplate = MailTemplate.WHITE_WALKER_REBEL_ATTACK_SUCCESS;
 						break;
 					case 605:
-						mailTemplate = MailTemplate.MT_NEW_TEST_DROP_MAIL_3;
+						mailTemplate = MailTemplate.WHITE_WALKER_REBEL_ATTACK_FAIL;
 						break;
 					case 606:
-						mailTemplate = MailTemplate.MT_SHORT_ACTIVITY_ENDDREAM_OPEN_MAIL;
+						mailTemplate = MailTemplate.TREASURE_DIG_START;
 						break;
 					case 607:
-						mailTemplate = MailTemplate.MT_CAMPAIGN_ARMBAND_V_3;
+						mailTemplate = MailTemplate.TREASURE_DIG_RESULT;
 						break;
 					case 608:
-						mailTemplate = MailTemplate.MT_EXPEDITION_RESCUE;
+						mailTemplate = MailTemplate.TREASURE_BATTLE_REPORT_RAVEN_ATT_WIN;
 						break;
 					case 609:
-						mailTemplate = MailTemplate.MT_ORG_TMP_ACT_OPEN;
+						mailTemplate = MailTemplate.TREASURE_BATTLE_REPORT_RAVEN_ATT_LOSE;
 						break;
 					case 610:
-						mailTemplate = MailTemplate.MT_ORG_TMP_ACT_OPENING;
+						mailTemplate = MailTemplate.TREASURE_BATTLE_REPORT_RAVEN_DEF_WIN;
 						break;
 					case 611:
-						mailTemplate = MailTemplate.MT_ORG_TMP_ACT_CLOSE;
+						mailTemplate = MailTemplate.TREASURE_BATTLE_REPORT_RAVEN_DEF_LOST;
 						break;
 					case 612:
-						mailTemplate = MailTemplate.MT_UNION_PALACE_BATTLE_ASSIST_SUPPORT_WIN;
+						mailTemplate = MailTemplate.TREASURE_DIG_BASIC_RESULT;
 						break;
 					case 613:
-						mailTemplate = MailTemplate.MT_UNION_PALACE_BATTLE_ASSIST_SUPPORT_FAIL;
+						mailTemplate = MailTemplate.SPEED_UP_CARD_INITIATED_NEW;
 						break;
 					case 621:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FOOTMAN_SOUL;
+						mailTemplate = MailTemplate.OVERLORD_WAR_PLAYER_KILL_MEDAL_RANK_REWARD;
 						break;
 					case 622:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HERO_INSPEED;
+						mailTemplate = MailTemplate.OVERLORD_WAR_ALLIANCE_KILL_MEDAL_RANK_REWARD;
 						break;
 					case 623:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DEVIL_INVADE;
+						mailTemplate = MailTemplate.OVERLORD_WAR_PLAYER_STEP_REWARD;
 						break;
 					case 624:
-						mailTemplate = MailTemplate.MT_POWER_PROMISE_BEGIN;
+						mailTemplate = MailTemplate.OVERLORD_WAR_COMMON_REWARD_1;
 						break;
 					case 625:
-						mailTemplate = MailTemplate.MT_POWER_PROMISE_END;
+						mailTemplate = MailTemplate.OVERLORD_WAR_COMMON_REWARD_2;
 						break;
 					case 628:
-						mailTemplate = MailTemplate.MT_DAILYGROWTHGIFT;
+						mailTemplate = MailTemplate.PLAYER_DIVORCE;
 						break;
 					case 629:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DAILYPRODUCE;
+						mailTemplate = MailTemplate.NEW_BUILDING_CASTLE_MOVE;
 						break;
 					case 630:
-						mailTemplate = MailTemplate.MT_YEAR_LEAGUE;
+						mailTemplate = MailTemplate.MARRIAGE_PAYMENT;
 						break;
 					case 626:
-						mailTemplate = MailTemplate.MT_POWER_CHALLENGE;
+						mailTemplate = MailTemplate.STAGE_PHOTO_EXCHANGE_1;
 						break;
 					case 627:
-						mailTemplate = MailTemplate.MT_RACEROAD;
+						mailTemplate = MailTemplate.STAGE_PHOTO_EXCHANGE_2;
 						break;
 					case 631:
-						mailTemplate = MailTemplate.MT_ACTIVITY_COMPETITORZERO_MAIL;
+						mailTemplate = MailTemplate.DRAGON_SKILL_FREEZE;
 						break;
 					case 632:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEWECONOMY_MAIL;
+						mailTemplate = MailTemplate.DRAGON_SKILL_SEND_FREEZE;
 						break;
 					case 633:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEWECONOMY;
+						mailTemplate = MailTemplate.HISTORIAN_APPOINTMENT;
 						break;
 					case 634:
-						mailTemplate = MailTemplate.MT_ACTIVITY_EVOLUTION_AWARD;
+						mailTemplate = MailTemplate.HISTORIAN_DISMISSAL;
 						break;
 					case 635:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GOLD_PIT;
+						mailTemplate = MailTemplate.NEW_PVE_AUTO_AWARD;
 						break;
 					case 636:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SELECTION_GIFT;
+						mailTemplate = MailTemplate.LUCKY_DISCOUNT_TASK_REWARD;
 						break;
 					case 637:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HERO_CARNIVAL;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_MIRACLE_DEFENSE_OCCUPIER_FAIL_EMAIL;
 						break;
 					case 638:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ANNIVERSARY_ZERO;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_MIRACLE_DEFENSE_OCCUPIER_SUCCESS_EMAIL;
 						break;
 					case 901:
-						mailTemplate = MailTemplate.MT_GMHAND_SYSTEM;
+						mailTemplate = MailTemplate.GUARD_CASTLE_DEFENSE_SUCCESS;
 						break;
 					case 902:
-						mailTemplate = MailTemplate.MT_GMHAND_DEFINED;
+						mailTemplate = MailTemplate.GUARD_CASTLE_DEFENSE_FAIL;
 						break;
 					case 903:
-						mailTemplate = MailTemplate.MT_GMHAND_MASSMAIL;
+						mailTemplate = MailTemplate.GUARD_ASSEMBLY_CASTLE_DEFENSE_SUCCESS;
 						break;
 					case 904:
-						mailTemplate = MailTemplate.MT_GMHAND_SYSTEM_MAIL;
+						mailTemplate = MailTemplate.GUARD_ASSEMBLY_CASTLE_DEFENSE_FAIL;
 						break;
 					case 905:
-						mailTemplate = MailTemplate.MT_KING_ASK_INS_AREA_HELPER;
+						mailTemplate = MailTemplate.GUARD_INVESTIGATE;
 						break;
 					case 906:
-						mailTemplate = MailTemplate.MT_KING_ASK_INS_AREA_HELPER_OPEN;
+						mailTemplate = MailTemplate.CASTLE_ATTACK_CANCEL;
 						break;
 					case 1001:
-						mailTemplate = MailTemplate.MT_TITLE_ACTIVATION_CODE_FALSE;
+						mailTemplate = MailTemplate.PLAY_OFFS_START_NOTICE_1;
 						break;
 					case 1002:
-						mailTemplate = MailTemplate.MT_TITLE_ACTIVITY;
+						mailTemplate = MailTemplate.PLAY_OFFS_START_NOTICE_2;
 						break;
 					case 1003:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GROWTH_GIFT;
+						mailTemplate = MailTemplate.PLAY_OFFS_OUT_NOTICE;
 						break;
 					case 1004:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TIMELIMIT_GIFT;
+						mailTemplate = MailTemplate.PLAY_OFFS_ROUND_WIN;
 						break;
 					case 1005:
-						mailTemplate = MailTemplate.MT_ACTIVITY_MONTH_CARD_GIFT;
+						mailTemplate = MailTemplate.PLAY_OFFS_ROUND_LOSE;
 						break;
 					case 1006:
-						mailTemplate = MailTemplate.MT_ACTIVITY_CASTLE_GIFT;
+						mailTemplate = MailTemplate.PLAY_OFFS_ROUND_SCORE_REWARD_NOTICE;
 						break;
 					case 1007:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ACITVTION_CODE_TIMES_FALSE;
+						mailTemplate = MailTemplate.PLAY_OFFS_RANK_REWARD_NOTICE;
 						break;
 					case 1009:
-						mailTemplate = MailTemplate.MT_TASK_COMPLETE;
+						mailTemplate = MailTemplate.PLAY_OFFS_CHAMPION_REWARD;
 						break;
 					case 1010:
-						mailTemplate = MailTemplate.MT_TASK_COMPLETE1;
+						mailTemplate = MailTemplate.PLAYOFFS_MEMBER_LOCK;
 						break;
 					case 1011:
-						mailTemplate = MailTemplate.MT_ACTIVITY_LEVEL_UP_GIFT;
+						mailTemplate = MailTemplate.PLAY_OFFS_GUESS_REWARD;
 						break;
 					case 1012:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DEVELOP_GIFT;
+						mailTemplate = MailTemplate.PLAY_OFFS_LEADER_REWARD;
 						break;
 					case 1026:
-						mailTemplate = MailTemplate.MT_BATTLE_ATTENDANCE;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_SEASON_SCORE_RANK_LEADER_REWARD;
 						break;
 					case 1027:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DRAGONATTACK_GIFT;
+						mailTemplate = MailTemplate.RTS_SINGLE_BATTLE;
 						break;
 					case 1028:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DUCHESSATTACK_GIFT;
+						mailTemplate = MailTemplate.CROSS_WAR_UNDEAD_SOLIDER;
 						break;
 					case 1029:
-						mailTemplate = MailTemplate.MT_ACTIVITY_KING_ASK_GIFT;
+						mailTemplate = MailTemplate.PLAY_OFFS_UP_GRADE;
 						break;
 					case 1030:
-						mailTemplate = MailTemplate.MT_ACTIVITY_KING_ASK_LOYALTY;
+						mailTemplate = MailTemplate.PLAY_OFFS_DOWN_GRADE;
 						break;
 					case 1031:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DEATHLANDCROSS_GIFT;
+						mailTemplate = MailTemplate.MARRIAGE_PROPOSAL_REFUSE;
 						break;
 					case 1032:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DEMON_BOSS_CONQUER_GIFT;
+						mailTemplate = MailTemplate.A_WAR_PLAYOFFS_RANK_LEADER;
 						break;
 					case 1033:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FOOTMAN_BOX_GIFT;
+						mailTemplate = MailTemplate.LOTTERY_ACTIVITY_RECYCLE_ITEM;
 						break;
 					case 1013:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RESOURCES_DEVELO_GIFT;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_NEW_SEASON_START;
 						break;
 					case 1014:
-						mailTemplate = MailTemplate.MT_ACTIVITY_COMBAT_DEVELO_GIFT;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_ROUND_WIN_REWARD;
 						break;
 					case 1015:
-						mailTemplate = MailTemplate.MT_ACTIVITY_CASTLE_DEVELO_GIFT;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_ROUND_LOSE_REWARD;
 						break;
 					case 1016:
-						mailTemplate = MailTemplate.MT_ACTIVITY_COMMANDER_DEVELO_GIFT;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_ROUND_WAR_SCORE_REWARD;
 						break;
 					case 1017:
-						mailTemplate = MailTemplate.MT_ACTIVITY_UNIT_DEVELO_GIFT;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_SEASON_SCORE_RANK_REWARD;
 						break;
 					case 1018:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ADVANCE_DEVELO_GIFT;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_SEASON_KILL_RANK_REWARD;
 						break;
 					case 1019:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GOLD_DEVELO_GIFT;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_SEASON_WIN_TIMES_REWARD;
 						break;
 					case 1020:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TITANROAD_DEVELO_GIFT;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_ROUND_KILL_RANK_REWARD;
 						break;
 					case 1021:
-						mailTemplate = MailTemplate.MT_ACTIVITY_MERCHANTDROP_GIFT;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_ROUND_CURE_RANK_REWARD;
 						break;
 					case 1034:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WEEK_CARD_GIFT;
+						mailTemplate = MailTemplate.GM_SOLDIER_COMPENSATE;
 						break;
 					case 1036:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ACITVTION_CODE_SERVER_FALSE;
+						mailTemplate = MailTemplate.COMMANDER_PASS_ACTIVITY_END_REWARD;
 						break;
 					case 1037:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TREASURE_HUNT_GIFT;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_BOX_FREE_REWARD;
 						break;
 					case 9000:
-						mailTemplate = MailTemplate.MT_RESERVED_9000;
+						mailTemplate = MailTemplate.OPERATE_EMAIL;
 						break;
 					case 9001:
-						mailTemplate = MailTemplate.MT_RESERVED_9001;
+						mailTemplate = MailTemplate.FACEBOOK_BIND_GTA_EMAIL;
 						break;
 					case 1038:
-						mailTemplate = MailTemplate.MT_GETPOWER;
+						mailTemplate = MailTemplate.LOGIN_PASSING_GAME_REWARD_EMAIL;
 						break;
 					case 1040:
-						mailTemplate = MailTemplate.MT_GETGREATESTFORCETITLE;
+						mailTemplate = MailTemplate.ICE_FESTIVAL_HOARD_RANK_AWARD_NOTIFY;
 						break;
 					case 1041:
-						mailTemplate = MailTemplate.MT_REBEATPOWER;
+						mailTemplate = MailTemplate.ICE_FESTIVAL_LOTTERY_EXPIRE_CONVERSION;
 						break;
 					case 1042:
-						mailTemplate = MailTemplate.MT_COMMONTITLE;
+						mailTemplate = MailTemplate.ICE_FESTIVAL_PLATFORM_SIGN;
 						break;
 					case 1043:
-						mailTemplate = MailTemplate.MT_GETSUPERLORD;
+						mailTemplate = MailTemplate.ICE_FESTIVAL_PLATFORM_SIGN_ALLIANCE;
 						break;
 					case 1044:
-						mailTemplate = MailTemplate.MT_GETMINISTER;
+						mailTemplate = MailTemplate.HERO_OLD_AWAKE_RESET_REWARD;
 						break;
 					case 1059:
-						mailTemplate = MailTemplate.MT_TITLE_ACTIVATION_CODE_LIMITED_FAIL;
+						mailTemplate = MailTemplate.NORTHWAR_VIDEO_GUIDE_REWARD;
 						break;
 					case 1060:
-						mailTemplate = MailTemplate.MT_EMAIL_SYSTEM;
+						mailTemplate = MailTemplate.NORTHWAR_VIDEO_GUIDE_TOTAL_REWARD;
 						break;
 					case 1061:
-						mailTemplate = MailTemplate.MT_GETLORDSPAWN;
+						mailTemplate = MailTemplate.TWO_ANNIVERSARY_AWARD_LOGIN_NOTIFY;
 						break;
 					case 1062:
-						mailTemplate = MailTemplate.MT_GETADMIRAL;
+						mailTemplate = MailTemplate.TWO_ANNIVERSARY_AWARD_NOTIFY;
 						break;
 					case 1063:
-						mailTemplate = MailTemplate.MT_GETUNITPOWERTITLE;
+						mailTemplate = MailTemplate.SVIP_EXPIRE_NOTIFY;
 						break;
 					case 1064:
-						mailTemplate = MailTemplate.MT_GETFOOTMANLEGION;
+						mailTemplate = MailTemplate.SVIP_BUY_NOTIFY;
 						break;
 					case 1065:
-						mailTemplate = MailTemplate.MT_GETCAVALRYLEGION;
+						mailTemplate = MailTemplate.RECALL_OLD_FRIEND_RETURN;
 						break;
 					case 1066:
-						mailTemplate = MailTemplate.MT_GETMAGICIANLEGION;
+						mailTemplate = MailTemplate.RECALL_GREET_REWARD;
 						break;
 					case 1067:
-						mailTemplate = MailTemplate.MT_GETANGELLEGION;
+						mailTemplate = MailTemplate.SUMMON_CRYSTAL_MINE_SUCCESS;
 						break;
 					case 1068:
-						mailTemplate = MailTemplate.MT_GETDRAGONLEGION;
+						mailTemplate = MailTemplate.ICE_FESTIVAL_TASK_EXPIRE_CONVERSION;
 						break;
 					case 1069:
-						mailTemplate = MailTemplate.MT_GETWARFARELEGION;
+						mailTemplate = MailTemplate.MULTI_WHEEL_LOTTERY_EXPIRE_CONVERSION;
 						break;
 					case 1070:
-						mailTemplate = MailTemplate.MT_MILITARYRANGE;
+						mailTemplate = MailTemplate.GLORY_WAR_CAMP_RANK_REWARD;
 						break;
 					case 1071:
-						mailTemplate = MailTemplate.MT_STROKE;
+						mailTemplate = MailTemplate.GLORY_WAR_PLAYER_SCORE_RANK_REWARD;
 						break;
 					case 1072:
-						mailTemplate = MailTemplate.MT_MASSIVE;
+						mailTemplate = MailTemplate.GLORY_WAR_PLAYER_KILL_RANK_REWARD;
 						break;
 					case 1073:
-						mailTemplate = MailTemplate.MT_EMPEROR_TITLE_APPEAR;
+						mailTemplate = MailTemplate.GLORY_WAR_PLAYER_WINNER_NOTIFY;
 						break;
 					case 1074:
-						mailTemplate = MailTemplate.MT_EMPEROR_TITLE_LOST;
+						mailTemplate = MailTemplate.GLORY_WAR_ATTACK_BATTLE_SUCCESS;
 						break;
 					case 1075:
-						mailTemplate = MailTemplate.MT_CAPTURE_EMPEROR_CASTLE_NOW;
+						mailTemplate = MailTemplate.GLORY_WAR_ATTACK_BATTLE_FAIL;
 						break;
 					case 1076:
-						mailTemplate = MailTemplate.MT_TITLE_BECOMES_AN_EMPEROR;
+						mailTemplate = MailTemplate.GLORY_WAR_DEFENSE_BATTLE_SUCCESS;
 						break;
 					case 1077:
-						mailTemplate = MailTemplate.MT_TITLE_MURDER_KING_SAFETY_NOTICE;
+						mailTemplate = MailTemplate.GLORY_WAR_DEFENSE_BATTLE_FAIL;
 						break;
 					case 1078:
-						mailTemplate = MailTemplate.MT_TITLE_RESTORE_KINGS_CLAIM_MAIL;
+						mailTemplate = MailTemplate.GLORY_WAR_PLAYER_ACTIVITY_TASK;
 						break;
 					case 1079:
-						mailTemplate = MailTemplate.MT_TITLE_BECOMES_AN_KING;
+						mailTemplate = MailTemplate.LIGHT_KING_ACTIVITY_REWARD;
 						break;
 					case 1081:
-						mailTemplate = MailTemplate.MT_GETNETHERGATE1;
+						mailTemplate = MailTemplate.WEEKLY_SPECIAL_CHARGE;
 						break;
 					case 1082:
-						mailTemplate = MailTemplate.MT_GETNETHERGATE2;
+						mailTemplate = MailTemplate.NK_INVADE_GENERAL_DAMAGE_RANK_REWARD;
 						break;
 					case 1083:
-						mailTemplate = MailTemplate.MT_GETNETHERGATE3;
+						mailTemplate = MailTemplate.NK_INVADE_PERSON_KILL_RANK_REWARD;
 						break;
 					case 1084:
-						mailTemplate = MailTemplate.MT_GETANGELRESOURCE;
+						mailTemplate = MailTemplate.NK_INVADE_MATERIAL_RANK_REWARD;
 						break;
 					case 1085:
-						mailTemplate = MailTemplate.MT_GETANGELCOMMANDER;
+						mailTemplate = MailTemplate.NK_AREA_OCCUPY_CLEAR_SHIELD;
 						break;
 					case 1086:
-						mailTemplate = MailTemplate.MT_MILITARYRANGE_OTHERSVR;
+						mailTemplate = MailTemplate.NK_AREA_OCCUPY_CASTLE_LOST;
 						break;
 					case 1087:
-						mailTemplate = MailTemplate.MT_STROKE_OTHERSVR;
+						mailTemplate = MailTemplate.NK_INVADE_NIGHT_KING_DAMAGE_RANK_REWARD;
 						break;
 					case 1088:
-						mailTemplate = MailTemplate.MT_MASSIVE_OTHERSVR;
+						mailTemplate = MailTemplate.NK_INVADE_KILL_NIGHT_KING;
 						break;
 					case 1089:
-						mailTemplate = MailTemplate.MT_EMPEROR_TITLE_OTHERSVR_APPEAR;
+						mailTemplate = MailTemplate.NEW_WHITE_LOTTERY_EXPIRE_CONVERSION;
 						break;
 					case 1090:
-						mailTemplate = MailTemplate.MT_EMPEROR_TITLE_OTHERSVR_LOST;
+						mailTemplate = MailTemplate.NEW_WHITE_HOARD_RANK_AWARD_NOTIFY;
 						break;
 					case 1091:
-						mailTemplate = MailTemplate.MT_CAPTURE_KING_CASTLE_NOW;
+						mailTemplate = MailTemplate.RECALL_OLD_PLAYER_GREEN_AWARD;
 						break;
 					case 1092:
-						mailTemplate = MailTemplate.MT_TITLE_VICTORYAWARY_DRAGON;
+						mailTemplate = MailTemplate.ACTIVITY_TASK_REISSUE_REWARD;
 						break;
 					case 1093:
-						mailTemplate = MailTemplate.MT_TITLE_DRAGONAWARY;
+						mailTemplate = MailTemplate.NK_INVADE_PERSON_REWARD;
 						break;
 					case 1094:
-						mailTemplate = MailTemplate.MT_TITLE_VICTORYAWARY_DUCHESS;
+						mailTemplate = MailTemplate.NEW_LIGHT_KING_AWARD;
 						break;
 					case 1095:
-						mailTemplate = MailTemplate.MT_TITLE_DUCHESSAWARY;
+						mailTemplate = MailTemplate.GLORY_WAR_IMPEACH_SUCCESS;
 						break;
 					case 1096:
-						mailTemplate = MailTemplate.MT_TITLE_HONORARYTITLE_ADDNEW;
+						mailTemplate = MailTemplate.GLORY_WAR_IMPEACH_FAIL;
 						break;
 					case 1097:
-						mailTemplate = MailTemplate.MT_TITLE_HONORARYTITLE_LIFETIME_DONE;
+						mailTemplate = MailTemplate.GLORY_WAR_RETURN_SOLDIER;
 						break;
 					case 1098:
-						mailTemplate = MailTemplate.MT_TITLE_HONORARYTITLE_LIFETIME_CANCEL;
+						mailTemplate = MailTemplate.GLORY_WAR_RETURN_COST;
 						break;
 					case 1100:
-						mailTemplate = MailTemplate.MT_GETCOMMONTITLE;
+						mailTemplate = MailTemplate.RING_WAR_NORMAL_REWARD;
 						break;
 					case 1101:
-						mailTemplate = MailTemplate.MT_BUYBOX;
+						mailTemplate = MailTemplate.RING_WAR_NORMAL_PLAYOFF_REWARD;
 						break;
 					case 1102:
-						mailTemplate = MailTemplate.MT_MOST_RESOURCES;
+						mailTemplate = MailTemplate.RING_WAR_NORMAL_DIAMOND_RANK_REWARD;
 						break;
 					case 1103:
-						mailTemplate = MailTemplate.MT_RANDOM_MOST_RESOURCES;
+						mailTemplate = MailTemplate.RING_WAR_NORMAL_WIN;
 						break;
 					case 1104:
-						mailTemplate = MailTemplate.MT_CAMPAIGNARMBAND;
+						mailTemplate = MailTemplate.RING_WAR_NORMAL_FAIL;
 						break;
 					case 1105:
-						mailTemplate = MailTemplate.MT_CAMPAIGNPROMOTE;
+						mailTemplate = MailTemplate.RING_WAR_NORMAL_DIAMOND_CHAMPION_REWARD;
 						break;
 					case 1106:
-						mailTemplate = MailTemplate.MT_SIEGETOWERCONQUEST;
+						mailTemplate = MailTemplate.RING_WAR_NORMAL_SECOND_PLACE_REWARD;
 						break;
 					case 1110:
-						mailTemplate = MailTemplate.MT_VIP_SYSTEM;
+						mailTemplate = MailTemplate.WEEK_CARD_ACTIVE;
 						break;
 					case 1111:
-						mailTemplate = MailTemplate.MT_VIP_UPGRADE;
+						mailTemplate = MailTemplate.WEEK_CARD_END;
 						break;
 					case 1112:
-						mailTemplate = MailTemplate.MT_VIP_DEGRADE;
+						mailTemplate = MailTemplate.WEEK_CARD_DOWN;
 						break;
 					case 1113:
-						mailTemplate = MailTemplate.MT_VIP_FIRST_PAY;
+						mailTemplate = MailTemplate.MONTH_CARD_DOWN;
 						break;
 					case 1114:
-						mailTemplate = MailTemplate.MT_VIP_QUOTA_EACH;
+						mailTemplate = MailTemplate.DIG_TREASURE_WAR_ATTACK_BATTLE_SUCCESS;
 						break;
 					case 1115:
-						mailTemplate = MailTemplate.MT_VIP_QUOTA_SUM;
+						mailTemplate = MailTemplate.DIG_TREASURE_WAR_ATTACK_BATTLE_FAIL;
 						break;
 					case 1116:
-						mailTemplate = MailTemplate.MT_VIP_QUOTA_STORY;
+						mailTemplate = MailTemplate.DIG_TREASURE_WAR_DEFENSE_BATTLE_SUCCESS;
 						break;
 					case 1117:
-						mailTemplate = MailTemplate.MT_VIP_DIAMOND;
+						mailTemplate = MailTemplate.DIG_TREASURE_WAR_DEFENSE_BATTLE_FAIL;
 						break;
 					case 1118:
-						mailTemplate = MailTemplate.MT_VIP_DIAMOND_GET;
+						mailTemplate = MailTemplate.DIG_TREASURE_WAR_MINE_COLLECT;
 						break;
 					case 1107:
-						mailTemplate = MailTemplate.MT_SEVERGCTREASUREBOXFROMCAMPAIGNCAMP;
+						mailTemplate = MailTemplate.GLORY_WAR_HOSPITAL_END_COMPENSATE;
 						break;
 					case 1119:
-						mailTemplate = MailTemplate.MT_VIP_DEEP_SPARE_FIRST_PAY;
+						mailTemplate = MailTemplate.DIG_TREASURE_OLDDATA_COMPENSATE;
 						break;
 					case 1120:
-						mailTemplate = MailTemplate.MT_CAST_COUNT_OVERFLOW;
+						mailTemplate = MailTemplate.MONSTER_NIAN_CAMP_BATTLE_WIN;
 						break;
 					case 1121:
-						mailTemplate = MailTemplate.MT_NO_COMMANDER;
+						mailTemplate = MailTemplate.MONSTER_NIAN_CAMP_BATTLE_FAIL;
 						break;
 					case 1122:
-						mailTemplate = MailTemplate.MT_SERVER_MENTOR;
+						mailTemplate = MailTemplate.MONSTER_NIAN_CAMP_REMOVED;
 						break;
 					case 1123:
-						mailTemplate = MailTemplate.MT_SERVER_ADVANCE;
+						mailTemplate = MailTemplate.MONSTER_NIAN_CAMP_ACTIVITY_DROP;
 						break;
 					case 1124:
-						mailTemplate = MailTemplate.MT_MENTOR;
+						mailTemplate = MailTemplate.MONSTER_NIAN_BOSS_CANCEL_NOTIFY;
 						break;
 					case 1125:
-						mailTemplate = MailTemplate.MT_MENTOR_NOTIC;
+						mailTemplate = MailTemplate.RECALL_PASS_REWARD_REISSUE;
 						break;
 					case 1126:
-						mailTemplate = MailTemplate.MT_APPRENTICE_IDENTITY_MATCH;
+						mailTemplate = MailTemplate.ESSOS_WAR_CHAPTER_TASK_REWARD1;
 						break;
 					case 1127:
-						mailTemplate = MailTemplate.MT_APPRENTICE_ADVANCE_IDENTITY;
+						mailTemplate = MailTemplate.ESSOS_WAR_CHAPTER_TASK_REWARD2;
 						break;
 					case 1128:
-						mailTemplate = MailTemplate.MT_APPRENTICE_ADVANCE_TITLE;
+						mailTemplate = MailTemplate.ESSOS_WAR_ELITE_RANK_REWARD;
 						break;
 					case 1129:
-						mailTemplate = MailTemplate.MT_MENTOR_IDENTITY_MATCH;
+						mailTemplate = MailTemplate.ESSOS_AUTO_GIVE_STAGE_REWARD;
 						break;
 					case 1130:
-						mailTemplate = MailTemplate.MT_MENTOR_ADVANCE_IDENTITY;
+						mailTemplate = MailTemplate.RECALL_ACTIVITY_AWARD_REISSUE;
 						break;
 					case 1131:
-						mailTemplate = MailTemplate.MT_ACTIVITY_CODE_DUNGEON_TITLE_MAIL;
+						mailTemplate = MailTemplate.CASTLE_ATTACK_CANCEL_BY_NOT_FOUND_ENEMY;
 						break;
 					case 1132:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HEROESEXCAVATETITLE_MAIL;
+						mailTemplate = MailTemplate.ESSOS_WAR_END_GIVE_LETTER;
 						break;
 					case 1133:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FIRST_ATTACKCASTLE_MAIL;
+						mailTemplate = MailTemplate.NEW_DIG_TREASURE_WAR_MINE_COLLECT;
 						break;
 					case 1160:
-						mailTemplate = MailTemplate.MT_PAY_CHEST;
+						mailTemplate = MailTemplate.NEW_RTS_BATTLE_EMAIL;
 						break;
 					case 1161:
-						mailTemplate = MailTemplate.MT_PAY_CHEST_GET;
+						mailTemplate = MailTemplate.NEW_EIGHT_DAY_AUTO_REWARD;
 						break;
 					case 1162:
-						mailTemplate = MailTemplate.MT_PAY_WINDFALL;
+						mailTemplate = MailTemplate.NEW_DIGTREASURE_TASK_REWARD_REISSUE;
 						break;
 					case 1163:
-						mailTemplate = MailTemplate.MT_PAY_WINDFALL_GET;
+						mailTemplate = MailTemplate.ARCHERY_LOTTERY_RECYCLE_ITEM;
 						break;
 					case 1164:
-						mailTemplate = MailTemplate.MT_PAY_HIGH_CHEST;
+						mailTemplate = MailTemplate.ARCHERY_LOTTERY_RECYCLE_ACCUMULATE_REWARD;
 						break;
 					case 1165:
-						mailTemplate = MailTemplate.MT_PAY_HIGH_CHEST_GET;
+						mailTemplate = MailTemplate.NAVAL_WAR_ATTACK_LIGHTHOUSE_SUCCESS;
 						break;
 					case 1166:
-						mailTemplate = MailTemplate.MT_PAY_HIGH_WINDFALL;
+						mailTemplate = MailTemplate.NAVAL_WAR_ATTACK_LIGHTHOUSE_FAIL;
 						break;
 					case 1167:
-						mailTemplate = MailTemplate.MT_PAY_HIGH_WINDFALL_GET;
+						mailTemplate = MailTemplate.NAVAL_WAR_ASSEMBLY_ATTACK_LIGHTHOUSE_SUCCESS;
 						break;
 					case 1168:
-						mailTemplate = MailTemplate.MT_PAY_PUSH_ONE_DAY;
+						mailTemplate = MailTemplate.NAVAL_WAR_ASSEMBLY_ATTACK_LIGHTHOUSE_FAIL;
 						break;
 					case 1170:
-						mailTemplate = MailTemplate.MT_PAY_GET_COIN;
+						mailTemplate = MailTemplate.NAVAL_EVALUATE_REWARD;
 						break;
 					case 1173:
-						mailTemplate = MailTemplate.MT_PAY_WISHLIST_YOU_MOST;
+						mailTemplate = MailTemplate.NAVAL_WAR_STAGE_TASK_ADDITION_REWARD;
 						break;
 					case 1174:
-						mailTemplate = MailTemplate.MT_PAY_WISHLIST_YOU_POTENTIAL;
+						mailTemplate = MailTemplate.NAVAL_WAR_STAGE_TASK_BASE_REWARD;
 						break;
 					case 1175:
-						mailTemplate = MailTemplate.MT_PAY_WISHLIST_YOU_LEAST;
+						mailTemplate = MailTemplate.NEW_DIG_TREASURE_WAR_SUPER_MINE_RANK_REWARD;
 						break;
 					case 1176:
-						mailTemplate = MailTemplate.MT_PAY_WISHLIST_YOU_BURNING;
+						mailTemplate = MailTemplate.WARRIOR_CAMP_BATTLE_WIN;
 						break;
 					case 1177:
-						mailTemplate = MailTemplate.MT_PAY_WISHLIST_GUILD_COLD;
+						mailTemplate = MailTemplate.WARRIOR_CAMP_BATTLE_FAIL;
 						break;
 					case 1178:
-						mailTemplate = MailTemplate.MT_PAY_WISHLIST_GUILD_COMMON;
+						mailTemplate = MailTemplate.WARRIOR_CAMP_BATTLE_DROP;
 						break;
 					case 1179:
-						mailTemplate = MailTemplate.MT_PAY_WISHLIST_GUILD_HOT;
+						mailTemplate = MailTemplate.LOST_PLACE_ADD_ADJUTANT;
 						break;
 					case 1180:
-						mailTemplate = MailTemplate.MT_PAY_WISHLIST_GUILD_BURNING;
+						mailTemplate = MailTemplate.LOST_PLACE_REMOVE_ADJUTANT;
 						break;
 					case 1181:
-						mailTemplate = MailTemplate.MT_PAY_FIRST_EXPLODE;
+						mailTemplate = MailTemplate.LOST_PLACE_REMOVE_COMMANDER;
 						break;
 					case 1182:
-						mailTemplate = MailTemplate.MT_PAY_HEROES_WISHLIST_YOU_MOST;
+						mailTemplate = MailTemplate.LOST_PLACE_WAR_CAMP_RANK_REWARD;
 						break;
 					case 1183:
-						mailTemplate = MailTemplate.MT_PAY_HEROES_WISHLIST_YOU_POTENTIAL;
+						mailTemplate = MailTemplate.LOST_PLACE_WAR_PLAYER_KILL_RANK_REWARD;
 						break;
 					case 1184:
-						mailTemplate = MailTemplate.MT_PAY_HEROES_WISHLIST_YOU_LEAST;
+						mailTemplate = MailTemplate.LOST_PLACE_WAR_SEASON_START;
 						break;
 					case 1185:
-						mailTemplate = MailTemplate.MT_PAY_HEROES_WISHLIST_YOU_BURNING;
+						mailTemplate = MailTemplate.LOST_PLACE_WAR_MATCH_CAMP_SETTING_START;
 						break;
 					case 1186:
-						mailTemplate = MailTemplate.MT_PAY_EXPLODE_PACK_LACK;
+						mailTemplate = MailTemplate.LOST_PLACE_IMPEACH_START;
 						break;
 					case 1187:
-						mailTemplate = MailTemplate.MT_PAY_FIRSTGIFT_REFUND;
+						mailTemplate = MailTemplate.LOST_PLACE_IMPEACH_SUCCESS;
 						break;
 					case 1188:
-						mailTemplate = MailTemplate.MT_PAY_SUMMON;
+						mailTemplate = MailTemplate.LOST_PLACE_IMPEACH_FAILED;
 						break;
 					case 1189:
-						mailTemplate = MailTemplate.MT_PAY_EXPLODE_PACK;
+						mailTemplate = MailTemplate.LOST_PLACE_DISTRIBUTION_CAR;
 						break;
 					case 1190:
-						mailTemplate = MailTemplate.MT_PAY_CHEST_LACK;
+						mailTemplate = MailTemplate.LOST_PLACE_APPLY_CAR_PASS;
 						break;
 					case 1191:
-						mailTemplate = MailTemplate.MT_PAY_WINDFALL_LACK;
+						mailTemplate = MailTemplate.LOST_PLACE_APPLY_CAR_REFUSE;
 						break;
 					case 1192:
-						mailTemplate = MailTemplate.MT_PAY_HIGHCHEST_LACK;
+						mailTemplate = MailTemplate.LOST_PLACE_DECLARE_WAR;
 						break;
 					case 1193:
-						mailTemplate = MailTemplate.MT_PAY_HIGHWINDFALL_LACK;
+						mailTemplate = MailTemplate.LOST_PLACE_BE_DECLARE_WAR;
 						break;
 					case 1194:
-						mailTemplate = MailTemplate.MT_HIDDEN_PRIZE_MAIL;
+						mailTemplate = MailTemplate.LOST_PLACE_ATTACK_CITY_SUCCESSFUL;
 						break;
 					case 1195:
-						mailTemplate = MailTemplate.MT_PAY_MONTH_CARD;
+						mailTemplate = MailTemplate.LOST_PLACE_ATTACK_CITY_FAILED;
 						break;
 					case 1196:
-						mailTemplate = MailTemplate.MT_PAY_SUBMIT_PACKAGE;
+						mailTemplate = MailTemplate.LOST_PLACE_DEFENCE_CITY_SUCCESSFUL;
 						break;
 					case 1197:
-						mailTemplate = MailTemplate.MT_PAY_WEEK_CARD;
+						mailTemplate = MailTemplate.LOST_PLACE_DEFENCE_CITY_FAILED;
 						break;
 					case 1198:
-						mailTemplate = MailTemplate.MT_PAY_ANONYMOUS_SHOP;
+						mailTemplate = MailTemplate.LOST_PLACE_DECLARE_FAILED;
 						break;
 					case 1199:
-						mailTemplate = MailTemplate.MT_PAY_ANONYMOUSLABEL_SHOP;
+						mailTemplate = MailTemplate.LOST_PLACE_BATTLE_EMAIL;
 						break;
 					case 1200:
-						mailTemplate = MailTemplate.MT_PAY_GIFT_MONEYBAG;
+						mailTemplate = MailTemplate.LOST_PLACE_WAR_CHAMPION;
 						break;
 					case 1201:
-						mailTemplate = MailTemplate.MT_PAY_GIFT_SUBMARINEBOX;
+						mailTemplate = MailTemplate.NAVAL_CASTLE_ATTACK_SUCCESS;
 						break;
 					case 1202:
-						mailTemplate = MailTemplate.MT_PAY_NOUR_WISHLIST_YOU_MOST;
+						mailTemplate = MailTemplate.NAVAL_CASTLE_ATTACK_FAIL;
 						break;
 					case 1203:
-						mailTemplate = MailTemplate.MT_NOUR_WISHLIST_YOU_POTENTIAL;
+						mailTemplate = MailTemplate.NAVAL_CASTLE_ATTACK_ALL_FAIL;
 						break;
 					case 1204:
-						mailTemplate = MailTemplate.MT_PAY_NOUR_WISHLIST_YOU_LEAST;
+						mailTemplate = MailTemplate.NAVAL_CASTLE_DEFENSE_SUCCESS;
 						break;
 					case 1205:
-						mailTemplate = MailTemplate.MT_PAY_NOUR_WISHLIST_YOU_BURNING;
+						mailTemplate = MailTemplate.NAVAL_CASTLE_DEFENSE_FAIL;
 						break;
 					case 1207:
-						mailTemplate = MailTemplate.MT_PAY_SALE_WEEK_CARD;
+						mailTemplate = MailTemplate.NEW_SPREAD_JOIN;
 						break;
 					case 1209:
-						mailTemplate = MailTemplate.MT_PUSH_ATTENTION_COUNTDOWN;
+						mailTemplate = MailTemplate.NEW_SPREAD_QUIT;
 						break;
 					case 1210:
-						mailTemplate = MailTemplate.MT_GUILD_SQUARE_NOTIC;
+						mailTemplate = MailTemplate.NEW_SPREAD_DAILY_TASK_AWARD;
 						break;
 					case 1211:
-						mailTemplate = MailTemplate.MT_DREAM_EXPLODE_REMIND;
+						mailTemplate = MailTemplate.NEW_SPREAD_CLOSE_AWARD;
 						break;
 					case 1212:
-						mailTemplate = MailTemplate.MT_PAY_ASK_LED_EXPLODE;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_TRAINING_CAMP_WIN;
 						break;
 					case 1214:
-						mailTemplate = MailTemplate.MT_PAY_ANONYMOUS_PACK_LED;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_TRAINING_CAMP_SCORE;
 						break;
 					case 1215:
-						mailTemplate = MailTemplate.MT_PAY_PREPARE_BOX_CONSUME;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_TRAINING_CAMP_KILL;
 						break;
 					case 1216:
-						mailTemplate = MailTemplate.MT_PAY_ANONYMOUS_PACK_LED_SEND;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_TRAINING_CAMP_CURE;
 						break;
 					case 1217:
-						mailTemplate = MailTemplate.MT_PAY_DREAM_EXPLODE_LED_SEND;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_TRAINING_CAMP_WIN;
 						break;
 					case 1219:
-						mailTemplate = MailTemplate.MT_DREAMLAND_MAIL_START;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_TRAINING_CAMP_SCORE;
 						break;
 					case 1220:
-						mailTemplate = MailTemplate.MT_DREAMLAND_MAIL_END;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_TRAINING_CAMP_KILL;
 						break;
 					case 1221:
-						mailTemplate = MailTemplate.MT_DREAMLAND_MAIL_SPIRIT;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_TRAINING_CAMP_CURE;
 						break;
 					case 1222:
-						mailTemplate = MailTemplate.MT_DREAMLAND_MAIL_FRIEND;
+						mailTemplate = MailTemplate.NEW_SPREAD_SELF_TASK_AUTO_AWARD;
 						break;
 					case 1223:
-						mailTemplate = MailTemplate.MT_PAY_NIGHT_METEOR;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_REGULAR_PLAYER_KILL_SEASON_REWARD;
 						break;
 					case 1224:
-						mailTemplate = MailTemplate.MT_PAY_BAG_EXPIRE;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_SEASON_REWARD;
 						break;
 					case 1225:
-						mailTemplate = MailTemplate.MT_INVESTMENT_CAST_COUNT_OVERFLOW;
+						mailTemplate = MailTemplate.RTS_WAR_PLAYER_KILL_SEASON_REWARD;
 						break;
 					case 1226:
-						mailTemplate = MailTemplate.MT_PAY_THIRD_FRIST_BUY_7_DAY;
+						mailTemplate = MailTemplate.OVERLORD_WAR_BE_LORD_NEW;
 						break;
 					case 1227:
-						mailTemplate = MailTemplate.MT_PAY_THIRD_SECOND_BUY_7_DAY;
+						mailTemplate = MailTemplate.ARMS_REVEL_CAMP_FIRST_PASS_REWARD;
 						break;
 					case 1228:
-						mailTemplate = MailTemplate.MT_PAY_THIRD_FRIST_BUY_15_DAY;
+						mailTemplate = MailTemplate.ARMS_REVEL_CAMP_AUTOMATIC_CHALLENGE_VICTORY;
 						break;
 					case 1229:
-						mailTemplate = MailTemplate.MT_PAY_THIRD_SECOND_BUY_15_DAY;
+						mailTemplate = MailTemplate.ARMS_REBEL_CAMP_ATTACK_SUCCESS;
 						break;
 					case 1230:
-						mailTemplate = MailTemplate.MT_PAY_THIRD_SECOND_BUY_30_DAY;
+						mailTemplate = MailTemplate.ARMS_REBEL_CAMP_ATTACK_FAIL;
 						break;
 					case 1231:
-						mailTemplate = MailTemplate.MT_ACTIVITY_OPENRELICENTRANCE;
+						mailTemplate = MailTemplate.ARMS_REBEL_CAMP_DISAPPEAR;
 						break;
 					case 1232:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RELICTREAOPENED;
+						mailTemplate = MailTemplate.ARMS_REBEL_CAMP_CANCEL_NOTIFY;
 						break;
 					case 1233:
-						mailTemplate = MailTemplate.MT_PAY_ANONYMOUS_OTHER_SHOP;
+						mailTemplate = MailTemplate.SPREAD_KNIGHT_RECRUIT_PRIMARY;
 						break;
 					case 1234:
-						mailTemplate = MailTemplate.MT_PAY_SUBMIT_CLOSE;
+						mailTemplate = MailTemplate.SPREAD_KNIGHT_GET_MASTER;
 						break;
 					case 1236:
-						mailTemplate = MailTemplate.MT_PAY_ANNIV_DISCOUNT;
+						mailTemplate = MailTemplate.SPREAD_KNIGHT_DISSOLVE_GUIDE_SUCCESS;
 						break;
 					case 1237:
-						mailTemplate = MailTemplate.MT_PAY_ANNIV_SENDBACK;
+						mailTemplate = MailTemplate.SPREAD_KNIGHT_WEEK_TASK_ASSET;
 						break;
 					case 1238:
-						mailTemplate = MailTemplate.MT_PAY_ANNIV_CHEST_START;
+						mailTemplate = MailTemplate.SPREAD_KNIGHT_ASSEMBLY_SUCCESS;
 						break;
 					case 1239:
-						mailTemplate = MailTemplate.MT_PAY_ANNIV_CHEST_END;
+						mailTemplate = MailTemplate.SPREAD_KNIGHT_ASSEMBLY_FAIL;
 						break;
 					case 1241:
-						mailTemplate = MailTemplate.MT_PAY_ANNIV_CHEST_VOUCHER;
+						mailTemplate = MailTemplate.SPREAD_KNIGHT_LEVEL_UP_MASTER;
 						break;
 					case 1242:
-						mailTemplate = MailTemplate.MT_PAY_ANNIV_CHEST_COLLECT;
+						mailTemplate = MailTemplate.SPREAD_KNIGHT_LEVEL_UP_PRIMARY;
 						break;
 					case 1243:
-						mailTemplate = MailTemplate.MT_PAY_ANNIV_WINDFALL_START;
+						mailTemplate = MailTemplate.SPREAD_KNIGHT_FINISH_UP_MASTER;
 						break;
 					case 1244:
-						mailTemplate = MailTemplate.MT_PAY_ANNIV_WINDFALL_END;
+						mailTemplate = MailTemplate.SPREAD_KNIGHT_FINISH_UP_PRIMARY;
 						break;
 					case 1245:
-						mailTemplate = MailTemplate.MT_PAY_ANNIV_WINDFALL_COLLECT;
+						mailTemplate = MailTemplate.SPREAD_KNIGHT_DRAW_APPRENTICE_TASK;
 						break;
 					case 1251:
-						mailTemplate = MailTemplate.MT_MONTH_CARD_DIAMOND_CHANGE;
+						mailTemplate = MailTemplate.ALLIANCE_RESOURCE_EMAIL;
 						break;
 					case 1252:
-						mailTemplate = MailTemplate.MT_ASK_FOR_VOUCHERS;
+						mailTemplate = MailTemplate.ALLIANCE_GUARD_SHIELD;
 						break;
 					case 1253:
-						mailTemplate = MailTemplate.MT_ASK_FOR_VOUCHERS_SUC;
+						mailTemplate = MailTemplate.ALLIANCE_CAMP_BOSS_ATTACK_REWARD;
 						break;
 					case 1254:
-						mailTemplate = MailTemplate.MT_AVATAR_ASK_GUILD;
+						mailTemplate = MailTemplate.ALLIANCE_CAMP_BOSS_STAGE_REWARD;
 						break;
 					case 1255:
-						mailTemplate = MailTemplate.MT_RACEROAD_OVER;
+						mailTemplate = MailTemplate.ALLIANCE_CAMP_BOSS_BATTLE_WIN;
 						break;
 					case 1256:
-						mailTemplate = MailTemplate.MT_COMMON_ACTIVITY_OPEN;
+						mailTemplate = MailTemplate.ALLIANCE_CAMP_BOSS_BATTLE_LOSE;
 						break;
 					case 1257:
-						mailTemplate = MailTemplate.MT_WINDFALL_SA_VOUCHERS_LASTCHANCE_GET;
+						mailTemplate = MailTemplate.OVERLORD_WAR_PLAYER_KILL_SCORE_REWARD;
 						break;
 					case 1300:
-						mailTemplate = MailTemplate.MT_INN_SYSTEM_005;
+						mailTemplate = MailTemplate.COMMANDER_GRADE_RECYCLE_EQUIPMENT;
 						break;
 					case 1301:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_DIRECT_1;
+						mailTemplate = MailTemplate.KVK_MIRACLE_CAMP_ATTACK_SUCCESS;
 						break;
 					case 1302:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_DIRECT_2;
+						mailTemplate = MailTemplate.KVK_MIRACLE_CAMP_ATTACK_FAIL;
 						break;
 					case 1303:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_DIRECT_3;
+						mailTemplate = MailTemplate.KVK_MIRACLE_CAMP_DISAPPEAR;
 						break;
 					case 1304:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_DIRECT_4;
+						mailTemplate = MailTemplate.KVK_MIRACLE_SCORE_STAGE_REWARD;
 						break;
 					case 1305:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_DIRECT_5;
+						mailTemplate = MailTemplate.REBEL_CRUSADE_ADD;
 						break;
 					case 1306:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_DIRECT_6;
+						mailTemplate = MailTemplate.KILL_NK_TIME_RANK_REWARD;
 						break;
 					case 1307:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_DIRECT_7;
+						mailTemplate = MailTemplate.DECLARE_NK_TIME;
 						break;
 					case 1308:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_DIRECT_8;
+						mailTemplate = MailTemplate.REBEL_COIN_RETURN;
 						break;
 					case 1309:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_DIRECT_9;
+						mailTemplate = MailTemplate.MORE_ALLIANCE_CREATE;
 						break;
 					case 1310:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SPEED_1;
+						mailTemplate = MailTemplate.MORE_ALLIANCE_JOIN;
 						break;
 					case 1311:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SPEED_2;
+						mailTemplate = MailTemplate.MORE_ALLIANCE_QUIT;
 						break;
 					case 1312:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SPEED_3;
+						mailTemplate = MailTemplate.DRAGON_SPEED_UP_CARD_INITIATED_NEW;
 						break;
 					case 1313:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SPEED_4;
+						mailTemplate = MailTemplate.DRAGON_YY_SPEED_UP_CARD_INITIATED_NEW;
 						break;
 					case 1314:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SPEED_5;
+						mailTemplate = MailTemplate.LOST_PLACE_RESET_TASK_AUTO_RECEIVE_REWARD;
 						break;
 					case 1315:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SPEED_6;
+						mailTemplate = MailTemplate.LOST_PLACE_FIELD_ARMY_BATTLE_EMAIL;
 						break;
 					case 1316:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SPEED_7;
+						mailTemplate = MailTemplate.LOST_PLACE_FIELD_DUNGEON_BOSS_HURT_EMAIL;
 						break;
 					case 1317:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SPEED_8;
+						mailTemplate = MailTemplate.LOST_PLACE_FIELD_DUNGEON_BOSS_BE_HURT_EMAIL;
 						break;
 					case 1318:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SPEED_9;
+						mailTemplate = MailTemplate.LOST_PLACE_FIELD_DUNGEON_BOSS_CURE_EMAIL;
 						break;
 					case 1319:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SEND_1;
+						mailTemplate = MailTemplate.LOST_PLACE_FIELD_DUNGEON_DECLARE;
 						break;
 					case 1320:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SEND_2;
+						mailTemplate = MailTemplate.LOST_PLACE_FIELD_DUNGEON_WAR;
 						break;
 					case 1321:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SEND_3;
+						mailTemplate = MailTemplate.LOST_PLACE_FIELD_DUNGEON_BOSS_TASK_REWARD;
 						break;
 					case 1322:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SEND_4;
+						mailTemplate = MailTemplate.LOST_PLACE_FIELD_DUNGEON_BOSS_TASK_JOIN_REWARD;
 						break;
 					case 1323:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SEND_5;
+						mailTemplate = MailTemplate.LOST_PLACE_FIELD_DUNGEON_BOSS_TASK_LIMIT_TIME_KILL_REWARD;
 						break;
 					case 1324:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SEND_6;
+						mailTemplate = MailTemplate.AVA_WAR_PREPARE_ACTIVITY_REWARD;
 						break;
 					case 1325:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SEND_7;
+						mailTemplate = MailTemplate.CROSS_WAR_BYE_LOTTERY_REWARD;
 						break;
 					case 1326:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SEND_8;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_DONATE_RANK_REWARD;
 						break;
 					case 1327:
-						mailTemplate = MailTemplate.MT_ACTIVITY_INN_SEND_9;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_KILL_REWARD;
 						break;
 					case 1328:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SALARY_TIP_5;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_KILL_RANK;
 						break;
 					case 1329:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SALARY_TIP_6;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_HEAL_RANK;
 						break;
 					case 1330:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SALARY_TIP_7;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_HURT_RANK;
 						break;
 					case 1331:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SALARY_TIP_8;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_KILL_RANK_REWARD;
 						break;
 					case 1332:
-						mailTemplate = MailTemplate.MT_PAY_RETURN_TASK_FINISH;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_HEAL_RANK_REWARD;
 						break;
 					case 1333:
-						mailTemplate = MailTemplate.MT_PAY_RETURN_VALUE;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_FIELD_ARMY_BATTLE_EMAIL;
 						break;
 					case 1334:
-						mailTemplate = MailTemplate.MT_VALENTINE_OPEN;
+						mailTemplate = MailTemplate.ACTIVITY_OLD_PLAYER_RANK_REWARD;
 						break;
 					case 1335:
-						mailTemplate = MailTemplate.MT_VALENTINE_END;
+						mailTemplate = MailTemplate.ACTIVITY_OLD_PLAYER_UNION_RANK_REWARD;
 						break;
 					case 1336:
-						mailTemplate = MailTemplate.MT_VALENTINE_WIN_TOP;
+						mailTemplate = MailTemplate.NK_INVADE_WORLD_HARM_PERSON_REWARD;
 						break;
 					case 1337:
-						mailTemplate = MailTemplate.MT_VALENTINE_END_RESULT_END;
+						mailTemplate = MailTemplate.NK_INVADE_WORLD_KILL_PERSON_REWARD;
 						break;
 					case 1338:
-						mailTemplate = MailTemplate.MT_VALENTINE_END_RESULT;
+						mailTemplate = MailTemplate.GLORY_WAR_PROGRESS_AUTO_REWARD;
 						break;
 					case 1339:
-						mailTemplate = MailTemplate.MT_VALENTINE_REMAIN_1day;
+						mailTemplate = MailTemplate.GLORY_ARENA_PREPARE_ACTIVITY_REWARD;
 						break;
 					case 1340:
-						mailTemplate = MailTemplate.MT_VALENTINE_REMAIN_every6hour;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_RANK_MONTHLY_SETTLEMENT;
 						break;
 					case 1341:
-						mailTemplate = MailTemplate.MT_HORSECLUB_OPEN;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_KILL_REWARD;
 						break;
 					case 1342:
-						mailTemplate = MailTemplate.MT_HORSECLUB_CLOSE;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_RECORD_BREAKING;
 						break;
 					case 1343:
-						mailTemplate = MailTemplate.MT_HORSECLUB_REMAIN_1day;
+						mailTemplate = MailTemplate.LOST_PLACE_WAR_PROGRESS_AUTO_REWARD;
 						break;
 					case 1344:
-						mailTemplate = MailTemplate.MT_HORSECLUB_REMAIN_every6hour;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_KILL_RANK;
 						break;
 					case 1345:
-						mailTemplate = MailTemplate.MT_HORSECLUB_WATCH;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_HEAL_RANK;
 						break;
 					case 1346:
-						mailTemplate = MailTemplate.MT_HORSECLUB_END_RESULT;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_HURT_RANK;
 						break;
 					case 1347:
-						mailTemplate = MailTemplate.MT_HORSECLUB_WIN_FIRST;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_KILL_RANK_REWARD;
 						break;
 					case 1348:
-						mailTemplate = MailTemplate.MT_HORSECLUB_OPEN_2;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_HEAL_RANK_REWARD;
 						break;
 					case 1349:
-						mailTemplate = MailTemplate.MT_HORSECLUB_CLOSE_2;
+						mailTemplate = MailTemplate.ALIEN_DRAGON_ACTIVITY_PLAYER_RANK;
 						break;
 					case 1350:
-						mailTemplate = MailTemplate.MT_HORSECLUB_REMAIN_1day_2;
+						mailTemplate = MailTemplate.ALIEN_DRAGON_ACTIVITY_ALLIANCE_RANK;
 						break;
 					case 1351:
-						mailTemplate = MailTemplate.MT_HORSECLUB_REMAIN_every6hour_2;
+						mailTemplate = MailTemplate.LORD_SVIP_REWARD;
 						break;
 					case 1352:
-						mailTemplate = MailTemplate.MT_HORSECLUB_WATCH_2;
+						mailTemplate = MailTemplate.FISHING_SCORE_RANK_REWARD;
 						break;
 					case 1353:
-						mailTemplate = MailTemplate.MT_HORSECLUB_END_RESULT_2;
+						mailTemplate = MailTemplate.FISHING_FISH_WEIGHT_REWARD;
 						break;
 					case 1354:
-						mailTemplate = MailTemplate.MT_HORSECLUB_WIN_FIRST_2;
+						mailTemplate = MailTemplate.FISHING_ALL_SCORE_RANK;
 						break;
 					case 1355:
-						mailTemplate = MailTemplate.MT_CHATROOM_PRIZE;
+						mailTemplate = MailTemplate.FISHING_ALL_FISH_WEIGHT_RANK;
 						break;
 					case 1356:
-						mailTemplate = MailTemplate.MT_NICK_NAME_BACK;
+						mailTemplate = MailTemplate.GLORY_ARENA_MATCH_BYE_REWARD;
 						break;
 					case 1357:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NICK_NAME_BACK;
+						mailTemplate = MailTemplate.GLORY_ARENA_WAR_RESULT_BIG;
 						break;
 					case 1358:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NICK_NAME_TASK;
+						mailTemplate = MailTemplate.GLORY_ARENA_WA_RESULT_SMALL;
 						break;
 					case 1359:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NAMEPACKAGE1;
+						mailTemplate = MailTemplate.GLORY_ARENA_KILL_RANK_REWARD;
 						break;
 					case 1360:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NAMEPACKAGE2;
+						mailTemplate = MailTemplate.GLORY_ARENA_HEAL_RANK_REWARD;
 						break;
 					case 1361:
-						mailTemplate = MailTemplate.MT_PAY_GIFT_AUGUSTGIFT;
+						mailTemplate = MailTemplate.GLORY_ARENA_PLAYER_SCORE_LEVEL_UP;
 						break;
 					case 1362:
-						mailTemplate = MailTemplate.MT_ACTIVITY_LOGINGDTSTARTING;
+						mailTemplate = MailTemplate.GLORY_ARENA_NEUTRAL_BUILDING_ATTACK_WIN;
 						break;
 					case 1363:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ACTIVANTIQUE;
+						mailTemplate = MailTemplate.GLORY_ARENA_NEUTRAL_BUILDING_ATTACK_FAIL;
 						break;
 					case 1364:
-						mailTemplate = MailTemplate.MT_ACTIVITY_C_ANTIQUE;
+						mailTemplate = MailTemplate.GLORY_ARENA_PVP_ATTACK_WIN;
 						break;
 					case 1365:
-						mailTemplate = MailTemplate.MT_ACTIVITY_EXCHANGE_STARTING;
+						mailTemplate = MailTemplate.GLORY_ARENA_PVP_ATTACK_FAIL;
 						break;
 					case 1366:
-						mailTemplate = MailTemplate.MT_PAY_CHEST_GET2;
+						mailTemplate = MailTemplate.GLORY_ARENA_PVP_DEFENSE_WIN;
 						break;
 					case 1367:
-						mailTemplate = MailTemplate.MT_PAY_WINDFALL_GET2;
+						mailTemplate = MailTemplate.GLORY_ARENA_PVP_DEFENSE_FAIL;
 						break;
 					case 1368:
-						mailTemplate = MailTemplate.MT_PAY_HIGH_CHEST_GET2;
+						mailTemplate = MailTemplate.GLORY_ARENA_BUILDING_ATTACK_WIN;
 						break;
 					case 1369:
-						mailTemplate = MailTemplate.MT_PAY_HIGH_WINDFALL_GET2;
+						mailTemplate = MailTemplate.GLORY_ARENA_BUILDING_ATTACK_FAIL;
 						break;
 					case 1370:
-						mailTemplate = MailTemplate.MT_BOXTEST;
+						mailTemplate = MailTemplate.GLORY_ARENA_BUILDING_DEFENSE_WIN;
 						break;
 					case 1371:
-						mailTemplate = MailTemplate.MT_BOXTEST1;
+						mailTemplate = MailTemplate.GLORY_ARENA_BUILDING_DEFENSE_FAIL;
 						break;
 					case 1372:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TITLE_ACTIVITY_IMG;
+						mailTemplate = MailTemplate.GLORY_ARENA_DEFENSE_BUILDING_WIN;
 						break;
 					case 1373:
-						mailTemplate = MailTemplate.MT_OTHER_EMAIL;
+						mailTemplate = MailTemplate.GLORY_ARENA_DEFENSE_BUILDING_FAIL;
 						break;
 					case 1374:
-						mailTemplate = MailTemplate.MT_ACTIVITY_LABORDAY;
+						mailTemplate = MailTemplate.GLORY_ARENA_BATTLE_SHOP_BACK_RES;
 						break;
 					case 1375:
-						mailTemplate = MailTemplate.MT_ACTIVITY_LABORDAY_GIFT;
+						mailTemplate = MailTemplate.GLORY_ARENA_SEASON_SETTLE_GLOBAL_RANK_REWARD;
 						break;
 					case 1376:
-						mailTemplate = MailTemplate.MT_ACTIVITY_OPENSEA_TREASURE;
+						mailTemplate = MailTemplate.GLORY_ARENA_SEASON_END_TITLE_REWARD;
 						break;
 					case 1377:
-						mailTemplate = MailTemplate.MT_ACTIVITY_KINGDOM_TREASURE_CENSUS;
+						mailTemplate = MailTemplate.NEW_RULE_PLAY_OFFS_ROUND_WIN;
 						break;
 					case 1378:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DRIFTING_BOTTLE;
+						mailTemplate = MailTemplate.NEW_RULE_PLAY_OFFS_ROUND_LOSE;
 						break;
 					case 1379:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ALLIANCE_TREASURE;
+						mailTemplate = MailTemplate.NEW_RULE_PLAY_OFFS_ROUND_JOIN_WIN;
 						break;
 					case 1380:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ALLIANCE_TREASURE_FEEDBACK;
+						mailTemplate = MailTemplate.NEW_RULE_PLAY_OFFS_ROUND_JOIN_LOSE;
 						break;
 					case 1381:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ALLIANCE_TREASURE_END;
+						mailTemplate = MailTemplate.NEW_YEAR_BANK_REISSUE_REWARDS;
 						break;
 					case 1382:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TREASURY_SKYROCKET;
+						mailTemplate = MailTemplate.GLORY_ARENA_NOT_SET_CASTLE_BATTLE_RESULT;
 						break;
 					case 1383:
-						mailTemplate = MailTemplate.MT_ACTIVITY_LOTTERY_END;
+						mailTemplate = MailTemplate.NEW_RULE_PLAY_OFFS_ROUND_NOT_JOIN_WIN;
 						break;
 					case 1384:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FIREWORKS_RANK_SCORE;
+						mailTemplate = MailTemplate.NEW_RULE_PLAY_OFFS_ROUND_NOT_JOIN_LOSE;
 						break;
 					case 1385:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FIREWORKS_RANK_FREEZEGLOD;
+						mailTemplate = MailTemplate.PVP_ALLIANCE_LEADER_REWARD;
 						break;
 					case 1386:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FIREWORKS_RANK_GOLD;
+						mailTemplate = MailTemplate.PVP_ALLIANCE_OFFICER_REWARD;
 						break;
 					case 1387:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FIREWORKS_RANK_RESOURCE;
+						mailTemplate = MailTemplate.PVP_ALLIANCE_MEMBER_REWARD;
 						break;
 					case 1388:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FIREWORKS_GROUP_GROWTH;
+						mailTemplate = MailTemplate.PVP_MIRACLE_OCCUPY_REWARD;
 						break;
 					case 1389:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FIREWORKS_GROUP_TASK;
+						mailTemplate = MailTemplate.PVP_RETURN_OLD_WORLD;
 						break;
 					case 1390:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FIREWORKS_GROUP_CHARGE;
+						mailTemplate = MailTemplate.ONE_YUAN_WIN_REWARD;
 						break;
 					case 1391:
-						mailTemplate = MailTemplate.MT_ACTIVITY_DEFEND_SIEGE;
+						mailTemplate = MailTemplate.ONE_YUAN_ITEM_END;
 						break;
 					case 1392:
-						mailTemplate = MailTemplate.MT_ACTIVITY_COLLECT_BEAST;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_WATCH_DONATE_GIFT_RANK_REWARD;
 						break;
 					case 1393:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HOTSPRING_THREE_REMAIN_1day;
+						mailTemplate = MailTemplate.WILDING_ATTACK_SEASON_REISSUE_POINT_REWARD;
 						break;
 					case 1394:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HOTSPRING_THREE_WATCH;
+						mailTemplate = MailTemplate.WILDING_ATTACK_LEAVE_ALLIANCE_REISSUE_REWARD;
 						break;
 					case 1395:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HOTSPRING_THREE_EXPIRED;
+						mailTemplate = MailTemplate.WILDING_ATTACK_SEASON_POINT_RANK_REWARD;
 						break;
 					case 1396:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HOTSPRING_THREE_ENDED;
+						mailTemplate = MailTemplate.WILDING_ATTACK_DEFENSE_WIN;
 						break;
 					case 1397:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HOTSPRING_FOUR_REMAIN_1day;
+						mailTemplate = MailTemplate.WILDING_ATTACK_DEFENSE_LOST;
 						break;
 					case 1398:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HOTSPRING_FOUR_WATCH;
+						mailTemplate = MailTemplate.WILDING_ATTACK_END_NOTIFY;
 						break;
 					case 1399:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HOTSPRING_FOUR_EXPIRED;
+						mailTemplate = MailTemplate.WILDING_ATTACK_REINFORCE_SUCCESS;
 						break;
 					case 1400:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HOTSPRING_FOUR_ENDED;
+						mailTemplate = MailTemplate.WILDING_ATTACK_REINFORCE_FAIL;
 						break;
 					case 1401:
-						mailTemplate = MailTemplate.MT_ACTIVITY_CHINESE_NEWYEAR_OPEN;
+						mailTemplate = MailTemplate.WILDING_ATTACK_GARRISON_DEFENSE_SUCCESS;
 						break;
 					case 1402:
-						mailTemplate = MailTemplate.MT_ACTIVITY_CHINESE_NEWYEAR_END;
+						mailTemplate = MailTemplate.WILDING_ATTACK_GARRISON_DEFENSE_FAIL;
 						break;
 					case 1403:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SPRINGFESTIVAL_CHARITY;
+						mailTemplate = MailTemplate.WILDING_ATTACK_GARRISON_DEFENSE_ALL_FAIL;
 						break;
 					case 1404:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SPRINGFESTIVAL_POWER;
+						mailTemplate = MailTemplate.ACTIVITY_OLD_PLAYER_RANK_INFO;
 						break;
 					case 1405:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SPRINGFESTIVAL_TASK;
+						mailTemplate = MailTemplate.ACTIVITY_OLD_PLAYER_UNION_RANK_INFO;
 						break;
 					case 1406:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SPRINGFESTIVAL_RECHARGE;
+						mailTemplate = MailTemplate.GLORY_ARENA_SEASON_END_CLEAR_COIN;
 						break;
 					case 1410:
-						mailTemplate = MailTemplate.MT_EXCHANGE_PIT_TIMELIMITED;
+						mailTemplate = MailTemplate.NEW_FUND_ACTIVITY_REWARD;
 						break;
 					case 1411:
-						mailTemplate = MailTemplate.MT_EXCHANGE_PIT_DOUBLE11;
+						mailTemplate = MailTemplate.EVERYDAY_CHALLENGE_RANK_REWARD;
 						break;
 					case 1412:
-						mailTemplate = MailTemplate.MT_EXCHANGE_PIT_ANNIVERSARY_GIFT;
+						mailTemplate = MailTemplate.EVERYDAY_CHALLENGE_TODAY_GOAL_REWARD_REISSUE;
 						break;
 					case 1413:
-						mailTemplate = MailTemplate.MT_EXCHANGE_PIT_NEWYEAR_GIFT;
+						mailTemplate = MailTemplate.EVERYDAY_CHALLENGE_BOX_REWARD_REISSUE;
 						break;
 					case 1414:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GG_CHALLENGE_GIFT;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_START_NOTICE_1;
 						break;
 					case 1415:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TWELVETICKETS_CHALLENGE_GIFT;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_START_NOTICE_2;
 						break;
 					case 1416:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HINT;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_OUT_NOTICE;
 						break;
 					case 1417:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HINT_2;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_ROUND_SCORE_REWARD_NOTICE;
 						break;
 					case 1418:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HINT_3;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_RANK_REWARD_NOTICE;
 						break;
 					case 1419:
-						mailTemplate = MailTemplate.MT_ACTIVITY_BUBBLE_WAR_FINSH_NOTICE;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_CHAMPION_REWARD;
 						break;
 					case 1420:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WALENTINE_SERVER_RANK;
+						mailTemplate = MailTemplate.RTS_PLAYOFFS_MEMBER_LOCK;
 						break;
 					case 1421:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WALENTINE_PERSON_RANK;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_GUESS_REWARD;
 						break;
 					case 1422:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WALENTINE_KINGTREASURE;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_LEADER_REWARD;
 						break;
 					case 1423:
-						mailTemplate = MailTemplate.MT_ACTIVITY_PAY_RETURN_SELF;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_UP_GRADE;
 						break;
 					case 1424:
-						mailTemplate = MailTemplate.MT_ACTIVITY_PAY_RETURN_ALL;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_DOWN_GRADE;
 						break;
 					case 1425:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TRULY_LOVE_OPEN;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_ROUND_WIN;
 						break;
 					case 1426:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TRULY_LOVE_END;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_ROUND_LOSE;
 						break;
 					case 1427:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TRULY_LOVE_MEMBER_RANK;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_ROUND_NOT_JOIN_WIN;
 						break;
 					case 1428:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TRULY_LOVE_COUPLE_RANK;
+						mailTemplate = MailTemplate.RTS_PLAY_OFFS_ROUND_NOT_JOIN_LOSE;
 						break;
 					case 1429:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TRULY_LOVE_MUSEUM;
+						mailTemplate = MailTemplate.RTS_WAR_PLAYOFFS_PLAYER_KILL_SEASON_REWARD;
 						break;
 					case 1431:
-						mailTemplate = MailTemplate.MT_GET_MIRACLE_RESCUED_BINGO;
+						mailTemplate = MailTemplate.SPECIAL_FIREWORK_SCORE_REWARD;
 						break;
 					case 1432:
-						mailTemplate = MailTemplate.MT_GET_WAR_FEVER;
+						mailTemplate = MailTemplate.SPECIAL_FIREWORK_RANK_REWARD;
 						break;
 					case 1433:
-						mailTemplate = MailTemplate.MT_GET_TRAVEL;
+						mailTemplate = MailTemplate.SPECIAL_FIREWORK_HUISHOU_REWARD;
 						break;
 					case 1434:
-						mailTemplate = MailTemplate.MT_GET_FANTASTIC_ARENA;
+						mailTemplate = MailTemplate.BOUNTY_ACTIVITY_END_REWARD;
 						break;
 					case 1435:
-						mailTemplate = MailTemplate.MT_GET_FANTASTIC_ARENA_MUSEUM;
+						mailTemplate = MailTemplate.PERSONAL_CARRIAGE_PLUNDER_BATTLE_WIN;
 						break;
 					case 1436:
-						mailTemplate = MailTemplate.MT_STYLE_FORCE_NOW;
+						mailTemplate = MailTemplate.PERSONAL_CARRIAGE_PLUNDER_BATTLE_LOSE;
 						break;
 					case 1437:
-						mailTemplate = MailTemplate.MT_STYLE_WINNING_TEAM;
+						mailTemplate = MailTemplate.PERSONAL_CARRIAGE_GUARD_BATTLE_WIN;
 						break;
 					case 1438:
-						mailTemplate = MailTemplate.MT_WEEKEND_WARFARE;
+						mailTemplate = MailTemplate.PERSONAL_CARRIAGE_GUARD_BATTLE_LOSE;
 						break;
 					case 1439:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FROZEN_TIMES_REWARD;
+						mailTemplate = MailTemplate.ALLIANCE_CARAVAN_PLUNDER_BATTLE_WIN;
 						break;
 					case 1440:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GUILD_QUARREL_PROGRESS;
+						mailTemplate = MailTemplate.ALLIANCE_CARAVAN__PLUNDER_BATTLE_LOSE;
 						break;
 					case 1441:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GUILD_QUARREL_FINISHE;
+						mailTemplate = MailTemplate.ALLIANCE_CARAVAN__GUARD_BATTLE_WIN;
 						break;
 					case 1442:
-						mailTemplate = MailTemplate.MT_ACTIVITY_BEAST_TOWER_BOX_GIFT;
+						mailTemplate = MailTemplate.ALLIANCE_CARAVAN__GUARD_BATTLE_LOSE;
 						break;
 					case 1443:
-						mailTemplate = MailTemplate.MT_ACTIVITY_BEAST_TOWER_RANK_GIFT;
+						mailTemplate = MailTemplate.TRADE_CARRIAGE_NOT_RECEIVING_REWARDS;
 						break;
 					case 1444:
-						mailTemplate = MailTemplate.MT_YEAR_OPEN;
+						mailTemplate = MailTemplate.REWARD_DISTRIBUTION_FOR_TRADE_CARRIAGES;
 						break;
 					case 1445:
-						mailTemplate = MailTemplate.MT_YEAR_START;
+						mailTemplate = MailTemplate.TRADE_CARRIAGE_JOINING_CARAVAN;
 						break;
 					case 1446:
-						mailTemplate = MailTemplate.MT_YEAR_UP_TOP;
+						mailTemplate = MailTemplate.BECOMING_A_CARAVAN_GUARD;
 						break;
 					case 1447:
-						mailTemplate = MailTemplate.MT_YEAR_END;
+						mailTemplate = MailTemplate.THE_CARAVAN_WAS_ATTACKED;
 						break;
 					case 1448:
-						mailTemplate = MailTemplate.MT_YEAR_SERVER_RANK;
+						mailTemplate = MailTemplate.THE_CARAVAN_IS_ABOUT_TO_DEPART;
 						break;
 					case 1449:
-						mailTemplate = MailTemplate.MT_YEAR_PERSON_RANK;
+						mailTemplate = MailTemplate.THE_CARAVAN_HAS_ARRIVED;
 						break;
 					case 1450:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RELEASE_DRAGON;
+						mailTemplate = MailTemplate.REWARDS_ISSUED_AFTER_THE_MIGRATION_OF_CARRIAGE_TRADE;
 						break;
 					case 1451:
-						mailTemplate = MailTemplate.MT_GET_FIRE_NUMBER_REWARD_KING;
+						mailTemplate = MailTemplate.CASTLE_SKIN_SKILL_DRAGON_CAMP;
 						break;
 					case 1452:
-						mailTemplate = MailTemplate.MT_GET_FIRE_NUMBER_REWARD_COMMANDER;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_ENDURANCE_RANK;
 						break;
 					case 1453:
-						mailTemplate = MailTemplate.MT_ACTIVITY_CHASE_BEAST_OPEN;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_ENDURANCE_RANK_REWARD;
 						break;
 					case 1454:
-						mailTemplate = MailTemplate.MT_ACIDITY_CHASE_BEAST_KILLING_RANK_GIFT;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_ENDURANCE_RANK;
 						break;
 					case 1455:
-						mailTemplate = MailTemplate.MT_ACTIVITY_CHASE_BEAST_GIFT;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_ENDURANCE_RANK_REWARD;
 						break;
 					case 1456:
-						mailTemplate = MailTemplate.MT_MARCH_NAME_CHANGE_NOTIC;
+						mailTemplate = MailTemplate.PRECIOUS_DEPOSITS_FIND_REWARD;
 						break;
 					case 1457:
-						mailTemplate = MailTemplate.MT_GUILD_HANDOVER_DISCHARGEDLEADER;
+						mailTemplate = MailTemplate.PRECIOUS_DEPOSITS_EXCAVATE_REWARD;
 						break;
 					case 1458:
-						mailTemplate = MailTemplate.MT_GUILD_HANDOVER_APPOINTEDLEADER;
+						mailTemplate = MailTemplate.LOST_PLACE_WAR_PLAYER_CORE_RANK_REWARD;
 						break;
 					case 1459:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RESOURCES_TRANS_OPEN;
+						mailTemplate = MailTemplate.PLAYER_RECRUIT_LOGIN_NOTIFY;
 						break;
 					case 1460:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RESOURCES_TRANS_START;
+						mailTemplate = MailTemplate.BLACK_FRIDAY_ITEM_BACK_NOTICE;
 						break;
 					case 1461:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RESOURCES_TRANS_SENCOND_START;
+						mailTemplate = MailTemplate.GLORY_WAR_CAMP_PLAYER_SCORE_RANK_REWARD;
 						break;
 					case 1462:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RESOURCES_TRANS_END;
+						mailTemplate = MailTemplate.GLORY_WAR_CAMP_PLAYER_KILL_RANK_REWARD;
 						break;
 					case 1463:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TRANSPORTATION;
+						mailTemplate = MailTemplate.ACROSS_NORTH_ITEM_BACK_NOTICE;
 						break;
 					case 1464:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FIRE_SPECIAL_GIFT;
+						mailTemplate = MailTemplate.ACROSS_NORTH_TODAY_REWARD;
 						break;
 					case 1465:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RESOURCES_ZERO_START_GIFT;
+						mailTemplate = MailTemplate.ACROSS_NORTH_TOTAL_REWARD;
 						break;
 					case 1466:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RESOURCES_ZERO_START;
+						mailTemplate = MailTemplate.ADVISER_EXPLORE_RPG_WIN;
 						break;
 					case 1467:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RESOURCES_ZERO_END_GIFT;
+						mailTemplate = MailTemplate.ADVISER_EXPLORE_RPG_FAILED;
 						break;
 					case 1468:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RESOURCES_ZERO_END;
+						mailTemplate = MailTemplate.ADVISER_EXPLORE_SLG_WIN;
 						break;
 					case 1469:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RESOURCES_ZERO_OUT_GIFT;
+						mailTemplate = MailTemplate.ADVISER_EXPLORE_SLG_FAILED;
 						break;
 					case 1470:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RESOURCES_ZERO_OUT;
+						mailTemplate = MailTemplate.RUIN_GUARD_WAR_RANK_REWARD_KILL;
 						break;
 					case 1471:
-						mailTemplate = MailTemplate.MT_ACTIVITY_TOWER_BRIDGE;
+						mailTemplate = MailTemplate.RUIN_GUARD_WAR_RANK_REWARD_CURE;
 						break;
 					case 1472:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SIEGE_ROAD_GIFT;
+						mailTemplate = MailTemplate.RUIN_GUARD_WAR_RANK_REWARD_SCORE;
 						break;
 					case 1473:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RACE_OF_GUILD_BEGIN;
+						mailTemplate = MailTemplate.RUIN_GUARD_WAR_UNITED_REWARD;
 						break;
 					case 1474:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RACE_OF_GUILD_SCORE;
+						mailTemplate = MailTemplate.RUIN_GUARD_WAR_DESOLATE_REWARD;
 						break;
 					case 1475:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RACE_OF_GUILD_RESULT;
+						mailTemplate = MailTemplate.RUIN_GUARD_WAR_ENTER_REWARD;
 						break;
 					case 1476:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RACE_OF_GUILD_END_RESULT;
+						mailTemplate = MailTemplate.GLORY_WAR_DECLARE_ARMY;
 						break;
 					case 1477:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RACE_OF_GUILD_GIFT;
+						mailTemplate = MailTemplate.GLORY_WAR_ARMY_DECLARE;
 						break;
 					case 1478:
-						mailTemplate = MailTemplate.MT_SOLE_STORE_AUGUST_TWO_DAY;
+						mailTemplate = MailTemplate.RESURRECTION_ALTAR_CARD_START;
 						break;
 					case 1479:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GUILD_PARLIAMENT_VOTE;
+						mailTemplate = MailTemplate.RESURRECTION_ALTAR_CARD_END;
 						break;
 					case 1480:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GUILD_PARLIAMENT_MATCH_PROCESS;
+						mailTemplate = MailTemplate.RTS_WORLD_IDOL_REWARD;
 						break;
 					case 1481:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GUILD_PARLIAMENT_MATCH_RESULT;
+						mailTemplate = MailTemplate.SEVEN_GOD_OFFER_ITEM_RECYCLING;
 						break;
 					case 1482:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GUILD_PARLIAMENT_DAILY_RANK;
+						mailTemplate = MailTemplate.SEVEN_GOD_TASK_REWARD_REISSUE;
 						break;
 					case 1483:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GUILD_PARLIAMENT_OVERALL_RANK;
+						mailTemplate = MailTemplate.SEVEN_GOD_CAMP_ATTACK_SUCCESS;
 						break;
 					case 1484:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GUILD_PARLIAMENT_GIFT;
+						mailTemplate = MailTemplate.SEVEN_GOD_CAMP_ATTACK_FAIL;
 						break;
 					case 1485:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GUILD_PARLIAMENT_SPRINT_GIFT;
+						mailTemplate = MailTemplate.MIRACLE_WILD_MAN_ATTACK_SUCCESS;
 						break;
 					case 1486:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SUMMON_HEROES_ACHIEVEMENT;
+						mailTemplate = MailTemplate.MIRACLE_WILD_MAN_ATTACK_FAILED;
 						break;
 					case 1487:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RICH_MEN_LIST_GIFT;
+						mailTemplate = MailTemplate.MIRACLE_WILD_MAN_ATTACK_DISAPPEAR;
 						break;
 					case 1488:
-						mailTemplate = MailTemplate.MT_AUTUMN_FESTIVAL_START;
+						mailTemplate = MailTemplate.BOUNTY_EVENT_CAMP_ATTACK_SUCCESS;
 						break;
 					case 1489:
-						mailTemplate = MailTemplate.MT_AUTUMN_FESTIVAL_ENDING;
+						mailTemplate = MailTemplate.BOUNTY_EVENT_CAMP_ATTACK_FAIL;
 						break;
 					case 1490:
-						mailTemplate = MailTemplate.MT_AUTUMN_FESTIVAL_SERVER_RANK;
+						mailTemplate = MailTemplate.LOST_PLACE_DIVIDE_CURRENCY;
 						break;
 					case 1491:
-						mailTemplate = MailTemplate.MT_AUTUMN_FESTIVAL_PERSON_RANK;
+						mailTemplate = MailTemplate.DOUBLE_DRAGON_SHOP_ITEM_RECYCLING;
 						break;
 					case 1492:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WORLD_EVENT_WARZONE_START;
+						mailTemplate = MailTemplate.BOUNTY_EVENT_CAMP_SLG_SUCCESS;
 						break;
 					case 1493:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WORLD_EVENT_WARZONE_END;
+						mailTemplate = MailTemplate.BOUNTY_EVENT_CAMP_SLG_FAIL;
 						break;
 					case 1494:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WORLD_EVENT_WARZONE_KILL_RANK;
+						mailTemplate = MailTemplate.KINGDOM_CHALLENGE_COLLECT;
 						break;
 					case 1495:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WORLD_EVENT_WARZONE_KILL_RESULT;
+						mailTemplate = MailTemplate.KINGDOM_CHALLENGE_KILL_MOB;
 						break;
 					case 1496:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WORLD_EVENT_WARZONE_IS_RUNNING;
+						mailTemplate = MailTemplate.KINGDOM_CHALLENGE_KILL_MOB_FALSE;
 						break;
 					case 1497:
-						mailTemplate = MailTemplate.MT_ACTIVITY_AUTUMN_EACH_FACT;
+						mailTemplate = MailTemplate.KINGDOM_CHALLENGE_FIGHT_CREATURE_FAIL;
 						break;
 					case 1498:
-						mailTemplate = MailTemplate.MT_ACTIVITY_AUTUMN_5_FACTS;
+						mailTemplate = MailTemplate.KINGDOM_CHALLENGE_REBEL_CANCEL;
 						break;
 					case 1499:
-						mailTemplate = MailTemplate.MT_ACTIVITY_AUTUMN_7_FACTS;
+						mailTemplate = MailTemplate.KINGDOM_CHALLENGE_REBEL_ATTACK_SUCCESS;
 						break;
 					case 1500:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WORLD_EVENT_WARZONE_HOT;
+						mailTemplate = MailTemplate.KINGDOM_CHALLENGE_REBEL_ATTACK_FAILED;
 						break;
 					case 1501:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WORLD_EVENT_WARZONE_COLD;
+						mailTemplate = MailTemplate.KINGDOM_CHALLENGE_REBEL_CAMP_WIN;
 						break;
 					case 1502:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FRIEND_RANK_EMAIL;
+						mailTemplate = MailTemplate.KINGDOM_CHALLENGE_REBEL_CAMP_FAILED;
 						break;
 					case 1503:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RANK_RETURN_PRIZE_EMAIL;
+						mailTemplate = MailTemplate.KINGDOM_CHALLENGE_REBEL_CAMP_CANCEL;
 						break;
 					case 1504:
-						mailTemplate = MailTemplate.MT_ACTIVITY_WASTELAND_RANK_PRIZE_EMAIL;
+						mailTemplate = MailTemplate.KINGDOM_CHALLENGE_ITEM_RECYCLING;
 						break;
 					case 1505:
-						mailTemplate = MailTemplate.MT_ACTIVITY_OCCUPY_WOOD_OURCE_EMAIL;
+						mailTemplate = MailTemplate.LUCKY_LOTTERY_REWARD_RECYCLING;
 						break;
 					case 1506:
-						mailTemplate = MailTemplate.MT_ACTIVITY_OCCUPY_GOLD_OURCE_EMAIL;
+						mailTemplate = MailTemplate.RUIN_GUARD_START;
 						break;
 					case 1507:
-						mailTemplate = MailTemplate.MT_ACTIVITY_OCCUPY_STONE_OURCE_EMAIL;
+						mailTemplate = MailTemplate.RUIN_GUARD_MATCH;
 						break;
 					case 1508:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ASSISTANT_RANK_RETURN_PRIZE_EMAIL;
+						mailTemplate = MailTemplate.SCORE_SHOP_BUY_NEW;
 						break;
 					case 1509:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ASSISTANT_SERVER_RANK_RETURN_PRIZE_EMAIL;
+						mailTemplate = MailTemplate.DRAGON_AVATAR_ITEM_RECYCLE;
 						break;
 					case 1510:
-						mailTemplate = MailTemplate.MT_ACTIVITY_MIRACLE_RESCUE_EMAIL;
+						mailTemplate = MailTemplate.LOST_PLACE_KICK_CAMP;
 						break;
 					case 1511:
-						mailTemplate = MailTemplate.MT_AVATAR_GETNET;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_GIFT_REWARD;
 						break;
 					case 1512:
-						mailTemplate = MailTemplate.MT_CAMP_OVERTURN_BEGIN_PROCESS;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_BE_HURT_RANK_REWARD;
 						break;
 					case 1513:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RETURN_SOLDIER_EMAIL;
+						mailTemplate = MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_BE_HURT_RANK_REWARD;
 						break;
 					case 1514:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RETURN_CITY_EMAIL;
+						mailTemplate = MailTemplate.LOST_PLACE_RANK_PLAYER_KILL_BY_CAMP_REWARD;
 						break;
 					case 1515:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RETURN_RESOURCE_EMAIL;
+						mailTemplate = MailTemplate.LOST_PLACE_RANK_PLAYER_CURE_BY_CAMP_REWARD;
 						break;
 					case 1516:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RETURN_TRAVEL_EMAIL;
+						mailTemplate = MailTemplate.LOST_PLACE_RANK_PLAYER_CONTRIBUTE_BY_CAMP_REWARD;
 						break;
 					case 1517:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RETURN_TIMEQUEST_EMAIL;
+						mailTemplate = MailTemplate.DRAGON_CAMP_1_BATTLE_WIN;
 						break;
 					case 1518:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FRONTIER_HUNT_BEGIN_NOTICE_FONT;
+						mailTemplate = MailTemplate.DRAGON_CAMP_1_BATTLE_FAIL;
 						break;
 					case 1519:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FRONTIER_HUNT_GRAB_WIN_NOTICE_FONT1;
+						mailTemplate = MailTemplate.DRAGON_CAMP_1_ACTIVITY_DROP;
 						break;
 					case 1520:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FRONTIER_HUNT_GRAB_WIN_NOTICE_FONT2;
+						mailTemplate = MailTemplate.CHANGE_NAME_ACTIVITY_AUTO_RECEIVE_REWARD;
 						break;
 					case 1521:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FRONTIER_HUNT_GUARD_WIN_NOTICE_FONT;
+						mailTemplate = MailTemplate.DRAGON_BOSS_1_CANCEL_NOTIFY;
 						break;
 					case 1522:
-						mailTemplate = MailTemplate.MT_PAY_COVERT_PAY_EMAIL;
+						mailTemplate = MailTemplate.PRISON_TIP;
 						break;
 					case 1523:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RETURN_RANK_PRIZE_EMAIL;
+						mailTemplate = MailTemplate.PRISON_COMPENSATION;
 						break;
 					case 1524:
-						mailTemplate = MailTemplate.MT_ACTIVITY_ZERO_EMAIL;
+						mailTemplate = MailTemplate.GLORY_ARENA_WAR_SPECIAL_RESULT;
 						break;
 					case 1525:
-						mailTemplate = MailTemplate.MT_COUNTRY_MOVE_SERVER_EMAIL;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_ROUND_VICTORY_REWARD_NEW;
 						break;
 					case 1526:
-						mailTemplate = MailTemplate.MT_COUNTRY_CHANGE_NAME_EMAIL;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_ROUND_LOST_REWARD_NEW;
 						break;
 					case 1527:
-						mailTemplate = MailTemplate.MT_ACTIVITY_EXCHANGEPIT_EMAIL;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_ROUND_SCORE_REWARD_NEW;
 						break;
 					case 1528:
-						mailTemplate = MailTemplate.MT_ACTIVITY_OCCUPY_STAR_SOUL_EMAIL;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_SEASON_WINS_REWARD_NEW;
 						break;
 					case 1529:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GUARD_STAR_SOUL_EMAIL;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_ROUND_KILL_REWARD_NEW;
 						break;
 					case 1530:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GRAB_STAR_SOUL_EMAIL;
+						mailTemplate = MailTemplate.ALLIANCE_WAR_ROUND_HEAL_REWARD_NEW;
 						break;
 					case 1531:
-						mailTemplate = MailTemplate.MT_ACTIVITY_START_STARSOUL_PLAN_EMAIL;
+						mailTemplate = MailTemplate.ALLIANCE_INCENTIVE_REWARD;
 						break;
 					case 1532:
-						mailTemplate = MailTemplate.MT_ACITVITY_END_STARSOUL_PLAN_EMAIL;
+						mailTemplate = MailTemplate.XUNLEI_CHANNEL_BIND_REWARD;
 						break;
 					case 1533:
-						mailTemplate = MailTemplate.MT_ACTIVITY_STARSOUL_PLAN_UPGRADE_EMAIL;
+						mailTemplate = MailTemplate.GAME_STACKING_CHALLENGE_SETTLE;
 						break;
 					case 1534:
-						mailTemplate = MailTemplate.MT_ACTIVITY_START_STARSOUL_OCCUPY_EMAIL;
+						mailTemplate = MailTemplate.GAME_STACKING_SEASON_SETTLE;
 						break;
 					case 1535:
-						mailTemplate = MailTemplate.MT_ACITVITY_END_STARSOUL_OCCUPY_EMAIL;
+						mailTemplate = MailTemplate.GAME_STACKING_DAILY_RANK_REWARD;
 						break;
 					case 1536:
-						mailTemplate = MailTemplate.MT_ACTIVITY_STARSOUL_OCCUPY_UPGRADE_EMAIL;
+						mailTemplate = MailTemplate.GAME_STACKING_SEASON_RANK_REWARD;
 						break;
 					case 1537:
-						mailTemplate = MailTemplate.MT_ACITVITY_SELF_STARSOUL_OCCUPY_EMAIL;
+						mailTemplate = MailTemplate.GAME_STACKING_DAILY_TASK_REWARD;
 						break;
 					case 1540:
-						mailTemplate = MailTemplate.MT_ACTIVITY_LEGION_REFINED;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_ROUND_WIN_REWARD_NEW;
 						break;
 					case 1541:
-						mailTemplate = MailTemplate.MT_RECALL_SOLDIER;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_ROUND_LOSE_REWARD_NEW;
 						break;
 					case 1542:
-						mailTemplate = MailTemplate.MT_ACTIVITY_LORD_SKILL;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_ROUND_WAR_SCORE_REWARD_NEW;
 						break;
 					case 1543:
-						mailTemplate = MailTemplate.MT_ACTIVITY_BETRAY_EMAIL;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_SEASON_WIN_TIMES_REWARD_NEW;
 						break;
 					case 1544:
-						mailTemplate = MailTemplate.MT_DRAW_PROBABILITY;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_ROUND_KILL_RANK_REWARD_NEW;
 						break;
 					case 1545:
-						mailTemplate = MailTemplate.MT_GET_INITIATIVE_LORDSKILL;
+						mailTemplate = MailTemplate.RTS_ALLIANCE_WAR_ROUND_CURE_RANK_REWARD_NEW;
 						break;
 					case 1546:
-						mailTemplate = MailTemplate.MT_ACTIVITY_FULL_VIP_LEVEL;
+						mailTemplate = MailTemplate.GLORY_WAR_CAMP_PLAYER_CURE_RANK_REWARD;
 						break;
 					case 1548:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEWSERVER_END;
+						mailTemplate = MailTemplate.CANCEL_CARAVAN_GUARD_APPOINTMENT;
 						break;
 					case 1549:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSE_RACE_POWER_KING;
+						mailTemplate = MailTemplate.CARAVAN_WAITING_DEPARTURE_AFTER_CANCEL;
 						break;
 					case 1550:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEWSERVER_PAY_END_MAIL;
+						mailTemplate = MailTemplate.TRADE_CARRIAGE_JOINING_CARAVAN_V2;
 						break;
 					case 1551:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SERVER_PROGRESS_MAIL;
+						mailTemplate = MailTemplate.ICE_FIRE_BATTLE_MAIN_STEP_REWARD;
 						break;
 					case 1552:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SERVER_PROGRESS_MAIL2;
+						mailTemplate = MailTemplate.ICE_FIRE_BATTLE_STEP_REWARD;
 						break;
 					case 1553:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSE_RACE_CROSS_SUPER_POWER;
+						mailTemplate = MailTemplate.ICE_FIRE_BATTLE_TOTAL_RANK_REWARD;
 						break;
 					case 1554:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEW_SERVER_RANK_LVUP;
+						mailTemplate = MailTemplate.ICE_FIRE_BATTLE_WORLD_RANK_REWARD;
 						break;
 					case 1555:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEW_SERVER_RANK_MOWER;
+						mailTemplate = MailTemplate.GLORY_ARENA_WAR_RESULT_BIG_NEW;
 						break;
 					case 1556:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEW_SERVER_RANK_TITAN_ROAD;
+						mailTemplate = MailTemplate.GLORY_ARENA_WA_RESULT_SMALL_NEW;
 						break;
 					case 1557:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEW_SERVER_RANK_ICE;
+						mailTemplate = MailTemplate.FULL_CART_DAILY_RANK_REWARD;
 						break;
 					case 1558:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEW_SERVER_RANK_CATAPULT;
+						mailTemplate = MailTemplate.FULL_CART_SEASON_RANK_REWARD;
 						break;
 					case 1559:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEW_SERVER_RANK_KING;
+						mailTemplate = MailTemplate.FULL_CART_DAILY_TASK_REWARD;
 						break;
 					case 1560:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEW_SERVER_RANK_KILL;
+						mailTemplate = MailTemplate.FULL_CART_SEASON_SETTLE;
 						break;
 					case 1561:
-						mailTemplate = MailTemplate.MT_ACTIVITY_RETURN_RESOURCE_COLLECT_EMAIL;
+						mailTemplate = MailTemplate.ANNIVERSARY_MALL_RECYCLE;
 						break;
 					case 1562:
-						mailTemplate = MailTemplate.MT_ACTIVITY_LESS_STARSOUL_GIFS_EMAIL;
+						mailTemplate = MailTemplate.ADVISER_PASS_AUTO_REWARD;
 						break;
 					case 1563:
-						mailTemplate = MailTemplate.MT_OTHER_ROBIN_EMAIL;
+						mailTemplate = MailTemplate.WEAPON_OVERFLOW_GIVE;
 						break;
 					case 1564:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEW_SERVER_RANK_KING_MAIL;
+						mailTemplate = MailTemplate.SIENCE_GAMBLE_SETTLE;
 						break;
 					case 1565:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSE_RACE_POWER_KING_MAIL;
+						mailTemplate = MailTemplate.SIENCE_GAMBLE_RANK_REWARD;
 						break;
 					case 1566:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSE_RACE_LVUP_KING_MAIL;
+						mailTemplate = MailTemplate.ICE_FESTIVAL_PASS_SETTLE;
 						break;
 					case 1567:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSE_RACE_TITANROAD_KING_MAIL;
+						mailTemplate = MailTemplate.ICE_FESTIVAL_RECHARGE_SETTLE;
 						break;
 					case 1568:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSE_RACE_ICE_KING_MAIL;
+						mailTemplate = MailTemplate.RUIN_GUARD_STAGE_REWARD;
 						break;
 					case 1569:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSE_RACE_HERO_KING_MAIL;
+						mailTemplate = MailTemplate.SUMMON_CRYSTAL_MINE_PLUS_SUCCESS;
 						break;
 					case 1570:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSE_RACE_RESOURCE_KING_MAIL;
+						mailTemplate = MailTemplate.TREASURE_AUCTION_SOLD_TO_SELLER;
 						break;
 					case 1571:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSE_RACE_MOWER_KING_MAIL;
+						mailTemplate = MailTemplate.TREASURE_AUCTION_OUTBID;
 						break;
 					case 1572:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSE_RACE_CHAMP_KING_MAIL;
+						mailTemplate = MailTemplate.BIRTHDAY_FREE_REWARD;
 						break;
 					case 1573:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSE_RACE_KILL_KING_MAIL;
+						mailTemplate = MailTemplate.BIRTHDAY_BUY_REWARD;
 						break;
 					case 1574:
-						mailTemplate = MailTemplate.MT_ACTIVITY_SERVER_PROGRESS_LEFT_TIP_MAIL;
+						mailTemplate = MailTemplate.HORSE_SEASON_TOTAL_RANK_REWARD;
 						break;
 					case 1575:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEW_SERVER_SHAREDATE_MAIL;
+						mailTemplate = MailTemplate.HORSE_CHAMPION_TOTAL_RANK_REWARD;
 						break;
 					case 1576:
-						mailTemplate = MailTemplate.MT_ACTIVITY_NEWSERVER_SHARE;
+						mailTemplate = MailTemplate.HORSE_SEASON_TASK_REWARD;
 						break;
 					case 1577:
-						mailTemplate = MailTemplate.MT_OLDUSER_RECALL_TASK_REMIND;
+						mailTemplate = MailTemplate.HORSE_CHAMPION_TASK_REWARD;
 						break;
 					case 1578:
-						mailTemplate = MailTemplate.MT_OLDUSER_KINGDOM_FIGHT;
+						mailTemplate = MailTemplate.HORSE_SETTLE_REWARD;
 						break;
 					case 1579:
-						mailTemplate = MailTemplate.MT_OLDUSER_BEGIN_MAIL;
+						mailTemplate = MailTemplate.HORSE_LEVEL_REWARD;
 						break;
 					case 1580:
-						mailTemplate = MailTemplate.MT_OLDUSER_END_MAIL;
+						mailTemplate = MailTemplate.AUTO_HARVEST_STOPPED;
 						break;
 					case 1581:
-						mailTemplate = MailTemplate.MT_OLDUSER_PAY_END_MAIL;
+						mailTemplate = MailTemplate.AUTO_HUNT_CREATURE_STOPPED;
 						break;
 					case 1582:
-						mailTemplate = MailTemplate.MT_ASK_FOR_RECALLSERVER_GIFT_SUC;
+						mailTemplate = MailTemplate.SIENCE_GAMBLE_TICKET_RECYCLE;
 						break;
 					case 1601:
-						mailTemplate = MailTemplate.MT_BACKFLOW_SENCOND_BEGIN_MAIL;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_SETTLE_REWARD;
 						break;
 					case 1602:
-						mailTemplate = MailTemplate.MT_BACKFLOW_MONTH_CARD_GIFT;
+						mailTemplate = MailTemplate.WINTERFELL_ALLIANCE_BOSS_SETTLE;
 						break;
 					case 1603:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GT_FESTIVAL_TASK;
+						mailTemplate = MailTemplate.WINTERFELL_ALLIANCE_BOSS_OPEN_NOTICE;
 						break;
 					case 1604:
-						mailTemplate = MailTemplate.MT_ACTIVTY_GT_FIGHT_FESTIVAL_REPRESENTAGIVE_OFFER_1;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_PROGRESS_RECALL;
 						break;
 					case 1605:
-						mailTemplate = MailTemplate.MT_ACTIVTY_GT_FIGHT_FESTIVAL_REPRESENTAGIVE_OFFER_2;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_ASSIST_REWARD;
 						break;
 					case 1606:
-						mailTemplate = MailTemplate.MT_ACTIVTY_GT_FIGHT_FESTIVAL_REPRESENTAGIVE_OFFER_3;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_ASSIST_EXPIRE_REFUND;
 						break;
 					case 1607:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GT_FIGHT_FESTIVAL_JOIN_GUILD;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_ASSEMBLY_JOIN_REWARD;
 						break;
 					case 1608:
-						mailTemplate = MailTemplate.MT_ACTIVITY_CORSSFIGHT_USER_SCHEDULE;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_REBEL_CAMP_DISAPPEAR;
 						break;
 					case 1609:
-						mailTemplate = MailTemplate.MT_OLDUSER_MIGRATE_SUCC;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_REBEL_CAMP_WIN;
 						break;
 					case 1610:
-						mailTemplate = MailTemplate.MT_ACTIVITY_T100_CROSS_ARENA_GIFT;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_REBEL_CAMP_FAILED;
 						break;
 					case 1611:
-						mailTemplate = MailTemplate.MT_ACTIVITY_T100_CROSS_ARENA_OVERTIME;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_REBEL_ASSEMBLY_ATTACK_SUCCESS;
 						break;
 					case 1612:
-						mailTemplate = MailTemplate.MT_ACTIVITY_T100_CROSS_RANK_GIFT;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_REBEL_ASSEMBLY_ATTACK_FAILED;
 						break;
 					case 1613:
-						mailTemplate = MailTemplate.MT_ACTIVITY_T100_CROSS_ARENA_END;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_REBEL_ASSEMBLY_CANCEL;
 						break;
 					case 1614:
-						mailTemplate = MailTemplate.MT_ACTIVITY_T100_CROSS_ARENA_ENTER;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_BOSS_CHALLENGE;
 						break;
 					case 1615:
-						mailTemplate = MailTemplate.MT_OLD_USER_MIGRATE_ARENA;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_ALLIANCE_RANK_REWARD;
 						break;
 					case 1616:
-						mailTemplate = MailTemplate.MT_ACTIVITY_GT_FIGHT_FESTIVAL_PERSON_TASK;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_ALLIANCE_RANK;
 						break;
 					case 1617:
-						mailTemplate = MailTemplate.MT_EMPEROR_ARENARANK_1TO10;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_ITEM_REFUND;
 						break;
 					case 1618:
-						mailTemplate = MailTemplate.MT_ACTIVITY_CATAPULT_RANK_GIFT;
+						mailTemplate = MailTemplate.DIG_TREASURE_SUPER_MINE_FATIGUE_REMIND;
 						break;
 					case 1619:
-						mailTemplate = MailTemplate.MT_DRAGON_BATTLE_CAN_ATTACK;
+						mailTemplate = MailTemplate.ANCIENT_DRAGON_CAMP_BATTLE_WIN;
 						break;
 					case 1620:
-						mailTemplate = MailTemplate.MT_EMPEROR_ARENARANK_11TO50;
+						mailTemplate = MailTemplate.ANCIENT_DRAGON_CAMP_BATTLE_FAIL;
 						break;
 					case 1621:
-						mailTemplate = MailTemplate.MT_EMPEROR_ARENARANK_51TO100;
+						mailTemplate = MailTemplate.ANCIENT_DRAGON_CAMP_ACTIVITY_DROP;
 						break;
 					case 1622:
-						mailTemplate = MailTemplate.MT_EMPEROR_ARENARANK_UNDER_101;
+						mailTemplate = MailTemplate.ANCIENT_DRAGON_CAMP_CANCEL_NOTIFY;
 						break;
 					case 1623:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSERACE_ALL_VIP_OPEN;
+						mailTemplate = MailTemplate.MARCH_ALTAR_BATTLE_WIN;
 						break;
 					case 1624:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSERACE_ALL_V_OPEN;
+						mailTemplate = MailTemplate.MARCH_ALTAR_BATTLE_FAIL;
 						break;
 					case 1625:
-						mailTemplate = MailTemplate.MT_ACTIVITY_HORSERACE_ALL_OPEN;
+						mailTemplate = MailTemplate.MARCH_ALTAR_ACTIVITY_DROP;
 						break;
 					case 1626:
-						mailTemplate = MailTemplate.MT_ONSELL_TIMES_MANY;
+						mailTemplate = MailTemplate.MARCH_ALTAR_CANCEL_NOTIFY;
 						break;
 					case 1627:
-						mailTemplate = MailTemplate.MT_ONSELL_MONEY_MANY;
+						mailTemplate = MailTemplate.CASTLE_SKIN_SKILL_SUMMON;
 						break;
 					case 1628:
-						mailTemplate = MailTemplate.MT_ONSELL_CURRENT;
+						mailTemplate = MailTemplate.ANCIENT_RUINS_TREASURE_RESULT;
 						break;
 					case 1629:
-						mailTemplate = MailTemplate.MT_ONSELL_SEVERALHOURS;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_ALLIANCE_TOTAL_RANK_REWARD;
 						break;
 					case 1630:
-						mailTemplate = MailTemplate.MT_CROSS_BATTLE_FUTURE_SETTLEMENT;
+						mailTemplate = MailTemplate.WINTERFELL_TRIAL_ALLIANCE_TOTAL_RANK;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(MailTemplate), num3);

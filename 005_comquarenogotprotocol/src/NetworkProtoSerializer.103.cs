@@ -110,37 +110,37 @@ namespace com.quareno.got.protocol {
       // written.
       switch(value)
       {
-        case global::com.quareno.got.protocol.BattleGamePlayType.NONE:
+        case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_DIG_TREASURE:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU:
+        case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_FORBIDDENCITY:
+        case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_PVP:
+        case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_LOSTPLACE:
+        case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_RING_ATTACK:
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
-        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_BOSS:
+        case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_RING_DEFENSE:
           ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
-        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_CHALLENGE:
+        case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_GLORY_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(7, dest);
           break;
-        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_AUTOKILL:
+        case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_OVERLORD_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(8, dest);
           break;
-        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUANQIA:
+        case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_NAVAL_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(9, dest);
           break;
-        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_AUTO_KILL:
+        case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESSOS_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(10, dest);
           break;
-        case global::com.quareno.got.protocol.BattleGamePlayType.FINITE_TIMES_OF_CHALLENGE:
+        case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_CASTLE_WALL:
           ProtoBuf.ProtoWriter.WriteInt32(11, dest);
           break;
         default:
@@ -153,17 +153,17 @@ namespace com.quareno.got.protocol {
       // The value parameter only selects this overload and is never read. A number with no
       // matching member throws, which aborts reading of the enclosing message.
       switch(num) {
-        case (int) global::com.quareno.got.protocol.BattleGamePlayType.NONE: return global::com.quareno.got.protocol.BattleGamePlayType.NONE;
-        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU;
-        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_FORBIDDENCITY: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_FORBIDDENCITY;
-        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_PVP: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_PVP;
-        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_LOSTPLACE: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_LOSTPLACE;
-        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_BOSS: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_BOSS;
-        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_CHALLENGE: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_CHALLENGE;
-        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_AUTOKILL: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_AUTOKILL;
-        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUANQIA: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUANQIA;
-        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_AUTO_KILL: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_AUTO_KILL;
-        case (int) global::com.quareno.got.protocol.BattleGamePlayType.FINITE_TIMES_OF_CHALLENGE: return global::com.quareno.got.protocol.BattleGamePlayType.FINITE_TIMES_OF_CHALLENGE;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_DIG_TREASURE: return global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_DIG_TREASURE;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION: return global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE: return global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE: return global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_RING_ATTACK: return global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_RING_ATTACK;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_RING_DEFENSE: return global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_RING_DEFENSE;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_GLORY_WAR: return global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_GLORY_WAR;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_OVERLORD_WAR: return global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_OVERLORD_WAR;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_NAVAL_WAR: return global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_NAVAL_WAR;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESSOS_WAR: return global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESSOS_WAR;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_CASTLE_WALL: return global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_CASTLE_WALL;
       }
       // The return below only satisfies the compiler, because ThrowEnumException raises.
       source.ThrowEnumException(typeof(global::com.quareno.got.protocol.BattleGamePlayType), num);
@@ -578,19 +578,19 @@ namespace com.quareno.got.protocol {
       // BUY_LEVELS are numbered 1 to 5 in this order.
       switch(value)
       {
-        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_NONE:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BATTLE_PASS_OPEN_A:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_GROWUP:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BATTLE_PASS_OPEN_B:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_ADVANCE:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.PASS_LEVEL_A:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELSS:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.PASS_LEVEL_B:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELS:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.PASS_LEVEL_C:
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         default:
@@ -601,11 +601,11 @@ namespace com.quareno.got.protocol {
     static private global::com.quareno.got.protocol.BattlePassBuyEnum Read(global::com.quareno.got.protocol.BattlePassBuyEnum value, ProtoBuf.ProtoReader source) {
       int num = source.ReadInt32();
       switch(num) {
-        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_NONE: return global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_NONE;
-        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_GROWUP: return global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_GROWUP;
-        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_ADVANCE: return global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_ADVANCE;
-        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELSS: return global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELSS;
-        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELS: return global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELS;
+        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.BATTLE_PASS_OPEN_A: return global::com.quareno.got.protocol.BattlePassBuyEnum.BATTLE_PASS_OPEN_A;
+        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.BATTLE_PASS_OPEN_B: return global::com.quareno.got.protocol.BattlePassBuyEnum.BATTLE_PASS_OPEN_B;
+        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.PASS_LEVEL_A: return global::com.quareno.got.protocol.BattlePassBuyEnum.PASS_LEVEL_A;
+        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.PASS_LEVEL_B: return global::com.quareno.got.protocol.BattlePassBuyEnum.PASS_LEVEL_B;
+        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.PASS_LEVEL_C: return global::com.quareno.got.protocol.BattlePassBuyEnum.PASS_LEVEL_C;
       }
       source.ThrowEnumException(typeof(global::com.quareno.got.protocol.BattlePassBuyEnum), num);
       return default(global::com.quareno.got.protocol.BattlePassBuyEnum);
@@ -619,19 +619,19 @@ namespace com.quareno.got.protocol {
       // type is written even for BUY_NONE, so field 1 is always present on the wire.
       switch(type)
       {
-        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_NONE:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BATTLE_PASS_OPEN_A:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_GROWUP:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BATTLE_PASS_OPEN_B:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_ADVANCE:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.PASS_LEVEL_A:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELSS:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.PASS_LEVEL_B:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELS:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.PASS_LEVEL_C:
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         default:
@@ -662,11 +662,11 @@ namespace com.quareno.got.protocol {
             
             int snum = source.ReadInt32();
             switch(snum) {
-              case (int)BattlePassBuyEnum.BUY_NONE: read_type = BattlePassBuyEnum.BUY_NONE;  break;
-              case (int)BattlePassBuyEnum.BUY_GROWUP: read_type = BattlePassBuyEnum.BUY_GROWUP;  break;
-              case (int)BattlePassBuyEnum.BUY_ADVANCE: read_type = BattlePassBuyEnum.BUY_ADVANCE;  break;
-              case (int)BattlePassBuyEnum.BUY_LEVELSS: read_type = BattlePassBuyEnum.BUY_LEVELSS;  break;
-              case (int)BattlePassBuyEnum.BUY_LEVELS: read_type = BattlePassBuyEnum.BUY_LEVELS;  break;
+              case (int)BattlePassBuyEnum.BATTLE_PASS_OPEN_A: read_type = BattlePassBuyEnum.BATTLE_PASS_OPEN_A;  break;
+              case (int)BattlePassBuyEnum.BATTLE_PASS_OPEN_B: read_type = BattlePassBuyEnum.BATTLE_PASS_OPEN_B;  break;
+              case (int)BattlePassBuyEnum.PASS_LEVEL_A: read_type = BattlePassBuyEnum.PASS_LEVEL_A;  break;
+              case (int)BattlePassBuyEnum.PASS_LEVEL_B: read_type = BattlePassBuyEnum.PASS_LEVEL_B;  break;
+              case (int)BattlePassBuyEnum.PASS_LEVEL_C: read_type = BattlePassBuyEnum.PASS_LEVEL_C;  break;
               default:
                 source.ThrowEnumException(typeof(BattlePassBuyEnum), snum);
                 break;

@@ -24,19 +24,19 @@ namespace com.quareno.got.protocol
             // 4).
             switch (type)
             {
-              case BattlePassBuyEnum.BattlePassBuy:
+              case BattlePassBuyEnum.BATTLE_PASS_OPEN_A:
                 ProtoWriter.WriteInt32(1, P_1);
                 break;
-              case BattlePassBuyEnum.BattlePassBuy4Exp:
+              case BattlePassBuyEnum.BATTLE_PASS_OPEN_B:
                 ProtoWriter.WriteInt32(2, P_1);
                 break;
-              case BattlePassBuyEnum.BattlePassBuy10Exp:
+              case BattlePassBuyEnum.PASS_LEVEL_A:
                 ProtoWriter.WriteInt32(3, P_1);
                 break;
-              case BattlePassBuyEnum.BattlePassBuyGold:
+              case BattlePassBuyEnum.PASS_LEVEL_B:
                 ProtoWriter.WriteInt32(4, P_1);
                 break;
-              case BattlePassBuyEnum.BattlePassBuyExpBook:
+              case BattlePassBuyEnum.PASS_LEVEL_C:
                 ProtoWriter.WriteInt32(5, P_1);
                 break;
               default:
@@ -90,19 +90,19 @@ namespace com.quareno.got.protocol
                   switch (int32_1)
                   {
                     case 1:
-                      battlePassBuyEnum = BattlePassBuyEnum.BattlePassBuy;
+                      battlePassBuyEnum = BattlePassBuyEnum.BATTLE_PASS_OPEN_A;
                       break;
                     case 2:
-                      battlePassBuyEnum = BattlePassBuyEnum.BattlePassBuy4Exp;
+                      battlePassBuyEnum = BattlePassBuyEnum.BATTLE_PASS_OPEN_B;
                       break;
                     case 3:
-                      battlePassBuyEnum = BattlePassBuyEnum.BattlePassBuy10Exp;
+                      battlePassBuyEnum = BattlePassBuyEnum.PASS_LEVEL_A;
                       break;
                     case 4:
-                      battlePassBuyEnum = BattlePassBuyEnum.BattlePassBuyGold;
+                      battlePassBuyEnum = BattlePassBuyEnum.PASS_LEVEL_B;
                       break;
                     case 5:
-                      battlePassBuyEnum = BattlePassBuyEnum.BattlePassBuyExpBook;
+                      battlePassBuyEnum = BattlePassBuyEnum.PASS_LEVEL_C;
                       break;
                     default:
                       // An unknown wire number throws, so a response with an enum value this side
@@ -177,13 +177,13 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0)
             {
-              case BattlePassClickEnum.ClickPop:
+              case BattlePassClickEnum.BUY:
                 ProtoWriter.WriteInt32(1, P_1);
                 break;
-              case BattlePassClickEnum.ClickSeason:
+              case BattlePassClickEnum.POP_RULE:
                 ProtoWriter.WriteInt32(2, P_1);
                 break;
-              case BattlePassClickEnum.ClickRed:
+              case BattlePassClickEnum.SEASON_REWARD_RED:
                 ProtoWriter.WriteInt32(3, P_1);
                 break;
               default:
@@ -204,11 +204,11 @@ namespace com.quareno.got.protocol
             switch (int32)
             {
               case 1:
-                return BattlePassClickEnum.ClickPop;
+                return BattlePassClickEnum.BUY;
               case 2:
-                return BattlePassClickEnum.ClickSeason;
+                return BattlePassClickEnum.POP_RULE;
               case 3:
-                return BattlePassClickEnum.ClickRed;
+                return BattlePassClickEnum.SEASON_REWARD_RED;
               default:
                 // The return after the throw only satisfies the compiler. An unmapped number never
                 // yields a value.
@@ -226,13 +226,13 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (type)
             {
-              case BattlePassClickEnum.ClickPop:
+              case BattlePassClickEnum.BUY:
                 ProtoWriter.WriteInt32(1, P_1);
                 break;
-              case BattlePassClickEnum.ClickSeason:
+              case BattlePassClickEnum.POP_RULE:
                 ProtoWriter.WriteInt32(2, P_1);
                 break;
-              case BattlePassClickEnum.ClickRed:
+              case BattlePassClickEnum.SEASON_REWARD_RED:
                 ProtoWriter.WriteInt32(3, P_1);
                 break;
               default:
@@ -262,13 +262,13 @@ namespace com.quareno.got.protocol
                 switch (int32)
                 {
                   case 1:
-                    battlePassClickEnum = BattlePassClickEnum.ClickPop;
+                    battlePassClickEnum = BattlePassClickEnum.BUY;
                     break;
                   case 2:
-                    battlePassClickEnum = BattlePassClickEnum.ClickSeason;
+                    battlePassClickEnum = BattlePassClickEnum.POP_RULE;
                     break;
                   case 3:
-                    battlePassClickEnum = BattlePassClickEnum.ClickRed;
+                    battlePassClickEnum = BattlePassClickEnum.SEASON_REWARD_RED;
                     break;
                   default:
                     P_1.ThrowEnumException(typeof (BattlePassClickEnum), int32);
@@ -306,18 +306,18 @@ namespace com.quareno.got.protocol
             // BattlePassClickRequest, where type is always sent. When field 1 is absent, Read
             // leaves type as the new instance initializes it, so the two sides must agree on that
             // default.
-            if (type != BattlePassClickEnum.ClickPop)
+            if (type != BattlePassClickEnum.BUY)
             {
               ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
               switch (type)
               {
-                case BattlePassClickEnum.ClickPop:
+                case BattlePassClickEnum.BUY:
                   ProtoWriter.WriteInt32(1, P_1);
                   break;
-                case BattlePassClickEnum.ClickSeason:
+                case BattlePassClickEnum.POP_RULE:
                   ProtoWriter.WriteInt32(2, P_1);
                   break;
-                case BattlePassClickEnum.ClickRed:
+                case BattlePassClickEnum.SEASON_REWARD_RED:
                   ProtoWriter.WriteInt32(3, P_1);
                   break;
                 default:
@@ -348,13 +348,13 @@ namespace com.quareno.got.protocol
                 switch (int32)
                 {
                   case 1:
-                    battlePassClickEnum = BattlePassClickEnum.ClickPop;
+                    battlePassClickEnum = BattlePassClickEnum.BUY;
                     break;
                   case 2:
-                    battlePassClickEnum = BattlePassClickEnum.ClickSeason;
+                    battlePassClickEnum = BattlePassClickEnum.POP_RULE;
                     break;
                   case 3:
-                    battlePassClickEnum = BattlePassClickEnum.ClickRed;
+                    battlePassClickEnum = BattlePassClickEnum.SEASON_REWARD_RED;
                     break;
                   default:
                     P_1.ThrowEnumException(typeof (BattlePassClickEnum), int32);

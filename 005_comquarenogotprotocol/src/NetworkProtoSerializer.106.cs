@@ -200,19 +200,19 @@ namespace com.quareno.got.protocol
             com.quareno.got.protocol.BattleSoldierExtraType type = obj.type;
             // A type of BSET_MRTG is never written, so a reader leaves type as the constructor set
             // it. Only BSET_CWS reaches the wire here, as the value 2.
-            if (type != com.quareno.got.protocol.BattleSoldierExtraType.BSET_MRTG)
+            if (type != com.quareno.got.protocol.BattleSoldierExtraType.THREE_EYED_RAVEN_TREAT)
             {
                 // The header for field 1 with varint wire type is (1 << 3) | 0 = 0x08, a single
                 // byte.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 switch (type)
                 {
-                    case com.quareno.got.protocol.BattleSoldierExtraType.BSET_MRTG:
+                    case com.quareno.got.protocol.BattleSoldierExtraType.THREE_EYED_RAVEN_TREAT:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                    case com.quareno.got.protocol.BattleSoldierExtraType.BSET_CWS:
+                    case com.quareno.got.protocol.BattleSoldierExtraType.THREE_EYED_RAVEN_REVIVAL:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
@@ -275,12 +275,12 @@ namespace com.quareno.got.protocol
                         {
                             case 1:
                             {
-                                extraType = com.quareno.got.protocol.BattleSoldierExtraType.BSET_MRTG;
+                                extraType = com.quareno.got.protocol.BattleSoldierExtraType.THREE_EYED_RAVEN_TREAT;
                                 break;
                             }
                             case 2:
                             {
-                                extraType = com.quareno.got.protocol.BattleSoldierExtraType.BSET_CWS;
+                                extraType = com.quareno.got.protocol.BattleSoldierExtraType.THREE_EYED_RAVEN_REVIVAL;
                                 break;
                             }
                             default:
@@ -360,12 +360,12 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case com.quareno.got.protocol.BattleSoldierExtraType.BSET_MRTG:
+                case com.quareno.got.protocol.BattleSoldierExtraType.THREE_EYED_RAVEN_TREAT:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case com.quareno.got.protocol.BattleSoldierExtraType.BSET_CWS:
+                case com.quareno.got.protocol.BattleSoldierExtraType.THREE_EYED_RAVEN_REVIVAL:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
@@ -389,11 +389,11 @@ namespace com.quareno.got.protocol
             {
                 case 1:
                 {
-                    return com.quareno.got.protocol.BattleSoldierExtraType.BSET_MRTG;
+                    return com.quareno.got.protocol.BattleSoldierExtraType.THREE_EYED_RAVEN_TREAT;
                 }
                 case 2:
                 {
-                    return com.quareno.got.protocol.BattleSoldierExtraType.BSET_CWS;
+                    return com.quareno.got.protocol.BattleSoldierExtraType.THREE_EYED_RAVEN_REVIVAL;
                 }
                 default:
                 {

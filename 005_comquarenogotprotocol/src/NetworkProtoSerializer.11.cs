@@ -310,10 +310,10 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (instance)
 			{
-				case global::com.quareno.got.protocol.AdviserExploreEventBattleType.Pve:
+				case global::com.quareno.got.protocol.AdviserExploreEventBattleType.EXPLORE_EVENT_BATTLE_RPG:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case global::com.quareno.got.protocol.AdviserExploreEventBattleType.Pvp:
+				case global::com.quareno.got.protocol.AdviserExploreEventBattleType.EXPLORE_EVENT_BATTLE_SLG:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
@@ -329,8 +329,8 @@ namespace com.quareno.got.protocol
 			int num = source.ReadInt32();
 			switch (num)
 			{
-				case 1: return global::com.quareno.got.protocol.AdviserExploreEventBattleType.Pve;
-				case 2: return global::com.quareno.got.protocol.AdviserExploreEventBattleType.Pvp;
+				case 1: return global::com.quareno.got.protocol.AdviserExploreEventBattleType.EXPLORE_EVENT_BATTLE_RPG;
+				case 2: return global::com.quareno.got.protocol.AdviserExploreEventBattleType.EXPLORE_EVENT_BATTLE_SLG;
 				default:
 					source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AdviserExploreEventBattleType), num);
 					return default(global::com.quareno.got.protocol.AdviserExploreEventBattleType);
@@ -818,10 +818,10 @@ namespace com.quareno.got.protocol
 				// Both places must change together.
 				switch (val)
 				{
-					case global::com.quareno.got.protocol.AdviserExploreEventBattleType.Pve:
+					case global::com.quareno.got.protocol.AdviserExploreEventBattleType.EXPLORE_EVENT_BATTLE_RPG:
 						global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
-					case global::com.quareno.got.protocol.AdviserExploreEventBattleType.Pvp:
+					case global::com.quareno.got.protocol.AdviserExploreEventBattleType.EXPLORE_EVENT_BATTLE_SLG:
 						global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 						break;
 					default:

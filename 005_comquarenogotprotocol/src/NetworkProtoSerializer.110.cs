@@ -278,32 +278,32 @@ namespace com.quareno.got.protocol {
 			// Each listed member is written as its own numeric value. Any other value, such as an
 			// undefined cast, reaches the default branch.
 			switch (__equpSlot) {
-				case com.quareno.got.protocol.EqupSlot.EQUP_SLOT_NONE:
-					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.EQUP_SLOT_NONE, writer);
+				case com.quareno.got.protocol.EqupSlot.WEAPON:
+					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.WEAPON, writer);
 					break;
-				case com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SOLDIER_HAT:
-					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SOLDIER_HAT, writer);
+				case com.quareno.got.protocol.EqupSlot.HELMET:
+					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.HELMET, writer);
 					break;
-				case com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SOLDIER_ARMOR:
-					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SOLDIER_ARMOR, writer);
+				case com.quareno.got.protocol.EqupSlot.ARMOR:
+					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.ARMOR, writer);
 					break;
-				case com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SOLDIER_GIRDLE:
-					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SOLDIER_GIRDLE, writer);
+				case com.quareno.got.protocol.EqupSlot.LEG:
+					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.LEG, writer);
 					break;
-				case com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SOLDIER_SHOES:
-					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SOLDIER_SHOES, writer);
+				case com.quareno.got.protocol.EqupSlot.ASSISTANT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.ASSISTANT, writer);
 					break;
-				case com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SCOUT_GOODS:
-					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SCOUT_GOODS, writer);
+				case com.quareno.got.protocol.EqupSlot.JEWELRY1:
+					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.JEWELRY1, writer);
 					break;
-				case com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SCOUT_ARMOR:
-					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SCOUT_ARMOR, writer);
+				case com.quareno.got.protocol.EqupSlot.JEWELRY2:
+					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.JEWELRY2, writer);
 					break;
-				case com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SCOUT_SNG:
-					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SCOUT_SNG, writer);
+				case com.quareno.got.protocol.EqupSlot.JEWELRY3:
+					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.JEWELRY3, writer);
 					break;
-				case com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SCOUT_HORSE:
-					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SCOUT_HORSE, writer);
+				case com.quareno.got.protocol.EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS:
+					ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS, writer);
 					break;
 				default:
 					// This throws instead of sending a number the receiving side could not map.
@@ -336,15 +336,15 @@ namespace com.quareno.got.protocol {
 						// throws before obj.equpSlot is touched.
 						int wiretype0 = reader.ReadInt32();
 						switch (wiretype0) {
-							case 1: equpSlot_value = com.quareno.got.protocol.EqupSlot.EQUP_SLOT_NONE; break;
-							case 2: equpSlot_value = com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SOLDIER_HAT; break;
-							case 3: equpSlot_value = com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SOLDIER_ARMOR; break;
-							case 4: equpSlot_value = com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SOLDIER_GIRDLE; break;
-							case 5: equpSlot_value = com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SOLDIER_SHOES; break;
-							case 6: equpSlot_value = com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SCOUT_GOODS; break;
-							case 7: equpSlot_value = com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SCOUT_ARMOR; break;
-							case 8: equpSlot_value = com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SCOUT_SNG; break;
-							case 9: equpSlot_value = com.quareno.got.protocol.EqupSlot.EQUP_SLOT_SCOUT_HORSE; break;
+							case 1: equpSlot_value = com.quareno.got.protocol.EqupSlot.WEAPON; break;
+							case 2: equpSlot_value = com.quareno.got.protocol.EqupSlot.HELMET; break;
+							case 3: equpSlot_value = com.quareno.got.protocol.EqupSlot.ARMOR; break;
+							case 4: equpSlot_value = com.quareno.got.protocol.EqupSlot.LEG; break;
+							case 5: equpSlot_value = com.quareno.got.protocol.EqupSlot.ASSISTANT; break;
+							case 6: equpSlot_value = com.quareno.got.protocol.EqupSlot.JEWELRY1; break;
+							case 7: equpSlot_value = com.quareno.got.protocol.EqupSlot.JEWELRY2; break;
+							case 8: equpSlot_value = com.quareno.got.protocol.EqupSlot.JEWELRY3; break;
+							case 9: equpSlot_value = com.quareno.got.protocol.EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS; break;
 							default: reader.ThrowEnumException(typeof(com.quareno.got.protocol.EqupSlot), wiretype0); break;
 						}
 						obj.equpSlot = equpSlot_value;

@@ -619,22 +619,22 @@ namespace com.quareno.got.protocol
       // Enum values are mapped to wire numbers by an explicit switch, so the encoding stays fixed
       // whatever the enum's own numbering. A new member needs a case here and a matching case in
       // the reader. BountyPlusEventInit is the omitted default and corresponds to wire value 1.
-      if (status != BountyPlusEventStatus.BountyPlusEventInit)
+      if (status != BountyPlusEventStatus.EVENT_STATUS_INIT)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         BountyPlusEventStatus bountyPlusEventStatus = status;
         switch (bountyPlusEventStatus)
         {
-          case BountyPlusEventStatus.BountyPlusEventInit:
+          case BountyPlusEventStatus.EVENT_STATUS_INIT:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case BountyPlusEventStatus.BountyPlusEventGenerated:
+          case BountyPlusEventStatus.EVENT_STATUS_PROGRESS:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-          case BountyPlusEventStatus.BountyPlusEventTriggered:
+          case BountyPlusEventStatus.EVENT_STATUS_AWARD:
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-          case BountyPlusEventStatus.BountyPlusEventFinished:
+          case BountyPlusEventStatus.EVENT_STATUS_END:
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
           default:
@@ -684,40 +684,40 @@ namespace com.quareno.got.protocol
       BountyPlusEventType type = instance.type;
       // BPE_EMPTY is the omitted default and corresponds to wire value 1. Field 11's header is
       // (11<<3)|0 = 0x58, so BPE_SMUGGLE is written as 0x58 0x0A.
-      if (type != BountyPlusEventType.BPE_EMPTY)
+      if (type != BountyPlusEventType.BOUNTY_PLUS_EVENT_REBEL_CAMP)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
         BountyPlusEventType bountyPlusEventType = type;
         switch (bountyPlusEventType)
         {
-          case BountyPlusEventType.BPE_EMPTY:
+          case BountyPlusEventType.BOUNTY_PLUS_EVENT_REBEL_CAMP:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case BountyPlusEventType.BPE_PVE:
+          case BountyPlusEventType.BOUNTY_PLUS_EVENT_CREATURE:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-          case BountyPlusEventType.BPE_PVE_MULTY:
+          case BountyPlusEventType.BOUNTY_PLUS_EVENT_SPECIAL:
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-          case BountyPlusEventType.BPE_BLESS:
+          case BountyPlusEventType.BOUNTY_PLUS_EVENT_RELIEF:
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
-          case BountyPlusEventType.BPE_PVE_ACT:
+          case BountyPlusEventType.BOUNTY_PLUS_EVENT_MINE:
             ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-          case BountyPlusEventType.BPE_HOSTILE_CAMP:
+          case BountyPlusEventType.BOUNTY_PLUS_EVENT_HELP:
             ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
-          case BountyPlusEventType.BPE_RANDOM_QUEST:
+          case BountyPlusEventType.BOUNTY_PLUS_EVENT_REBEL:
             ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             break;
-          case BountyPlusEventType.BPE_SUMMON_MONSTER:
+          case BountyPlusEventType.BOUNTY_PLUS_EVENT_OLD:
             ProtoBuf.ProtoWriter.WriteInt32(8, dest);
             break;
-          case BountyPlusEventType.BPE_BLESS_ACT:
+          case BountyPlusEventType.BOUNTY_PLUS_EVENT_RPG:
             ProtoBuf.ProtoWriter.WriteInt32(9, dest);
             break;
-          case BountyPlusEventType.BPE_SMUGGLE:
+          case BountyPlusEventType.BOUNTY_PLUS_EVENT_SLG:
             ProtoBuf.ProtoWriter.WriteInt32(10, dest);
             break;
           default:
@@ -783,16 +783,16 @@ namespace com.quareno.got.protocol
             switch (num4)
             {
               case 1:
-                eventStatus = BountyPlusEventStatus.BountyPlusEventInit;
+                eventStatus = BountyPlusEventStatus.EVENT_STATUS_INIT;
                 break;
               case 2:
-                eventStatus = BountyPlusEventStatus.BountyPlusEventGenerated;
+                eventStatus = BountyPlusEventStatus.EVENT_STATUS_PROGRESS;
                 break;
               case 3:
-                eventStatus = BountyPlusEventStatus.BountyPlusEventTriggered;
+                eventStatus = BountyPlusEventStatus.EVENT_STATUS_AWARD;
                 break;
               case 4:
-                eventStatus = BountyPlusEventStatus.BountyPlusEventFinished;
+                eventStatus = BountyPlusEventStatus.EVENT_STATUS_END;
                 break;
               default:
                 source.ThrowEnumException(typeof (BountyPlusEventStatus), num4);
@@ -872,34 +872,34 @@ namespace com.quareno.got.protocol
             switch (num11)
             {
               case 1:
-                localEventType = BountyPlusEventType.BPE_EMPTY;
+                localEventType = BountyPlusEventType.BOUNTY_PLUS_EVENT_REBEL_CAMP;
                 break;
               case 2:
-                localEventType = BountyPlusEventType.BPE_PVE;
+                localEventType = BountyPlusEventType.BOUNTY_PLUS_EVENT_CREATURE;
                 break;
               case 3:
-                localEventType = BountyPlusEventType.BPE_PVE_MULTY;
+                localEventType = BountyPlusEventType.BOUNTY_PLUS_EVENT_SPECIAL;
                 break;
               case 4:
-                localEventType = BountyPlusEventType.BPE_BLESS;
+                localEventType = BountyPlusEventType.BOUNTY_PLUS_EVENT_RELIEF;
                 break;
               case 5:
-                localEventType = BountyPlusEventType.BPE_PVE_ACT;
+                localEventType = BountyPlusEventType.BOUNTY_PLUS_EVENT_MINE;
                 break;
               case 6:
-                localEventType = BountyPlusEventType.BPE_HOSTILE_CAMP;
+                localEventType = BountyPlusEventType.BOUNTY_PLUS_EVENT_HELP;
                 break;
               case 7:
-                localEventType = BountyPlusEventType.BPE_RANDOM_QUEST;
+                localEventType = BountyPlusEventType.BOUNTY_PLUS_EVENT_REBEL;
                 break;
               case 8:
-                localEventType = BountyPlusEventType.BPE_SUMMON_MONSTER;
+                localEventType = BountyPlusEventType.BOUNTY_PLUS_EVENT_OLD;
                 break;
               case 9:
-                localEventType = BountyPlusEventType.BPE_BLESS_ACT;
+                localEventType = BountyPlusEventType.BOUNTY_PLUS_EVENT_RPG;
                 break;
               case 10:
-                localEventType = BountyPlusEventType.BPE_SMUGGLE;
+                localEventType = BountyPlusEventType.BOUNTY_PLUS_EVENT_SLG;
                 break;
               default:
                 source.ThrowEnumException(typeof (BountyPlusEventType), num11);

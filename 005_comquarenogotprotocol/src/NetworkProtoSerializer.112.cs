@@ -192,16 +192,16 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-				case BountyPlusEventStatus.WAITFINISHED:
+				case BountyPlusEventStatus.EVENT_STATUS_INIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					return;
-				case BountyPlusEventStatus.WAITCLICK:
+				case BountyPlusEventStatus.EVENT_STATUS_PROGRESS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					return;
-				case BountyPlusEventStatus.FINISHED:
+				case BountyPlusEventStatus.EVENT_STATUS_AWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					return;
-				case BountyPlusEventStatus.TRIGGERED:
+				case BountyPlusEventStatus.EVENT_STATUS_END:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 					return;
 				default:
@@ -220,13 +220,13 @@ namespace com.quareno.got.protocol
 			switch (wireValue)
 			{
 				case 1:
-					return BountyPlusEventStatus.WAITFINISHED;
+					return BountyPlusEventStatus.EVENT_STATUS_INIT;
 				case 2:
-					return BountyPlusEventStatus.WAITCLICK;
+					return BountyPlusEventStatus.EVENT_STATUS_PROGRESS;
 				case 3:
-					return BountyPlusEventStatus.FINISHED;
+					return BountyPlusEventStatus.EVENT_STATUS_AWARD;
 				case 4:
-					return BountyPlusEventStatus.TRIGGERED;
+					return BountyPlusEventStatus.EVENT_STATUS_END;
 				default:
 					reader.ThrowEnumException(typeof(BountyPlusEventStatus), wireValue);
 					// This return exists only because the compiler needs a value on every path.
@@ -241,34 +241,34 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-				case BountyPlusEventType.SLGNEW:
+				case BountyPlusEventType.BOUNTY_PLUS_EVENT_REBEL_CAMP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					return;
-				case BountyPlusEventType.SLGCANINVITE:
+				case BountyPlusEventType.BOUNTY_PLUS_EVENT_CREATURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					return;
-				case BountyPlusEventType.SLGCHANGEFORMATION:
+				case BountyPlusEventType.BOUNTY_PLUS_EVENT_SPECIAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					return;
-				case BountyPlusEventType.SLGWIN:
+				case BountyPlusEventType.BOUNTY_PLUS_EVENT_RELIEF:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 					return;
-				case BountyPlusEventType.SLGLOST:
+				case BountyPlusEventType.BOUNTY_PLUS_EVENT_MINE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 					return;
-				case BountyPlusEventType.SLGKINGCANRELEASE:
+				case BountyPlusEventType.BOUNTY_PLUS_EVENT_HELP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 					return;
-				case BountyPlusEventType.RPGNEW:
+				case BountyPlusEventType.BOUNTY_PLUS_EVENT_REBEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 					return;
-				case BountyPlusEventType.RPGBATTLEINCOMPLETE:
+				case BountyPlusEventType.BOUNTY_PLUS_EVENT_OLD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 					return;
-				case BountyPlusEventType.RPGWIN:
+				case BountyPlusEventType.BOUNTY_PLUS_EVENT_RPG:
 					global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 					return;
-				case BountyPlusEventType.RPGLOST:
+				case BountyPlusEventType.BOUNTY_PLUS_EVENT_SLG:
 					global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 					return;
 				default:
@@ -283,25 +283,25 @@ namespace com.quareno.got.protocol
 			switch (wireValue)
 			{
 				case 1:
-					return BountyPlusEventType.SLGNEW;
+					return BountyPlusEventType.BOUNTY_PLUS_EVENT_REBEL_CAMP;
 				case 2:
-					return BountyPlusEventType.SLGCANINVITE;
+					return BountyPlusEventType.BOUNTY_PLUS_EVENT_CREATURE;
 				case 3:
-					return BountyPlusEventType.SLGCHANGEFORMATION;
+					return BountyPlusEventType.BOUNTY_PLUS_EVENT_SPECIAL;
 				case 4:
-					return BountyPlusEventType.SLGWIN;
+					return BountyPlusEventType.BOUNTY_PLUS_EVENT_RELIEF;
 				case 5:
-					return BountyPlusEventType.SLGLOST;
+					return BountyPlusEventType.BOUNTY_PLUS_EVENT_MINE;
 				case 6:
-					return BountyPlusEventType.SLGKINGCANRELEASE;
+					return BountyPlusEventType.BOUNTY_PLUS_EVENT_HELP;
 				case 7:
-					return BountyPlusEventType.RPGNEW;
+					return BountyPlusEventType.BOUNTY_PLUS_EVENT_REBEL;
 				case 8:
-					return BountyPlusEventType.RPGBATTLEINCOMPLETE;
+					return BountyPlusEventType.BOUNTY_PLUS_EVENT_OLD;
 				case 9:
-					return BountyPlusEventType.RPGWIN;
+					return BountyPlusEventType.BOUNTY_PLUS_EVENT_RPG;
 				case 10:
-					return BountyPlusEventType.RPGLOST;
+					return BountyPlusEventType.BOUNTY_PLUS_EVENT_SLG;
 				default:
 					// An unknown event type stops decoding of the whole message instead of falling
 					// back to a default.
@@ -618,13 +618,13 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (pos)
 			{
-				case RingWarArmyPos.FRONT:
+				case RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case RingWarArmyPos.MIDDLE:
+				case RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
-				case RingWarArmyPos.BACK:
+				case RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
@@ -636,13 +636,13 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			switch (changePos)
 			{
-				case RingWarArmyPos.FRONT:
+				case RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case RingWarArmyPos.MIDDLE:
+				case RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
-				case RingWarArmyPos.BACK:
+				case RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
@@ -671,13 +671,13 @@ namespace com.quareno.got.protocol
 						switch (posValue)
 						{
 							case 1:
-								message.pos = RingWarArmyPos.FRONT;
+								message.pos = RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD;
 								break;
 							case 2:
-								message.pos = RingWarArmyPos.MIDDLE;
+								message.pos = RingWarArmyPos.RING_WAR_ARMY_POS_DAYING;
 								break;
 							case 3:
-								message.pos = RingWarArmyPos.BACK;
+								message.pos = RingWarArmyPos.RING_WAR_ARMY_POS_GUARD;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(RingWarArmyPos), posValue);
@@ -689,13 +689,13 @@ namespace com.quareno.got.protocol
 						switch (changePosValue)
 						{
 							case 1:
-								message.changePos = RingWarArmyPos.FRONT;
+								message.changePos = RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD;
 								break;
 							case 2:
-								message.changePos = RingWarArmyPos.MIDDLE;
+								message.changePos = RingWarArmyPos.RING_WAR_ARMY_POS_DAYING;
 								break;
 							case 3:
-								message.changePos = RingWarArmyPos.BACK;
+								message.changePos = RingWarArmyPos.RING_WAR_ARMY_POS_GUARD;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(RingWarArmyPos), changePosValue);
@@ -727,13 +727,13 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (pos)
 			{
-				case RingWarArmyPos.FRONT:
+				case RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case RingWarArmyPos.MIDDLE:
+				case RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
-				case RingWarArmyPos.BACK:
+				case RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
@@ -744,13 +744,13 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			switch (changePos)
 			{
-				case RingWarArmyPos.FRONT:
+				case RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case RingWarArmyPos.MIDDLE:
+				case RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
-				case RingWarArmyPos.BACK:
+				case RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:

@@ -205,7 +205,7 @@ namespace com.quareno.got.protocol
 			BountyTaskStatus status = obj.status;
 			// BTS_CAN_ACCEPT is treated as the default and not sent. A reader sees no field 3 and
 			// keeps whatever status the new instance starts with.
-			if (status != BountyTaskStatus.BTS_CAN_ACCEPT)
+			if (status != BountyTaskStatus.BOUNTY_TASK_STATUS_INIT)
 			{
 				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				// Enum members map to wire numbers 1 to 4, not to their CLR values. An unmapped
@@ -213,16 +213,16 @@ namespace com.quareno.got.protocol
 				BountyTaskStatus bountyTaskStatus = status;
 				switch (bountyTaskStatus)
 				{
-				case BountyTaskStatus.BTS_CAN_ACCEPT:
+				case BountyTaskStatus.BOUNTY_TASK_STATUS_INIT:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case BountyTaskStatus.BTS_ALREADY_ACCEPT:
+				case BountyTaskStatus.BOUNTY_TASK_STATUS_PROGRESS:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case BountyTaskStatus.BTS_DISMISS:
+				case BountyTaskStatus.BOUNTY_TASK_STATUS_AWARD:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case BountyTaskStatus.BTS_CAN_DISMISS:
+				case BountyTaskStatus.BOUNTY_TASK_STATUS_END:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				default:
@@ -371,16 +371,16 @@ namespace com.quareno.got.protocol
 					switch (statusValue)
 					{
 					case 1:
-						bountyTaskStatus = BountyTaskStatus.BTS_CAN_ACCEPT;
+						bountyTaskStatus = BountyTaskStatus.BOUNTY_TASK_STATUS_INIT;
 						break;
 					case 2:
-						bountyTaskStatus = BountyTaskStatus.BTS_ALREADY_ACCEPT;
+						bountyTaskStatus = BountyTaskStatus.BOUNTY_TASK_STATUS_PROGRESS;
 						break;
 					case 3:
-						bountyTaskStatus = BountyTaskStatus.BTS_DISMISS;
+						bountyTaskStatus = BountyTaskStatus.BOUNTY_TASK_STATUS_AWARD;
 						break;
 					case 4:
-						bountyTaskStatus = BountyTaskStatus.BTS_CAN_DISMISS;
+						bountyTaskStatus = BountyTaskStatus.BOUNTY_TASK_STATUS_END;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(BountyTaskStatus), statusValue);
@@ -621,16 +621,16 @@ namespace com.quareno.got.protocol
 			BountyTaskLogType logType = obj.logType;
 			// TASK_HELP (wire 1) is the skipped default. Only TASK_REWARD is actually sent as
 			// field 2, with value 2.
-			if (logType != BountyTaskLogType.TASK_HELP)
+			if (logType != BountyTaskLogType.BOUNTY_TASK_LOG_TYPE_HELP)
 			{
 				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				BountyTaskLogType bountyTaskLogType = logType;
 				switch (bountyTaskLogType)
 				{
-				case BountyTaskLogType.TASK_HELP:
+				case BountyTaskLogType.BOUNTY_TASK_LOG_TYPE_HELP:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case BountyTaskLogType.TASK_REWARD:
+				case BountyTaskLogType.BOUNTY_TASK_LOG_TYPE_PLUNDER:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				default:
@@ -693,10 +693,10 @@ namespace com.quareno.got.protocol
 					switch (logTypeValue)
 					{
 					case 1:
-						bountyTaskLogType = BountyTaskLogType.TASK_HELP;
+						bountyTaskLogType = BountyTaskLogType.BOUNTY_TASK_LOG_TYPE_HELP;
 						break;
 					case 2:
-						bountyTaskLogType = BountyTaskLogType.TASK_REWARD;
+						bountyTaskLogType = BountyTaskLogType.BOUNTY_TASK_LOG_TYPE_PLUNDER;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(BountyTaskLogType), logTypeValue);
@@ -787,10 +787,10 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-			case BountyTaskLogType.TASK_HELP:
+			case BountyTaskLogType.BOUNTY_TASK_LOG_TYPE_HELP:
 				ProtoWriter.WriteInt32(1, writer);
 				return;
-			case BountyTaskLogType.TASK_REWARD:
+			case BountyTaskLogType.BOUNTY_TASK_LOG_TYPE_PLUNDER:
 				ProtoWriter.WriteInt32(2, writer);
 				return;
 			default:
@@ -809,10 +809,10 @@ namespace com.quareno.got.protocol
 			switch (rawValue)
 			{
 			case 1:
-				result = BountyTaskLogType.TASK_HELP;
+				result = BountyTaskLogType.BOUNTY_TASK_LOG_TYPE_HELP;
 				break;
 			case 2:
-				result = BountyTaskLogType.TASK_REWARD;
+				result = BountyTaskLogType.BOUNTY_TASK_LOG_TYPE_PLUNDER;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(BountyTaskLogType), rawValue);

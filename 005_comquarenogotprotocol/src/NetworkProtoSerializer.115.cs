@@ -520,16 +520,16 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case BountyTaskStatus.PUBLIC:
+        case BountyTaskStatus.BOUNTY_TASK_STATUS_INIT:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case BountyTaskStatus.SHARE:
+        case BountyTaskStatus.BOUNTY_TASK_STATUS_PROGRESS:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case BountyTaskStatus.PRIVATE:
+        case BountyTaskStatus.BOUNTY_TASK_STATUS_AWARD:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case BountyTaskStatus.SAWTOOTH:
+        case BountyTaskStatus.BOUNTY_TASK_STATUS_END:
           ProtoWriter.WriteInt32(4, writer);
           break;
         default:
@@ -548,13 +548,13 @@ namespace com.quareno.got.protocol
       switch (varValue)
       {
         case 1:
-          return BountyTaskStatus.PUBLIC;
+          return BountyTaskStatus.BOUNTY_TASK_STATUS_INIT;
         case 2:
-          return BountyTaskStatus.SHARE;
+          return BountyTaskStatus.BOUNTY_TASK_STATUS_PROGRESS;
         case 3:
-          return BountyTaskStatus.PRIVATE;
+          return BountyTaskStatus.BOUNTY_TASK_STATUS_AWARD;
         case 4:
-          return BountyTaskStatus.SAWTOOTH;
+          return BountyTaskStatus.BOUNTY_TASK_STATUS_END;
         default:
           reader.ThrowEnumException(typeof (BountyTaskStatus), varValue);
           return default (BountyTaskStatus);
@@ -570,10 +570,10 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case BoxActivityEnum.FirstType:
+        case BoxActivityEnum.BOX_ACTIVITY_LEAGUE:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case BoxActivityEnum.SecondType:
+        case BoxActivityEnum.BOX_EXPEDITION_BEYOND:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -592,12 +592,12 @@ namespace com.quareno.got.protocol
       switch (varValue)
       {
         case 0:
-          return BoxActivityEnum.FirstType;
+          return BoxActivityEnum.BOX_ACTIVITY_LEAGUE;
         case 1:
-          return BoxActivityEnum.SecondType;
+          return BoxActivityEnum.BOX_EXPEDITION_BEYOND;
         default:
           reader.ThrowEnumException(typeof (BoxActivityEnum), varValue);
-          return BoxActivityEnum.FirstType;
+          return BoxActivityEnum.BOX_ACTIVITY_LEAGUE;
       }
     }
 
@@ -614,10 +614,10 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (boxActivityEnum)
       {
-        case BoxActivityEnum.FirstType:
+        case BoxActivityEnum.BOX_ACTIVITY_LEAGUE:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case BoxActivityEnum.SecondType:
+        case BoxActivityEnum.BOX_EXPEDITION_BEYOND:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -653,7 +653,7 @@ namespace com.quareno.got.protocol
       int fieldNumber;
       // lastBoxType only supplies a value on the branch after ThrowEnumException, which throws.
       // Otherwise it tracks the last boxType decoded.
-      BoxActivityEnum lastBoxType = BoxActivityEnum.FirstType;
+      BoxActivityEnum lastBoxType = BoxActivityEnum.BOX_ACTIVITY_LEAGUE;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
         switch (fieldNumber)
@@ -671,10 +671,10 @@ namespace com.quareno.got.protocol
             switch (enumValue)
             {
               case 0:
-                boxType = BoxActivityEnum.FirstType;
+                boxType = BoxActivityEnum.BOX_ACTIVITY_LEAGUE;
                 break;
               case 1:
-                boxType = BoxActivityEnum.SecondType;
+                boxType = BoxActivityEnum.BOX_EXPEDITION_BEYOND;
                 break;
               default:
                 reader.ThrowEnumException(typeof (BoxActivityEnum), enumValue);
@@ -744,10 +744,10 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (boxActivityEnum)
       {
-        case BoxActivityEnum.FirstType:
+        case BoxActivityEnum.BOX_ACTIVITY_LEAGUE:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case BoxActivityEnum.SecondType:
+        case BoxActivityEnum.BOX_EXPEDITION_BEYOND:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -787,7 +787,7 @@ namespace com.quareno.got.protocol
     private static BoxRewardChooseResponse Read(BoxRewardChooseResponse value, global::ProtoBuf.ProtoReader reader)
     {
       int fieldNumber;
-      BoxActivityEnum lastBoxType = BoxActivityEnum.FirstType;
+      BoxActivityEnum lastBoxType = BoxActivityEnum.BOX_ACTIVITY_LEAGUE;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
         switch (fieldNumber)
@@ -806,10 +806,10 @@ namespace com.quareno.got.protocol
             switch (enumValue)
             {
               case 0:
-                boxType = BoxActivityEnum.FirstType;
+                boxType = BoxActivityEnum.BOX_ACTIVITY_LEAGUE;
                 break;
               case 1:
-                boxType = BoxActivityEnum.SecondType;
+                boxType = BoxActivityEnum.BOX_EXPEDITION_BEYOND;
                 break;
               default:
                 reader.ThrowEnumException(typeof (BoxActivityEnum), enumValue);

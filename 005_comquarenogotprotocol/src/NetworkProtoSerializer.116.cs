@@ -30,22 +30,22 @@ namespace com.quareno.got.protocol
         // ALLIANCE_WAR_TYPE_CITY in field 2 goes out as tag byte 0x10 followed by 0x03.
         switch(local)
         {
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MATCH: pb::ProtoWriter.WriteInt32(0, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE: pb::ProtoWriter.WriteInt32(1, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ADVANCE: pb::ProtoWriter.WriteInt32(2, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CITY: pb::ProtoWriter.WriteInt32(3, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_AUTUMN: pb::ProtoWriter.WriteInt32(4, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WAR: pb::ProtoWriter.WriteInt32(5, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHAMPION: pb::ProtoWriter.WriteInt32(6, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KINGDOM_WAR: pb::ProtoWriter.WriteInt32(7, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EXPEDITION: pb::ProtoWriter.WriteInt32(8, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE_WAR: pb::ProtoWriter.WriteInt32(9, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMEL_KILL: pb::ProtoWriter.WriteInt32(10, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ARREND_WAR: pb::ProtoWriter.WriteInt32(11, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DEATH: pb::ProtoWriter.WriteInt32(12, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRIP: pb::ProtoWriter.WriteInt32(13, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MONSTER: pb::ProtoWriter.WriteInt32(14, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.OLD_CROSS_NO_ABBR_KINGDOM_ROB_TYPE5: pb::ProtoWriter.WriteInt32(15, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: pb::ProtoWriter.WriteInt32(0, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: pb::ProtoWriter.WriteInt32(1, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: pb::ProtoWriter.WriteInt32(2, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: pb::ProtoWriter.WriteInt32(3, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: pb::ProtoWriter.WriteInt32(4, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: pb::ProtoWriter.WriteInt32(5, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: pb::ProtoWriter.WriteInt32(6, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: pb::ProtoWriter.WriteInt32(7, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: pb::ProtoWriter.WriteInt32(8, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: pb::ProtoWriter.WriteInt32(9, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: pb::ProtoWriter.WriteInt32(10, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: pb::ProtoWriter.WriteInt32(11, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: pb::ProtoWriter.WriteInt32(12, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: pb::ProtoWriter.WriteInt32(13, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: pb::ProtoWriter.WriteInt32(14, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: pb::ProtoWriter.WriteInt32(15, dest); break;
           // Any value outside the sixteen mapped members aborts the whole write through
           // ThrowEnumException.
           default: pb::ProtoWriter.ThrowEnumException(dest, local); break;
@@ -80,22 +80,22 @@ namespace com.quareno.got.protocol
             // reassigned by name, and any other number, including a negative one, makes the read
             // fail rather than storing an unnamed member.
             switch(val1) {
-              case 0: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MATCH; break;
-              case 1: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE; break;
-              case 2: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ADVANCE; break;
-              case 3: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CITY; break;
-              case 4: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_AUTUMN; break;
-              case 5: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WAR; break;
-              case 6: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHAMPION; break;
-              case 7: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KINGDOM_WAR; break;
-              case 8: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EXPEDITION; break;
-              case 9: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE_WAR; break;
-              case 10: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMEL_KILL; break;
-              case 11: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ARREND_WAR; break;
-              case 12: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DEATH; break;
-              case 13: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRIP; break;
-              case 14: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MONSTER; break;
-              case 15: local = com.quareno.got.protocol.AllianceWarTypeEnum.OLD_CROSS_NO_ABBR_KINGDOM_ROB_TYPE5; break;
+              case 0: local = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: local = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: local = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: local = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: local = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: local = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: local = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: local = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: local = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: local = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: local = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: local = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: local = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: local = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: local = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), val1); break;
             }
             local3 = instance.warType = local;
@@ -130,22 +130,22 @@ namespace com.quareno.got.protocol
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         switch(local)
         {
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MATCH: pb::ProtoWriter.WriteInt32(0, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE: pb::ProtoWriter.WriteInt32(1, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ADVANCE: pb::ProtoWriter.WriteInt32(2, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CITY: pb::ProtoWriter.WriteInt32(3, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_AUTUMN: pb::ProtoWriter.WriteInt32(4, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WAR: pb::ProtoWriter.WriteInt32(5, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHAMPION: pb::ProtoWriter.WriteInt32(6, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KINGDOM_WAR: pb::ProtoWriter.WriteInt32(7, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EXPEDITION: pb::ProtoWriter.WriteInt32(8, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE_WAR: pb::ProtoWriter.WriteInt32(9, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMEL_KILL: pb::ProtoWriter.WriteInt32(10, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ARREND_WAR: pb::ProtoWriter.WriteInt32(11, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DEATH: pb::ProtoWriter.WriteInt32(12, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRIP: pb::ProtoWriter.WriteInt32(13, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MONSTER: pb::ProtoWriter.WriteInt32(14, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.OLD_CROSS_NO_ABBR_KINGDOM_ROB_TYPE5: pb::ProtoWriter.WriteInt32(15, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: pb::ProtoWriter.WriteInt32(0, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: pb::ProtoWriter.WriteInt32(1, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: pb::ProtoWriter.WriteInt32(2, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: pb::ProtoWriter.WriteInt32(3, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: pb::ProtoWriter.WriteInt32(4, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: pb::ProtoWriter.WriteInt32(5, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: pb::ProtoWriter.WriteInt32(6, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: pb::ProtoWriter.WriteInt32(7, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: pb::ProtoWriter.WriteInt32(8, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: pb::ProtoWriter.WriteInt32(9, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: pb::ProtoWriter.WriteInt32(10, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: pb::ProtoWriter.WriteInt32(11, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: pb::ProtoWriter.WriteInt32(12, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: pb::ProtoWriter.WriteInt32(13, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: pb::ProtoWriter.WriteInt32(14, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: pb::ProtoWriter.WriteInt32(15, dest); break;
           default: pb::ProtoWriter.ThrowEnumException(dest, local); break;
         }
       }
@@ -161,22 +161,22 @@ namespace com.quareno.got.protocol
             int val1 = source.ReadInt32();
             global::com.quareno.got.protocol.AllianceWarTypeEnum local = ((global::com.quareno.got.protocol.AllianceWarTypeEnum)val1);
             switch(val1) {
-              case 0: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MATCH; break;
-              case 1: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE; break;
-              case 2: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ADVANCE; break;
-              case 3: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CITY; break;
-              case 4: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_AUTUMN; break;
-              case 5: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WAR; break;
-              case 6: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHAMPION; break;
-              case 7: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KINGDOM_WAR; break;
-              case 8: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EXPEDITION; break;
-              case 9: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE_WAR; break;
-              case 10: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMEL_KILL; break;
-              case 11: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ARREND_WAR; break;
-              case 12: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DEATH; break;
-              case 13: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRIP; break;
-              case 14: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MONSTER; break;
-              case 15: local = com.quareno.got.protocol.AllianceWarTypeEnum.OLD_CROSS_NO_ABBR_KINGDOM_ROB_TYPE5; break;
+              case 0: local = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: local = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: local = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: local = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: local = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: local = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: local = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: local = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: local = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: local = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: local = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: local = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: local = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: local = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: local = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), val1); break;
             }
             local2 = instance.warType = local;
@@ -229,8 +229,8 @@ namespace com.quareno.got.protocol
       pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
       switch(local3)
       {
-        case com.quareno.got.protocol.BriefCautionType.CAUTION_KING : pb::ProtoWriter.WriteInt32(1, dest); break;
-        case com.quareno.got.protocol.BriefCautionType.CAUTION_GLOBAL :  pb::ProtoWriter.WriteInt32(2, dest); break;
+        case com.quareno.got.protocol.BriefCautionType.MY_CAUTION : pb::ProtoWriter.WriteInt32(1, dest); break;
+        case com.quareno.got.protocol.BriefCautionType.GUARD_CAUTION :  pb::ProtoWriter.WriteInt32(2, dest); break;
         default: pb::ProtoWriter.ThrowEnumException(dest, local3); break;
       }
       // worldId is always written, zero included.
@@ -308,8 +308,8 @@ namespace com.quareno.got.protocol
             // makes the read fail.
             switch(val1)
             {
-              case 1: local = com.quareno.got.protocol.BriefCautionType.CAUTION_KING; break;
-              case 2: local = com.quareno.got.protocol.BriefCautionType.CAUTION_GLOBAL;  break;
+              case 1: local = com.quareno.got.protocol.BriefCautionType.MY_CAUTION; break;
+              case 2: local = com.quareno.got.protocol.BriefCautionType.GUARD_CAUTION;  break;
               default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.BriefCautionType), val1); break;
             }
             // Stored only after the switch has accepted the value, so an invalid kind never
@@ -369,8 +369,8 @@ namespace com.quareno.got.protocol
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       switch(instance)
       {
-        case com.quareno.got.protocol.BriefCautionType.CAUTION_KING: pb::ProtoWriter.WriteInt32(1, dest); break;
-        case com.quareno.got.protocol.BriefCautionType.CAUTION_GLOBAL : pb::ProtoWriter.WriteInt32(2, dest); break;
+        case com.quareno.got.protocol.BriefCautionType.MY_CAUTION: pb::ProtoWriter.WriteInt32(1, dest); break;
+        case com.quareno.got.protocol.BriefCautionType.GUARD_CAUTION : pb::ProtoWriter.WriteInt32(2, dest); break;
         default: pb::ProtoWriter.ThrowEnumException(dest, instance); break;
       }
     }
@@ -383,8 +383,8 @@ namespace com.quareno.got.protocol
       int val = source.ReadInt32();
       switch(val)
       {
-        case 1: return com.quareno.got.protocol.BriefCautionType.CAUTION_KING;
-        case 2: return com.quareno.got.protocol.BriefCautionType.CAUTION_GLOBAL;
+        case 1: return com.quareno.got.protocol.BriefCautionType.MY_CAUTION;
+        case 2: return com.quareno.got.protocol.BriefCautionType.GUARD_CAUTION;
         // ThrowEnumException throws, so the return after it is never reached and only satisfies
         // the compiler.
         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.BriefCautionType), val); return default(global::com.quareno.got.protocol.BriefCautionType);
@@ -412,22 +412,22 @@ namespace com.quareno.got.protocol
         pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         switch(local)
         {
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MATCH: pb::ProtoWriter.WriteInt32(0, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE: pb::ProtoWriter.WriteInt32(1, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ADVANCE: pb::ProtoWriter.WriteInt32(2, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CITY: pb::ProtoWriter.WriteInt32(3, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_AUTUMN: pb::ProtoWriter.WriteInt32(4, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WAR: pb::ProtoWriter.WriteInt32(5, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHAMPION: pb::ProtoWriter.WriteInt32(6, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KINGDOM_WAR: pb::ProtoWriter.WriteInt32(7, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EXPEDITION: pb::ProtoWriter.WriteInt32(8, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE_WAR: pb::ProtoWriter.WriteInt32(9, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMEL_KILL: pb::ProtoWriter.WriteInt32(10, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ARREND_WAR: pb::ProtoWriter.WriteInt32(11, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DEATH: pb::ProtoWriter.WriteInt32(12, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRIP: pb::ProtoWriter.WriteInt32(13, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MONSTER: pb::ProtoWriter.WriteInt32(14, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.OLD_CROSS_NO_ABBR_KINGDOM_ROB_TYPE5: pb::ProtoWriter.WriteInt32(15, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: pb::ProtoWriter.WriteInt32(0, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: pb::ProtoWriter.WriteInt32(1, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: pb::ProtoWriter.WriteInt32(2, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: pb::ProtoWriter.WriteInt32(3, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: pb::ProtoWriter.WriteInt32(4, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: pb::ProtoWriter.WriteInt32(5, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: pb::ProtoWriter.WriteInt32(6, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: pb::ProtoWriter.WriteInt32(7, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: pb::ProtoWriter.WriteInt32(8, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: pb::ProtoWriter.WriteInt32(9, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: pb::ProtoWriter.WriteInt32(10, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: pb::ProtoWriter.WriteInt32(11, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: pb::ProtoWriter.WriteInt32(12, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: pb::ProtoWriter.WriteInt32(13, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: pb::ProtoWriter.WriteInt32(14, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: pb::ProtoWriter.WriteInt32(15, dest); break;
           default: pb::ProtoWriter.ThrowEnumException(dest, local); break;
         }
       }
@@ -459,22 +459,22 @@ namespace com.quareno.got.protocol
             int val1 = source.ReadInt32();
             global::com.quareno.got.protocol.AllianceWarTypeEnum local = ((global::com.quareno.got.protocol.AllianceWarTypeEnum)val1);
             switch(val1) {
-              case 0: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MATCH; break;
-              case 1: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE; break;
-              case 2: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ADVANCE; break;
-              case 3: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CITY; break;
-              case 4: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_AUTUMN; break;
-              case 5: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WAR; break;
-              case 6: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHAMPION; break;
-              case 7: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KINGDOM_WAR; break;
-              case 8: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EXPEDITION; break;
-              case 9: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE_WAR; break;
-              case 10: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMEL_KILL; break;
-              case 11: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ARREND_WAR; break;
-              case 12: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DEATH; break;
-              case 13: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRIP; break;
-              case 14: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MONSTER; break;
-              case 15: local = com.quareno.got.protocol.AllianceWarTypeEnum.OLD_CROSS_NO_ABBR_KINGDOM_ROB_TYPE5; break;
+              case 0: local = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: local = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: local = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: local = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: local = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: local = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: local = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: local = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: local = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: local = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: local = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: local = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: local = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: local = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: local = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: local = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               // Wire values outside 0 to 15 fail here, as in the other warType readers.
               default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), val1); break;
             }
@@ -504,22 +504,22 @@ namespace com.quareno.got.protocol
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         switch(local)
         {
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MATCH: pb::ProtoWriter.WriteInt32(0, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE: pb::ProtoWriter.WriteInt32(1, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ADVANCE: pb::ProtoWriter.WriteInt32(2, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CITY: pb::ProtoWriter.WriteInt32(3, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_AUTUMN: pb::ProtoWriter.WriteInt32(4, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WAR: pb::ProtoWriter.WriteInt32(5, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHAMPION: pb::ProtoWriter.WriteInt32(6, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KINGDOM_WAR: pb::ProtoWriter.WriteInt32(7, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EXPEDITION: pb::ProtoWriter.WriteInt32(8, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE_WAR: pb::ProtoWriter.WriteInt32(9, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMEL_KILL: pb::ProtoWriter.WriteInt32(10, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ARREND_WAR: pb::ProtoWriter.WriteInt32(11, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DEATH: pb::ProtoWriter.WriteInt32(12, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRIP: pb::ProtoWriter.WriteInt32(13, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MONSTER: pb::ProtoWriter.WriteInt32(14, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.OLD_CROSS_NO_ABBR_KINGDOM_ROB_TYPE5: pb::ProtoWriter.WriteInt32(15, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: pb::ProtoWriter.WriteInt32(0, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: pb::ProtoWriter.WriteInt32(1, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: pb::ProtoWriter.WriteInt32(2, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: pb::ProtoWriter.WriteInt32(3, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: pb::ProtoWriter.WriteInt32(4, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: pb::ProtoWriter.WriteInt32(5, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: pb::ProtoWriter.WriteInt32(6, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: pb::ProtoWriter.WriteInt32(7, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: pb::ProtoWriter.WriteInt32(8, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: pb::ProtoWriter.WriteInt32(9, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: pb::ProtoWriter.WriteInt32(10, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: pb::ProtoWriter.WriteInt32(11, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: pb::ProtoWriter.WriteInt32(12, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: pb::ProtoWriter.WriteInt32(13, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: pb::ProtoWriter.WriteInt32(14, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: pb::ProtoWriter.WriteInt32(15, dest); break;
           default: pb::ProtoWriter.ThrowEnumException(dest, local); break;
         }
       }

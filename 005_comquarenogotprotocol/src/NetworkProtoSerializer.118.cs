@@ -170,19 +170,19 @@ namespace com.quareno.got.protocol {
       // writing an unknown number.
       switch (level)
       {
-      case global::com.quareno.got.protocol.BurningCrusadeLevel.BCL_lv1:
+      case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-      case global::com.quareno.got.protocol.BurningCrusadeLevel.BCL_lv2:
+      case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_NORMAL:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-      case global::com.quareno.got.protocol.BurningCrusadeLevel.BCL_lv3:
+      case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_HARD:
         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
-      case global::com.quareno.got.protocol.BurningCrusadeLevel.BCL_lv4:
+      case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_MASTER:
         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
-      case global::com.quareno.got.protocol.BurningCrusadeLevel.BCL_lv5:
+      case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_NIGHTMARE:
         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         break;
       default:
@@ -292,46 +292,46 @@ namespace com.quareno.got.protocol {
       // mapping in the matching Read; a value outside these members throws.
       switch (shopType)
       {
-      case global::com.quareno.got.protocol.YZShopType.YZST_AllianceShop:
+      case global::com.quareno.got.protocol.YZShopType.BURNING_CRUSADE_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-      case global::com.quareno.got.protocol.YZShopType.YZST_AllianceDonate:
+      case global::com.quareno.got.protocol.YZShopType.DRAGON_EXCHANGE_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-      case global::com.quareno.got.protocol.YZShopType.YZST_RoyalShop:
+      case global::com.quareno.got.protocol.YZShopType.DRAGON_EGG_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
-      case global::com.quareno.got.protocol.YZShopType.YZST_RollPoint:
+      case global::com.quareno.got.protocol.YZShopType.DRAGON_ICE_EGG_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
-      case global::com.quareno.got.protocol.YZShopType.YZST_MedalShop:
+      case global::com.quareno.got.protocol.YZShopType.NEW_PVE_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         break;
-      case global::com.quareno.got.protocol.YZShopType.YZST_WorldShop:
+      case global::com.quareno.got.protocol.YZShopType.NEW_LIGHT_KING_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         break;
-      case global::com.quareno.got.protocol.YZShopType.YZST_TributeShop:
+      case global::com.quareno.got.protocol.YZShopType.SUPPORT_DRAGON_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         break;
-      case global::com.quareno.got.protocol.YZShopType.YZST_AncientPlaceShop:
+      case global::com.quareno.got.protocol.YZShopType.PVE_PLUS_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         break;
-      case global::com.quareno.got.protocol.YZShopType.YZST_CoralShop:
+      case global::com.quareno.got.protocol.YZShopType.SUPPORT_DRAGON_2_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         break;
-      case global::com.quareno.got.protocol.YZShopType.YZST_TombShop:
+      case global::com.quareno.got.protocol.YZShopType.ONE_YUAN_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
         break;
-      case global::com.quareno.got.protocol.YZShopType.YZST_HeadCamp:
+      case global::com.quareno.got.protocol.YZShopType.SAPPHIRE_SKIN_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
         break;
-      case global::com.quareno.got.protocol.YZShopType.YZST_MerchantShop:
+      case global::com.quareno.got.protocol.YZShopType.DRAGON_SKILL_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
         break;
-      case global::com.quareno.got.protocol.YZShopType.YZST_RuinsShop:
+      case global::com.quareno.got.protocol.YZShopType.DRAGON_SKIN_SKILL_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
         break;
-      case global::com.quareno.got.protocol.YZShopType.YZST_BurningCrusadeShop:
+      case global::com.quareno.got.protocol.YZShopType.DRAGON_DISCOUNT_SHOP:
         global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
         break;
       default:
@@ -697,15 +697,15 @@ namespace com.quareno.got.protocol {
       switch (number)
       {
       case 1:
-        return global::com.quareno.got.protocol.BurningCrusadeLevel.BCL_lv1;
+        return global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE;
       case 2:
-        return global::com.quareno.got.protocol.BurningCrusadeLevel.BCL_lv2;
+        return global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_NORMAL;
       case 3:
-        return global::com.quareno.got.protocol.BurningCrusadeLevel.BCL_lv3;
+        return global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_HARD;
       case 4:
-        return global::com.quareno.got.protocol.BurningCrusadeLevel.BCL_lv4;
+        return global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_MASTER;
       case 5:
-        return global::com.quareno.got.protocol.BurningCrusadeLevel.BCL_lv5;
+        return global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_NIGHTMARE;
       }
       reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.BurningCrusadeLevel), number);
       // ThrowEnumException throws, so this return exists only because the compiler needs a value
@@ -913,46 +913,46 @@ namespace com.quareno.got.protocol {
             switch (number)
             {
             case 1:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_AllianceShop;
+              shopType = global::com.quareno.got.protocol.YZShopType.BURNING_CRUSADE_SHOP;
               break;
             case 2:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_AllianceDonate;
+              shopType = global::com.quareno.got.protocol.YZShopType.DRAGON_EXCHANGE_SHOP;
               break;
             case 3:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_RoyalShop;
+              shopType = global::com.quareno.got.protocol.YZShopType.DRAGON_EGG_SHOP;
               break;
             case 4:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_RollPoint;
+              shopType = global::com.quareno.got.protocol.YZShopType.DRAGON_ICE_EGG_SHOP;
               break;
             case 5:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_MedalShop;
+              shopType = global::com.quareno.got.protocol.YZShopType.NEW_PVE_SHOP;
               break;
             case 6:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_WorldShop;
+              shopType = global::com.quareno.got.protocol.YZShopType.NEW_LIGHT_KING_SHOP;
               break;
             case 7:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_TributeShop;
+              shopType = global::com.quareno.got.protocol.YZShopType.SUPPORT_DRAGON_SHOP;
               break;
             case 8:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_AncientPlaceShop;
+              shopType = global::com.quareno.got.protocol.YZShopType.PVE_PLUS_SHOP;
               break;
             case 9:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_CoralShop;
+              shopType = global::com.quareno.got.protocol.YZShopType.SUPPORT_DRAGON_2_SHOP;
               break;
             case 10:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_TombShop;
+              shopType = global::com.quareno.got.protocol.YZShopType.ONE_YUAN_SHOP;
               break;
             case 11:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_HeadCamp;
+              shopType = global::com.quareno.got.protocol.YZShopType.SAPPHIRE_SKIN_SHOP;
               break;
             case 12:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_MerchantShop;
+              shopType = global::com.quareno.got.protocol.YZShopType.DRAGON_SKILL_SHOP;
               break;
             case 13:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_RuinsShop;
+              shopType = global::com.quareno.got.protocol.YZShopType.DRAGON_SKIN_SKILL_SHOP;
               break;
             case 14:
-              shopType = global::com.quareno.got.protocol.YZShopType.YZST_BurningCrusadeShop;
+              shopType = global::com.quareno.got.protocol.YZShopType.DRAGON_DISCOUNT_SHOP;
               break;
             default:
               reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.YZShopType), number);

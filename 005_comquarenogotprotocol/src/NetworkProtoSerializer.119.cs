@@ -39,7 +39,7 @@ namespace com.quareno.got.protocol
                 // SHOP_TYPE_EXPLOIT is the value left out, so it never reaches the wire in this
                 // message. A reader that sees no field 2 leaves type as the newly built object
                 // holds it.
-                if(typed != com.quareno.got.protocol.YZShopType.SHOP_TYPE_EXPLOIT)
+                if(typed != com.quareno.got.protocol.YZShopType.BURNING_CRUSADE_SHOP)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     switch(typed)
@@ -49,20 +49,20 @@ namespace com.quareno.got.protocol
                         // Changing a number in this table does change it, and each such table in
                         // this class must be changed together. SHOP_TYPE_HERO goes out as header
                         // 0x10 then 0x07.
-                        case YZShopType.SHOP_TYPE_EXPLOIT: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                        case YZShopType.SHOP_TYPE_STAMINA: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                        case YZShopType.SHOP_TYPE_SOUL: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                        case YZShopType.SHOP_TYPE_MAGIC: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                        case YZShopType.SHOP_TYPE_FRAGMENT: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                        case YZShopType.SHOP_TYPE_MASTERY: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                        case YZShopType.SHOP_TYPE_HERO: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                        case YZShopType.SHOP_TYPE_COUPONS: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-                        case YZShopType.SHOP_TYPE_RELIC: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-                        case YZShopType.SHOP_TYPE_GARDEN: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-                        case YZShopType.SHOP_TYPE_BONES: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-                        case YZShopType.SHOP_TYPE_SANCTUM: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-                        case YZShopType.SHOP_TYPE_GUILD: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-                        case YZShopType.SHOP_TYPE_HQ: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+                        case YZShopType.BURNING_CRUSADE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                        case YZShopType.DRAGON_EXCHANGE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                        case YZShopType.DRAGON_EGG_SHOP: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                        case YZShopType.DRAGON_ICE_EGG_SHOP: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                        case YZShopType.NEW_PVE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                        case YZShopType.NEW_LIGHT_KING_SHOP: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                        case YZShopType.SUPPORT_DRAGON_SHOP: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                        case YZShopType.PVE_PLUS_SHOP: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                        case YZShopType.SUPPORT_DRAGON_2_SHOP: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+                        case YZShopType.ONE_YUAN_SHOP: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+                        case YZShopType.SAPPHIRE_SKIN_SHOP: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+                        case YZShopType.DRAGON_SKILL_SHOP: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+                        case YZShopType.DRAGON_SKIN_SKILL_SHOP: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+                        case YZShopType.DRAGON_DISCOUNT_SHOP: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
                         // A value not listed, such as an integer cast to the enum, throws here
                         // instead of writing an undefined category.
                         default:
@@ -119,20 +119,20 @@ namespace com.quareno.got.protocol
                         int tmp0 = source.ReadInt32();
                         switch(tmp0)
                         {
-                            case 1: tmp4 = YZShopType.SHOP_TYPE_EXPLOIT; break;
-                            case 2: tmp4 = YZShopType.SHOP_TYPE_STAMINA; break;
-                            case 3: tmp4 = YZShopType.SHOP_TYPE_SOUL; break;
-                            case 4: tmp4 = YZShopType.SHOP_TYPE_MAGIC; break;
-                            case 5: tmp4 = YZShopType.SHOP_TYPE_FRAGMENT; break;
-                            case 6: tmp4 = YZShopType.SHOP_TYPE_MASTERY; break;
-                            case 7: tmp4 = YZShopType.SHOP_TYPE_HERO; break;
-                            case 8: tmp4 = YZShopType.SHOP_TYPE_COUPONS; break;
-                            case 9: tmp4 = YZShopType.SHOP_TYPE_RELIC; break;
-                            case 10: tmp4 = YZShopType.SHOP_TYPE_GARDEN; break;
-                            case 11: tmp4 = YZShopType.SHOP_TYPE_BONES; break;
-                            case 12: tmp4 = YZShopType.SHOP_TYPE_SANCTUM; break;
-                            case 13: tmp4 = YZShopType.SHOP_TYPE_GUILD; break;
-                            case 14: tmp4 = YZShopType.SHOP_TYPE_HQ; break;
+                            case 1: tmp4 = YZShopType.BURNING_CRUSADE_SHOP; break;
+                            case 2: tmp4 = YZShopType.DRAGON_EXCHANGE_SHOP; break;
+                            case 3: tmp4 = YZShopType.DRAGON_EGG_SHOP; break;
+                            case 4: tmp4 = YZShopType.DRAGON_ICE_EGG_SHOP; break;
+                            case 5: tmp4 = YZShopType.NEW_PVE_SHOP; break;
+                            case 6: tmp4 = YZShopType.NEW_LIGHT_KING_SHOP; break;
+                            case 7: tmp4 = YZShopType.SUPPORT_DRAGON_SHOP; break;
+                            case 8: tmp4 = YZShopType.PVE_PLUS_SHOP; break;
+                            case 9: tmp4 = YZShopType.SUPPORT_DRAGON_2_SHOP; break;
+                            case 10: tmp4 = YZShopType.ONE_YUAN_SHOP; break;
+                            case 11: tmp4 = YZShopType.SAPPHIRE_SKIN_SHOP; break;
+                            case 12: tmp4 = YZShopType.DRAGON_SKILL_SHOP; break;
+                            case 13: tmp4 = YZShopType.DRAGON_SKIN_SKILL_SHOP; break;
+                            case 14: tmp4 = YZShopType.DRAGON_DISCOUNT_SHOP; break;
                             // Numbers outside 1 to 14 throw, so an unknown category fails the
                             // whole message instead of being stored as an undefined enum value.
                             default:
@@ -179,20 +179,20 @@ namespace com.quareno.got.protocol
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 switch(val)
                 {
-                    case YZShopType.SHOP_TYPE_EXPLOIT: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                    case YZShopType.SHOP_TYPE_STAMINA: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                    case YZShopType.SHOP_TYPE_SOUL: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                    case YZShopType.SHOP_TYPE_MAGIC: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                    case YZShopType.SHOP_TYPE_FRAGMENT: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                    case YZShopType.SHOP_TYPE_MASTERY: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                    case YZShopType.SHOP_TYPE_HERO: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                    case YZShopType.SHOP_TYPE_COUPONS: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-                    case YZShopType.SHOP_TYPE_RELIC: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-                    case YZShopType.SHOP_TYPE_GARDEN: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-                    case YZShopType.SHOP_TYPE_BONES: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-                    case YZShopType.SHOP_TYPE_SANCTUM: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-                    case YZShopType.SHOP_TYPE_GUILD: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-                    case YZShopType.SHOP_TYPE_HQ: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+                    case YZShopType.BURNING_CRUSADE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case YZShopType.DRAGON_EXCHANGE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case YZShopType.DRAGON_EGG_SHOP: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case YZShopType.DRAGON_ICE_EGG_SHOP: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                    case YZShopType.NEW_PVE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                    case YZShopType.NEW_LIGHT_KING_SHOP: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                    case YZShopType.SUPPORT_DRAGON_SHOP: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                    case YZShopType.PVE_PLUS_SHOP: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                    case YZShopType.SUPPORT_DRAGON_2_SHOP: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+                    case YZShopType.ONE_YUAN_SHOP: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+                    case YZShopType.SAPPHIRE_SKIN_SHOP: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+                    case YZShopType.DRAGON_SKILL_SHOP: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+                    case YZShopType.DRAGON_SKIN_SKILL_SHOP: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+                    case YZShopType.DRAGON_DISCOUNT_SHOP: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
                         break;
@@ -227,20 +227,20 @@ namespace com.quareno.got.protocol
                         int tmp0 = source.ReadInt32();
                         switch(tmp0)
                         {
-                            case 1: tmp2 = YZShopType.SHOP_TYPE_EXPLOIT; break;
-                            case 2: tmp2 = YZShopType.SHOP_TYPE_STAMINA; break;
-                            case 3: tmp2 = YZShopType.SHOP_TYPE_SOUL; break;
-                            case 4: tmp2 = YZShopType.SHOP_TYPE_MAGIC; break;
-                            case 5: tmp2 = YZShopType.SHOP_TYPE_FRAGMENT; break;
-                            case 6: tmp2 = YZShopType.SHOP_TYPE_MASTERY; break;
-                            case 7: tmp2 = YZShopType.SHOP_TYPE_HERO; break;
-                            case 8: tmp2 = YZShopType.SHOP_TYPE_COUPONS; break;
-                            case 9: tmp2 = YZShopType.SHOP_TYPE_RELIC; break;
-                            case 10: tmp2 = YZShopType.SHOP_TYPE_GARDEN; break;
-                            case 11: tmp2 = YZShopType.SHOP_TYPE_BONES; break;
-                            case 12: tmp2 = YZShopType.SHOP_TYPE_SANCTUM; break;
-                            case 13: tmp2 = YZShopType.SHOP_TYPE_GUILD; break;
-                            case 14: tmp2 = YZShopType.SHOP_TYPE_HQ; break;
+                            case 1: tmp2 = YZShopType.BURNING_CRUSADE_SHOP; break;
+                            case 2: tmp2 = YZShopType.DRAGON_EXCHANGE_SHOP; break;
+                            case 3: tmp2 = YZShopType.DRAGON_EGG_SHOP; break;
+                            case 4: tmp2 = YZShopType.DRAGON_ICE_EGG_SHOP; break;
+                            case 5: tmp2 = YZShopType.NEW_PVE_SHOP; break;
+                            case 6: tmp2 = YZShopType.NEW_LIGHT_KING_SHOP; break;
+                            case 7: tmp2 = YZShopType.SUPPORT_DRAGON_SHOP; break;
+                            case 8: tmp2 = YZShopType.PVE_PLUS_SHOP; break;
+                            case 9: tmp2 = YZShopType.SUPPORT_DRAGON_2_SHOP; break;
+                            case 10: tmp2 = YZShopType.ONE_YUAN_SHOP; break;
+                            case 11: tmp2 = YZShopType.SAPPHIRE_SKIN_SHOP; break;
+                            case 12: tmp2 = YZShopType.DRAGON_SKILL_SHOP; break;
+                            case 13: tmp2 = YZShopType.DRAGON_SKIN_SKILL_SHOP; break;
+                            case 14: tmp2 = YZShopType.DRAGON_DISCOUNT_SHOP; break;
                             default:
                                 source.ThrowEnumException(typeof(YZShopType), tmp0);
                                 break;
@@ -280,25 +280,25 @@ namespace com.quareno.got.protocol
             }
             {
                 com.quareno.got.protocol.YZShopType typed = obj.type;
-                if(typed != com.quareno.got.protocol.YZShopType.SHOP_TYPE_EXPLOIT)
+                if(typed != com.quareno.got.protocol.YZShopType.BURNING_CRUSADE_SHOP)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     switch(typed)
                     {
-                        case YZShopType.SHOP_TYPE_EXPLOIT: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                        case YZShopType.SHOP_TYPE_STAMINA: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                        case YZShopType.SHOP_TYPE_SOUL: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                        case YZShopType.SHOP_TYPE_MAGIC: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                        case YZShopType.SHOP_TYPE_FRAGMENT: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                        case YZShopType.SHOP_TYPE_MASTERY: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                        case YZShopType.SHOP_TYPE_HERO: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                        case YZShopType.SHOP_TYPE_COUPONS: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-                        case YZShopType.SHOP_TYPE_RELIC: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-                        case YZShopType.SHOP_TYPE_GARDEN: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-                        case YZShopType.SHOP_TYPE_BONES: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-                        case YZShopType.SHOP_TYPE_SANCTUM: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-                        case YZShopType.SHOP_TYPE_GUILD: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-                        case YZShopType.SHOP_TYPE_HQ: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+                        case YZShopType.BURNING_CRUSADE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                        case YZShopType.DRAGON_EXCHANGE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                        case YZShopType.DRAGON_EGG_SHOP: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                        case YZShopType.DRAGON_ICE_EGG_SHOP: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                        case YZShopType.NEW_PVE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                        case YZShopType.NEW_LIGHT_KING_SHOP: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                        case YZShopType.SUPPORT_DRAGON_SHOP: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                        case YZShopType.PVE_PLUS_SHOP: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                        case YZShopType.SUPPORT_DRAGON_2_SHOP: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+                        case YZShopType.ONE_YUAN_SHOP: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+                        case YZShopType.SAPPHIRE_SKIN_SHOP: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+                        case YZShopType.DRAGON_SKILL_SHOP: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+                        case YZShopType.DRAGON_SKIN_SKILL_SHOP: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+                        case YZShopType.DRAGON_DISCOUNT_SHOP: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
                         default:
                             ProtoBuf.ProtoWriter.ThrowEnumException(dest, typed);
                             break;
@@ -334,20 +334,20 @@ namespace com.quareno.got.protocol
                         int tmp0 = source.ReadInt32();
                         switch(tmp0)
                         {
-                            case 1: tmp2 = YZShopType.SHOP_TYPE_EXPLOIT; break;
-                            case 2: tmp2 = YZShopType.SHOP_TYPE_STAMINA; break;
-                            case 3: tmp2 = YZShopType.SHOP_TYPE_SOUL; break;
-                            case 4: tmp2 = YZShopType.SHOP_TYPE_MAGIC; break;
-                            case 5: tmp2 = YZShopType.SHOP_TYPE_FRAGMENT; break;
-                            case 6: tmp2 = YZShopType.SHOP_TYPE_MASTERY; break;
-                            case 7: tmp2 = YZShopType.SHOP_TYPE_HERO; break;
-                            case 8: tmp2 = YZShopType.SHOP_TYPE_COUPONS; break;
-                            case 9: tmp2 = YZShopType.SHOP_TYPE_RELIC; break;
-                            case 10: tmp2 = YZShopType.SHOP_TYPE_GARDEN; break;
-                            case 11: tmp2 = YZShopType.SHOP_TYPE_BONES; break;
-                            case 12: tmp2 = YZShopType.SHOP_TYPE_SANCTUM; break;
-                            case 13: tmp2 = YZShopType.SHOP_TYPE_GUILD; break;
-                            case 14: tmp2 = YZShopType.SHOP_TYPE_HQ; break;
+                            case 1: tmp2 = YZShopType.BURNING_CRUSADE_SHOP; break;
+                            case 2: tmp2 = YZShopType.DRAGON_EXCHANGE_SHOP; break;
+                            case 3: tmp2 = YZShopType.DRAGON_EGG_SHOP; break;
+                            case 4: tmp2 = YZShopType.DRAGON_ICE_EGG_SHOP; break;
+                            case 5: tmp2 = YZShopType.NEW_PVE_SHOP; break;
+                            case 6: tmp2 = YZShopType.NEW_LIGHT_KING_SHOP; break;
+                            case 7: tmp2 = YZShopType.SUPPORT_DRAGON_SHOP; break;
+                            case 8: tmp2 = YZShopType.PVE_PLUS_SHOP; break;
+                            case 9: tmp2 = YZShopType.SUPPORT_DRAGON_2_SHOP; break;
+                            case 10: tmp2 = YZShopType.ONE_YUAN_SHOP; break;
+                            case 11: tmp2 = YZShopType.SAPPHIRE_SKIN_SHOP; break;
+                            case 12: tmp2 = YZShopType.DRAGON_SKILL_SHOP; break;
+                            case 13: tmp2 = YZShopType.DRAGON_SKIN_SKILL_SHOP; break;
+                            case 14: tmp2 = YZShopType.DRAGON_DISCOUNT_SHOP; break;
                             default:
                                 source.ThrowEnumException(typeof(YZShopType), tmp0);
                                 break;
@@ -396,25 +396,25 @@ namespace com.quareno.got.protocol
             }
             {
                 com.quareno.got.protocol.YZShopType typed = obj.type;
-                if(typed != com.quareno.got.protocol.YZShopType.SHOP_TYPE_EXPLOIT)
+                if(typed != com.quareno.got.protocol.YZShopType.BURNING_CRUSADE_SHOP)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     switch(typed)
                     {
-                        case YZShopType.SHOP_TYPE_EXPLOIT: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                        case YZShopType.SHOP_TYPE_STAMINA: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                        case YZShopType.SHOP_TYPE_SOUL: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                        case YZShopType.SHOP_TYPE_MAGIC: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                        case YZShopType.SHOP_TYPE_FRAGMENT: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                        case YZShopType.SHOP_TYPE_MASTERY: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                        case YZShopType.SHOP_TYPE_HERO: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                        case YZShopType.SHOP_TYPE_COUPONS: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-                        case YZShopType.SHOP_TYPE_RELIC: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-                        case YZShopType.SHOP_TYPE_GARDEN: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-                        case YZShopType.SHOP_TYPE_BONES: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-                        case YZShopType.SHOP_TYPE_SANCTUM: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-                        case YZShopType.SHOP_TYPE_GUILD: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-                        case YZShopType.SHOP_TYPE_HQ: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+                        case YZShopType.BURNING_CRUSADE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                        case YZShopType.DRAGON_EXCHANGE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                        case YZShopType.DRAGON_EGG_SHOP: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                        case YZShopType.DRAGON_ICE_EGG_SHOP: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                        case YZShopType.NEW_PVE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                        case YZShopType.NEW_LIGHT_KING_SHOP: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                        case YZShopType.SUPPORT_DRAGON_SHOP: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                        case YZShopType.PVE_PLUS_SHOP: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                        case YZShopType.SUPPORT_DRAGON_2_SHOP: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+                        case YZShopType.ONE_YUAN_SHOP: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+                        case YZShopType.SAPPHIRE_SKIN_SHOP: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+                        case YZShopType.DRAGON_SKILL_SHOP: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+                        case YZShopType.DRAGON_SKIN_SKILL_SHOP: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+                        case YZShopType.DRAGON_DISCOUNT_SHOP: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
                         default:
                             ProtoBuf.ProtoWriter.ThrowEnumException(dest, typed);
                             break;
@@ -462,20 +462,20 @@ namespace com.quareno.got.protocol
                         int tmp0 = source.ReadInt32();
                         switch(tmp0)
                         {
-                            case 1: tmp4 = YZShopType.SHOP_TYPE_EXPLOIT; break;
-                            case 2: tmp4 = YZShopType.SHOP_TYPE_STAMINA; break;
-                            case 3: tmp4 = YZShopType.SHOP_TYPE_SOUL; break;
-                            case 4: tmp4 = YZShopType.SHOP_TYPE_MAGIC; break;
-                            case 5: tmp4 = YZShopType.SHOP_TYPE_FRAGMENT; break;
-                            case 6: tmp4 = YZShopType.SHOP_TYPE_MASTERY; break;
-                            case 7: tmp4 = YZShopType.SHOP_TYPE_HERO; break;
-                            case 8: tmp4 = YZShopType.SHOP_TYPE_COUPONS; break;
-                            case 9: tmp4 = YZShopType.SHOP_TYPE_RELIC; break;
-                            case 10: tmp4 = YZShopType.SHOP_TYPE_GARDEN; break;
-                            case 11: tmp4 = YZShopType.SHOP_TYPE_BONES; break;
-                            case 12: tmp4 = YZShopType.SHOP_TYPE_SANCTUM; break;
-                            case 13: tmp4 = YZShopType.SHOP_TYPE_GUILD; break;
-                            case 14: tmp4 = YZShopType.SHOP_TYPE_HQ; break;
+                            case 1: tmp4 = YZShopType.BURNING_CRUSADE_SHOP; break;
+                            case 2: tmp4 = YZShopType.DRAGON_EXCHANGE_SHOP; break;
+                            case 3: tmp4 = YZShopType.DRAGON_EGG_SHOP; break;
+                            case 4: tmp4 = YZShopType.DRAGON_ICE_EGG_SHOP; break;
+                            case 5: tmp4 = YZShopType.NEW_PVE_SHOP; break;
+                            case 6: tmp4 = YZShopType.NEW_LIGHT_KING_SHOP; break;
+                            case 7: tmp4 = YZShopType.SUPPORT_DRAGON_SHOP; break;
+                            case 8: tmp4 = YZShopType.PVE_PLUS_SHOP; break;
+                            case 9: tmp4 = YZShopType.SUPPORT_DRAGON_2_SHOP; break;
+                            case 10: tmp4 = YZShopType.ONE_YUAN_SHOP; break;
+                            case 11: tmp4 = YZShopType.SAPPHIRE_SKIN_SHOP; break;
+                            case 12: tmp4 = YZShopType.DRAGON_SKILL_SHOP; break;
+                            case 13: tmp4 = YZShopType.DRAGON_SKIN_SKILL_SHOP; break;
+                            case 14: tmp4 = YZShopType.DRAGON_DISCOUNT_SHOP; break;
                             default:
                                 source.ThrowEnumException(typeof(YZShopType), tmp0);
                                 break;
@@ -566,20 +566,20 @@ namespace com.quareno.got.protocol
                         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                         switch(item)
                         {
-                            case YZShopType.SHOP_TYPE_EXPLOIT: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                            case YZShopType.SHOP_TYPE_STAMINA: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                            case YZShopType.SHOP_TYPE_SOUL: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                            case YZShopType.SHOP_TYPE_MAGIC: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                            case YZShopType.SHOP_TYPE_FRAGMENT: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                            case YZShopType.SHOP_TYPE_MASTERY: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                            case YZShopType.SHOP_TYPE_HERO: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                            case YZShopType.SHOP_TYPE_COUPONS: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-                            case YZShopType.SHOP_TYPE_RELIC: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-                            case YZShopType.SHOP_TYPE_GARDEN: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-                            case YZShopType.SHOP_TYPE_BONES: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-                            case YZShopType.SHOP_TYPE_SANCTUM: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-                            case YZShopType.SHOP_TYPE_GUILD: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-                            case YZShopType.SHOP_TYPE_HQ: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+                            case YZShopType.BURNING_CRUSADE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                            case YZShopType.DRAGON_EXCHANGE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                            case YZShopType.DRAGON_EGG_SHOP: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                            case YZShopType.DRAGON_ICE_EGG_SHOP: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                            case YZShopType.NEW_PVE_SHOP: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                            case YZShopType.NEW_LIGHT_KING_SHOP: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                            case YZShopType.SUPPORT_DRAGON_SHOP: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                            case YZShopType.PVE_PLUS_SHOP: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                            case YZShopType.SUPPORT_DRAGON_2_SHOP: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+                            case YZShopType.ONE_YUAN_SHOP: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+                            case YZShopType.SAPPHIRE_SKIN_SHOP: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+                            case YZShopType.DRAGON_SKILL_SHOP: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+                            case YZShopType.DRAGON_SKIN_SKILL_SHOP: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+                            case YZShopType.DRAGON_DISCOUNT_SHOP: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
                             default:
                                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, item);
                                 break;

@@ -287,13 +287,13 @@ namespace com.quareno.got.protocol
 			// sent with an unrecognised gift.
 			switch (baseGift)
 			{
-			case BaseGift.BASE_GIFT_COMMANDER:
+			case BaseGift.BUILDING_QUEUE_LIMIT_TIME:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case BaseGift.BASE_GIFT_FALCON:
+			case BaseGift.BUILDING_QUEUE_FOREVER:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case BaseGift.BASE_GIFT_SUMMONING:
+			case BaseGift.BUILDING_QUEUE_ONE_DAY:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -342,17 +342,17 @@ namespace com.quareno.got.protocol
 							}
 							else
 							{
-								baseGift = BaseGift.BASE_GIFT_SUMMONING;
+								baseGift = BaseGift.BUILDING_QUEUE_ONE_DAY;
 							}
 						}
 						else
 						{
-							baseGift = BaseGift.BASE_GIFT_FALCON;
+							baseGift = BaseGift.BUILDING_QUEUE_FOREVER;
 						}
 					}
 					else
 					{
-						baseGift = BaseGift.BASE_GIFT_COMMANDER;
+						baseGift = BaseGift.BUILDING_QUEUE_LIMIT_TIME;
 					}
 					// Runs only after one of the three recognised values has been decoded. A
 					// repeated field 1 overwrites the gift with the later value.
@@ -379,13 +379,13 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (baseGift)
 			{
-			case BaseGift.BASE_GIFT_COMMANDER:
+			case BaseGift.BUILDING_QUEUE_LIMIT_TIME:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case BaseGift.BASE_GIFT_FALCON:
+			case BaseGift.BUILDING_QUEUE_FOREVER:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case BaseGift.BASE_GIFT_SUMMONING:
+			case BaseGift.BUILDING_QUEUE_ONE_DAY:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -429,17 +429,17 @@ namespace com.quareno.got.protocol
 							}
 							else
 							{
-								baseGift = BaseGift.BASE_GIFT_SUMMONING;
+								baseGift = BaseGift.BUILDING_QUEUE_ONE_DAY;
 							}
 						}
 						else
 						{
-							baseGift = BaseGift.BASE_GIFT_FALCON;
+							baseGift = BaseGift.BUILDING_QUEUE_FOREVER;
 						}
 					}
 					else
 					{
-						baseGift = BaseGift.BASE_GIFT_COMMANDER;
+						baseGift = BaseGift.BUILDING_QUEUE_LIMIT_TIME;
 					}
 					message.gift = baseGift;
 				}

@@ -27,161 +27,161 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (iceFestivalActivityGroup)
             {
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DIG_ICE3:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DIG_ICE2:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_MYSTERYSHOP:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_BIND_MERIDIAN:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ICECROWN:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_YINGSHEJUBAO:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ROYALSHOP:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_CAPTUREASSETS:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_OLDMAN_SELLGIFT:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FRIEND_INTIMACY:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1:
                 ProtoWriter.WriteInt32(10, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_EVOLUTION:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2:
                 ProtoWriter.WriteInt32(11, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_VIP_DESALT:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3:
                 ProtoWriter.WriteInt32(12, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ICE_DIY:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TALENTBOARD:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_EQUIPCARD_ALTAR:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_EQUIPMENT_CARD:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_STRONG_TRAINING:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3:
                 ProtoWriter.WriteInt32(17, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TELEGRAM:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4:
                 ProtoWriter.WriteInt32(18, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TreasurySales:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5:
                 ProtoWriter.WriteInt32(19, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TESTIMONIAL:
+            case IceFestivalActivityGroup.ICE_DRAGON_KW:
                 ProtoWriter.WriteInt32(20, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_WEAPON_MAGIC:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6:
                 ProtoWriter.WriteInt32(21, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_PROMISEPRIZE_SUMMEROUTING:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7:
                 ProtoWriter.WriteInt32(22, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_LANDING_GIFT_DEPOSIT:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY:
                 ProtoWriter.WriteInt32(23, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_GIFT_PACK:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY:
                 ProtoWriter.WriteInt32(24, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FULLDISCOUNT:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11:
                 ProtoWriter.WriteInt32(25, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TREASURE_EXCHANGE:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12:
                 ProtoWriter.WriteInt32(26, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FRIEND_BUY:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13:
                 ProtoWriter.WriteInt32(27, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FAM:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14:
                 ProtoWriter.WriteInt32(28, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_LVLUPEXPRESS:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15:
                 ProtoWriter.WriteInt32(29, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_WHOLE_NEW_GIFT_PACK:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8:
                 ProtoWriter.WriteInt32(30, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SINGLE_WHOLE_NEW_GIFT_PACK:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY:
                 ProtoWriter.WriteInt32(31, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ADVANCED_WHOLE_NEW_GIFT_PACK:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10:
                 ProtoWriter.WriteInt32(32, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ROI:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY:
                 ProtoWriter.WriteInt32(33, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SOURCE_ROLL:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1:
                 ProtoWriter.WriteInt32(34, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_RECHARGE_REBATES:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2:
                 ProtoWriter.WriteInt32(35, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ONE_KEY_BIND_MERIDIAN:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3:
                 ProtoWriter.WriteInt32(36, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FRGS:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4:
                 ProtoWriter.WriteInt32(37, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_COMMONRIPE:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY:
                 ProtoWriter.WriteInt32(38, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_GIFT_PACK_SELF_CHOICE:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5:
                 ProtoWriter.WriteInt32(39, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SELF_CHOICE:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6:
                 ProtoWriter.WriteInt32(40, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HERO_ADVANCED:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7:
                 ProtoWriter.WriteInt32(41, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_GIFT_PACK_RAFFLE:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8:
                 ProtoWriter.WriteInt32(42, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_MY_DUEL:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9:
                 ProtoWriter.WriteInt32(43, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HS_BUY_GIFT:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY:
                 // Wire number 1000 sits between 43 and 44 in this switch, so case order is not
                 // numeric order and the next free number cannot be found by counting cases. The
                 // same member-to-number pairs must match in all four tables in this file, or a
                 // value written by one side throws when read by the other.
                 ProtoWriter.WriteInt32(1000, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HERO_STAR:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10:
                 ProtoWriter.WriteInt32(44, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SUB:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE:
                 ProtoWriter.WriteInt32(45, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HORSE:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16:
                 ProtoWriter.WriteInt32(46, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_CONGRATULATION:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17:
                 ProtoWriter.WriteInt32(47, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ADDITIONAL_EXP:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18:
                 ProtoWriter.WriteInt32(48, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DREAM_RECRUITMENT:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19:
                 ProtoWriter.WriteInt32(49, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DEER_SALE:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20:
                 ProtoWriter.WriteInt32(50, writer);
                 break;
             default:
@@ -233,157 +233,157 @@ namespace com.quareno.got.protocol
                     switch (rawGroup)
                     {
                     case 1:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DIG_ICE3;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE;
                         break;
                     case 2:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DIG_ICE2;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY;
                         break;
                     case 3:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_MYSTERYSHOP;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER;
                         break;
                     case 4:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_BIND_MERIDIAN;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER;
                         break;
                     case 5:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ICECROWN;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN;
                         break;
                     case 6:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_YINGSHEJUBAO;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER;
                         break;
                     case 7:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ROYALSHOP;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE;
                         break;
                     case 8:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_CAPTUREASSETS;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY;
                         break;
                     case 9:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_OLDMAN_SELLGIFT;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE;
                         break;
                     case 10:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FRIEND_INTIMACY;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1;
                         break;
                     case 11:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_EVOLUTION;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2;
                         break;
                     case 12:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_VIP_DESALT;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3;
                         break;
                     case 13:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ICE_DIY;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4;
                         break;
                     case 14:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TALENTBOARD;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5;
                         break;
                     case 15:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_EQUIPCARD_ALTAR;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6;
                         break;
                     case 16:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_EQUIPMENT_CARD;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2;
                         break;
                     case 17:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_STRONG_TRAINING;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3;
                         break;
                     case 18:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TELEGRAM;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4;
                         break;
                     case 19:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TreasurySales;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5;
                         break;
                     case 20:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TESTIMONIAL;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_DRAGON_KW;
                         break;
                     case 21:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_WEAPON_MAGIC;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6;
                         break;
                     case 22:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_PROMISEPRIZE_SUMMEROUTING;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7;
                         break;
                     case 23:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_LANDING_GIFT_DEPOSIT;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY;
                         break;
                     case 24:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_GIFT_PACK;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY;
                         break;
                     case 25:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FULLDISCOUNT;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11;
                         break;
                     case 26:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TREASURE_EXCHANGE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12;
                         break;
                     case 27:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FRIEND_BUY;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13;
                         break;
                     case 28:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FAM;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14;
                         break;
                     case 29:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_LVLUPEXPRESS;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15;
                         break;
                     case 30:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_WHOLE_NEW_GIFT_PACK;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8;
                         break;
                     case 31:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SINGLE_WHOLE_NEW_GIFT_PACK;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY;
                         break;
                     case 32:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ADVANCED_WHOLE_NEW_GIFT_PACK;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10;
                         break;
                     case 33:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ROI;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY;
                         break;
                     case 34:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SOURCE_ROLL;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1;
                         break;
                     case 35:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_RECHARGE_REBATES;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2;
                         break;
                     case 36:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ONE_KEY_BIND_MERIDIAN;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3;
                         break;
                     case 37:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FRGS;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4;
                         break;
                     case 38:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_COMMONRIPE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY;
                         break;
                     case 39:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_GIFT_PACK_SELF_CHOICE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5;
                         break;
                     case 40:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SELF_CHOICE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6;
                         break;
                     case 41:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HERO_ADVANCED;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7;
                         break;
                     case 42:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_GIFT_PACK_RAFFLE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8;
                         break;
                     case 43:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_MY_DUEL;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9;
                         break;
                     case 1000:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HS_BUY_GIFT;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY;
                         break;
                     case 44:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HERO_STAR;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10;
                         break;
                     case 45:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SUB;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE;
                         break;
                     case 46:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HORSE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16;
                         break;
                     case 47:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_CONGRATULATION;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17;
                         break;
                     case 48:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ADDITIONAL_EXP;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18;
                         break;
                     case 49:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DREAM_RECRUITMENT;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19;
                         break;
                     case 50:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DEER_SALE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20;
                         break;
                     default:
                         // A group number not in the table fails the whole read here. It is not
@@ -449,159 +449,159 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (iceFestivalActivityGroup)
             {
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DIG_ICE3:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DIG_ICE2:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_MYSTERYSHOP:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_BIND_MERIDIAN:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ICECROWN:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_YINGSHEJUBAO:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ROYALSHOP:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_CAPTUREASSETS:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_OLDMAN_SELLGIFT:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FRIEND_INTIMACY:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1:
                 ProtoWriter.WriteInt32(10, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_EVOLUTION:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2:
                 ProtoWriter.WriteInt32(11, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_VIP_DESALT:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3:
                 ProtoWriter.WriteInt32(12, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ICE_DIY:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TALENTBOARD:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_EQUIPCARD_ALTAR:
+            case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_EQUIPMENT_CARD:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_STRONG_TRAINING:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3:
                 ProtoWriter.WriteInt32(17, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TELEGRAM:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4:
                 ProtoWriter.WriteInt32(18, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TreasurySales:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5:
                 ProtoWriter.WriteInt32(19, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TESTIMONIAL:
+            case IceFestivalActivityGroup.ICE_DRAGON_KW:
                 ProtoWriter.WriteInt32(20, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_WEAPON_MAGIC:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6:
                 ProtoWriter.WriteInt32(21, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_PROMISEPRIZE_SUMMEROUTING:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7:
                 ProtoWriter.WriteInt32(22, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_LANDING_GIFT_DEPOSIT:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY:
                 ProtoWriter.WriteInt32(23, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_GIFT_PACK:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY:
                 ProtoWriter.WriteInt32(24, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FULLDISCOUNT:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11:
                 ProtoWriter.WriteInt32(25, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TREASURE_EXCHANGE:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12:
                 ProtoWriter.WriteInt32(26, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FRIEND_BUY:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13:
                 ProtoWriter.WriteInt32(27, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FAM:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14:
                 ProtoWriter.WriteInt32(28, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_LVLUPEXPRESS:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15:
                 ProtoWriter.WriteInt32(29, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_WHOLE_NEW_GIFT_PACK:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8:
                 ProtoWriter.WriteInt32(30, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SINGLE_WHOLE_NEW_GIFT_PACK:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY:
                 ProtoWriter.WriteInt32(31, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ADVANCED_WHOLE_NEW_GIFT_PACK:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10:
                 ProtoWriter.WriteInt32(32, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ROI:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY:
                 ProtoWriter.WriteInt32(33, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SOURCE_ROLL:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1:
                 ProtoWriter.WriteInt32(34, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_RECHARGE_REBATES:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2:
                 ProtoWriter.WriteInt32(35, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ONE_KEY_BIND_MERIDIAN:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3:
                 ProtoWriter.WriteInt32(36, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FRGS:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4:
                 ProtoWriter.WriteInt32(37, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_COMMONRIPE:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY:
                 ProtoWriter.WriteInt32(38, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_GIFT_PACK_SELF_CHOICE:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5:
                 ProtoWriter.WriteInt32(39, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SELF_CHOICE:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6:
                 ProtoWriter.WriteInt32(40, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HERO_ADVANCED:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7:
                 ProtoWriter.WriteInt32(41, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_GIFT_PACK_RAFFLE:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8:
                 ProtoWriter.WriteInt32(42, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_MY_DUEL:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9:
                 ProtoWriter.WriteInt32(43, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HS_BUY_GIFT:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY:
                 // Same out-of-sequence 1000 pairing as the request tables. All four tables must
                 // stay identical.
                 ProtoWriter.WriteInt32(1000, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HERO_STAR:
+            case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10:
                 ProtoWriter.WriteInt32(44, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SUB:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE:
                 ProtoWriter.WriteInt32(45, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HORSE:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16:
                 ProtoWriter.WriteInt32(46, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_CONGRATULATION:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17:
                 ProtoWriter.WriteInt32(47, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ADDITIONAL_EXP:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18:
                 ProtoWriter.WriteInt32(48, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DREAM_RECRUITMENT:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19:
                 ProtoWriter.WriteInt32(49, writer);
                 break;
-            case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DEER_SALE:
+            case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20:
                 ProtoWriter.WriteInt32(50, writer);
                 break;
             default:
@@ -654,159 +654,159 @@ namespace com.quareno.got.protocol
                     switch (rawGroup)
                     {
                     case 1:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DIG_ICE3;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE;
                         break;
                     case 2:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DIG_ICE2;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY;
                         break;
                     case 3:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_MYSTERYSHOP;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER;
                         break;
                     case 4:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_BIND_MERIDIAN;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER;
                         break;
                     case 5:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ICECROWN;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN;
                         break;
                     case 6:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_YINGSHEJUBAO;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER;
                         break;
                     case 7:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ROYALSHOP;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE;
                         break;
                     case 8:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_CAPTUREASSETS;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY;
                         break;
                     case 9:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_OLDMAN_SELLGIFT;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE;
                         break;
                     case 10:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FRIEND_INTIMACY;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1;
                         break;
                     case 11:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_EVOLUTION;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2;
                         break;
                     case 12:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_VIP_DESALT;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3;
                         break;
                     case 13:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ICE_DIY;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4;
                         break;
                     case 14:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TALENTBOARD;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5;
                         break;
                     case 15:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_EQUIPCARD_ALTAR;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6;
                         break;
                     case 16:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_EQUIPMENT_CARD;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2;
                         break;
                     case 17:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_STRONG_TRAINING;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3;
                         break;
                     case 18:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TELEGRAM;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4;
                         break;
                     case 19:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TreasurySales;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5;
                         break;
                     case 20:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TESTIMONIAL;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_DRAGON_KW;
                         break;
                     case 21:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_WEAPON_MAGIC;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6;
                         break;
                     case 22:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_PROMISEPRIZE_SUMMEROUTING;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7;
                         break;
                     case 23:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_LANDING_GIFT_DEPOSIT;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY;
                         break;
                     case 24:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_GIFT_PACK;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY;
                         break;
                     case 25:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FULLDISCOUNT;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11;
                         break;
                     case 26:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_TREASURE_EXCHANGE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12;
                         break;
                     case 27:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FRIEND_BUY;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13;
                         break;
                     case 28:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FAM;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14;
                         break;
                     case 29:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_LVLUPEXPRESS;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15;
                         break;
                     case 30:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_WHOLE_NEW_GIFT_PACK;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8;
                         break;
                     case 31:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SINGLE_WHOLE_NEW_GIFT_PACK;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY;
                         break;
                     case 32:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ADVANCED_WHOLE_NEW_GIFT_PACK;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10;
                         break;
                     case 33:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ROI;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY;
                         break;
                     case 34:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SOURCE_ROLL;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1;
                         break;
                     case 35:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_RECHARGE_REBATES;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2;
                         break;
                     case 36:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ONE_KEY_BIND_MERIDIAN;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3;
                         break;
                     case 37:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_FRGS;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4;
                         break;
                     case 38:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_COMMONRIPE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY;
                         break;
                     case 39:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_GIFT_PACK_SELF_CHOICE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5;
                         break;
                     case 40:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SELF_CHOICE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6;
                         break;
                     case 41:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HERO_ADVANCED;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7;
                         break;
                     case 42:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_GIFT_PACK_RAFFLE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8;
                         break;
                     case 43:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_MY_DUEL;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9;
                         break;
                     // Mirror of the 1000 pairing in the writer. Changing it on one side only
                     // breaks round trips.
                     case 1000:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HS_BUY_GIFT;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY;
                         break;
                     case 44:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HERO_STAR;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10;
                         break;
                     case 45:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_SUB;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE;
                         break;
                     case 46:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_HORSE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16;
                         break;
                     case 47:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_CONGRATULATION;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17;
                         break;
                     case 48:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_ADDITIONAL_EXP;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18;
                         break;
                     case 49:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DREAM_RECRUITMENT;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19;
                         break;
                     case 50:
-                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DEER_SALE;
+                        iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20;
                         break;
                     default:
                         // An unlisted group number aborts the read instead of being preserved like

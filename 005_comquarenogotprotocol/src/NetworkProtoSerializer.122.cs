@@ -194,13 +194,13 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 			switch (trackType)
 			{
-			case DrownedGodTrackType.DrownedGodTrackNone:
+			case DrownedGodTrackType.FREETRACK:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case DrownedGodTrackType.DrownedGodTrackType2rd:
+			case DrownedGodTrackType.SMALLR:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case DrownedGodTrackType.DrownedGodTrackType3rd:
+			case DrownedGodTrackType.MIDR:
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
 			default:
@@ -244,157 +244,157 @@ namespace com.quareno.got.protocol
 					switch (groupValue)
 					{
 					case 1:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.TotemHuntingActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE;
 						break;
 					case 2:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.FlippyGameActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY;
 						break;
 					case 3:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.IceCrystalExchangeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER;
 						break;
 					case 4:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.ComeGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER;
 						break;
 					case 5:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.RechargeGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN;
 						break;
 					case 6:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.OnceGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER;
 						break;
 					case 7:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.MonthlyCardActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE;
 						break;
 					case 8:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.DiscountGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY;
 						break;
 					case 9:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.DailyRechargeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE;
 						break;
 					case 10:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.TotalRechargeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1;
 						break;
 					case 11:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.VipLevelGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2;
 						break;
 					case 12:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.AnniversaryGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3;
 						break;
 					case 13:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.NestCramGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4;
 						break;
 					case 14:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.NestCramCardActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5;
 						break;
 					case 15:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.MasterBirthdayGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6;
 						break;
 					case 16:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.MemoryDisplayActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2;
 						break;
 					case 17:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.FishingActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3;
 						break;
 					case 18:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.RingDrawActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4;
 						break;
 					case 19:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.BlessingTreeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5;
 						break;
 					case 20:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.FoundTreasureActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_DRAGON_KW;
 						break;
 					case 21:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.WorldBossPassActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6;
 						break;
 					case 22:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.ExchangeDropActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7;
 						break;
 					case 23:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.ExchangeShopActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY;
 						break;
 					case 24:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.FestivalMissionActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY;
 						break;
 					case 25:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.RankChargeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11;
 						break;
 					case 26:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.ElitePassActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12;
 						break;
 					case 27:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.PVPChargeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13;
 						break;
 					case 28:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.RedPacketChargeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14;
 						break;
 					case 29:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.BossBuyActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15;
 						break;
 					case 30:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.RouletteActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8;
 						break;
 					case 31:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.CarnivalBuyActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY;
 						break;
 					case 32:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.PatrolLevelUpActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10;
 						break;
 					case 33:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.CarnivalBlessActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY;
 						break;
 					case 34:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.AddInActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1;
 						break;
 					case 35:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.CarnivalNewBuyActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2;
 						break;
 					case 36:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.OneYuanBuyActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3;
 						break;
 					case 37:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.SuperSellBuyActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4;
 						break;
 					case 38:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.RankingListRewardActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY;
 						break;
 					case 39:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.BossKillActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5;
 						break;
 					case 40:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.IceStarActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6;
 						break;
 					case 41:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.HolidayGift12Activity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7;
 						break;
 					case 42:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.FirstRechargeDayForGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8;
 						break;
 					case 43:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.DiscountGoldActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9;
 						break;
 					case 1000:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.HuoliActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY;
 						break;
 					case 44:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.DailyRechargeUniqueActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10;
 						break;
 					case 45:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.WelfareBenefitActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE;
 						break;
 					case 46:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.WelfareTrackActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16;
 						break;
 					case 47:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.BreakFewActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17;
 						break;
 					case 48:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.WelfareRechargeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18;
 						break;
 					case 49:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.NoMercyActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19;
 						break;
 					case 50:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.ColorCardActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20;
 						break;
 					default:
 						// A number with no mapping throws instead of being stored as an unnamed
@@ -418,13 +418,13 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						drownedGodTrackType = DrownedGodTrackType.DrownedGodTrackNone;
+						drownedGodTrackType = DrownedGodTrackType.FREETRACK;
 						break;
 					case 2:
-						drownedGodTrackType = DrownedGodTrackType.DrownedGodTrackType2rd;
+						drownedGodTrackType = DrownedGodTrackType.SMALLR;
 						break;
 					case 3:
-						drownedGodTrackType = DrownedGodTrackType.DrownedGodTrackType3rd;
+						drownedGodTrackType = DrownedGodTrackType.MIDR;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(DrownedGodTrackType), num2);
@@ -633,13 +633,13 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 			switch (trackType)
 			{
-			case DrownedGodTrackType.DrownedGodTrackNone:
+			case DrownedGodTrackType.FREETRACK:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case DrownedGodTrackType.DrownedGodTrackType2rd:
+			case DrownedGodTrackType.SMALLR:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case DrownedGodTrackType.DrownedGodTrackType3rd:
+			case DrownedGodTrackType.MIDR:
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
 			default:
@@ -686,157 +686,157 @@ namespace com.quareno.got.protocol
 					switch (groupValue)
 					{
 					case 1:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.TotemHuntingActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE;
 						break;
 					case 2:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.FlippyGameActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY;
 						break;
 					case 3:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.IceCrystalExchangeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER;
 						break;
 					case 4:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.ComeGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER;
 						break;
 					case 5:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.RechargeGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN;
 						break;
 					case 6:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.OnceGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER;
 						break;
 					case 7:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.MonthlyCardActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE;
 						break;
 					case 8:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.DiscountGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY;
 						break;
 					case 9:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.DailyRechargeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE;
 						break;
 					case 10:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.TotalRechargeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1;
 						break;
 					case 11:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.VipLevelGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2;
 						break;
 					case 12:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.AnniversaryGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3;
 						break;
 					case 13:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.NestCramGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4;
 						break;
 					case 14:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.NestCramCardActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5;
 						break;
 					case 15:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.MasterBirthdayGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6;
 						break;
 					case 16:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.MemoryDisplayActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2;
 						break;
 					case 17:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.FishingActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3;
 						break;
 					case 18:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.RingDrawActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4;
 						break;
 					case 19:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.BlessingTreeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5;
 						break;
 					case 20:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.FoundTreasureActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_DRAGON_KW;
 						break;
 					case 21:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.WorldBossPassActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6;
 						break;
 					case 22:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.ExchangeDropActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7;
 						break;
 					case 23:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.ExchangeShopActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY;
 						break;
 					case 24:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.FestivalMissionActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY;
 						break;
 					case 25:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.RankChargeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11;
 						break;
 					case 26:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.ElitePassActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12;
 						break;
 					case 27:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.PVPChargeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13;
 						break;
 					case 28:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.RedPacketChargeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14;
 						break;
 					case 29:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.BossBuyActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15;
 						break;
 					case 30:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.RouletteActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8;
 						break;
 					case 31:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.CarnivalBuyActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY;
 						break;
 					case 32:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.PatrolLevelUpActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10;
 						break;
 					case 33:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.CarnivalBlessActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY;
 						break;
 					case 34:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.AddInActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1;
 						break;
 					case 35:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.CarnivalNewBuyActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2;
 						break;
 					case 36:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.OneYuanBuyActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3;
 						break;
 					case 37:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.SuperSellBuyActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4;
 						break;
 					case 38:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.RankingListRewardActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY;
 						break;
 					case 39:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.BossKillActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5;
 						break;
 					case 40:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.IceStarActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6;
 						break;
 					case 41:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.HolidayGift12Activity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7;
 						break;
 					case 42:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.FirstRechargeDayForGiftActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8;
 						break;
 					case 43:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.DiscountGoldActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9;
 						break;
 					case 1000:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.HuoliActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY;
 						break;
 					case 44:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.DailyRechargeUniqueActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10;
 						break;
 					case 45:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.WelfareBenefitActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE;
 						break;
 					case 46:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.WelfareTrackActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16;
 						break;
 					case 47:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.BreakFewActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17;
 						break;
 					case 48:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.WelfareRechargeActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18;
 						break;
 					case 49:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.NoMercyActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19;
 						break;
 					case 50:
-						iceFestivalActivityGroup = IceFestivalActivityGroup.ColorCardActivity;
+						iceFestivalActivityGroup = IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(IceFestivalActivityGroup), groupValue);
@@ -856,13 +856,13 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						drownedGodTrackType = DrownedGodTrackType.DrownedGodTrackNone;
+						drownedGodTrackType = DrownedGodTrackType.FREETRACK;
 						break;
 					case 2:
-						drownedGodTrackType = DrownedGodTrackType.DrownedGodTrackType2rd;
+						drownedGodTrackType = DrownedGodTrackType.SMALLR;
 						break;
 					case 3:
-						drownedGodTrackType = DrownedGodTrackType.DrownedGodTrackType3rd;
+						drownedGodTrackType = DrownedGodTrackType.MIDR;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(DrownedGodTrackType), num2);

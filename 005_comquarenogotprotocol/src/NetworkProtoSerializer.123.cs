@@ -179,58 +179,58 @@ namespace com.quareno.got.protocol
             // sent as header 0x10 then value 0x0C.
             switch (operateActivityType)
             {
-                case OperateActivityType.Mayday_Type_Wheel:
+                case OperateActivityType.EIGHT_DAYS_ACTIVITY:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Honor_Meeting_Fees:
+                case OperateActivityType.FIRST_CHARGE_ACTIVITY:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Suggest_Improvement_Fees:
+                case OperateActivityType.SEVEN_ACTIVE_ACTIVITY:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Train_Wagon_Gift_Card:
+                case OperateActivityType.DAILY_TASK_ACTIVITY:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Glory_Surprising_Gift:
+                case OperateActivityType.GRAND_LORD_ACTIVITY:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Number_Plate_Gift_Card:
+                case OperateActivityType.FREE_BUY_ACTIVITY:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Training_Silo_Accelerate_Sale:
+                case OperateActivityType.WESTEROS_ACTIVITY:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Weekend_Limit_Shop:
+                case OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Everyday_Second_Add_Fish:
+                case OperateActivityType.FIRST_WEEK_ACTIVITY:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Risk_For_Fortune:
+                case OperateActivityType.EPIDEMIC_ACTIVITY:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Big_Lucky_Draw:
+                case OperateActivityType.NEW_PVE_ACTIVITY:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Week_Special:
+                case OperateActivityType.LUCKY_ACTIVITY:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Tigers_Recur:
+                case OperateActivityType.RECHARGE_ACTIVITY:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Lucky_Exchange:
+                case OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Ratatouille:
+                case OperateActivityType.LIGHT_KING_ACTIVITY:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Wheel_Boss:
+                case OperateActivityType.NEW_LIGHT_KING:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Buy_MayCash_Packet:
+                case OperateActivityType.NEW_EIGHT_DAYS:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Bcmc_Discount:
+                case OperateActivityType.BLACK_FRIDAY:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
                 default:
@@ -280,58 +280,58 @@ namespace com.quareno.got.protocol
                         switch (rawType)
                         {
                             case 1:
-                                operateActivityType = OperateActivityType.Mayday_Type_Wheel;
+                                operateActivityType = OperateActivityType.EIGHT_DAYS_ACTIVITY;
                                 break;
                             case 2:
-                                operateActivityType = OperateActivityType.Mayday_Type_Honor_Meeting_Fees;
+                                operateActivityType = OperateActivityType.FIRST_CHARGE_ACTIVITY;
                                 break;
                             case 3:
-                                operateActivityType = OperateActivityType.Mayday_Type_Suggest_Improvement_Fees;
+                                operateActivityType = OperateActivityType.SEVEN_ACTIVE_ACTIVITY;
                                 break;
                             case 4:
-                                operateActivityType = OperateActivityType.Mayday_Type_Train_Wagon_Gift_Card;
+                                operateActivityType = OperateActivityType.DAILY_TASK_ACTIVITY;
                                 break;
                             case 5:
-                                operateActivityType = OperateActivityType.Mayday_Type_Glory_Surprising_Gift;
+                                operateActivityType = OperateActivityType.GRAND_LORD_ACTIVITY;
                                 break;
                             case 6:
-                                operateActivityType = OperateActivityType.Mayday_Type_Number_Plate_Gift_Card;
+                                operateActivityType = OperateActivityType.FREE_BUY_ACTIVITY;
                                 break;
                             case 7:
-                                operateActivityType = OperateActivityType.Mayday_Type_Training_Silo_Accelerate_Sale;
+                                operateActivityType = OperateActivityType.WESTEROS_ACTIVITY;
                                 break;
                             case 8:
-                                operateActivityType = OperateActivityType.Mayday_Type_Weekend_Limit_Shop;
+                                operateActivityType = OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY;
                                 break;
                             case 9:
-                                operateActivityType = OperateActivityType.Mayday_Type_Everyday_Second_Add_Fish;
+                                operateActivityType = OperateActivityType.FIRST_WEEK_ACTIVITY;
                                 break;
                             case 10:
-                                operateActivityType = OperateActivityType.Mayday_Type_Risk_For_Fortune;
+                                operateActivityType = OperateActivityType.EPIDEMIC_ACTIVITY;
                                 break;
                             case 11:
-                                operateActivityType = OperateActivityType.Mayday_Type_Big_Lucky_Draw;
+                                operateActivityType = OperateActivityType.NEW_PVE_ACTIVITY;
                                 break;
                             case 12:
-                                operateActivityType = OperateActivityType.Mayday_Type_Week_Special;
+                                operateActivityType = OperateActivityType.LUCKY_ACTIVITY;
                                 break;
                             case 13:
-                                operateActivityType = OperateActivityType.Mayday_Type_Tigers_Recur;
+                                operateActivityType = OperateActivityType.RECHARGE_ACTIVITY;
                                 break;
                             case 14:
-                                operateActivityType = OperateActivityType.Mayday_Type_Lucky_Exchange;
+                                operateActivityType = OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY;
                                 break;
                             case 15:
-                                operateActivityType = OperateActivityType.Mayday_Type_Ratatouille;
+                                operateActivityType = OperateActivityType.LIGHT_KING_ACTIVITY;
                                 break;
                             case 16:
-                                operateActivityType = OperateActivityType.Mayday_Type_Wheel_Boss;
+                                operateActivityType = OperateActivityType.NEW_LIGHT_KING;
                                 break;
                             case 17:
-                                operateActivityType = OperateActivityType.Mayday_Type_Buy_MayCash_Packet;
+                                operateActivityType = OperateActivityType.NEW_EIGHT_DAYS;
                                 break;
                             case 18:
-                                operateActivityType = OperateActivityType.Mayday_Type_Bcmc_Discount;
+                                operateActivityType = OperateActivityType.BLACK_FRIDAY;
                                 break;
                             default:
                                 // Unknown activity kinds are rejected rather than kept as
@@ -383,58 +383,58 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (operateActivityType)
             {
-                case OperateActivityType.Mayday_Type_Wheel:
+                case OperateActivityType.EIGHT_DAYS_ACTIVITY:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Honor_Meeting_Fees:
+                case OperateActivityType.FIRST_CHARGE_ACTIVITY:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Suggest_Improvement_Fees:
+                case OperateActivityType.SEVEN_ACTIVE_ACTIVITY:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Train_Wagon_Gift_Card:
+                case OperateActivityType.DAILY_TASK_ACTIVITY:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Glory_Surprising_Gift:
+                case OperateActivityType.GRAND_LORD_ACTIVITY:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Number_Plate_Gift_Card:
+                case OperateActivityType.FREE_BUY_ACTIVITY:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Training_Silo_Accelerate_Sale:
+                case OperateActivityType.WESTEROS_ACTIVITY:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Weekend_Limit_Shop:
+                case OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Everyday_Second_Add_Fish:
+                case OperateActivityType.FIRST_WEEK_ACTIVITY:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Risk_For_Fortune:
+                case OperateActivityType.EPIDEMIC_ACTIVITY:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Big_Lucky_Draw:
+                case OperateActivityType.NEW_PVE_ACTIVITY:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Week_Special:
+                case OperateActivityType.LUCKY_ACTIVITY:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Tigers_Recur:
+                case OperateActivityType.RECHARGE_ACTIVITY:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Lucky_Exchange:
+                case OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Ratatouille:
+                case OperateActivityType.LIGHT_KING_ACTIVITY:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Wheel_Boss:
+                case OperateActivityType.NEW_LIGHT_KING:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Buy_MayCash_Packet:
+                case OperateActivityType.NEW_EIGHT_DAYS:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
-                case OperateActivityType.Mayday_Type_Bcmc_Discount:
+                case OperateActivityType.BLACK_FRIDAY:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
                 default:
@@ -476,58 +476,58 @@ namespace com.quareno.got.protocol
                         switch (rawType)
                         {
                             case 1:
-                                operateActivityType = OperateActivityType.Mayday_Type_Wheel;
+                                operateActivityType = OperateActivityType.EIGHT_DAYS_ACTIVITY;
                                 break;
                             case 2:
-                                operateActivityType = OperateActivityType.Mayday_Type_Honor_Meeting_Fees;
+                                operateActivityType = OperateActivityType.FIRST_CHARGE_ACTIVITY;
                                 break;
                             case 3:
-                                operateActivityType = OperateActivityType.Mayday_Type_Suggest_Improvement_Fees;
+                                operateActivityType = OperateActivityType.SEVEN_ACTIVE_ACTIVITY;
                                 break;
                             case 4:
-                                operateActivityType = OperateActivityType.Mayday_Type_Train_Wagon_Gift_Card;
+                                operateActivityType = OperateActivityType.DAILY_TASK_ACTIVITY;
                                 break;
                             case 5:
-                                operateActivityType = OperateActivityType.Mayday_Type_Glory_Surprising_Gift;
+                                operateActivityType = OperateActivityType.GRAND_LORD_ACTIVITY;
                                 break;
                             case 6:
-                                operateActivityType = OperateActivityType.Mayday_Type_Number_Plate_Gift_Card;
+                                operateActivityType = OperateActivityType.FREE_BUY_ACTIVITY;
                                 break;
                             case 7:
-                                operateActivityType = OperateActivityType.Mayday_Type_Training_Silo_Accelerate_Sale;
+                                operateActivityType = OperateActivityType.WESTEROS_ACTIVITY;
                                 break;
                             case 8:
-                                operateActivityType = OperateActivityType.Mayday_Type_Weekend_Limit_Shop;
+                                operateActivityType = OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY;
                                 break;
                             case 9:
-                                operateActivityType = OperateActivityType.Mayday_Type_Everyday_Second_Add_Fish;
+                                operateActivityType = OperateActivityType.FIRST_WEEK_ACTIVITY;
                                 break;
                             case 10:
-                                operateActivityType = OperateActivityType.Mayday_Type_Risk_For_Fortune;
+                                operateActivityType = OperateActivityType.EPIDEMIC_ACTIVITY;
                                 break;
                             case 11:
-                                operateActivityType = OperateActivityType.Mayday_Type_Big_Lucky_Draw;
+                                operateActivityType = OperateActivityType.NEW_PVE_ACTIVITY;
                                 break;
                             case 12:
-                                operateActivityType = OperateActivityType.Mayday_Type_Week_Special;
+                                operateActivityType = OperateActivityType.LUCKY_ACTIVITY;
                                 break;
                             case 13:
-                                operateActivityType = OperateActivityType.Mayday_Type_Tigers_Recur;
+                                operateActivityType = OperateActivityType.RECHARGE_ACTIVITY;
                                 break;
                             case 14:
-                                operateActivityType = OperateActivityType.Mayday_Type_Lucky_Exchange;
+                                operateActivityType = OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY;
                                 break;
                             case 15:
-                                operateActivityType = OperateActivityType.Mayday_Type_Ratatouille;
+                                operateActivityType = OperateActivityType.LIGHT_KING_ACTIVITY;
                                 break;
                             case 16:
-                                operateActivityType = OperateActivityType.Mayday_Type_Wheel_Boss;
+                                operateActivityType = OperateActivityType.NEW_LIGHT_KING;
                                 break;
                             case 17:
-                                operateActivityType = OperateActivityType.Mayday_Type_Buy_MayCash_Packet;
+                                operateActivityType = OperateActivityType.NEW_EIGHT_DAYS;
                                 break;
                             case 18:
-                                operateActivityType = OperateActivityType.Mayday_Type_Bcmc_Discount;
+                                operateActivityType = OperateActivityType.BLACK_FRIDAY;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(OperateActivityType), rawType);

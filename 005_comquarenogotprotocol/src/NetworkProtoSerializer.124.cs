@@ -426,7 +426,7 @@ namespace com.quareno.got.protocol
 			// KCSBR_NEED_GOLD_OR_PAYMENT is never written. When field 4 is absent, Read leaves
 			// result as the instance already had it, so this value comes through a round trip only
 			// if the receiving instance already holds it.
-			if (result != KingdomChallengeShopBuyResult.KCSBR_NEED_GOLD_OR_PAYMENT)
+			if (result != KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_SUCCESS)
 			{
 				// The wire values are NEED_GOLD_OR_PAYMENT 1, NEED_GOLD 2, NEED_PAYMENT 3 and SUCC
 				// 4, and they must stay in step with the table in Read. For example, KCSBR_SUCC
@@ -434,22 +434,22 @@ namespace com.quareno.got.protocol
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
 				switch (result)
 				{
-					case KingdomChallengeShopBuyResult.KCSBR_NEED_GOLD_OR_PAYMENT:
+					case KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_SUCCESS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 						break;
 					}
-					case KingdomChallengeShopBuyResult.KCSBR_NEED_GOLD:
+					case KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_FAILED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 						break;
 					}
-					case KingdomChallengeShopBuyResult.KCSBR_NEED_PAYMENT:
+					case KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_DISCOUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 						break;
 					}
-					case KingdomChallengeShopBuyResult.KCSBR_SUCC:
+					case KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_CUT_SUCCESS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 						break;
@@ -537,22 +537,22 @@ namespace com.quareno.got.protocol
 						{
 							case 1:
 							{
-								kingdomChallengeShopBuyResult = KingdomChallengeShopBuyResult.KCSBR_NEED_GOLD_OR_PAYMENT;
+								kingdomChallengeShopBuyResult = KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_SUCCESS;
 								break;
 							}
 							case 2:
 							{
-								kingdomChallengeShopBuyResult = KingdomChallengeShopBuyResult.KCSBR_NEED_GOLD;
+								kingdomChallengeShopBuyResult = KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_FAILED;
 								break;
 							}
 							case 3:
 							{
-								kingdomChallengeShopBuyResult = KingdomChallengeShopBuyResult.KCSBR_NEED_PAYMENT;
+								kingdomChallengeShopBuyResult = KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_DISCOUNT;
 								break;
 							}
 							case 4:
 							{
-								kingdomChallengeShopBuyResult = KingdomChallengeShopBuyResult.KCSBR_SUCC;
+								kingdomChallengeShopBuyResult = KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_CUT_SUCCESS;
 								break;
 							}
 							default:

@@ -25,27 +25,27 @@ namespace com.quareno.got.protocol
                 // Wire numbers come from this switch, not from the enum's own values: restore1
                 // goes out as 1 and backgroundEffectId21 as 17. The read switch must map the same
                 // numbers back, or a round trip lands on a different member.
-                case RecallActivitySubType.restore1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                case RecallActivitySubType.restore2: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                case RecallActivitySubType.restore3: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-                case RecallActivitySubType.restore4: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-                case RecallActivitySubType.restore5: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-                case RecallActivitySubType.backgroundEffectId1: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-                case RecallActivitySubType.backgroundEffectId2: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-                case RecallActivitySubType.backgroundEffectId3: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-                case RecallActivitySubType.backgroundEffectId4: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-                case RecallActivitySubType.backgroundEffectId5: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
-                case RecallActivitySubType.backgroundEffectId6: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-                case RecallActivitySubType.backgroundEffectId7: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
-                case RecallActivitySubType.backgroundEffectId8: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
-                case RecallActivitySubType.backgroundEffectId9: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-                case RecallActivitySubType.backgroundEffectId10: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
-                case RecallActivitySubType.backgroundEffectId11: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
-                case RecallActivitySubType.backgroundEffectId21: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
-                case RecallActivitySubType.backgroundEffectId31: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break;
-                case RecallActivitySubType.backgroundEffectId41: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest); break;
-                case RecallActivitySubType.backgroundEffectId51: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest); break;
-                case RecallActivitySubType.backgroundEffectId61: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_ZJYQ: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_ZYSC: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_FYHZ: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_HGJH: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_HGYM: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_QRDL: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_QRHD: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_HGSC: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_CFZY: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_JCHD: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_HGQY: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_ZXLB: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_ZXLQ: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_QSDL: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_LJCZ: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_ACTIVE_CQGL: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_CQGL: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_LSXZ: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_NUM_AWARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_PASS: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_QSHK: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest); break;
                 default:
                     // Any member not listed above throws instead of being written. A new enum
                     // member needs a case here and a matching case in the read switch, with the
@@ -113,27 +113,27 @@ namespace com.quareno.got.protocol
                         }
                         switch (num = source.ReadInt32())
                         {
-                            case 1: val_subType = RecallActivitySubType.restore1; break;
-                            case 2: val_subType = RecallActivitySubType.restore2; break;
-                            case 3: val_subType = RecallActivitySubType.restore3; break;
-                            case 4: val_subType = RecallActivitySubType.restore4; break;
-                            case 5: val_subType = RecallActivitySubType.restore5; break;
-                            case 6: val_subType = RecallActivitySubType.backgroundEffectId1; break;
-                            case 7: val_subType = RecallActivitySubType.backgroundEffectId2; break;
-                            case 8: val_subType = RecallActivitySubType.backgroundEffectId3; break;
-                            case 9: val_subType = RecallActivitySubType.backgroundEffectId4; break;
-                            case 10: val_subType = RecallActivitySubType.backgroundEffectId5; break;
-                            case 11: val_subType = RecallActivitySubType.backgroundEffectId6; break;
-                            case 12: val_subType = RecallActivitySubType.backgroundEffectId7; break;
-                            case 13: val_subType = RecallActivitySubType.backgroundEffectId8; break;
-                            case 14: val_subType = RecallActivitySubType.backgroundEffectId9; break;
-                            case 15: val_subType = RecallActivitySubType.backgroundEffectId10; break;
-                            case 16: val_subType = RecallActivitySubType.backgroundEffectId11; break;
-                            case 17: val_subType = RecallActivitySubType.backgroundEffectId21; break;
-                            case 18: val_subType = RecallActivitySubType.backgroundEffectId31; break;
-                            case 19: val_subType = RecallActivitySubType.backgroundEffectId41; break;
-                            case 20: val_subType = RecallActivitySubType.backgroundEffectId51; break;
-                            case 21: val_subType = RecallActivitySubType.backgroundEffectId61; break;
+                            case 1: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_ZJYQ; break;
+                            case 2: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_ZYSC; break;
+                            case 3: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_FYHZ; break;
+                            case 4: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_HGJH; break;
+                            case 5: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_HGYM; break;
+                            case 6: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_QRDL; break;
+                            case 7: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_QRHD; break;
+                            case 8: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_HGSC; break;
+                            case 9: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_CFZY; break;
+                            case 10: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_JCHD; break;
+                            case 11: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_HGQY; break;
+                            case 12: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_ZXLB; break;
+                            case 13: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_ZXLQ; break;
+                            case 14: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_QSDL; break;
+                            case 15: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_LJCZ; break;
+                            case 16: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_ACTIVE_CQGL; break;
+                            case 17: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_CQGL; break;
+                            case 18: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_LSXZ; break;
+                            case 19: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_NUM_AWARD; break;
+                            case 20: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_PASS; break;
+                            case 21: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_QSHK; break;
                             // A number outside 1 to 21, 0 included, throws and aborts the whole
                             // message. The assignment below runs only for a mapped value.
                             default: source.ThrowEnumException(typeof(RecallActivitySubType), num); break;
@@ -250,27 +250,27 @@ namespace com.quareno.got.protocol
             {
                 // Must stay identical to the mapping in the request writer and in both read
                 // switches. Example: backgroundEffectId61 is 21 everywhere.
-                case RecallActivitySubType.restore1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                case RecallActivitySubType.restore2: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                case RecallActivitySubType.restore3: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-                case RecallActivitySubType.restore4: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-                case RecallActivitySubType.restore5: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-                case RecallActivitySubType.backgroundEffectId1: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-                case RecallActivitySubType.backgroundEffectId2: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-                case RecallActivitySubType.backgroundEffectId3: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-                case RecallActivitySubType.backgroundEffectId4: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-                case RecallActivitySubType.backgroundEffectId5: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
-                case RecallActivitySubType.backgroundEffectId6: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-                case RecallActivitySubType.backgroundEffectId7: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
-                case RecallActivitySubType.backgroundEffectId8: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
-                case RecallActivitySubType.backgroundEffectId9: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-                case RecallActivitySubType.backgroundEffectId10: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
-                case RecallActivitySubType.backgroundEffectId11: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
-                case RecallActivitySubType.backgroundEffectId21: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
-                case RecallActivitySubType.backgroundEffectId31: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break;
-                case RecallActivitySubType.backgroundEffectId41: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest); break;
-                case RecallActivitySubType.backgroundEffectId51: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest); break;
-                case RecallActivitySubType.backgroundEffectId61: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_ZJYQ: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_ZYSC: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_FYHZ: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_HGJH: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_HGYM: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_QRDL: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_QRHD: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_HGSC: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_CFZY: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_JCHD: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_HGQY: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_ZXLB: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_ZXLQ: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_QSDL: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_LJCZ: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_ACTIVE_CQGL: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_CQGL: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_LSXZ: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_NUM_AWARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_PASS: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest); break;
+                case RecallActivitySubType.RECALL_SUB_TYPE_QSHK: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest); break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, valsubType);
                     break;
@@ -326,27 +326,27 @@ namespace com.quareno.got.protocol
                         }
                         switch (num = source.ReadInt32())
                         {
-                            case 1: val_subType = RecallActivitySubType.restore1; break;
-                            case 2: val_subType = RecallActivitySubType.restore2; break;
-                            case 3: val_subType = RecallActivitySubType.restore3; break;
-                            case 4: val_subType = RecallActivitySubType.restore4; break;
-                            case 5: val_subType = RecallActivitySubType.restore5; break;
-                            case 6: val_subType = RecallActivitySubType.backgroundEffectId1; break;
-                            case 7: val_subType = RecallActivitySubType.backgroundEffectId2; break;
-                            case 8: val_subType = RecallActivitySubType.backgroundEffectId3; break;
-                            case 9: val_subType = RecallActivitySubType.backgroundEffectId4; break;
-                            case 10: val_subType = RecallActivitySubType.backgroundEffectId5; break;
-                            case 11: val_subType = RecallActivitySubType.backgroundEffectId6; break;
-                            case 12: val_subType = RecallActivitySubType.backgroundEffectId7; break;
-                            case 13: val_subType = RecallActivitySubType.backgroundEffectId8; break;
-                            case 14: val_subType = RecallActivitySubType.backgroundEffectId9; break;
-                            case 15: val_subType = RecallActivitySubType.backgroundEffectId10; break;
-                            case 16: val_subType = RecallActivitySubType.backgroundEffectId11; break;
-                            case 17: val_subType = RecallActivitySubType.backgroundEffectId21; break;
-                            case 18: val_subType = RecallActivitySubType.backgroundEffectId31; break;
-                            case 19: val_subType = RecallActivitySubType.backgroundEffectId41; break;
-                            case 20: val_subType = RecallActivitySubType.backgroundEffectId51; break;
-                            case 21: val_subType = RecallActivitySubType.backgroundEffectId61; break;
+                            case 1: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_ZJYQ; break;
+                            case 2: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_ZYSC; break;
+                            case 3: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_FYHZ; break;
+                            case 4: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_HGJH; break;
+                            case 5: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_HGYM; break;
+                            case 6: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_QRDL; break;
+                            case 7: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_QRHD; break;
+                            case 8: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_HGSC; break;
+                            case 9: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_CFZY; break;
+                            case 10: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_JCHD; break;
+                            case 11: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_HGQY; break;
+                            case 12: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_ZXLB; break;
+                            case 13: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_ZXLQ; break;
+                            case 14: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_QSDL; break;
+                            case 15: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_LJCZ; break;
+                            case 16: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_ACTIVE_CQGL; break;
+                            case 17: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_CQGL; break;
+                            case 18: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_LSXZ; break;
+                            case 19: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_NUM_AWARD; break;
+                            case 20: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_PASS; break;
+                            case 21: val_subType = RecallActivitySubType.RECALL_SUB_TYPE_QSHK; break;
                             default: source.ThrowEnumException(typeof(RecallActivitySubType), num); break;
                         }
                         poco.subType = val_subType;

@@ -636,10 +636,10 @@ namespace com.quareno.got.protocol
 			{
 			// Wire values come from this switch, 1 and 2, not from a cast of the enum. No member
 			// maps to 0.
-			case CampConsumeResourceType.CampConsumeResourceType_Champion:
+			case CampConsumeResourceType.CAMP_CONSUME_RESOURCE_TYPE_STOREHOUSE:
 				ProtoWriter.WriteInt32(1, P_1);
 				return;
-			case CampConsumeResourceType.CampConsumeResourceType_Siege:
+			case CampConsumeResourceType.CAMP_CONSUME_RESOURCE_TYPE_BARRACKS:
 				ProtoWriter.WriteInt32(2, P_1);
 				return;
 			// Any other value, including 0 or an undefined cast, throws instead of being written.
@@ -656,9 +656,9 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return CampConsumeResourceType.CampConsumeResourceType_Champion;
+				return CampConsumeResourceType.CAMP_CONSUME_RESOURCE_TYPE_STOREHOUSE;
 			case 2:
-				return CampConsumeResourceType.CampConsumeResourceType_Siege;
+				return CampConsumeResourceType.CAMP_CONSUME_RESOURCE_TYPE_BARRACKS;
 			default:
 				P_1.ThrowEnumException(typeof(CampConsumeResourceType), num);
 				return default(CampConsumeResourceType);
@@ -811,13 +811,13 @@ namespace com.quareno.got.protocol
 			// instead of being written.
 			switch (P_0)
 			{
-			case CampTaskEnum.CampTaskEnum_Guide:
+			case CampTaskEnum.BUILDING_TASK:
 				ProtoWriter.WriteInt32(1, P_1);
 				return;
-			case CampTaskEnum.CampTaskEnum_Daily:
+			case CampTaskEnum.REBUILD_VILLAGE:
 				ProtoWriter.WriteInt32(2, P_1);
 				return;
-			case CampTaskEnum.CampTaskEnum_Easter:
+			case CampTaskEnum.UPGRADE_VILLAGE:
 				ProtoWriter.WriteInt32(3, P_1);
 				return;
 			default:
@@ -832,11 +832,11 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return CampTaskEnum.CampTaskEnum_Guide;
+				return CampTaskEnum.BUILDING_TASK;
 			case 2:
-				return CampTaskEnum.CampTaskEnum_Daily;
+				return CampTaskEnum.REBUILD_VILLAGE;
 			case 3:
-				return CampTaskEnum.CampTaskEnum_Easter;
+				return CampTaskEnum.UPGRADE_VILLAGE;
 			default:
 				P_1.ThrowEnumException(typeof(CampTaskEnum), num);
 				return default(CampTaskEnum);

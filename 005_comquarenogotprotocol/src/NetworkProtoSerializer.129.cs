@@ -289,13 +289,13 @@ namespace com.quareno.got.protocol
       // serialization stops there.
       switch (type)
       {
-        case global::com.quareno.got.protocol.KnightTypeEnum.first:
+        case global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT:
           ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case global::com.quareno.got.protocol.KnightTypeEnum.second:
+        case global::com.quareno.got.protocol.KnightTypeEnum.SUPERIOR_KNIGHT:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::com.quareno.got.protocol.KnightTypeEnum.third:
+        case global::com.quareno.got.protocol.KnightTypeEnum.PRIMARY_KNIGHT:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -322,7 +322,7 @@ namespace com.quareno.got.protocol
       int num1;
       // This local starts at first, the member numbered 0. Every accepted read overwrites it, so
       // the initial value never reaches message.type.
-      global::com.quareno.got.protocol.KnightTypeEnum knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.first;
+      global::com.quareno.got.protocol.KnightTypeEnum knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT;
       while ((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch (num1)
@@ -337,13 +337,13 @@ namespace com.quareno.got.protocol
             switch (int32)
             {
               case 0:
-                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.first;
+                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT;
                 break;
               case 1:
-                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.second;
+                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.SUPERIOR_KNIGHT;
                 break;
               case 2:
-                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.third;
+                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.PRIMARY_KNIGHT;
                 break;
               default:
                 reader.ThrowEnumException(typeof (global::com.quareno.got.protocol.KnightTypeEnum), int32);
@@ -385,13 +385,13 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (type)
       {
-        case global::com.quareno.got.protocol.KnightTypeEnum.first:
+        case global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT:
           ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case global::com.quareno.got.protocol.KnightTypeEnum.second:
+        case global::com.quareno.got.protocol.KnightTypeEnum.SUPERIOR_KNIGHT:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::com.quareno.got.protocol.KnightTypeEnum.third:
+        case global::com.quareno.got.protocol.KnightTypeEnum.PRIMARY_KNIGHT:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -413,7 +413,7 @@ namespace com.quareno.got.protocol
     private static global::com.quareno.got.protocol.CancelRelationResponse Read(global::com.quareno.got.protocol.CancelRelationResponse message, ProtoBuf.ProtoReader reader)
     {
       int num1;
-      global::com.quareno.got.protocol.KnightTypeEnum knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.first;
+      global::com.quareno.got.protocol.KnightTypeEnum knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT;
       while ((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch (num1)
@@ -425,13 +425,13 @@ namespace com.quareno.got.protocol
             switch (int32)
             {
               case 0:
-                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.first;
+                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT;
                 break;
               case 1:
-                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.second;
+                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.SUPERIOR_KNIGHT;
                 break;
               case 2:
-                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.third;
+                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.PRIMARY_KNIGHT;
                 break;
               default:
                 reader.ThrowEnumException(typeof (global::com.quareno.got.protocol.KnightTypeEnum), int32);

@@ -641,7 +641,7 @@ namespace com.quareno.got.protocol
             // not from the enum's own numeric values: LastEventSpeedUp is written as 2 and
             // LastTimeSpeedUp as 3.
             AdviserExploreState state = obj.state;
-            if (state != AdviserExploreState.NoneEvent)
+            if (state != AdviserExploreState.EXPLORE_STATE_EVENT)
             {
                 // The header goes out before the value is checked. If the state is undefined,
                 // ThrowEnumException is reached with the header already in dest, and the output is
@@ -651,13 +651,13 @@ namespace com.quareno.got.protocol
                 stateVal = state;
                 switch (stateVal)
                 {
-                    case AdviserExploreState.NoneEvent:
+                    case AdviserExploreState.EXPLORE_STATE_EVENT:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case AdviserExploreState.LastEventSpeedUp:
+                    case AdviserExploreState.EXPLORE_STATE_MOVE:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case AdviserExploreState.LastTimeSpeedUp:
+                    case AdviserExploreState.EXPLORE_STATE_END:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     // Any value outside the named members throws instead of being written as a raw
@@ -770,15 +770,15 @@ namespace com.quareno.got.protocol
                         switch (intVal)
                         {
                             case 1:
-                                state1 = AdviserExploreState.NoneEvent;
+                                state1 = AdviserExploreState.EXPLORE_STATE_EVENT;
                                 state1 = obj.state = state1;
                                 continue;
                             case 2:
-                                state1 = AdviserExploreState.LastEventSpeedUp;
+                                state1 = AdviserExploreState.EXPLORE_STATE_MOVE;
                                 state1 = obj.state = state1;
                                 continue;
                             case 3:
-                                state1 = AdviserExploreState.LastTimeSpeedUp;
+                                state1 = AdviserExploreState.EXPLORE_STATE_END;
                                 state1 = obj.state = state1;
                                 continue;
                             // Any other number throws. An unknown state rejects the whole message

@@ -64,16 +64,16 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (val0)
 			{
-				case global::com.quareno.got.protocol.CardTypeEnum.AIR_ENTERPRISE:
+				case global::com.quareno.got.protocol.CardTypeEnum.MONTH_VIP_CARD:
 				ProtoWriter.WriteInt32((int)1, writer);
 				break;
-				case global::com.quareno.got.protocol.CardTypeEnum.TROOP_ENTERPRISE:
+				case global::com.quareno.got.protocol.CardTypeEnum.SPEED_UPS:
 				ProtoWriter.WriteInt32((int)2, writer);
 				break;
-				case global::com.quareno.got.protocol.CardTypeEnum.WUYU_ENTERPRISE:
+				case global::com.quareno.got.protocol.CardTypeEnum.RESURRECTION_ALTAR_CARD:
 				ProtoWriter.WriteInt32((int)3, writer);
 				break;
-				case global::com.quareno.got.protocol.CardTypeEnum.MINING_ENTERPRISE:
+				case global::com.quareno.got.protocol.CardTypeEnum.AUTO_HARVEST_CARD:
 				ProtoWriter.WriteInt32((int)4, writer);
 				break;
 				default:
@@ -119,16 +119,16 @@ namespace com.quareno.got.protocol
 					switch (enumValue0)
 					{
 						case 1:
-						val0 = global::com.quareno.got.protocol.CardTypeEnum.AIR_ENTERPRISE;
+						val0 = global::com.quareno.got.protocol.CardTypeEnum.MONTH_VIP_CARD;
 						break;
 						case 2:
-						val0 = global::com.quareno.got.protocol.CardTypeEnum.TROOP_ENTERPRISE;
+						val0 = global::com.quareno.got.protocol.CardTypeEnum.SPEED_UPS;
 						break;
 						case 3:
-						val0 = global::com.quareno.got.protocol.CardTypeEnum.WUYU_ENTERPRISE;
+						val0 = global::com.quareno.got.protocol.CardTypeEnum.RESURRECTION_ALTAR_CARD;
 						break;
 						case 4:
-						val0 = global::com.quareno.got.protocol.CardTypeEnum.MINING_ENTERPRISE;
+						val0 = global::com.quareno.got.protocol.CardTypeEnum.AUTO_HARVEST_CARD;
 						break;
 						default:
 						// Any code other than 1 to 4 throws, so an unknown card type fails the
@@ -174,16 +174,16 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (val0)
 			{
-				case global::com.quareno.got.protocol.CardTypeEnum.AIR_ENTERPRISE:
+				case global::com.quareno.got.protocol.CardTypeEnum.MONTH_VIP_CARD:
 				ProtoWriter.WriteInt32((int)1, writer);
 				break;
-				case global::com.quareno.got.protocol.CardTypeEnum.TROOP_ENTERPRISE:
+				case global::com.quareno.got.protocol.CardTypeEnum.SPEED_UPS:
 				ProtoWriter.WriteInt32((int)2, writer);
 				break;
-				case global::com.quareno.got.protocol.CardTypeEnum.WUYU_ENTERPRISE:
+				case global::com.quareno.got.protocol.CardTypeEnum.RESURRECTION_ALTAR_CARD:
 				ProtoWriter.WriteInt32((int)3, writer);
 				break;
-				case global::com.quareno.got.protocol.CardTypeEnum.MINING_ENTERPRISE:
+				case global::com.quareno.got.protocol.CardTypeEnum.AUTO_HARVEST_CARD:
 				ProtoWriter.WriteInt32((int)4, writer);
 				break;
 				default:
@@ -207,16 +207,16 @@ namespace com.quareno.got.protocol
 					switch (enumValue0)
 					{
 						case 1:
-						val0 = global::com.quareno.got.protocol.CardTypeEnum.AIR_ENTERPRISE;
+						val0 = global::com.quareno.got.protocol.CardTypeEnum.MONTH_VIP_CARD;
 						break;
 						case 2:
-						val0 = global::com.quareno.got.protocol.CardTypeEnum.TROOP_ENTERPRISE;
+						val0 = global::com.quareno.got.protocol.CardTypeEnum.SPEED_UPS;
 						break;
 						case 3:
-						val0 = global::com.quareno.got.protocol.CardTypeEnum.WUYU_ENTERPRISE;
+						val0 = global::com.quareno.got.protocol.CardTypeEnum.RESURRECTION_ALTAR_CARD;
 						break;
 						case 4:
-						val0 = global::com.quareno.got.protocol.CardTypeEnum.MINING_ENTERPRISE;
+						val0 = global::com.quareno.got.protocol.CardTypeEnum.AUTO_HARVEST_CARD;
 						break;
 						default:
 						reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.CardTypeEnum), enumValue0);
@@ -298,82 +298,82 @@ namespace com.quareno.got.protocol
 				// Wire codes 1 to 26 follow declaration order, not the numbers in member names.
 				// For example, CARD_EXPIRED_1007 goes out as 1 and STATUSERROR_1030 as 5.
 				// Renumbering any case breaks every peer reading the message.
-				case global::com.quareno.got.protocol.CardType.CARD_EXPIRED_1007:
+				case global::com.quareno.got.protocol.CardType.CARD_ONE:
 				ProtoWriter.WriteInt32((int)1, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.ALLIANCE_LEADER_IS_FULL_1016:
+				case global::com.quareno.got.protocol.CardType.CARD_TWO:
 				ProtoWriter.WriteInt32((int)2, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.ALESSANDRO_FORMATION_ALREADY_EXISTS_1018:
+				case global::com.quareno.got.protocol.CardType.CARD_THREE:
 				ProtoWriter.WriteInt32((int)3, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.CANNOT_RETRIEVE_FORMATION:
+				case global::com.quareno.got.protocol.CardType.CARD_FOUR:
 				ProtoWriter.WriteInt32((int)4, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.STATUSERROR_1030:
+				case global::com.quareno.got.protocol.CardType.CARD_FIVE:
 				ProtoWriter.WriteInt32((int)5, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.PACKAGEITEM_IS_NOT_USED:
+				case global::com.quareno.got.protocol.CardType.CARD_SIX:
 				ProtoWriter.WriteInt32((int)6, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.PEOPLES_ATTACK_FORMATION_IS_OCCUPIED:
+				case global::com.quareno.got.protocol.CardType.CARD_SEVEN:
 				ProtoWriter.WriteInt32((int)7, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.PEOPLES_ATTACK_FORMATION_SET_FAIL:
+				case global::com.quareno.got.protocol.CardType.CARD_EIGHT:
 				ProtoWriter.WriteInt32((int)8, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.PEOPLES_NO_AVAILABLE_FORMATION_AT_PRESENT:
+				case global::com.quareno.got.protocol.CardType.CARD_NINE:
 				ProtoWriter.WriteInt32((int)9, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.NO_CARRIAGE_CAN_GATHER:
+				case global::com.quareno.got.protocol.CardType.CARD_TEN:
 				ProtoWriter.WriteInt32((int)10, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.FORMATION_CONSISTENCY_FAIL:
+				case global::com.quareno.got.protocol.CardType.PAIR:
 				ProtoWriter.WriteInt32((int)11, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.NOTICE_REDEPLOY_FORMATION:
+				case global::com.quareno.got.protocol.CardType.THREE_OF_A_KIND:
 				ProtoWriter.WriteInt32((int)12, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.HEAVENLY_KING_NOT_STORE_FORMATION:
+				case global::com.quareno.got.protocol.CardType.BOMB:
 				ProtoWriter.WriteInt32((int)13, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.FORMATION_PROHIBIT_SET:
+				case global::com.quareno.got.protocol.CardType.FOUR_CARD_STRAIGHT:
 				ProtoWriter.WriteInt32((int)14, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.FORMATION_HAS_SOILDER:
+				case global::com.quareno.got.protocol.CardType.FIVE_CARD_STRAIGHT:
 				ProtoWriter.WriteInt32((int)15, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.FORMATION_HAS_BOTH:
+				case global::com.quareno.got.protocol.CardType.SIX_CARD_STRAIGHT:
 				ProtoWriter.WriteInt32((int)16, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.FORMATION_HAS_BUILDING:
+				case global::com.quareno.got.protocol.CardType.SEVEN_CARD_STRAIGHT:
 				ProtoWriter.WriteInt32((int)17, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.FORMATION_HAIS_DEFENSER:
+				case global::com.quareno.got.protocol.CardType.EIGHT_CARD_STRAIGHT:
 				ProtoWriter.WriteInt32((int)18, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.SCROLL_HAS_CARRIAGE_ASSISTING:
+				case global::com.quareno.got.protocol.CardType.DOUBLE_CONSECUTIVE_PAIRS:
 				ProtoWriter.WriteInt32((int)19, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.SOILDER_NOT_ENOUGH_IN_HOME:
+				case global::com.quareno.got.protocol.CardType.TRIPLE_CONSECUTIVE_PAIRS:
 				ProtoWriter.WriteInt32((int)20, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.GAIN_GRASS_WOOD_FAIL:
+				case global::com.quareno.got.protocol.CardType.QUADRUPLE_CONSECUTIVE_PAIRS:
 				ProtoWriter.WriteInt32((int)21, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.DENY_BATTERY_OPEN_WITH_CARRIAGE:
+				case global::com.quareno.got.protocol.CardType.DOUBLE_CONSECUTIVE_THREE_OF_A_KIND:
 				ProtoWriter.WriteInt32((int)22, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.ALESSANDRO_CANNOT_GET_GATHER_INFO:
+				case global::com.quareno.got.protocol.CardType.NINE_CARD_STRAIGHT:
 				ProtoWriter.WriteInt32((int)23, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.PRESSING_TARGET_NOT_EXISTS:
+				case global::com.quareno.got.protocol.CardType.TEN_CARD_STRAIGHT:
 				ProtoWriter.WriteInt32((int)24, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.ALESSANDRO_CANT_USE_CAPTAIN_CARD:
+				case global::com.quareno.got.protocol.CardType.FIVE_CONSECUTIVE_PAIRS:
 				ProtoWriter.WriteInt32((int)25, writer);
 				return;
-				case global::com.quareno.got.protocol.CardType.ALESSANDRO_CARD_KING_NOT_HEAVENS:
+				case global::com.quareno.got.protocol.CardType.THREE_CONSECUTIVE_THREE_OF_A_KIND:
 				ProtoWriter.WriteInt32((int)26, writer);
 				return;
 				default:
@@ -388,32 +388,32 @@ namespace com.quareno.got.protocol
 			int value = reader.ReadInt32();
 			switch (value)
 			{
-				case 1: return global::com.quareno.got.protocol.CardType.CARD_EXPIRED_1007;
-				case 2: return global::com.quareno.got.protocol.CardType.ALLIANCE_LEADER_IS_FULL_1016;
-				case 3: return global::com.quareno.got.protocol.CardType.ALESSANDRO_FORMATION_ALREADY_EXISTS_1018;
-				case 4: return global::com.quareno.got.protocol.CardType.CANNOT_RETRIEVE_FORMATION;
-				case 5: return global::com.quareno.got.protocol.CardType.STATUSERROR_1030;
-				case 6: return global::com.quareno.got.protocol.CardType.PACKAGEITEM_IS_NOT_USED;
-				case 7: return global::com.quareno.got.protocol.CardType.PEOPLES_ATTACK_FORMATION_IS_OCCUPIED;
-				case 8: return global::com.quareno.got.protocol.CardType.PEOPLES_ATTACK_FORMATION_SET_FAIL;
-				case 9: return global::com.quareno.got.protocol.CardType.PEOPLES_NO_AVAILABLE_FORMATION_AT_PRESENT;
-				case 10: return global::com.quareno.got.protocol.CardType.NO_CARRIAGE_CAN_GATHER;
-				case 11: return global::com.quareno.got.protocol.CardType.FORMATION_CONSISTENCY_FAIL;
-				case 12: return global::com.quareno.got.protocol.CardType.NOTICE_REDEPLOY_FORMATION;
-				case 13: return global::com.quareno.got.protocol.CardType.HEAVENLY_KING_NOT_STORE_FORMATION;
-				case 14: return global::com.quareno.got.protocol.CardType.FORMATION_PROHIBIT_SET;
-				case 15: return global::com.quareno.got.protocol.CardType.FORMATION_HAS_SOILDER;
-				case 16: return global::com.quareno.got.protocol.CardType.FORMATION_HAS_BOTH;
-				case 17: return global::com.quareno.got.protocol.CardType.FORMATION_HAS_BUILDING;
-				case 18: return global::com.quareno.got.protocol.CardType.FORMATION_HAIS_DEFENSER;
-				case 19: return global::com.quareno.got.protocol.CardType.SCROLL_HAS_CARRIAGE_ASSISTING;
-				case 20: return global::com.quareno.got.protocol.CardType.SOILDER_NOT_ENOUGH_IN_HOME;
-				case 21: return global::com.quareno.got.protocol.CardType.GAIN_GRASS_WOOD_FAIL;
-				case 22: return global::com.quareno.got.protocol.CardType.DENY_BATTERY_OPEN_WITH_CARRIAGE;
-				case 23: return global::com.quareno.got.protocol.CardType.ALESSANDRO_CANNOT_GET_GATHER_INFO;
-				case 24: return global::com.quareno.got.protocol.CardType.PRESSING_TARGET_NOT_EXISTS;
-				case 25: return global::com.quareno.got.protocol.CardType.ALESSANDRO_CANT_USE_CAPTAIN_CARD;
-				case 26: return global::com.quareno.got.protocol.CardType.ALESSANDRO_CARD_KING_NOT_HEAVENS;
+				case 1: return global::com.quareno.got.protocol.CardType.CARD_ONE;
+				case 2: return global::com.quareno.got.protocol.CardType.CARD_TWO;
+				case 3: return global::com.quareno.got.protocol.CardType.CARD_THREE;
+				case 4: return global::com.quareno.got.protocol.CardType.CARD_FOUR;
+				case 5: return global::com.quareno.got.protocol.CardType.CARD_FIVE;
+				case 6: return global::com.quareno.got.protocol.CardType.CARD_SIX;
+				case 7: return global::com.quareno.got.protocol.CardType.CARD_SEVEN;
+				case 8: return global::com.quareno.got.protocol.CardType.CARD_EIGHT;
+				case 9: return global::com.quareno.got.protocol.CardType.CARD_NINE;
+				case 10: return global::com.quareno.got.protocol.CardType.CARD_TEN;
+				case 11: return global::com.quareno.got.protocol.CardType.PAIR;
+				case 12: return global::com.quareno.got.protocol.CardType.THREE_OF_A_KIND;
+				case 13: return global::com.quareno.got.protocol.CardType.BOMB;
+				case 14: return global::com.quareno.got.protocol.CardType.FOUR_CARD_STRAIGHT;
+				case 15: return global::com.quareno.got.protocol.CardType.FIVE_CARD_STRAIGHT;
+				case 16: return global::com.quareno.got.protocol.CardType.SIX_CARD_STRAIGHT;
+				case 17: return global::com.quareno.got.protocol.CardType.SEVEN_CARD_STRAIGHT;
+				case 18: return global::com.quareno.got.protocol.CardType.EIGHT_CARD_STRAIGHT;
+				case 19: return global::com.quareno.got.protocol.CardType.DOUBLE_CONSECUTIVE_PAIRS;
+				case 20: return global::com.quareno.got.protocol.CardType.TRIPLE_CONSECUTIVE_PAIRS;
+				case 21: return global::com.quareno.got.protocol.CardType.QUADRUPLE_CONSECUTIVE_PAIRS;
+				case 22: return global::com.quareno.got.protocol.CardType.DOUBLE_CONSECUTIVE_THREE_OF_A_KIND;
+				case 23: return global::com.quareno.got.protocol.CardType.NINE_CARD_STRAIGHT;
+				case 24: return global::com.quareno.got.protocol.CardType.TEN_CARD_STRAIGHT;
+				case 25: return global::com.quareno.got.protocol.CardType.FIVE_CONSECUTIVE_PAIRS;
+				case 26: return global::com.quareno.got.protocol.CardType.THREE_CONSECUTIVE_THREE_OF_A_KIND;
 				default:
 				// ThrowEnumException throws, and this return exists only so every path returns a
 				// value.
@@ -432,16 +432,16 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (_)
 			{
-				case global::com.quareno.got.protocol.CardTypeEnum.AIR_ENTERPRISE:
+				case global::com.quareno.got.protocol.CardTypeEnum.MONTH_VIP_CARD:
 				ProtoWriter.WriteInt32((int)1, writer);
 				return;
-				case global::com.quareno.got.protocol.CardTypeEnum.TROOP_ENTERPRISE:
+				case global::com.quareno.got.protocol.CardTypeEnum.SPEED_UPS:
 				ProtoWriter.WriteInt32((int)2, writer);
 				return;
-				case global::com.quareno.got.protocol.CardTypeEnum.WUYU_ENTERPRISE:
+				case global::com.quareno.got.protocol.CardTypeEnum.RESURRECTION_ALTAR_CARD:
 				ProtoWriter.WriteInt32((int)3, writer);
 				return;
-				case global::com.quareno.got.protocol.CardTypeEnum.MINING_ENTERPRISE:
+				case global::com.quareno.got.protocol.CardTypeEnum.AUTO_HARVEST_CARD:
 				ProtoWriter.WriteInt32((int)4, writer);
 				return;
 				default:
@@ -455,10 +455,10 @@ namespace com.quareno.got.protocol
 			int value = reader.ReadInt32();
 			switch (value)
 			{
-				case 1: return global::com.quareno.got.protocol.CardTypeEnum.AIR_ENTERPRISE;
-				case 2: return global::com.quareno.got.protocol.CardTypeEnum.TROOP_ENTERPRISE;
-				case 3: return global::com.quareno.got.protocol.CardTypeEnum.WUYU_ENTERPRISE;
-				case 4: return global::com.quareno.got.protocol.CardTypeEnum.MINING_ENTERPRISE;
+				case 1: return global::com.quareno.got.protocol.CardTypeEnum.MONTH_VIP_CARD;
+				case 2: return global::com.quareno.got.protocol.CardTypeEnum.SPEED_UPS;
+				case 3: return global::com.quareno.got.protocol.CardTypeEnum.RESURRECTION_ALTAR_CARD;
+				case 4: return global::com.quareno.got.protocol.CardTypeEnum.AUTO_HARVEST_CARD;
 				default:
 				reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.CardTypeEnum), value);
 				return default(global::com.quareno.got.protocol.CardTypeEnum);
@@ -474,10 +474,10 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (_)
 			{
-				case global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.COUNT_ARTIFACT:
+				case global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_ACTIVITY_WARRIOR_CAMP:
 				ProtoWriter.WriteInt32((int)1, writer);
 				return;
-				case global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.DRAW_CASH_PRIZE:
+				case global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_ACTIVITY_DRAGON_CAMP:
 				ProtoWriter.WriteInt32((int)2, writer);
 				return;
 				default:
@@ -491,8 +491,8 @@ namespace com.quareno.got.protocol
 			int value = reader.ReadInt32();
 			switch (value)
 			{
-				case 1: return global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.COUNT_ARTIFACT;
-				case 2: return global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.DRAW_CASH_PRIZE;
+				case 1: return global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_ACTIVITY_WARRIOR_CAMP;
+				case 2: return global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_ACTIVITY_DRAGON_CAMP;
 				default:
 				reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.CarnivalActivityRewardTimesType), value);
 				return default(global::com.quareno.got.protocol.CarnivalActivityRewardTimesType);
@@ -561,19 +561,19 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (_)
 			{
-				case global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_TYPE_SIGN_IN:
+				case global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_ACTIVITY:
 				ProtoWriter.WriteInt32((int)1, writer);
 				return;
-				case global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_TYPE_RECHARGE:
+				case global::com.quareno.got.protocol.CarnivalTypeEnum.DAILY_FRESH_CARNIVAL:
 				ProtoWriter.WriteInt32((int)2, writer);
 				return;
-				case global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_TYPE_DEFENCE_RANK:
+				case global::com.quareno.got.protocol.CarnivalTypeEnum.RANK_CARNIVAL:
 				ProtoWriter.WriteInt32((int)3, writer);
 				return;
-				case global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_TYPE_ANY:
+				case global::com.quareno.got.protocol.CarnivalTypeEnum.NORMAL_CARNIVAL:
 				ProtoWriter.WriteInt32((int)4, writer);
 				return;
-				case global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_TYPE_CHESS:
+				case global::com.quareno.got.protocol.CarnivalTypeEnum.SELECT_CARNIVAL:
 				ProtoWriter.WriteInt32((int)5, writer);
 				return;
 				default:
@@ -587,11 +587,11 @@ namespace com.quareno.got.protocol
 			int value = reader.ReadInt32();
 			switch (value)
 			{
-				case 1: return global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_TYPE_SIGN_IN;
-				case 2: return global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_TYPE_RECHARGE;
-				case 3: return global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_TYPE_DEFENCE_RANK;
-				case 4: return global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_TYPE_ANY;
-				case 5: return global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_TYPE_CHESS;
+				case 1: return global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_ACTIVITY;
+				case 2: return global::com.quareno.got.protocol.CarnivalTypeEnum.DAILY_FRESH_CARNIVAL;
+				case 3: return global::com.quareno.got.protocol.CarnivalTypeEnum.RANK_CARNIVAL;
+				case 4: return global::com.quareno.got.protocol.CarnivalTypeEnum.NORMAL_CARNIVAL;
+				case 5: return global::com.quareno.got.protocol.CarnivalTypeEnum.SELECT_CARNIVAL;
 				default:
 				reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.CarnivalTypeEnum), value);
 				return default(global::com.quareno.got.protocol.CarnivalTypeEnum);

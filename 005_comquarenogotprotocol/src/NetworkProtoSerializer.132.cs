@@ -295,10 +295,10 @@ namespace com.quareno.got.protocol {
     private static void Write(CastElementType value, ProtoBuf.ProtoWriter writer) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (value) {
-        case CastElementType.CastElementWheel:
+        case CastElementType.ACTIVE_SKILL:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           return;
-        case CastElementType.CastElementArea:
+        case CastElementType.PASSIVE_SKILL:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           return;
       }
@@ -314,13 +314,13 @@ namespace com.quareno.got.protocol {
       int rawValue = reader.ReadInt32();
       switch (rawValue) {
         case 1:
-          return CastElementType.CastElementWheel;
+          return CastElementType.ACTIVE_SKILL;
         case 2:
-          return CastElementType.CastElementArea;
+          return CastElementType.PASSIVE_SKILL;
       }
       reader.ThrowEnumException(typeof(CastElementType), rawValue);
       // This return only gives the compiler a value on the path after the throw call.
-      return CastElementType.CastElementUnknown;
+      return CastElementType.PASSIVE_SKILL;
     }
     
     /// <summary>

@@ -255,52 +255,52 @@ namespace com.quareno.got.protocol
             // sides.
             switch (num2)
             {
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_NULL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FIGHTING_ON:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_MOVE_CASTLE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_RES_OCCUPY:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FORTRESS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FINISH:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_RES_OCCUPY_ON:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_RESOCCUPY_GUILD_ON:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_VILLAGE_OCCUPY_ON:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_ADAPTED:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_HISTORY:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_WORLD_REWARD_ON:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_BACK_TO_BORN:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_BACK_TO_BORN_2:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_CASTLE_TEST:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FIRE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -319,7 +319,7 @@ namespace com.quareno.got.protocol
             int num;
             // This is scratch only. The default branch of the switch throws, so this initial value
             // is never stored on the object.
-            com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_NULL;
+            com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             while ((num = reader.ReadFieldHeader()) > 0)
                 switch (num)
                 {
@@ -353,52 +353,52 @@ namespace com.quareno.got.protocol
                             switch (num3)
                             {
                                 case 0:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_NULL;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FIGHTING_ON;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_MOVE_CASTLE;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_RES_OCCUPY;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FORTRESS;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FINISH;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_RES_OCCUPY_ON;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_RESOCCUPY_GUILD_ON;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_VILLAGE_OCCUPY_ON;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_ADAPTED;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_HISTORY;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_WORLD_REWARD_ON;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_BACK_TO_BORN;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_BACK_TO_BORN_2;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_CASTLE_TEST;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FIRE;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), num3);
@@ -448,52 +448,52 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             switch (num2)
             {
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_NULL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FIGHTING_ON:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_MOVE_CASTLE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_RES_OCCUPY:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FORTRESS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FINISH:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_RES_OCCUPY_ON:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_RESOCCUPY_GUILD_ON:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_VILLAGE_OCCUPY_ON:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_ADAPTED:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_HISTORY:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_WORLD_REWARD_ON:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_BACK_TO_BORN:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_BACK_TO_BORN_2:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_CASTLE_TEST:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FIRE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -526,7 +526,7 @@ namespace com.quareno.got.protocol
             int num;
             // This is scratch only, as in the request reader. An unmapped wire number throws
             // before it is stored.
-            com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_NULL;
+            com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             while ((num = reader.ReadFieldHeader()) > 0)
                 switch (num)
                 {
@@ -557,52 +557,52 @@ namespace com.quareno.got.protocol
                             switch (num3)
                             {
                                 case 0:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_NULL;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FIGHTING_ON;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_MOVE_CASTLE;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_RES_OCCUPY;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FORTRESS;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FINISH;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_RES_OCCUPY_ON;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_RESOCCUPY_GUILD_ON;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_VILLAGE_OCCUPY_ON;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_ADAPTED;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_HISTORY;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_WORLD_REWARD_ON;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_BACK_TO_BORN;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_BACK_TO_BORN_2;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_CASTLE_TEST;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_FIRE;
+                                    allianceWarTypeEnum = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), num3);
@@ -774,13 +774,13 @@ namespace com.quareno.got.protocol
             // sends 0 is rejected on read.
             switch (num)
             {
-                case com.quareno.got.protocol.PlayerSkinType.SKIN_TYPE_CASTLE:
+                case com.quareno.got.protocol.PlayerSkinType.CASTLE_SKIN_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case com.quareno.got.protocol.PlayerSkinType.SKIN_TYPE_CITY:
+                case com.quareno.got.protocol.PlayerSkinType.MARCH_SKIN_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case com.quareno.got.protocol.PlayerSkinType.SKIN_TYPE_WALL:
+                case com.quareno.got.protocol.PlayerSkinType.SHIELD_SKIN_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -862,13 +862,13 @@ namespace com.quareno.got.protocol
                             switch (num2)
                             {
                                 case 1:
-                                    playerSkinType = com.quareno.got.protocol.PlayerSkinType.SKIN_TYPE_CASTLE;
+                                    playerSkinType = com.quareno.got.protocol.PlayerSkinType.CASTLE_SKIN_ID;
                                     break;
                                 case 2:
-                                    playerSkinType = com.quareno.got.protocol.PlayerSkinType.SKIN_TYPE_CITY;
+                                    playerSkinType = com.quareno.got.protocol.PlayerSkinType.MARCH_SKIN_ID;
                                     break;
                                 case 3:
-                                    playerSkinType = com.quareno.got.protocol.PlayerSkinType.SKIN_TYPE_WALL;
+                                    playerSkinType = com.quareno.got.protocol.PlayerSkinType.SHIELD_SKIN_ID;
                                     break;
                                 default:
                                     // This covers 0 and any number above 3, so a message carrying
@@ -1015,13 +1015,13 @@ namespace com.quareno.got.protocol
             // reader below, or the two message types would disagree on the same wire number.
             switch (num)
             {
-                case com.quareno.got.protocol.PlayerSkinType.SKIN_TYPE_CASTLE:
+                case com.quareno.got.protocol.PlayerSkinType.CASTLE_SKIN_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case com.quareno.got.protocol.PlayerSkinType.SKIN_TYPE_CITY:
+                case com.quareno.got.protocol.PlayerSkinType.MARCH_SKIN_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case com.quareno.got.protocol.PlayerSkinType.SKIN_TYPE_WALL:
+                case com.quareno.got.protocol.PlayerSkinType.SHIELD_SKIN_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -1058,13 +1058,13 @@ namespace com.quareno.got.protocol
                             switch (num2)
                             {
                                 case 1:
-                                    playerSkinType = com.quareno.got.protocol.PlayerSkinType.SKIN_TYPE_CASTLE;
+                                    playerSkinType = com.quareno.got.protocol.PlayerSkinType.CASTLE_SKIN_ID;
                                     break;
                                 case 2:
-                                    playerSkinType = com.quareno.got.protocol.PlayerSkinType.SKIN_TYPE_CITY;
+                                    playerSkinType = com.quareno.got.protocol.PlayerSkinType.MARCH_SKIN_ID;
                                     break;
                                 case 3:
-                                    playerSkinType = com.quareno.got.protocol.PlayerSkinType.SKIN_TYPE_WALL;
+                                    playerSkinType = com.quareno.got.protocol.PlayerSkinType.SHIELD_SKIN_ID;
                                     break;
                                 default:
                                     // An unknown skin type rejects the whole message. The field is

@@ -310,13 +310,13 @@ namespace com.quareno.got.protocol {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (skinType)
             {
-                case PlayerSkinType.ECastleSkin:
+                case PlayerSkinType.CASTLE_SKIN_ID:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case PlayerSkinType.ERoleSkin:
+                case PlayerSkinType.MARCH_SKIN_ID:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case PlayerSkinType.EHearthSkin:
+                case PlayerSkinType.SHIELD_SKIN_ID:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -354,13 +354,13 @@ namespace com.quareno.got.protocol {
                             switch (num2)
                             {
                                 case 1:
-                                    skinType = PlayerSkinType.ECastleSkin;
+                                    skinType = PlayerSkinType.CASTLE_SKIN_ID;
                                     break;
                                 case 2:
-                                    skinType = PlayerSkinType.ERoleSkin;
+                                    skinType = PlayerSkinType.MARCH_SKIN_ID;
                                     break;
                                 case 3:
-                                    skinType = PlayerSkinType.EHearthSkin;
+                                    skinType = PlayerSkinType.SHIELD_SKIN_ID;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof (PlayerSkinType), num2);
@@ -416,13 +416,13 @@ namespace com.quareno.got.protocol {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (skinType)
             {
-                case PlayerSkinType.ECastleSkin:
+                case PlayerSkinType.CASTLE_SKIN_ID:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case PlayerSkinType.ERoleSkin:
+                case PlayerSkinType.MARCH_SKIN_ID:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case PlayerSkinType.EHearthSkin:
+                case PlayerSkinType.SHIELD_SKIN_ID:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -461,13 +461,13 @@ namespace com.quareno.got.protocol {
                             switch (num2)
                             {
                                 case 1:
-                                    skinType = PlayerSkinType.ECastleSkin;
+                                    skinType = PlayerSkinType.CASTLE_SKIN_ID;
                                     break;
                                 case 2:
-                                    skinType = PlayerSkinType.ERoleSkin;
+                                    skinType = PlayerSkinType.MARCH_SKIN_ID;
                                     break;
                                 case 3:
-                                    skinType = PlayerSkinType.EHearthSkin;
+                                    skinType = PlayerSkinType.SHIELD_SKIN_ID;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof (PlayerSkinType), num2);
@@ -535,13 +535,13 @@ namespace com.quareno.got.protocol {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (skinType)
             {
-                case PlayerSkinType.ECastleSkin:
+                case PlayerSkinType.CASTLE_SKIN_ID:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case PlayerSkinType.ERoleSkin:
+                case PlayerSkinType.MARCH_SKIN_ID:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case PlayerSkinType.EHearthSkin:
+                case PlayerSkinType.SHIELD_SKIN_ID:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -580,13 +580,13 @@ namespace com.quareno.got.protocol {
                             switch (num2)
                             {
                                 case 1:
-                                    skinType = PlayerSkinType.ECastleSkin;
+                                    skinType = PlayerSkinType.CASTLE_SKIN_ID;
                                     break;
                                 case 2:
-                                    skinType = PlayerSkinType.ERoleSkin;
+                                    skinType = PlayerSkinType.MARCH_SKIN_ID;
                                     break;
                                 case 3:
-                                    skinType = PlayerSkinType.EHearthSkin;
+                                    skinType = PlayerSkinType.SHIELD_SKIN_ID;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof (PlayerSkinType), num2);

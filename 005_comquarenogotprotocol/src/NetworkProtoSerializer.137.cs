@@ -30,22 +30,22 @@ namespace com.quareno.got.protocol
             // by 0x03.
             switch (newGrade)
             {
-                case MemberGrade.Grade5:
+                case MemberGrade.R5:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case MemberGrade.Grade4:
+                case MemberGrade.R4:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case MemberGrade.Grade3:
+                case MemberGrade.R3:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case MemberGrade.Grade2:
+                case MemberGrade.R2:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case MemberGrade.Grade1:
+                case MemberGrade.R1:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case MemberGrade.Grade0:
+                case MemberGrade.R0:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 default:
@@ -70,7 +70,7 @@ namespace com.quareno.got.protocol
             int field;
             // Only carries the mapped value into the message. If field 2 appears twice, the last
             // one wins.
-            MemberGrade newGrade = MemberGrade.Grade0;
+            MemberGrade newGrade = MemberGrade.R0;
             // ReadFieldHeader returns 0 at the end of this message or sub-message, which ends the
             // loop.
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -99,22 +99,22 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 5:
-                                newGrade = MemberGrade.Grade5;
+                                newGrade = MemberGrade.R5;
                                 break;
                             case 4:
-                                newGrade = MemberGrade.Grade4;
+                                newGrade = MemberGrade.R4;
                                 break;
                             case 3:
-                                newGrade = MemberGrade.Grade3;
+                                newGrade = MemberGrade.R3;
                                 break;
                             case 2:
-                                newGrade = MemberGrade.Grade2;
+                                newGrade = MemberGrade.R2;
                                 break;
                             case 1:
-                                newGrade = MemberGrade.Grade1;
+                                newGrade = MemberGrade.R1;
                                 break;
                             case 0:
-                                newGrade = MemberGrade.Grade0;
+                                newGrade = MemberGrade.R0;
                                 break;
                             default:
                                 // A wire number outside 0 to 5 throws rather than storing an
@@ -686,10 +686,10 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (teamType)
             {
-                case TeamTypeEnum.Type0:
+                case TeamTypeEnum.TREASURE:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case TeamTypeEnum.Type1:
+                case TeamTypeEnum.MARRIAGE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -703,7 +703,7 @@ namespace com.quareno.got.protocol
         {
             int field;
             // Only carries the mapped value. A repeated field 2 overwrites the earlier one.
-            TeamTypeEnum teamType = TeamTypeEnum.Type0;
+            TeamTypeEnum teamType = TeamTypeEnum.TREASURE;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -737,10 +737,10 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 0:
-                                teamType = TeamTypeEnum.Type0;
+                                teamType = TeamTypeEnum.TREASURE;
                                 break;
                             case 1:
-                                teamType = TeamTypeEnum.Type1;
+                                teamType = TeamTypeEnum.MARRIAGE;
                                 break;
                             default:
                                 // Only 0 and 1 are accepted. Any other number throws instead of
@@ -785,10 +785,10 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (teamType)
             {
-                case TeamTypeEnum.Type0:
+                case TeamTypeEnum.TREASURE:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case TeamTypeEnum.Type1:
+                case TeamTypeEnum.MARRIAGE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -805,7 +805,7 @@ namespace com.quareno.got.protocol
         private static ChangePassSettingResponse Read(ChangePassSettingResponse message, ProtoReader reader)
         {
             int field;
-            TeamTypeEnum teamType = TeamTypeEnum.Type0;
+            TeamTypeEnum teamType = TeamTypeEnum.TREASURE;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -829,10 +829,10 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 0:
-                                teamType = TeamTypeEnum.Type0;
+                                teamType = TeamTypeEnum.TREASURE;
                                 break;
                             case 1:
-                                teamType = TeamTypeEnum.Type1;
+                                teamType = TeamTypeEnum.MARRIAGE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(TeamTypeEnum), value);
@@ -872,10 +872,10 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (teamType)
             {
-                case TeamTypeEnum.Type0:
+                case TeamTypeEnum.TREASURE:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case TeamTypeEnum.Type1:
+                case TeamTypeEnum.MARRIAGE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -893,7 +893,7 @@ namespace com.quareno.got.protocol
         {
             int field;
             // Only carries the mapped value. A repeated field 1 overwrites the earlier one.
-            TeamTypeEnum teamType = TeamTypeEnum.Type0;
+            TeamTypeEnum teamType = TeamTypeEnum.TREASURE;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 if (field == 1)
@@ -907,10 +907,10 @@ namespace com.quareno.got.protocol
                     switch (value)
                     {
                         case 0:
-                            teamType = TeamTypeEnum.Type0;
+                            teamType = TeamTypeEnum.TREASURE;
                             break;
                         case 1:
-                            teamType = TeamTypeEnum.Type1;
+                            teamType = TeamTypeEnum.MARRIAGE;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(TeamTypeEnum), value);

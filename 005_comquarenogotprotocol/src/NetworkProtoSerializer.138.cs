@@ -32,14 +32,14 @@ namespace com.quareno.got.protocol
             // the matching read switch together.
             switch (tmpFieldValueRef)
             {
-                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE:
+                case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
                     // The enum goes out as its numeric value, not its name. Renaming a member
                     // leaves the wire format unchanged, but renumbering it changes what peers
                     // decode.
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE), writer);
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TREASURE), writer);
                     break;
-                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA), writer);
+                case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE), writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, tmpFieldValueRef);
@@ -58,7 +58,7 @@ namespace com.quareno.got.protocol
             int fieldNumber;
             // Holds the last decoded team type. It is copied to the message only when field 2 is
             // present, so a missing field leaves the message's own initial value untouched.
-            global::com.quareno.got.protocol.TeamTypeEnum teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE;
+            global::com.quareno.got.protocol.TeamTypeEnum teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
             // ReadFieldHeader returns 0 at the end of the current message, which ends the loop.
             // Fields may arrive in any order.
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -87,11 +87,11 @@ namespace com.quareno.got.protocol
                         int key = reader.ReadInt32();
                         switch (key)
                         {
-                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE):
-                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE;
+                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.TREASURE):
+                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
                                 break;
-                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA):
-                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA;
+                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE):
+                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
                                 break;
                             default:
                                 // An unrecognised team type number throws instead of being stored.
@@ -145,11 +145,11 @@ namespace com.quareno.got.protocol
             // throws before anything valid is written for this field.
             switch (tmpFieldValueRef)
             {
-                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE), writer);
+                case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TREASURE), writer);
                     break;
-                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA), writer);
+                case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE), writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, tmpFieldValueRef);
@@ -164,7 +164,7 @@ namespace com.quareno.got.protocol
         private static ChangePlayerStatusRequest Read(ChangePlayerStatusRequest message, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            global::com.quareno.got.protocol.TeamTypeEnum teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE;
+            global::com.quareno.got.protocol.TeamTypeEnum teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 switch (fieldNumber)
@@ -179,11 +179,11 @@ namespace com.quareno.got.protocol
                         int key = reader.ReadInt32();
                         switch (key)
                         {
-                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE):
-                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE;
+                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.TREASURE):
+                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
                                 break;
-                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA):
-                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA;
+                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE):
+                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
                                 break;
                             default:
                                 // An unknown team type number fails the read instead of being kept
@@ -230,11 +230,11 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.TeamTypeEnum tmpFieldValueRef = member2;
             switch (tmpFieldValueRef)
             {
-                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE), writer);
+                case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TREASURE), writer);
                     break;
-                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA), writer);
+                case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE), writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, tmpFieldValueRef);
@@ -249,7 +249,7 @@ namespace com.quareno.got.protocol
         private static ChangePlayerStatusResponse Read(ChangePlayerStatusResponse message, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            global::com.quareno.got.protocol.TeamTypeEnum teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE;
+            global::com.quareno.got.protocol.TeamTypeEnum teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 switch (fieldNumber)
@@ -274,11 +274,11 @@ namespace com.quareno.got.protocol
                         int key = reader.ReadInt32();
                         switch (key)
                         {
-                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE):
-                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE;
+                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.TREASURE):
+                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
                                 break;
-                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA):
-                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA;
+                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE):
+                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
                                 break;
                             default:
                                 // An unknown team type number throws here, for the same reason as
@@ -836,14 +836,14 @@ namespace com.quareno.got.protocol
             // member must be added to this switch and to the read switch together.
             switch (tmpFieldValueRef)
             {
-                case global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_NULL:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_NULL), writer);
+                case global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE), writer);
                     break;
-                case global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_PK:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_PK), writer);
+                case global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE), writer);
                     break;
-                case global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_CAMPSKILL:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_CAMPSKILL), writer);
+                case global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE), writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, tmpFieldValueRef);
@@ -856,11 +856,11 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.TeamTypeEnum tmpFieldValueRef1 = member2;
             switch (tmpFieldValueRef1)
             {
-                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE), writer);
+                case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TREASURE), writer);
                     break;
-                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA), writer);
+                case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE), writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, tmpFieldValueRef1);
@@ -877,8 +877,8 @@ namespace com.quareno.got.protocol
             int fieldNumber;
             // Only the local starts at ACTIVITY_NULL. The message's activity changes only when
             // field 1 actually arrives.
-            global::com.quareno.got.protocol.ActivityOfTeamUp activityDefault = global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_NULL;
-            global::com.quareno.got.protocol.TeamTypeEnum teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE;
+            global::com.quareno.got.protocol.ActivityOfTeamUp activityDefault = global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE;
+            global::com.quareno.got.protocol.TeamTypeEnum teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 switch (fieldNumber)
@@ -893,14 +893,14 @@ namespace com.quareno.got.protocol
                         int key = reader.ReadInt32();
                         switch (key)
                         {
-                            case ((int)global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_NULL):
-                                activityDefault = global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_NULL;
+                            case ((int)global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE):
+                                activityDefault = global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE;
                                 break;
-                            case ((int)global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_PK):
-                                activityDefault = global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_PK;
+                            case ((int)global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE):
+                                activityDefault = global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE;
                                 break;
-                            case ((int)global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_CAMPSKILL):
-                                activityDefault = global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_CAMPSKILL;
+                            case ((int)global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE):
+                                activityDefault = global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE;
                                 break;
                             default:
                                 // An activity number outside the three known members throws
@@ -920,11 +920,11 @@ namespace com.quareno.got.protocol
                         int key1 = reader.ReadInt32();
                         switch (key1)
                         {
-                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE):
-                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE;
+                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.TREASURE):
+                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
                                 break;
-                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA):
-                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA;
+                            case ((int)global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE):
+                                teamTypeDefault = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
                                 break;
                             default:
                                 // The team type is checked in the same way as activity. An unknown
@@ -968,14 +968,14 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.ActivityOfTeamUp tmpFieldValueRef = member1;
             switch (tmpFieldValueRef)
             {
-                case global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_NULL:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_NULL), writer);
+                case global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE), writer);
                     break;
-                case global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_PK:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_PK), writer);
+                case global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE), writer);
                     break;
-                case global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_CAMPSKILL:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.ActivityOfTeamUp.ACTIVITY_CAMPSKILL), writer);
+                case global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE), writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, tmpFieldValueRef);
@@ -986,11 +986,11 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.TeamTypeEnum tmpFieldValueRef1 = member2;
             switch (tmpFieldValueRef1)
             {
-                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_PVE), writer);
+                case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TREASURE), writer);
                     break;
-                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA:
-                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.TEAM_ARENA), writer);
+                case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+                    ProtoWriter.WriteInt32(((int)global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE), writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, tmpFieldValueRef1);

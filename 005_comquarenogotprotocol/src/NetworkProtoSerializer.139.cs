@@ -11,8 +11,8 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static ChangeTeamActivityResponse Read(ChangeTeamActivityResponse P_0, ProtoReader P_1) {
             int num;
-            ActivityOfTeamUp valueActivity = ActivityOfTeamUp.ATUP_NORMAL;
-            TeamTypeEnum valueTeamType = TeamTypeEnum.TT_COUNTRY;
+            ActivityOfTeamUp valueActivity = ActivityOfTeamUp.TEAM_UP_NONE;
+            TeamTypeEnum valueTeamType = TeamTypeEnum.TREASURE;
             // ReadFieldHeader returns 0 at the end of the message, which ends the loop. Field
             // numbers other than 1 and 2 fall to the default branch.
             while ((num = P_1.ReadFieldHeader()) > 0) {
@@ -41,13 +41,13 @@ namespace com.quareno.got.protocol {
                         P_1.ThrowEnumException(typeof(ActivityOfTeamUp), num2);
                         break;
                     case 0:
-                        valueActivity = ActivityOfTeamUp.ATUP_NORMAL;
+                        valueActivity = ActivityOfTeamUp.TEAM_UP_NONE;
                         break;
                     case 1:
-                        valueActivity = ActivityOfTeamUp.ATUP_CHANGING;
+                        valueActivity = ActivityOfTeamUp.DIG_TREASURE;
                         break;
                     case 2:
-                        valueActivity = ActivityOfTeamUp.ATUP_TIMEOUT;
+                        valueActivity = ActivityOfTeamUp.RAVEN_TREASURE;
                         break;
                     }
                     P_0.activity = valueActivity;
@@ -66,10 +66,10 @@ namespace com.quareno.got.protocol {
                         P_1.ThrowEnumException(typeof(TeamTypeEnum), num3);
                         break;
                     case 0:
-                        valueTeamType = TeamTypeEnum.TT_COUNTRY;
+                        valueTeamType = TeamTypeEnum.TREASURE;
                         break;
                     case 1:
-                        valueTeamType = TeamTypeEnum.TT_CHANNEL;
+                        valueTeamType = TeamTypeEnum.MARRIAGE;
                         break;
                     }
                     P_0.teamType = valueTeamType;
@@ -107,10 +107,10 @@ namespace com.quareno.got.protocol {
                 // throws after the field header has already been written.
                 ProtoWriter.ThrowEnumException(P_1, (object)style);
                 break;
-            case TeamTypeEnum.TT_COUNTRY:
+            case TeamTypeEnum.TREASURE:
                 ProtoWriter.WriteInt32(0, P_1);
                 break;
-            case TeamTypeEnum.TT_CHANNEL:
+            case TeamTypeEnum.MARRIAGE:
                 ProtoWriter.WriteInt32(1, P_1);
                 break;
             }
@@ -127,7 +127,7 @@ namespace com.quareno.got.protocol {
             // This default is never stored by itself. P_0.teamType is set only when field 1
             // arrives with 0 or 1, so a message without field 1 leaves the existing value in
             // place.
-            TeamTypeEnum valueTeamType = TeamTypeEnum.TT_COUNTRY;
+            TeamTypeEnum valueTeamType = TeamTypeEnum.MARRIAGE;
             while ((num = P_1.ReadFieldHeader()) > 0) {
                 if (num != 1) {
                     if (((object)P_0) == null) {
@@ -149,10 +149,10 @@ namespace com.quareno.got.protocol {
                     P_1.ThrowEnumException(typeof(TeamTypeEnum), num2);
                     break;
                 case 0:
-                    valueTeamType = TeamTypeEnum.TT_COUNTRY;
+                    valueTeamType = TeamTypeEnum.TREASURE;
                     break;
                 case 1:
-                    valueTeamType = TeamTypeEnum.TT_CHANNEL;
+                    valueTeamType = TeamTypeEnum.MARRIAGE;
                     break;
                 }
                 P_0.teamType = valueTeamType;
@@ -180,10 +180,10 @@ namespace com.quareno.got.protocol {
             default:
                 ProtoWriter.ThrowEnumException(P_1, (object)style);
                 break;
-            case TeamTypeEnum.TT_COUNTRY:
+            case TeamTypeEnum.TREASURE:
                 ProtoWriter.WriteInt32(0, P_1);
                 break;
-            case TeamTypeEnum.TT_CHANNEL:
+            case TeamTypeEnum.MARRIAGE:
                 ProtoWriter.WriteInt32(1, P_1);
                 break;
             }
@@ -195,7 +195,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static ChangeTeamMarqueeResponse Read(ChangeTeamMarqueeResponse P_0, ProtoReader P_1) {
             int num;
-            TeamTypeEnum valueTeamType = TeamTypeEnum.TT_COUNTRY;
+            TeamTypeEnum valueTeamType = TeamTypeEnum.MARRIAGE;
             while ((num = P_1.ReadFieldHeader()) > 0) {
                 if (num != 1) {
                     if (((object)P_0) == null) {
@@ -217,10 +217,10 @@ namespace com.quareno.got.protocol {
                     P_1.ThrowEnumException(typeof(TeamTypeEnum), num2);
                     break;
                 case 0:
-                    valueTeamType = TeamTypeEnum.TT_COUNTRY;
+                    valueTeamType = TeamTypeEnum.TREASURE;
                     break;
                 case 1:
-                    valueTeamType = TeamTypeEnum.TT_CHANNEL;
+                    valueTeamType = TeamTypeEnum.MARRIAGE;
                     break;
                 }
                 P_0.teamType = valueTeamType;
@@ -249,19 +249,19 @@ namespace com.quareno.got.protocol {
             default:
                 ProtoWriter.ThrowEnumException(P_1, (object)style);
                 break;
-            case ChannelActivityType.CAT_BUILDING_UP:
+            case ChannelActivityType.CHANNEL_PHONE:
                 ProtoWriter.WriteInt32(1, P_1);
                 break;
-            case ChannelActivityType.CAT_ALLIANCE_BONUS:
+            case ChannelActivityType.CHANNEL_REAL_NAME:
                 ProtoWriter.WriteInt32(2, P_1);
                 break;
-            case ChannelActivityType.CAT_DOUBLE_AWARD:
+            case ChannelActivityType.CHANNEL_HALL_LOGIN:
                 ProtoWriter.WriteInt32(3, P_1);
                 break;
-            case ChannelActivityType.CAT_CHANNEL_GIFT:
+            case ChannelActivityType.CHANNEL_CHARGE_AMOUNT:
                 ProtoWriter.WriteInt32(4, P_1);
                 break;
-            case ChannelActivityType.CAT_CATTLE:
+            case ChannelActivityType.CHANNEL_MICRO_CLIENT:
                 ProtoWriter.WriteInt32(5, P_1);
                 break;
             }
@@ -271,7 +271,7 @@ namespace com.quareno.got.protocol {
             int num;
             // CAT_NOTHING is only the initial value of this local and is never stored. P_0.type
             // changes only when field 1 carries a value from 1 to 5; 0 or anything else throws.
-            ChannelActivityType valueType = ChannelActivityType.CAT_NOTHING;
+            ChannelActivityType valueType = ChannelActivityType.CHANNEL_MICRO_CLIENT;
             while ((num = P_1.ReadFieldHeader()) > 0) {
                 if (num != 1) {
                     if (((object)P_0) == null) {
@@ -293,19 +293,19 @@ namespace com.quareno.got.protocol {
                     P_1.ThrowEnumException(typeof(ChannelActivityType), num2);
                     break;
                 case 1:
-                    valueType = ChannelActivityType.CAT_BUILDING_UP;
+                    valueType = ChannelActivityType.CHANNEL_PHONE;
                     break;
                 case 2:
-                    valueType = ChannelActivityType.CAT_ALLIANCE_BONUS;
+                    valueType = ChannelActivityType.CHANNEL_REAL_NAME;
                     break;
                 case 3:
-                    valueType = ChannelActivityType.CAT_DOUBLE_AWARD;
+                    valueType = ChannelActivityType.CHANNEL_HALL_LOGIN;
                     break;
                 case 4:
-                    valueType = ChannelActivityType.CAT_CHANNEL_GIFT;
+                    valueType = ChannelActivityType.CHANNEL_CHARGE_AMOUNT;
                     break;
                 case 5:
-                    valueType = ChannelActivityType.CAT_CATTLE;
+                    valueType = ChannelActivityType.CHANNEL_MICRO_CLIENT;
                     break;
                 }
                 P_0.type = valueType;
@@ -370,19 +370,19 @@ namespace com.quareno.got.protocol {
             default:
                 ProtoWriter.ThrowEnumException(P_1, (object)style);
                 break;
-            case ChannelActivityType.CAT_BUILDING_UP:
+            case ChannelActivityType.CHANNEL_PHONE:
                 ProtoWriter.WriteInt32(1, P_1);
                 break;
-            case ChannelActivityType.CAT_ALLIANCE_BONUS:
+            case ChannelActivityType.CHANNEL_REAL_NAME:
                 ProtoWriter.WriteInt32(2, P_1);
                 break;
-            case ChannelActivityType.CAT_DOUBLE_AWARD:
+            case ChannelActivityType.CHANNEL_HALL_LOGIN:
                 ProtoWriter.WriteInt32(3, P_1);
                 break;
-            case ChannelActivityType.CAT_CHANNEL_GIFT:
+            case ChannelActivityType.CHANNEL_CHARGE_AMOUNT:
                 ProtoWriter.WriteInt32(4, P_1);
                 break;
-            case ChannelActivityType.CAT_CATTLE:
+            case ChannelActivityType.CHANNEL_MICRO_CLIENT:
                 ProtoWriter.WriteInt32(5, P_1);
                 break;
             }
@@ -415,7 +415,7 @@ namespace com.quareno.got.protocol {
             int num;
             // valueType is copied to P_0.type only when field 2 arrives. Without field 2, the type
             // already held by P_0 is kept.
-            ChannelActivityType valueType = ChannelActivityType.CAT_NOTHING;
+            ChannelActivityType valueType = ChannelActivityType.CHANNEL_MICRO_CLIENT;
             while ((num = P_1.ReadFieldHeader()) > 0) {
                 switch (num) {
                 default:
@@ -450,19 +450,19 @@ namespace com.quareno.got.protocol {
                         P_1.ThrowEnumException(typeof(ChannelActivityType), num2);
                         break;
                     case 1:
-                        valueType = ChannelActivityType.CAT_BUILDING_UP;
+                        valueType = ChannelActivityType.CHANNEL_PHONE;
                         break;
                     case 2:
-                        valueType = ChannelActivityType.CAT_ALLIANCE_BONUS;
+                        valueType = ChannelActivityType.CHANNEL_REAL_NAME;
                         break;
                     case 3:
-                        valueType = ChannelActivityType.CAT_DOUBLE_AWARD;
+                        valueType = ChannelActivityType.CHANNEL_HALL_LOGIN;
                         break;
                     case 4:
-                        valueType = ChannelActivityType.CAT_CHANNEL_GIFT;
+                        valueType = ChannelActivityType.CHANNEL_CHARGE_AMOUNT;
                         break;
                     case 5:
-                        valueType = ChannelActivityType.CAT_CATTLE;
+                        valueType = ChannelActivityType.CHANNEL_MICRO_CLIENT;
                         break;
                     }
                     P_0.type = valueType;
@@ -519,19 +519,19 @@ namespace com.quareno.got.protocol {
             default:
                 ProtoWriter.ThrowEnumException(P_1, (object)style);
                 break;
-            case ChannelActivityType.CAT_BUILDING_UP:
+            case ChannelActivityType.CHANNEL_PHONE:
                 ProtoWriter.WriteInt32(1, P_1);
                 break;
-            case ChannelActivityType.CAT_ALLIANCE_BONUS:
+            case ChannelActivityType.CHANNEL_REAL_NAME:
                 ProtoWriter.WriteInt32(2, P_1);
                 break;
-            case ChannelActivityType.CAT_DOUBLE_AWARD:
+            case ChannelActivityType.CHANNEL_HALL_LOGIN:
                 ProtoWriter.WriteInt32(3, P_1);
                 break;
-            case ChannelActivityType.CAT_CHANNEL_GIFT:
+            case ChannelActivityType.CHANNEL_CHARGE_AMOUNT:
                 ProtoWriter.WriteInt32(4, P_1);
                 break;
-            case ChannelActivityType.CAT_CATTLE:
+            case ChannelActivityType.CHANNEL_MICRO_CLIENT:
                 ProtoWriter.WriteInt32(5, P_1);
                 break;
             }
@@ -546,17 +546,17 @@ namespace com.quareno.got.protocol {
             default:
                 P_1.ThrowEnumException(typeof(ChannelActivityType), valueType);
                 // ThrowEnumException throws, so this return is not reached.
-                return ChannelActivityType.CAT_NOTHING;
+                return ChannelActivityType.CHANNEL_MICRO_CLIENT;
             case 1:
-                return ChannelActivityType.CAT_BUILDING_UP;
+                return ChannelActivityType.CHANNEL_PHONE;
             case 2:
-                return ChannelActivityType.CAT_ALLIANCE_BONUS;
+                return ChannelActivityType.CHANNEL_REAL_NAME;
             case 3:
-                return ChannelActivityType.CAT_DOUBLE_AWARD;
+                return ChannelActivityType.CHANNEL_HALL_LOGIN;
             case 4:
-                return ChannelActivityType.CAT_CHANNEL_GIFT;
+                return ChannelActivityType.CHANNEL_CHARGE_AMOUNT;
             case 5:
-                return ChannelActivityType.CAT_CATTLE;
+                return ChannelActivityType.CHANNEL_MICRO_CLIENT;
             }
         }
 

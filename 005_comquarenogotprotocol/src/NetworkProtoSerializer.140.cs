@@ -108,13 +108,13 @@ namespace com.quareno.got.protocol
       // enum. Any other value throws.
       switch (value)
       {
-          case ChapterPrizeBox.MAIL:
+          case ChapterPrizeBox.BOX1:
               ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
-          case ChapterPrizeBox.COLLECT:
+          case ChapterPrizeBox.BOX2:
               ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
-          case ChapterPrizeBox.DUNGEON:
+          case ChapterPrizeBox.BOX3:
               ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               break;
           default:
@@ -132,11 +132,11 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return ChapterPrizeBox.MAIL;
+          return ChapterPrizeBox.BOX1;
         case 2:
-          return ChapterPrizeBox.COLLECT;
+          return ChapterPrizeBox.BOX2;
         case 3:
-          return ChapterPrizeBox.DUNGEON;
+          return ChapterPrizeBox.BOX3;
         default:
           // ThrowEnumException throws, so this return only satisfies the compiler. Wire value 0
           // never becomes an enum member.
@@ -162,13 +162,13 @@ namespace com.quareno.got.protocol
       ChapterTaskStatus chapterTaskStatus2 = chapterTaskStatus1;
       switch (chapterTaskStatus2)
       {
-          case ChapterTaskStatus.TASK_NOT_ACCEPTED:
+          case ChapterTaskStatus.START:
               ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
-          case ChapterTaskStatus.TASK_ACCEPTED:
+          case ChapterTaskStatus.REWARD:
               ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
-          case ChapterTaskStatus.TASK_FINSIHED_REWARDED:
+          case ChapterTaskStatus.FINISH:
               ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               break;
           default:
@@ -216,13 +216,13 @@ namespace com.quareno.got.protocol
             switch (num3)
             {
               case 1:
-                chapterTaskStatus = global::com.quareno.got.protocol.ChapterTaskStatus.TASK_NOT_ACCEPTED;
+                chapterTaskStatus = global::com.quareno.got.protocol.ChapterTaskStatus.START;
                 break;
               case 2:
-                chapterTaskStatus = global::com.quareno.got.protocol.ChapterTaskStatus.TASK_ACCEPTED;
+                chapterTaskStatus = global::com.quareno.got.protocol.ChapterTaskStatus.REWARD;
                 break;
               case 3:
-                chapterTaskStatus = global::com.quareno.got.protocol.ChapterTaskStatus.TASK_FINSIHED_REWARDED;
+                chapterTaskStatus = global::com.quareno.got.protocol.ChapterTaskStatus.FINISH;
                 break;
               default:
                 source.ThrowEnumException(typeof (global::com.quareno.got.protocol.ChapterTaskStatus), num3);
@@ -270,13 +270,13 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (value)
       {
-          case ChapterTaskStatus.TASK_NOT_ACCEPTED:
+          case ChapterTaskStatus.START:
               ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
-          case ChapterTaskStatus.TASK_ACCEPTED:
+          case ChapterTaskStatus.REWARD:
               ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
-          case ChapterTaskStatus.TASK_FINSIHED_REWARDED:
+          case ChapterTaskStatus.FINISH:
               ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               break;
           default:
@@ -292,11 +292,11 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return ChapterTaskStatus.TASK_NOT_ACCEPTED;
+          return ChapterTaskStatus.START;
         case 2:
-          return ChapterTaskStatus.TASK_ACCEPTED;
+          return ChapterTaskStatus.REWARD;
         case 3:
-          return ChapterTaskStatus.TASK_FINSIHED_REWARDED;
+          return ChapterTaskStatus.FINISH;
         default:
           source.ThrowEnumException(typeof (ChapterTaskStatus), num);
           return (ChapterTaskStatus) 0;
@@ -534,67 +534,67 @@ namespace com.quareno.got.protocol
       // places with the same number.
       switch (value)
       {
-          case ChatChannel.CHAT_CHANNEL_CAMP:
+          case ChatChannel.CHAT_WORLD:
               ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_ALLIANCE:
+          case ChatChannel.CHAT_ALLIANCE:
               ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_NATIONAL:
+          case ChatChannel.CHAT_PRIVATE:
               ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_BROADCAST:
+          case ChatChannel.CHAT_GROUP:
               ProtoBuf.ProtoWriter.WriteInt32(4, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE:
+          case ChatChannel.CHAT_CROSS_GROUP:
               ProtoBuf.ProtoWriter.WriteInt32(5, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE1:
+          case ChatChannel.CHAT_WHITE_WALKER:
               ProtoBuf.ProtoWriter.WriteInt32(6, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE2:
+          case ChatChannel.CHAT_OVERLORD_WAR:
               ProtoBuf.ProtoWriter.WriteInt32(7, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE3:
+          case ChatChannel.CHAT_MY_LANGUAGE:
               ProtoBuf.ProtoWriter.WriteInt32(8, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE4:
+          case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
               ProtoBuf.ProtoWriter.WriteInt32(9, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE5:
+          case ChatChannel.CHAT_GLORY_WAR:
               ProtoBuf.ProtoWriter.WriteInt32(10, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE6:
+          case ChatChannel.CHAT_ESSOS_WAR:
               ProtoBuf.ProtoWriter.WriteInt32(11, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE7:
+          case ChatChannel.CHAT_NAVAL_WAR:
               ProtoBuf.ProtoWriter.WriteInt32(12, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE8:
+          case ChatChannel.CHAT_LOST_PLACE_WAR:
               ProtoBuf.ProtoWriter.WriteInt32(13, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE9:
+          case ChatChannel.CHAT_LOST_PLACE_CAMP:
               ProtoBuf.ProtoWriter.WriteInt32(14, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_MASTER_AND_PRENTICE:
+          case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
               ProtoBuf.ProtoWriter.WriteInt32(15, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE1:
+          case ChatChannel.CHAT_MORE_ALLIANCE:
               ProtoBuf.ProtoWriter.WriteInt32(16, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE2:
+          case ChatChannel.CHAT_GLOARY_ARENA:
               ProtoBuf.ProtoWriter.WriteInt32(17, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE3:
+          case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
               ProtoBuf.ProtoWriter.WriteInt32(18, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE4:
+          case ChatChannel.CHAT_RG_CAMP:
               ProtoBuf.ProtoWriter.WriteInt32(19, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE5:
+          case ChatChannel.CHAT_RG_WAR_SPECTATOR:
               ProtoBuf.ProtoWriter.WriteInt32(20, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_USING_TOOLS:
+          case ChatChannel.NORTH_WAR_SPECTATOR:
               ProtoBuf.ProtoWriter.WriteInt32(21, dest);
               break;
           default:
@@ -611,47 +611,47 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return ChatChannel.CHAT_CHANNEL_CAMP;
+          return ChatChannel.CHAT_WORLD;
         case 2:
-          return ChatChannel.CHAT_CHANNEL_ALLIANCE;
+          return ChatChannel.CHAT_ALLIANCE;
         case 3:
-          return ChatChannel.CHAT_CHANNEL_NATIONAL;
+          return ChatChannel.CHAT_PRIVATE;
         case 4:
-          return ChatChannel.CHAT_CHANNEL_BROADCAST;
+          return ChatChannel.CHAT_GROUP;
         case 5:
-          return ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE;
+          return ChatChannel.CHAT_CROSS_GROUP;
         case 6:
-          return ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE1;
+          return ChatChannel.CHAT_WHITE_WALKER;
         case 7:
-          return ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE2;
+          return ChatChannel.CHAT_OVERLORD_WAR;
         case 8:
-          return ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE3;
+          return ChatChannel.CHAT_MY_LANGUAGE;
         case 9:
-          return ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE4;
+          return ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
         case 10:
-          return ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE5;
+          return ChatChannel.CHAT_GLORY_WAR;
         case 11:
-          return ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE6;
+          return ChatChannel.CHAT_ESSOS_WAR;
         case 12:
-          return ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE7;
+          return ChatChannel.CHAT_NAVAL_WAR;
         case 13:
-          return ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE8;
+          return ChatChannel.CHAT_LOST_PLACE_WAR;
         case 14:
-          return ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE9;
+          return ChatChannel.CHAT_LOST_PLACE_CAMP;
         case 15:
-          return ChatChannel.CHAT_CHANNEL_MASTER_AND_PRENTICE;
+          return ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
         case 16:
-          return ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE1;
+          return ChatChannel.CHAT_MORE_ALLIANCE;
         case 17:
-          return ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE2;
+          return ChatChannel.CHAT_GLOARY_ARENA;
         case 18:
-          return ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE3;
+          return ChatChannel.CHAT_GLOARY_ARENA_CAMP;
         case 19:
-          return ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE4;
+          return ChatChannel.CHAT_RG_CAMP;
         case 20:
-          return ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE5;
+          return ChatChannel.CHAT_RG_WAR_SPECTATOR;
         case 21:
-          return ChatChannel.CHAT_CHANNEL_USING_TOOLS;
+          return ChatChannel.NORTH_WAR_SPECTATOR;
         default:
           source.ThrowEnumException(typeof (ChatChannel), num);
           return (ChatChannel) 0;
@@ -679,73 +679,73 @@ namespace com.quareno.got.protocol
       // CHAT_CHANNEL_CAMP counts as the default and is skipped. When field 2 is absent, the reader
       // never assigns channel, so the result keeps whatever value the new or reused object already
       // holds.
-      if (chatChannel1 != ChatChannel.CHAT_CHANNEL_CAMP)
+      if (chatChannel1 != ChatChannel.CHAT_WORLD)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ChatChannel chatChannel2 = chatChannel1;
         switch (chatChannel2)
         {
-            case ChatChannel.CHAT_CHANNEL_CAMP:
+            case ChatChannel.CHAT_WORLD:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_ALLIANCE:
+            case ChatChannel.CHAT_ALLIANCE:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_NATIONAL:
+            case ChatChannel.CHAT_PRIVATE:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_BROADCAST:
+            case ChatChannel.CHAT_GROUP:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE:
+            case ChatChannel.CHAT_CROSS_GROUP:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE1:
+            case ChatChannel.CHAT_WHITE_WALKER:
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE2:
+            case ChatChannel.CHAT_OVERLORD_WAR:
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE3:
+            case ChatChannel.CHAT_MY_LANGUAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE4:
+            case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                 ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE5:
+            case ChatChannel.CHAT_GLORY_WAR:
                 ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE6:
+            case ChatChannel.CHAT_ESSOS_WAR:
                 ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE7:
+            case ChatChannel.CHAT_NAVAL_WAR:
                 ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE8:
+            case ChatChannel.CHAT_LOST_PLACE_WAR:
                 ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE9:
+            case ChatChannel.CHAT_LOST_PLACE_CAMP:
                 ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_MASTER_AND_PRENTICE:
+            case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                 ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE1:
+            case ChatChannel.CHAT_MORE_ALLIANCE:
                 ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE2:
+            case ChatChannel.CHAT_GLOARY_ARENA:
                 ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE3:
+            case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                 ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE4:
+            case ChatChannel.CHAT_RG_CAMP:
                 ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE5:
+            case ChatChannel.CHAT_RG_WAR_SPECTATOR:
                 ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
-            case ChatChannel.CHAT_CHANNEL_USING_TOOLS:
+            case ChatChannel.NORTH_WAR_SPECTATOR:
                 ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
             default:
@@ -796,67 +796,67 @@ namespace com.quareno.got.protocol
             switch (num2)
             {
               case 1:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_CAMP;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
                 break;
               case 2:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_ALLIANCE;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
                 break;
               case 3:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_NATIONAL;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
                 break;
               case 4:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_BROADCAST;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
                 break;
               case 5:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
                 break;
               case 6:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE1;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
                 break;
               case 7:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE2;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
                 break;
               case 8:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE3;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
                 break;
               case 9:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE4;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                 break;
               case 10:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE5;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
                 break;
               case 11:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE6;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
                 break;
               case 12:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE7;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
                 break;
               case 13:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE8;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
                 break;
               case 14:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE9;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
                 break;
               case 15:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_MASTER_AND_PRENTICE;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                 break;
               case 16:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE1;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE;
                 break;
               case 17:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE2;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA;
                 break;
               case 18:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE3;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                 break;
               case 19:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE4;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP;
                 break;
               case 20:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE5;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
                 break;
               case 21:
-                chatChannel = global::com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_USING_TOOLS;
+                chatChannel = global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR;
                 break;
               default:
                 source.ThrowEnumException(typeof (global::com.quareno.got.protocol.ChatChannel), num2);
@@ -910,67 +910,67 @@ namespace com.quareno.got.protocol
       ChatChannel chatChannel2 = chatChannel1;
       switch (chatChannel2)
       {
-          case ChatChannel.CHAT_CHANNEL_CAMP:
+          case ChatChannel.CHAT_WORLD:
               ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_ALLIANCE:
+          case ChatChannel.CHAT_ALLIANCE:
               ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_NATIONAL:
+          case ChatChannel.CHAT_PRIVATE:
               ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_BROADCAST:
+          case ChatChannel.CHAT_GROUP:
               ProtoBuf.ProtoWriter.WriteInt32(4, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE:
+          case ChatChannel.CHAT_CROSS_GROUP:
               ProtoBuf.ProtoWriter.WriteInt32(5, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE1:
+          case ChatChannel.CHAT_WHITE_WALKER:
               ProtoBuf.ProtoWriter.WriteInt32(6, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE2:
+          case ChatChannel.CHAT_OVERLORD_WAR:
               ProtoBuf.ProtoWriter.WriteInt32(7, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE3:
+          case ChatChannel.CHAT_MY_LANGUAGE:
               ProtoBuf.ProtoWriter.WriteInt32(8, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE4:
+          case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
               ProtoBuf.ProtoWriter.WriteInt32(9, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE5:
+          case ChatChannel.CHAT_GLORY_WAR:
               ProtoBuf.ProtoWriter.WriteInt32(10, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE6:
+          case ChatChannel.CHAT_ESSOS_WAR:
               ProtoBuf.ProtoWriter.WriteInt32(11, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE7:
+          case ChatChannel.CHAT_NAVAL_WAR:
               ProtoBuf.ProtoWriter.WriteInt32(12, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE8:
+          case ChatChannel.CHAT_LOST_PLACE_WAR:
               ProtoBuf.ProtoWriter.WriteInt32(13, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_DIRECT_MESSAGE9:
+          case ChatChannel.CHAT_LOST_PLACE_CAMP:
               ProtoBuf.ProtoWriter.WriteInt32(14, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_MASTER_AND_PRENTICE:
+          case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
               ProtoBuf.ProtoWriter.WriteInt32(15, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE1:
+          case ChatChannel.CHAT_MORE_ALLIANCE:
               ProtoBuf.ProtoWriter.WriteInt32(16, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE2:
+          case ChatChannel.CHAT_GLOARY_ARENA:
               ProtoBuf.ProtoWriter.WriteInt32(17, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE3:
+          case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
               ProtoBuf.ProtoWriter.WriteInt32(18, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE4:
+          case ChatChannel.CHAT_RG_CAMP:
               ProtoBuf.ProtoWriter.WriteInt32(19, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_MASTER_AND_DISCIPLE5:
+          case ChatChannel.CHAT_RG_WAR_SPECTATOR:
               ProtoBuf.ProtoWriter.WriteInt32(20, dest);
               break;
-          case ChatChannel.CHAT_CHANNEL_USING_TOOLS:
+          case ChatChannel.NORTH_WAR_SPECTATOR:
               ProtoBuf.ProtoWriter.WriteInt32(21, dest);
               break;
           default:

@@ -38,67 +38,67 @@ namespace com.quareno.got.protocol
                         switch(channelValue)
                         {
                             case 1:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.All;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
                                 break;
                             case 2:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.System;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
                                 break;
                             case 3:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.World;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
                                 break;
                             case 4:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.Private;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
                                 break;
                             case 5:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.Church;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
                                 break;
                             case 6:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.BlastEscort;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
                                 break;
                             case 7:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.ArmyRecord;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
                                 break;
                             case 8:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.WarRoom;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
                                 break;
                             case 9:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.AskArmsRoom;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                 break;
                             case 10:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.BlumburghOrder;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
                                 break;
                             case 11:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.BlumburghVip;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
                                 break;
                             case 12:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.BlumburghDiscord;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
                                 break;
                             case 13:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.LordStruggle;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
                                 break;
                             case 14:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.LordStruggleFactionDiscord;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
                                 break;
                             case 15:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.LordStruggleCampDiscord;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                 break;
                             case 16:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.CClub;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE;
                                 break;
                             case 17:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.ConfidantChannel;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA;
                                 break;
                             case 18:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.ChurchDiscord;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                 break;
                             case 19:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.GloryAlliance;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP;
                                 break;
                             case 20:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.GloryCamp;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                 break;
                             case 21:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.GloryApplyCamp;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR;
                                 break;
                             default:
                                 // Any value outside 1 to 21, including 0, throws instead of
@@ -275,34 +275,34 @@ namespace com.quareno.got.protocol
             // GroupDefault is not written, and on read an absent field 8 leaves type as it was.
             // Every other member maps by name to wire values 2 to 8. A value that matches no named
             // member throws.
-            if(type != global::com.quareno.got.protocol.ChatGroupType.GroupDefault)
+            if(type != global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_NORMAL)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::com.quareno.got.protocol.ChatGroupType typeValue = type;
                 switch (typeValue)
                 {
-                    case ChatGroupType.GroupDefault:
+                    case ChatGroupType.CHAT_GROUP_NORMAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case ChatGroupType.GroupJoin:
+                    case ChatGroupType.CHAT_GROUP_MARRIAGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case ChatGroupType.GroupAlliance:
+                    case ChatGroupType.CHAT_GROUP_TREASURE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case ChatGroupType.GroupFaction:
+                    case ChatGroupType.CHAT_GROUP_GLORY_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case ChatGroupType.GroupJoinAmry:
+                    case ChatGroupType.CHAT_GROUP_NEW_SPREAD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case ChatGroupType.GroupLover:
+                    case ChatGroupType.CHAT_GROUP_GLORY_ARENA_TEAM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
-                    case ChatGroupType.GroupWarCanal:
+                    case ChatGroupType.CHAT_GROUP_ADVISER_EXPLORE_TEAM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                         break;
-                    case ChatGroupType.GroupMasterStudent:
+                    case ChatGroupType.CHAT_GROUP_GLORY_ARENA_ROOM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                         break;
                     default:
@@ -445,28 +445,28 @@ namespace com.quareno.got.protocol
                         switch(typeValue)
                         {
                             case 1:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupDefault;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_NORMAL;
                                 break;
                             case 2:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupJoin;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_MARRIAGE;
                                 break;
                             case 3:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupAlliance;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_TREASURE;
                                 break;
                             case 4:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupFaction;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_GLORY_WAR;
                                 break;
                             case 5:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupJoinAmry;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_NEW_SPREAD;
                                 break;
                             case 6:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupLover;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_GLORY_ARENA_TEAM;
                                 break;
                             case 7:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupWarCanal;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_ADVISER_EXPLORE_TEAM;
                                 break;
                             case 8:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupMasterStudent;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_GLORY_ARENA_ROOM;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.ChatGroupType), typeValue);

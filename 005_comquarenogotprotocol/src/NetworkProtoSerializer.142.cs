@@ -50,8 +50,8 @@ namespace com.quareno.got.protocol
             // never be sent. For example, post = out_ gives 0x18 0x02.
             switch (value2)
             {
-                case GroupPost.in_: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-                case GroupPost.out_: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+                case GroupPost.MANAGER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+                case GroupPost.ORDINARY: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value2); break;
             }
             // Unknown fields captured by Read are emitted after all known fields. A message
@@ -120,8 +120,8 @@ namespace com.quareno.got.protocol
                             // object.
                             switch (num2)
                             {
-                                case (int) GroupPost.in_: value2 = GroupPost.in_; break;
-                                case (int) GroupPost.out_: value2 = GroupPost.out_; break;
+                                case (int) GroupPost.MANAGER: value2 = GroupPost.MANAGER; break;
+                                case (int) GroupPost.ORDINARY: value2 = GroupPost.ORDINARY; break;
                                 default: reader.ThrowEnumException(typeof(GroupPost), num2); break;
                             }
                             // Each occurrence of field 3 overwrites the previous one, so the last
@@ -682,8 +682,8 @@ namespace com.quareno.got.protocol
             // For example, relation = invitor gives 0x10 0x02.
             switch (value2)
             {
-                case Relation.friend: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-                case Relation.invitor: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+                case Relation.FRIEND: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+                case Relation.ALLIANCE_MEMBER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value2); break;
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -721,8 +721,8 @@ namespace com.quareno.got.protocol
                             // Anything else throws instead of storing an undefined relation.
                             switch (num2)
                             {
-                                case (int) Relation.friend: value2 = Relation.friend; break;
-                                case (int) Relation.invitor: value2 = Relation.invitor; break;
+                                case (int) Relation.FRIEND: value2 = Relation.FRIEND; break;
+                                case (int) Relation.ALLIANCE_MEMBER: value2 = Relation.ALLIANCE_MEMBER; break;
                                 default: reader.ThrowEnumException(typeof(Relation), num2); break;
                             }
                             // A repeated field 2 overwrites the earlier value, so the last one on

@@ -446,28 +446,28 @@ namespace com.quareno.got.protocol {
             // precedes the number in the output.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch(P_0) {
-                case ChatGroupType.DEFAULT:
+                case ChatGroupType.CHAT_GROUP_NORMAL:
                 ProtoWriter.WriteInt32(1, P_1);
                 return;
-                case ChatGroupType.ALLIANCE:
+                case ChatGroupType.CHAT_GROUP_MARRIAGE:
                 ProtoWriter.WriteInt32(2, P_1);
                 return;
-                case ChatGroupType.CHAT_GROUP:
+                case ChatGroupType.CHAT_GROUP_TREASURE:
                 ProtoWriter.WriteInt32(3, P_1);
                 return;
-                case ChatGroupType.MIGRATION_ALLIANCE:
+                case ChatGroupType.CHAT_GROUP_GLORY_WAR:
                 ProtoWriter.WriteInt32(4, P_1);
                 return;
-                case ChatGroupType.TOP_SECRET:
+                case ChatGroupType.CHAT_GROUP_NEW_SPREAD:
                 ProtoWriter.WriteInt32(5, P_1);
                 return;
-                case ChatGroupType.CAMPAIGN:
+                case ChatGroupType.CHAT_GROUP_GLORY_ARENA_TEAM:
                 ProtoWriter.WriteInt32(6, P_1);
                 return;
-                case ChatGroupType.TIP:
+                case ChatGroupType.CHAT_GROUP_ADVISER_EXPLORE_TEAM:
                 ProtoWriter.WriteInt32(7, P_1);
                 return;
-                case ChatGroupType.PRIVATE:
+                case ChatGroupType.CHAT_GROUP_GLORY_ARENA_ROOM:
                 ProtoWriter.WriteInt32(8, P_1);
                 return;
             }
@@ -484,21 +484,21 @@ namespace com.quareno.got.protocol {
             // above 8 all reach the exception.
             switch(num) {
                 case 1:
-                return ChatGroupType.DEFAULT;
+                return ChatGroupType.CHAT_GROUP_NORMAL;
                 case 2:
-                return ChatGroupType.ALLIANCE;
+                return ChatGroupType.CHAT_GROUP_MARRIAGE;
                 case 3:
-                return ChatGroupType.CHAT_GROUP;
+                return ChatGroupType.CHAT_GROUP_TREASURE;
                 case 4:
-                return ChatGroupType.MIGRATION_ALLIANCE;
+                return ChatGroupType.CHAT_GROUP_GLORY_WAR;
                 case 5:
-                return ChatGroupType.TOP_SECRET;
+                return ChatGroupType.CHAT_GROUP_NEW_SPREAD;
                 case 6:
-                return ChatGroupType.CAMPAIGN;
+                return ChatGroupType.CHAT_GROUP_GLORY_ARENA_TEAM;
                 case 7:
-                return ChatGroupType.TIP;
+                return ChatGroupType.CHAT_GROUP_ADVISER_EXPLORE_TEAM;
                 case 8:
-                return ChatGroupType.PRIVATE;
+                return ChatGroupType.CHAT_GROUP_GLORY_ARENA_ROOM;
             }
             P_1.ThrowEnumException(typeof(ChatGroupType), num);
             // This return exists because the compiler needs a value here. The call above is the

@@ -27,67 +27,67 @@ namespace com.quareno.got.protocol {
       // or renumbering a case changes what receivers decode. A member added to ChatChannel throws
       // until it gets a case here.
       switch (value_3) {
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_WORLD:
+        case com.quareno.got.protocol.ChatChannel.CHAT_WORLD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_FACTION:
+        case com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_PRIVATE:
+        case com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_PARLIMENT:
+        case com.quareno.got.protocol.ChatChannel.CHAT_GROUP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_FACTION_GM:
+        case com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_SYSTEM:
+        case com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_BROADCAST:
+        case com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_EXPEDITION:
+        case com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_DUNGEON:
+        case com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_OFF_LINE_PRIVATE:
+        case com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_OFF_LINE_FACTION:
+        case com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_OFF_LINE_PARLIMENT:
+        case com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_OFF_LINE_EXPEDITION:
+        case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_TRIAL:
+        case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_SENATE:
+        case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_SYSTEM_BAN:
+        case com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)16, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_ARENA_GLOBALWORLD:
+        case com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)17, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_ENGLISH:
+        case com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)18, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_GLOBAL_CHANNEL_WORLD:
+        case com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)19, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_PARLIMENT_ACCUSATION:
+        case com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)20, P_1);
           break;
-        case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_PARLIMENT_ACCUSATION_STATEMENT:
+        case com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)21, P_1);
           break;
         default:
@@ -102,241 +102,241 @@ namespace com.quareno.got.protocol {
       // ThrowEnumException. ONLINE_ and OFFLINE_ variants of the same kind carry separate numbers
       // and must stay distinct.
       switch (value_4) {
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_TEXT:
+        case com.quareno.got.protocol.MessageType.MESSAGE_NORMAL:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_IMAGE:
+        case com.quareno.got.protocol.MessageType.MESSAGE_EMOJI:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_VOICE:
+        case com.quareno.got.protocol.MessageType.MESSAGE_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_MAIL:
+        case com.quareno.got.protocol.MessageType.MESSAGE_SPECIAL:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_ALLCONTENT_MAIL:
+        case com.quareno.got.protocol.MessageType.MESSAGE_SYSTEM:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_SPEAKER:
+        case com.quareno.got.protocol.MessageType.MESSAGE_GUARD_APPLY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_SPARRING:
+        case com.quareno.got.protocol.MessageType.MESSAGE_INVITATION:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_WAR_REPORT:
+        case com.quareno.got.protocol.MessageType.MESSAGE_FRIEND_APPLY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_TEXT:
+        case com.quareno.got.protocol.MessageType.MESSAGE_ALLIANCE_SPREAD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_IMAGE:
+        case com.quareno.got.protocol.MessageType.MESSAGE_ASSEMBLY_SYSTEM:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_VOICE:
+        case com.quareno.got.protocol.MessageType.MESSAGE_MEMBER_ATTACKED_SYSTEM:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_MAIL:
+        case com.quareno.got.protocol.MessageType.MESSAGE_MEMBER_LABEL:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_ALLCONTENT_MAIL:
+        case com.quareno.got.protocol.MessageType.MESSAGE_FRIEND_GIFT:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_SPEAKER:
+        case com.quareno.got.protocol.MessageType.MESSAGE_FRIEND_GIFT_GIVE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_SPARRING:
+        case com.quareno.got.protocol.MessageType.MESSAGE_DRAGON_INFO_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_WAR_REPORT:
+        case com.quareno.got.protocol.MessageType.MESSAGE_ALLIANCE_WAR_REPORT_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)16, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_SYSTEM_MESSAGE:
+        case com.quareno.got.protocol.MessageType.MESSAGE_NEWS_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)17, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_SYSTEM_PRIVATE:
+        case com.quareno.got.protocol.MessageType.WHITE_WALKER_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)18, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_ROB_REPORT:
+        case com.quareno.got.protocol.MessageType.CARD_EXCHANGE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)19, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_MAGIC_REPORT:
+        case com.quareno.got.protocol.MessageType.TEAM_INVITE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)20, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_MAGIC_REPORT:
+        case com.quareno.got.protocol.MessageType.STAGE_PHOTO_EXCHANGE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)21, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_JFDJ_REWARD:
+        case com.quareno.got.protocol.MessageType.MARRIAGE_INVITE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)22, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_JFDJ_REWARD:
+        case com.quareno.got.protocol.MessageType.MESSAGE_AT_SOMEONE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)23, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_JFDJ_SPEAKER:
+        case com.quareno.got.protocol.MessageType.MARRIAGE_PROPOSAL:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)24, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_JFDJ_SPEAKER:
+        case com.quareno.got.protocol.MessageType.MARRIAGE_END:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)25, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_HOSTILE_FACTION_REPORT:
+        case com.quareno.got.protocol.MessageType.MARRIAGE_RED_ENVELOPE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)26, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_ANSWER:
+        case com.quareno.got.protocol.MessageType.HERO_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)27, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_ANSWER_RIGHT:
+        case com.quareno.got.protocol.MessageType.ALLIANCE_MAP_FLAG_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)28, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_ACTIVITY_RULE:
+        case com.quareno.got.protocol.MessageType.RECALL_PLAYER_GREET:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)29, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_ACT_LOG:
+        case com.quareno.got.protocol.MessageType.SUMMON_CRYSTAL_MINE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)30, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_NATION_LOG:
+        case com.quareno.got.protocol.MessageType.STRATEGY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)31, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_RANDOM_EVENT_REPORT:
+        case com.quareno.got.protocol.MessageType.GLORY_WAR_DECLARE_SYS_MSG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)32, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_RANDOM_EVENT_REPORT:
+        case com.quareno.got.protocol.MessageType.GLORY_WAR_CMD_SYS_MSG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)33, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_CLOUD_REPORT:
+        case com.quareno.got.protocol.MessageType.GLORY_WAR_BATTLE_SYS_MSG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)34, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_CLOUD_REPORT:
+        case com.quareno.got.protocol.MessageType.GLORY_WAR_BUILDING_BATTLE_START_SYS_MSG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)35, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_BORDER_WAR_REPORT:
+        case com.quareno.got.protocol.MessageType.GLORY_WAR_WINNING_NUM_SYS_MSG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)36, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_STAND_REPORT:
+        case com.quareno.got.protocol.MessageType.GLORY_WAR_BUILDING_GIFT_MSG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)37, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_STAND_REPORT:
+        case com.quareno.got.protocol.MessageType.RING_WAR_DIAMOND_LEAGUE_MSG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)38, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_BACK_REPORT:
+        case com.quareno.got.protocol.MessageType.RING_WAR_REPORT_SHARE_MSG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)39, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_BACK_REPORT:
+        case com.quareno.got.protocol.MessageType.DIG_TREASURE_WAR_REPORT_SHARE_MSG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)40, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_SVSVS_REPORT:
+        case com.quareno.got.protocol.MessageType.WEAPON_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)41, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_SVSVS_REPORT:
+        case com.quareno.got.protocol.MessageType.NAVAL_TREASURE_MAP_PUSH:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)42, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_SYSTEM_SUBSCRIBE:
+        case com.quareno.got.protocol.MessageType.LOST_PLACE_MARCH_KILL:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)43, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_BUY_EFFECT:
+        case com.quareno.got.protocol.MessageType.RTS_MARCH_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)44, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_BUY_EFFECT:
+        case com.quareno.got.protocol.MessageType.RTS_ACTIVELY_PROPERTIES_SKILL_MSG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)45, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_FLEE_LIST_REPORT:
+        case com.quareno.got.protocol.MessageType.LOST_PLACE_BUILDING:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)46, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_FLEE_PERSONAL_REPORT:
+        case com.quareno.got.protocol.MessageType.LOST_PLACE_CITY_BATTLE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)47, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_INVADE_PERSONAL_REPORT:
+        case com.quareno.got.protocol.MessageType.LOST_PLACE_CREATE_ASSEMBLY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)48, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_INVADE_FACTION_REPORT:
+        case com.quareno.got.protocol.MessageType.NIGHT_KING_INVADE_ROBOT_CHAT:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)49, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_BORDER_WAR_REPORT:
+        case com.quareno.got.protocol.MessageType.LOST_PLACE_FIELD_ARMY_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)50, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_GODSTONE_RESERVE_REPORT:
+        case com.quareno.got.protocol.MessageType.ALLIANCE_ASSISTANT:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)51, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_GODSTONE_RESERVE_REPORT:
+        case com.quareno.got.protocol.MessageType.LOST_PLACE_LABEL_MSG_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)52, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_BUY_EFFECT_NEW:
+        case com.quareno.got.protocol.MessageType.ALLIANCE_ASSISTANT_GM:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)53, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_BUY_EFFECT_NEW:
+        case com.quareno.got.protocol.MessageType.ALLIANCE_WAR_DONATE_REWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)54, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_BATTLE_REPORT:
+        case com.quareno.got.protocol.MessageType.ALLIANCE_SECRET_LABEL_MSG_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)55, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_SYSTEM_PARLIMENT_MESSAGE:
+        case com.quareno.got.protocol.MessageType.ALLIANCE_SECRET_RTS_MARCH_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)56, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_SYSTEM_PARLIMENT_MESSAGE:
+        case com.quareno.got.protocol.MessageType.GLORY_WAR_CAMP_SKILL_SYS_MSG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)57, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_BORDER_WAR_THSSCMD:
+        case com.quareno.got.protocol.MessageType.GLOARY_ARENA_INVITE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)58, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_BORDER_WAR_THSSCMD:
+        case com.quareno.got.protocol.MessageType.GLORY_ARENA_HISTORY_REPORT_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)59, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_BORDER_WAR_REPORT_CENTER:
+        case com.quareno.got.protocol.MessageType.GLORY_ARENA_CASTLE_CAMP_BATTLE_REPORT_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)60, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_BORDER_WAR_REPORT_CENTER:
+        case com.quareno.got.protocol.MessageType.BOUNTY_TASK:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)61, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_BEFRIENDING_PUSH:
+        case com.quareno.got.protocol.MessageType.ESCORT_FUNCTION_MARCH_SHARED:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)62, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_BEFRIENDING_PUSH:
+        case com.quareno.got.protocol.MessageType.PRECIOUS_DEPOSITS_EXCAVATE_SHARED:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)63, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_MESSAGE_USE_TITLE_BAR:
+        case com.quareno.got.protocol.MessageType.PRECIOUS_DEPOSITS_RED_BAG_SHARED:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)64, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_MESSAGE_FACTION_COMPETITION_REPORT:
+        case com.quareno.got.protocol.MessageType.PRECIOUS_DEPOSITS_RED_BAG_DOUBLE_SHARED:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)65, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_SYSTEM_MULTI_SPEAKER:
+        case com.quareno.got.protocol.MessageType.GLORY_WAR_CAMP_MATCH_SHARED:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)66, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_BATTLE_TUR_INTRAFACTION_REPORT:
+        case com.quareno.got.protocol.MessageType.ADVISER_EXPLORE_INVITE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)67, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_BATTLE_TUR_INTRAFACTION_REPORT:
+        case com.quareno.got.protocol.MessageType.ADVISER_EXPLORE_EVENT_LOG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)68, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_BATTLE_TUR_INTERFACTION_REPORT:
+        case com.quareno.got.protocol.MessageType.SEVEN_GOD_EXCHANGE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)69, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_CHAT_BATTLE_TUR_INTERFACTION_REPORT:
+        case com.quareno.got.protocol.MessageType.ALLIANCE_VOTE_SHARED:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)70, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_CHAT_SYSTEM_CPLUSHELPCHAT:
+        case com.quareno.got.protocol.MessageType.ALLIANCE_NOTICE_SHARED:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)71, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_TRIVIA_SCORE_MESSAGE:
+        case com.quareno.got.protocol.MessageType.GAME_STACKING_SHARED:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)72, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_LOCK_ROAD_MESSAGE:
+        case com.quareno.got.protocol.MessageType.ANNIVERSARY_MEMORY_SHARED:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)73, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_SEASON_GAME_SCORE:
+        case com.quareno.got.protocol.MessageType.FULL_CART_SHARED:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)74, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_SEASON_GAME_SCORE:
+        case com.quareno.got.protocol.MessageType.RUIN_GUARD_ALLIANCE_SKILL_USE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)75, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_FACTION_LORD_NEW_YEAR_MESSAGE:
+        case com.quareno.got.protocol.MessageType.TREASURE_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)76, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_DICTATOR_TITLE_MESSAGE:
+        case com.quareno.got.protocol.MessageType.HORSE_WAR_SHARED:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)77, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.OFFLINE_DICTATOR_TITLE_MESSAGE:
+        case com.quareno.got.protocol.MessageType.WINTERFELL_TRIAL_ASSIST:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)78, P_1);
           break;
-        case com.quareno.got.protocol.MessageType.ONLINE_PVP_ACTIVITY_REPORT:
+        case com.quareno.got.protocol.MessageType.ANCIENT_RUINS_COORDINATE_SHARE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)79, P_1);
           break;
         default:
@@ -381,19 +381,19 @@ namespace com.quareno.got.protocol {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, P_1);
         com.quareno.got.protocol.RejectType value_9 = rejectType;
         switch (value_9) {
-          case com.quareno.got.protocol.RejectType.NONE:
+          case com.quareno.got.protocol.RejectType.REJECT_NO_MEAN:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, P_1);
             break;
-          case com.quareno.got.protocol.RejectType.REJECT:
+          case com.quareno.got.protocol.RejectType.REJECT_NULL:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
             break;
-          case com.quareno.got.protocol.RejectType.ACCEPT:
+          case com.quareno.got.protocol.RejectType.REJECT_BLACK:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
             break;
-          case com.quareno.got.protocol.RejectType.CANCEL:
+          case com.quareno.got.protocol.RejectType.REJECT_NOT_FRIEND:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)3, P_1);
             break;
-          case com.quareno.got.protocol.RejectType.DELETE:
+          case com.quareno.got.protocol.RejectType.REJECT_GUARD_FULL:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)4, P_1);
             break;
           default:

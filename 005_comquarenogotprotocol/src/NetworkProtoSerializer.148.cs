@@ -90,67 +90,67 @@ namespace com.quareno.got.protocol
             // case throws here instead of sending an unknown code.
             switch (num)
             {
-                case ChatChannel.WORLD:
+                case ChatChannel.CHAT_WORLD:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case ChatChannel.RUMOUR:
+                case ChatChannel.CHAT_ALLIANCE:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case ChatChannel.SYSTEM:
+                case ChatChannel.CHAT_PRIVATE:
                     ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case ChatChannel.NATION:
+                case ChatChannel.CHAT_GROUP:
                     ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case ChatChannel.SMALL_NATION:
+                case ChatChannel.CHAT_CROSS_GROUP:
                     ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case ChatChannel.CLAN:
+                case ChatChannel.CHAT_WHITE_WALKER:
                     ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case ChatChannel.GROUP:
+                case ChatChannel.CHAT_OVERLORD_WAR:
                     ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case ChatChannel.PRIVATE:
+                case ChatChannel.CHAT_MY_LANGUAGE:
                     ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case ChatChannel.NOTICE:
+                case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case ChatChannel.NOTICE_1:
+                case ChatChannel.CHAT_GLORY_WAR:
                     ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case ChatChannel.NOTICE_2:
+                case ChatChannel.CHAT_ESSOS_WAR:
                     ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case ChatChannel.NOTICE_3:
+                case ChatChannel.CHAT_NAVAL_WAR:
                     ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case ChatChannel.NOTICE_4:
+                case ChatChannel.CHAT_LOST_PLACE_WAR:
                     ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case ChatChannel.NOTICE_5:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP:
                     ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case ChatChannel.NOTICE_6:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                     ProtoWriter.WriteInt32(15, P_1);
                     break;
-                case ChatChannel.NOTICE_7:
+                case ChatChannel.CHAT_MORE_ALLIANCE:
                     ProtoWriter.WriteInt32(16, P_1);
                     break;
-                case ChatChannel.NOTICE_8:
+                case ChatChannel.CHAT_GLOARY_ARENA:
                     ProtoWriter.WriteInt32(17, P_1);
                     break;
-                case ChatChannel.NOTICE_9:
+                case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                     ProtoWriter.WriteInt32(18, P_1);
                     break;
-                case ChatChannel.NOTICE_10:
+                case ChatChannel.CHAT_RG_CAMP:
                     ProtoWriter.WriteInt32(19, P_1);
                     break;
-                case ChatChannel.NOTICE_FOR_RUMOUR:
+                case ChatChannel.CHAT_RG_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(20, P_1);
                     break;
-                case ChatChannel.NOTICE_10_FOR_RUMOUR:
+                case ChatChannel.NORTH_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(21, P_1);
                     break;
                 default:
@@ -204,67 +204,67 @@ namespace com.quareno.got.protocol
                         switch (num3)
                         {
                             case 1:
-                                chatChannel = ChatChannel.WORLD;
+                                chatChannel = ChatChannel.CHAT_WORLD;
                                 break;
                             case 2:
-                                chatChannel = ChatChannel.RUMOUR;
+                                chatChannel = ChatChannel.CHAT_ALLIANCE;
                                 break;
                             case 3:
-                                chatChannel = ChatChannel.SYSTEM;
+                                chatChannel = ChatChannel.CHAT_PRIVATE;
                                 break;
                             case 4:
-                                chatChannel = ChatChannel.NATION;
+                                chatChannel = ChatChannel.CHAT_GROUP;
                                 break;
                             case 5:
-                                chatChannel = ChatChannel.SMALL_NATION;
+                                chatChannel = ChatChannel.CHAT_CROSS_GROUP;
                                 break;
                             case 6:
-                                chatChannel = ChatChannel.CLAN;
+                                chatChannel = ChatChannel.CHAT_WHITE_WALKER;
                                 break;
                             case 7:
-                                chatChannel = ChatChannel.GROUP;
+                                chatChannel = ChatChannel.CHAT_OVERLORD_WAR;
                                 break;
                             case 8:
-                                chatChannel = ChatChannel.PRIVATE;
+                                chatChannel = ChatChannel.CHAT_MY_LANGUAGE;
                                 break;
                             case 9:
-                                chatChannel = ChatChannel.NOTICE;
+                                chatChannel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                 break;
                             case 10:
-                                chatChannel = ChatChannel.NOTICE_1;
+                                chatChannel = ChatChannel.CHAT_GLORY_WAR;
                                 break;
                             case 11:
-                                chatChannel = ChatChannel.NOTICE_2;
+                                chatChannel = ChatChannel.CHAT_ESSOS_WAR;
                                 break;
                             case 12:
-                                chatChannel = ChatChannel.NOTICE_3;
+                                chatChannel = ChatChannel.CHAT_NAVAL_WAR;
                                 break;
                             case 13:
-                                chatChannel = ChatChannel.NOTICE_4;
+                                chatChannel = ChatChannel.CHAT_LOST_PLACE_WAR;
                                 break;
                             case 14:
-                                chatChannel = ChatChannel.NOTICE_5;
+                                chatChannel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                                 break;
                             case 15:
-                                chatChannel = ChatChannel.NOTICE_6;
+                                chatChannel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                 break;
                             case 16:
-                                chatChannel = ChatChannel.NOTICE_7;
+                                chatChannel = ChatChannel.CHAT_MORE_ALLIANCE;
                                 break;
                             case 17:
-                                chatChannel = ChatChannel.NOTICE_8;
+                                chatChannel = ChatChannel.CHAT_GLOARY_ARENA;
                                 break;
                             case 18:
-                                chatChannel = ChatChannel.NOTICE_9;
+                                chatChannel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                 break;
                             case 19:
-                                chatChannel = ChatChannel.NOTICE_10;
+                                chatChannel = ChatChannel.CHAT_RG_CAMP;
                                 break;
                             case 20:
-                                chatChannel = ChatChannel.NOTICE_FOR_RUMOUR;
+                                chatChannel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                 break;
                             case 21:
-                                chatChannel = ChatChannel.NOTICE_10_FOR_RUMOUR;
+                                chatChannel = ChatChannel.NORTH_WAR_SPECTATOR;
                                 break;
                             default:
                                 // This throws, so chatChannel is never stored with a value outside
@@ -853,13 +853,13 @@ namespace com.quareno.got.protocol
             // explicit 0 and is not left out.
             switch (num)
             {
-                case OperateType.BUILD:
+                case OperateType.NORMALLY:
                     ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case OperateType.UPGRADE:
+                case OperateType.IMMEDIATELY:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case OperateType.DEMOLISH:
+                case OperateType.IMMEDIATELY_NOT_GOLD:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
                 default:

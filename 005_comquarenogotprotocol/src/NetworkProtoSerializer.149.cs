@@ -33,9 +33,9 @@ namespace com.quareno.got.protocol
                         // anything else, such as 3, throws.
                         switch (value)
                         {
-                            case 0: type = OperateType.APPLY; break;
-                            case 1: type = OperateType.CANCEL; break;
-                            case 2: type = OperateType.FREE_APPLY; break;
+                            case 0: type = OperateType.NORMALLY; break;
+                            case 1: type = OperateType.IMMEDIATELY; break;
+                            case 2: type = OperateType.IMMEDIATELY_NOT_GOLD; break;
                             default: reader.ThrowEnumException(typeof(OperateType), value); break;
                         }
                         // A repeated field 1 overwrites the earlier one, so the last occurrence
@@ -243,9 +243,9 @@ ProtoWriter.AppendExtensionData(instance, dest);
             // than going out as its raw number.
             switch ((OperateType) instance.type)
             {
-                case OperateType.APPLY: ProtoWriter.WriteInt32(0, dest); break;
-                case OperateType.CANCEL: ProtoWriter.WriteInt32(1, dest); break;
-                case OperateType.FREE_APPLY: ProtoWriter.WriteInt32(2, dest); break;
+                case OperateType.NORMALLY: ProtoWriter.WriteInt32(0, dest); break;
+                case OperateType.IMMEDIATELY: ProtoWriter.WriteInt32(1, dest); break;
+                case OperateType.IMMEDIATELY_NOT_GOLD: ProtoWriter.WriteInt32(2, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, instance.type ); break;
             }
         }
@@ -274,9 +274,9 @@ ProtoWriter.AppendExtensionData(instance, dest);
                         int value = reader.ReadInt32();
                         switch (value)
                         {
-                            case 0: type = OperateType.APPLY; break;
-                            case 1: type = OperateType.CANCEL; break;
-                            case 2: type = OperateType.FREE_APPLY; break;
+                            case 0: type = OperateType.NORMALLY; break;
+                            case 1: type = OperateType.IMMEDIATELY; break;
+                            case 2: type = OperateType.IMMEDIATELY_NOT_GOLD; break;
                             default: reader.ThrowEnumException(typeof(OperateType), value); break;
                         }
                         // A repeated field 1 overwrites the earlier one, so the last occurrence

@@ -23,67 +23,67 @@ namespace com.quareno.got.protocol {
       // Each member maps to an explicit wire number, so reordering the C# enum leaves the wire
       // format unchanged. A new member must be added here and in Read, or it throws.
       switch (typedValue) {
-        case ChatChannel.CHANNEL_ALLIANCE:
+        case ChatChannel.CHAT_WORLD:
           ProtoWriter.WriteInt32(1, P_1);
           break;
-        case ChatChannel.CHANNEL_WORLD:
+        case ChatChannel.CHAT_ALLIANCE:
           ProtoWriter.WriteInt32(2, P_1);
           break;
-        case ChatChannel.CHANNEL_NEARBY:
+        case ChatChannel.CHAT_PRIVATE:
           ProtoWriter.WriteInt32(3, P_1);
           break;
-        case ChatChannel.CHANNEL_SYSTEM:
+        case ChatChannel.CHAT_GROUP:
           ProtoWriter.WriteInt32(4, P_1);
           break;
-        case ChatChannel.CHANNEL_RANKING:
+        case ChatChannel.CHAT_CROSS_GROUP:
           ProtoWriter.WriteInt32(5, P_1);
           break;
-        case ChatChannel.CHANNEL_DUNGEON:
+        case ChatChannel.CHAT_WHITE_WALKER:
           ProtoWriter.WriteInt32(6, P_1);
           break;
-        case ChatChannel.CHANNEL_TEAMBATTLE:
+        case ChatChannel.CHAT_OVERLORD_WAR:
           ProtoWriter.WriteInt32(7, P_1);
           break;
-        case ChatChannel.CHANNEL_PRIVATE:
+        case ChatChannel.CHAT_MY_LANGUAGE:
           ProtoWriter.WriteInt32(8, P_1);
           break;
-        case ChatChannel.CHANNEL_RVR_INJURED_WORKERS:
+        case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
           ProtoWriter.WriteInt32(9, P_1);
           break;
-        case ChatChannel.CHANNEL_CONTRIBUTE:
+        case ChatChannel.CHAT_GLORY_WAR:
           ProtoWriter.WriteInt32(10, P_1);
           break;
-        case ChatChannel.CHANNEL_ALLIANCE_BATTLE:
+        case ChatChannel.CHAT_ESSOS_WAR:
           ProtoWriter.WriteInt32(11, P_1);
           break;
-        case ChatChannel.CHANNEL_PROPHET:
+        case ChatChannel.CHAT_NAVAL_WAR:
           ProtoWriter.WriteInt32(12, P_1);
           break;
-        case ChatChannel.CHANNEL_TEAM_UPGRADE_GRADE:
+        case ChatChannel.CHAT_LOST_PLACE_WAR:
           ProtoWriter.WriteInt32(13, P_1);
           break;
-        case ChatChannel.CHANNEL_TEAM_IN_FIELD:
+        case ChatChannel.CHAT_LOST_PLACE_CAMP:
           ProtoWriter.WriteInt32(14, P_1);
           break;
-        case ChatChannel.CHANNEL_MY_CLUSTER:
+        case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
           ProtoWriter.WriteInt32(15, P_1);
           break;
-        case ChatChannel.CHANNEL_RISK_SLAG:
+        case ChatChannel.CHAT_MORE_ALLIANCE:
           ProtoWriter.WriteInt32(16, P_1);
           break;
-        case ChatChannel.CHANNEL_RISK_NEAR_TEAM:
+        case ChatChannel.CHAT_GLOARY_ARENA:
           ProtoWriter.WriteInt32(17, P_1);
           break;
-        case ChatChannel.CHANNEL_SHARED_HERO:
+        case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
           ProtoWriter.WriteInt32(18, P_1);
           break;
-        case ChatChannel.CHANNEL_ALLIANCE_INTRODUCTION:
+        case ChatChannel.CHAT_RG_CAMP:
           ProtoWriter.WriteInt32(19, P_1);
           break;
-        case ChatChannel.CHANNEL_DARK_RIFT:
+        case ChatChannel.CHAT_RG_WAR_SPECTATOR:
           ProtoWriter.WriteInt32(20, P_1);
           break;
-        case ChatChannel.CHANNEL_IDOL_ALLIANCE_REPORT:
+        case ChatChannel.NORTH_WAR_SPECTATOR:
           ProtoWriter.WriteInt32(21, P_1);
           break;
         default:
@@ -124,67 +124,67 @@ namespace com.quareno.got.protocol {
             int enumValue = P_1.ReadInt32();
             switch (enumValue) {
               case 1:
-                channel = ChatChannel.CHANNEL_ALLIANCE;
+                channel = ChatChannel.CHAT_WORLD;
                 break;
               case 2:
-                channel = ChatChannel.CHANNEL_WORLD;
+                channel = ChatChannel.CHAT_ALLIANCE;
                 break;
               case 3:
-                channel = ChatChannel.CHANNEL_NEARBY;
+                channel = ChatChannel.CHAT_PRIVATE;
                 break;
               case 4:
-                channel = ChatChannel.CHANNEL_SYSTEM;
+                channel = ChatChannel.CHAT_GROUP;
                 break;
               case 5:
-                channel = ChatChannel.CHANNEL_RANKING;
+                channel = ChatChannel.CHAT_CROSS_GROUP;
                 break;
               case 6:
-                channel = ChatChannel.CHANNEL_DUNGEON;
+                channel = ChatChannel.CHAT_WHITE_WALKER;
                 break;
               case 7:
-                channel = ChatChannel.CHANNEL_TEAMBATTLE;
+                channel = ChatChannel.CHAT_OVERLORD_WAR;
                 break;
               case 8:
-                channel = ChatChannel.CHANNEL_PRIVATE;
+                channel = ChatChannel.CHAT_MY_LANGUAGE;
                 break;
               case 9:
-                channel = ChatChannel.CHANNEL_RVR_INJURED_WORKERS;
+                channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                 break;
               case 10:
-                channel = ChatChannel.CHANNEL_CONTRIBUTE;
+                channel = ChatChannel.CHAT_GLORY_WAR;
                 break;
               case 11:
-                channel = ChatChannel.CHANNEL_ALLIANCE_BATTLE;
+                channel = ChatChannel.CHAT_ESSOS_WAR;
                 break;
               case 12:
-                channel = ChatChannel.CHANNEL_PROPHET;
+                channel = ChatChannel.CHAT_NAVAL_WAR;
                 break;
               case 13:
-                channel = ChatChannel.CHANNEL_TEAM_UPGRADE_GRADE;
+                channel = ChatChannel.CHAT_LOST_PLACE_WAR;
                 break;
               case 14:
-                channel = ChatChannel.CHANNEL_TEAM_IN_FIELD;
+                channel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                 break;
               case 15:
-                channel = ChatChannel.CHANNEL_MY_CLUSTER;
+                channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                 break;
               case 16:
-                channel = ChatChannel.CHANNEL_RISK_SLAG;
+                channel = ChatChannel.CHAT_MORE_ALLIANCE;
                 break;
               case 17:
-                channel = ChatChannel.CHANNEL_RISK_NEAR_TEAM;
+                channel = ChatChannel.CHAT_GLOARY_ARENA;
                 break;
               case 18:
-                channel = ChatChannel.CHANNEL_SHARED_HERO;
+                channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                 break;
               case 19:
-                channel = ChatChannel.CHANNEL_ALLIANCE_INTRODUCTION;
+                channel = ChatChannel.CHAT_RG_CAMP;
                 break;
               case 20:
-                channel = ChatChannel.CHANNEL_DARK_RIFT;
+                channel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                 break;
               case 21:
-                channel = ChatChannel.CHANNEL_IDOL_ALLIANCE_REPORT;
+                channel = ChatChannel.NORTH_WAR_SPECTATOR;
                 break;
               // A wire number outside 1 to 21 throws. A channel unknown to this client fails the
               // whole message rather than being kept as extension data.
@@ -384,13 +384,13 @@ namespace com.quareno.got.protocol {
     private static void Write(AdviserExploreState P_0, ProtoWriter P_1) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
       switch (P_0) {
-        case AdviserExploreState.EXPLORE_ING:
+        case AdviserExploreState.EXPLORE_STATE_EVENT:
           ProtoWriter.WriteInt32(1, P_1);
           return;
-        case AdviserExploreState.EXPLORE_COMPLETE:
+        case AdviserExploreState.EXPLORE_STATE_MOVE:
           ProtoWriter.WriteInt32(2, P_1);
           return;
-        case AdviserExploreState.EXPLORE_REWARDED:
+        case AdviserExploreState.EXPLORE_STATE_END:
           ProtoWriter.WriteInt32(3, P_1);
           return;
         default:
@@ -407,11 +407,11 @@ namespace com.quareno.got.protocol {
       int enumValueTime = P_1.ReadInt32();
       switch (enumValueTime) {
         case 1:
-          return AdviserExploreState.EXPLORE_ING;
+          return AdviserExploreState.EXPLORE_STATE_EVENT;
         case 2:
-          return AdviserExploreState.EXPLORE_COMPLETE;
+          return AdviserExploreState.EXPLORE_STATE_MOVE;
         case 3:
-          return AdviserExploreState.EXPLORE_REWARDED;
+          return AdviserExploreState.EXPLORE_STATE_END;
         default:
           P_1.ThrowEnumException(typeof(AdviserExploreState), enumValueTime);
           return default(AdviserExploreState);

@@ -140,19 +140,19 @@ namespace com.quareno.got.protocol
 				// enum does not change the bytes. Any value outside the listed members throws
 				// instead of being written.
 				switch (val2) {
-					case com.quareno.got.protocol.AncientRuinsOperationState.NullOp:
+					case com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNKNOWN:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
 						break;
-					case com.quareno.got.protocol.AncientRuinsOperationState.Success:
+					case com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_SUCCESS:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
 						break;
-					case com.quareno.got.protocol.AncientRuinsOperationState.Failed:
+					case com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_REJECTED:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
 						break;
-					case com.quareno.got.protocol.AncientRuinsOperationState.NotEnough:
+					case com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_SERVER_BUSY:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
 						break;
-					case com.quareno.got.protocol.AncientRuinsOperationState.NotPossible:
+					case com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_DIG_IN_PROGRESS:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
 						break;
 					default:
@@ -236,13 +236,13 @@ namespace com.quareno.got.protocol
 				// and above need two: field 17 gives 136, which is over 127.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 				switch (val13) {
-					case com.quareno.got.protocol.AncientRuinsPhase.NONE:
+					case com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
 						break;
-					case com.quareno.got.protocol.AncientRuinsPhase.DOING:
+					case com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_ACTIVE:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
 						break;
-					case com.quareno.got.protocol.AncientRuinsPhase.RESULT:
+					case com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_DISPLAY:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
 						break;
 					default:
@@ -285,8 +285,8 @@ namespace com.quareno.got.protocol
 		private static com.quareno.got.protocol.ClearAllAncientRuinsResponse Read(com.quareno.got.protocol.ClearAllAncientRuinsResponse instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			com.quareno.got.protocol.AncientRuinsOperationState token4 = global::com.quareno.got.protocol.AncientRuinsOperationState.NullOp;
-			com.quareno.got.protocol.AncientRuinsPhase token12 = global::com.quareno.got.protocol.AncientRuinsPhase.NONE;
+			com.quareno.got.protocol.AncientRuinsOperationState token4 = global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNKNOWN;
+			com.quareno.got.protocol.AncientRuinsPhase token12 = global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED;
 			while((num = source.ReadFieldHeader()) > 0)
 				switch (num) {
 					case 1:
@@ -305,11 +305,11 @@ namespace com.quareno.got.protocol
 						int token;
 						switch(token = source.ReadInt32())
 					    {
-							case 0: token4 = com.quareno.got.protocol.AncientRuinsOperationState.NullOp; break;
-							case 1: token4 = com.quareno.got.protocol.AncientRuinsOperationState.Success; break;
-							case 2: token4 = com.quareno.got.protocol.AncientRuinsOperationState.Failed; break;
-							case 3: token4 = com.quareno.got.protocol.AncientRuinsOperationState.NotEnough; break;
-							case 4: token4 = com.quareno.got.protocol.AncientRuinsOperationState.NotPossible; break;
+							case 0: token4 = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNKNOWN; break;
+							case 1: token4 = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_SUCCESS; break;
+							case 2: token4 = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_REJECTED; break;
+							case 3: token4 = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_SERVER_BUSY; break;
+							case 4: token4 = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_DIG_IN_PROGRESS; break;
 							// An unmapped wire number throws instead of storing an out-of-range
 							// enum value. A server that adds a new member will therefore make
 							// older clients fail to read this message.
@@ -415,9 +415,9 @@ namespace com.quareno.got.protocol
 						int token27;
 						switch(token27 = source.ReadInt32())
 					    {
-							case 0: token12 = com.quareno.got.protocol.AncientRuinsPhase.NONE; break;
-							case 1: token12 = com.quareno.got.protocol.AncientRuinsPhase.DOING; break;
-							case 2: token12 = com.quareno.got.protocol.AncientRuinsPhase.RESULT; break;
+							case 0: token12 = com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED; break;
+							case 1: token12 = com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_ACTIVE; break;
+							case 2: token12 = com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_DISPLAY; break;
 							default: source.ThrowEnumException(typeof(com.quareno.got.protocol.AncientRuinsPhase), token27); break;
 						}
 						token12 = instance.phase = token12;

@@ -171,11 +171,11 @@ namespace com.quareno.got.protocol {
 			// default value.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (value1) {
-				case com.quareno.got.protocol.TeamTypeEnum.DEFEND:
-					ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.DEFEND, dest);
+				case com.quareno.got.protocol.TeamTypeEnum.TREASURE:
+					ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.TREASURE, dest);
 					break;
-				case com.quareno.got.protocol.TeamTypeEnum.ASSAULT:
-					ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.ASSAULT, dest);
+				case com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+					ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.MARRIAGE, dest);
 					break;
 				// Any value outside DEFEND and ASSAULT throws instead of being sent as a raw
 				// number.
@@ -194,11 +194,11 @@ namespace com.quareno.got.protocol {
 						if (instance == null) ProtoReader.NoteObject(instance = new ClearBattleDeployRequest(), source);
 						int rawValue = source.ReadInt32();
 						switch (rawValue) {
-							case (int)com.quareno.got.protocol.TeamTypeEnum.DEFEND:
-								value = com.quareno.got.protocol.TeamTypeEnum.DEFEND;
+							case (int)com.quareno.got.protocol.TeamTypeEnum.TREASURE:
+								value = com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
-							case (int)com.quareno.got.protocol.TeamTypeEnum.ASSAULT:
-								value = com.quareno.got.protocol.TeamTypeEnum.ASSAULT;
+							case (int)com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+								value = com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							// An unrecognised raw number throws rather than falling back to a
 							// default. A message without field 1 keeps whatever teamType the new
@@ -225,11 +225,11 @@ namespace com.quareno.got.protocol {
 			com.quareno.got.protocol.TeamTypeEnum value1 = instance.teamType;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (value1) {
-				case com.quareno.got.protocol.TeamTypeEnum.DEFEND:
-					ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.DEFEND, dest);
+				case com.quareno.got.protocol.TeamTypeEnum.TREASURE:
+					ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.TREASURE, dest);
 					break;
-				case com.quareno.got.protocol.TeamTypeEnum.ASSAULT:
-					ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.ASSAULT, dest);
+				case com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+					ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.MARRIAGE, dest);
 					break;
 				default:
 					ProtoWriter.ThrowEnumException(dest, value1);
@@ -246,11 +246,11 @@ namespace com.quareno.got.protocol {
 						if (instance == null) ProtoReader.NoteObject(instance = new ClearBattleDeployResponse(), source);
 						int rawValue = source.ReadInt32();
 						switch (rawValue) {
-							case (int)com.quareno.got.protocol.TeamTypeEnum.DEFEND:
-								value = com.quareno.got.protocol.TeamTypeEnum.DEFEND;
+							case (int)com.quareno.got.protocol.TeamTypeEnum.TREASURE:
+								value = com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
-							case (int)com.quareno.got.protocol.TeamTypeEnum.ASSAULT:
-								value = com.quareno.got.protocol.TeamTypeEnum.ASSAULT;
+							case (int)com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+								value = com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							default:
 								source.ThrowEnumException(typeof(com.quareno.got.protocol.TeamTypeEnum), rawValue);

@@ -175,57 +175,57 @@ namespace com.quareno.got.protocol {  public sealed partial class NetworkProtoSe
       // warType is left out when AWT_INVALID. Any other value is written under field 7 (header
       // 0x38) as a number from 1 to 15 that Read maps back.
       global::com.quareno.got.protocol.AllianceWarTypeEnum local = P_0.warType;
-      if (local != global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INVALID)
+      if (local != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
                 ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
         switch (local)
         {
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INVALID:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DEFENSE:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FURLOUGH:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_JOINT_DEFENSE:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_MIGRATE_TO_CITY:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DEFENSE_PK:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GAIN_CITY:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_COUNTERATTACK:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ATTACK_WAR_TASK:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_EXPEL:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_RELOCATION:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FARM:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_RALLY:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NATIONAL:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, P_1);
             break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NST_RELOCATION:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, P_1);
             break;
           default:
@@ -242,7 +242,7 @@ namespace com.quareno.got.protocol {  public sealed partial class NetworkProtoSe
       int num;
       // Declared outside the loop and copied to P_0 only when field 7 is present, so a message
       // without it leaves P_0.warType as it was.
-      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INVALID;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while((num = P_1.ReadFieldHeader()) > 0)
       {
         switch (num)
@@ -344,52 +344,52 @@ namespace com.quareno.got.protocol {  public sealed partial class NetworkProtoSe
             switch (num8)
             {
                     case 0:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INVALID;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                 break;
                     case 1:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DEFENSE;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                 break;
                     case 2:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FURLOUGH;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
                     case 3:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_JOINT_DEFENSE;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
                     case 4:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_MIGRATE_TO_CITY;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                 break;
                     case 5:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DEFENSE_PK;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                 break;
                     case 6:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GAIN_CITY;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                 break;
                     case 7:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                 break;
                     case 8:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_COUNTERATTACK;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                 break;
                     case 9:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ATTACK_WAR_TASK;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                 break;
                     case 10:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_EXPEL;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
                     case 11:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_RELOCATION;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
                     case 12:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FARM;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
                     case 13:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_RALLY;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                 break;
                     case 14:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NATIONAL;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                 break;
                     case 15:
-                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NST_RELOCATION;
+                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (global::com.quareno.got.protocol.AllianceWarTypeEnum), num8);
@@ -606,21 +606,21 @@ namespace com.quareno.got.protocol {  public sealed partial class NetworkProtoSe
       global::com.quareno.got.protocol.CommanderGuideActivityType type = P_0.type;
       // NORMAL is skipped as the default, so a config without field 2 reads back as NORMAL. Types
       // map to wire numbers 1 to 4, with none at 0.
-      if (type != global::com.quareno.got.protocol.CommanderGuideActivityType.NORMAL)
+      if (type != global::com.quareno.got.protocol.CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_NOT_FINISHED)
       {
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         switch (type)
         {
-                    case global::com.quareno.got.protocol.CommanderGuideActivityType.NORMAL:
+                    case global::com.quareno.got.protocol.CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_NOT_FINISHED:
             ProtoWriter.WriteInt32(1, P_1);
             break;
-                    case global::com.quareno.got.protocol.CommanderGuideActivityType.REDEMPTION:
+                    case global::com.quareno.got.protocol.CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_FINISHED_NOT_GOT:
             ProtoWriter.WriteInt32(2, P_1);
             break;
-                    case global::com.quareno.got.protocol.CommanderGuideActivityType.MAJESTIC:
+                    case global::com.quareno.got.protocol.CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_GOT:
             ProtoWriter.WriteInt32(3, P_1);
             break;
-                    case global::com.quareno.got.protocol.CommanderGuideActivityType.ADV_LOTTERY:
+                    case global::com.quareno.got.protocol.CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_END:
             ProtoWriter.WriteInt32(4, P_1);
             break;
           default:

@@ -44,16 +44,16 @@ namespace com.quareno.got.protocol {
 				switch (num4)
 				{
 				case 1:
-					valueFrom = CommanderGuideActivityType.TASK;
+					valueFrom = CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_NOT_FINISHED;
 					break;
 				case 2:
-					valueFrom = CommanderGuideActivityType.EXCHANGE;
+					valueFrom = CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_FINISHED_NOT_GOT;
 					break;
 				case 3:
-					valueFrom = CommanderGuideActivityType.LOTTERY;
+					valueFrom = CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_GOT;
 					break;
 				case 4:
-					valueFrom = CommanderGuideActivityType.ADV_LOTTERY;
+					valueFrom = CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_END;
 					break;
 				default:
 					source.ThrowEnumException(typeof(CommanderGuideActivityType), num4);
@@ -579,22 +579,22 @@ namespace com.quareno.got.protocol {
 			CommanderGuideActivityAdvLotteryInfo advLotteryInfo;
 			// TASK is never written. Because Read leaves type untouched when field 2 is absent, a
 			// TASK round trip depends on the value a new instance starts with.
-			if (type != CommanderGuideActivityType.TASK)
+			if (type != CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_NOT_FINISHED)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				CommanderGuideActivityType enumValue = type;
 				switch (enumValue)
 				{
-				case CommanderGuideActivityType.TASK:
+				case CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_NOT_FINISHED:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case CommanderGuideActivityType.EXCHANGE:
+				case CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_FINISHED_NOT_GOT:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case CommanderGuideActivityType.LOTTERY:
+				case CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_GOT:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case CommanderGuideActivityType.ADV_LOTTERY:
+				case CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_END:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
 				default:
@@ -677,16 +677,16 @@ namespace com.quareno.got.protocol {
 				switch (num4)
 				{
 				case 1:
-					valueFrom = CommanderGuideActivityType.TASK;
+					valueFrom = CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_NOT_FINISHED;
 					break;
 				case 2:
-					valueFrom = CommanderGuideActivityType.EXCHANGE;
+					valueFrom = CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_FINISHED_NOT_GOT;
 					break;
 				case 3:
-					valueFrom = CommanderGuideActivityType.LOTTERY;
+					valueFrom = CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_GOT;
 					break;
 				case 4:
-					valueFrom = CommanderGuideActivityType.ADV_LOTTERY;
+					valueFrom = CommanderGuideActivityType.COMMANDER_GUIDE_ACTIVITY_TYPE_END;
 					break;
 				default:
 					source.ThrowEnumException(typeof(CommanderGuideActivityType), num4);

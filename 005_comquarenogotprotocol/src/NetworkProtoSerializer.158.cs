@@ -840,16 +840,16 @@ namespace com.quareno.got.protocol
 			CommanderRecallPassProgram passProgram = instance.passProgram;
 			// Free is treated as the default and is not written, so in practice only Pass reaches
 			// the wire, as 2.
-			bool flag2 = passProgram != CommanderRecallPassProgram.Free;
+			bool flag2 = passProgram != CommanderRecallPassProgram.kingProgram;
 			if (flag2)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				switch (passProgram)
 				{
-				case CommanderRecallPassProgram.Free:
+				case CommanderRecallPassProgram.kingProgram:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case CommanderRecallPassProgram.Pass:
+				case CommanderRecallPassProgram.upgradeProgram:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				default:
@@ -970,12 +970,12 @@ namespace com.quareno.got.protocol
 						}
 						else
 						{
-							passProgram = (instance.passProgram = CommanderRecallPassProgram.Pass);
+							passProgram = (instance.passProgram = CommanderRecallPassProgram.upgradeProgram);
 						}
 					}
 					else
 					{
-						passProgram = (instance.passProgram = CommanderRecallPassProgram.Free);
+						passProgram = (instance.passProgram = CommanderRecallPassProgram.kingProgram);
 					}
 				}
 			}

@@ -532,68 +532,68 @@ namespace com.quareno.got.protocol {
         // member needs a case here, in the CommendResponse writer and in the CommendRequest
         // reader, or both writing and reading it throw.
         switch (fieldValue1) {
-          case ChatChannel.PaiMaiSuo:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.PaiMaiSuo), writer);
+          case ChatChannel.CHAT_WORLD:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_WORLD), writer);
             break;
-          case ChatChannel.World:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.World), writer);
+          case ChatChannel.CHAT_ALLIANCE:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_ALLIANCE), writer);
             break;
-          case ChatChannel.Region:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Region), writer);
+          case ChatChannel.CHAT_PRIVATE:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_PRIVATE), writer);
             break;
-          case ChatChannel.Union:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Union), writer);
+          case ChatChannel.CHAT_GROUP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_GROUP), writer);
             break;
-          case ChatChannel.LocalWorld:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.LocalWorld), writer);
+          case ChatChannel.CHAT_CROSS_GROUP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_CROSS_GROUP), writer);
             break;
-          case ChatChannel.Private:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Private), writer);
+          case ChatChannel.CHAT_WHITE_WALKER:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_WHITE_WALKER), writer);
             break;
-          case ChatChannel.Hall:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Hall), writer);
+          case ChatChannel.CHAT_OVERLORD_WAR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_OVERLORD_WAR), writer);
             break;
-          case ChatChannel.LocalRoom:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.LocalRoom), writer);
+          case ChatChannel.CHAT_MY_LANGUAGE:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_MY_LANGUAGE), writer);
             break;
-          case ChatChannel.LocalRoomWorld:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.LocalRoomWorld), writer);
+          case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR), writer);
             break;
-          case ChatChannel.Crystal:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Crystal), writer);
+          case ChatChannel.CHAT_GLORY_WAR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_GLORY_WAR), writer);
             break;
-          case ChatChannel.CrossArena:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CrossArena), writer);
+          case ChatChannel.CHAT_ESSOS_WAR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_ESSOS_WAR), writer);
             break;
-          case ChatChannel.CrossCrystal:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CrossCrystal), writer);
+          case ChatChannel.CHAT_NAVAL_WAR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_NAVAL_WAR), writer);
             break;
-          case ChatChannel.CrossChamber:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CrossChamber), writer);
+          case ChatChannel.CHAT_LOST_PLACE_WAR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_LOST_PLACE_WAR), writer);
             break;
-          case ChatChannel.CrossChamberWorld:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CrossChamberWorld), writer);
+          case ChatChannel.CHAT_LOST_PLACE_CAMP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_LOST_PLACE_CAMP), writer);
             break;
-          case ChatChannel.CrossArenaAudience:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CrossArenaAudience), writer);
+          case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER), writer);
             break;
-          case ChatChannel.Cun:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Cun), writer);
+          case ChatChannel.CHAT_MORE_ALLIANCE:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_MORE_ALLIANCE), writer);
             break;
-          case ChatChannel.EventHall:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.EventHall), writer);
+          case ChatChannel.CHAT_GLOARY_ARENA:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_GLOARY_ARENA), writer);
             break;
-          case ChatChannel.ZhaoZi:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.ZhaoZi), writer);
+          case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_GLOARY_ARENA_CAMP), writer);
             break;
-          case ChatChannel.AllianceParty:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.AllianceParty), writer);
+          case ChatChannel.CHAT_RG_CAMP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_RG_CAMP), writer);
             break;
-          case ChatChannel.AurionParty:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.AurionParty), writer);
+          case ChatChannel.CHAT_RG_WAR_SPECTATOR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_RG_WAR_SPECTATOR), writer);
             break;
-          case ChatChannel.Team:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Team), writer);
+          case ChatChannel.NORTH_WAR_SPECTATOR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.NORTH_WAR_SPECTATOR), writer);
             break;
           default:
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, fieldValue1);
@@ -621,27 +621,27 @@ namespace com.quareno.got.protocol {
             // Wire keys 1 to 21 map to the channels in the order listed, and any other key throws.
             int key = reader.ReadInt32();
             switch (key) {
-              case 1: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.PaiMaiSuo; break;
-              case 2: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.World; break;
-              case 3: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Region; break;
-              case 4: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Union; break;
-              case 5: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.LocalWorld; break;
-              case 6: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Private; break;
-              case 7: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Hall; break;
-              case 8: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.LocalRoom; break;
-              case 9: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.LocalRoomWorld; break;
-              case 10: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Crystal; break;
-              case 11: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CrossArena; break;
-              case 12: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CrossCrystal; break;
-              case 13: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CrossChamber; break;
-              case 14: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CrossChamberWorld; break;
-              case 15: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CrossArenaAudience; break;
-              case 16: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Cun; break;
-              case 17: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.EventHall; break;
-              case 18: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.ZhaoZi; break;
-              case 19: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.AllianceParty; break;
-              case 20: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.AurionParty; break;
-              case 21: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Team; break;
+              case 1: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD; break;
+              case 2: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE; break;
+              case 3: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE; break;
+              case 4: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP; break;
+              case 5: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP; break;
+              case 6: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER; break;
+              case 7: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR; break;
+              case 8: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE; break;
+              case 9: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR; break;
+              case 10: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR; break;
+              case 11: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR; break;
+              case 12: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR; break;
+              case 13: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR; break;
+              case 14: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP; break;
+              case 15: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER; break;
+              case 16: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE; break;
+              case 17: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA; break;
+              case 18: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP; break;
+              case 19: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP; break;
+              case 20: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR; break;
+              case 21: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR; break;
               default:
                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ChatChannel), key);
                 break;
@@ -680,68 +680,68 @@ namespace com.quareno.got.protocol {
         global::com.quareno.got.protocol.ChatChannel fieldValue1 = (global::com.quareno.got.protocol.ChatChannel) obj.channel;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (fieldValue1) {
-          case ChatChannel.PaiMaiSuo:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.PaiMaiSuo), writer);
+          case ChatChannel.CHAT_WORLD:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_WORLD), writer);
             break;
-          case ChatChannel.World:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.World), writer);
+          case ChatChannel.CHAT_ALLIANCE:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_ALLIANCE), writer);
             break;
-          case ChatChannel.Region:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Region), writer);
+          case ChatChannel.CHAT_PRIVATE:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_PRIVATE), writer);
             break;
-          case ChatChannel.Union:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Union), writer);
+          case ChatChannel.CHAT_GROUP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_GROUP), writer);
             break;
-          case ChatChannel.LocalWorld:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.LocalWorld), writer);
+          case ChatChannel.CHAT_CROSS_GROUP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_CROSS_GROUP), writer);
             break;
-          case ChatChannel.Private:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Private), writer);
+          case ChatChannel.CHAT_WHITE_WALKER:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_WHITE_WALKER), writer);
             break;
-          case ChatChannel.Hall:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Hall), writer);
+          case ChatChannel.CHAT_OVERLORD_WAR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_OVERLORD_WAR), writer);
             break;
-          case ChatChannel.LocalRoom:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.LocalRoom), writer);
+          case ChatChannel.CHAT_MY_LANGUAGE:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_MY_LANGUAGE), writer);
             break;
-          case ChatChannel.LocalRoomWorld:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.LocalRoomWorld), writer);
+          case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR), writer);
             break;
-          case ChatChannel.Crystal:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Crystal), writer);
+          case ChatChannel.CHAT_GLORY_WAR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_GLORY_WAR), writer);
             break;
-          case ChatChannel.CrossArena:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CrossArena), writer);
+          case ChatChannel.CHAT_ESSOS_WAR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_ESSOS_WAR), writer);
             break;
-          case ChatChannel.CrossCrystal:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CrossCrystal), writer);
+          case ChatChannel.CHAT_NAVAL_WAR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_NAVAL_WAR), writer);
             break;
-          case ChatChannel.CrossChamber:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CrossChamber), writer);
+          case ChatChannel.CHAT_LOST_PLACE_WAR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_LOST_PLACE_WAR), writer);
             break;
-          case ChatChannel.CrossChamberWorld:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CrossChamberWorld), writer);
+          case ChatChannel.CHAT_LOST_PLACE_CAMP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_LOST_PLACE_CAMP), writer);
             break;
-          case ChatChannel.CrossArenaAudience:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CrossArenaAudience), writer);
+          case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER), writer);
             break;
-          case ChatChannel.Cun:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Cun), writer);
+          case ChatChannel.CHAT_MORE_ALLIANCE:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_MORE_ALLIANCE), writer);
             break;
-          case ChatChannel.EventHall:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.EventHall), writer);
+          case ChatChannel.CHAT_GLOARY_ARENA:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_GLOARY_ARENA), writer);
             break;
-          case ChatChannel.ZhaoZi:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.ZhaoZi), writer);
+          case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_GLOARY_ARENA_CAMP), writer);
             break;
-          case ChatChannel.AllianceParty:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.AllianceParty), writer);
+          case ChatChannel.CHAT_RG_CAMP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_RG_CAMP), writer);
             break;
-          case ChatChannel.AurionParty:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.AurionParty), writer);
+          case ChatChannel.CHAT_RG_WAR_SPECTATOR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.CHAT_RG_WAR_SPECTATOR), writer);
             break;
-          case ChatChannel.Team:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.Team), writer);
+          case ChatChannel.NORTH_WAR_SPECTATOR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((Int32) (System.Int32) ChatChannel.NORTH_WAR_SPECTATOR), writer);
             break;
           default:
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, fieldValue1);

@@ -311,10 +311,10 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch (value)
     {
-      case AdviserExploreTeamNotifyType.ADVISER_EXPLORE_TEAM_NOTIFY_START:
+      case AdviserExploreTeamNotifyType.ADVISER_TEAM_UPDATE:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         return;
-      case AdviserExploreTeamNotifyType.ADVISER_EXPLORE_TEAM_NOTIFY_APPLICATION:
+      case AdviserExploreTeamNotifyType.ADVISER_TEAM_QUIT:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         return;
       default:
@@ -333,9 +333,9 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
     switch (wireValue)
     {
       case 1:
-        return AdviserExploreTeamNotifyType.ADVISER_EXPLORE_TEAM_NOTIFY_START;
+        return AdviserExploreTeamNotifyType.ADVISER_TEAM_UPDATE;
       case 2:
-        return AdviserExploreTeamNotifyType.ADVISER_EXPLORE_TEAM_NOTIFY_APPLICATION;
+        return AdviserExploreTeamNotifyType.ADVISER_TEAM_QUIT;
       // ThrowEnumException throws, and the return only exists because the method has to yield a
       // value on every path.
       default:

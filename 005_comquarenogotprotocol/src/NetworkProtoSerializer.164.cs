@@ -324,57 +324,57 @@ namespace com.quareno.got.protocol
 			// CROSS is wire value 0 and is treated as the default, so field 2 is left out when
 			// warType is CROSS. A receiver that sees no field 2 has to assume CROSS. Because of
 			// this check, the CROSS case in the switch below is never reached.
-			if (warType != AllianceWarTypeEnum.CROSS)
+			if (warType != AllianceWarTypeEnum.NONE_WAR)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				switch (warType)
 				{
-				case AllianceWarTypeEnum.CROSS:
+				case AllianceWarTypeEnum.NONE_WAR:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case AllianceWarTypeEnum.SILVER_MEDAL:
+				case AllianceWarTypeEnum.AVA_WAR:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case AllianceWarTypeEnum.EXCHANGE:
+				case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case AllianceWarTypeEnum.BILLS:
+				case AllianceWarTypeEnum.OVERLORD_WAR:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case AllianceWarTypeEnum.BONUS:
+				case AllianceWarTypeEnum.RTS_WORLD:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
-				case AllianceWarTypeEnum.ENERGY:
+				case AllianceWarTypeEnum.ESSOS_WAR:
 					ProtoWriter.WriteInt32(5, writer);
 					break;
-				case AllianceWarTypeEnum.WEB:
+				case AllianceWarTypeEnum.LOST_PLACE:
 					ProtoWriter.WriteInt32(6, writer);
 					break;
-				case AllianceWarTypeEnum.ALCHEMY:
+				case AllianceWarTypeEnum.NAVAL_WAR:
 					ProtoWriter.WriteInt32(7, writer);
 					break;
-				case AllianceWarTypeEnum.ARTIFACT:
+				case AllianceWarTypeEnum.GLORYWAR:
 					ProtoWriter.WriteInt32(8, writer);
 					break;
-				case AllianceWarTypeEnum.BREAK:
+				case AllianceWarTypeEnum.RING_WAR:
 					ProtoWriter.WriteInt32(9, writer);
 					break;
-				case AllianceWarTypeEnum.HOPE:
+				case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					ProtoWriter.WriteInt32(10, writer);
 					break;
-				case AllianceWarTypeEnum.PROSPERITY:
+				case AllianceWarTypeEnum.LIGHT_KING_WAR:
 					ProtoWriter.WriteInt32(11, writer);
 					break;
-				case AllianceWarTypeEnum.VIP:
+				case AllianceWarTypeEnum.ALLIANCE_SECRET:
 					ProtoWriter.WriteInt32(12, writer);
 					break;
-				case AllianceWarTypeEnum.REWARD:
+				case AllianceWarTypeEnum.GLORY_ARENA:
 					ProtoWriter.WriteInt32(13, writer);
 					break;
-				case AllianceWarTypeEnum.PAWN:
+				case AllianceWarTypeEnum.RUIN_GUARD:
 					ProtoWriter.WriteInt32(14, writer);
 					break;
-				case AllianceWarTypeEnum.CAMP:
+				case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					ProtoWriter.WriteInt32(15, writer);
 					break;
 				default:
@@ -390,7 +390,7 @@ namespace com.quareno.got.protocol
 			// The local starts at CROSS because the writer omits field 2 for CROSS. If field 2 is
 			// absent, message.warType is never assigned and keeps whatever the instance already
 			// held. When merging into an existing message, that may not be CROSS.
-			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.CROSS;
+			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 			int fieldNumber;
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
@@ -418,52 +418,52 @@ namespace com.quareno.got.protocol
 						switch (enumValue)
 						{
 						case 0:
-							allianceWarTypeEnum = AllianceWarTypeEnum.CROSS;
+							allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 							break;
 						case 1:
-							allianceWarTypeEnum = AllianceWarTypeEnum.SILVER_MEDAL;
+							allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
 							break;
 						case 2:
-							allianceWarTypeEnum = AllianceWarTypeEnum.EXCHANGE;
+							allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 							break;
 						case 3:
-							allianceWarTypeEnum = AllianceWarTypeEnum.BILLS;
+							allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
 							break;
 						case 4:
-							allianceWarTypeEnum = AllianceWarTypeEnum.BONUS;
+							allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
 							break;
 						case 5:
-							allianceWarTypeEnum = AllianceWarTypeEnum.ENERGY;
+							allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
 							break;
 						case 6:
-							allianceWarTypeEnum = AllianceWarTypeEnum.WEB;
+							allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
 							break;
 						case 7:
-							allianceWarTypeEnum = AllianceWarTypeEnum.ALCHEMY;
+							allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
 							break;
 						case 8:
-							allianceWarTypeEnum = AllianceWarTypeEnum.ARTIFACT;
+							allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
 							break;
 						case 9:
-							allianceWarTypeEnum = AllianceWarTypeEnum.BREAK;
+							allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
 							break;
 						case 10:
-							allianceWarTypeEnum = AllianceWarTypeEnum.HOPE;
+							allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 							break;
 						case 11:
-							allianceWarTypeEnum = AllianceWarTypeEnum.PROSPERITY;
+							allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
 							break;
 						case 12:
-							allianceWarTypeEnum = AllianceWarTypeEnum.VIP;
+							allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
 							break;
 						case 13:
-							allianceWarTypeEnum = AllianceWarTypeEnum.REWARD;
+							allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
 							break;
 						case 14:
-							allianceWarTypeEnum = AllianceWarTypeEnum.PAWN;
+							allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
 							break;
 						case 15:
-							allianceWarTypeEnum = AllianceWarTypeEnum.CAMP;
+							allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 							break;
 						default:
 							// An enum number outside 0 to 15 throws instead of being stored.
@@ -563,88 +563,88 @@ namespace com.quareno.got.protocol
 			// member needs a case here and a matching case in Read with the same number.
 			switch (type)
 			{
-			case NPCType.NPC_CITY:
+			case NPCType.Mine:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case NPCType.NPC_ALTAR:
+			case NPCType.Creature:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case NPCType.NPC_CITADEL:
+			case NPCType.Rebel:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case NPCType.NPC_MINE:
+			case NPCType.RebelCamp:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case NPCType.NPC_WATCH_TOWER:
+			case NPCType.DragonCamp:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case NPCType.NPC_TAVERN:
+			case NPCType.AllianceMapFlag:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case NPCType.NPC_STABLE:
+			case NPCType.AllianceMapFlagLandOccupation:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case NPCType.NPC_LUMBER:
+			case NPCType.LightKingBoss:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case NPCType.NPC_FORT:
+			case NPCType.MonsterNianCamp:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case NPCType.NPC_ENCAMPMENT:
+			case NPCType.NavalWarShipWreck:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case NPCType.NPC_CAMP:
+			case NPCType.WarriroRebelCamp:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case NPCType.NPC_ALLIANCE_CENTER:
+			case NPCType.ArmsRebelCamp:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case NPCType.NPC_WORKSHOP:
+			case NPCType.ResourceDepository:
 				ProtoWriter.WriteInt32(15, writer);
 				break;
-			case NPCType.NPC_OBSERVATORY:
+			case NPCType.AllianceGuard:
 				ProtoWriter.WriteInt32(16, writer);
 				break;
-			case NPCType.NPC_FACTORY:
+			case NPCType.AssemblyCampsite:
 				ProtoWriter.WriteInt32(17, writer);
 				break;
-			case NPCType.NPC_BLACKSMITH:
+			case NPCType.AllianceCampBoss:
 				ProtoWriter.WriteInt32(18, writer);
 				break;
-			case NPCType.NPC_RUIN:
+			case NPCType.KvkMiracleCamp:
 				ProtoWriter.WriteInt32(19, writer);
 				break;
-			case NPCType.NPC_WORLD_ONTOP:
+			case NPCType.BountyTask:
 				ProtoWriter.WriteInt32(20, writer);
 				break;
-			case NPCType.NPC_ROT:
+			case NPCType.PreciousDeposits:
 				ProtoWriter.WriteInt32(21, writer);
 				break;
-			case NPCType.NPC_FIRE:
+			case NPCType.SevenGodTrials:
 				ProtoWriter.WriteInt32(22, writer);
 				break;
-			case NPCType.NPC_WEB:
+			case NPCType.WildMan:
 				ProtoWriter.WriteInt32(23, writer);
 				break;
-			case NPCType.NPC_ARTILLERY:
+			case NPCType.BountyPlusEventCamp:
 				ProtoWriter.WriteInt32(24, writer);
 				break;
-			case NPCType.NPC_BROADCAST:
+			case NPCType.BountyPlusEventRelief:
 				ProtoWriter.WriteInt32(25, writer);
 				break;
-			case NPCType.NPC_WORLD_BOSS:
+			case NPCType.DragonCamp_1:
 				ProtoWriter.WriteInt32(26, writer);
 				break;
-			case NPCType.NPC_WORLD_MONSTER:
+			case NPCType.TrialCamp:
 				ProtoWriter.WriteInt32(27, writer);
 				break;
-			case NPCType.NPC_WORLD_BOSS_FRAGMENT:
+			case NPCType.TrialCampBoss:
 				ProtoWriter.WriteInt32(28, writer);
 				break;
-			case NPCType.NPC_FORTRESS:
+			case NPCType.AncientDragonCamp:
 				ProtoWriter.WriteInt32(29, writer);
 				break;
-			case NPCType.NPC_TIMECAPSULE:
+			case NPCType.MarchAltar:
 				ProtoWriter.WriteInt32(30, writer);
 				break;
 			default:
@@ -658,7 +658,7 @@ namespace com.quareno.got.protocol
 		{
 			// The local is seeded with NPC_CITY (wire 1). message.type is assigned only when field
 			// 4 is present, so a payload without it leaves the instance's own value.
-			NPCType npctype = NPCType.NPC_CITY;
+			NPCType npctype = NPCType.Mine;
 			int fieldNumber;
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
@@ -715,88 +715,88 @@ namespace com.quareno.got.protocol
 					switch (enumValue)
 					{
 					case 1:
-						npctype = NPCType.NPC_CITY;
+						npctype = NPCType.Mine;
 						break;
 					case 2:
-						npctype = NPCType.NPC_ALTAR;
+						npctype = NPCType.Creature;
 						break;
 					case 3:
-						npctype = NPCType.NPC_CITADEL;
+						npctype = NPCType.Rebel;
 						break;
 					case 4:
-						npctype = NPCType.NPC_MINE;
+						npctype = NPCType.RebelCamp;
 						break;
 					case 5:
-						npctype = NPCType.NPC_WATCH_TOWER;
+						npctype = NPCType.DragonCamp;
 						break;
 					case 6:
-						npctype = NPCType.NPC_TAVERN;
+						npctype = NPCType.AllianceMapFlag;
 						break;
 					case 7:
-						npctype = NPCType.NPC_STABLE;
+						npctype = NPCType.AllianceMapFlagLandOccupation;
 						break;
 					case 8:
-						npctype = NPCType.NPC_LUMBER;
+						npctype = NPCType.LightKingBoss;
 						break;
 					case 9:
-						npctype = NPCType.NPC_FORT;
+						npctype = NPCType.MonsterNianCamp;
 						break;
 					case 10:
-						npctype = NPCType.NPC_ENCAMPMENT;
+						npctype = NPCType.NavalWarShipWreck;
 						break;
 					case 13:
-						npctype = NPCType.NPC_CAMP;
+						npctype = NPCType.WarriroRebelCamp;
 						break;
 					case 14:
-						npctype = NPCType.NPC_ALLIANCE_CENTER;
+						npctype = NPCType.ArmsRebelCamp;
 						break;
 					case 15:
-						npctype = NPCType.NPC_WORKSHOP;
+						npctype = NPCType.ResourceDepository;
 						break;
 					case 16:
-						npctype = NPCType.NPC_OBSERVATORY;
+						npctype = NPCType.AllianceGuard;
 						break;
 					case 17:
-						npctype = NPCType.NPC_FACTORY;
+						npctype = NPCType.AssemblyCampsite;
 						break;
 					case 18:
-						npctype = NPCType.NPC_BLACKSMITH;
+						npctype = NPCType.AllianceCampBoss;
 						break;
 					case 19:
-						npctype = NPCType.NPC_RUIN;
+						npctype = NPCType.KvkMiracleCamp;
 						break;
 					case 20:
-						npctype = NPCType.NPC_WORLD_ONTOP;
+						npctype = NPCType.BountyTask;
 						break;
 					case 21:
-						npctype = NPCType.NPC_ROT;
+						npctype = NPCType.PreciousDeposits;
 						break;
 					case 22:
-						npctype = NPCType.NPC_FIRE;
+						npctype = NPCType.SevenGodTrials;
 						break;
 					case 23:
-						npctype = NPCType.NPC_WEB;
+						npctype = NPCType.WildMan;
 						break;
 					case 24:
-						npctype = NPCType.NPC_ARTILLERY;
+						npctype = NPCType.BountyPlusEventCamp;
 						break;
 					case 25:
-						npctype = NPCType.NPC_BROADCAST;
+						npctype = NPCType.BountyPlusEventRelief;
 						break;
 					case 26:
-						npctype = NPCType.NPC_WORLD_BOSS;
+						npctype = NPCType.DragonCamp_1;
 						break;
 					case 27:
-						npctype = NPCType.NPC_WORLD_MONSTER;
+						npctype = NPCType.TrialCamp;
 						break;
 					case 28:
-						npctype = NPCType.NPC_WORLD_BOSS_FRAGMENT;
+						npctype = NPCType.TrialCampBoss;
 						break;
 					case 29:
-						npctype = NPCType.NPC_FORTRESS;
+						npctype = NPCType.AncientDragonCamp;
 						break;
 					case 30:
-						npctype = NPCType.NPC_TIMECAPSULE;
+						npctype = NPCType.MarchAltar;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(NPCType), enumValue);

@@ -615,10 +615,10 @@ static void Write(CreateAssemblyRequest value, ProtoBuf.ProtoWriter writer)
     // targetGrid and runTime are written even when 0.
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
-    int val1 = default(int);
-    val1 = value.runTime;
+    int valRunTime = default(int);
+    valRunTime = value.runTime;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+    ProtoBuf.ProtoWriter.WriteInt32(valRunTime, writer);
     System.Collections.Generic.List<WorldMarchSoilder> val2 = value.soilders;
     if (((val2 != null)))
     {   // val2

@@ -11,55 +11,55 @@ namespace com.quareno.got.protocol
       CreateAssemblyResponse instance = (CreateAssemblyResponse) P_0;
       // AWT_NONE is the default and is left off the wire. An empty message and one holding
       // AWT_NONE therefore encode the same, and both read back with warType untouched.
-      if (instance.warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE)  { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1); 
+      if (instance.warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)  { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1); 
       switch (instance.warType) {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_NULL:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_NULL, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_1:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_1, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_2:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_2, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_3:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_3, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_4:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_4, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_5:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_5, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_6:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_6, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_7:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_7, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_8:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_8, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_9:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_9, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_10:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_10, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_11:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_11, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_12:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_12, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_13:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_13, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_14:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_14, P_1);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, P_1);
           break;
         // A value outside the named members throws instead of writing a number the reader would
         // then reject.
@@ -81,7 +81,7 @@ namespace com.quareno.got.protocol
       int num; CreateAssemblyResponse instance = P_0;
       // This local reaches the instance only when field 6 is present. A message without it leaves
       // warType at whatever the instance already held, not at AWT_NONE.
-      global::com.quareno.got.protocol.AllianceWarTypeEnum xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((num = P_1.ReadFieldHeader()) > 0) {
         switch (num) {
           // The instance is created lazily and registered with NoteObject before any field is
@@ -92,22 +92,22 @@ namespace com.quareno.got.protocol
           // AWT_NONE, 1 is AW_TYPE_NULL, and any n from 2 to 15 is AW_TYPE_(n-1). For example, 2
           // reads as AW_TYPE_1 and 15 reads as AW_TYPE_14.
           switch (xwarTypeValue) {
-            case 0: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE; break;
-            case 1: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_NULL; break;
-            case 2: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_1; break;
-            case 3: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_2; break;
-            case 4: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_3; break;
-            case 5: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_4; break;
-            case 6: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_5; break;
-            case 7: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_6; break;
-            case 8: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_7; break;
-            case 9: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_8; break;
-            case 10: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_9; break;
-            case 11: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_10; break;
-            case 12: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_11; break;
-            case 13: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_12; break;
-            case 14: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_13; break;
-            case 15: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AW_TYPE_14; break;
+            case 0: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+            case 1: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+            case 2: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+            case 3: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+            case 4: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+            case 5: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+            case 6: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+            case 7: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+            case 8: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+            case 9: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+            case 10: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+            case 11: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+            case 12: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+            case 13: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+            case 14: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+            case 15: xwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
             // Any other number, negatives included, throws here, so warType is never set to an
             // unnamed value.
             default: P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), xwarTypeValue); break;
@@ -309,13 +309,13 @@ namespace com.quareno.got.protocol
       CreateGloryArenaTeamRoomRequest instance = (CreateGloryArenaTeamRoomRequest) P_0;
       // CHALLENGE is the default and is not written. A missing field 1 on read leaves model as the
       // instance already had it.
-      if (instance.model != global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE)  { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1); 
+      if (instance.model != global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE_CASUAL)  { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1); 
       switch (instance.model) {
-        case global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE, P_1);
+        case global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE_CASUAL:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE_CASUAL, P_1);
           break;
-        case global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE_ASSEMBLY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE_ASSEMBLY, P_1);
+        case global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE_COMP:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE_COMP, P_1);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, instance.model);
@@ -346,7 +346,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static CreateGloryArenaTeamRoomRequest Read(CreateGloryArenaTeamRoomRequest P_0, global::ProtoBuf.ProtoReader P_1) {
       int num; CreateGloryArenaTeamRoomRequest instance = P_0;
-      global::com.quareno.got.protocol.GloryArenaChallengeModel xmodel = global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE;
+      global::com.quareno.got.protocol.GloryArenaChallengeModel xmodel = global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE_CASUAL;
       while ((num = P_1.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1: { if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new CreateGloryArenaTeamRoomRequest()), P_1); }
@@ -354,8 +354,8 @@ namespace com.quareno.got.protocol
           // Only 1 and 2 are valid, so wire value 0 throws even though 0 is what an unset protobuf
           // enum usually carries.
           switch (xmodelValue) {
-            case 1: xmodel = global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE; break;
-            case 2: xmodel = global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE_ASSEMBLY; break;
+            case 1: xmodel = global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE_CASUAL; break;
+            case 2: xmodel = global::com.quareno.got.protocol.GloryArenaChallengeModel.CHALLENGE_COMP; break;
             default: P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.GloryArenaChallengeModel), xmodelValue); break;
           }
           xmodel = instance.model = xmodel; break; }
@@ -453,11 +453,11 @@ namespace com.quareno.got.protocol
       // Unlike the other enums in this file, type is written even when it is CHALLENGE, so field 1
       // is always present in the output.
       switch (instance.type) {
-        case global::com.quareno.got.protocol.HorseType.CHALLENGE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.HorseType.CHALLENGE, P_1);
+        case global::com.quareno.got.protocol.HorseType.TYPE_SEASON:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.HorseType.TYPE_SEASON, P_1);
           break;
-        case global::com.quareno.got.protocol.HorseType.PROMOTION:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.HorseType.PROMOTION, P_1);
+        case global::com.quareno.got.protocol.HorseType.TYPE_TOURNAMENT:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.HorseType.TYPE_TOURNAMENT, P_1);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, instance.type);
@@ -470,7 +470,7 @@ namespace com.quareno.got.protocol
       int num; CreateHorseWarRequest instance = P_0;
       // If field 1 is absent, the instance keeps its current type; this local default is never
       // applied.
-      global::com.quareno.got.protocol.HorseType xtype = global::com.quareno.got.protocol.HorseType.CHALLENGE;
+      global::com.quareno.got.protocol.HorseType xtype = global::com.quareno.got.protocol.HorseType.TYPE_SEASON;
       while ((num = P_1.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1: { if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new CreateHorseWarRequest()), P_1); }
@@ -478,8 +478,8 @@ namespace com.quareno.got.protocol
           switch (xtypeValue) {
             // Wire 1 is CHALLENGE and 2 is PROMOTION. Any other value, including 0, throws before
             // the instance is touched.
-            case 1: xtype = global::com.quareno.got.protocol.HorseType.CHALLENGE; break;
-            case 2: xtype = global::com.quareno.got.protocol.HorseType.PROMOTION; break;
+            case 1: xtype = global::com.quareno.got.protocol.HorseType.TYPE_SEASON; break;
+            case 2: xtype = global::com.quareno.got.protocol.HorseType.TYPE_TOURNAMENT; break;
             default: P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.HorseType), xtypeValue); break;
           }
           xtype = instance.type = xtype; break; }

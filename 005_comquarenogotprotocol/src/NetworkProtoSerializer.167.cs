@@ -914,13 +914,13 @@ namespace com.quareno.got.protocol
             // reaches ThrowEnumException after the field-1 header has already been written.
             switch (activity)
             {
-                case ActivityOfTeamUp.NONE_ACTIVITY:
+                case ActivityOfTeamUp.TEAM_UP_NONE:
                     ProtoBuf.ProtoWriter.WriteInt32((System.Int32)(0x0000), writer);
                     break;
-                case ActivityOfTeamUp.ACTIVITY_1_HOUR:
+                case ActivityOfTeamUp.DIG_TREASURE:
                     ProtoBuf.ProtoWriter.WriteInt32((System.Int32)(0x0001), writer);
                     break;
-                case ActivityOfTeamUp.AVTIVITY_10_MINUTS:
+                case ActivityOfTeamUp.RAVEN_TREASURE:
                     ProtoBuf.ProtoWriter.WriteInt32((System.Int32)(0x0002), writer);
                     break;
                 default:
@@ -933,10 +933,10 @@ namespace com.quareno.got.protocol
             // Any other value throws.
             switch (teamType)
             {
-                case TeamTypeEnum.SOCIAL_TEAM:
+                case TeamTypeEnum.TREASURE:
                     ProtoBuf.ProtoWriter.WriteInt32((System.Int32)(0x0000), writer);
                     break;
-                case TeamTypeEnum.ALLIANCE_TEAM:
+                case TeamTypeEnum.MARRIAGE:
                     ProtoBuf.ProtoWriter.WriteInt32((System.Int32)(0x0001), writer);
                     break;
                 default:

@@ -222,87 +222,87 @@ namespace com.quareno.got.protocol {
 			// values. Reordering or renumbering ChatChannel does not change the wire format, but a
 			// new member needs a case here and in Read.
 			switch(channelValue) {
-				case ChatChannel.World: {
+				case ChatChannel.CHAT_WORLD: {
 					ProtoWriter.WriteInt32(1, dest);
 					break;
 				}
-				case ChatChannel.Nation: {
+				case ChatChannel.CHAT_ALLIANCE: {
 					ProtoWriter.WriteInt32(2, dest);
 					break;
 				}
-				case ChatChannel.Private: {
+				case ChatChannel.CHAT_PRIVATE: {
 					ProtoWriter.WriteInt32(3, dest);
 					break;
 				}
-				case ChatChannel.Alliance: {
+				case ChatChannel.CHAT_GROUP: {
 					ProtoWriter.WriteInt32(4, dest);
 					break;
 				}
-				case ChatChannel.SystemNotice: {
+				case ChatChannel.CHAT_CROSS_GROUP: {
 					ProtoWriter.WriteInt32(5, dest);
 					break;
 				}
-				case ChatChannel.AllianceStation: {
+				case ChatChannel.CHAT_WHITE_WALKER: {
 					ProtoWriter.WriteInt32(6, dest);
 					break;
 				}
-				case ChatChannel.HomeStation: {
+				case ChatChannel.CHAT_OVERLORD_WAR: {
 					ProtoWriter.WriteInt32(7, dest);
 					break;
 				}
-				case ChatChannel.CountryWarChat: {
+				case ChatChannel.CHAT_MY_LANGUAGE: {
 					ProtoWriter.WriteInt32(8, dest);
 					break;
 				}
-				case ChatChannel.AllianceWarChat: {
+				case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR: {
 					ProtoWriter.WriteInt32(9, dest);
 					break;
 				}
-				case ChatChannel.GroupChat: {
+				case ChatChannel.CHAT_GLORY_WAR: {
 					ProtoWriter.WriteInt32(10, dest);
 					break;
 				}
-				case ChatChannel.ActivityNotice: {
+				case ChatChannel.CHAT_ESSOS_WAR: {
 					ProtoWriter.WriteInt32(11, dest);
 					break;
 				}
-				case ChatChannel.Gag: {
+				case ChatChannel.CHAT_NAVAL_WAR: {
 					ProtoWriter.WriteInt32(12, dest);
 					break;
 				}
-				case ChatChannel.Speaker: {
+				case ChatChannel.CHAT_LOST_PLACE_WAR: {
 					ProtoWriter.WriteInt32(13, dest);
 					break;
 				}
-				case ChatChannel.Friend: {
+				case ChatChannel.CHAT_LOST_PLACE_CAMP: {
 					ProtoWriter.WriteInt32(14, dest);
 					break;
 				}
-				case ChatChannel.ChampionGamling: {
+				case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER: {
 					ProtoWriter.WriteInt32(15, dest);
 					break;
 				}
-				case ChatChannel.CrossArenaWorld: {
+				case ChatChannel.CHAT_MORE_ALLIANCE: {
 					ProtoWriter.WriteInt32(16, dest);
 					break;
 				}
-				case ChatChannel.DicePrivate: {
+				case ChatChannel.CHAT_GLOARY_ARENA: {
 					ProtoWriter.WriteInt32(17, dest);
 					break;
 				}
-				case ChatChannel.AllianceApply: {
+				case ChatChannel.CHAT_GLOARY_ARENA_CAMP: {
 					ProtoWriter.WriteInt32(18, dest);
 					break;
 				}
-				case ChatChannel.Activity: {
+				case ChatChannel.CHAT_RG_CAMP: {
 					ProtoWriter.WriteInt32(19, dest);
 					break;
 				}
-				case ChatChannel.CrossWorld: {
+				case ChatChannel.CHAT_RG_WAR_SPECTATOR: {
 					ProtoWriter.WriteInt32(20, dest);
 					break;
 				}
-				case ChatChannel.AllianceMass: {
+				case ChatChannel.NORTH_WAR_SPECTATOR: {
 					ProtoWriter.WriteInt32(21, dest);
 					break;
 				}
@@ -335,87 +335,87 @@ namespace com.quareno.got.protocol {
 						int tag = source.ReadInt32();
 						switch(tag) {
 							case 1: {
-								tagvalue = ChatChannel.World;
+								tagvalue = ChatChannel.CHAT_WORLD;
 								break;
 							}
 							case 2: {
-								tagvalue = ChatChannel.Nation;
+								tagvalue = ChatChannel.CHAT_ALLIANCE;
 								break;
 							}
 							case 3: {
-								tagvalue = ChatChannel.Private;
+								tagvalue = ChatChannel.CHAT_PRIVATE;
 								break;
 							}
 							case 4: {
-								tagvalue = ChatChannel.Alliance;
+								tagvalue = ChatChannel.CHAT_GROUP;
 								break;
 							}
 							case 5: {
-								tagvalue = ChatChannel.SystemNotice;
+								tagvalue = ChatChannel.CHAT_CROSS_GROUP;
 								break;
 							}
 							case 6: {
-								tagvalue = ChatChannel.AllianceStation;
+								tagvalue = ChatChannel.CHAT_WHITE_WALKER;
 								break;
 							}
 							case 7: {
-								tagvalue = ChatChannel.HomeStation;
+								tagvalue = ChatChannel.CHAT_OVERLORD_WAR;
 								break;
 							}
 							case 8: {
-								tagvalue = ChatChannel.CountryWarChat;
+								tagvalue = ChatChannel.CHAT_MY_LANGUAGE;
 								break;
 							}
 							case 9: {
-								tagvalue = ChatChannel.AllianceWarChat;
+								tagvalue = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
 								break;
 							}
 							case 10: {
-								tagvalue = ChatChannel.GroupChat;
+								tagvalue = ChatChannel.CHAT_GLORY_WAR;
 								break;
 							}
 							case 11: {
-								tagvalue = ChatChannel.ActivityNotice;
+								tagvalue = ChatChannel.CHAT_ESSOS_WAR;
 								break;
 							}
 							case 12: {
-								tagvalue = ChatChannel.Gag;
+								tagvalue = ChatChannel.CHAT_NAVAL_WAR;
 								break;
 							}
 							case 13: {
-								tagvalue = ChatChannel.Speaker;
+								tagvalue = ChatChannel.CHAT_LOST_PLACE_WAR;
 								break;
 							}
 							case 14: {
-								tagvalue = ChatChannel.Friend;
+								tagvalue = ChatChannel.CHAT_LOST_PLACE_CAMP;
 								break;
 							}
 							case 15: {
-								tagvalue = ChatChannel.ChampionGamling;
+								tagvalue = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
 								break;
 							}
 							case 16: {
-								tagvalue = ChatChannel.CrossArenaWorld;
+								tagvalue = ChatChannel.CHAT_MORE_ALLIANCE;
 								break;
 							}
 							case 17: {
-								tagvalue = ChatChannel.DicePrivate;
+								tagvalue = ChatChannel.CHAT_GLOARY_ARENA;
 								break;
 							}
 							case 18: {
-								tagvalue = ChatChannel.AllianceApply;
+								tagvalue = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
 								break;
 							}
 							case 19: {
-								tagvalue = ChatChannel.Activity;
+								tagvalue = ChatChannel.CHAT_RG_CAMP;
 								break;
 							}
 							case 20: {
-								tagvalue = ChatChannel.CrossWorld;
+								tagvalue = ChatChannel.CHAT_RG_WAR_SPECTATOR;
 								break;
 							}
 							case 21: {
-								tagvalue = ChatChannel.AllianceMass;
+								tagvalue = ChatChannel.NORTH_WAR_SPECTATOR;
 								break;
 							}
 							default: {
@@ -558,19 +558,19 @@ namespace com.quareno.got.protocol {
 			// Wire values: NOT_BEGIN = 1, MATCHING = 2, BATTLING = 3, ENDED = 4. Any other value
 			// throws after the field-2 header has been written.
 			switch(phaseValue) {
-				case CrossWarPhase.NOT_BEGIN: {
+				case CrossWarPhase.CrossWarPhase1: {
 					ProtoWriter.WriteInt32(1, dest);
 					break;
 				}
-				case CrossWarPhase.MATCHING: {
+				case CrossWarPhase.CrossWarPhase2: {
 					ProtoWriter.WriteInt32(2, dest);
 					break;
 				}
-				case CrossWarPhase.BATTLING: {
+				case CrossWarPhase.CrossWarPhase3: {
 					ProtoWriter.WriteInt32(3, dest);
 					break;
 				}
-				case CrossWarPhase.ENDED: {
+				case CrossWarPhase.CrossWarPhase4: {
 					ProtoWriter.WriteInt32(4, dest);
 					break;
 				}
@@ -631,19 +631,19 @@ namespace com.quareno.got.protocol {
 						int tag = source.ReadInt32();
 						switch(tag) {
 							case 1: {
-								tagvalue = CrossWarPhase.NOT_BEGIN;
+								tagvalue = CrossWarPhase.CrossWarPhase1;
 								break;
 							}
 							case 2: {
-								tagvalue = CrossWarPhase.MATCHING;
+								tagvalue = CrossWarPhase.CrossWarPhase2;
 								break;
 							}
 							case 3: {
-								tagvalue = CrossWarPhase.BATTLING;
+								tagvalue = CrossWarPhase.CrossWarPhase3;
 								break;
 							}
 							case 4: {
-								tagvalue = CrossWarPhase.ENDED;
+								tagvalue = CrossWarPhase.CrossWarPhase4;
 								break;
 							}
 							default: {
@@ -753,19 +753,19 @@ namespace com.quareno.got.protocol {
 			// name, independent of CrossWarMode's numeric values. An unlisted value throws after
 			// the field-3 header.
 			switch(modeValue) {
-				case CrossWarMode.NONE: {
+				case CrossWarMode.CrossWarMode101: {
 					ProtoWriter.WriteInt32(1, dest);
 					break;
 				}
-				case CrossWarMode.MATCHING: {
+				case CrossWarMode.CrossWarMode201: {
 					ProtoWriter.WriteInt32(2, dest);
 					break;
 				}
-				case CrossWarMode.BATTLING: {
+				case CrossWarMode.CrossWarMode301: {
 					ProtoWriter.WriteInt32(3, dest);
 					break;
 				}
-				case CrossWarMode.FINISHED: {
+				case CrossWarMode.CrossWarMode401: {
 					ProtoWriter.WriteInt32(4, dest);
 					break;
 				}

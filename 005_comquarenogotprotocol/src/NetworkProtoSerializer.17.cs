@@ -433,17 +433,17 @@ namespace com.quareno.got.protocol
       AdviserLimitTimeShopStatus status = obj.status;
       // ADLT_NOT_OPEN is the default and maps to 0, so it is omitted from the wire. The reader
       // starts from the same default, so omitting it loses nothing.
-      if (status != AdviserLimitTimeShopStatus.ADLT_NOT_OPEN)
+      if (status != AdviserLimitTimeShopStatus.ADVISER_SHOP_STATUS_END)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         // The enum is written as its fixed wire number rather than its CLR value. Any member other
         // than these two throws an enum exception instead of writing an unmapped number.
         switch (status)
         {
-          case AdviserLimitTimeShopStatus.ADLT_NOT_OPEN:
+          case AdviserLimitTimeShopStatus.ADVISER_SHOP_STATUS_END:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case AdviserLimitTimeShopStatus.ADLT_FINISH_BUY:
+          case AdviserLimitTimeShopStatus.ADVISER_SHOP_STATUS_OPEN:
             ProtoWriter.WriteInt32(1, writer);
             break;
           default:
@@ -458,7 +458,7 @@ namespace com.quareno.got.protocol
     {
       int field;
       // This starts at ADLT_NOT_OPEN so that an absent field 3 matches the value the writer omits.
-      AdviserLimitTimeShopStatus status = AdviserLimitTimeShopStatus.ADLT_NOT_OPEN;
+      AdviserLimitTimeShopStatus status = AdviserLimitTimeShopStatus.ADVISER_SHOP_STATUS_END;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         if (obj == null)
@@ -492,10 +492,10 @@ namespace com.quareno.got.protocol
             switch (statusValue)
             {
               case 0:
-                status = AdviserLimitTimeShopStatus.ADLT_NOT_OPEN;
+                status = AdviserLimitTimeShopStatus.ADVISER_SHOP_STATUS_END;
                 break;
               case 1:
-                status = AdviserLimitTimeShopStatus.ADLT_FINISH_BUY;
+                status = AdviserLimitTimeShopStatus.ADVISER_SHOP_STATUS_OPEN;
                 break;
               default:
                 reader.ThrowEnumException(typeof(AdviserLimitTimeShopStatus), statusValue);
@@ -524,10 +524,10 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
-        case AdviserLimitTimeShopStatus.ADLT_NOT_OPEN:
+        case AdviserLimitTimeShopStatus.ADVISER_SHOP_STATUS_END:
           ProtoWriter.WriteInt32(0, writer);
           return;
-        case AdviserLimitTimeShopStatus.ADLT_FINISH_BUY:
+        case AdviserLimitTimeShopStatus.ADVISER_SHOP_STATUS_OPEN:
           ProtoWriter.WriteInt32(1, writer);
           return;
         default:
@@ -542,14 +542,14 @@ namespace com.quareno.got.protocol
       switch (number)
       {
         case 0:
-          return AdviserLimitTimeShopStatus.ADLT_NOT_OPEN;
+          return AdviserLimitTimeShopStatus.ADVISER_SHOP_STATUS_END;
         case 1:
-          return AdviserLimitTimeShopStatus.ADLT_FINISH_BUY;
+          return AdviserLimitTimeShopStatus.ADVISER_SHOP_STATUS_OPEN;
         // ThrowEnumException reports the out-of-range number. The return after it only gives the
         // method a value on every path.
         default:
           reader.ThrowEnumException(typeof(AdviserLimitTimeShopStatus), number);
-          return AdviserLimitTimeShopStatus.ADLT_NOT_OPEN;
+          return AdviserLimitTimeShopStatus.ADVISER_SHOP_STATUS_END;
       }
     }
 

@@ -950,10 +950,10 @@ namespace com.quareno.got.protocol
         // written, so LetterFarmReq still goes out as an explicit 0 and is not omitted.
         switch (type)
         {
-        case global::com.quareno.got.protocol.LetterType.LetterFarmReq:
+        case global::com.quareno.got.protocol.LetterType.DEFAULT_LETTER:
             ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
             break;
-        case global::com.quareno.got.protocol.LetterType.corwWarsiegeWorldMapRevival:
+        case global::com.quareno.got.protocol.LetterType.WHITE_WALKER_LETTER:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
         default:

@@ -3,7 +3,7 @@ namespace com.quareno.got.protocol {
 public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
 private static com.quareno.got.protocol.CrowLetter Read(com.quareno.got.protocol.CrowLetter instance, ProtoBuf.ProtoReader source) {
 	int num2;
-	com.quareno.got.protocol.LetterType _letterType0 = com.quareno.got.protocol.LetterType.MailBox;
+	com.quareno.got.protocol.LetterType _letterType0 = com.quareno.got.protocol.LetterType.DEFAULT_LETTER;
 	while((num2 = source.ReadFieldHeader()) > 0) {
 		switch(num2) {
 		case 1:
@@ -24,10 +24,10 @@ private static com.quareno.got.protocol.CrowLetter Read(com.quareno.got.protocol
 			int _num4;
 			switch(_num4 = source.ReadInt32()) {
 			case 0 :
-				_letterType0 = com.quareno.got.protocol.LetterType.MailBox;
+				_letterType0 = com.quareno.got.protocol.LetterType.DEFAULT_LETTER;
 				break;
 			case 1 :
-				_letterType0 = com.quareno.got.protocol.LetterType.SpingAdmin;
+				_letterType0 = com.quareno.got.protocol.LetterType.WHITE_WALKER_LETTER;
 				break;
 			default:
 				// Only wire values 0 and 1 map to a LetterType; any other value raises an error

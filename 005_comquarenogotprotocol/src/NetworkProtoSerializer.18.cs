@@ -98,17 +98,17 @@ namespace com.quareno.got.protocol
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
           switch(enum198)
           {
-            case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusNoneBattle:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusNoneBattle, P_1);
+            case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_NONE:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_NONE, P_1);
               break;
-            case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusVictory:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusVictory, P_1);
+            case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_GAINED:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_GAINED, P_1);
               break;
-            case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusFailure:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusFailure, P_1);
+            case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FULL:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FULL, P_1);
               break;
-            case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusExit:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusExit, P_1);
+            case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FILTERED:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FILTERED, P_1);
               break;
             default:
               // A value outside the four named statuses throws rather than going out as an
@@ -147,10 +147,10 @@ namespace com.quareno.got.protocol
                 int num202 = P_1.ReadInt32();
                 switch(num202)
                 {
-                  case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusNoneBattle: val199 = global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusNoneBattle; break;
-                  case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusVictory: val199 = global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusVictory; break;
-                  case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusFailure: val199 = global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusFailure; break;
-                  case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusExit: val199 = global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusExit; break;
+                  case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_NONE: val199 = global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_NONE; break;
+                  case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_GAINED: val199 = global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_GAINED; break;
+                  case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FULL: val199 = global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FULL; break;
+                  case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FILTERED: val199 = global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FILTERED; break;
                   // Any status value other than the four named ones throws here; it is not kept as
                   // extension data. A sender using a newer status value therefore fails the whole
                   // message.
@@ -179,17 +179,17 @@ namespace com.quareno.got.protocol
     // inside AlchemyBoxBattleRewardInfo instead skips zero entirely.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);switch(P_0)
     {
-      case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusNoneBattle:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusNoneBattle, P_1);
+      case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_NONE:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_NONE, P_1);
         break;
-      case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusVictory:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusVictory, P_1);
+      case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_GAINED:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_GAINED, P_1);
         break;
-      case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusFailure:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusFailure, P_1);
+      case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FULL:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FULL, P_1);
         break;
-      case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusExit:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusExit, P_1);
+      case global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FILTERED:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FILTERED, P_1);
         break;
       default:
         global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
@@ -203,10 +203,10 @@ namespace com.quareno.got.protocol
     int num = P_1.ReadInt32();
     switch(num)
     {
-      case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusNoneBattle: return global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusNoneBattle;
-      case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusVictory: return global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusVictory;
-      case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusFailure: return global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusFailure;
-      case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusExit: return global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.AlchemyBoxBattleRewardStatusExit;
+      case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_NONE: return global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_NONE;
+      case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_GAINED: return global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_GAINED;
+      case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FULL: return global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FULL;
+      case (int)global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FILTERED: return global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus.ALCHEMY_BOX_BATTLE_REWARD_FILTERED;
       // ThrowEnumException rejects unknown values. The return after it exists only because C#
       // requires every path to return a value.
       default: P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus), num); return default(global::com.quareno.got.protocol.AlchemyBoxBattleRewardStatus);
@@ -219,11 +219,11 @@ namespace com.quareno.got.protocol
     // two scenes.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);switch(P_0)
     {
-      case global::com.quareno.got.protocol.AlchemyBoxCheckScene.boxCheckSceneUnlockTimeout:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxCheckScene.boxCheckSceneUnlockTimeout, P_1);
+      case global::com.quareno.got.protocol.AlchemyBoxCheckScene.ALCHEMY_BOX_CHECK_CREATE_ASSEMBLY:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxCheckScene.ALCHEMY_BOX_CHECK_CREATE_ASSEMBLY, P_1);
         break;
-      case global::com.quareno.got.protocol.AlchemyBoxCheckScene.boxCheckSceneBoss:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxCheckScene.boxCheckSceneBoss, P_1);
+      case global::com.quareno.got.protocol.AlchemyBoxCheckScene.ALCHEMY_BOX_CHECK_JOIN_ASSEMBLY:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AlchemyBoxCheckScene.ALCHEMY_BOX_CHECK_JOIN_ASSEMBLY, P_1);
         break;
       default:
         global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
@@ -235,8 +235,8 @@ namespace com.quareno.got.protocol
     int num = P_1.ReadInt32();
     switch(num)
     {
-      case (int)global::com.quareno.got.protocol.AlchemyBoxCheckScene.boxCheckSceneUnlockTimeout: return global::com.quareno.got.protocol.AlchemyBoxCheckScene.boxCheckSceneUnlockTimeout;
-      case (int)global::com.quareno.got.protocol.AlchemyBoxCheckScene.boxCheckSceneBoss: return global::com.quareno.got.protocol.AlchemyBoxCheckScene.boxCheckSceneBoss;
+      case (int)global::com.quareno.got.protocol.AlchemyBoxCheckScene.ALCHEMY_BOX_CHECK_CREATE_ASSEMBLY: return global::com.quareno.got.protocol.AlchemyBoxCheckScene.ALCHEMY_BOX_CHECK_CREATE_ASSEMBLY;
+      case (int)global::com.quareno.got.protocol.AlchemyBoxCheckScene.ALCHEMY_BOX_CHECK_JOIN_ASSEMBLY: return global::com.quareno.got.protocol.AlchemyBoxCheckScene.ALCHEMY_BOX_CHECK_JOIN_ASSEMBLY;
       // Any value other than the two known scenes throws.
       default: P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AlchemyBoxCheckScene), num); return default(global::com.quareno.got.protocol.AlchemyBoxCheckScene);
     }

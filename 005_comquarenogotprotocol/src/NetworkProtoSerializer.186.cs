@@ -383,21 +383,21 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.AncientRuinsDigType digType = value.digType;
             // OPEN_CELL is wire value 0 and is omitted, matching the default the reader assumes
             // for field 2.
-            if (digType != global::com.quareno.got.protocol.AncientRuinsDigType.OPEN_CELL)
+            if (digType != global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_UNKNOWN)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 switch (digType)
                 {
-                    case global::com.quareno.got.protocol.AncientRuinsDigType.OPEN_CELL:
+                    case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_UNKNOWN:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsDigType.SHOVEL_OPEN_CELL:
+                    case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_SINGLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsDigType.RETAKE_SHOVEL_BLOCKED_CELL:
+                    case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_RECTANGLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsDigType.USE_BLACK_DIAMOND:
+                    case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_CLEAR_ALL:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                         break;
                     default:
@@ -453,7 +453,7 @@ namespace com.quareno.got.protocol
             int protoKey;
             // This local only reaches the instance when field 2 appears. If field 2 is absent,
             // value.digType keeps whatever the instance already had.
-            global::com.quareno.got.protocol.AncientRuinsDigType digType = global::com.quareno.got.protocol.AncientRuinsDigType.OPEN_CELL;
+            global::com.quareno.got.protocol.AncientRuinsDigType digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_UNKNOWN;
             while ((protoKey = reader.ReadFieldHeader()) > 0)
             {
                 // Fields may arrive in any order and more than once. For scalar fields the last
@@ -487,16 +487,16 @@ namespace com.quareno.got.protocol
                             switch (raw)
                             {
                                 case 0:
-                                    digType = global::com.quareno.got.protocol.AncientRuinsDigType.OPEN_CELL;
+                                    digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_UNKNOWN;
                                     break;
                                 case 1:
-                                    digType = global::com.quareno.got.protocol.AncientRuinsDigType.SHOVEL_OPEN_CELL;
+                                    digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_SINGLE;
                                     break;
                                 case 2:
-                                    digType = global::com.quareno.got.protocol.AncientRuinsDigType.RETAKE_SHOVEL_BLOCKED_CELL;
+                                    digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_RECTANGLE;
                                     break;
                                 case 3:
-                                    digType = global::com.quareno.got.protocol.AncientRuinsDigType.USE_BLACK_DIAMOND;
+                                    digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_CLEAR_ALL;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AncientRuinsDigType), raw);
@@ -632,24 +632,24 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.AncientRuinsOperationState operationState = value.operationState;
             // STATE_OPEN is wire value 0 and is omitted. Only 0 to 4 are valid states, and any
             // other value throws.
-            if (operationState != global::com.quareno.got.protocol.AncientRuinsOperationState.STATE_OPEN)
+            if (operationState != global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNKNOWN)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 switch (operationState)
                 {
-                    case global::com.quareno.got.protocol.AncientRuinsOperationState.STATE_OPEN:
+                    case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNKNOWN:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsOperationState.STATE_CONFLICT:
+                    case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_SUCCESS:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsOperationState.STATE_DECISIVE_OPEN_CELL:
+                    case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_REJECTED:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsOperationState.STATE_DECIDED:
+                    case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_SERVER_BUSY:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsOperationState.STATE_ENDED:
+                    case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_DIG_IN_PROGRESS:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                         break;
                     default:
@@ -724,18 +724,18 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.AncientRuinsPhase phase = value.phase;
             // IN_PROGRESS is wire value 0 and is omitted. Only 0 to 2 are valid phases, and
             // anything else throws.
-            if (phase != global::com.quareno.got.protocol.AncientRuinsPhase.IN_PROGRESS)
+            if (phase != global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 switch (phase)
                 {
-                    case global::com.quareno.got.protocol.AncientRuinsPhase.IN_PROGRESS:
+                    case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsPhase.FINAL_PRIZE:
+                    case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_ACTIVE:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsPhase.ENDED:
+                    case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_DISPLAY:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                         break;
                     default:

@@ -60,19 +60,19 @@ namespace com.quareno.got.protocol
                                 source.ThrowEnumException(typeof(com.quareno.got.protocol.AncientRuinsOperationState), num5);
                                 break;
                             case 0:
-                                operationState = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_NORMAL;
+                                operationState = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNKNOWN;
                                 break;
                             case 1:
-                                operationState = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_CONFLICT;
+                                operationState = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_SUCCESS;
                                 break;
                             case 2:
-                                operationState = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_USE_SHOVEL;
+                                operationState = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_REJECTED;
                                 break;
                             case 3:
-                                operationState = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_FINISH;
+                                operationState = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_SERVER_BUSY;
                                 break;
                             case 4:
-                                operationState = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_DEFAULT;
+                                operationState = com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_DIG_IN_PROGRESS;
                                 break;
                         }
                         // Stores the mapped state on the message. If field 2 occurs more than
@@ -212,13 +212,13 @@ namespace com.quareno.got.protocol
                                     source.ThrowEnumException(typeof(com.quareno.got.protocol.AncientRuinsPhase), num11);
                                     break;
                                 case 0:
-                                    phase = com.quareno.got.protocol.AncientRuinsPhase.NORMAL;
+                                    phase = com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED;
                                     break;
                                 case 1:
-                                    phase = com.quareno.got.protocol.AncientRuinsPhase.OPEN_FIRST_ROUND;
+                                    phase = com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_ACTIVE;
                                     break;
                                 case 2:
-                                    phase = com.quareno.got.protocol.AncientRuinsPhase.OPEN_SECOND_ROUND;
+                                    phase = com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_DISPLAY;
                                     break;
                             }
                             phase = value.phase = phase;

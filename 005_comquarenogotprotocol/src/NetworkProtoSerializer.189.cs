@@ -292,88 +292,88 @@ namespace com.quareno.got.protocol
        // Only the listed ChatChannel values may be sent. Any other integer cast to the enum
        // reaches ThrowEnumException.
        switch (val1) {
-        case com.quareno.got.protocol.ChatChannel.RECOM : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.RECOM, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_WORLD : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_WORLD, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.WORLD : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.WORLD, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.SW_TOP : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.SW_TOP, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.SLAVE : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.SLAVE, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_GROUP : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_GROUP, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.UNION : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.UNION, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.NEW_GIRD : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.NEW_GIRD, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.DIPLOMACY : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.DIPLOMACY, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.TRIAL : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.TRIAL, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.BATTLEFIELD : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.BATTLEFIELD, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.GIFT_MARKET : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.GIFT_MARKET, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.TEAM : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.TEAM, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.PRIVATE : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.PRIVATE, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.BROADCAST : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.BROADCAST, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.ADVANCED_BUILDING : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.ADVANCED_BUILDING, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.LES : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.LES, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.DUNGEON : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.DUNGEON, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.CURRENT_RVR : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CURRENT_RVR, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.DUNGEON_TEAM : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.DUNGEON_TEAM, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.DIG_TREASURE_TEAM : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.DIG_TREASURE_TEAM, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.DINER_GROUP : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.DINER_GROUP, dest);
+        case com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR, dest);
           break;
         }
-        case com.quareno.got.protocol.ChatChannel.CROSS_SERVER : {
-          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.CROSS_SERVER, dest);
+        case com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR : {
+          ProtoWriter.WriteInt32((int) com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR, dest);
           break;
         }
         default: {
@@ -417,88 +417,88 @@ namespace com.quareno.got.protocol
              }
             int val = source.ReadInt32();
             switch (val) {
-              case (int) com.quareno.got.protocol.ChatChannel.RECOM: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.RECOM;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_WORLD: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.WORLD: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.WORLD;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.SW_TOP: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.SW_TOP;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.SLAVE: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.SLAVE;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_GROUP: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.UNION: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.UNION;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.NEW_GIRD: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.NEW_GIRD;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.DIPLOMACY: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.DIPLOMACY;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.TRIAL: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.TRIAL;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.BATTLEFIELD: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.BATTLEFIELD;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.GIFT_MARKET: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.GIFT_MARKET;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.TEAM: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.TEAM;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.PRIVATE: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.PRIVATE;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.BROADCAST: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.BROADCAST;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.ADVANCED_BUILDING: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.ADVANCED_BUILDING;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.LES: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.LES;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.DUNGEON: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.DUNGEON;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.CURRENT_RVR: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CURRENT_RVR;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.DUNGEON_TEAM: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.DUNGEON_TEAM;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.DIG_TREASURE_TEAM: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.DIG_TREASURE_TEAM;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.DINER_GROUP: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.DINER_GROUP;
+              case (int) com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
                 break;
               }
-              case (int) com.quareno.got.protocol.ChatChannel.CROSS_SERVER: {
-                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.CROSS_SERVER;
+              case (int) com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR: {
+                ChatChannel_aliased= com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR;
                 break;
               }
               default: {

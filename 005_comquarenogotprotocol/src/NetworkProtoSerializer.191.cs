@@ -31,7 +31,7 @@ namespace com.quareno.got.protocol {
             // Energy is wire code 0, the protobuf default, so it is never written. The reader
             // below changes item.type only when field 4 is present. A message for an Energy item
             // merged into an existing object therefore leaves that object's current type in place.
-            if (type != com.quareno.got.protocol.ItemType.Energy) {
+            if (type != com.quareno.got.protocol.ItemType.NORMAL) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 // Wire codes are listed here one by one rather than taken from the enum's numeric
                 // values. They are sparse (0 to 4, 11 to 13, 15, 16, 21 to 27, 31 to 33, 41 to 44,
@@ -39,235 +39,235 @@ namespace com.quareno.got.protocol {
                 // ItemType member needs a case in both places. Example: Dragon goes out as header
                 // byte 0x20 ((4 << 3) | 0) followed by the single varint byte 0x69 (105).
                 switch (type) {
-                    case com.quareno.got.protocol.ItemType.Energy:
+                    case com.quareno.got.protocol.ItemType.NORMAL:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Decree:
+                    case com.quareno.got.protocol.ItemType.SPECIAL:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Steel:
+                    case com.quareno.got.protocol.ItemType.EXP:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Food:
+                    case com.quareno.got.protocol.ItemType.EXP_LORD:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Copper:
+                    case com.quareno.got.protocol.ItemType.REMOVE_GEM:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.VoiceUI:
+                    case com.quareno.got.protocol.ItemType.RES_PACKAGE:
                         ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.BoxItemOpenEffect:
+                    case com.quareno.got.protocol.ItemType.JIASU:
                         ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.BuildingBoxOpenAni:
+                    case com.quareno.got.protocol.ItemType.WAR:
                         ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.RandomEventUI:
+                    case com.quareno.got.protocol.ItemType.ALCHEMY:
                         ProtoWriter.WriteInt32(15, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.RandomEventBg:
+                    case com.quareno.got.protocol.ItemType.TASK_AUTO_FRESH:
                         ProtoWriter.WriteInt32(16, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Arrow:
+                    case com.quareno.got.protocol.ItemType.HERO_FRAGMENT:
                         ProtoWriter.WriteInt32(21, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.ArmorPiercing:
+                    case com.quareno.got.protocol.ItemType.HERO_EQUIPMENT:
                         ProtoWriter.WriteInt32(22, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.HalberdSoldier:
+                    case com.quareno.got.protocol.ItemType.HERO_EQUIPMENT_FRAGMENT:
                         ProtoWriter.WriteInt32(23, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.SpearCavalry:
+                    case com.quareno.got.protocol.ItemType.HERALDRY:
                         ProtoWriter.WriteInt32(24, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.CrossbowCavalry:
+                    case com.quareno.got.protocol.ItemType.APPEARANCE:
                         ProtoWriter.WriteInt32(25, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Crossbowman:
+                    case com.quareno.got.protocol.ItemType.DRAGON_FOOD:
                         ProtoWriter.WriteInt32(26, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Ship:
+                    case com.quareno.got.protocol.ItemType.DRAGON_SOUL:
                         ProtoWriter.WriteInt32(27, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Research_Military:
+                    case com.quareno.got.protocol.ItemType.LORD_EQUIPMENT:
                         ProtoWriter.WriteInt32(31, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Research_Economy:
+                    case com.quareno.got.protocol.ItemType.LORD_EQUIPMENT_GEM:
                         ProtoWriter.WriteInt32(32, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Research_Administration:
+                    case com.quareno.got.protocol.ItemType.LORD_EQUIPMENT_MATERIAL:
                         ProtoWriter.WriteInt32(33, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Arms:
+                    case com.quareno.got.protocol.ItemType.BOX_OF_ONE:
                         ProtoWriter.WriteInt32(41, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Leather:
+                    case com.quareno.got.protocol.ItemType.BOX_OF_ALL:
                         ProtoWriter.WriteInt32(42, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Horse:
+                    case com.quareno.got.protocol.ItemType.SUPER_GIFT_COUPON:
                         ProtoWriter.WriteInt32(43, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Timber:
+                    case com.quareno.got.protocol.ItemType.ACTIVITY_ITEM:
                         ProtoWriter.WriteInt32(44, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.UniversalFragment:
+                    case com.quareno.got.protocol.ItemType.INFLUENCE:
                         ProtoWriter.WriteInt32(51, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.HeroFragment:
+                    case com.quareno.got.protocol.ItemType.EMBELM:
                         ProtoWriter.WriteInt32(52, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.FightAction:
+                    case com.quareno.got.protocol.ItemType.HERO_GIFT:
                         ProtoWriter.WriteInt32(53, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.CSEquipmentFragment:
+                    case com.quareno.got.protocol.ItemType.HERO_EVA:
                         ProtoWriter.WriteInt32(54, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.QiXing:
+                    case com.quareno.got.protocol.ItemType.CASTLE_SKIN_EXCHANGE_ITEM:
                         ProtoWriter.WriteInt32(55, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.YangZhou:
+                    case com.quareno.got.protocol.ItemType.BATTLE_PASS_ITEM:
                         ProtoWriter.WriteInt32(56, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Building:
+                    case com.quareno.got.protocol.ItemType.DRAGON_SOUL_STONE:
                         ProtoWriter.WriteInt32(57, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Research:
+                    case com.quareno.got.protocol.ItemType.CROSS_ALLIANCE_ITEM:
                         ProtoWriter.WriteInt32(59, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Building_FoodBoost:
+                    case com.quareno.got.protocol.ItemType.DRAGON_STONE_FRAGMENTS:
                         ProtoWriter.WriteInt32(61, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Building_SteelBoost:
+                    case com.quareno.got.protocol.ItemType.EMOJI_MAP:
                         ProtoWriter.WriteInt32(62, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Building_DecreeBoost:
+                    case com.quareno.got.protocol.ItemType.EMOJI_CHAT:
                         ProtoWriter.WriteInt32(63, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Building_CopperBoost:
+                    case com.quareno.got.protocol.ItemType.DRAGON_EGG:
                         ProtoWriter.WriteInt32(64, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Building_GoldBoost:
+                    case com.quareno.got.protocol.ItemType.DRAGON_BAIT:
                         ProtoWriter.WriteInt32(65, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Hero:
+                    case com.quareno.got.protocol.ItemType.CARD:
                         ProtoWriter.WriteInt32(66, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.HeroExpItem:
+                    case com.quareno.got.protocol.ItemType.FIREWORKS:
                         ProtoWriter.WriteInt32(67, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Equipment:
+                    case com.quareno.got.protocol.ItemType.SOLDIER_SKIN_ITEM:
                         ProtoWriter.WriteInt32(68, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Equipment_Arms:
+                    case com.quareno.got.protocol.ItemType.DRAGON_DRESS_SKIN:
                         ProtoWriter.WriteInt32(69, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Equipment_Horse:
+                    case com.quareno.got.protocol.ItemType.STAGE_PHOTO_CHIP:
                         ProtoWriter.WriteInt32(70, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Equipment_Leather:
+                    case com.quareno.got.protocol.ItemType.STAGE_PHOTO_CARD:
                         ProtoWriter.WriteInt32(71, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Position:
+                    case com.quareno.got.protocol.ItemType.MARRIAGE_FIREWORKS:
                         ProtoWriter.WriteInt32(72, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Token:
+                    case com.quareno.got.protocol.ItemType.ALLIANCE_FLAG:
                         ProtoWriter.WriteInt32(73, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.QimenToken:
+                    case com.quareno.got.protocol.ItemType.HERO_AWAKE_SOUL:
                         ProtoWriter.WriteInt32(74, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Vip:
+                    case com.quareno.got.protocol.ItemType.HERO_AWAKE_COMMON_SOUL:
                         ProtoWriter.WriteInt32(75, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Cost:
+                    case com.quareno.got.protocol.ItemType.HERO_AWAKE_POTENTIAL_ITEM:
                         ProtoWriter.WriteInt32(76, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Head:
+                    case com.quareno.got.protocol.ItemType.COMMANDER_PASS_ITEM:
                         ProtoWriter.WriteInt32(77, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.NewbieGuide:
+                    case com.quareno.got.protocol.ItemType.COMMANDER_PASS_SCORE:
                         ProtoWriter.WriteInt32(78, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.CSNumFragment:
+                    case com.quareno.got.protocol.ItemType.COMMANDER_PASS_HERO_BOX:
                         ProtoWriter.WriteInt32(79, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.MessageBox:
+                    case com.quareno.got.protocol.ItemType.CASTLE_SKIN_ITEM:
                         ProtoWriter.WriteInt32(80, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.CityTownCast:
+                    case com.quareno.got.protocol.ItemType.GLORY_WAR_DECLARATION:
                         ProtoWriter.WriteInt32(81, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.CityTownCastGeneric:
+                    case com.quareno.got.protocol.ItemType.GLORY_WAR_PLAYER_MERIT:
                         ProtoWriter.WriteInt32(82, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.MarchAction:
+                    case com.quareno.got.protocol.ItemType.RECALL_PASS_SCORE:
                         ProtoWriter.WriteInt32(83, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.BoxGift:
+                    case com.quareno.got.protocol.ItemType.COMMANDER_WEAPON:
                         ProtoWriter.WriteInt32(84, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Reservoir:
+                    case com.quareno.got.protocol.ItemType.NAVAL_TREASURE_MAP_ITEM:
                         ProtoWriter.WriteInt32(85, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.MapMarker:
+                    case com.quareno.got.protocol.ItemType.LOST_PLACE_MATERIALS_SHOP_ITEM:
                         ProtoWriter.WriteInt32(86, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.ActionUnlockMark:
+                    case com.quareno.got.protocol.ItemType.LOST_PLACE_TP_ITEM:
                         ProtoWriter.WriteInt32(87, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.CSTactics:
+                    case com.quareno.got.protocol.ItemType.REBEL_CRUSADE_COIN:
                         ProtoWriter.WriteInt32(88, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.StrategyFragment:
+                    case com.quareno.got.protocol.ItemType.BOX_OF_MORE:
                         ProtoWriter.WriteInt32(89, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Hon:
+                    case com.quareno.got.protocol.ItemType.ALLIANCE_WAR_DONATE:
                         ProtoWriter.WriteInt32(90, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.HolidayAnim_Vietnam:
+                    case com.quareno.got.protocol.ItemType.SP_COMMANDER_EXP:
                         ProtoWriter.WriteInt32(91, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.DragonGate:
+                    case com.quareno.got.protocol.ItemType.SP_COMMANDER_UPGRADE:
                         ProtoWriter.WriteInt32(92, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.DragonGateDiamondLimit:
+                    case com.quareno.got.protocol.ItemType.BAIT:
                         ProtoWriter.WriteInt32(93, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.CityTownCastSpecial:
+                    case com.quareno.got.protocol.ItemType.SPECIAL_FIREWORKS:
                         ProtoWriter.WriteInt32(94, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.SkinHeavyEvent:
+                    case com.quareno.got.protocol.ItemType.CARD_COUPONS:
                         ProtoWriter.WriteInt32(95, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.FirstBack:
+                    case com.quareno.got.protocol.ItemType.RUINS_PICK:
                         ProtoWriter.WriteInt32(96, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.CswarPrivacy:
+                    case com.quareno.got.protocol.ItemType.ADVISER_CARD:
                         ProtoWriter.WriteInt32(97, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.ShareWXResurrection:
+                    case com.quareno.got.protocol.ItemType.ADVISER_STAR:
                         ProtoWriter.WriteInt32(98, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Gundam_Building:
+                    case com.quareno.got.protocol.ItemType.ADVISER_STAMINA:
                         ProtoWriter.WriteInt32(99, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Gundam_Pilot:
+                    case com.quareno.got.protocol.ItemType.ADVISER_STAR_COMMON:
                         ProtoWriter.WriteInt32(100, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Gundam_Archives:
+                    case com.quareno.got.protocol.ItemType.AUTO_OPEN_DROP_PACKAGE:
                         ProtoWriter.WriteInt32(101, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Gundam:
+                    case com.quareno.got.protocol.ItemType.SOLIDER_SKIN_RED:
                         ProtoWriter.WriteInt32(102, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.GundamFragment:
+                    case com.quareno.got.protocol.ItemType.TREASURE_BLUEPRINTS:
                         ProtoWriter.WriteInt32(103, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Gundam_Equip:
+                    case com.quareno.got.protocol.ItemType.ANNIVERSARY_MEMOIRS:
                         ProtoWriter.WriteInt32(104, writer);
                         break;
-                    case com.quareno.got.protocol.ItemType.Dragon:
+                    case com.quareno.got.protocol.ItemType.GLORY_ARENA_WAR_ITEM:
                         ProtoWriter.WriteInt32(105, writer);
                         break;
                     // Any ItemType value without a case, such as an integer cast to the enum,
@@ -308,7 +308,7 @@ namespace com.quareno.got.protocol {
             int fieldNumber;
             // Holds the decoded kind. Case 4 always assigns it or throws before copying it to
             // item.type, so this starting value never reaches the item on its own.
-            com.quareno.got.protocol.ItemType itemType = com.quareno.got.protocol.ItemType.Energy;
+            com.quareno.got.protocol.ItemType itemType = com.quareno.got.protocol.ItemType.NORMAL;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
@@ -357,235 +357,235 @@ namespace com.quareno.got.protocol {
                             int value = reader.ReadInt32();
                             switch (value) {
                                 case 0:
-                                    itemType = com.quareno.got.protocol.ItemType.Energy;
+                                    itemType = com.quareno.got.protocol.ItemType.NORMAL;
                                     break;
                                 case 1:
-                                    itemType = com.quareno.got.protocol.ItemType.Decree;
+                                    itemType = com.quareno.got.protocol.ItemType.SPECIAL;
                                     break;
                                 case 2:
-                                    itemType = com.quareno.got.protocol.ItemType.Steel;
+                                    itemType = com.quareno.got.protocol.ItemType.EXP;
                                     break;
                                 case 3:
-                                    itemType = com.quareno.got.protocol.ItemType.Food;
+                                    itemType = com.quareno.got.protocol.ItemType.EXP_LORD;
                                     break;
                                 case 4:
-                                    itemType = com.quareno.got.protocol.ItemType.Copper;
+                                    itemType = com.quareno.got.protocol.ItemType.REMOVE_GEM;
                                     break;
                                 case 11:
-                                    itemType = com.quareno.got.protocol.ItemType.VoiceUI;
+                                    itemType = com.quareno.got.protocol.ItemType.RES_PACKAGE;
                                     break;
                                 case 12:
-                                    itemType = com.quareno.got.protocol.ItemType.BoxItemOpenEffect;
+                                    itemType = com.quareno.got.protocol.ItemType.JIASU;
                                     break;
                                 case 13:
-                                    itemType = com.quareno.got.protocol.ItemType.BuildingBoxOpenAni;
+                                    itemType = com.quareno.got.protocol.ItemType.WAR;
                                     break;
                                 case 15:
-                                    itemType = com.quareno.got.protocol.ItemType.RandomEventUI;
+                                    itemType = com.quareno.got.protocol.ItemType.ALCHEMY;
                                     break;
                                 case 16:
-                                    itemType = com.quareno.got.protocol.ItemType.RandomEventBg;
+                                    itemType = com.quareno.got.protocol.ItemType.TASK_AUTO_FRESH;
                                     break;
                                 case 21:
-                                    itemType = com.quareno.got.protocol.ItemType.Arrow;
+                                    itemType = com.quareno.got.protocol.ItemType.HERO_FRAGMENT;
                                     break;
                                 case 22:
-                                    itemType = com.quareno.got.protocol.ItemType.ArmorPiercing;
+                                    itemType = com.quareno.got.protocol.ItemType.HERO_EQUIPMENT;
                                     break;
                                 case 23:
-                                    itemType = com.quareno.got.protocol.ItemType.HalberdSoldier;
+                                    itemType = com.quareno.got.protocol.ItemType.HERO_EQUIPMENT_FRAGMENT;
                                     break;
                                 case 24:
-                                    itemType = com.quareno.got.protocol.ItemType.SpearCavalry;
+                                    itemType = com.quareno.got.protocol.ItemType.HERALDRY;
                                     break;
                                 case 25:
-                                    itemType = com.quareno.got.protocol.ItemType.CrossbowCavalry;
+                                    itemType = com.quareno.got.protocol.ItemType.APPEARANCE;
                                     break;
                                 case 26:
-                                    itemType = com.quareno.got.protocol.ItemType.Crossbowman;
+                                    itemType = com.quareno.got.protocol.ItemType.DRAGON_FOOD;
                                     break;
                                 case 27:
-                                    itemType = com.quareno.got.protocol.ItemType.Ship;
+                                    itemType = com.quareno.got.protocol.ItemType.DRAGON_SOUL;
                                     break;
                                 case 31:
-                                    itemType = com.quareno.got.protocol.ItemType.Research_Military;
+                                    itemType = com.quareno.got.protocol.ItemType.LORD_EQUIPMENT;
                                     break;
                                 case 32:
-                                    itemType = com.quareno.got.protocol.ItemType.Research_Economy;
+                                    itemType = com.quareno.got.protocol.ItemType.LORD_EQUIPMENT_GEM;
                                     break;
                                 case 33:
-                                    itemType = com.quareno.got.protocol.ItemType.Research_Administration;
+                                    itemType = com.quareno.got.protocol.ItemType.LORD_EQUIPMENT_MATERIAL;
                                     break;
                                 case 41:
-                                    itemType = com.quareno.got.protocol.ItemType.Arms;
+                                    itemType = com.quareno.got.protocol.ItemType.BOX_OF_ONE;
                                     break;
                                 case 42:
-                                    itemType = com.quareno.got.protocol.ItemType.Leather;
+                                    itemType = com.quareno.got.protocol.ItemType.BOX_OF_ALL;
                                     break;
                                 case 43:
-                                    itemType = com.quareno.got.protocol.ItemType.Horse;
+                                    itemType = com.quareno.got.protocol.ItemType.SUPER_GIFT_COUPON;
                                     break;
                                 case 44:
-                                    itemType = com.quareno.got.protocol.ItemType.Timber;
+                                    itemType = com.quareno.got.protocol.ItemType.ACTIVITY_ITEM;
                                     break;
                                 case 51:
-                                    itemType = com.quareno.got.protocol.ItemType.UniversalFragment;
+                                    itemType = com.quareno.got.protocol.ItemType.INFLUENCE;
                                     break;
                                 case 52:
-                                    itemType = com.quareno.got.protocol.ItemType.HeroFragment;
+                                    itemType = com.quareno.got.protocol.ItemType.EMBELM;
                                     break;
                                 case 53:
-                                    itemType = com.quareno.got.protocol.ItemType.FightAction;
+                                    itemType = com.quareno.got.protocol.ItemType.HERO_GIFT;
                                     break;
                                 case 54:
-                                    itemType = com.quareno.got.protocol.ItemType.CSEquipmentFragment;
+                                    itemType = com.quareno.got.protocol.ItemType.HERO_EVA;
                                     break;
                                 case 55:
-                                    itemType = com.quareno.got.protocol.ItemType.QiXing;
+                                    itemType = com.quareno.got.protocol.ItemType.CASTLE_SKIN_EXCHANGE_ITEM;
                                     break;
                                 case 56:
-                                    itemType = com.quareno.got.protocol.ItemType.YangZhou;
+                                    itemType = com.quareno.got.protocol.ItemType.BATTLE_PASS_ITEM;
                                     break;
                                 case 57:
-                                    itemType = com.quareno.got.protocol.ItemType.Building;
+                                    itemType = com.quareno.got.protocol.ItemType.DRAGON_SOUL_STONE;
                                     break;
                                 case 59:
-                                    itemType = com.quareno.got.protocol.ItemType.Research;
+                                    itemType = com.quareno.got.protocol.ItemType.CROSS_ALLIANCE_ITEM;
                                     break;
                                 case 61:
-                                    itemType = com.quareno.got.protocol.ItemType.Building_FoodBoost;
+                                    itemType = com.quareno.got.protocol.ItemType.DRAGON_STONE_FRAGMENTS;
                                     break;
                                 case 62:
-                                    itemType = com.quareno.got.protocol.ItemType.Building_SteelBoost;
+                                    itemType = com.quareno.got.protocol.ItemType.EMOJI_MAP;
                                     break;
                                 case 63:
-                                    itemType = com.quareno.got.protocol.ItemType.Building_DecreeBoost;
+                                    itemType = com.quareno.got.protocol.ItemType.EMOJI_CHAT;
                                     break;
                                 case 64:
-                                    itemType = com.quareno.got.protocol.ItemType.Building_CopperBoost;
+                                    itemType = com.quareno.got.protocol.ItemType.DRAGON_EGG;
                                     break;
                                 case 65:
-                                    itemType = com.quareno.got.protocol.ItemType.Building_GoldBoost;
+                                    itemType = com.quareno.got.protocol.ItemType.DRAGON_BAIT;
                                     break;
                                 case 66:
-                                    itemType = com.quareno.got.protocol.ItemType.Hero;
+                                    itemType = com.quareno.got.protocol.ItemType.CARD;
                                     break;
                                 case 67:
-                                    itemType = com.quareno.got.protocol.ItemType.HeroExpItem;
+                                    itemType = com.quareno.got.protocol.ItemType.FIREWORKS;
                                     break;
                                 case 68:
-                                    itemType = com.quareno.got.protocol.ItemType.Equipment;
+                                    itemType = com.quareno.got.protocol.ItemType.SOLDIER_SKIN_ITEM;
                                     break;
                                 case 69:
-                                    itemType = com.quareno.got.protocol.ItemType.Equipment_Arms;
+                                    itemType = com.quareno.got.protocol.ItemType.DRAGON_DRESS_SKIN;
                                     break;
                                 case 70:
-                                    itemType = com.quareno.got.protocol.ItemType.Equipment_Horse;
+                                    itemType = com.quareno.got.protocol.ItemType.STAGE_PHOTO_CHIP;
                                     break;
                                 case 71:
-                                    itemType = com.quareno.got.protocol.ItemType.Equipment_Leather;
+                                    itemType = com.quareno.got.protocol.ItemType.STAGE_PHOTO_CARD;
                                     break;
                                 case 72:
-                                    itemType = com.quareno.got.protocol.ItemType.Position;
+                                    itemType = com.quareno.got.protocol.ItemType.MARRIAGE_FIREWORKS;
                                     break;
                                 case 73:
-                                    itemType = com.quareno.got.protocol.ItemType.Token;
+                                    itemType = com.quareno.got.protocol.ItemType.ALLIANCE_FLAG;
                                     break;
                                 case 74:
-                                    itemType = com.quareno.got.protocol.ItemType.QimenToken;
+                                    itemType = com.quareno.got.protocol.ItemType.HERO_AWAKE_SOUL;
                                     break;
                                 case 75:
-                                    itemType = com.quareno.got.protocol.ItemType.Vip;
+                                    itemType = com.quareno.got.protocol.ItemType.HERO_AWAKE_COMMON_SOUL;
                                     break;
                                 case 76:
-                                    itemType = com.quareno.got.protocol.ItemType.Cost;
+                                    itemType = com.quareno.got.protocol.ItemType.HERO_AWAKE_POTENTIAL_ITEM;
                                     break;
                                 case 77:
-                                    itemType = com.quareno.got.protocol.ItemType.Head;
+                                    itemType = com.quareno.got.protocol.ItemType.COMMANDER_PASS_ITEM;
                                     break;
                                 case 78:
-                                    itemType = com.quareno.got.protocol.ItemType.NewbieGuide;
+                                    itemType = com.quareno.got.protocol.ItemType.COMMANDER_PASS_SCORE;
                                     break;
                                 case 79:
-                                    itemType = com.quareno.got.protocol.ItemType.CSNumFragment;
+                                    itemType = com.quareno.got.protocol.ItemType.COMMANDER_PASS_HERO_BOX;
                                     break;
                                 case 80:
-                                    itemType = com.quareno.got.protocol.ItemType.MessageBox;
+                                    itemType = com.quareno.got.protocol.ItemType.CASTLE_SKIN_ITEM;
                                     break;
                                 case 81:
-                                    itemType = com.quareno.got.protocol.ItemType.CityTownCast;
+                                    itemType = com.quareno.got.protocol.ItemType.GLORY_WAR_DECLARATION;
                                     break;
                                 case 82:
-                                    itemType = com.quareno.got.protocol.ItemType.CityTownCastGeneric;
+                                    itemType = com.quareno.got.protocol.ItemType.GLORY_WAR_PLAYER_MERIT;
                                     break;
                                 case 83:
-                                    itemType = com.quareno.got.protocol.ItemType.MarchAction;
+                                    itemType = com.quareno.got.protocol.ItemType.RECALL_PASS_SCORE;
                                     break;
                                 case 84:
-                                    itemType = com.quareno.got.protocol.ItemType.BoxGift;
+                                    itemType = com.quareno.got.protocol.ItemType.COMMANDER_WEAPON;
                                     break;
                                 case 85:
-                                    itemType = com.quareno.got.protocol.ItemType.Reservoir;
+                                    itemType = com.quareno.got.protocol.ItemType.NAVAL_TREASURE_MAP_ITEM;
                                     break;
                                 case 86:
-                                    itemType = com.quareno.got.protocol.ItemType.MapMarker;
+                                    itemType = com.quareno.got.protocol.ItemType.LOST_PLACE_MATERIALS_SHOP_ITEM;
                                     break;
                                 case 87:
-                                    itemType = com.quareno.got.protocol.ItemType.ActionUnlockMark;
+                                    itemType = com.quareno.got.protocol.ItemType.LOST_PLACE_TP_ITEM;
                                     break;
                                 case 88:
-                                    itemType = com.quareno.got.protocol.ItemType.CSTactics;
+                                    itemType = com.quareno.got.protocol.ItemType.REBEL_CRUSADE_COIN;
                                     break;
                                 case 89:
-                                    itemType = com.quareno.got.protocol.ItemType.StrategyFragment;
+                                    itemType = com.quareno.got.protocol.ItemType.BOX_OF_MORE;
                                     break;
                                 case 90:
-                                    itemType = com.quareno.got.protocol.ItemType.Hon;
+                                    itemType = com.quareno.got.protocol.ItemType.ALLIANCE_WAR_DONATE;
                                     break;
                                 case 91:
-                                    itemType = com.quareno.got.protocol.ItemType.HolidayAnim_Vietnam;
+                                    itemType = com.quareno.got.protocol.ItemType.SP_COMMANDER_EXP;
                                     break;
                                 case 92:
-                                    itemType = com.quareno.got.protocol.ItemType.DragonGate;
+                                    itemType = com.quareno.got.protocol.ItemType.SP_COMMANDER_UPGRADE;
                                     break;
                                 case 93:
-                                    itemType = com.quareno.got.protocol.ItemType.DragonGateDiamondLimit;
+                                    itemType = com.quareno.got.protocol.ItemType.BAIT;
                                     break;
                                 case 94:
-                                    itemType = com.quareno.got.protocol.ItemType.CityTownCastSpecial;
+                                    itemType = com.quareno.got.protocol.ItemType.SPECIAL_FIREWORKS;
                                     break;
                                 case 95:
-                                    itemType = com.quareno.got.protocol.ItemType.SkinHeavyEvent;
+                                    itemType = com.quareno.got.protocol.ItemType.CARD_COUPONS;
                                     break;
                                 case 96:
-                                    itemType = com.quareno.got.protocol.ItemType.FirstBack;
+                                    itemType = com.quareno.got.protocol.ItemType.RUINS_PICK;
                                     break;
                                 case 97:
-                                    itemType = com.quareno.got.protocol.ItemType.CswarPrivacy;
+                                    itemType = com.quareno.got.protocol.ItemType.ADVISER_CARD;
                                     break;
                                 case 98:
-                                    itemType = com.quareno.got.protocol.ItemType.ShareWXResurrection;
+                                    itemType = com.quareno.got.protocol.ItemType.ADVISER_STAR;
                                     break;
                                 case 99:
-                                    itemType = com.quareno.got.protocol.ItemType.Gundam_Building;
+                                    itemType = com.quareno.got.protocol.ItemType.ADVISER_STAMINA;
                                     break;
                                 case 100:
-                                    itemType = com.quareno.got.protocol.ItemType.Gundam_Pilot;
+                                    itemType = com.quareno.got.protocol.ItemType.ADVISER_STAR_COMMON;
                                     break;
                                 case 101:
-                                    itemType = com.quareno.got.protocol.ItemType.Gundam_Archives;
+                                    itemType = com.quareno.got.protocol.ItemType.AUTO_OPEN_DROP_PACKAGE;
                                     break;
                                 case 102:
-                                    itemType = com.quareno.got.protocol.ItemType.Gundam;
+                                    itemType = com.quareno.got.protocol.ItemType.SOLIDER_SKIN_RED;
                                     break;
                                 case 103:
-                                    itemType = com.quareno.got.protocol.ItemType.GundamFragment;
+                                    itemType = com.quareno.got.protocol.ItemType.TREASURE_BLUEPRINTS;
                                     break;
                                 case 104:
-                                    itemType = com.quareno.got.protocol.ItemType.Gundam_Equip;
+                                    itemType = com.quareno.got.protocol.ItemType.ANNIVERSARY_MEMOIRS;
                                     break;
                                 case 105:
-                                    itemType = com.quareno.got.protocol.ItemType.Dragon;
+                                    itemType = com.quareno.got.protocol.ItemType.GLORY_ARENA_WAR_ITEM;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(com.quareno.got.protocol.ItemType), value);
@@ -650,97 +650,97 @@ namespace com.quareno.got.protocol {
             // They must match the reader's table. Codes 1 to 127 take one varint byte, the
             // 1000-range codes take two. Example: 1005 is written as 0xED 0x07 (109 + 7 × 128).
             switch (res) {
-                case com.quareno.got.protocol.Resource.Energy:
+                case com.quareno.got.protocol.Resource.GOLD:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case com.quareno.got.protocol.Resource.Steel:
+                case com.quareno.got.protocol.Resource.SILVER:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case com.quareno.got.protocol.Resource.Food:
+                case com.quareno.got.protocol.Resource.FOOD:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case com.quareno.got.protocol.Resource.Decree:
+                case com.quareno.got.protocol.Resource.IRON:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case com.quareno.got.protocol.Resource.Copper:
+                case com.quareno.got.protocol.Resource.STONE:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case com.quareno.got.protocol.Resource.QiXing:
+                case com.quareno.got.protocol.Resource.TIMBER:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case com.quareno.got.protocol.Resource.YangZhou:
+                case com.quareno.got.protocol.Resource.COPPER:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case com.quareno.got.protocol.Resource.Vouchers:
+                case com.quareno.got.protocol.Resource.GOLD_B:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case com.quareno.got.protocol.Resource.NormalCallUpItem:
+                case com.quareno.got.protocol.Resource.INFLUENCE_COIN:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case com.quareno.got.protocol.Resource.HighCallUpItem:
+                case com.quareno.got.protocol.Resource.GOLD_BOND:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case com.quareno.got.protocol.Resource.NormalResearchUpItem:
+                case com.quareno.got.protocol.Resource.VITALITY:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case com.quareno.got.protocol.Resource.AcademyCallUpItem:
+                case com.quareno.got.protocol.Resource.ACTION:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case com.quareno.got.protocol.Resource.Token:
+                case com.quareno.got.protocol.Resource.ENERGY:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case com.quareno.got.protocol.Resource.QimenToken:
+                case com.quareno.got.protocol.Resource.DRAGON_COPPER:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case com.quareno.got.protocol.Resource.GongxunToken:
+                case com.quareno.got.protocol.Resource.EXP_HERO:
                     ProtoWriter.WriteInt32(21, writer);
                     break;
-                case com.quareno.got.protocol.Resource.TiguanToken:
+                case com.quareno.got.protocol.Resource.CHALLENGE_COIN:
                     ProtoWriter.WriteInt32(22, writer);
                     break;
-                case com.quareno.got.protocol.Resource.ChiefcaptainToken:
+                case com.quareno.got.protocol.Resource.BATTLE_PASS_COIN:
                     ProtoWriter.WriteInt32(23, writer);
                     break;
-                case com.quareno.got.protocol.Resource.ReservoirToken:
+                case com.quareno.got.protocol.Resource.WHITE_WALKER_COIN:
                     ProtoWriter.WriteInt32(24, writer);
                     break;
-                case com.quareno.got.protocol.Resource.Token2:
+                case com.quareno.got.protocol.Resource.MARRIAGE_COIN:
                     ProtoWriter.WriteInt32(25, writer);
                     break;
-                case com.quareno.got.protocol.Resource.QimenToken2:
+                case com.quareno.got.protocol.Resource.RECYCLE_COIN:
                     ProtoWriter.WriteInt32(26, writer);
                     break;
-                case com.quareno.got.protocol.Resource.GongxunToken2:
+                case com.quareno.got.protocol.Resource.TRIAL_ENERGY:
                     ProtoWriter.WriteInt32(27, writer);
                     break;
-                case com.quareno.got.protocol.Resource.TiguanToken2:
+                case com.quareno.got.protocol.Resource.VALYRIAN_STEEL:
                     ProtoWriter.WriteInt32(28, writer);
                     break;
-                case com.quareno.got.protocol.Resource.ChiefcaptainToken2:
+                case com.quareno.got.protocol.Resource.SHOVEL:
                     ProtoWriter.WriteInt32(29, writer);
                     break;
-                case com.quareno.got.protocol.Resource.ReservoirToken2:
+                case com.quareno.got.protocol.Resource.CRUSADE_COIN:
                     ProtoWriter.WriteInt32(30, writer);
                     break;
-                case com.quareno.got.protocol.Resource.Token3:
+                case com.quareno.got.protocol.Resource.ALTAR_ENERGY:
                     ProtoWriter.WriteInt32(31, writer);
                     break;
-                case com.quareno.got.protocol.Resource.QimenToken3:
+                case com.quareno.got.protocol.Resource.UNION_SPECIAL_COIN:
                     ProtoWriter.WriteInt32(32, writer);
                     break;
-                case com.quareno.got.protocol.Resource.GongxunToken3:
+                case com.quareno.got.protocol.Resource.TREASURE_COIN1:
                     ProtoWriter.WriteInt32(33, writer);
                     break;
-                case com.quareno.got.protocol.Resource.TiguanToken3:
+                case com.quareno.got.protocol.Resource.TREASURE_COIN2:
                     ProtoWriter.WriteInt32(34, writer);
                     break;
-                case com.quareno.got.protocol.Resource.ChiefcaptainToken3:
+                case com.quareno.got.protocol.Resource.EXP_PLAYER:
                     ProtoWriter.WriteInt32(1005, writer);
                     break;
-                case com.quareno.got.protocol.Resource.ActionUnlockMark:
+                case com.quareno.got.protocol.Resource.EXP_VIP:
                     ProtoWriter.WriteInt32(1008, writer);
                     break;
-                case com.quareno.got.protocol.Resource.ActionUnlockMarkFromMapMarker:
+                case com.quareno.got.protocol.Resource.HERO_EXP_NEW:
                     ProtoWriter.WriteInt32(1009, writer);
                     break;
                 // An unlisted Resource value throws after the field 1 header is already written.
@@ -786,97 +786,97 @@ namespace com.quareno.got.protocol {
                             int value = reader.ReadInt32();
                             switch (value) {
                                 case 1:
-                                    res = com.quareno.got.protocol.Resource.Energy;
+                                    res = com.quareno.got.protocol.Resource.GOLD;
                                     break;
                                 case 2:
-                                    res = com.quareno.got.protocol.Resource.Steel;
+                                    res = com.quareno.got.protocol.Resource.SILVER;
                                     break;
                                 case 3:
-                                    res = com.quareno.got.protocol.Resource.Food;
+                                    res = com.quareno.got.protocol.Resource.FOOD;
                                     break;
                                 case 4:
-                                    res = com.quareno.got.protocol.Resource.Decree;
+                                    res = com.quareno.got.protocol.Resource.IRON;
                                     break;
                                 case 5:
-                                    res = com.quareno.got.protocol.Resource.Copper;
+                                    res = com.quareno.got.protocol.Resource.STONE;
                                     break;
                                 case 6:
-                                    res = com.quareno.got.protocol.Resource.QiXing;
+                                    res = com.quareno.got.protocol.Resource.TIMBER;
                                     break;
                                 case 7:
-                                    res = com.quareno.got.protocol.Resource.YangZhou;
+                                    res = com.quareno.got.protocol.Resource.COPPER;
                                     break;
                                 case 8:
-                                    res = com.quareno.got.protocol.Resource.Vouchers;
+                                    res = com.quareno.got.protocol.Resource.GOLD_B;
                                     break;
                                 case 9:
-                                    res = com.quareno.got.protocol.Resource.NormalCallUpItem;
+                                    res = com.quareno.got.protocol.Resource.INFLUENCE_COIN;
                                     break;
                                 case 10:
-                                    res = com.quareno.got.protocol.Resource.HighCallUpItem;
+                                    res = com.quareno.got.protocol.Resource.GOLD_BOND;
                                     break;
                                 case 11:
-                                    res = com.quareno.got.protocol.Resource.NormalResearchUpItem;
+                                    res = com.quareno.got.protocol.Resource.VITALITY;
                                     break;
                                 case 12:
-                                    res = com.quareno.got.protocol.Resource.AcademyCallUpItem;
+                                    res = com.quareno.got.protocol.Resource.ACTION;
                                     break;
                                 case 13:
-                                    res = com.quareno.got.protocol.Resource.Token;
+                                    res = com.quareno.got.protocol.Resource.ENERGY;
                                     break;
                                 case 14:
-                                    res = com.quareno.got.protocol.Resource.QimenToken;
+                                    res = com.quareno.got.protocol.Resource.DRAGON_COPPER;
                                     break;
                                 case 21:
-                                    res = com.quareno.got.protocol.Resource.GongxunToken;
+                                    res = com.quareno.got.protocol.Resource.EXP_HERO;
                                     break;
                                 case 22:
-                                    res = com.quareno.got.protocol.Resource.TiguanToken;
+                                    res = com.quareno.got.protocol.Resource.CHALLENGE_COIN;
                                     break;
                                 case 23:
-                                    res = com.quareno.got.protocol.Resource.ChiefcaptainToken;
+                                    res = com.quareno.got.protocol.Resource.BATTLE_PASS_COIN;
                                     break;
                                 case 24:
-                                    res = com.quareno.got.protocol.Resource.ReservoirToken;
+                                    res = com.quareno.got.protocol.Resource.WHITE_WALKER_COIN;
                                     break;
                                 case 25:
-                                    res = com.quareno.got.protocol.Resource.Token2;
+                                    res = com.quareno.got.protocol.Resource.MARRIAGE_COIN;
                                     break;
                                 case 26:
-                                    res = com.quareno.got.protocol.Resource.QimenToken2;
+                                    res = com.quareno.got.protocol.Resource.RECYCLE_COIN;
                                     break;
                                 case 27:
-                                    res = com.quareno.got.protocol.Resource.GongxunToken2;
+                                    res = com.quareno.got.protocol.Resource.TRIAL_ENERGY;
                                     break;
                                 case 28:
-                                    res = com.quareno.got.protocol.Resource.TiguanToken2;
+                                    res = com.quareno.got.protocol.Resource.VALYRIAN_STEEL;
                                     break;
                                 case 29:
-                                    res = com.quareno.got.protocol.Resource.ChiefcaptainToken2;
+                                    res = com.quareno.got.protocol.Resource.SHOVEL;
                                     break;
                                 case 30:
-                                    res = com.quareno.got.protocol.Resource.ReservoirToken2;
+                                    res = com.quareno.got.protocol.Resource.CRUSADE_COIN;
                                     break;
                                 case 31:
-                                    res = com.quareno.got.protocol.Resource.Token3;
+                                    res = com.quareno.got.protocol.Resource.ALTAR_ENERGY;
                                     break;
                                 case 32:
-                                    res = com.quareno.got.protocol.Resource.QimenToken3;
+                                    res = com.quareno.got.protocol.Resource.UNION_SPECIAL_COIN;
                                     break;
                                 case 33:
-                                    res = com.quareno.got.protocol.Resource.GongxunToken3;
+                                    res = com.quareno.got.protocol.Resource.TREASURE_COIN1;
                                     break;
                                 case 34:
-                                    res = com.quareno.got.protocol.Resource.TiguanToken3;
+                                    res = com.quareno.got.protocol.Resource.TREASURE_COIN2;
                                     break;
                                 case 1005:
-                                    res = com.quareno.got.protocol.Resource.ChiefcaptainToken3;
+                                    res = com.quareno.got.protocol.Resource.EXP_PLAYER;
                                     break;
                                 case 1008:
-                                    res = com.quareno.got.protocol.Resource.ActionUnlockMark;
+                                    res = com.quareno.got.protocol.Resource.EXP_VIP;
                                     break;
                                 case 1009:
-                                    res = com.quareno.got.protocol.Resource.ActionUnlockMarkFromMapMarker;
+                                    res = com.quareno.got.protocol.Resource.HERO_EXP_NEW;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(com.quareno.got.protocol.Resource), value);

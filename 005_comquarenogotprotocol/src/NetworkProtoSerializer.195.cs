@@ -256,43 +256,43 @@ namespace com.quareno.got.protocol {
         global::com.quareno.got.protocol.BattleGamePlayType gamePlayType = P_0.gamePlayType;
         // When gamePlayType is BATTLE_GAME_PLAY_STHRONEGAME no field 1 is written, so on reading a
         // fresh object keeps its initial gamePlayType.
-        if(gamePlayType != global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_STHRONEGAME) 
+        if(gamePlayType != global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_DIG_TREASURE) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             // Every listed case writes the same number. The switch exists so that a value outside
             // these members throws instead of reaching the wire.
             switch (gamePlayType) {
-                case global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_STHRONEGAME:
+                case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_DIG_TREASURE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)gamePlayType, P_1);
                     break;
-                case global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_GLORYOFWAR:
+                case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION:
                     ProtoBuf.ProtoWriter.WriteInt32((int)gamePlayType, P_1);
                     break;
-                case global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_CAMPBATTLE:
+                case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)gamePlayType, P_1);
                     break;
-                case global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_GREATFOREST:
+                case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)gamePlayType, P_1);
                     break;
-                case global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_PVP:
+                case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_RING_ATTACK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)gamePlayType, P_1);
                     break;
-                case global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_FRAGMENT:
+                case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_RING_DEFENSE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)gamePlayType, P_1);
                     break;
-                case global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_KING:
+                case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_GLORY_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)gamePlayType, P_1);
                     break;
-                case global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_RAID:
+                case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)gamePlayType, P_1);
                     break;
-                case global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_NORMAL:
+                case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)gamePlayType, P_1);
                     break;
-                case global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_DRAGON:
+                case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)gamePlayType, P_1);
                     break;
-                case global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_NATION:
+                case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_CASTLE_WALL:
                     ProtoBuf.ProtoWriter.WriteInt32((int)gamePlayType, P_1);
                     break;
                 default:
@@ -331,37 +331,37 @@ namespace com.quareno.got.protocol {
             // instead of becoming an undeclared enum value.
             switch (gamePlayTypeValue) {
                 case 1:
-                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_STHRONEGAME;
+                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_DIG_TREASURE;
                     break;
                 case 2:
-                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_GLORYOFWAR;
+                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION;
                     break;
                 case 3:
-                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_CAMPBATTLE;
+                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE;
                     break;
                 case 4:
-                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_GREATFOREST;
+                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE;
                     break;
                 case 5:
-                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_PVP;
+                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_RING_ATTACK;
                     break;
                 case 6:
-                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_FRAGMENT;
+                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_RING_DEFENSE;
                     break;
                 case 7:
-                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_KING;
+                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_GLORY_WAR;
                     break;
                 case 8:
-                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_RAID;
+                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_OVERLORD_WAR;
                     break;
                 case 9:
-                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_NORMAL;
+                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_NAVAL_WAR;
                     break;
                 case 10:
-                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_DRAGON;
+                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESSOS_WAR;
                     break;
                 case 11:
-                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.BATTLE_GAME_PLAY_NATION;
+                    gamePlayType = global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_CASTLE_WALL;
                     break;
                 // ThrowEnumException stops the read, so the assignment below is never reached with
                 // an unmapped number.
@@ -492,25 +492,25 @@ namespace com.quareno.got.protocol {
           // DRAGON_AREA is the value that is skipped, in the same way as zero for the integer
           // fields. A reader that sees no field 2 keeps the type the object already holds.
           global::com.quareno.got.protocol.DragonHistorySubActivityType type = P_0.type;
-          if(type != global::com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_AREA) 
+          if(type != global::com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_SUB_ACTIVITY_BEGIN) 
           {
               ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
               // As in the game play type writer, only the default branch differs from the others.
               // An undeclared type value throws during writing.
               switch (type) {
-                  case global::com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_AREA:
+                  case global::com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_SUB_ACTIVITY_BEGIN:
                       ProtoBuf.ProtoWriter.WriteInt32((int)type, P_1);
                       break;
-                  case global::com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_PICK:
+                  case global::com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_SUB_ACTIVITY_DESCRIPTION:
                       ProtoBuf.ProtoWriter.WriteInt32((int)type, P_1);
                       break;
-                  case global::com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_TURNTABLE:
+                  case global::com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_SUB_ACTIVITY_RULE:
                       ProtoBuf.ProtoWriter.WriteInt32((int)type, P_1);
                       break;
-                  case global::com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_GACHA:
+                  case global::com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_SUB_ACTIVITY_ACHIEVE:
                       ProtoBuf.ProtoWriter.WriteInt32((int)type, P_1);
                       break;
-                  case global::com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_NORMAL:
+                  case global::com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_SUB_ACTIVITY_REWARD:
                       ProtoBuf.ProtoWriter.WriteInt32((int)type, P_1);
                       break;
                   default:

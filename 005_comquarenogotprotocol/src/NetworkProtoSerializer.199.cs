@@ -21,10 +21,10 @@ namespace com.quareno.got.protocol
                         // any other, so stoneType is never set from an unmapped number. The wire
                         // numbers come from this switch, not from the C# enum's underlying values.
                         switch (i = reader.ReadInt32()) { default: { reader.ThrowEnumException(typeof(DragonSkillHandBookPageTagEnum), i); break; }
-                            case 1: { token = DragonSkillHandBookPageTagEnum.AWAKE_STONE_KNIGHT; break; }
-                            case 2: { token = DragonSkillHandBookPageTagEnum.AWAKE_STONE_WIZARD; break; }
-                            case 3: { token = DragonSkillHandBookPageTagEnum.AWAKE_STONE_PRIST; break; }
-                            case 4: { token = DragonSkillHandBookPageTagEnum.AWAKE_STONE_UNIVERSALITY; break; } } token = instance.stoneType = token; break;
+                            case 1: { token = DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBIRTH; break; }
+                            case 2: { token = DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBORN; break; }
+                            case 3: { token = DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_ORIGIN; break; }
+                            case 4: { token = DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_BAXI; break; } } token = instance.stoneType = token; break;
                 case 2: { if (instance == null) { instance = new DragonSkillHandBookPageInfo(); ProtoReader.NoteObject(instance, reader); } var list = instance.subInfo;
                             if (list == null) list = new List<DragonSkillHandBookSubInfo>();
                             // The field number is saved before the loop, because reading the
@@ -42,31 +42,31 @@ namespace com.quareno.got.protocol
         { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         { default: { ProtoWriter.ThrowEnumException(writer, value); break; }
-            case DragonSkillHandBookPageTagEnum.AWAKE_STONE_KNIGHT: { ProtoWriter.WriteInt32((Int32)1, writer); break; }
-            case DragonSkillHandBookPageTagEnum.AWAKE_STONE_WIZARD: { ProtoWriter.WriteInt32((Int32)2, writer); break; }
-            case DragonSkillHandBookPageTagEnum.AWAKE_STONE_PRIST: { ProtoWriter.WriteInt32((Int32)3, writer); break; }
-            case DragonSkillHandBookPageTagEnum.AWAKE_STONE_UNIVERSALITY: { ProtoWriter.WriteInt32((Int32)4, writer); break; } } }
+            case DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBIRTH: { ProtoWriter.WriteInt32((Int32)1, writer); break; }
+            case DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBORN: { ProtoWriter.WriteInt32((Int32)2, writer); break; }
+            case DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_ORIGIN: { ProtoWriter.WriteInt32((Int32)3, writer); break; }
+            case DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_BAXI: { ProtoWriter.WriteInt32((Int32)4, writer); break; } } }
         /// <summary>
         /// The local ProtoRead lets the switch expression throw for unknown wire values. Its return
         /// default only satisfies the compiler, since ThrowEnumException throws first.
         /// </summary>
         static DragonSkillHandBookPageTagEnum Read(DragonSkillHandBookPageTagEnum value, ProtoReader reader) 
-        { int i = reader.ReadInt32(); return i switch { 1 => DragonSkillHandBookPageTagEnum.AWAKE_STONE_KNIGHT,
-                                                2 => DragonSkillHandBookPageTagEnum.AWAKE_STONE_WIZARD,
-                                              3 => DragonSkillHandBookPageTagEnum.AWAKE_STONE_PRIST,
-                                              4 => DragonSkillHandBookPageTagEnum.AWAKE_STONE_UNIVERSALITY,
+        { int i = reader.ReadInt32(); return i switch { 1 => DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBIRTH,
+                                                2 => DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBORN,
+                                              3 => DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_ORIGIN,
+                                              4 => DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_BAXI,
                                               _ => ProtoRead(reader, i)}; DragonSkillHandBookPageTagEnum ProtoRead(ProtoReader pr, int v) { pr.ThrowEnumException(typeof(DragonSkillHandBookPageTagEnum), v); return default; } }
         static void Write(DragonSkillHandBookPageTask instance, ProtoWriter writer) 
         { if (instance.GetType() != typeof(DragonSkillHandBookPageTask)) TypeModel.ThrowUnexpectedSubtype(typeof(DragonSkillHandBookPageTask), instance.GetType());
             // AWAKE_STONE_KNIGHT is never written, so a reader finds field 1 absent and leaves
             // stoneType as a new instance holds it. The round trip gives KNIGHT back only if that
             // starting value is KNIGHT.
-            var token = instance.stoneType; if (token != DragonSkillHandBookPageTagEnum.AWAKE_STONE_KNIGHT) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            var token = instance.stoneType; if (token != DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBIRTH) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                                                                             switch (token) { default: { ProtoWriter.ThrowEnumException(writer, token); break; }
-                case DragonSkillHandBookPageTagEnum.AWAKE_STONE_KNIGHT: { ProtoWriter.WriteInt32((Int32)1, writer); break; }
-                case DragonSkillHandBookPageTagEnum.AWAKE_STONE_WIZARD: { ProtoWriter.WriteInt32((Int32)2, writer); break; }
-                case DragonSkillHandBookPageTagEnum.AWAKE_STONE_PRIST: { ProtoWriter.WriteInt32((Int32)3, writer); break; }
-                case DragonSkillHandBookPageTagEnum.AWAKE_STONE_UNIVERSALITY: { ProtoWriter.WriteInt32((Int32)4, writer); break; } } }
+                case DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBIRTH: { ProtoWriter.WriteInt32((Int32)1, writer); break; }
+                case DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBORN: { ProtoWriter.WriteInt32((Int32)2, writer); break; }
+                case DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_ORIGIN: { ProtoWriter.WriteInt32((Int32)3, writer); break; }
+                case DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_BAXI: { ProtoWriter.WriteInt32((Int32)4, writer); break; } } }
             var list = instance.task; if (list != null) foreach (var obj in list) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                         SubItemToken token2 = ProtoWriter.StartSubItem(obj, writer); Write(obj, writer); ProtoWriter.EndSubItem(token2, writer); }
             // Extension data kept at read time goes out last, after the known fields.
@@ -76,10 +76,10 @@ namespace com.quareno.got.protocol
             { switch (i) { default: if (instance == null) { instance = new DragonSkillHandBookPageTask(); ProtoReader.NoteObject(instance, reader); } reader.AppendExtensionData(instance); break;
                 case 1: if (instance == null) { instance = new DragonSkillHandBookPageTask(); ProtoReader.NoteObject(instance, reader); } switch (i = reader.ReadInt32())
                         { default: { reader.ThrowEnumException(typeof(DragonSkillHandBookPageTagEnum), i); break; }
-                            case 1: { token = DragonSkillHandBookPageTagEnum.AWAKE_STONE_KNIGHT; break; }
-                            case 2: { token = DragonSkillHandBookPageTagEnum.AWAKE_STONE_WIZARD; break; }
-                            case 3: { token = DragonSkillHandBookPageTagEnum.AWAKE_STONE_PRIST; break; }
-                            case 4: { token = DragonSkillHandBookPageTagEnum.AWAKE_STONE_UNIVERSALITY; break; } } token = instance.stoneType = token; break;
+                            case 1: { token = DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBIRTH; break; }
+                            case 2: { token = DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBORN; break; }
+                            case 3: { token = DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_ORIGIN; break; }
+                            case 4: { token = DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_BAXI; break; } } token = instance.stoneType = token; break;
                 case 2: { if (instance == null) { instance = new DragonSkillHandBookPageTask(); ProtoReader.NoteObject(instance, reader); } var list = instance.task;
                             if (list == null) list = new List<DragonSkillHandBookTaskDetail>(); int lastField = reader.FieldNumber;
                             do { SubItemToken token3 = ProtoReader.StartSubItem(reader); var z = Read(default(DragonSkillHandBookTaskDetail), reader); ProtoReader.EndSubItem(token3, reader);

@@ -339,13 +339,13 @@ namespace com.quareno.got.protocol {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-			case global::com.quareno.got.protocol.AllianceSecretDifficultySmallRank.AllianceSecretLevel1:
+			case global::com.quareno.got.protocol.AllianceSecretDifficultySmallRank.ALLIANCE_SECRET_RANK_DIFFICULTY_1:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceSecretDifficultySmallRank.AllianceSecretLevel2:
+			case global::com.quareno.got.protocol.AllianceSecretDifficultySmallRank.ALLIANCE_SECRET_RANK_DIFFICULTY_2:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceSecretDifficultySmallRank.AllianceSecretLevel3:
+			case global::com.quareno.got.protocol.AllianceSecretDifficultySmallRank.ALLIANCE_SECRET_RANK_DIFFICULTY_3:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -364,11 +364,11 @@ namespace com.quareno.got.protocol {
 			switch (number)
 			{
 			case 1:
-				return global::com.quareno.got.protocol.AllianceSecretDifficultySmallRank.AllianceSecretLevel1;
+				return global::com.quareno.got.protocol.AllianceSecretDifficultySmallRank.ALLIANCE_SECRET_RANK_DIFFICULTY_1;
 			case 2:
-				return global::com.quareno.got.protocol.AllianceSecretDifficultySmallRank.AllianceSecretLevel2;
+				return global::com.quareno.got.protocol.AllianceSecretDifficultySmallRank.ALLIANCE_SECRET_RANK_DIFFICULTY_2;
 			case 3:
-				return global::com.quareno.got.protocol.AllianceSecretDifficultySmallRank.AllianceSecretLevel3;
+				return global::com.quareno.got.protocol.AllianceSecretDifficultySmallRank.ALLIANCE_SECRET_RANK_DIFFICULTY_3;
 			default:
 				reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceSecretDifficultySmallRank), number);
 				break;
@@ -728,13 +728,13 @@ namespace com.quareno.got.protocol {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-			case global::com.quareno.got.protocol.AllianceSecretMainRank.AllianceSecretRankNormal:
+			case global::com.quareno.got.protocol.AllianceSecretMainRank.RANK_SECRET_1:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceSecretMainRank.AllianceSecretRankFast:
+			case global::com.quareno.got.protocol.AllianceSecretMainRank.RANK_SECRET_2:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceSecretMainRank.AllianceSecretRankSlow:
+			case global::com.quareno.got.protocol.AllianceSecretMainRank.RANK_SECRET_3:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -751,11 +751,11 @@ namespace com.quareno.got.protocol {
 			switch (number)
 			{
 			case 1:
-				return global::com.quareno.got.protocol.AllianceSecretMainRank.AllianceSecretRankNormal;
+				return global::com.quareno.got.protocol.AllianceSecretMainRank.RANK_SECRET_1;
 			case 2:
-				return global::com.quareno.got.protocol.AllianceSecretMainRank.AllianceSecretRankFast;
+				return global::com.quareno.got.protocol.AllianceSecretMainRank.RANK_SECRET_2;
 			case 3:
-				return global::com.quareno.got.protocol.AllianceSecretMainRank.AllianceSecretRankSlow;
+				return global::com.quareno.got.protocol.AllianceSecretMainRank.RANK_SECRET_3;
 			default:
 				reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceSecretMainRank), number);
 				break;

@@ -489,10 +489,10 @@ namespace com.quareno.got.protocol
 			// these two members can be written. A value such as 0 throws.
 			switch (P_0)
 			{
-			case global::com.quareno.got.protocol.AcrossNorthMainRank.MAIN_RANK_OF_ACROSS_NORTH_CASTLE:
+			case global::com.quareno.got.protocol.AcrossNorthMainRank.ACROSS_NORTH_EVERY_DAY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				return;
-			case global::com.quareno.got.protocol.AcrossNorthMainRank.MAIN_RANK_OF_ACROSS_NORTH_MARCHING:
+			case global::com.quareno.got.protocol.AcrossNorthMainRank.ACROSS_NORTH_SEASON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				return;
 			default:
@@ -510,9 +510,9 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return global::com.quareno.got.protocol.AcrossNorthMainRank.MAIN_RANK_OF_ACROSS_NORTH_CASTLE;
+				return global::com.quareno.got.protocol.AcrossNorthMainRank.ACROSS_NORTH_EVERY_DAY;
 			case 2:
-				return global::com.quareno.got.protocol.AcrossNorthMainRank.MAIN_RANK_OF_ACROSS_NORTH_MARCHING;
+				return global::com.quareno.got.protocol.AcrossNorthMainRank.ACROSS_NORTH_SEASON;
 			default:
 				// Any number other than 1 or 2, including 0, is rejected instead of being mapped
 				// to some member.

@@ -645,40 +645,40 @@ namespace com.quareno.got.protocol
 			// back as DEPUTY_MAIN.
 			switch (obj)
 			{
-			case ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_MAIN:
+			case ALLIANCE_WAR_POSITION.POS_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_DEPUTY_MAIN:
+			case ALLIANCE_WAR_POSITION.POS_DOWN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_STATE_ENVOY:
+			case ALLIANCE_WAR_POSITION.POS_ALLIANCE_3:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_ARMOURER:
+			case ALLIANCE_WAR_POSITION.POS_CAMP_4:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_TREASURER:
+			case ALLIANCE_WAR_POSITION.POS_CAMP_5:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_ECONOMIST:
+			case ALLIANCE_WAR_POSITION.POS_CAMP_6:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_BUILDER:
+			case ALLIANCE_WAR_POSITION.POS_CAMP_7:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_RESEARCH_ENGINEER:
+			case ALLIANCE_WAR_POSITION.POS_CAMP_8:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_CHIEF_DOCTOR:
+			case ALLIANCE_WAR_POSITION.POS_CAMP_9:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_MAYOR:
+			case ALLIANCE_WAR_POSITION.POS_CAMP_10:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_CITY_WARDEN:
+			case ALLIANCE_WAR_POSITION.POS_CAMP_11:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_PART_MAIN:
+			case ALLIANCE_WAR_POSITION.POS_CAMP_12:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
 			default:
@@ -698,29 +698,29 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 3:
-				return ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_MAIN;
+				return ALLIANCE_WAR_POSITION.POS_UP;
 			case 4:
-				return ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_DEPUTY_MAIN;
+				return ALLIANCE_WAR_POSITION.POS_DOWN;
 			case 5:
-				return ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_STATE_ENVOY;
+				return ALLIANCE_WAR_POSITION.POS_ALLIANCE_3;
 			case 6:
-				return ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_ARMOURER;
+				return ALLIANCE_WAR_POSITION.POS_CAMP_4;
 			case 7:
-				return ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_TREASURER;
+				return ALLIANCE_WAR_POSITION.POS_CAMP_5;
 			case 8:
-				return ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_ECONOMIST;
+				return ALLIANCE_WAR_POSITION.POS_CAMP_6;
 			case 9:
-				return ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_BUILDER;
+				return ALLIANCE_WAR_POSITION.POS_CAMP_7;
 			case 10:
-				return ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_RESEARCH_ENGINEER;
+				return ALLIANCE_WAR_POSITION.POS_CAMP_8;
 			case 11:
-				return ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_CHIEF_DOCTOR;
+				return ALLIANCE_WAR_POSITION.POS_CAMP_9;
 			case 12:
-				return ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_MAYOR;
+				return ALLIANCE_WAR_POSITION.POS_CAMP_10;
 			case 13:
-				return ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_CITY_WARDEN;
+				return ALLIANCE_WAR_POSITION.POS_CAMP_11;
 			case 14:
-				return ALLIANCE_WAR_POSITION.ALLIANCE_WAR_POSITION_PART_MAIN;
+				return ALLIANCE_WAR_POSITION.POS_CAMP_12;
 			default:
 				// A number with no case, such as 0, 2 or 15, throws instead of mapping to a
 				// default member.

@@ -446,16 +446,16 @@ namespace com.quareno.got.protocol
                 // values does not change the bytes while these cases stay as they are.
                 switch (val)
                 {
-                    case global::com.quareno.got.protocol.LotteryType.ORDINARY:
+                    case global::com.quareno.got.protocol.LotteryType.ONCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::com.quareno.got.protocol.LotteryType.CRITICAL:
+                    case global::com.quareno.got.protocol.LotteryType.TEN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::com.quareno.got.protocol.LotteryType.EPIC:
+                    case global::com.quareno.got.protocol.LotteryType.HUNDRED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::com.quareno.got.protocol.LotteryType.GOD:
+                    case global::com.quareno.got.protocol.LotteryType.ALL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                     default:
@@ -499,16 +499,16 @@ namespace com.quareno.got.protocol
                             switch (num2)
                             {
                                 case 1:
-                                    val = global::com.quareno.got.protocol.LotteryType.ORDINARY;
+                                    val = global::com.quareno.got.protocol.LotteryType.ONCE;
                                     break;
                                 case 2:
-                                    val = global::com.quareno.got.protocol.LotteryType.CRITICAL;
+                                    val = global::com.quareno.got.protocol.LotteryType.TEN;
                                     break;
                                 case 3:
-                                    val = global::com.quareno.got.protocol.LotteryType.EPIC;
+                                    val = global::com.quareno.got.protocol.LotteryType.HUNDRED;
                                     break;
                                 case 4:
-                                    val = global::com.quareno.got.protocol.LotteryType.GOD;
+                                    val = global::com.quareno.got.protocol.LotteryType.ALL;
                                     break;
                                 default:
                                     {
@@ -600,16 +600,16 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 switch (val3)
                 {
-                    case global::com.quareno.got.protocol.LotteryType.ORDINARY:
+                    case global::com.quareno.got.protocol.LotteryType.ONCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::com.quareno.got.protocol.LotteryType.CRITICAL:
+                    case global::com.quareno.got.protocol.LotteryType.TEN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::com.quareno.got.protocol.LotteryType.EPIC:
+                    case global::com.quareno.got.protocol.LotteryType.HUNDRED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::com.quareno.got.protocol.LotteryType.GOD:
+                    case global::com.quareno.got.protocol.LotteryType.ALL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                     default:
@@ -705,16 +705,16 @@ namespace com.quareno.got.protocol
                             switch (num2)
                             {
                                 case 1:
-                                    val = global::com.quareno.got.protocol.LotteryType.ORDINARY;
+                                    val = global::com.quareno.got.protocol.LotteryType.ONCE;
                                     break;
                                 case 2:
-                                    val = global::com.quareno.got.protocol.LotteryType.CRITICAL;
+                                    val = global::com.quareno.got.protocol.LotteryType.TEN;
                                     break;
                                 case 3:
-                                    val = global::com.quareno.got.protocol.LotteryType.EPIC;
+                                    val = global::com.quareno.got.protocol.LotteryType.HUNDRED;
                                     break;
                                 case 4:
-                                    val = global::com.quareno.got.protocol.LotteryType.GOD;
+                                    val = global::com.quareno.got.protocol.LotteryType.ALL;
                                     break;
                                 default:
                                     {

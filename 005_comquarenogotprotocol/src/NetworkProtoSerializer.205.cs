@@ -287,13 +287,13 @@ namespace com.quareno.got.protocol
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, val110);
 				break;
-			case KnightTypeEnum.KNIGHT_TYPE_MINISTER:
+			case KnightTypeEnum.NONE_KNIGHT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 				break;
-			case KnightTypeEnum.KNIGHT_TYPE_SAGE:
+			case KnightTypeEnum.SUPERIOR_KNIGHT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case KnightTypeEnum.KNIGHT_TYPE_GENERAL:
+			case KnightTypeEnum.PRIMARY_KNIGHT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				break;
 			}
@@ -316,7 +316,7 @@ namespace com.quareno.got.protocol
 			int num;
 			// Holds the decoded knight type. It reaches the message only after a listed wire value
 			// matched, because the default branch throws first.
-			KnightTypeEnum val112 = KnightTypeEnum.KNIGHT_TYPE_MINISTER;
+			KnightTypeEnum val112 = KnightTypeEnum.PRIMARY_KNIGHT;
 			while ((num = P_1.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -350,13 +350,13 @@ namespace com.quareno.got.protocol
 						P_1.ThrowEnumException(typeof(KnightTypeEnum), val113);
 						break;
 					case 0:
-						val112 = KnightTypeEnum.KNIGHT_TYPE_MINISTER;
+						val112 = KnightTypeEnum.NONE_KNIGHT;
 						break;
 					case 1:
-						val112 = KnightTypeEnum.KNIGHT_TYPE_SAGE;
+						val112 = KnightTypeEnum.SUPERIOR_KNIGHT;
 						break;
 					case 2:
-						val112 = KnightTypeEnum.KNIGHT_TYPE_GENERAL;
+						val112 = KnightTypeEnum.PRIMARY_KNIGHT;
 						break;
 					}
 					P_0.type = val112;

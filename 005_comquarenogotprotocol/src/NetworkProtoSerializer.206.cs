@@ -464,13 +464,13 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.EarningLogEnum tmpValue = tmp;
       switch(tmpValue)
       {
-        case global::com.quareno.got.protocol.EarningLogEnum.PLAYER:
+        case global::com.quareno.got.protocol.EarningLogEnum.ACTIVITY:
           ProtoWriter.WriteInt32((int)1, writer);
           break;
-        case global::com.quareno.got.protocol.EarningLogEnum.SYSTEM:
+        case global::com.quareno.got.protocol.EarningLogEnum.SUB_PAYMENT:
           ProtoWriter.WriteInt32((int)2, writer);
           break;
-        case global::com.quareno.got.protocol.EarningLogEnum.DROWNEDGODPASS:
+        case global::com.quareno.got.protocol.EarningLogEnum.SUB_SUB_PAYMENT:
           ProtoWriter.WriteInt32((int)3, writer);
           break;
         default:
@@ -516,9 +516,9 @@ namespace com.quareno.got.protocol
                 int tmp = reader.ReadInt32();
                 switch(tmp)
                 {
-                  case 1: tmp2 = global::com.quareno.got.protocol.EarningLogEnum.PLAYER; break;
-                  case 2: tmp2 = global::com.quareno.got.protocol.EarningLogEnum.SYSTEM; break;
-                  case 3: tmp2 = global::com.quareno.got.protocol.EarningLogEnum.DROWNEDGODPASS; break;
+                  case 1: tmp2 = global::com.quareno.got.protocol.EarningLogEnum.ACTIVITY; break;
+                  case 2: tmp2 = global::com.quareno.got.protocol.EarningLogEnum.SUB_PAYMENT; break;
+                  case 3: tmp2 = global::com.quareno.got.protocol.EarningLogEnum.SUB_SUB_PAYMENT; break;
                   // Unknown wire values throw here, so logType is never set to an unmapped value.
                   default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.EarningLogEnum), tmp); break;
                 }
@@ -581,13 +581,13 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);// wiretype for enum
       switch(obj)
       {
-        case global::com.quareno.got.protocol.EarningLogEnum.PLAYER:
+        case global::com.quareno.got.protocol.EarningLogEnum.ACTIVITY:
           ProtoWriter.WriteInt32((int)1, writer);
           break;
-        case global::com.quareno.got.protocol.EarningLogEnum.SYSTEM:
+        case global::com.quareno.got.protocol.EarningLogEnum.SUB_PAYMENT:
           ProtoWriter.WriteInt32((int)2, writer);
           break;
-        case global::com.quareno.got.protocol.EarningLogEnum.DROWNEDGODPASS:
+        case global::com.quareno.got.protocol.EarningLogEnum.SUB_SUB_PAYMENT:
           ProtoWriter.WriteInt32((int)3, writer);
           break;
         default:
@@ -602,9 +602,9 @@ namespace com.quareno.got.protocol
       int tmp = reader.ReadInt32();
       switch(tmp)
       {
-        case 1: return global::com.quareno.got.protocol.EarningLogEnum.PLAYER;
-        case 2: return global::com.quareno.got.protocol.EarningLogEnum.SYSTEM;
-        case 3: return global::com.quareno.got.protocol.EarningLogEnum.DROWNEDGODPASS;
+        case 1: return global::com.quareno.got.protocol.EarningLogEnum.ACTIVITY;
+        case 2: return global::com.quareno.got.protocol.EarningLogEnum.SUB_PAYMENT;
+        case 3: return global::com.quareno.got.protocol.EarningLogEnum.SUB_SUB_PAYMENT;
         default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.EarningLogEnum), tmp); return default(global::com.quareno.got.protocol.EarningLogEnum);
       }
       
@@ -729,52 +729,52 @@ namespace com.quareno.got.protocol
         global::com.quareno.got.protocol.AllianceWarTypeEnum tmpValue = tmp1;
         switch(tmpValue)
         {
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeWorldZork:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32((int)0, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Unknown:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32((int)1, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.IntersectBattle:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SingleFortress:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32((int)3, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossServerFortress:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32((int)4, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ArenaIntersectBattle:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32((int)5, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ArenaCrossServerFortress:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32((int)6, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RustBossPoint:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32((int)7, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrystalBattle:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32((int)8, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossCrystalBattle:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32((int)9, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossServerActivityBoss:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32((int)10, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeBrotherhood:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32((int)11, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.PvEWartypeWorldboss:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32((int)12, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeWorldPrisoner:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32((int)13, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeCityMine:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32((int)14, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeWorldTower:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32((int)15, writer);
             break;
           default:
@@ -826,22 +826,22 @@ namespace com.quareno.got.protocol
                 {
                   // Wire value 0 maps to WarTypeWorldZork. A message without field 2 never reaches
                   // this switch and leaves warType unassigned.
-                  case 0: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeWorldZork; break;
-                  case 1: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Unknown; break;
-                  case 2: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.IntersectBattle; break;
-                  case 3: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.SingleFortress; break;
-                  case 4: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossServerFortress; break;
-                  case 5: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ArenaIntersectBattle; break;
-                  case 6: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ArenaCrossServerFortress; break;
-                  case 7: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RustBossPoint; break;
-                  case 8: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.CrystalBattle; break;
-                  case 9: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossCrystalBattle; break;
-                  case 10: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossServerActivityBoss; break;
-                  case 11: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeBrotherhood; break;
-                  case 12: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.PvEWartypeWorldboss; break;
-                  case 13: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeWorldPrisoner; break;
-                  case 14: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeCityMine; break;
-                  case 15: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeWorldTower; break;
+                  case 0: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                  case 1: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+                  case 2: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                  case 3: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+                  case 4: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+                  case 5: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+                  case 6: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+                  case 7: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+                  case 8: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+                  case 9: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+                  case 10: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                  case 11: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                  case 12: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                  case 13: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+                  case 14: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+                  case 15: tmp2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                   default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), tmp); break;
                 }
                 tmp2 = obj.warType = tmp2;
@@ -918,52 +918,52 @@ namespace com.quareno.got.protocol
         global::com.quareno.got.protocol.AllianceWarTypeEnum tmpValue = tmp5;
         switch(tmpValue)
         {
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeWorldZork:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32((int)0, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Unknown:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32((int)1, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.IntersectBattle:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SingleFortress:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32((int)3, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossServerFortress:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32((int)4, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ArenaIntersectBattle:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32((int)5, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ArenaCrossServerFortress:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32((int)6, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RustBossPoint:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32((int)7, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrystalBattle:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32((int)8, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossCrystalBattle:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32((int)9, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossServerActivityBoss:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32((int)10, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeBrotherhood:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32((int)11, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.PvEWartypeWorldboss:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32((int)12, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeWorldPrisoner:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32((int)13, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeCityMine:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32((int)14, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeWorldTower:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32((int)15, writer);
             break;
           default:

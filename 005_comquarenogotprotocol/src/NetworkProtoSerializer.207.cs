@@ -113,84 +113,84 @@ namespace com.quareno.got.protocol {
 						// default branch.
 						int value = source.ReadInt32();
 						switch ((int)value) {
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWar):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWar;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.OpenAllianceWar):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OpenAllianceWar;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar2):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar2;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar3):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar3;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar4):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar4;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar5):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar5;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWarTower):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWarTower;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar7):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar7;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar8):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar8;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceBossWar):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceBossWar;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar10):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar10;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar11):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar11;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar12):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar12;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar13):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar13;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar14):
+						case (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG):
 							{
-								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ServerAllianceWar14;
+								warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 								break;
 							}
 						default:

@@ -792,13 +792,13 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         // on these cases and not on the enum's own numeric values.
         switch (value)
         {
-            case AllianceAssistantContentType.ALLIANCE_ASSISTANT_CONTENT_TYPE_BATTLE:
+            case AllianceAssistantContentType.ASSISTANT_CONTENT_TEXT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case AllianceAssistantContentType.ALLIANCE_ASSISTANT_CONTENT_TYPE_POST_CHANGE:
+            case AllianceAssistantContentType.ASSISTANT_CONTENT_BATTLE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case AllianceAssistantContentType.ALLIANCE_ASSISTANT_CONTENT_TYPE_ALLIANCE_TEXT:
+            case AllianceAssistantContentType.ASSISTANT_CONTENT_POST_CHANGE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
@@ -816,9 +816,9 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         int num = source.ReadInt32();
         switch(num)
         {
-            case 1: return AllianceAssistantContentType.ALLIANCE_ASSISTANT_CONTENT_TYPE_BATTLE;
-            case 2: return AllianceAssistantContentType.ALLIANCE_ASSISTANT_CONTENT_TYPE_POST_CHANGE;
-            case 3: return AllianceAssistantContentType.ALLIANCE_ASSISTANT_CONTENT_TYPE_ALLIANCE_TEXT;
+            case 1: return AllianceAssistantContentType.ASSISTANT_CONTENT_TEXT;
+            case 2: return AllianceAssistantContentType.ASSISTANT_CONTENT_BATTLE;
+            case 3: return AllianceAssistantContentType.ASSISTANT_CONTENT_POST_CHANGE;
             default:
                 source.ThrowEnumException(typeof(AllianceAssistantContentType), num);
                 break;

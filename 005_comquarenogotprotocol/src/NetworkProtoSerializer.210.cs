@@ -84,67 +84,67 @@ namespace com.quareno.got.protocol {
     private static void Write(EmailDisplayItem value, global::ProtoBuf.ProtoWriter dest)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      switch (value)        {case EmailDisplayItem.TYPE_TEXT:
+      switch (value)        {case EmailDisplayItem.PLAYER_ICON:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case EmailDisplayItem.TYPE_ATTR:
+        case EmailDisplayItem.PLAYER_NAME:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case EmailDisplayItem.TYPE_ITEM:
+        case EmailDisplayItem.PLAYER_ALLIANCE_NAME:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case EmailDisplayItem.TYPE_PVE_STAR:
+        case EmailDisplayItem.PLAYER_ASSIST:
           global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
           break;
-        case EmailDisplayItem.TYPE_PVE_SCORE_REWARD:
+        case EmailDisplayItem.PLAYER_CANTONMENT:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
           break;
-        case EmailDisplayItem.TYPE_PVE_ATTACK_RESULT:
+        case EmailDisplayItem.RESOURCE_LIST:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
           break;
-        case EmailDisplayItem.TYPE_REPORT_INFO:
+        case EmailDisplayItem.DARK_ELEMENT:
           global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
           break;
-        case EmailDisplayItem.TYPE_BACK_PACK:
+        case EmailDisplayItem.HERO_DEFENCE:
           global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
           break;
-        case EmailDisplayItem.TYPE_BACK_PACK_ITEM:
+        case EmailDisplayItem.HERO_CANTONMENT:
           global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
           break;
-        case EmailDisplayItem.TYPE_BACK_PACK_ZB:
+        case EmailDisplayItem.HERO_RELATION_POINTS:
           global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
           break;
-        case EmailDisplayItem.TYPE_SOLDIER:
+        case EmailDisplayItem.SOLDIER_INTENSIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
           break;
-        case EmailDisplayItem.TYPE_BACK_PACK_ITEM_WRAP:
+        case EmailDisplayItem.SOLDIER_DEFENCE:
           global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
           break;
-        case EmailDisplayItem.TYPE_BACK_PACK_EQUIP_WRAP:
+        case EmailDisplayItem.SOLDIER_ASSIST:
           global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
           break;
-        case EmailDisplayItem.TYPE_SOLDIER_WRAP:
+        case EmailDisplayItem.SOLDIER_WOUNDER:
           global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
           break;
-        case EmailDisplayItem.TYPE_SKILL_WRAP:
+        case EmailDisplayItem.SOLDIER_ASSEMBLY:
           global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
           break;
-        case EmailDisplayItem.TYPE_ACTIVITY_PVP_ATTACK_RESULT:
+        case EmailDisplayItem.SOLDIER_CANTONMENT:
           global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
           break;
-        case EmailDisplayItem.TYPE_GVG_COPY_RESULT:
+        case EmailDisplayItem.TRAP:
           global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
           break;
-        case EmailDisplayItem.TYPE_GVG_COPY_RESULT_PARTIAL:
+        case EmailDisplayItem.TRAP_RECOVER:
           global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
           break;
-        case EmailDisplayItem.TYPE_GVG_COUNTRY_RESULT:
+        case EmailDisplayItem.REFUGE:
           global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
           break;
-        case EmailDisplayItem.TYPE_GVG_COUNTRY_RESULT_PARTIAL:
+        case EmailDisplayItem.WALL:
           global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
           break;
-        case EmailDisplayItem.TYPE_GVG_SAVT_REWARD:
+        case EmailDisplayItem.CITY_BUILDING:
           global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
           break;
         // A kind with no case above goes to ThrowEnumException instead of writing a number.
@@ -163,48 +163,48 @@ namespace com.quareno.got.protocol {
       var token = (int)source.ReadInt32();
       switch (token)
       {
-        case (int)EmailDisplayItem.TYPE_TEXT:
-          return EmailDisplayItem.TYPE_TEXT;
-        case (int)EmailDisplayItem.TYPE_ATTR:
-          return EmailDisplayItem.TYPE_ATTR;
-        case (int)EmailDisplayItem.TYPE_ITEM:
-          return EmailDisplayItem.TYPE_ITEM;
-        case (int)EmailDisplayItem.TYPE_PVE_STAR:
-          return EmailDisplayItem.TYPE_PVE_STAR;
-        case (int)EmailDisplayItem.TYPE_PVE_SCORE_REWARD:
-          return EmailDisplayItem.TYPE_PVE_SCORE_REWARD;
-        case (int)EmailDisplayItem.TYPE_PVE_ATTACK_RESULT:
-          return EmailDisplayItem.TYPE_PVE_ATTACK_RESULT;
-        case (int)EmailDisplayItem.TYPE_REPORT_INFO:
-          return EmailDisplayItem.TYPE_REPORT_INFO;
-        case (int)EmailDisplayItem.TYPE_BACK_PACK:
-          return EmailDisplayItem.TYPE_BACK_PACK;
-        case (int)EmailDisplayItem.TYPE_BACK_PACK_ITEM:
-          return EmailDisplayItem.TYPE_BACK_PACK_ITEM;
-        case (int)EmailDisplayItem.TYPE_BACK_PACK_ZB:
-          return EmailDisplayItem.TYPE_BACK_PACK_ZB;
-        case (int)EmailDisplayItem.TYPE_SOLDIER:
-          return EmailDisplayItem.TYPE_SOLDIER;
-        case (int)EmailDisplayItem.TYPE_BACK_PACK_ITEM_WRAP:
-          return EmailDisplayItem.TYPE_BACK_PACK_ITEM_WRAP;
-        case (int)EmailDisplayItem.TYPE_BACK_PACK_EQUIP_WRAP:
-          return EmailDisplayItem.TYPE_BACK_PACK_EQUIP_WRAP;
-        case (int)EmailDisplayItem.TYPE_SOLDIER_WRAP:
-          return EmailDisplayItem.TYPE_SOLDIER_WRAP;
-        case (int)EmailDisplayItem.TYPE_SKILL_WRAP:
-          return EmailDisplayItem.TYPE_SKILL_WRAP;
-        case (int)EmailDisplayItem.TYPE_ACTIVITY_PVP_ATTACK_RESULT:
-          return EmailDisplayItem.TYPE_ACTIVITY_PVP_ATTACK_RESULT;
-        case (int)EmailDisplayItem.TYPE_GVG_COPY_RESULT:
-          return EmailDisplayItem.TYPE_GVG_COPY_RESULT;
-        case (int)EmailDisplayItem.TYPE_GVG_COPY_RESULT_PARTIAL:
-          return EmailDisplayItem.TYPE_GVG_COPY_RESULT_PARTIAL;
-        case (int)EmailDisplayItem.TYPE_GVG_COUNTRY_RESULT:
-          return EmailDisplayItem.TYPE_GVG_COUNTRY_RESULT;
-        case (int)EmailDisplayItem.TYPE_GVG_COUNTRY_RESULT_PARTIAL:
-          return EmailDisplayItem.TYPE_GVG_COUNTRY_RESULT_PARTIAL;
-        case (int)EmailDisplayItem.TYPE_GVG_SAVT_REWARD:
-          return EmailDisplayItem.TYPE_GVG_SAVT_REWARD;
+        case (int)EmailDisplayItem.PLAYER_ICON:
+          return EmailDisplayItem.PLAYER_ICON;
+        case (int)EmailDisplayItem.PLAYER_NAME:
+          return EmailDisplayItem.PLAYER_NAME;
+        case (int)EmailDisplayItem.PLAYER_ALLIANCE_NAME:
+          return EmailDisplayItem.PLAYER_ALLIANCE_NAME;
+        case (int)EmailDisplayItem.PLAYER_ASSIST:
+          return EmailDisplayItem.PLAYER_ASSIST;
+        case (int)EmailDisplayItem.PLAYER_CANTONMENT:
+          return EmailDisplayItem.PLAYER_CANTONMENT;
+        case (int)EmailDisplayItem.RESOURCE_LIST:
+          return EmailDisplayItem.RESOURCE_LIST;
+        case (int)EmailDisplayItem.DARK_ELEMENT:
+          return EmailDisplayItem.DARK_ELEMENT;
+        case (int)EmailDisplayItem.HERO_DEFENCE:
+          return EmailDisplayItem.HERO_DEFENCE;
+        case (int)EmailDisplayItem.HERO_CANTONMENT:
+          return EmailDisplayItem.HERO_CANTONMENT;
+        case (int)EmailDisplayItem.HERO_RELATION_POINTS:
+          return EmailDisplayItem.HERO_RELATION_POINTS;
+        case (int)EmailDisplayItem.SOLDIER_INTENSIFY:
+          return EmailDisplayItem.SOLDIER_INTENSIFY;
+        case (int)EmailDisplayItem.SOLDIER_DEFENCE:
+          return EmailDisplayItem.SOLDIER_DEFENCE;
+        case (int)EmailDisplayItem.SOLDIER_ASSIST:
+          return EmailDisplayItem.SOLDIER_ASSIST;
+        case (int)EmailDisplayItem.SOLDIER_WOUNDER:
+          return EmailDisplayItem.SOLDIER_WOUNDER;
+        case (int)EmailDisplayItem.SOLDIER_ASSEMBLY:
+          return EmailDisplayItem.SOLDIER_ASSEMBLY;
+        case (int)EmailDisplayItem.SOLDIER_CANTONMENT:
+          return EmailDisplayItem.SOLDIER_CANTONMENT;
+        case (int)EmailDisplayItem.TRAP:
+          return EmailDisplayItem.TRAP;
+        case (int)EmailDisplayItem.TRAP_RECOVER:
+          return EmailDisplayItem.TRAP_RECOVER;
+        case (int)EmailDisplayItem.REFUGE:
+          return EmailDisplayItem.REFUGE;
+        case (int)EmailDisplayItem.WALL:
+          return EmailDisplayItem.WALL;
+        case (int)EmailDisplayItem.CITY_BUILDING:
+          return EmailDisplayItem.CITY_BUILDING;
         // Any other number goes to ThrowEnumException instead of producing an undefined kind.
         default:
           source.ThrowEnumException(typeof(EmailDisplayItem), token);                    return default(EmailDisplayItem);
@@ -713,19 +713,19 @@ namespace com.quareno.got.protocol {
     private static void Write(EmailOperation value, global::ProtoBuf.ProtoWriter dest)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      switch (value)        {case EmailOperation.EMAIL_TYPE_READ:
+      switch (value)        {case EmailOperation.EMAIL_DELETE:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case EmailOperation.EMAIL_TYPE_ATTACHMENT:
+        case EmailOperation.EMAIL_DRAW:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case EmailOperation.EMAIL_TYPE_ATTACHMENT_ALL:
+        case EmailOperation.EMAIL_READ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case EmailOperation.EMAIL_TYPE_DEL:
+        case EmailOperation.EMAIL_FAVORIT:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case EmailOperation.EMAIL_TYPE_DEL_ALL:
+        case EmailOperation.EMAIL_UN_FAVORIT:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         default:
@@ -742,16 +742,16 @@ namespace com.quareno.got.protocol {
       var token = (int)source.ReadInt32();
       switch (token)
       {
-        case (int)EmailOperation.EMAIL_TYPE_READ:
-          return EmailOperation.EMAIL_TYPE_READ;
-        case (int)EmailOperation.EMAIL_TYPE_ATTACHMENT:
-          return EmailOperation.EMAIL_TYPE_ATTACHMENT;
-        case (int)EmailOperation.EMAIL_TYPE_ATTACHMENT_ALL:
-          return EmailOperation.EMAIL_TYPE_ATTACHMENT_ALL;
-        case (int)EmailOperation.EMAIL_TYPE_DEL:
-          return EmailOperation.EMAIL_TYPE_DEL;
-        case (int)EmailOperation.EMAIL_TYPE_DEL_ALL:
-          return EmailOperation.EMAIL_TYPE_DEL_ALL;
+        case (int)EmailOperation.EMAIL_DELETE:
+          return EmailOperation.EMAIL_DELETE;
+        case (int)EmailOperation.EMAIL_DRAW:
+          return EmailOperation.EMAIL_DRAW;
+        case (int)EmailOperation.EMAIL_READ:
+          return EmailOperation.EMAIL_READ;
+        case (int)EmailOperation.EMAIL_FAVORIT:
+          return EmailOperation.EMAIL_FAVORIT;
+        case (int)EmailOperation.EMAIL_UN_FAVORIT:
+          return EmailOperation.EMAIL_UN_FAVORIT;
         default:
           source.ThrowEnumException(typeof(EmailOperation), token);                    return default(EmailOperation);
       }

@@ -157,67 +157,67 @@ namespace com.quareno.got.protocol
       // Read must stay its exact inverse. For example, WORLD goes out as bytes 08 02.
       switch (channel)
       {
-        case ChatChannel.PRIVATE:
+        case ChatChannel.CHAT_WORLD:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
-        case ChatChannel.WORLD:
+        case ChatChannel.CHAT_ALLIANCE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
           break;
-        case ChatChannel.GROUP:
+        case ChatChannel.CHAT_PRIVATE:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
           break;
-        case ChatChannel.CAMP:
+        case ChatChannel.CHAT_GROUP:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
           break;
-        case ChatChannel.ALLIANCE:
+        case ChatChannel.CHAT_CROSS_GROUP:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
           break;
-        case ChatChannel.ALLIANCE_QA:
+        case ChatChannel.CHAT_WHITE_WALKER:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
           break;
-        case ChatChannel.DECLARE_WAR:
+        case ChatChannel.CHAT_OVERLORD_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
           break;
-        case ChatChannel.WORLD_WAR:
+        case ChatChannel.CHAT_MY_LANGUAGE:
           global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
           break;
-        case ChatChannel.WORLD_ANNOUNCEMENT:
+        case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
           break;
-        case ChatChannel.NOTICE:
+        case ChatChannel.CHAT_GLORY_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
           break;
-        case ChatChannel.CHAT_2ND_NOTICE:
+        case ChatChannel.CHAT_ESSOS_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
           break;
-        case ChatChannel.DECLARE_WAR_ALLIANCE:
+        case ChatChannel.CHAT_NAVAL_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
           break;
-        case ChatChannel.TOURNAMENT_ALLIANCE:
+        case ChatChannel.CHAT_LOST_PLACE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
           break;
-        case ChatChannel.FACEBOOK_ALLIANCE:
+        case ChatChannel.CHAT_LOST_PLACE_CAMP:
           global::ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
           break;
-        case ChatChannel.CHAT_3RD_WORLD:
+        case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
           global::ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
           break;
-        case ChatChannel.CHAT_3RD_ACTIVITY_WORLD:
+        case ChatChannel.CHAT_MORE_ALLIANCE:
           global::ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
           break;
-        case ChatChannel.CHAT_SYSTEM_INFO_ANNOUNCEMENT:
+        case ChatChannel.CHAT_GLOARY_ARENA:
           global::ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
           break;
-        case ChatChannel.CHAT_2ND_NOTICE_INBOX:
+        case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
           global::ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
           break;
-        case ChatChannel.TRANSACTION:
+        case ChatChannel.CHAT_RG_CAMP:
           global::ProtoBuf.ProtoWriter.WriteInt32(19, P_1);
           break;
-        case ChatChannel.ATHLETIC_ALLIANCE:
+        case ChatChannel.CHAT_RG_WAR_SPECTATOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(20, P_1);
           break;
-        case ChatChannel.CHAT_SGZ_WORLD:
+        case ChatChannel.NORTH_WAR_SPECTATOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(21, P_1);
           break;
         // A ChatChannel value not listed above raises an enum exception instead of sending a
@@ -264,67 +264,67 @@ namespace com.quareno.got.protocol
             switch (num2)
             {
               case 1:
-                chatChannel = ChatChannel.PRIVATE;
+                chatChannel = ChatChannel.CHAT_WORLD;
                 break;
               case 2:
-                chatChannel = ChatChannel.WORLD;
+                chatChannel = ChatChannel.CHAT_ALLIANCE;
                 break;
               case 3:
-                chatChannel = ChatChannel.GROUP;
+                chatChannel = ChatChannel.CHAT_PRIVATE;
                 break;
               case 4:
-                chatChannel = ChatChannel.CAMP;
+                chatChannel = ChatChannel.CHAT_GROUP;
                 break;
               case 5:
-                chatChannel = ChatChannel.ALLIANCE;
+                chatChannel = ChatChannel.CHAT_CROSS_GROUP;
                 break;
               case 6:
-                chatChannel = ChatChannel.ALLIANCE_QA;
+                chatChannel = ChatChannel.CHAT_WHITE_WALKER;
                 break;
               case 7:
-                chatChannel = ChatChannel.DECLARE_WAR;
+                chatChannel = ChatChannel.CHAT_OVERLORD_WAR;
                 break;
               case 8:
-                chatChannel = ChatChannel.WORLD_WAR;
+                chatChannel = ChatChannel.CHAT_MY_LANGUAGE;
                 break;
               case 9:
-                chatChannel = ChatChannel.WORLD_ANNOUNCEMENT;
+                chatChannel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                 break;
               case 10:
-                chatChannel = ChatChannel.NOTICE;
+                chatChannel = ChatChannel.CHAT_GLORY_WAR;
                 break;
               case 11:
-                chatChannel = ChatChannel.CHAT_2ND_NOTICE;
+                chatChannel = ChatChannel.CHAT_ESSOS_WAR;
                 break;
               case 12:
-                chatChannel = ChatChannel.DECLARE_WAR_ALLIANCE;
+                chatChannel = ChatChannel.CHAT_NAVAL_WAR;
                 break;
               case 13:
-                chatChannel = ChatChannel.TOURNAMENT_ALLIANCE;
+                chatChannel = ChatChannel.CHAT_LOST_PLACE_WAR;
                 break;
               case 14:
-                chatChannel = ChatChannel.FACEBOOK_ALLIANCE;
+                chatChannel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                 break;
               case 15:
-                chatChannel = ChatChannel.CHAT_3RD_WORLD;
+                chatChannel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                 break;
               case 16:
-                chatChannel = ChatChannel.CHAT_3RD_ACTIVITY_WORLD;
+                chatChannel = ChatChannel.CHAT_MORE_ALLIANCE;
                 break;
               case 17:
-                chatChannel = ChatChannel.CHAT_SYSTEM_INFO_ANNOUNCEMENT;
+                chatChannel = ChatChannel.CHAT_GLOARY_ARENA;
                 break;
               case 18:
-                chatChannel = ChatChannel.CHAT_2ND_NOTICE_INBOX;
+                chatChannel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                 break;
               case 19:
-                chatChannel = ChatChannel.TRANSACTION;
+                chatChannel = ChatChannel.CHAT_RG_CAMP;
                 break;
               case 20:
-                chatChannel = ChatChannel.ATHLETIC_ALLIANCE;
+                chatChannel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                 break;
               case 21:
-                chatChannel = ChatChannel.CHAT_SGZ_WORLD;
+                chatChannel = ChatChannel.NORTH_WAR_SPECTATOR;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (ChatChannel), num2);
@@ -432,13 +432,13 @@ namespace com.quareno.got.protocol
       // Read methods for EmailShareType.
       switch (emailShareType)
       {
-        case EmailShareType.ET_NONE:
+        case EmailShareType.BATTLE_EMAIL:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
-        case EmailShareType.ET_BATTLE_EMAIL:
+        case EmailShareType.SPY_EMAIL:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
           break;
-        case EmailShareType.ET_SPY_EMAIL:
+        case EmailShareType.RTS_BATTLE_EMAIL:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
           break;
         default:
@@ -495,13 +495,13 @@ namespace com.quareno.got.protocol
             switch (num2)
             {
               case 1:
-                emailShareType = EmailShareType.ET_NONE;
+                emailShareType = EmailShareType.BATTLE_EMAIL;
                 break;
               case 2:
-                emailShareType = EmailShareType.ET_BATTLE_EMAIL;
+                emailShareType = EmailShareType.SPY_EMAIL;
                 break;
               case 3:
-                emailShareType = EmailShareType.ET_SPY_EMAIL;
+                emailShareType = EmailShareType.RTS_BATTLE_EMAIL;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (EmailShareType), num2);
@@ -602,13 +602,13 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       switch (P_0)
       {
-        case EmailShareType.ET_NONE:
+        case EmailShareType.BATTLE_EMAIL:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
-        case EmailShareType.ET_BATTLE_EMAIL:
+        case EmailShareType.SPY_EMAIL:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
           break;
-        case EmailShareType.ET_SPY_EMAIL:
+        case EmailShareType.RTS_BATTLE_EMAIL:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
           break;
         default:
@@ -627,11 +627,11 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return EmailShareType.ET_NONE;
+          return EmailShareType.BATTLE_EMAIL;
         case 2:
-          return EmailShareType.ET_BATTLE_EMAIL;
+          return EmailShareType.SPY_EMAIL;
         case 3:
-          return EmailShareType.ET_SPY_EMAIL;
+          return EmailShareType.RTS_BATTLE_EMAIL;
         default:
           P_1.ThrowEnumException(typeof (EmailShareType), num);
           // The enum exception ends the read; this return is reached only if that call comes back,

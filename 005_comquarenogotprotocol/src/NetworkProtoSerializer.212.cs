@@ -381,15 +381,15 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       switch (sendType)
       {
-        case SendType.SendToUser:
+        case SendType.PRIVATE_EMAIL:
           ProtoWriter.WriteInt32(1, writer);
           break;
 
-        case SendType.SendToAlliance:
+        case SendType.ALLIANCE_EMAIL:
           ProtoWriter.WriteInt32(2, writer);
           break;
 
-        case SendType.SendToAllianceWorkbench:
+        case SendType.ALLIANCE_MANAGER_EMAIL:
           ProtoWriter.WriteInt32(3, writer);
           break;
 
@@ -499,15 +499,15 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                sendType = SendType.SendToUser;
+                sendType = SendType.PRIVATE_EMAIL;
                 break;
 
               case 2:
-                sendType = SendType.SendToAlliance;
+                sendType = SendType.ALLIANCE_EMAIL;
                 break;
 
               case 3:
-                sendType = SendType.SendToAllianceWorkbench;
+                sendType = SendType.ALLIANCE_MANAGER_EMAIL;
                 break;
 
               default:
@@ -641,11 +641,11 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (type)
       {
-        case EmojiTypeEnum.CHAT:
+        case EmojiTypeEnum.MAP_EMOJI:
           ProtoWriter.WriteInt32(1, writer);
           break;
 
-        case EmojiTypeEnum.DIALOG:
+        case EmojiTypeEnum.CHAT_EMOJI:
           ProtoWriter.WriteInt32(2, writer);
           break;
 
@@ -680,11 +680,11 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                emojiType = EmojiTypeEnum.CHAT;
+                emojiType = EmojiTypeEnum.MAP_EMOJI;
                 break;
 
               case 2:
-                emojiType = EmojiTypeEnum.DIALOG;
+                emojiType = EmojiTypeEnum.CHAT_EMOJI;
                 break;
 
               default:
@@ -739,11 +739,11 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (type)
       {
-        case EmojiTypeEnum.CHAT:
+        case EmojiTypeEnum.MAP_EMOJI:
           ProtoWriter.WriteInt32(1, writer);
           break;
 
-        case EmojiTypeEnum.DIALOG:
+        case EmojiTypeEnum.CHAT_EMOJI:
           ProtoWriter.WriteInt32(2, writer);
           break;
 
@@ -777,11 +777,11 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                emojiType = EmojiTypeEnum.CHAT;
+                emojiType = EmojiTypeEnum.MAP_EMOJI;
                 break;
 
               case 2:
-                emojiType = EmojiTypeEnum.DIALOG;
+                emojiType = EmojiTypeEnum.CHAT_EMOJI;
                 break;
 
               default:
@@ -836,11 +836,11 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (type)
       {
-        case EmojiTypeEnum.CHAT:
+        case EmojiTypeEnum.MAP_EMOJI:
           ProtoWriter.WriteInt32(1, writer);
           break;
 
-        case EmojiTypeEnum.DIALOG:
+        case EmojiTypeEnum.CHAT_EMOJI:
           ProtoWriter.WriteInt32(2, writer);
           break;
 
@@ -872,11 +872,11 @@ namespace com.quareno.got.protocol
           switch (value)
           {
             case 1:
-              emojiType = EmojiTypeEnum.CHAT;
+              emojiType = EmojiTypeEnum.MAP_EMOJI;
               break;
 
             case 2:
-              emojiType = EmojiTypeEnum.DIALOG;
+              emojiType = EmojiTypeEnum.CHAT_EMOJI;
               break;
 
             default:
@@ -913,11 +913,11 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (type)
       {
-        case EmojiTypeEnum.CHAT:
+        case EmojiTypeEnum.MAP_EMOJI:
           ProtoWriter.WriteInt32(1, writer);
           break;
 
-        case EmojiTypeEnum.DIALOG:
+        case EmojiTypeEnum.CHAT_EMOJI:
           ProtoWriter.WriteInt32(2, writer);
           break;
 
@@ -964,11 +964,11 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                emojiType = EmojiTypeEnum.CHAT;
+                emojiType = EmojiTypeEnum.MAP_EMOJI;
                 break;
 
               case 2:
-                emojiType = EmojiTypeEnum.DIALOG;
+                emojiType = EmojiTypeEnum.CHAT_EMOJI;
                 break;
 
               default:

@@ -72,10 +72,10 @@ namespace com.quareno.got.protocol {
         private static void Write(EmojiTypeEnum value, ProtoBuf.ProtoWriter writer) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value) {
-                case EmojiTypeEnum.ET_Heart:
+                case EmojiTypeEnum.MAP_EMOJI:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case EmojiTypeEnum.ET_Confused:
+                case EmojiTypeEnum.CHAT_EMOJI:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -94,9 +94,9 @@ namespace com.quareno.got.protocol {
             int tr_Int32 = reader.ReadInt32();
             switch (tr_Int32) {
                 case 1:
-                    return EmojiTypeEnum.ET_Heart;
+                    return EmojiTypeEnum.MAP_EMOJI;
                 case 2:
-                    return EmojiTypeEnum.ET_Confused;
+                    return EmojiTypeEnum.CHAT_EMOJI;
                 default:
                     // ThrowEnumException reports the unknown number; the return after it is there
                     // so that every path returns a value.
@@ -121,57 +121,57 @@ namespace com.quareno.got.protocol {
             AllianceWarTypeEnum warType = value.warType;
             // WT_None is treated as the default and left off the wire. Because of this, a reader
             // that sees no field 2 must not overwrite warType.
-            if ((warType != AllianceWarTypeEnum.WT_None)) {
+            if ((warType != AllianceWarTypeEnum.NONE_WAR)) {
                 // The header is written before the value is mapped, so if the switch throws, the
                 // output already holds a dangling header and must be discarded.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 switch (warType) {
-                    case AllianceWarTypeEnum.WT_None:
+                    case AllianceWarTypeEnum.NONE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_SetFlag:
+                    case AllianceWarTypeEnum.AVA_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_Offline:
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_GetFlag:
+                    case AllianceWarTypeEnum.OVERLORD_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_CreateWar:
+                    case AllianceWarTypeEnum.RTS_WORLD:
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_DownFlag:
+                    case AllianceWarTypeEnum.ESSOS_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_Prepare1:
+                    case AllianceWarTypeEnum.LOST_PLACE:
                         ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_Prepare2:
+                    case AllianceWarTypeEnum.NAVAL_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_WarStart:
+                    case AllianceWarTypeEnum.GLORYWAR:
                         ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_QuitWar:
+                    case AllianceWarTypeEnum.RING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_SwitchLeader:
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_Invite:
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_CancelInvite:
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET:
                         ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_ForceInvite:
+                    case AllianceWarTypeEnum.GLORY_ARENA:
                         ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_Free:
+                    case AllianceWarTypeEnum.RUIN_GUARD:
                         ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_WarOn:
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
                     default:
@@ -193,7 +193,7 @@ namespace com.quareno.got.protocol {
             int key;
             // The local starts at WT_None, but it is only copied into value when field 2 is
             // present.
-            AllianceWarTypeEnum tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_None;
+            AllianceWarTypeEnum tr_AllianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while (((key = reader.ReadFieldHeader()) > 0)) {
                 switch (key) {
                     case 1:
@@ -216,52 +216,52 @@ namespace com.quareno.got.protocol {
                             // 0 is accepted and mapped to WT_None even though the writer never
                             // emits it, so peers that do send the default are still read.
                             case 0:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_None;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_SetFlag;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_Offline;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_GetFlag;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_CreateWar;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_DownFlag;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_Prepare1;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_Prepare2;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_WarStart;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_QuitWar;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_SwitchLeader;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_Invite;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_CancelInvite;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_ForceInvite;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_Free;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_WarOn;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 // Numbers outside 0 to 15 are rejected rather than stored as an
@@ -318,55 +318,55 @@ namespace com.quareno.got.protocol {
             }
             AllianceWarTypeEnum warType = value.warType;
             // WT_None is omitted here as well, matching the request.
-            if ((warType != AllianceWarTypeEnum.WT_None)) {
+            if ((warType != AllianceWarTypeEnum.NONE_WAR)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 switch (warType) {
-                    case AllianceWarTypeEnum.WT_None:
+                    case AllianceWarTypeEnum.NONE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_SetFlag:
+                    case AllianceWarTypeEnum.AVA_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_Offline:
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_GetFlag:
+                    case AllianceWarTypeEnum.OVERLORD_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_CreateWar:
+                    case AllianceWarTypeEnum.RTS_WORLD:
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_DownFlag:
+                    case AllianceWarTypeEnum.ESSOS_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_Prepare1:
+                    case AllianceWarTypeEnum.LOST_PLACE:
                         ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_Prepare2:
+                    case AllianceWarTypeEnum.NAVAL_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_WarStart:
+                    case AllianceWarTypeEnum.GLORYWAR:
                         ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_QuitWar:
+                    case AllianceWarTypeEnum.RING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_SwitchLeader:
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_Invite:
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_CancelInvite:
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET:
                         ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_ForceInvite:
+                    case AllianceWarTypeEnum.GLORY_ARENA:
                         ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_Free:
+                    case AllianceWarTypeEnum.RUIN_GUARD:
                         ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case AllianceWarTypeEnum.WT_WarOn:
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
                     default:
@@ -385,7 +385,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static EnemyCampScoreResponse Read(EnemyCampScoreResponse value, ProtoBuf.ProtoReader reader) {
             int key;
-            AllianceWarTypeEnum tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_None;
+            AllianceWarTypeEnum tr_AllianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while (((key = reader.ReadFieldHeader()) > 0)) {
                 switch (key) {
                     case 1:
@@ -424,52 +424,52 @@ namespace com.quareno.got.protocol {
                         int tr_Int32 = reader.ReadInt32();
                         switch (tr_Int32) {
                             case 0:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_None;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_SetFlag;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_Offline;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_GetFlag;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_CreateWar;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_DownFlag;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_Prepare1;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_Prepare2;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_WarStart;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_QuitWar;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_SwitchLeader;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_Invite;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_CancelInvite;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_ForceInvite;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_Free;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.WT_WarOn;
+                                tr_AllianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 // Numbers outside 0 to 15 are rejected.

@@ -446,28 +446,28 @@ namespace com.quareno.got.protocol
       // members.
       switch (planId)
       {
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.COLORLESS:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.RED:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.ORANGE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3:
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.YELLOW:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4:
           ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.GREEN:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5:
           ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.BLUE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6:
           ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.PURPLE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7:
           ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.SHINE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8:
           ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         break;
         default:
@@ -534,28 +534,28 @@ namespace com.quareno.got.protocol
               switch (rawPlanId)
               {
                 case (int)1:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.COLORLESS;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                 break;
                 case (int)2:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.RED;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                 break;
                 case (int)3:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.ORANGE;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                 break;
                 case (int)4:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.YELLOW;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                 break;
                 case (int)5:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.GREEN;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                 break;
                 case (int)6:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.BLUE;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                 break;
                 case (int)7:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.PURPLE;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                 break;
                 case (int)8:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.SHINE;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                 break;
                 default:
                   reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.EquipSlotRefinePlanId), rawPlanId);
@@ -609,28 +609,28 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.EquipSlotRefinePlanId planId = value;
       switch (planId)
       {
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.COLORLESS:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.RED:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.ORANGE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3:
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.YELLOW:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4:
           ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.GREEN:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5:
           ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.BLUE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6:
           ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.PURPLE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7:
           ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.SHINE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8:
           ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         break;
         default:
@@ -647,21 +647,21 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case (int)1:
-          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.COLORLESS;
+          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
         case (int)2:
-          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.RED;
+          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
         case (int)3:
-          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.ORANGE;
+          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
         case (int)4:
-          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.YELLOW;
+          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
         case (int)5:
-          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.GREEN;
+          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
         case (int)6:
-          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.BLUE;
+          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
         case (int)7:
-          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.PURPLE;
+          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
         case (int)8:
-          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.SHINE;
+          return global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
         default:
           reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.EquipSlotRefinePlanId), num);
         break;
@@ -688,31 +688,31 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.EqupSlot slot = slotValue;
       switch (slot)
       {
-        case global::com.quareno.got.protocol.EqupSlot.NOTHING:
+        case global::com.quareno.got.protocol.EqupSlot.WEAPON:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
         case global::com.quareno.got.protocol.EqupSlot.WEAPON:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-        case global::com.quareno.got.protocol.EqupSlot.HEAD:
+        case global::com.quareno.got.protocol.EqupSlot.ARMOR:
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
-        case global::com.quareno.got.protocol.EqupSlot.BREAST:
+        case global::com.quareno.got.protocol.EqupSlot.LEG:
           ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
-        case global::com.quareno.got.protocol.EqupSlot.WIST:
+        case global::com.quareno.got.protocol.EqupSlot.ASSISTANT:
           ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         break;
-        case global::com.quareno.got.protocol.EqupSlot.FOOT:
+        case global::com.quareno.got.protocol.EqupSlot.JEWELRY1:
           ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         break;
-        case global::com.quareno.got.protocol.EqupSlot.NECKLACE:
+        case global::com.quareno.got.protocol.EqupSlot.JEWELRY2:
           ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         break;
-        case global::com.quareno.got.protocol.EqupSlot.RING_1:
+        case global::com.quareno.got.protocol.EqupSlot.JEWELRY3:
           ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         break;
-        case global::com.quareno.got.protocol.EqupSlot.RING_2:
+        case global::com.quareno.got.protocol.EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS:
           ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         break;
         default:
@@ -729,28 +729,28 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.EquipSlotRefinePlanId planId = planIdValue;
       switch (planId)
       {
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.COLORLESS:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.RED:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.ORANGE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3:
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.YELLOW:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4:
           ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.GREEN:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5:
           ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.BLUE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6:
           ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.PURPLE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7:
           ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.SHINE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8:
           ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         break;
         default:
@@ -785,31 +785,31 @@ namespace com.quareno.got.protocol
             switch (rawSlot)
             {
               case (int)1:
-                slot = global::com.quareno.got.protocol.EqupSlot.NOTHING;
+                slot = global::com.quareno.got.protocol.EqupSlot.WEAPON;
               break;
               case (int)2:
                 slot = global::com.quareno.got.protocol.EqupSlot.WEAPON;
               break;
               case (int)3:
-                slot = global::com.quareno.got.protocol.EqupSlot.HEAD;
+                slot = global::com.quareno.got.protocol.EqupSlot.ARMOR;
               break;
               case (int)4:
-                slot = global::com.quareno.got.protocol.EqupSlot.BREAST;
+                slot = global::com.quareno.got.protocol.EqupSlot.LEG;
               break;
               case (int)5:
-                slot = global::com.quareno.got.protocol.EqupSlot.WIST;
+                slot = global::com.quareno.got.protocol.EqupSlot.ASSISTANT;
               break;
               case (int)6:
-                slot = global::com.quareno.got.protocol.EqupSlot.FOOT;
+                slot = global::com.quareno.got.protocol.EqupSlot.JEWELRY1;
               break;
               case (int)7:
-                slot = global::com.quareno.got.protocol.EqupSlot.NECKLACE;
+                slot = global::com.quareno.got.protocol.EqupSlot.JEWELRY2;
               break;
               case (int)8:
-                slot = global::com.quareno.got.protocol.EqupSlot.RING_1;
+                slot = global::com.quareno.got.protocol.EqupSlot.JEWELRY3;
               break;
               case (int)9:
-                slot = global::com.quareno.got.protocol.EqupSlot.RING_2;
+                slot = global::com.quareno.got.protocol.EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS;
               break;
               default:
                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.EqupSlot), rawSlot);
@@ -842,28 +842,28 @@ namespace com.quareno.got.protocol
               switch (rawPlanId)
               {
                 case (int)1:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.COLORLESS;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                 break;
                 case (int)2:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.RED;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                 break;
                 case (int)3:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.ORANGE;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                 break;
                 case (int)4:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.YELLOW;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                 break;
                 case (int)5:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.GREEN;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                 break;
                 case (int)6:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.BLUE;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                 break;
                 case (int)7:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.PURPLE;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                 break;
                 case (int)8:
-                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.SHINE;
+                  planId = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                 break;
                 default:
                   reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.EquipSlotRefinePlanId), rawPlanId);
@@ -917,28 +917,28 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.EquipSlotRefinePlanId planId = planIdValue;
       switch (planId)
       {
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.COLORLESS:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.RED:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.ORANGE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3:
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.YELLOW:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4:
           ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.GREEN:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5:
           ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.BLUE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6:
           ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.PURPLE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7:
           ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         break;
-        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.SHINE:
+        case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8:
           ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         break;
         default:

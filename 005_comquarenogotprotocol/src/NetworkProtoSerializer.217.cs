@@ -57,28 +57,28 @@ namespace com.quareno.got.protocol
             switch (planValue)
             {
               case 1:
-                equipSlotRefinePlanId = EquipSlotRefinePlanId.PLAN_ID_1;
+                equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                 break;
               case 2:
-                equipSlotRefinePlanId = EquipSlotRefinePlanId.PLAN_ID_2;
+                equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                 break;
               case 3:
-                equipSlotRefinePlanId = EquipSlotRefinePlanId.PLAN_ID_3;
+                equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                 break;
               case 4:
-                equipSlotRefinePlanId = EquipSlotRefinePlanId.PLAN_ID_4;
+                equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                 break;
               case 5:
-                equipSlotRefinePlanId = EquipSlotRefinePlanId.PLAN_ID_5;
+                equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                 break;
               case 6:
-                equipSlotRefinePlanId = EquipSlotRefinePlanId.PLAN_ID_6;
+                equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                 break;
               case 7:
-                equipSlotRefinePlanId = EquipSlotRefinePlanId.PLAN_ID_7;
+                equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                 break;
               case 8:
-                equipSlotRefinePlanId = EquipSlotRefinePlanId.PLAN_ID_8;
+                equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                 break;
               default:
                 // Any wire value outside 1..8 throws, so an unknown plan id fails the whole
@@ -130,31 +130,31 @@ namespace com.quareno.got.protocol
       // change together.
       switch (equpSlot)
       {
-        case EqupSlot.EQUP_SIZE:
+        case EqupSlot.WEAPON:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case EqupSlot.EQUP_SWORD:
+        case EqupSlot.HELMET:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case EqupSlot.EQUP_BREASTPLATE:
+        case EqupSlot.ARMOR:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case EqupSlot.EQUP_HEADGEAR:
+        case EqupSlot.LEG:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case EqupSlot.EQUP_NECK:
+        case EqupSlot.ASSISTANT:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case EqupSlot.EQUP_GLOVE:
+        case EqupSlot.JEWELRY1:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case EqupSlot.EQUP_CLOAK:
+        case EqupSlot.JEWELRY2:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case EqupSlot.EQUP_FORCE:
+        case EqupSlot.JEWELRY3:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case EqupSlot.EQUP_SIGNET:
+        case EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS:
           ProtoWriter.WriteInt32(9, writer);
           break;
         default:
@@ -166,10 +166,10 @@ namespace com.quareno.got.protocol
       // CommonOperateTimes is an ordinal on the wire, not a count: TIMES_TEN is sent as 2, not 10.
       switch (type)
       {
-        case CommonOperateTimes.TIMES_ONE:
+        case CommonOperateTimes.ADD:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case CommonOperateTimes.TIMES_TEN:
+        case CommonOperateTimes.REMOVE:
           ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -216,31 +216,31 @@ namespace com.quareno.got.protocol
             switch (slotValue)
             {
               case 1:
-                equpSlot = EqupSlot.EQUP_SIZE;
+                equpSlot = EqupSlot.WEAPON;
                 break;
               case 2:
-                equpSlot = EqupSlot.EQUP_SWORD;
+                equpSlot = EqupSlot.HELMET;
                 break;
               case 3:
-                equpSlot = EqupSlot.EQUP_BREASTPLATE;
+                equpSlot = EqupSlot.ARMOR;
                 break;
               case 4:
-                equpSlot = EqupSlot.EQUP_HEADGEAR;
+                equpSlot = EqupSlot.LEG;
                 break;
               case 5:
-                equpSlot = EqupSlot.EQUP_NECK;
+                equpSlot = EqupSlot.ASSISTANT;
                 break;
               case 6:
-                equpSlot = EqupSlot.EQUP_GLOVE;
+                equpSlot = EqupSlot.JEWELRY1;
                 break;
               case 7:
-                equpSlot = EqupSlot.EQUP_CLOAK;
+                equpSlot = EqupSlot.JEWELRY2;
                 break;
               case 8:
-                equpSlot = EqupSlot.EQUP_FORCE;
+                equpSlot = EqupSlot.JEWELRY3;
                 break;
               case 9:
-                equpSlot = EqupSlot.EQUP_SIGNET;
+                equpSlot = EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS;
                 break;
               default:
                 reader.ThrowEnumException(typeof (EqupSlot), slotValue);
@@ -259,10 +259,10 @@ namespace com.quareno.got.protocol
             switch (timesValue)
             {
               case 1:
-                commonOperateTimes = CommonOperateTimes.TIMES_ONE;
+                commonOperateTimes = CommonOperateTimes.ADD;
                 break;
               case 2:
-                commonOperateTimes = CommonOperateTimes.TIMES_TEN;
+                commonOperateTimes = CommonOperateTimes.REMOVE;
                 break;
               default:
                 reader.ThrowEnumException(typeof (CommonOperateTimes), timesValue);
@@ -347,10 +347,10 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       switch (type)
       {
-        case CommonOperateTimes.TIMES_ONE:
+        case CommonOperateTimes.ADD:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case CommonOperateTimes.TIMES_TEN:
+        case CommonOperateTimes.REMOVE:
           ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -423,10 +423,10 @@ namespace com.quareno.got.protocol
             switch (timesValue)
             {
               case 1:
-                commonOperateTimes = CommonOperateTimes.TIMES_ONE;
+                commonOperateTimes = CommonOperateTimes.ADD;
                 break;
               case 2:
-                commonOperateTimes = CommonOperateTimes.TIMES_TEN;
+                commonOperateTimes = CommonOperateTimes.REMOVE;
                 break;
               default:
                 reader.ThrowEnumException(typeof (CommonOperateTimes), timesValue);
@@ -493,25 +493,25 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
-        case EquipType.GTP_SWORD:
+        case EquipType.WEAPON_EQUIP:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case EquipType.GTP_BROWGUARD:
+        case EquipType.HELMET_EQUIP:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case EquipType.GTP_HELMET:
+        case EquipType.ARMOR_EQUIP:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case EquipType.GTP_HEAD:
+        case EquipType.LEG_EQUIP:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case EquipType.GTP_CLOTHES:
+        case EquipType.ASSISTANT_EQUIP:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case EquipType.GTP_GLOVE:
+        case EquipType.JEWELRY_EQUIP:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case EquipType.GTP_CLOCK:
+        case EquipType.MARRIAGE_RINGS:
           ProtoWriter.WriteInt32(7, writer);
           break;
         default:
@@ -530,19 +530,19 @@ namespace com.quareno.got.protocol
       switch (wireValue)
       {
         case 1:
-          return EquipType.GTP_SWORD;
+          return EquipType.WEAPON_EQUIP;
         case 2:
-          return EquipType.GTP_BROWGUARD;
+          return EquipType.HELMET_EQUIP;
         case 3:
-          return EquipType.GTP_HELMET;
+          return EquipType.ARMOR_EQUIP;
         case 4:
-          return EquipType.GTP_HEAD;
+          return EquipType.LEG_EQUIP;
         case 5:
-          return EquipType.GTP_CLOTHES;
+          return EquipType.ASSISTANT_EQUIP;
         case 6:
-          return EquipType.GTP_GLOVE;
+          return EquipType.JEWELRY_EQUIP;
         case 7:
-          return EquipType.GTP_CLOCK;
+          return EquipType.MARRIAGE_RINGS;
         default:
           reader.ThrowEnumException(typeof (EquipType), wireValue);
           return default (EquipType);
@@ -705,31 +705,31 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
-        case EqupSlot.EQUP_SIZE:
+        case EqupSlot.WEAPON:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case EqupSlot.EQUP_SWORD:
+        case EqupSlot.HELMET:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case EqupSlot.EQUP_BREASTPLATE:
+        case EqupSlot.ARMOR:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case EqupSlot.EQUP_HEADGEAR:
+        case EqupSlot.LEG:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case EqupSlot.EQUP_NECK:
+        case EqupSlot.ASSISTANT:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case EqupSlot.EQUP_GLOVE:
+        case EqupSlot.JEWELRY1:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case EqupSlot.EQUP_CLOAK:
+        case EqupSlot.JEWELRY2:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case EqupSlot.EQUP_FORCE:
+        case EqupSlot.JEWELRY3:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case EqupSlot.EQUP_SIGNET:
+        case EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS:
           ProtoWriter.WriteInt32(9, writer);
           break;
         default:
@@ -747,23 +747,23 @@ namespace com.quareno.got.protocol
       switch (wireValue)
       {
         case 1:
-          return EqupSlot.EQUP_SIZE;
+          return EqupSlot.WEAPON;
         case 2:
-          return EqupSlot.EQUP_SWORD;
+          return EqupSlot.HELMET;
         case 3:
-          return EqupSlot.EQUP_BREASTPLATE;
+          return EqupSlot.ARMOR;
         case 4:
-          return EqupSlot.EQUP_HEADGEAR;
+          return EqupSlot.LEG;
         case 5:
-          return EqupSlot.EQUP_NECK;
+          return EqupSlot.ASSISTANT;
         case 6:
-          return EqupSlot.EQUP_GLOVE;
+          return EqupSlot.JEWELRY1;
         case 7:
-          return EqupSlot.EQUP_CLOAK;
+          return EqupSlot.JEWELRY2;
         case 8:
-          return EqupSlot.EQUP_FORCE;
+          return EqupSlot.JEWELRY3;
         case 9:
-          return EqupSlot.EQUP_SIGNET;
+          return EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS;
         default:
           reader.ThrowEnumException(typeof (EqupSlot), wireValue);
           return default (EqupSlot);

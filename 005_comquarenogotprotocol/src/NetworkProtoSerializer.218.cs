@@ -152,16 +152,16 @@ namespace com.quareno.got.protocol
 			EscortFunctionActivityPhase escortFunctionActivityPhase = P_0;
 			switch (escortFunctionActivityPhase)
 			{
-			case EscortFunctionActivityPhase.EFAP_NONE:
+			case EscortFunctionActivityPhase.EFA_PHASE_NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 				break;
-			case EscortFunctionActivityPhase.EFAP_PREVIEW:
+			case EscortFunctionActivityPhase.EFA_PHASE_PREVIEW:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case EscortFunctionActivityPhase.EFAP_BATTLE:
+			case EscortFunctionActivityPhase.EFA_PHASE_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case EscortFunctionActivityPhase.EFAP_END:
+			case EscortFunctionActivityPhase.EFA_PHASE_SETTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 				break;
 			default:
@@ -178,16 +178,16 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 0:
-				return EscortFunctionActivityPhase.EFAP_NONE;
+				return EscortFunctionActivityPhase.EFA_PHASE_NONE;
 			case 1:
-				return EscortFunctionActivityPhase.EFAP_PREVIEW;
+				return EscortFunctionActivityPhase.EFA_PHASE_PREVIEW;
 			case 2:
-				return EscortFunctionActivityPhase.EFAP_BATTLE;
+				return EscortFunctionActivityPhase.EFA_PHASE_BATTLE;
 			case 3:
-				return EscortFunctionActivityPhase.EFAP_END;
+				return EscortFunctionActivityPhase.EFA_PHASE_SETTLE;
 			default:
 				P_1.ThrowEnumException(typeof(EscortFunctionActivityPhase), num);
-				return EscortFunctionActivityPhase.EFAP_NONE;
+				return EscortFunctionActivityPhase.EFA_PHASE_NONE;
 			}
 		}
 
@@ -410,13 +410,13 @@ namespace com.quareno.got.protocol
 			EscortFunctionBehaviorType escortFunctionBehaviorType = behavior;
 			switch (escortFunctionBehaviorType)
 			{
-			case EscortFunctionBehaviorType.EFBT_GET:
+			case EscortFunctionBehaviorType.EFBT_ROBBERY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case EscortFunctionBehaviorType.EFBT_PLUNDER:
+			case EscortFunctionBehaviorType.EFBT_GUARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case EscortFunctionBehaviorType.EFBT_SET:
+			case EscortFunctionBehaviorType.EFBT_PERSONAL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 				break;
 			default:
@@ -454,13 +454,13 @@ namespace com.quareno.got.protocol
 						switch (behaviorValue)
 						{
 						case 1:
-							behavior = EscortFunctionBehaviorType.EFBT_GET;
+							behavior = EscortFunctionBehaviorType.EFBT_ROBBERY;
 							break;
 						case 2:
-							behavior = EscortFunctionBehaviorType.EFBT_PLUNDER;
+							behavior = EscortFunctionBehaviorType.EFBT_GUARD;
 							break;
 						case 3:
-							behavior = EscortFunctionBehaviorType.EFBT_SET;
+							behavior = EscortFunctionBehaviorType.EFBT_PERSONAL;
 							break;
 						default:
 							P_1.ThrowEnumException(typeof(EscortFunctionBehaviorType), behaviorValue);
@@ -502,19 +502,19 @@ namespace com.quareno.got.protocol
 			// EFBT_GET is treated as the default here and is left off the wire. A reader that sees
 			// no field 1 keeps whatever behavior the instance already holds, so a receiver has to
 			// read that absence as GET. The request writer differs: it always writes field 1.
-			if (behavior != EscortFunctionBehaviorType.EFBT_GET)
+			if (behavior != EscortFunctionBehaviorType.EFBT_ROBBERY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 				EscortFunctionBehaviorType escortFunctionBehaviorType = behavior;
 				switch (escortFunctionBehaviorType)
 				{
-				case EscortFunctionBehaviorType.EFBT_GET:
+				case EscortFunctionBehaviorType.EFBT_ROBBERY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case EscortFunctionBehaviorType.EFBT_PLUNDER:
+				case EscortFunctionBehaviorType.EFBT_GUARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case EscortFunctionBehaviorType.EFBT_SET:
+				case EscortFunctionBehaviorType.EFBT_PERSONAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -557,13 +557,13 @@ namespace com.quareno.got.protocol
 						switch (behaviorValue)
 						{
 						case 1:
-							behavior = EscortFunctionBehaviorType.EFBT_GET;
+							behavior = EscortFunctionBehaviorType.EFBT_ROBBERY;
 							break;
 						case 2:
-							behavior = EscortFunctionBehaviorType.EFBT_PLUNDER;
+							behavior = EscortFunctionBehaviorType.EFBT_GUARD;
 							break;
 						case 3:
-							behavior = EscortFunctionBehaviorType.EFBT_SET;
+							behavior = EscortFunctionBehaviorType.EFBT_PERSONAL;
 							break;
 						default:
 							P_1.ThrowEnumException(typeof(EscortFunctionBehaviorType), behaviorValue);

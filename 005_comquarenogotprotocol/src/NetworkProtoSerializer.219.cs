@@ -66,14 +66,14 @@ namespace com.quareno.got.protocol {
             // PLUNDER counts as the default and is never written. A reader that finds no field 8
             // leaves efMarchType as the new object holds it, so PLUNDER survives a round trip only
             // if a freshly constructed object already holds PLUNDER.
-            if(marchType != EscortFunctionMarchType.MARCH_TYPE_PLUNDER) {
+            if(marchType != EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE) {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 switch(marchType) {
-                    case EscortFunctionMarchType.MARCH_TYPE_PLUNDER:
-                        ProtoWriter.WriteInt32((Int32)EscortFunctionMarchType.MARCH_TYPE_PLUNDER, writer);
+                    case EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE:
+                        ProtoWriter.WriteInt32((Int32)EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE, writer);
                         break;
-                    case EscortFunctionMarchType.MARCH_TYPE_ESCORT:
-                        ProtoWriter.WriteInt32((Int32)EscortFunctionMarchType.MARCH_TYPE_ESCORT, writer);
+                    case EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN:
+                        ProtoWriter.WriteInt32((Int32)EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN, writer);
                         break;
                     default:
                         ProtoWriter.ThrowEnumException(writer, marchType);
@@ -141,10 +141,10 @@ namespace com.quareno.got.protocol {
                     Int32 marchValue = reader.ReadInt32();
                     switch(marchValue) {
                         case 1:
-                            marchType = EscortFunctionMarchType.MARCH_TYPE_PLUNDER;
+                            marchType = EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE;
                             break;
                         case 2:
-                            marchType = EscortFunctionMarchType.MARCH_TYPE_ESCORT;
+                            marchType = EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(EscortFunctionMarchType), marchValue);
@@ -177,14 +177,14 @@ namespace com.quareno.got.protocol {
             EscortFunctionMarchType marchType = obj.efMarchType;
             // This follows the same default rule as the brief data's field 8: PLUNDER is left out
             // and only other values go out, as field 2.
-            if(marchType != EscortFunctionMarchType.MARCH_TYPE_PLUNDER) {
+            if(marchType != EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch(marchType) {
-                    case EscortFunctionMarchType.MARCH_TYPE_PLUNDER:
-                        ProtoWriter.WriteInt32((Int32)EscortFunctionMarchType.MARCH_TYPE_PLUNDER, writer);
+                    case EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE:
+                        ProtoWriter.WriteInt32((Int32)EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE, writer);
                         break;
-                    case EscortFunctionMarchType.MARCH_TYPE_ESCORT:
-                        ProtoWriter.WriteInt32((Int32)EscortFunctionMarchType.MARCH_TYPE_ESCORT, writer);
+                    case EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN:
+                        ProtoWriter.WriteInt32((Int32)EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN, writer);
                         break;
                     default:
                         ProtoWriter.ThrowEnumException(writer, marchType);
@@ -219,10 +219,10 @@ namespace com.quareno.got.protocol {
                     Int32 marchValue = reader.ReadInt32();
                     switch(marchValue) {
                         case 1:
-                            marchType = EscortFunctionMarchType.MARCH_TYPE_PLUNDER;
+                            marchType = EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE;
                             break;
                         case 2:
-                            marchType = EscortFunctionMarchType.MARCH_TYPE_ESCORT;
+                            marchType = EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(EscortFunctionMarchType), marchValue);
@@ -246,14 +246,14 @@ namespace com.quareno.got.protocol {
             // rather than sent.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(shareType) {
-                case EscortFunctionBattleHistoryEmailShareType.EFBHEST_ATTACKER_REPORT:
-                    ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EFBHEST_ATTACKER_REPORT, writer);
+                case EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_MY_POS:
+                    ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_MY_POS, writer);
                     break;
-                case EscortFunctionBattleHistoryEmailShareType.EFBHEST_DEFENDER_REPORT:
-                    ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EFBHEST_DEFENDER_REPORT, writer);
+                case EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_MY_ATT_OR_DEF:
+                    ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_MY_ATT_OR_DEF, writer);
                     break;
-                case EscortFunctionBattleHistoryEmailShareType.EFBHEST_MARCH_TARGET:
-                    ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EFBHEST_MARCH_TARGET, writer);
+                case EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_WORLD_MARCH:
+                    ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_WORLD_MARCH, writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, shareType);
@@ -262,68 +262,68 @@ namespace com.quareno.got.protocol {
             ChatChannel channel = obj.channel;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch(channel) {
-                case ChatChannel.SC_NATION:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_NATION, writer);
+                case ChatChannel.CHAT_WORLD:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_WORLD, writer);
                     break;
-                case ChatChannel.SC_OFFICER:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_OFFICER, writer);
+                case ChatChannel.CHAT_ALLIANCE:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_ALLIANCE, writer);
                     break;
-                case ChatChannel.SC_GROUP:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_GROUP, writer);
+                case ChatChannel.CHAT_PRIVATE:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_PRIVATE, writer);
                     break;
-                case ChatChannel.SC_MARCH:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_MARCH, writer);
+                case ChatChannel.CHAT_GROUP:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_GROUP, writer);
                     break;
-                case ChatChannel.SC_WORLD:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_WORLD, writer);
+                case ChatChannel.CHAT_CROSS_GROUP:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_CROSS_GROUP, writer);
                     break;
-                case ChatChannel.SC_CITY:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_CITY, writer);
+                case ChatChannel.CHAT_WHITE_WALKER:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_WHITE_WALKER, writer);
                     break;
-                case ChatChannel.SC_CHAT_GROUP:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_CHAT_GROUP, writer);
+                case ChatChannel.CHAT_OVERLORD_WAR:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_OVERLORD_WAR, writer);
                     break;
-                case ChatChannel.SC_EMAIL:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_EMAIL, writer);
+                case ChatChannel.CHAT_MY_LANGUAGE:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_MY_LANGUAGE, writer);
                     break;
-                case ChatChannel.SC_CHAT_PUSH:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_CHAT_PUSH, writer);
+                case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR, writer);
                     break;
-                case ChatChannel.SC_ALERT_PUSH:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_ALERT_PUSH, writer);
+                case ChatChannel.CHAT_GLORY_WAR:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_GLORY_WAR, writer);
                     break;
-                case ChatChannel.SC_EVENT_PUSH:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_EVENT_PUSH, writer);
+                case ChatChannel.CHAT_ESSOS_WAR:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_ESSOS_WAR, writer);
                     break;
-                case ChatChannel.SC_WANTED_PUSH:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_WANTED_PUSH, writer);
+                case ChatChannel.CHAT_NAVAL_WAR:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_NAVAL_WAR, writer);
                     break;
-                case ChatChannel.SC_OTHER_PUSH:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_OTHER_PUSH, writer);
+                case ChatChannel.CHAT_LOST_PLACE_WAR:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_LOST_PLACE_WAR, writer);
                     break;
-                case ChatChannel.SC_SYSTEM:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_SYSTEM, writer);
+                case ChatChannel.CHAT_LOST_PLACE_CAMP:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_LOST_PLACE_CAMP, writer);
                     break;
-                case ChatChannel.SC_TOAST:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_TOAST, writer);
+                case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER, writer);
                     break;
-                case ChatChannel.SC_GB_WAR:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_GB_WAR, writer);
+                case ChatChannel.CHAT_MORE_ALLIANCE:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_MORE_ALLIANCE, writer);
                     break;
-                case ChatChannel.SC_GVG_WAR:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_GVG_WAR, writer);
+                case ChatChannel.CHAT_GLOARY_ARENA:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_GLOARY_ARENA, writer);
                     break;
-                case ChatChannel.SC_DWARFKING_WAR:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_DWARFKING_WAR, writer);
+                case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_GLOARY_ARENA_CAMP, writer);
                     break;
-                case ChatChannel.SC_DWARFWAR_WAR:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_DWARFWAR_WAR, writer);
+                case ChatChannel.CHAT_RG_CAMP:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_RG_CAMP, writer);
                     break;
-                case ChatChannel.SC_WEEKTASK_PUSH:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_WEEKTASK_PUSH, writer);
+                case ChatChannel.CHAT_RG_WAR_SPECTATOR:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.CHAT_RG_WAR_SPECTATOR, writer);
                     break;
-                case ChatChannel.SC_FORTRESS_ROB:
-                    ProtoWriter.WriteInt32((Int32)ChatChannel.SC_FORTRESS_ROB, writer);
+                case ChatChannel.NORTH_WAR_SPECTATOR:
+                    ProtoWriter.WriteInt32((Int32)ChatChannel.NORTH_WAR_SPECTATOR, writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, channel);
@@ -386,13 +386,13 @@ namespace com.quareno.got.protocol {
                     // DEFENDER_REPORT and MARCH_TARGET keep the values 1, 2 and 3.
                     switch(typeValue) {
                         case 1:
-                            shareType = EscortFunctionBattleHistoryEmailShareType.EFBHEST_ATTACKER_REPORT;
+                            shareType = EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_MY_POS;
                             break;
                         case 2:
-                            shareType = EscortFunctionBattleHistoryEmailShareType.EFBHEST_DEFENDER_REPORT;
+                            shareType = EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_MY_ATT_OR_DEF;
                             break;
                         case 3:
-                            shareType = EscortFunctionBattleHistoryEmailShareType.EFBHEST_MARCH_TARGET;
+                            shareType = EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_WORLD_MARCH;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(EscortFunctionBattleHistoryEmailShareType), typeValue);
@@ -408,67 +408,67 @@ namespace com.quareno.got.protocol {
                     // rejects a value the writer accepted.
                     switch(channelValue) {
                         case 1:
-                            channel = ChatChannel.SC_NATION;
+                            channel = ChatChannel.CHAT_WORLD;
                             break;
                         case 2:
-                            channel = ChatChannel.SC_OFFICER;
+                            channel = ChatChannel.CHAT_ALLIANCE;
                             break;
                         case 3:
-                            channel = ChatChannel.SC_GROUP;
+                            channel = ChatChannel.CHAT_PRIVATE;
                             break;
                         case 4:
-                            channel = ChatChannel.SC_MARCH;
+                            channel = ChatChannel.CHAT_GROUP;
                             break;
                         case 5:
-                            channel = ChatChannel.SC_WORLD;
+                            channel = ChatChannel.CHAT_CROSS_GROUP;
                             break;
                         case 6:
-                            channel = ChatChannel.SC_CITY;
+                            channel = ChatChannel.CHAT_WHITE_WALKER;
                             break;
                         case 7:
-                            channel = ChatChannel.SC_CHAT_GROUP;
+                            channel = ChatChannel.CHAT_OVERLORD_WAR;
                             break;
                         case 8:
-                            channel = ChatChannel.SC_EMAIL;
+                            channel = ChatChannel.CHAT_MY_LANGUAGE;
                             break;
                         case 9:
-                            channel = ChatChannel.SC_CHAT_PUSH;
+                            channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                             break;
                         case 10:
-                            channel = ChatChannel.SC_ALERT_PUSH;
+                            channel = ChatChannel.CHAT_GLORY_WAR;
                             break;
                         case 11:
-                            channel = ChatChannel.SC_EVENT_PUSH;
+                            channel = ChatChannel.CHAT_ESSOS_WAR;
                             break;
                         case 12:
-                            channel = ChatChannel.SC_WANTED_PUSH;
+                            channel = ChatChannel.CHAT_NAVAL_WAR;
                             break;
                         case 13:
-                            channel = ChatChannel.SC_OTHER_PUSH;
+                            channel = ChatChannel.CHAT_LOST_PLACE_WAR;
                             break;
                         case 14:
-                            channel = ChatChannel.SC_SYSTEM;
+                            channel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                             break;
                         case 15:
-                            channel = ChatChannel.SC_TOAST;
+                            channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                             break;
                         case 16:
-                            channel = ChatChannel.SC_GB_WAR;
+                            channel = ChatChannel.CHAT_MORE_ALLIANCE;
                             break;
                         case 17:
-                            channel = ChatChannel.SC_GVG_WAR;
+                            channel = ChatChannel.CHAT_GLOARY_ARENA;
                             break;
                         case 18:
-                            channel = ChatChannel.SC_DWARFKING_WAR;
+                            channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                             break;
                         case 19:
-                            channel = ChatChannel.SC_DWARFWAR_WAR;
+                            channel = ChatChannel.CHAT_RG_CAMP;
                             break;
                         case 20:
-                            channel = ChatChannel.SC_WEEKTASK_PUSH;
+                            channel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                             break;
                         case 21:
-                            channel = ChatChannel.SC_FORTRESS_ROB;
+                            channel = ChatChannel.NORTH_WAR_SPECTATOR;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(ChatChannel), channelValue);
@@ -545,14 +545,14 @@ namespace com.quareno.got.protocol {
         private static void Write(EscortFunctionBattleHistoryEmailShareType value, ProtoWriter writer) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(value) {
-                case EscortFunctionBattleHistoryEmailShareType.EFBHEST_ATTACKER_REPORT:
-                    ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EFBHEST_ATTACKER_REPORT, writer);
+                case EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_MY_POS:
+                    ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_MY_POS, writer);
                     break;
-                case EscortFunctionBattleHistoryEmailShareType.EFBHEST_DEFENDER_REPORT:
-                    ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EFBHEST_DEFENDER_REPORT, writer);
+                case EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_MY_ATT_OR_DEF:
+                    ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_MY_ATT_OR_DEF, writer);
                     break;
-                case EscortFunctionBattleHistoryEmailShareType.EFBHEST_MARCH_TARGET:
-                    ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EFBHEST_MARCH_TARGET, writer);
+                case EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_WORLD_MARCH:
+                    ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_WORLD_MARCH, writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, value);
@@ -563,11 +563,11 @@ namespace com.quareno.got.protocol {
             Int32 rawValue = reader.ReadInt32();
             switch(rawValue) {
                 case 1:
-                    return EscortFunctionBattleHistoryEmailShareType.EFBHEST_ATTACKER_REPORT;
+                    return EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_MY_POS;
                 case 2:
-                    return EscortFunctionBattleHistoryEmailShareType.EFBHEST_DEFENDER_REPORT;
+                    return EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_MY_ATT_OR_DEF;
                 case 3:
-                    return EscortFunctionBattleHistoryEmailShareType.EFBHEST_MARCH_TARGET;
+                    return EscortFunctionBattleHistoryEmailShareType.EF_BATTLE_HISTORY_EMAIL_SHARE_TYPE_WORLD_MARCH;
                 default:
                     reader.ThrowEnumException(typeof(EscortFunctionBattleHistoryEmailShareType), rawValue);
                     // This return exists only so every path yields a value; ThrowEnumException is

@@ -183,17 +183,17 @@ namespace com.quareno.got.protocol
 			// of writing, after the field-1 header has already gone out.
 			switch (contentType)
 			{
-			case AllianceAssistantContentType.ALLIANCE_ASSISTANT_WRITE:
+			case AllianceAssistantContentType.ASSISTANT_CONTENT_TEXT:
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				break;
 			}
-			case AllianceAssistantContentType.ALLIANCE_ASSISTANT_BATTLE:
+			case AllianceAssistantContentType.ASSISTANT_CONTENT_BATTLE:
 			{
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			}
-			case AllianceAssistantContentType.ALLIANCE_ASSISTANT_POST_CHANGE:
+			case AllianceAssistantContentType.ASSISTANT_CONTENT_POST_CHANGE:
 			{
 				ProtoWriter.WriteInt32(3, writer);
 				break;
@@ -259,17 +259,17 @@ namespace com.quareno.got.protocol
 					int num2 = reader.ReadInt32();
 					if (num2 == 3)
 					{
-						contentType = AllianceAssistantContentType.ALLIANCE_ASSISTANT_POST_CHANGE;
+						contentType = AllianceAssistantContentType.ASSISTANT_CONTENT_TEXT;
 					}
 					else
 					{
 						switch (num2)
 						{
 						case 1:
-							contentType = AllianceAssistantContentType.ALLIANCE_ASSISTANT_WRITE;
+							contentType = AllianceAssistantContentType.ASSISTANT_CONTENT_TEXT;
 							break;
 						case 2:
-							contentType = AllianceAssistantContentType.ALLIANCE_ASSISTANT_BATTLE;
+							contentType = AllianceAssistantContentType.ASSISTANT_CONTENT_BATTLE;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(AllianceAssistantContentType), num2);
@@ -974,10 +974,10 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (rank)
 			{
-			case AllianceBossRank.ALLIANCE_BOSS_RANK_TOP50:
+			case AllianceBossRank.ALLIANCE_BOSS:
 				ProtoWriter.WriteInt32(1, writer);
 				return;
-			case AllianceBossRank.ALLIANCE_BOSS_RANK_LEFT50:
+			case AllianceBossRank.ALLIANCE_CHALLENGE_BUFF_BOSS:
 				ProtoWriter.WriteInt32(2, writer);
 				return;
 			default:
@@ -995,7 +995,7 @@ namespace com.quareno.got.protocol
 			int num = reader.ReadInt32();
 			if (num == 1)
 			{
-				return AllianceBossRank.ALLIANCE_BOSS_RANK_TOP50;
+				return AllianceBossRank.ALLIANCE_BOSS;
 			}
 			if (num != 2)
 			{
@@ -1003,7 +1003,7 @@ namespace com.quareno.got.protocol
 				// Only there so every path returns a value; the call above throws.
 				return default(AllianceBossRank);
 			}
-			return AllianceBossRank.ALLIANCE_BOSS_RANK_LEFT50;
+			return AllianceBossRank.ALLIANCE_CHALLENGE_BUFF_BOSS;
 		}
 	}
 }

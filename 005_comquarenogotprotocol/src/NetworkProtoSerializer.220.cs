@@ -52,15 +52,15 @@ namespace com.quareno.got.protocol {
             // the header already in dest.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value) {
-                case com.quareno.got.protocol.EscortFunctionBehaviorType.PLUNDER:
+                case com.quareno.got.protocol.EscortFunctionBehaviorType.EFBT_ROBBERY:
                     // Wire numbers are fixed here, not taken from the enum's own numeric values.
                     // PLUNDER always goes out as 1, and no wire value 0 exists for this enum.
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case com.quareno.got.protocol.EscortFunctionBehaviorType.ESCORT:
+                case com.quareno.got.protocol.EscortFunctionBehaviorType.EFBT_GUARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case com.quareno.got.protocol.EscortFunctionBehaviorType.HIJACK:
+                case com.quareno.got.protocol.EscortFunctionBehaviorType.EFBT_PERSONAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
@@ -71,9 +71,9 @@ namespace com.quareno.got.protocol {
         private static com.quareno.got.protocol.EscortFunctionBehaviorType Read(com.quareno.got.protocol.EscortFunctionBehaviorType value, global::ProtoBuf.ProtoReader source) {
             int raw = source.ReadInt32();
             switch (raw) {
-                case 1: return com.quareno.got.protocol.EscortFunctionBehaviorType.PLUNDER;
-                case 2: return com.quareno.got.protocol.EscortFunctionBehaviorType.ESCORT;
-                case 3: return com.quareno.got.protocol.EscortFunctionBehaviorType.HIJACK;
+                case 1: return com.quareno.got.protocol.EscortFunctionBehaviorType.EFBT_ROBBERY;
+                case 2: return com.quareno.got.protocol.EscortFunctionBehaviorType.EFBT_GUARD;
+                case 3: return com.quareno.got.protocol.EscortFunctionBehaviorType.EFBT_PERSONAL;
                 default:
                     // ThrowEnumException is expected to throw for any wire number other than 1 to
                     // 3. The return after it only gives the compiler a value on every path.
@@ -385,13 +385,13 @@ namespace com.quareno.got.protocol {
             // omits type when it equals the enum's default.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (tmp1) {
-                case com.quareno.got.protocol.EscortFunctionHistoryType.HISTORY_TYPE_ALL:
+                case com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_DEFEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case com.quareno.got.protocol.EscortFunctionHistoryType.HISTORY_TYPE_MY:
+                case com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_ATTACK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case com.quareno.got.protocol.EscortFunctionHistoryType.HISTORY_TYPE_NEW:
+                case com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_DEPARTURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -414,13 +414,13 @@ namespace com.quareno.got.protocol {
                         int val = source.ReadInt32();
                         switch (val) {
                             case 0:
-                                tmp1 = com.quareno.got.protocol.EscortFunctionHistoryType.HISTORY_TYPE_ALL;
+                                tmp1 = com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_DEFEND;
                                 break;
                             case 1:
-                                tmp1 = com.quareno.got.protocol.EscortFunctionHistoryType.HISTORY_TYPE_MY;
+                                tmp1 = com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_ATTACK;
                                 break;
                             case 2:
-                                tmp1 = com.quareno.got.protocol.EscortFunctionHistoryType.HISTORY_TYPE_NEW;
+                                tmp1 = com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_DEPARTURE;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(com.quareno.got.protocol.EscortFunctionHistoryType), val);
@@ -448,13 +448,13 @@ namespace com.quareno.got.protocol {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch (tmp1)
                 {
-                    case com.quareno.got.protocol.EscortFunctionHistoryType.HISTORY_TYPE_ALL:
+                    case com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_DEFEND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case com.quareno.got.protocol.EscortFunctionHistoryType.HISTORY_TYPE_MY:
+                    case com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_ATTACK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case com.quareno.got.protocol.EscortFunctionHistoryType.HISTORY_TYPE_NEW:
+                    case com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_DEPARTURE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:

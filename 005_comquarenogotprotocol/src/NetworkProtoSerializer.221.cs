@@ -18,7 +18,7 @@ namespace com.quareno.got.protocol
             int num;
             // Seeded with ATT, the value for wire number 0. It is always reassigned from the wire
             // before it is stored.
-            global::com.quareno.got.protocol.EscortFunctionHistoryType local1  = global::com.quareno.got.protocol.EscortFunctionHistoryType.ATT;
+            global::com.quareno.got.protocol.EscortFunctionHistoryType local1  = global::com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_DEFEND;
             // ReadFieldHeader returns 0 at the end of the message or current sub-item, which ends
             // the loop.
             while ((num = P_1.ReadFieldHeader()) > 0)
@@ -40,9 +40,9 @@ namespace com.quareno.got.protocol
                         // storing an undefined enum value.
                         switch (type)
                         {
-                            case 0: local1 = global::com.quareno.got.protocol.EscortFunctionHistoryType.ATT; break;
-                            case 1: local1 = global::com.quareno.got.protocol.EscortFunctionHistoryType.DEF; break;
-                            case 2: local1 = global::com.quareno.got.protocol.EscortFunctionHistoryType.ESCAPE; break;
+                            case 0: local1 = global::com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_DEFEND; break;
+                            case 1: local1 = global::com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_ATTACK; break;
+                            case 2: local1 = global::com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_DEPARTURE; break;
                             default: P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.EscortFunctionHistoryType), type); break;
                         }
                         local1 = (P_0.type = local1);
@@ -316,9 +316,9 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1,  global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.EscortFunctionHistoryType.ATT: ProtoWriter.WriteInt32((int)0, P_1); break;
-                case global::com.quareno.got.protocol.EscortFunctionHistoryType.DEF: ProtoWriter.WriteInt32((int)1, P_1); break;
-                case global::com.quareno.got.protocol.EscortFunctionHistoryType.ESCAPE: ProtoWriter.WriteInt32((int)2, P_1); break;
+                case global::com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_DEFEND: ProtoWriter.WriteInt32((int)0, P_1); break;
+                case global::com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_ATTACK: ProtoWriter.WriteInt32((int)1, P_1); break;
+                case global::com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_DEPARTURE: ProtoWriter.WriteInt32((int)2, P_1); break;
                 default: ProtoWriter.ThrowEnumException(P_1, (object)P_0); break;
             }
 
@@ -333,9 +333,9 @@ namespace com.quareno.got.protocol
             int x = P_1.ReadInt32();
             switch (x)
             {
-                case 0: return global::com.quareno.got.protocol.EscortFunctionHistoryType.ATT;
-                case 1: return global::com.quareno.got.protocol.EscortFunctionHistoryType.DEF;
-                case 2: return global::com.quareno.got.protocol.EscortFunctionHistoryType.ESCAPE;
+                case 0: return global::com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_DEFEND;
+                case 1: return global::com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_ATTACK;
+                case 2: return global::com.quareno.got.protocol.EscortFunctionHistoryType.EFHT_DEPARTURE;
                 default: P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.EscortFunctionHistoryType), (int)x); return default(global::com.quareno.got.protocol.EscortFunctionHistoryType);
             }
         }

@@ -22,7 +22,7 @@ namespace com.quareno.got.protocol
             // escortDayMarch is treated as the default and is never written, so the message
             // carries no field 1 for it. Any reader must take a missing field 1 to mean
             // escortDayMarch; changing which value is skipped breaks that agreement.
-            if (type != EscortFunctionMarchType.escortDayMarch)
+            if (type != EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE)
             {
                 // On the wire the enum is numbered, not its CLR value: escortDayMarch is 1 and
                 // escortDayMessage is 2. Renumbering these cases changes the meaning of every
@@ -30,10 +30,10 @@ namespace com.quareno.got.protocol
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (type)
                 {
-                    case EscortFunctionMarchType.escortDayMarch:
+                    case EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case EscortFunctionMarchType.escortDayMessage:
+                    case EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -85,7 +85,7 @@ namespace com.quareno.got.protocol
         private static EscortFunctionMarchInfo Read(EscortFunctionMarchInfo message, ProtoReader reader)
         {
             int field;
-            EscortFunctionMarchType marchType = EscortFunctionMarchType.escortDayMarch;
+            EscortFunctionMarchType marchType = EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE;
             // ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item,
             // which ends the loop.
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -108,10 +108,10 @@ namespace com.quareno.got.protocol
                         switch (rawType)
                         {
                             case 1:
-                                marchType = EscortFunctionMarchType.escortDayMarch;
+                                marchType = EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE;
                                 break;
                             case 2:
-                                marchType = EscortFunctionMarchType.escortDayMessage;
+                                marchType = EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN;
                                 break;
                             default:
                                 // Unknown numbers throw here and are not kept as extension data,
@@ -582,15 +582,15 @@ namespace com.quareno.got.protocol
             EscortFunctionMarchType efMarchType = message.efMarchType;
             // Field 3 follows the same default rule as the info message: escortDayMarch is never
             // sent.
-            if (efMarchType != EscortFunctionMarchType.escortDayMarch)
+            if (efMarchType != EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (efMarchType)
                 {
-                    case EscortFunctionMarchType.escortDayMarch:
+                    case EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case EscortFunctionMarchType.escortDayMessage:
+                    case EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -629,7 +629,7 @@ namespace com.quareno.got.protocol
         private static EscortFunctionMarchResponse Read(EscortFunctionMarchResponse message, ProtoReader reader)
         {
             int field;
-            EscortFunctionMarchType marchType = EscortFunctionMarchType.escortDayMarch;
+            EscortFunctionMarchType marchType = EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -665,10 +665,10 @@ namespace com.quareno.got.protocol
                         switch (rawType)
                         {
                             case 1:
-                                marchType = EscortFunctionMarchType.escortDayMarch;
+                                marchType = EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE;
                                 break;
                             case 2:
-                                marchType = EscortFunctionMarchType.escortDayMessage;
+                                marchType = EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN;
                                 break;
                             default:
                                 // Wire values other than 1 or 2 throw and end the read.
@@ -804,15 +804,15 @@ namespace com.quareno.got.protocol
             EscortFunctionMarchType efMarchType = message.efMarchType;
             // Field 9 follows the same default rule: escortDayMarch is never sent, and readers
             // must assume it when the field is absent.
-            if (efMarchType != EscortFunctionMarchType.escortDayMarch)
+            if (efMarchType != EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 switch (efMarchType)
                 {
-                    case EscortFunctionMarchType.escortDayMarch:
+                    case EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case EscortFunctionMarchType.escortDayMessage:
+                    case EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -830,7 +830,7 @@ namespace com.quareno.got.protocol
         private static EscortFunctionMarchSharedInfo Read(EscortFunctionMarchSharedInfo message, ProtoReader reader)
         {
             int field;
-            EscortFunctionMarchType marchType = EscortFunctionMarchType.escortDayMarch;
+            EscortFunctionMarchType marchType = EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -934,10 +934,10 @@ namespace com.quareno.got.protocol
                         switch (rawType)
                         {
                             case 1:
-                                marchType = EscortFunctionMarchType.escortDayMarch;
+                                marchType = EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE;
                                 break;
                             case 2:
-                                marchType = EscortFunctionMarchType.escortDayMessage;
+                                marchType = EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN;
                                 break;
                             default:
                                 // Wire values other than 1 or 2 throw and end the read.

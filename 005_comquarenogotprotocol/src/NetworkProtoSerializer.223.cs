@@ -39,67 +39,67 @@ namespace com.quareno.got.protocol
       ChatChannel type2 = type1;
       switch(type2)
       {
-        case ChatChannel.CHAT_CHANNEL_HORN:
+        case ChatChannel.CHAT_WORLD:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_RUMOR:
+        case ChatChannel.CHAT_ALLIANCE:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_SUB:
+        case ChatChannel.CHAT_PRIVATE:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_SM:
+        case ChatChannel.CHAT_GROUP:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_PLAYER_TO_PLAYER:
+        case ChatChannel.CHAT_CROSS_GROUP:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_VISTA:
+        case ChatChannel.CHAT_WHITE_WALKER:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_ANNOUNCEMENT:
+        case ChatChannel.CHAT_OVERLORD_WAR:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_ALLIANCE:
+        case ChatChannel.CHAT_MY_LANGUAGE:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_SYSTEM:
+        case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_USER_MESSAGE:
+        case ChatChannel.CHAT_GLORY_WAR:
           ProtoWriter.WriteInt32(10, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_SYSTEM_MESSAGE:
+        case ChatChannel.CHAT_ESSOS_WAR:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_PROTOCOL:
+        case ChatChannel.CHAT_NAVAL_WAR:
           ProtoWriter.WriteInt32(12, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_PRIVATE:
+        case ChatChannel.CHAT_LOST_PLACE_WAR:
           ProtoWriter.WriteInt32(13, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_WORLD_NOTIFY:
+        case ChatChannel.CHAT_LOST_PLACE_CAMP:
           ProtoWriter.WriteInt32(14, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_WORLD_WARNING:
+        case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
           ProtoWriter.WriteInt32(15, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_STRONGHOLD:
+        case ChatChannel.CHAT_MORE_ALLIANCE:
           ProtoWriter.WriteInt32(16, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_BIG_BOSS:
+        case ChatChannel.CHAT_GLOARY_ARENA:
           ProtoWriter.WriteInt32(17, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_LUCKY_TABLE:
+        case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
           ProtoWriter.WriteInt32(18, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_CROSS_WORLD:
+        case ChatChannel.CHAT_RG_CAMP:
           ProtoWriter.WriteInt32(19, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_GIST:
+        case ChatChannel.CHAT_RG_WAR_SPECTATOR:
           ProtoWriter.WriteInt32(20, writer);
           break;
-        case ChatChannel.CHAT_CHANNEL_GROUP:
+        case ChatChannel.NORTH_WAR_SPECTATOR:
           ProtoWriter.WriteInt32(21, writer);
           break;
         // Any channel outside the 21 listed members throws here, including CHAT_CHANNEL_NONE. A
@@ -170,67 +170,67 @@ namespace com.quareno.got.protocol
             switch(num3)
             {
               case 1:
-                chatChannel = ChatChannel.CHAT_CHANNEL_HORN;
+                chatChannel = ChatChannel.CHAT_WORLD;
                 break;
               case 2:
-                chatChannel = ChatChannel.CHAT_CHANNEL_RUMOR;
+                chatChannel = ChatChannel.CHAT_ALLIANCE;
                 break;
               case 3:
-                chatChannel = ChatChannel.CHAT_CHANNEL_SUB;
+                chatChannel = ChatChannel.CHAT_PRIVATE;
                 break;
               case 4:
-                chatChannel = ChatChannel.CHAT_CHANNEL_SM;
+                chatChannel = ChatChannel.CHAT_GROUP;
                 break;
               case 5:
-                chatChannel = ChatChannel.CHAT_CHANNEL_PLAYER_TO_PLAYER;
+                chatChannel = ChatChannel.CHAT_CROSS_GROUP;
                 break;
               case 6:
-                chatChannel = ChatChannel.CHAT_CHANNEL_VISTA;
+                chatChannel = ChatChannel.CHAT_WHITE_WALKER;
                 break;
               case 7:
-                chatChannel = ChatChannel.CHAT_CHANNEL_ANNOUNCEMENT;
+                chatChannel = ChatChannel.CHAT_OVERLORD_WAR;
                 break;
               case 8:
-                chatChannel = ChatChannel.CHAT_CHANNEL_ALLIANCE;
+                chatChannel = ChatChannel.CHAT_MY_LANGUAGE;
                 break;
               case 9:
-                chatChannel = ChatChannel.CHAT_CHANNEL_SYSTEM;
+                chatChannel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                 break;
               case 10:
-                chatChannel = ChatChannel.CHAT_CHANNEL_USER_MESSAGE;
+                chatChannel = ChatChannel.CHAT_GLORY_WAR;
                 break;
               case 11:
-                chatChannel = ChatChannel.CHAT_CHANNEL_SYSTEM_MESSAGE;
+                chatChannel = ChatChannel.CHAT_ESSOS_WAR;
                 break;
               case 12:
-                chatChannel = ChatChannel.CHAT_CHANNEL_PROTOCOL;
+                chatChannel = ChatChannel.CHAT_NAVAL_WAR;
                 break;
               case 13:
-                chatChannel = ChatChannel.CHAT_CHANNEL_PRIVATE;
+                chatChannel = ChatChannel.CHAT_LOST_PLACE_WAR;
                 break;
               case 14:
-                chatChannel = ChatChannel.CHAT_CHANNEL_WORLD_NOTIFY;
+                chatChannel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                 break;
               case 15:
-                chatChannel = ChatChannel.CHAT_CHANNEL_WORLD_WARNING;
+                chatChannel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                 break;
               case 16:
-                chatChannel = ChatChannel.CHAT_CHANNEL_STRONGHOLD;
+                chatChannel = ChatChannel.CHAT_MORE_ALLIANCE;
                 break;
               case 17:
-                chatChannel = ChatChannel.CHAT_CHANNEL_BIG_BOSS;
+                chatChannel = ChatChannel.CHAT_GLOARY_ARENA;
                 break;
               case 18:
-                chatChannel = ChatChannel.CHAT_CHANNEL_LUCKY_TABLE;
+                chatChannel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                 break;
               case 19:
-                chatChannel = ChatChannel.CHAT_CHANNEL_CROSS_WORLD;
+                chatChannel = ChatChannel.CHAT_RG_CAMP;
                 break;
               case 20:
-                chatChannel = ChatChannel.CHAT_CHANNEL_GIST;
+                chatChannel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                 break;
               case 21:
-                chatChannel = ChatChannel.CHAT_CHANNEL_GROUP;
+                chatChannel = ChatChannel.NORTH_WAR_SPECTATOR;
                 break;
               // An unknown channel number throws rather than going to extension data. A peer that
               // sends a newer channel therefore fails the whole message.
@@ -326,10 +326,10 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch(value)
       {
-        case EscortFunctionMarchType.EscortFunctionMarchType_Player:
+        case EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE:
           ProtoWriter.WriteInt32(1, writer);
           return;
-        case EscortFunctionMarchType.EscortFunctionMarchType_Alliance:
+        case EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN:
           ProtoWriter.WriteInt32(2, writer);
           return;
         default:
@@ -348,9 +348,9 @@ namespace com.quareno.got.protocol
       switch(num)
       {
         case 1:
-          return EscortFunctionMarchType.EscortFunctionMarchType_Player;
+          return EscortFunctionMarchType.EFMT_PERSONAL_CARRIAGE;
         case 2:
-          return EscortFunctionMarchType.EscortFunctionMarchType_Alliance;
+          return EscortFunctionMarchType.EFMT_ALLIANCE_CARAVAN;
         default:
           reader.ThrowEnumException(typeof(EscortFunctionMarchType), num);
           // ThrowEnumException throws, so this return only satisfies the compiler.

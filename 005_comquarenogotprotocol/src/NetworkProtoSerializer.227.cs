@@ -239,17 +239,17 @@ namespace com.quareno.got.protocol
 				// as one cast from an arbitrary int, throws instead of being written.
 				switch (value)
 				{
-				case EverydayChallengeRewardStatus.STATUS_UNREACHED:
+				case EverydayChallengeRewardStatus.REWARD_NONE:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case EverydayChallengeRewardStatus.STATUS_REACHED:
+				case EverydayChallengeRewardStatus.REWARD_CAN_RECEIVE:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case EverydayChallengeRewardStatus.STATUS_RECEIVED:
+				case EverydayChallengeRewardStatus.REWARD_OPEN:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
@@ -269,7 +269,7 @@ namespace com.quareno.got.protocol
 			int fieldNumber;
 			// status starts as STATUS_UNREACHED, and only a field 2 on the wire changes the
 			// instance.
-			EverydayChallengeRewardStatus status = EverydayChallengeRewardStatus.STATUS_UNREACHED;
+			EverydayChallengeRewardStatus status = EverydayChallengeRewardStatus.REWARD_NONE;
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
 				switch (fieldNumber)
@@ -301,17 +301,17 @@ namespace com.quareno.got.protocol
 					{
 					case 0:
 					{
-						status = EverydayChallengeRewardStatus.STATUS_UNREACHED;
+						status = EverydayChallengeRewardStatus.REWARD_NONE;
 						break;
 					}
 					case 1:
 					{
-						status = EverydayChallengeRewardStatus.STATUS_REACHED;
+						status = EverydayChallengeRewardStatus.REWARD_CAN_RECEIVE;
 						break;
 					}
 					case 2:
 					{
-						status = EverydayChallengeRewardStatus.STATUS_RECEIVED;
+						status = EverydayChallengeRewardStatus.REWARD_OPEN;
 						break;
 					}
 					default:
@@ -642,17 +642,17 @@ namespace com.quareno.got.protocol
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-			case EverydayChallengeRewardStatus.STATUS_UNREACHED:
+			case EverydayChallengeRewardStatus.REWARD_NONE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
 			}
-			case EverydayChallengeRewardStatus.STATUS_REACHED:
+			case EverydayChallengeRewardStatus.REWARD_CAN_RECEIVE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
 			}
-			case EverydayChallengeRewardStatus.STATUS_RECEIVED:
+			case EverydayChallengeRewardStatus.REWARD_OPEN:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
@@ -675,15 +675,15 @@ namespace com.quareno.got.protocol
 			{
 			case 0:
 			{
-				return EverydayChallengeRewardStatus.STATUS_UNREACHED;
+				return EverydayChallengeRewardStatus.REWARD_NONE;
 			}
 			case 1:
 			{
-				return EverydayChallengeRewardStatus.STATUS_REACHED;
+				return EverydayChallengeRewardStatus.REWARD_CAN_RECEIVE;
 			}
 			case 2:
 			{
-				return EverydayChallengeRewardStatus.STATUS_RECEIVED;
+				return EverydayChallengeRewardStatus.REWARD_OPEN;
 			}
 			default:
 			{
@@ -691,7 +691,7 @@ namespace com.quareno.got.protocol
 				break;
 			}
 			}
-			return EverydayChallengeRewardStatus.STATUS_UNREACHED;
+			return EverydayChallengeRewardStatus.REWARD_NONE;
 		}
 		
 		private static void Write(EverydayChallengeScoreBoxInfo message, ProtoBuf.ProtoWriter writer)
@@ -715,17 +715,17 @@ namespace com.quareno.got.protocol
 				EverydayChallengeRewardStatus value = boxStatus;
 				switch (value)
 				{
-				case EverydayChallengeRewardStatus.STATUS_UNREACHED:
+				case EverydayChallengeRewardStatus.REWARD_NONE:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case EverydayChallengeRewardStatus.STATUS_REACHED:
+				case EverydayChallengeRewardStatus.REWARD_CAN_RECEIVE:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case EverydayChallengeRewardStatus.STATUS_RECEIVED:
+				case EverydayChallengeRewardStatus.REWARD_OPEN:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
@@ -745,7 +745,7 @@ namespace com.quareno.got.protocol
 			int fieldNumber;
 			// boxStatus starts as STATUS_UNREACHED, and only a field 2 on the wire changes the
 			// instance.
-			EverydayChallengeRewardStatus boxStatus = EverydayChallengeRewardStatus.STATUS_UNREACHED;
+			EverydayChallengeRewardStatus boxStatus = EverydayChallengeRewardStatus.REWARD_NONE;
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
 				switch (fieldNumber)
@@ -777,17 +777,17 @@ namespace com.quareno.got.protocol
 					{
 					case 0:
 					{
-						boxStatus = EverydayChallengeRewardStatus.STATUS_UNREACHED;
+						boxStatus = EverydayChallengeRewardStatus.REWARD_NONE;
 						break;
 					}
 					case 1:
 					{
-						boxStatus = EverydayChallengeRewardStatus.STATUS_REACHED;
+						boxStatus = EverydayChallengeRewardStatus.REWARD_CAN_RECEIVE;
 						break;
 					}
 					case 2:
 					{
-						boxStatus = EverydayChallengeRewardStatus.STATUS_RECEIVED;
+						boxStatus = EverydayChallengeRewardStatus.REWARD_OPEN;
 						break;
 					}
 					default:

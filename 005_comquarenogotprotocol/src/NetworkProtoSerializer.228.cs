@@ -252,63 +252,63 @@ namespace com.quareno.got.protocol
             // NON_ACT is the default and is never written, so an absent field 3 reads back as
             // NON_ACT. Any other value gets header 0x18 followed by its mapped wire number, not
             // its enum ordinal.
-            if ((eVal = instance.template) != global::com.quareno.got.protocol.PayActivityTemplate.NON_ACT)
+            if ((eVal = instance.template) != global::com.quareno.got.protocol.PayActivityTemplate.COMMON)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::com.quareno.got.protocol.PayActivityTemplate eVal_val;
                 switch ((eVal_val = eVal))
                 {
-                    case global::com.quareno.got.protocol.PayActivityTemplate.NON_ACT:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.COMMON:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_PAY:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_DRAGON:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1002, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_PRIZE:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1003, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_SINGLECAMPAIGN:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1004, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_GENERAL_WEEK:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1005, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_ESCORT:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1006, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_CAMPAIGN_TIME_LIMITED:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1007, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_CARNIVAL:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1008, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_Anniversary:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1009, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_CALNIVALTASK:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS:
                     {
                         // The wire numbers are not in the enum's declared order. ACT_CALNIVALTASK
                         // and ACT_NEWPAY use 101130 and 101131 between 1009 and 1010. Keep each
@@ -317,22 +317,22 @@ namespace com.quareno.got.protocol
                         global::ProtoBuf.ProtoWriter.WriteInt32(101130, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_DRAGON_HISTORY:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1010, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_NEWPAY:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(101131, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_ICEFESTIVAL:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1011, writer);
                         break;
                     }
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ACT_VALENTINE:
+                    case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1012, writer);
                         break;
@@ -439,7 +439,7 @@ namespace com.quareno.got.protocol
             int num;
             // eRet holds the template last read in this message and starts at NON_ACT. Its only
             // reader is the unknown-number branch below.
-            global::com.quareno.got.protocol.PayActivityTemplate eRet = com.quareno.got.protocol.PayActivityTemplate.NON_ACT;
+            global::com.quareno.got.protocol.PayActivityTemplate eRet = com.quareno.got.protocol.PayActivityTemplate.COMMON;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -492,77 +492,77 @@ namespace com.quareno.got.protocol
                             {
                                 case 0:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.NON_ACT;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.COMMON;
                                     break;
                                 }
                                 case 1001:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_PAY;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING;
                                     break;
                                 }
                                 case 1002:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_DRAGON;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION;
                                     break;
                                 }
                                 case 1003:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_PRIZE;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL;
                                     break;
                                 }
                                 case 1004:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_SINGLECAMPAIGN;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY;
                                     break;
                                 }
                                 case 1005:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_GENERAL_WEEK;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY;
                                     break;
                                 }
                                 case 1006:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_ESCORT;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY;
                                     break;
                                 }
                                 case 1007:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_CAMPAIGN_TIME_LIMITED;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY;
                                     break;
                                 }
                                 case 1008:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_CARNIVAL;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY;
                                     break;
                                 }
                                 case 1009:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_Anniversary;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY;
                                     break;
                                 }
                                 case 101130:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_CALNIVALTASK;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS;
                                     break;
                                 }
                                 case 1010:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_DRAGON_HISTORY;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY;
                                     break;
                                 }
                                 case 101131:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_NEWPAY;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS;
                                     break;
                                 }
                                 case 1011:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_ICEFESTIVAL;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP;
                                     break;
                                 }
                                 case 1012:
                                 {
-                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.ACT_VALENTINE;
+                                    ev_ = (int) global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK;
                                     break;
                                 }
                                 default:
@@ -702,27 +702,27 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::com.quareno.got.protocol.ExchangeDelReason.NONE:
+                case global::com.quareno.got.protocol.ExchangeDelReason.Null:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-                case global::com.quareno.got.protocol.ExchangeDelReason.REASON_DENIED:
+                case global::com.quareno.got.protocol.ExchangeDelReason.ExcuangeSuc:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case global::com.quareno.got.protocol.ExchangeDelReason.REASON_LEVEL_LIMIT:
+                case global::com.quareno.got.protocol.ExchangeDelReason.Close:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-                case global::com.quareno.got.protocol.ExchangeDelReason.REASON_FEATS_NUM_LIMIT:
+                case global::com.quareno.got.protocol.ExchangeDelReason.TimeExpire:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-                case global::com.quareno.got.protocol.ExchangeDelReason.SERVER_SHOW_TIME_LIMIT:
+                case global::com.quareno.got.protocol.ExchangeDelReason.ItemAdd:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
@@ -746,23 +746,23 @@ namespace com.quareno.got.protocol
             {
                 case 0:
                 {
-                    return global::com.quareno.got.protocol.ExchangeDelReason.NONE;
+                    return global::com.quareno.got.protocol.ExchangeDelReason.Null;
                 }
                 case 1:
                 {
-                    return global::com.quareno.got.protocol.ExchangeDelReason.REASON_DENIED;
+                    return global::com.quareno.got.protocol.ExchangeDelReason.ExcuangeSuc;
                 }
                 case 2:
                 {
-                    return global::com.quareno.got.protocol.ExchangeDelReason.REASON_LEVEL_LIMIT;
+                    return global::com.quareno.got.protocol.ExchangeDelReason.Close;
                 }
                 case 3:
                 {
-                    return global::com.quareno.got.protocol.ExchangeDelReason.REASON_FEATS_NUM_LIMIT;
+                    return global::com.quareno.got.protocol.ExchangeDelReason.TimeExpire;
                 }
                 case 4:
                 {
-                    return global::com.quareno.got.protocol.ExchangeDelReason.SERVER_SHOW_TIME_LIMIT;
+                    return global::com.quareno.got.protocol.ExchangeDelReason.ItemAdd;
                 }
                 default:
                 {

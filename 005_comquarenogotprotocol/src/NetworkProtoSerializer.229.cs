@@ -527,16 +527,16 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(obj)
             {
-                case ExpiredReason.PB__NONE:
+                case ExpiredReason.TERMINATED:
                     ProtoWriter.WriteInt32(0, writer);
                     return;
-                case ExpiredReason.PB__INVALID:
+                case ExpiredReason.RELOGIN:
                     ProtoWriter.WriteInt32(1, writer);
                     return;
-                case ExpiredReason.PB__OUTSIDE:
+                case ExpiredReason.ADDICTION:
                     ProtoWriter.WriteInt32(2, writer);
                     return;
-                case ExpiredReason.PB__ENDED:
+                case ExpiredReason.KICK_PLAYER:
                     ProtoWriter.WriteInt32(3, writer);
                     return;
                     // A value outside the four named members throws instead of being sent as a raw
@@ -553,10 +553,10 @@ namespace com.quareno.got.protocol
             int value = reader.ReadInt32();
             switch(value)
             {
-                case 0: return ExpiredReason.PB__NONE;
-                case 1: return ExpiredReason.PB__INVALID;
-                case 2: return ExpiredReason.PB__OUTSIDE;
-                case 3: return ExpiredReason.PB__ENDED;
+                case 0: return ExpiredReason.TERMINATED;
+                case 1: return ExpiredReason.RELOGIN;
+                case 2: return ExpiredReason.ADDICTION;
+                case 3: return ExpiredReason.KICK_PLAYER;
                 // Any number other than 0 to 3 throws, so an unrecognised reason cannot be read
                 // into this enum.
                 default:

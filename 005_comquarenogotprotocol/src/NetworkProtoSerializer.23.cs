@@ -26,67 +26,67 @@ namespace com.quareno.got.protocol
       // needs a case here and in every Read that decodes this enum.
       switch (val)
       {
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_1:
+        case AllianceBossSmallRank.TODAY_DAMAGE:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_2:
+        case AllianceBossSmallRank.BOSS_DAMAGE:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_3:
+        case AllianceBossSmallRank.ALLIANCE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_4:
+        case AllianceBossSmallRank.CHALLENGE_BOSS_DAMAGE:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_5:
+        case AllianceBossSmallRank.RTS_WAR_SEASON_KILL:
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_6:
+        case AllianceBossSmallRank.CAMP_BOSS_DAMAGE:
           ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_10:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE2:
           ProtoBuf.ProtoWriter.WriteInt32(10, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_16:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE3:
           ProtoBuf.ProtoWriter.WriteInt32(16, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_22:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE4:
           ProtoBuf.ProtoWriter.WriteInt32(22, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_28:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE5:
           ProtoBuf.ProtoWriter.WriteInt32(28, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_34:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE6:
           ProtoBuf.ProtoWriter.WriteInt32(34, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_40:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE7:
           ProtoBuf.ProtoWriter.WriteInt32(40, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_46:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE8:
           ProtoBuf.ProtoWriter.WriteInt32(46, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_52:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE9:
           ProtoBuf.ProtoWriter.WriteInt32(52, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_58:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE10:
           ProtoBuf.ProtoWriter.WriteInt32(58, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_64:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE11:
           ProtoBuf.ProtoWriter.WriteInt32(64, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_70:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE12:
           ProtoBuf.ProtoWriter.WriteInt32(70, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_76:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE13:
           ProtoBuf.ProtoWriter.WriteInt32(76, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_82:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE14:
           ProtoBuf.ProtoWriter.WriteInt32(82, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_88:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE15:
           ProtoBuf.ProtoWriter.WriteInt32(88, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_94:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE16:
           ProtoBuf.ProtoWriter.WriteInt32(94, dest);
           break;
         default:
@@ -99,15 +99,15 @@ namespace com.quareno.got.protocol
       AllianceBossRank rankType = instance.rankType;
       // NORMAL is left off the wire, so the receiver has to treat an absent field 3 as NORMAL for
       // the value to round-trip. CAMP is written as 0x18 0x02.
-      if (rankType != AllianceBossRank.ALLIANCE_BOSS_RANK_NORMAL)
+      if (rankType != AllianceBossRank.ALLIANCE_BOSS)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         switch (rankType)
         {
-          case AllianceBossRank.ALLIANCE_BOSS_RANK_NORMAL:
+          case AllianceBossRank.ALLIANCE_BOSS:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case AllianceBossRank.ALLIANCE_BOSS_RANK_CAMP:
+          case AllianceBossRank.ALLIANCE_CHALLENGE_BUFF_BOSS:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
           default:
@@ -147,67 +147,67 @@ namespace com.quareno.got.protocol
             switch (num2)
             {
               case 1:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_1;
+                val = AllianceBossSmallRank.TODAY_DAMAGE;
                 break;
               case 2:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_2;
+                val = AllianceBossSmallRank.BOSS_DAMAGE;
                 break;
               case 3:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_3;
+                val = AllianceBossSmallRank.ALLIANCE_WAR;
                 break;
               case 4:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_4;
+                val = AllianceBossSmallRank.CHALLENGE_BOSS_DAMAGE;
                 break;
               case 5:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_5;
+                val = AllianceBossSmallRank.RTS_WAR_SEASON_KILL;
                 break;
               case 6:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_6;
+                val = AllianceBossSmallRank.CAMP_BOSS_DAMAGE;
                 break;
               case 10:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_10;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE2;
                 break;
               case 16:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_16;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE3;
                 break;
               case 22:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_22;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE4;
                 break;
               case 28:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_28;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE5;
                 break;
               case 34:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_34;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE6;
                 break;
               case 40:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_40;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE7;
                 break;
               case 46:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_46;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE8;
                 break;
               case 52:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_52;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE9;
                 break;
               case 58:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_58;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE10;
                 break;
               case 64:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_64;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE11;
                 break;
               case 70:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_70;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE12;
                 break;
               case 76:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_76;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE13;
                 break;
               case 82:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_82;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE14;
                 break;
               case 88:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_88;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE15;
                 break;
               case 94:
-                val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_94;
+                val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE16;
                 break;
               default:
                 // ThrowEnumException throws, so an unknown wire value never reaches the assignment
@@ -242,10 +242,10 @@ namespace com.quareno.got.protocol
               switch (num5)
               {
                 case 1:
-                  rankType = AllianceBossRank.ALLIANCE_BOSS_RANK_NORMAL;
+                  rankType = AllianceBossRank.ALLIANCE_BOSS;
                   break;
                 case 2:
-                  rankType = AllianceBossRank.ALLIANCE_BOSS_RANK_CAMP;
+                  rankType = AllianceBossRank.ALLIANCE_CHALLENGE_BUFF_BOSS;
                   break;
                 default:
                   source.ThrowEnumException(typeof(AllianceBossRank), num5);
@@ -317,72 +317,72 @@ namespace com.quareno.got.protocol
       // RANK_1 is left off the wire, so the receiver has to read an absent field 4 as RANK_1.
       // RANK_94 here is written as 0x20 0x5E.
       AllianceBossSmallRank type = instance.type;
-      if (type != AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_1)
+      if (type != AllianceBossSmallRank.TODAY_DAMAGE)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         switch (type)
         {
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_1:
+          case AllianceBossSmallRank.TODAY_DAMAGE:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_2:
+          case AllianceBossSmallRank.BOSS_DAMAGE:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_3:
+          case AllianceBossSmallRank.ALLIANCE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_4:
+          case AllianceBossSmallRank.CHALLENGE_BOSS_DAMAGE:
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_5:
+          case AllianceBossSmallRank.RTS_WAR_SEASON_KILL:
             ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_6:
+          case AllianceBossSmallRank.CAMP_BOSS_DAMAGE:
             ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_10:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE2:
             ProtoBuf.ProtoWriter.WriteInt32(10, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_16:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE3:
             ProtoBuf.ProtoWriter.WriteInt32(16, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_22:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE4:
             ProtoBuf.ProtoWriter.WriteInt32(22, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_28:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE5:
             ProtoBuf.ProtoWriter.WriteInt32(28, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_34:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE6:
             ProtoBuf.ProtoWriter.WriteInt32(34, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_40:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE7:
             ProtoBuf.ProtoWriter.WriteInt32(40, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_46:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE8:
             ProtoBuf.ProtoWriter.WriteInt32(46, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_52:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE9:
             ProtoBuf.ProtoWriter.WriteInt32(52, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_58:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE10:
             ProtoBuf.ProtoWriter.WriteInt32(58, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_64:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE11:
             ProtoBuf.ProtoWriter.WriteInt32(64, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_70:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE12:
             ProtoBuf.ProtoWriter.WriteInt32(70, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_76:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE13:
             ProtoBuf.ProtoWriter.WriteInt32(76, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_82:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE14:
             ProtoBuf.ProtoWriter.WriteInt32(82, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_88:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE15:
             ProtoBuf.ProtoWriter.WriteInt32(88, dest);
             break;
-          case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_94:
+          case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE16:
             ProtoBuf.ProtoWriter.WriteInt32(94, dest);
             break;
           default:
@@ -392,15 +392,15 @@ namespace com.quareno.got.protocol
       }
       // As in the request, NORMAL is omitted. Field 5 with CAMP becomes 0x28 0x02.
       AllianceBossRank rankType = instance.rankType;
-      if (rankType != AllianceBossRank.ALLIANCE_BOSS_RANK_NORMAL)
+      if (rankType != AllianceBossRank.ALLIANCE_BOSS)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         switch (rankType)
         {
-          case AllianceBossRank.ALLIANCE_BOSS_RANK_NORMAL:
+          case AllianceBossRank.ALLIANCE_BOSS:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case AllianceBossRank.ALLIANCE_BOSS_RANK_CAMP:
+          case AllianceBossRank.ALLIANCE_CHALLENGE_BUFF_BOSS:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
           default:
@@ -501,67 +501,67 @@ namespace com.quareno.got.protocol
               switch (num5)
               {
                 case 1:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_1;
+                  val = AllianceBossSmallRank.TODAY_DAMAGE;
                   break;
                 case 2:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_2;
+                  val = AllianceBossSmallRank.BOSS_DAMAGE;
                   break;
                 case 3:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_3;
+                  val = AllianceBossSmallRank.ALLIANCE_WAR;
                   break;
                 case 4:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_4;
+                  val = AllianceBossSmallRank.CHALLENGE_BOSS_DAMAGE;
                   break;
                 case 5:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_5;
+                  val = AllianceBossSmallRank.RTS_WAR_SEASON_KILL;
                   break;
                 case 6:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_6;
+                  val = AllianceBossSmallRank.CAMP_BOSS_DAMAGE;
                   break;
                 case 10:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_10;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE2;
                   break;
                 case 16:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_16;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE3;
                   break;
                 case 22:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_22;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE4;
                   break;
                 case 28:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_28;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE5;
                   break;
                 case 34:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_34;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE6;
                   break;
                 case 40:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_40;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE7;
                   break;
                 case 46:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_46;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE8;
                   break;
                 case 52:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_52;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE9;
                   break;
                 case 58:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_58;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE10;
                   break;
                 case 64:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_64;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE11;
                   break;
                 case 70:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_70;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE12;
                   break;
                 case 76:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_76;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE13;
                   break;
                 case 82:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_82;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE14;
                   break;
                 case 88:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_88;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE15;
                   break;
                 case 94:
-                  val = AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_94;
+                  val = AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE16;
                   break;
                 default:
                   source.ThrowEnumException(typeof(AllianceBossSmallRank), num5);
@@ -584,10 +584,10 @@ namespace com.quareno.got.protocol
               switch (num6)
               {
                 case 1:
-                  rankType = AllianceBossRank.ALLIANCE_BOSS_RANK_NORMAL;
+                  rankType = AllianceBossRank.ALLIANCE_BOSS;
                   break;
                 case 2:
-                  rankType = AllianceBossRank.ALLIANCE_BOSS_RANK_CAMP;
+                  rankType = AllianceBossRank.ALLIANCE_CHALLENGE_BUFF_BOSS;
                   break;
                 default:
                   source.ThrowEnumException(typeof(AllianceBossRank), num6);
@@ -627,67 +627,67 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (value)
       {
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_1:
+        case AllianceBossSmallRank.TODAY_DAMAGE:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_2:
+        case AllianceBossSmallRank.BOSS_DAMAGE:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_3:
+        case AllianceBossSmallRank.ALLIANCE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_4:
+        case AllianceBossSmallRank.CHALLENGE_BOSS_DAMAGE:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_5:
+        case AllianceBossSmallRank.RTS_WAR_SEASON_KILL:
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_6:
+        case AllianceBossSmallRank.CAMP_BOSS_DAMAGE:
           ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_10:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE2:
           ProtoBuf.ProtoWriter.WriteInt32(10, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_16:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE3:
           ProtoBuf.ProtoWriter.WriteInt32(16, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_22:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE4:
           ProtoBuf.ProtoWriter.WriteInt32(22, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_28:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE5:
           ProtoBuf.ProtoWriter.WriteInt32(28, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_34:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE6:
           ProtoBuf.ProtoWriter.WriteInt32(34, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_40:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE7:
           ProtoBuf.ProtoWriter.WriteInt32(40, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_46:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE8:
           ProtoBuf.ProtoWriter.WriteInt32(46, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_52:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE9:
           ProtoBuf.ProtoWriter.WriteInt32(52, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_58:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE10:
           ProtoBuf.ProtoWriter.WriteInt32(58, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_64:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE11:
           ProtoBuf.ProtoWriter.WriteInt32(64, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_70:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE12:
           ProtoBuf.ProtoWriter.WriteInt32(70, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_76:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE13:
           ProtoBuf.ProtoWriter.WriteInt32(76, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_82:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE14:
           ProtoBuf.ProtoWriter.WriteInt32(82, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_88:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE15:
           ProtoBuf.ProtoWriter.WriteInt32(88, dest);
           break;
-        case AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_94:
+        case AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE16:
           ProtoBuf.ProtoWriter.WriteInt32(94, dest);
           break;
         default:
@@ -705,47 +705,47 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_1;
+          return AllianceBossSmallRank.TODAY_DAMAGE;
         case 2:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_2;
+          return AllianceBossSmallRank.BOSS_DAMAGE;
         case 3:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_3;
+          return AllianceBossSmallRank.ALLIANCE_WAR;
         case 4:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_4;
+          return AllianceBossSmallRank.CHALLENGE_BOSS_DAMAGE;
         case 5:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_5;
+          return AllianceBossSmallRank.RTS_WAR_SEASON_KILL;
         case 6:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_6;
+          return AllianceBossSmallRank.CAMP_BOSS_DAMAGE;
         case 10:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_10;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE2;
         case 16:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_16;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE3;
         case 22:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_22;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE4;
         case 28:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_28;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE5;
         case 34:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_34;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE6;
         case 40:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_40;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE7;
         case 46:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_46;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE8;
         case 52:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_52;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE9;
         case 58:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_58;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE10;
         case 64:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_64;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE11;
         case 70:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_70;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE12;
         case 76:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_76;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE13;
         case 82:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_82;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE14;
         case 88:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_88;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE15;
         case 94:
-          return AllianceBossSmallRank.ALLIANCE_BOSS_SMALL_RANK_94;
+          return AllianceBossSmallRank.ALLIANCE_CHALLENGE_BUFF_PVE16;
         default:
           source.ThrowEnumException(typeof(AllianceBossSmallRank), num);
           // ThrowEnumException throws, so this return is never reached. C# still requires a value
@@ -768,16 +768,16 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (val)
       {
-        case AllianceBubbleType.BUBBLE_TYPE_REQUEST:
+        case AllianceBubbleType.DIPLOMATIC:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case AllianceBubbleType.BUBBLE_TYPE_INVITE:
+        case AllianceBubbleType.APPLY:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case AllianceBubbleType.BUBBLE_TYPE_GVG_REQUEST:
+        case AllianceBubbleType.LOG:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case AllianceBubbleType.BUBBLE_TYPE_GVG_INVITE:
+        case AllianceBubbleType.GIFT:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         default:
@@ -818,16 +818,16 @@ namespace com.quareno.got.protocol
             switch (num2)
             {
               case 1:
-                type = AllianceBubbleType.BUBBLE_TYPE_REQUEST;
+                type = AllianceBubbleType.DIPLOMATIC;
                 break;
               case 2:
-                type = AllianceBubbleType.BUBBLE_TYPE_INVITE;
+                type = AllianceBubbleType.APPLY;
                 break;
               case 3:
-                type = AllianceBubbleType.BUBBLE_TYPE_GVG_REQUEST;
+                type = AllianceBubbleType.LOG;
                 break;
               case 4:
-                type = AllianceBubbleType.BUBBLE_TYPE_GVG_INVITE;
+                type = AllianceBubbleType.GIFT;
                 break;
               default:
                 source.ThrowEnumException(typeof(AllianceBubbleType), num2);
@@ -880,16 +880,16 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (value)
       {
-        case AllianceBubbleType.BUBBLE_TYPE_REQUEST:
+        case AllianceBubbleType.DIPLOMATIC:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case AllianceBubbleType.BUBBLE_TYPE_INVITE:
+        case AllianceBubbleType.APPLY:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case AllianceBubbleType.BUBBLE_TYPE_GVG_REQUEST:
+        case AllianceBubbleType.LOG:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case AllianceBubbleType.BUBBLE_TYPE_GVG_INVITE:
+        case AllianceBubbleType.GIFT:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         default:
@@ -904,13 +904,13 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return AllianceBubbleType.BUBBLE_TYPE_REQUEST;
+          return AllianceBubbleType.DIPLOMATIC;
         case 2:
-          return AllianceBubbleType.BUBBLE_TYPE_INVITE;
+          return AllianceBubbleType.APPLY;
         case 3:
-          return AllianceBubbleType.BUBBLE_TYPE_GVG_REQUEST;
+          return AllianceBubbleType.LOG;
         case 4:
-          return AllianceBubbleType.BUBBLE_TYPE_GVG_INVITE;
+          return AllianceBubbleType.GIFT;
         default:
           source.ThrowEnumException(typeof(AllianceBubbleType), num);
           // Unreachable after the throw. It is only there so every path returns.

@@ -517,19 +517,19 @@ namespace com.quareno.got.protocol
             // while changing these literals breaks it for the other side.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, session);
             switch (val) {
-                case FCMType.Succeed:
+                case FCMType.NOTINFCM:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(0, session);
                         break;
                     }
 
-                case FCMType.NoneString:
+                case FCMType.INFCM:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, session);
                         break;
                     }
 
-                case FCMType.Unknown:
+                case FCMType.NOAUTH:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, session);
                         break;
@@ -553,11 +553,11 @@ namespace com.quareno.got.protocol
             // Unknown. The incoming val is not used.
             int num1 = session.ReadInt32();
             switch (num1) {
-                case 0: return FCMType.Succeed;
-                case 1: return FCMType.NoneString;
-                case 2: return FCMType.Unknown;
+                case 0: return FCMType.NOTINFCM;
+                case 1: return FCMType.INFCM;
+                case 2: return FCMType.NOAUTH;
                 // Any other number throws. The return after the call only satisfies the compiler.
-                default: session.ThrowEnumException(typeof(FCMType), num1); return FCMType.Succeed;
+                default: session.ThrowEnumException(typeof(FCMType), num1); return FCMType.NOTINFCM;
             }
         }
 
@@ -789,19 +789,19 @@ namespace com.quareno.got.protocol
             // independent of the enum's declared values. Read below must stay in step with them.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, session);
             switch (val) {
-                case FeedBackCommentOperate.queryTopic:
+                case FeedBackCommentOperate.FEED_BACK_NONE:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(0, session);
                         break;
                     }
 
-                case FeedBackCommentOperate.queryMyRelated:
+                case FeedBackCommentOperate.FEED_BACK_COMMENT:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, session);
                         break;
                     }
 
-                case FeedBackCommentOperate.queryMyPropose:
+                case FeedBackCommentOperate.FEED_BACK_UNLIKE:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, session);
                         break;
@@ -823,12 +823,12 @@ namespace com.quareno.got.protocol
             // The incoming val is ignored; the result depends only on the number read.
             int num1 = session.ReadInt32();
             switch (num1) {
-                case 0: return FeedBackCommentOperate.queryTopic;
-                case 1: return FeedBackCommentOperate.queryMyRelated;
-                case 2: return FeedBackCommentOperate.queryMyPropose;
+                case 0: return FeedBackCommentOperate.FEED_BACK_NONE;
+                case 1: return FeedBackCommentOperate.FEED_BACK_COMMENT;
+                case 2: return FeedBackCommentOperate.FEED_BACK_UNLIKE;
                 // Numbers other than 0, 1 and 2 throw. The return after the call only satisfies
                 // the compiler.
-                default: session.ThrowEnumException(typeof(FeedBackCommentOperate), num1); return FeedBackCommentOperate.queryTopic;
+                default: session.ThrowEnumException(typeof(FeedBackCommentOperate), num1); return FeedBackCommentOperate.FEED_BACK_NONE;
             }
         }
 

@@ -99,34 +99,34 @@ namespace com.quareno.got.protocol {
       FeedBackMsgStatus __value_status = obj.status;
       // FEED_BACK_MSG_STATUS_NORMAL is never put on the wire, so a receiver sees no field 14 for a
       // normal post and keeps whatever status its object already held.
-      if (__value_status != FeedBackMsgStatus.FEED_BACK_MSG_STATUS_NORMAL) {
+      if (__value_status != FeedBackMsgStatus.FEED_BACK_IN_AUDIT) {
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
         // Wire numbers come from this switch, not from the enum's own values: for example STICK is
         // sent as 2 and HAS_UPDATED as 8. A new enum member needs a case here and in Read, or it
         // throws.
         switch (__value_status) {
-          case FeedBackMsgStatus.FEED_BACK_MSG_STATUS_NORMAL:
+          case FeedBackMsgStatus.FEED_BACK_IN_AUDIT:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case FeedBackMsgStatus.FEED_BACK_MSG_STATUS_STICK:
+          case FeedBackMsgStatus.FEED_BACK_AUDIT_APPROVE:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case FeedBackMsgStatus.FEED_BACK_MSG_STATUS_OFFICIAL:
+          case FeedBackMsgStatus.FEED_BACK_AUDIT_NOT_APPROVE:
             ProtoWriter.WriteInt32(3, dest);
             break;
-          case FeedBackMsgStatus.FEED_BACK_MSG_STATUS_TOP_STICK:
+          case FeedBackMsgStatus.FEED_BACK_HIDE:
             ProtoWriter.WriteInt32(4, dest);
             break;
-          case FeedBackMsgStatus.FEED_BACK_MSG_STATUS_HANDING_BUG:
+          case FeedBackMsgStatus.FEED_BACK_DELETE:
             ProtoWriter.WriteInt32(5, dest);
             break;
-          case FeedBackMsgStatus.FEED_BACK_MSG_STATUS_HAS_HANDLED_BUG:
+          case FeedBackMsgStatus.FEED_BACK_HIDE_IN_AUDIT:
             ProtoWriter.WriteInt32(6, dest);
             break;
-          case FeedBackMsgStatus.FEED_BACK_MSG_STATUS_WILL_UPDATE:
+          case FeedBackMsgStatus.FEED_BACK_HIDE_APPROVE:
             ProtoWriter.WriteInt32(7, dest);
             break;
-          case FeedBackMsgStatus.FEED_BACK_MSG_STATUS_HAS_UPDATED:
+          case FeedBackMsgStatus.FEED_BACK_RECORDED:
             ProtoWriter.WriteInt32(8, dest);
             break;
           default:
@@ -140,16 +140,16 @@ namespace com.quareno.got.protocol {
       FeedBackCommentOperate __value_operate = obj.operate;
       // Unlike status and type, this enum starts at 0 on the wire: NONE is 0, LIKE is 1, UNLIKE is
       // 2.
-      if (__value_operate != FeedBackCommentOperate.FEED_COMMENT_NONE) {
+      if (__value_operate != FeedBackCommentOperate.FEED_BACK_NONE) {
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
         switch (__value_operate) {
-          case FeedBackCommentOperate.FEED_COMMENT_NONE:
+          case FeedBackCommentOperate.FEED_BACK_NONE:
             ProtoWriter.WriteInt32(0, dest);
             break;
-          case FeedBackCommentOperate.FEED_COMMENT_LIKE:
+          case FeedBackCommentOperate.FEED_BACK_COMMENT:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case FeedBackCommentOperate.FEED_COMMENT_UNLIKE:
+          case FeedBackCommentOperate.FEED_BACK_UNLIKE:
             ProtoWriter.WriteInt32(2, dest);
             break;
           default:
@@ -165,16 +165,16 @@ namespace com.quareno.got.protocol {
       }
       // %%FIELD(type _feed_back_type 17)%%
       FeedBackType __value_type = obj.type;
-      if (__value_type != FeedBackType.FEED_BACK_TYPE_GENERAL) {
+      if (__value_type != FeedBackType.PROPOSE) {
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
         switch (__value_type) {
-          case FeedBackType.FEED_BACK_TYPE_GENERAL:
+          case FeedBackType.PROPOSE:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case FeedBackType.FEED_BACK_TYPE_FIXBUG:
+          case FeedBackType.BUG:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case FeedBackType.FEED_BACK_TYPE_CUSTOMER:
+          case FeedBackType.REPLY:
             ProtoWriter.WriteInt32(3, dest);
             break;
           default:
@@ -313,28 +313,28 @@ namespace com.quareno.got.protocol {
       // instead of producing an undefined enum.
       switch (__raw_status) {
         case 1:
-          __value_status = FeedBackMsgStatus.FEED_BACK_MSG_STATUS_NORMAL;
+          __value_status = FeedBackMsgStatus.FEED_BACK_IN_AUDIT;
           break;
         case 2:
-          __value_status = FeedBackMsgStatus.FEED_BACK_MSG_STATUS_STICK;
+          __value_status = FeedBackMsgStatus.FEED_BACK_AUDIT_APPROVE;
           break;
         case 3:
-          __value_status = FeedBackMsgStatus.FEED_BACK_MSG_STATUS_OFFICIAL;
+          __value_status = FeedBackMsgStatus.FEED_BACK_AUDIT_NOT_APPROVE;
           break;
         case 4:
-          __value_status = FeedBackMsgStatus.FEED_BACK_MSG_STATUS_TOP_STICK;
+          __value_status = FeedBackMsgStatus.FEED_BACK_HIDE;
           break;
         case 5:
-          __value_status = FeedBackMsgStatus.FEED_BACK_MSG_STATUS_HANDING_BUG;
+          __value_status = FeedBackMsgStatus.FEED_BACK_DELETE;
           break;
         case 6:
-          __value_status = FeedBackMsgStatus.FEED_BACK_MSG_STATUS_HAS_HANDLED_BUG;
+          __value_status = FeedBackMsgStatus.FEED_BACK_HIDE_IN_AUDIT;
           break;
         case 7:
-          __value_status = FeedBackMsgStatus.FEED_BACK_MSG_STATUS_WILL_UPDATE;
+          __value_status = FeedBackMsgStatus.FEED_BACK_HIDE_APPROVE;
           break;
         case 8:
-          __value_status = FeedBackMsgStatus.FEED_BACK_MSG_STATUS_HAS_UPDATED;
+          __value_status = FeedBackMsgStatus.FEED_BACK_RECORDED;
           break;
         default:
           source.ThrowEnumException(typeof(FeedBackMsgStatus), __raw_status);
@@ -350,13 +350,13 @@ namespace com.quareno.got.protocol {
       // Here 0 is a valid value (NONE), while status and type reject 0.
       switch (__raw_operate) {
         case 0:
-          __value_operate = FeedBackCommentOperate.FEED_COMMENT_NONE;
+          __value_operate = FeedBackCommentOperate.FEED_BACK_NONE;
           break;
         case 1:
-          __value_operate = FeedBackCommentOperate.FEED_COMMENT_LIKE;
+          __value_operate = FeedBackCommentOperate.FEED_BACK_COMMENT;
           break;
         case 2:
-          __value_operate = FeedBackCommentOperate.FEED_COMMENT_UNLIKE;
+          __value_operate = FeedBackCommentOperate.FEED_BACK_UNLIKE;
           break;
         default:
           source.ThrowEnumException(typeof(FeedBackCommentOperate), __raw_operate);
@@ -376,13 +376,13 @@ namespace com.quareno.got.protocol {
       // Only 1 to 3 are accepted; any other raw value throws.
       switch (__raw_type) {
         case 1:
-          __value_type = FeedBackType.FEED_BACK_TYPE_GENERAL;
+          __value_type = FeedBackType.PROPOSE;
           break;
         case 2:
-          __value_type = FeedBackType.FEED_BACK_TYPE_FIXBUG;
+          __value_type = FeedBackType.BUG;
           break;
         case 3:
-          __value_type = FeedBackType.FEED_BACK_TYPE_CUSTOMER;
+          __value_type = FeedBackType.REPLY;
           break;
         default:
           source.ThrowEnumException(typeof(FeedBackType), __raw_type);
@@ -440,10 +440,10 @@ namespace com.quareno.got.protocol {
     private static void Write(FeedBackModule value, ProtoWriter dest) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value) {
-        case FeedBackModule.FEED_BACK_MODULE_TOPIC:
+        case FeedBackModule.FEED_BACK_PROPOSE:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case FeedBackModule.FEED_BACK_MODULE_COMMENT:
+        case FeedBackModule.FEED_BACK_SHOW:
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:
@@ -460,10 +460,10 @@ namespace com.quareno.got.protocol {
       int __raw_value = source.ReadInt32();
       switch (__raw_value) {
         case 1:
-          value = FeedBackModule.FEED_BACK_MODULE_TOPIC;
+          value = FeedBackModule.FEED_BACK_PROPOSE;
           break;
         case 2:
-          value = FeedBackModule.FEED_BACK_MODULE_COMMENT;
+          value = FeedBackModule.FEED_BACK_SHOW;
           break;
         default:
           source.ThrowEnumException(typeof(FeedBackModule), __raw_value);
@@ -487,13 +487,13 @@ namespace com.quareno.got.protocol {
       FeedBackModule __value_module = obj.module;
       // TOPIC is treated as the default and omitted, so an absent field 2 means TOPIC only if the
       // reader's object already holds it.
-      if (__value_module != FeedBackModule.FEED_BACK_MODULE_TOPIC) {
+      if (__value_module != FeedBackModule.FEED_BACK_PROPOSE) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         switch (__value_module) {
-          case FeedBackModule.FEED_BACK_MODULE_TOPIC:
+          case FeedBackModule.FEED_BACK_PROPOSE:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case FeedBackModule.FEED_BACK_MODULE_COMMENT:
+          case FeedBackModule.FEED_BACK_SHOW:
             ProtoWriter.WriteInt32(2, dest);
             break;
           default:
@@ -555,10 +555,10 @@ namespace com.quareno.got.protocol {
             int __raw_module = source.ReadInt32();
       switch (__raw_module) {
         case 1:
-          __value_module = FeedBackModule.FEED_BACK_MODULE_TOPIC;
+          __value_module = FeedBackModule.FEED_BACK_PROPOSE;
           break;
         case 2:
-          __value_module = FeedBackModule.FEED_BACK_MODULE_COMMENT;
+          __value_module = FeedBackModule.FEED_BACK_SHOW;
           break;
         default:
           source.ThrowEnumException(typeof(FeedBackModule), __raw_module);

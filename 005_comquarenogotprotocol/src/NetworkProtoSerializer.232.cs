@@ -138,28 +138,28 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
-			case global::com.quareno.got.protocol.FeedBackMsgStatus._TOP:
+			case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_IN_AUDIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::com.quareno.got.protocol.FeedBackMsgStatus._FROZEN:
+			case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_AUDIT_APPROVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case global::com.quareno.got.protocol.FeedBackMsgStatus._ESSENCE:
+			case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_AUDIT_NOT_APPROVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case global::com.quareno.got.protocol.FeedBackMsgStatus._ESSENCE_FROZEN:
+			case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_HIDE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-			case global::com.quareno.got.protocol.FeedBackMsgStatus._HIT:
+			case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_DELETE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
-			case global::com.quareno.got.protocol.FeedBackMsgStatus._HIT_FROZEN:
+			case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_HIDE_IN_AUDIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
-			case global::com.quareno.got.protocol.FeedBackMsgStatus._NEW:
+			case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_HIDE_APPROVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
-			case global::com.quareno.got.protocol.FeedBackMsgStatus._HIDE:
+			case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_RECORDED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 				break;
 			default:
@@ -176,21 +176,21 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return global::com.quareno.got.protocol.FeedBackMsgStatus._TOP;
+				return global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_IN_AUDIT;
 			case 2:
-				return global::com.quareno.got.protocol.FeedBackMsgStatus._FROZEN;
+				return global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_AUDIT_APPROVE;
 			case 3:
-				return global::com.quareno.got.protocol.FeedBackMsgStatus._ESSENCE;
+				return global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_AUDIT_NOT_APPROVE;
 			case 4:
-				return global::com.quareno.got.protocol.FeedBackMsgStatus._ESSENCE_FROZEN;
+				return global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_HIDE;
 			case 5:
-				return global::com.quareno.got.protocol.FeedBackMsgStatus._HIT;
+				return global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_DELETE;
 			case 6:
-				return global::com.quareno.got.protocol.FeedBackMsgStatus._HIT_FROZEN;
+				return global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_HIDE_IN_AUDIT;
 			case 7:
-				return global::com.quareno.got.protocol.FeedBackMsgStatus._NEW;
+				return global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_HIDE_APPROVE;
 			case 8:
-				return global::com.quareno.got.protocol.FeedBackMsgStatus._HIDE;
+				return global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_RECORDED;
 			default:
 				// ThrowEnumException throws, so this return is only there to satisfy the compiler.
 				source.ThrowEnumException(typeof(global::com.quareno.got.protocol.FeedBackMsgStatus), num);
@@ -478,33 +478,33 @@ namespace com.quareno.got.protocol
 			// _TOP counts as the default and is never put on the wire. A reader that sees no field
 			// 13 keeps its object's own starting status, so _TOP survives a round trip only if the
 			// receiving object already starts with it.
-			if (status != global::com.quareno.got.protocol.FeedBackMsgStatus._TOP)
+			if (status != global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_IN_AUDIT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 				switch (status)
 				{
-				case global::com.quareno.got.protocol.FeedBackMsgStatus._TOP:
+				case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_IN_AUDIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case global::com.quareno.got.protocol.FeedBackMsgStatus._FROZEN:
+				case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_AUDIT_APPROVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case global::com.quareno.got.protocol.FeedBackMsgStatus._ESSENCE:
+				case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_AUDIT_NOT_APPROVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case global::com.quareno.got.protocol.FeedBackMsgStatus._ESSENCE_FROZEN:
+				case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_HIDE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case global::com.quareno.got.protocol.FeedBackMsgStatus._HIT:
+				case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_DELETE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case global::com.quareno.got.protocol.FeedBackMsgStatus._HIT_FROZEN:
+				case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_HIDE_IN_AUDIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case global::com.quareno.got.protocol.FeedBackMsgStatus._NEW:
+				case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_HIDE_APPROVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case global::com.quareno.got.protocol.FeedBackMsgStatus._HIDE:
+				case global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_RECORDED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
 				default:
@@ -523,10 +523,10 @@ namespace com.quareno.got.protocol
 				case 0:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case global::com.quareno.got.protocol.FeedBackCommentOperate.LIKE:
+				case global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_COMMENT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case global::com.quareno.got.protocol.FeedBackCommentOperate.UNLIKE:
+				case global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_UNLIKE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
@@ -551,10 +551,10 @@ namespace com.quareno.got.protocol
 				case global::com.quareno.got.protocol.FeedBackType.PROPOSE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case global::com.quareno.got.protocol.FeedBackType.GM:
+				case global::com.quareno.got.protocol.FeedBackType.BUG:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case global::com.quareno.got.protocol.FeedBackType.BBS:
+				case global::com.quareno.got.protocol.FeedBackType.REPLY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
 				default:
@@ -769,28 +769,28 @@ namespace com.quareno.got.protocol
 					switch (num10)
 					{
 					case 1:
-						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus._TOP;
+						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_IN_AUDIT;
 						break;
 					case 2:
-						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus._FROZEN;
+						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_AUDIT_APPROVE;
 						break;
 					case 3:
-						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus._ESSENCE;
+						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_AUDIT_NOT_APPROVE;
 						break;
 					case 4:
-						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus._ESSENCE_FROZEN;
+						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_HIDE;
 						break;
 					case 5:
-						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus._HIT;
+						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_DELETE;
 						break;
 					case 6:
-						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus._HIT_FROZEN;
+						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_HIDE_IN_AUDIT;
 						break;
 					case 7:
-						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus._NEW;
+						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_HIDE_APPROVE;
 						break;
 					case 8:
-						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus._HIDE;
+						feedBackMsgStatus = global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_RECORDED;
 						break;
 					default:
 						source.ThrowEnumException(typeof(global::com.quareno.got.protocol.FeedBackMsgStatus), num10);
@@ -819,10 +819,10 @@ namespace com.quareno.got.protocol
 						feedBackCommentOperate = 0;
 						break;
 					case 1:
-						feedBackCommentOperate = global::com.quareno.got.protocol.FeedBackCommentOperate.LIKE;
+						feedBackCommentOperate = global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_COMMENT;
 						break;
 					case 2:
-						feedBackCommentOperate = global::com.quareno.got.protocol.FeedBackCommentOperate.UNLIKE;
+						feedBackCommentOperate = global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_UNLIKE;
 						break;
 					default:
 						source.ThrowEnumException(typeof(global::com.quareno.got.protocol.FeedBackCommentOperate), num11);
@@ -860,10 +860,10 @@ namespace com.quareno.got.protocol
 						feedBackType = global::com.quareno.got.protocol.FeedBackType.PROPOSE;
 						break;
 					case 2:
-						feedBackType = global::com.quareno.got.protocol.FeedBackType.GM;
+						feedBackType = global::com.quareno.got.protocol.FeedBackType.BUG;
 						break;
 					case 3:
-						feedBackType = global::com.quareno.got.protocol.FeedBackType.BBS;
+						feedBackType = global::com.quareno.got.protocol.FeedBackType.REPLY;
 						break;
 					default:
 						source.ThrowEnumException(typeof(global::com.quareno.got.protocol.FeedBackType), num13);
@@ -952,10 +952,10 @@ namespace com.quareno.got.protocol
 			case global::com.quareno.got.protocol.FeedBackType.PROPOSE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::com.quareno.got.protocol.FeedBackType.GM:
+			case global::com.quareno.got.protocol.FeedBackType.BUG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case global::com.quareno.got.protocol.FeedBackType.BBS:
+			case global::com.quareno.got.protocol.FeedBackType.REPLY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:

@@ -348,13 +348,13 @@ namespace com.quareno.got.protocol {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         switch (value5)
         {
-          case global::com.quareno.got.protocol.FeedBackCommentOperate.FEEDBACK_OPERATE_NONE:
+          case global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_NONE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
             break;
-          case global::com.quareno.got.protocol.FeedBackCommentOperate.FEEDBACK_OPERATE_LIKE:
+          case global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_COMMENT:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
             break;
-          case global::com.quareno.got.protocol.FeedBackCommentOperate.FEEDBACK_OPERATE_UNLIKE:
+          case global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_UNLIKE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
             break;
           // A value outside the three named members, such as one made by casting an int, cannot be
@@ -376,7 +376,7 @@ namespace com.quareno.got.protocol {
       int fieldNumber;
       // Holds the decoded operate value. It reaches the instance only when field 5 is present, so
       // a message without field 5 leaves operate untouched.
-      global::com.quareno.got.protocol.FeedBackCommentOperate value = global::com.quareno.got.protocol.FeedBackCommentOperate.FEEDBACK_OPERATE_NONE;
+      global::com.quareno.got.protocol.FeedBackCommentOperate value = global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_NONE;
       while((fieldNumber = source.ReadFieldHeader()) > 0)
         switch (fieldNumber) {
           case 1:
@@ -411,13 +411,13 @@ namespace com.quareno.got.protocol {
             switch (num)
             {
                 case 0:
-                    value = global::com.quareno.got.protocol.FeedBackCommentOperate.FEEDBACK_OPERATE_NONE;
+                    value = global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_NONE;
                     break;
                 case 1:
-                    value = global::com.quareno.got.protocol.FeedBackCommentOperate.FEEDBACK_OPERATE_LIKE;
+                    value = global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_COMMENT;
                     break;
                 case 2:
-                    value = global::com.quareno.got.protocol.FeedBackCommentOperate.FEEDBACK_OPERATE_UNLIKE;
+                    value = global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_UNLIKE;
                     break;
                 // Wire numbers outside 0 to 2 are rejected rather than cast into the enum.
                 default:
@@ -449,13 +449,13 @@ namespace com.quareno.got.protocol {
       switch (instance)
       {
         // No member maps to wire value 0, so a FeedBackType is never written as zero.
-        case global::com.quareno.got.protocol.FeedBackType.TYPE_BUG:
+        case global::com.quareno.got.protocol.FeedBackType.PROPOSE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
           break;
-        case global::com.quareno.got.protocol.FeedBackType.TYPE_KNOWLEDGEBASE:
+        case global::com.quareno.got.protocol.FeedBackType.BUG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
           break;
-        case global::com.quareno.got.protocol.FeedBackType.TYPE_REQUEST:
+        case global::com.quareno.got.protocol.FeedBackType.REPLY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
           break;
         default:
@@ -473,11 +473,11 @@ namespace com.quareno.got.protocol {
       switch (num)
       {
         case 1:
-          return global::com.quareno.got.protocol.FeedBackType.TYPE_BUG;
+          return global::com.quareno.got.protocol.FeedBackType.PROPOSE;
         case 2:
-          return global::com.quareno.got.protocol.FeedBackType.TYPE_KNOWLEDGEBASE;
+          return global::com.quareno.got.protocol.FeedBackType.BUG;
         case 3:
-          return global::com.quareno.got.protocol.FeedBackType.TYPE_REQUEST;
+          return global::com.quareno.got.protocol.FeedBackType.REPLY;
         // Zero is rejected here, as is any number other than 1 to 3. The return gives the method a
         // value on every path.
         default:
@@ -514,13 +514,13 @@ namespace com.quareno.got.protocol {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         switch (value3)
         {
-          case global::com.quareno.got.protocol.FestStatus.FEST_PREPARE:
+          case global::com.quareno.got.protocol.FestStatus.CLOSE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
             break;
-          case global::com.quareno.got.protocol.FestStatus.FEST_START:
+          case global::com.quareno.got.protocol.FestStatus.OPEN:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
             break;
-          case global::com.quareno.got.protocol.FestStatus.FEST_END:
+          case global::com.quareno.got.protocol.FestStatus.CD:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
             break;
           default:
@@ -540,7 +540,7 @@ namespace com.quareno.got.protocol {
       int fieldNumber;
       // Holds the decoded status. It reaches the instance only when field 3 is present, so a
       // message without it leaves festStatus untouched.
-      global::com.quareno.got.protocol.FestStatus value = global::com.quareno.got.protocol.FestStatus.FEST_PREPARE;
+      global::com.quareno.got.protocol.FestStatus value = global::com.quareno.got.protocol.FestStatus.CLOSE;
       while((fieldNumber = source.ReadFieldHeader()) > 0)
         switch (fieldNumber) {
           case 1:
@@ -563,13 +563,13 @@ namespace com.quareno.got.protocol {
             switch (num)
             {
                 case 0:
-                    value = global::com.quareno.got.protocol.FestStatus.FEST_PREPARE;
+                    value = global::com.quareno.got.protocol.FestStatus.CLOSE;
                     break;
                 case 1:
-                    value = global::com.quareno.got.protocol.FestStatus.FEST_START;
+                    value = global::com.quareno.got.protocol.FestStatus.OPEN;
                     break;
                 case 2:
-                    value = global::com.quareno.got.protocol.FestStatus.FEST_END;
+                    value = global::com.quareno.got.protocol.FestStatus.CD;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::com.quareno.got.protocol.FestStatus), num);
@@ -600,13 +600,13 @@ namespace com.quareno.got.protocol {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (instance)
       {
-        case global::com.quareno.got.protocol.FestStatus.FEST_PREPARE:
+        case global::com.quareno.got.protocol.FestStatus.CLOSE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
           break;
-        case global::com.quareno.got.protocol.FestStatus.FEST_START:
+        case global::com.quareno.got.protocol.FestStatus.OPEN:
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
           break;
-        case global::com.quareno.got.protocol.FestStatus.FEST_END:
+        case global::com.quareno.got.protocol.FestStatus.CD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
           break;
         default:
@@ -624,11 +624,11 @@ namespace com.quareno.got.protocol {
       switch (num)
       {
         case 0:
-          return global::com.quareno.got.protocol.FestStatus.FEST_PREPARE;
+          return global::com.quareno.got.protocol.FestStatus.CLOSE;
         case 1:
-          return global::com.quareno.got.protocol.FestStatus.FEST_START;
+          return global::com.quareno.got.protocol.FestStatus.OPEN;
         case 2:
-          return global::com.quareno.got.protocol.FestStatus.FEST_END;
+          return global::com.quareno.got.protocol.FestStatus.CD;
         default:
           source.ThrowEnumException(typeof(global::com.quareno.got.protocol.FestStatus), num);
           return default(global::com.quareno.got.protocol.FestStatus);
@@ -644,10 +644,10 @@ namespace com.quareno.got.protocol {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (instance)
       {
-        case global::com.quareno.got.protocol.FightType.FIGHT_USER:
+        case global::com.quareno.got.protocol.FightType.NORMAL_ATTACK:
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
           break;
-        case global::com.quareno.got.protocol.FightType.FIGHT_MONSTER:
+        case global::com.quareno.got.protocol.FightType.PINCER_ATTACK:
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
           break;
         default:
@@ -662,9 +662,9 @@ namespace com.quareno.got.protocol {
       switch (num)
       {
         case 1:
-          return global::com.quareno.got.protocol.FightType.FIGHT_USER;
+          return global::com.quareno.got.protocol.FightType.NORMAL_ATTACK;
         case 2:
-          return global::com.quareno.got.protocol.FightType.FIGHT_MONSTER;
+          return global::com.quareno.got.protocol.FightType.PINCER_ATTACK;
         default:
           source.ThrowEnumException(typeof(global::com.quareno.got.protocol.FightType), num);
           return default(global::com.quareno.got.protocol.FightType);

@@ -12,9 +12,9 @@ namespace com.quareno.got.protocol {
         // Only the three listed members have wire numbers. Any other value cast into the enum goes
         // to ThrowEnumException and is not written.
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
-        case global::com.quareno.got.protocol.FinishOperate.Operate_StoryQueue: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-        case global::com.quareno.got.protocol.FinishOperate.Operate_Story: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-        case global::com.quareno.got.protocol.FinishOperate.Operate_Talk: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+        case global::com.quareno.got.protocol.FinishOperate.Free: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+        case global::com.quareno.got.protocol.FinishOperate.Rmb: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+        case global::com.quareno.got.protocol.FinishOperate.Manual: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
       }
     }
     /// <summary>
@@ -27,9 +27,9 @@ namespace com.quareno.got.protocol {
         // Wire values outside 1 to 3 go to ThrowEnumException rather than being cast straight into
         // the enum.
         default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.FinishOperate), i); return (global::com.quareno.got.protocol.FinishOperate)0;
-        case (int)1: return global::com.quareno.got.protocol.FinishOperate.Operate_StoryQueue;
-        case (int)2: return global::com.quareno.got.protocol.FinishOperate.Operate_Story;
-        case (int)3: return global::com.quareno.got.protocol.FinishOperate.Operate_Talk;
+        case (int)1: return global::com.quareno.got.protocol.FinishOperate.Free;
+        case (int)2: return global::com.quareno.got.protocol.FinishOperate.Rmb;
+        case (int)3: return global::com.quareno.got.protocol.FinishOperate.Manual;
       }
     }
     private static void Write(global::com.quareno.got.protocol.FinishQueueRequest value, global::ProtoBuf.ProtoWriter writer) {
@@ -42,9 +42,9 @@ namespace com.quareno.got.protocol {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(i) {
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, i); break;
-        case global::com.quareno.got.protocol.FinishOperate.Operate_StoryQueue: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-        case global::com.quareno.got.protocol.FinishOperate.Operate_Story: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-        case global::com.quareno.got.protocol.FinishOperate.Operate_Talk: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+        case global::com.quareno.got.protocol.FinishOperate.Free: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+        case global::com.quareno.got.protocol.FinishOperate.Rmb: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+        case global::com.quareno.got.protocol.FinishOperate.Manual: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
       }
       // uid is written even when it is zero, unlike the zero-skipping messages further down. A
       // negative int32 is sign-extended and costs ten bytes as a varint. Example: uid 300 becomes
@@ -69,9 +69,9 @@ namespace com.quareno.got.protocol {
             int j = reader.ReadInt32();
             switch(j) {
               default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.FinishOperate), j); break;
-              case (int)1: operate = global::com.quareno.got.protocol.FinishOperate.Operate_StoryQueue; break;
-              case (int)2: operate = global::com.quareno.got.protocol.FinishOperate.Operate_Story; break;
-              case (int)3: operate = global::com.quareno.got.protocol.FinishOperate.Operate_Talk; break;
+              case (int)1: operate = global::com.quareno.got.protocol.FinishOperate.Free; break;
+              case (int)2: operate = global::com.quareno.got.protocol.FinishOperate.Rmb; break;
+              case (int)3: operate = global::com.quareno.got.protocol.FinishOperate.Manual; break;
             }
             operate = (value.operate = operate);
             break;
@@ -538,10 +538,10 @@ namespace com.quareno.got.protocol {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(value) {
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
-        case global::com.quareno.got.protocol.FirstWeekActivitySubType.FirsrWeek_FreeGift: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-        case global::com.quareno.got.protocol.FirstWeekActivitySubType.FirsrWeek_Gift: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-        case global::com.quareno.got.protocol.FirstWeekActivitySubType.FirsrWeek_Purchase: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-        case global::com.quareno.got.protocol.FirstWeekActivitySubType.FirsrWeek_Check: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+        case global::com.quareno.got.protocol.FirstWeekActivitySubType.FIRST_WEEK_BATTLE_POWER: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+        case global::com.quareno.got.protocol.FirstWeekActivitySubType.FIRST_WEEK_HERO_POWER: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+        case global::com.quareno.got.protocol.FirstWeekActivitySubType.FIRST_WEEK_DRAGON_POWER: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+        case global::com.quareno.got.protocol.FirstWeekActivitySubType.FIRST_WEEK_EQUIPMENT_POWER: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
       }
     }
   }

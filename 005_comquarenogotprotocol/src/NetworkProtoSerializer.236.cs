@@ -311,20 +311,20 @@ namespace com.quareno.got.protocol
 			FishingStatus status = instance.status;
 			// IllustratedBook_Not_Unlocked is left off the wire. A reader that sees no field 2
 			// keeps the status the instance already had.
-			if (status != FishingStatus.IllustratedBook_Not_Unlocked)
+			if (status != FishingStatus.FISHING_PROCESSING)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				// Members are sent as the fixed wire values 1, 2 and 3, not as the enum's own
 				// numeric values.
 				switch (status)
 				{
-				case FishingStatus.IllustratedBook_Not_Unlocked:
+				case FishingStatus.FISHING_PROCESSING:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case FishingStatus.IllustratedBook_Unlocked_Not_Reward:
+				case FishingStatus.FISHING_FINISH:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case FishingStatus.IllustratedBook_Unlocked_Rewarded:
+				case FishingStatus.FISHING_RECEIVED:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
 				default:
@@ -368,13 +368,13 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						status = FishingStatus.IllustratedBook_Not_Unlocked;
+						status = FishingStatus.FISHING_PROCESSING;
 						break;
 					case 2:
-						status = FishingStatus.IllustratedBook_Unlocked_Not_Reward;
+						status = FishingStatus.FISHING_FINISH;
 						break;
 					case 3:
-						status = FishingStatus.IllustratedBook_Unlocked_Rewarded;
+						status = FishingStatus.FISHING_RECEIVED;
 						break;
 					default:
 						source.ThrowEnumException(typeof(FishingStatus), num);
@@ -412,384 +412,384 @@ namespace com.quareno.got.protocol
 			RankType rankType = instance.rankType;
 			// ACCOUNT_LEVEL is never written, so an email with that rank type carries no field 1
 			// at all.
-			if (rankType != RankType.ACCOUNT_LEVEL)
+			if (rankType != RankType.PLAYER_POWER)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				switch (rankType)
 				{
-				case RankType.ACCOUNT_LEVEL:
+				case RankType.PLAYER_POWER:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case RankType.KING_CASTLE_1:
+				case RankType.LEGION_POWER:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case RankType.KING_CASTLE_2:
+				case RankType.PLAYER_KILL:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case RankType.KING_CASTLE_3:
+				case RankType.LEGION_KILL:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case RankType.KING_CASTLE_4:
+				case RankType.ACTIVITY_SINGLE_SCORE:
 					ProtoWriter.WriteInt32(5, dest);
 					break;
-				case RankType.KING_CASTLE_5:
+				case RankType.ACTIVITY_HELL_SCORE:
 					ProtoWriter.WriteInt32(6, dest);
 					break;
-				case RankType.KING_CASTLE_6:
+				case RankType.ACTIVITY_DAILY_SCORE:
 					ProtoWriter.WriteInt32(7, dest);
 					break;
-				case RankType.KING_CASTLE_7:
+				case RankType.GUARD_SCORE:
 					ProtoWriter.WriteInt32(8, dest);
 					break;
-				case RankType.KING_CASTLE_8:
+				case RankType.PEERAGE_SCORE:
 					ProtoWriter.WriteInt32(9, dest);
 					break;
-				case RankType.KING_CASTLE_9:
+				case RankType.GRAND_LORD_STAGE1:
 					ProtoWriter.WriteInt32(10, dest);
 					break;
-				case RankType.KING_CASTLE_10:
+				case RankType.GRAND_LORD_STAGE2:
 					ProtoWriter.WriteInt32(11, dest);
 					break;
-				case RankType.KING_CASTLE_11:
+				case RankType.GRAND_LORD_STAGE3:
 					ProtoWriter.WriteInt32(12, dest);
 					break;
-				case RankType.KING_CASTLE_12:
+				case RankType.GRAND_LORD_STAGE4:
 					ProtoWriter.WriteInt32(13, dest);
 					break;
-				case RankType.KING_CASTLE_13:
+				case RankType.GRAND_LORD_STAGE5:
 					ProtoWriter.WriteInt32(14, dest);
 					break;
-				case RankType.KING_CASTLE_14:
+				case RankType.GRAND_LORD_STAGE6:
 					ProtoWriter.WriteInt32(15, dest);
 					break;
-				case RankType.KING_CASTLE_15:
+				case RankType.GRAND_LORD_TOTAL_RANK:
 					ProtoWriter.WriteInt32(16, dest);
 					break;
-				case RankType.KING_CASTLE_16:
+				case RankType.ALLIANCE_WAR_PLAYER_KILL:
 					ProtoWriter.WriteInt32(17, dest);
 					break;
-				case RankType.KING_CASTLE_17:
+				case RankType.ALLIANCE_WAR_ALLIANCE_SCORE:
 					ProtoWriter.WriteInt32(18, dest);
 					break;
-				case RankType.KING_CASTLE_18:
+				case RankType.COUNTRY_WAR_KILL:
 					ProtoWriter.WriteInt32(19, dest);
 					break;
-				case RankType.KING_CASTLE_19:
+				case RankType.WHITE_WALKER_PLAYER_HONOR:
 					ProtoWriter.WriteInt32(20, dest);
 					break;
-				case RankType.KING_CASTLE_20:
+				case RankType.WHITE_WALKER_PLAYER_ROSE:
 					ProtoWriter.WriteInt32(21, dest);
 					break;
-				case RankType.KING_CASTLE_21:
+				case RankType.WHITE_WALKER_ALLIANCE_HONOR:
 					ProtoWriter.WriteInt32(22, dest);
 					break;
-				case RankType.KING_CASTLE_22:
+				case RankType.WHITE_WALKER_ALLIANCE_ROSE:
 					ProtoWriter.WriteInt32(23, dest);
 					break;
-				case RankType.KING_CASTLE_23:
+				case RankType.OVERLORD_WAR_KILL:
 					ProtoWriter.WriteInt32(24, dest);
 					break;
-				case RankType.KING_CASTLE_24:
+				case RankType.OVERLORD_WAR_LOSE:
 					ProtoWriter.WriteInt32(25, dest);
 					break;
 				// The wire numbers jump here. KING_CASTLE_1 to _24 are sent as their number plus
 				// one (2 to 25), but from KING_CASTLE_25 on they are sent as their number plus
 				// five, so 25 becomes 30 and 122 becomes 127. The values 26 to 29 are never
 				// produced. Each entry must keep exactly the number the peer reads.
-				case RankType.KING_CASTLE_25:
+				case RankType.ALLIANCE_WAR_PLAYER_KILL_YI:
 					ProtoWriter.WriteInt32(30, dest);
 					break;
-				case RankType.KING_CASTLE_26:
+				case RankType.ALLIANCE_WAR_PLAYER_KILL_JIA:
 					ProtoWriter.WriteInt32(31, dest);
 					break;
-				case RankType.KING_CASTLE_27:
+				case RankType.ALLIANCE_WAR_PLAYER_KILL_SUPER:
 					ProtoWriter.WriteInt32(32, dest);
 					break;
-				case RankType.KING_CASTLE_28:
+				case RankType.ALLIANCE_WAR_ALLIANCE_SCORE_YI:
 					ProtoWriter.WriteInt32(33, dest);
 					break;
-				case RankType.KING_CASTLE_29:
+				case RankType.ALLIANCE_WAR_ALLIANCE_SCORE_JIA:
 					ProtoWriter.WriteInt32(34, dest);
 					break;
-				case RankType.KING_CASTLE_30:
+				case RankType.ALLIANCE_WAR_ALLIANCE_SCORE_SUPER:
 					ProtoWriter.WriteInt32(35, dest);
 					break;
-				case RankType.KING_CASTLE_31:
+				case RankType.RTS_WAR_ALLIANCE_SCORE_YI:
 					ProtoWriter.WriteInt32(36, dest);
 					break;
-				case RankType.KING_CASTLE_32:
+				case RankType.RTS_WAR_ALLIANCE_SCORE_JIA:
 					ProtoWriter.WriteInt32(37, dest);
 					break;
-				case RankType.KING_CASTLE_33:
+				case RankType.RTS_WAR_ALLIANCE_SCORE_SUPER:
 					ProtoWriter.WriteInt32(38, dest);
 					break;
-				case RankType.KING_CASTLE_34:
+				case RankType.RTS_WAR_PLAYER_KILL_YI:
 					ProtoWriter.WriteInt32(39, dest);
 					break;
-				case RankType.KING_CASTLE_35:
+				case RankType.RTS_WAR_PLAYER_KILL_JIA:
 					ProtoWriter.WriteInt32(40, dest);
 					break;
-				case RankType.KING_CASTLE_36:
+				case RankType.RTS_WAR_PLAYER_KILL_SUPER:
 					ProtoWriter.WriteInt32(41, dest);
 					break;
-				case RankType.KING_CASTLE_37:
+				case RankType.LIGHT_KING_TRIAL:
 					ProtoWriter.WriteInt32(42, dest);
 					break;
-				case RankType.KING_CASTLE_38:
+				case RankType.NEW_LIGHT_KING_TRIAL:
 					ProtoWriter.WriteInt32(43, dest);
 					break;
-				case RankType.KING_CASTLE_39:
+				case RankType.ALLIANCE_POWER_SCORE:
 					ProtoWriter.WriteInt32(44, dest);
 					break;
-				case RankType.KING_CASTLE_40:
+				case RankType.PLAYER_POWER_SCORE:
 					ProtoWriter.WriteInt32(45, dest);
 					break;
-				case RankType.KING_CASTLE_41:
+				case RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_YI:
 					ProtoWriter.WriteInt32(46, dest);
 					break;
-				case RankType.KING_CASTLE_42:
+				case RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_JIA:
 					ProtoWriter.WriteInt32(47, dest);
 					break;
-				case RankType.KING_CASTLE_43:
+				case RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_SUPER:
 					ProtoWriter.WriteInt32(48, dest);
 					break;
-				case RankType.KING_CASTLE_44:
+				case RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_YI:
 					ProtoWriter.WriteInt32(49, dest);
 					break;
-				case RankType.KING_CASTLE_45:
+				case RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_JIA:
 					ProtoWriter.WriteInt32(50, dest);
 					break;
-				case RankType.KING_CASTLE_46:
+				case RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_SUPER:
 					ProtoWriter.WriteInt32(51, dest);
 					break;
-				case RankType.KING_CASTLE_47:
+				case RankType.ARMS_REBEL_CAMP_INFANTRYMAN:
 					ProtoWriter.WriteInt32(52, dest);
 					break;
-				case RankType.KING_CASTLE_48:
+				case RankType.ARMS_REBEL_CAMP_CAVALRY:
 					ProtoWriter.WriteInt32(53, dest);
 					break;
-				case RankType.KING_CASTLE_49:
+				case RankType.ARMS_REBEL_CAMP_PIKEMAN:
 					ProtoWriter.WriteInt32(54, dest);
 					break;
-				case RankType.KING_CASTLE_50:
+				case RankType.ARMS_REBEL_CAMP_ALL:
 					ProtoWriter.WriteInt32(55, dest);
 					break;
-				case RankType.KING_CASTLE_51:
+				case RankType.TOTAL_PEERAGE_SCORE:
 					ProtoWriter.WriteInt32(56, dest);
 					break;
-				case RankType.KING_CASTLE_52:
+				case RankType.PRINCE_PEERAGE_SCORE:
 					ProtoWriter.WriteInt32(57, dest);
 					break;
-				case RankType.KING_CASTLE_53:
+				case RankType.ALLIANCE_WAR_CHARM:
 					ProtoWriter.WriteInt32(58, dest);
 					break;
-				case RankType.KING_CASTLE_54:
+				case RankType.ALLIANCE_WAR_HISTORY_CHARM:
 					ProtoWriter.WriteInt32(59, dest);
 					break;
-				case RankType.KING_CASTLE_55:
+				case RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_1:
 					ProtoWriter.WriteInt32(60, dest);
 					break;
-				case RankType.KING_CASTLE_56:
+				case RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_2:
 					ProtoWriter.WriteInt32(61, dest);
 					break;
-				case RankType.KING_CASTLE_57:
+				case RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_3:
 					ProtoWriter.WriteInt32(62, dest);
 					break;
-				case RankType.KING_CASTLE_58:
+				case RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_1:
 					ProtoWriter.WriteInt32(63, dest);
 					break;
-				case RankType.KING_CASTLE_59:
+				case RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_2:
 					ProtoWriter.WriteInt32(64, dest);
 					break;
-				case RankType.KING_CASTLE_60:
+				case RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_3:
 					ProtoWriter.WriteInt32(65, dest);
 					break;
-				case RankType.KING_CASTLE_61:
+				case RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_1:
 					ProtoWriter.WriteInt32(66, dest);
 					break;
-				case RankType.KING_CASTLE_62:
+				case RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_2:
 					ProtoWriter.WriteInt32(67, dest);
 					break;
-				case RankType.KING_CASTLE_63:
+				case RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_3:
 					ProtoWriter.WriteInt32(68, dest);
 					break;
-				case RankType.KING_CASTLE_64:
+				case RankType.OLD_PLAYER_DRAGON_INVADE_PLAYER:
 					ProtoWriter.WriteInt32(69, dest);
 					break;
-				case RankType.KING_CASTLE_65:
+				case RankType.OLD_PLAYER_DRAGON_INVADE_ALLIANCE:
 					ProtoWriter.WriteInt32(70, dest);
 					break;
-				case RankType.KING_CASTLE_66:
+				case RankType.PLAYER_LEVEL_RANK:
 					ProtoWriter.WriteInt32(71, dest);
 					break;
-				case RankType.KING_CASTLE_67:
+				case RankType.PLAYER_CASTLE_LEVEL_RANK:
 					ProtoWriter.WriteInt32(72, dest);
 					break;
-				case RankType.KING_CASTLE_68:
+				case RankType.ALLIANCE_SECRET_ENDLESS_MODE:
 					ProtoWriter.WriteInt32(73, dest);
 					break;
-				case RankType.KING_CASTLE_69:
+				case RankType.FISHING_SCORE_RANK:
 					ProtoWriter.WriteInt32(74, dest);
 					break;
-				case RankType.KING_CASTLE_70:
+				case RankType.FISHING_FISH_1_WEIGHT_RANK:
 					ProtoWriter.WriteInt32(75, dest);
 					break;
-				case RankType.KING_CASTLE_71:
+				case RankType.FISHING_FISH_2_WEIGHT_RANK:
 					ProtoWriter.WriteInt32(76, dest);
 					break;
-				case RankType.KING_CASTLE_72:
+				case RankType.FISHING_FISH_3_WEIGHT_RANK:
 					ProtoWriter.WriteInt32(77, dest);
 					break;
-				case RankType.KING_CASTLE_73:
+				case RankType.FISHING_FISH_4_WEIGHT_RANK:
 					ProtoWriter.WriteInt32(78, dest);
 					break;
-				case RankType.KING_CASTLE_74:
+				case RankType.FISHING_FISH_5_WEIGHT_RANK:
 					ProtoWriter.WriteInt32(79, dest);
 					break;
-				case RankType.KING_CASTLE_75:
+				case RankType.FISHING_FISH_6_WEIGHT_RANK:
 					ProtoWriter.WriteInt32(80, dest);
 					break;
-				case RankType.KING_CASTLE_76:
+				case RankType.FISHING_FISH_7_WEIGHT_RANK:
 					ProtoWriter.WriteInt32(81, dest);
 					break;
-				case RankType.KING_CASTLE_77:
+				case RankType.FISHING_FISH_8_WEIGHT_RANK:
 					ProtoWriter.WriteInt32(82, dest);
 					break;
-				case RankType.KING_CASTLE_78:
+				case RankType.FISHING_FISH_9_WEIGHT_RANK:
 					ProtoWriter.WriteInt32(83, dest);
 					break;
-				case RankType.KING_CASTLE_79:
+				case RankType.GLORY_ARENA_PLAYER_SCORE:
 					ProtoWriter.WriteInt32(84, dest);
 					break;
-				case RankType.KING_CASTLE_80:
+				case RankType.WORLD_PVP_WAR_SCORE:
 					ProtoWriter.WriteInt32(85, dest);
 					break;
-				case RankType.KING_CASTLE_81:
+				case RankType.ALLIANCE_WAR_PLAYER_RECEIVE_GIFT_RANK:
 					ProtoWriter.WriteInt32(86, dest);
 					break;
-				case RankType.KING_CASTLE_82:
+				case RankType.ALLIANCE_WAR_DONATE_GIFT_RANK:
 					ProtoWriter.WriteInt32(87, dest);
 					break;
-				case RankType.KING_CASTLE_83:
+				case RankType.WILDING_ATTACK_ALLIANCE_POINT_RANK:
 					ProtoWriter.WriteInt32(88, dest);
 					break;
-				case RankType.KING_CASTLE_84:
+				case RankType.WORLD_AVA_JOIN_RANK:
 					ProtoWriter.WriteInt32(89, dest);
 					break;
-				case RankType.KING_CASTLE_85:
+				case RankType.WORLD_KVK_JOIN_RANK:
 					ProtoWriter.WriteInt32(90, dest);
 					break;
-				case RankType.KING_CASTLE_86:
+				case RankType.WORLD_RTS_JOIN_RANK:
 					ProtoWriter.WriteInt32(91, dest);
 					break;
-				case RankType.KING_CASTLE_87:
+				case RankType.WORLD_GLORY_JOIN_RANK:
 					ProtoWriter.WriteInt32(92, dest);
 					break;
-				case RankType.KING_CASTLE_88:
+				case RankType.WORLD_99_POWER_RANK:
 					ProtoWriter.WriteInt32(93, dest);
 					break;
-				case RankType.KING_CASTLE_89:
+				case RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_YI:
 					ProtoWriter.WriteInt32(94, dest);
 					break;
-				case RankType.KING_CASTLE_90:
+				case RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_JIA:
 					ProtoWriter.WriteInt32(95, dest);
 					break;
-				case RankType.KING_CASTLE_91:
+				case RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_SUPER:
 					ProtoWriter.WriteInt32(96, dest);
 					break;
-				case RankType.KING_CASTLE_92:
+				case RankType.SPECIAL_FIREWORK_ROUND1:
 					ProtoWriter.WriteInt32(97, dest);
 					break;
-				case RankType.KING_CASTLE_93:
+				case RankType.SPECIAL_FIREWORK_ROUND2:
 					ProtoWriter.WriteInt32(98, dest);
 					break;
-				case RankType.KING_CASTLE_94:
+				case RankType.SPECIAL_FIREWORK_ROUND3:
 					ProtoWriter.WriteInt32(99, dest);
 					break;
-				case RankType.KING_CASTLE_95:
+				case RankType.SPECIAL_FIREWORK_ROUND4:
 					ProtoWriter.WriteInt32(100, dest);
 					break;
-				case RankType.KING_CASTLE_96:
+				case RankType.SPECIAL_FIREWORK_ROUND5:
 					ProtoWriter.WriteInt32(101, dest);
 					break;
-				case RankType.KING_CASTLE_97:
+				case RankType.SPECIAL_FIREWORK_ROUND6:
 					ProtoWriter.WriteInt32(102, dest);
 					break;
-				case RankType.KING_CASTLE_98:
+				case RankType.WORLD_GLORY_ARENA_JOIN_RANK:
 					ProtoWriter.WriteInt32(103, dest);
 					break;
-				case RankType.KING_CASTLE_99:
+				case RankType.ACROSS_NORTH_TODAY_RANK:
 					ProtoWriter.WriteInt32(104, dest);
 					break;
-				case RankType.KING_CASTLE_100:
+				case RankType.ACROSS_NORTH_TOTAL_RANK:
 					ProtoWriter.WriteInt32(105, dest);
 					break;
-				case RankType.KING_CASTLE_101:
+				case RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_PLAYER:
 					ProtoWriter.WriteInt32(106, dest);
 					break;
-				case RankType.KING_CASTLE_102:
+				case RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_ALLIANCE:
 					ProtoWriter.WriteInt32(107, dest);
 					break;
-				case RankType.KING_CASTLE_103:
+				case RankType.ALLIANCE_OVERALL_POWER_SCORE:
 					ProtoWriter.WriteInt32(108, dest);
 					break;
-				case RankType.KING_CASTLE_104:
+				case RankType.GAME_STACKING_DAILY_RANK:
 					ProtoWriter.WriteInt32(109, dest);
 					break;
-				case RankType.KING_CASTLE_105:
+				case RankType.GAME_STACKING_TOTAL_RANK:
 					ProtoWriter.WriteInt32(110, dest);
 					break;
-				case RankType.KING_CASTLE_106:
+				case RankType.ICE_FIRE_BATTLE_TOTAL_RANK:
 					ProtoWriter.WriteInt32(111, dest);
 					break;
-				case RankType.KING_CASTLE_107:
+				case RankType.ICE_FIRE_BATTLE_WORLD_RANK:
 					ProtoWriter.WriteInt32(112, dest);
 					break;
-				case RankType.KING_CASTLE_108:
+				case RankType.HEART_TREE_RANK:
 					ProtoWriter.WriteInt32(113, dest);
 					break;
-				case RankType.KING_CASTLE_109:
+				case RankType.FISHING_FISH_10_WEIGHT_RANK:
 					ProtoWriter.WriteInt32(114, dest);
 					break;
-				case RankType.KING_CASTLE_110:
+				case RankType.FISHING_FISH_11_WEIGHT_RANK:
 					ProtoWriter.WriteInt32(115, dest);
 					break;
-				case RankType.KING_CASTLE_111:
+				case RankType.FISHING_FISH_12_WEIGHT_RANK:
 					ProtoWriter.WriteInt32(116, dest);
 					break;
-				case RankType.KING_CASTLE_112:
+				case RankType.FULL_CART_DAILY_RANK:
 					ProtoWriter.WriteInt32(117, dest);
 					break;
-				case RankType.KING_CASTLE_113:
+				case RankType.FULL_CART_TOTAL_RANK:
 					ProtoWriter.WriteInt32(118, dest);
 					break;
-				case RankType.KING_CASTLE_114:
+				case RankType.SIENCE_GAMBLE_BOUNTY_RANK:
 					ProtoWriter.WriteInt32(119, dest);
 					break;
-				case RankType.KING_CASTLE_115:
+				case RankType.HORSE_SEASON_TOTAL_RANK:
 					ProtoWriter.WriteInt32(120, dest);
 					break;
-				case RankType.KING_CASTLE_116:
+				case RankType.HORSE_CHAMPION_TOTAL_RANK:
 					ProtoWriter.WriteInt32(121, dest);
 					break;
-				case RankType.KING_CASTLE_117:
+				case RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_1:
 					ProtoWriter.WriteInt32(122, dest);
 					break;
-				case RankType.KING_CASTLE_118:
+				case RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_2:
 					ProtoWriter.WriteInt32(123, dest);
 					break;
-				case RankType.KING_CASTLE_119:
+				case RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_3:
 					ProtoWriter.WriteInt32(124, dest);
 					break;
-				case RankType.KING_CASTLE_120:
+				case RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_4:
 					ProtoWriter.WriteInt32(125, dest);
 					break;
-				case RankType.KING_CASTLE_121:
+				case RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_5:
 					ProtoWriter.WriteInt32(126, dest);
 					break;
 				// KING_CASTLE_122 maps to 127, the largest value that still fits in one varint
 				// byte.
-				case RankType.KING_CASTLE_122:
+				case RankType.WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE:
 					ProtoWriter.WriteInt32(127, dest);
 					break;
 				default:

@@ -39,375 +39,375 @@ namespace com.quareno.got.protocol {
 					// member needs a case here and a matching case in the writer's switch.
 					switch (wireValue) {
 					case 1:
-						rankType = global::com.quareno.got.protocol.RankType.manyuTopChallenge;
+						rankType = global::com.quareno.got.protocol.RankType.PLAYER_POWER;
 						break;
 					case 2:
-						rankType = global::com.quareno.got.protocol.RankType.lineageTopChallenge;
+						rankType = global::com.quareno.got.protocol.RankType.LEGION_POWER;
 						break;
 					case 3:
-						rankType = global::com.quareno.got.protocol.RankType.shitiTopChallenge;
+						rankType = global::com.quareno.got.protocol.RankType.PLAYER_KILL;
 						break;
 					case 4:
-						rankType = global::com.quareno.got.protocol.RankType.zhanyaTopChallenge;
+						rankType = global::com.quareno.got.protocol.RankType.LEGION_KILL;
 						break;
 					case 5:
-						rankType = global::com.quareno.got.protocol.RankType.cangyuanTopChallenge;
+						rankType = global::com.quareno.got.protocol.RankType.ACTIVITY_SINGLE_SCORE;
 						break;
 					case 6:
-						rankType = global::com.quareno.got.protocol.RankType.dongyingTopChallenge;
+						rankType = global::com.quareno.got.protocol.RankType.ACTIVITY_HELL_SCORE;
 						break;
 					case 7:
-						rankType = global::com.quareno.got.protocol.RankType.jiadaoliTopChallenge;
+						rankType = global::com.quareno.got.protocol.RankType.ACTIVITY_DAILY_SCORE;
 						break;
 					case 8:
-						rankType = global::com.quareno.got.protocol.RankType.mengduTopChallenge;
+						rankType = global::com.quareno.got.protocol.RankType.GUARD_SCORE;
 						break;
 					case 9:
-						rankType = global::com.quareno.got.protocol.RankType.shuoyu_pk_round;
+						rankType = global::com.quareno.got.protocol.RankType.PEERAGE_SCORE;
 						break;
 					case 10:
-						rankType = global::com.quareno.got.protocol.RankType.shuoyu_round_1;
+						rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE1;
 						break;
 					case 11:
-						rankType = global::com.quareno.got.protocol.RankType.manyu_round_1;
+						rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE2;
 						break;
 					case 12:
-						rankType = global::com.quareno.got.protocol.RankType.shiti_round_1;
+						rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE3;
 						break;
 					case 13:
-						rankType = global::com.quareno.got.protocol.RankType.lineage_round_1;
+						rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE4;
 						break;
 					case 14:
-						rankType = global::com.quareno.got.protocol.RankType.zhanya_round_1;
+						rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE5;
 						break;
 					case 15:
-						rankType = global::com.quareno.got.protocol.RankType.cangyuan_round_1;
+						rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE6;
 						break;
 					case 16:
-						rankType = global::com.quareno.got.protocol.RankType.dongying_round_1;
+						rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_TOTAL_RANK;
 						break;
 					case 17:
-						rankType = global::com.quareno.got.protocol.RankType.jiadaoli_round_1;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL;
 						break;
 					case 18:
-						rankType = global::com.quareno.got.protocol.RankType.mengdu_round_1;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE;
 						break;
 					case 19:
-						rankType = global::com.quareno.got.protocol.RankType.shuoyu_round_2;
+						rankType = global::com.quareno.got.protocol.RankType.COUNTRY_WAR_KILL;
 						break;
 					case 20:
-						rankType = global::com.quareno.got.protocol.RankType.shuoyu_round_2_top;
+						rankType = global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_HONOR;
 						break;
 					case 21:
-						rankType = global::com.quareno.got.protocol.RankType.shuoyu_round_4;
+						rankType = global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_ROSE;
 						break;
 					case 22:
-						rankType = global::com.quareno.got.protocol.RankType.shuoyu_round_8;
+						rankType = global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_HONOR;
 						break;
 					case 23:
-						rankType = global::com.quareno.got.protocol.RankType.manyu_round_2;
+						rankType = global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_ROSE;
 						break;
 					case 24:
-						rankType = global::com.quareno.got.protocol.RankType.manyu_round_2_top;
+						rankType = global::com.quareno.got.protocol.RankType.OVERLORD_WAR_KILL;
 						break;
 					case 25:
-						rankType = global::com.quareno.got.protocol.RankType.mengzhao_13;
+						rankType = global::com.quareno.got.protocol.RankType.OVERLORD_WAR_LOSE;
 						break;
 					// There are no cases for wire values 26 to 29, so messages carrying them fail
 					// with the enum exception rather than being stored.
 					case 30:
-						rankType = global::com.quareno.got.protocol.RankType.dapifashi_1;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_YI;
 						break;
 					case 31:
-						rankType = global::com.quareno.got.protocol.RankType.dapifashi_2;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_JIA;
 						break;
 					case 32:
-						rankType = global::com.quareno.got.protocol.RankType.dapifashi_3;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_SUPER;
 						break;
 					case 33:
-						rankType = global::com.quareno.got.protocol.RankType.yongshizhuli_1;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_YI;
 						break;
 					case 34:
-						rankType = global::com.quareno.got.protocol.RankType.yongshizhuli_2;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_JIA;
 						break;
 					case 35:
-						rankType = global::com.quareno.got.protocol.RankType.yongshizhuli_3;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_SUPER;
 						break;
 					case 36:
-						rankType = global::com.quareno.got.protocol.RankType.julongbaoda;
+						rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_YI;
 						break;
 					case 37:
-						rankType = global::com.quareno.got.protocol.RankType.xiaguwangguo;
+						rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_JIA;
 						break;
 					case 38:
-						rankType = global::com.quareno.got.protocol.RankType.vaultChallenge;
+						rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_SUPER;
 						break;
 					case 39:
-						rankType = global::com.quareno.got.protocol.RankType.fruitChallenge;
+						rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_YI;
 						break;
 					case 40:
-						rankType = global::com.quareno.got.protocol.RankType.fruitShuoyu;
+						rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_JIA;
 						break;
 					case 41:
-						rankType = global::com.quareno.got.protocol.RankType.fruitManyu;
+						rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_SUPER;
 						break;
 					case 42:
-						rankType = global::com.quareno.got.protocol.RankType.fruitShiti;
+						rankType = global::com.quareno.got.protocol.RankType.LIGHT_KING_TRIAL;
 						break;
 					case 43:
-						rankType = global::com.quareno.got.protocol.RankType.fruitZhanya;
+						rankType = global::com.quareno.got.protocol.RankType.NEW_LIGHT_KING_TRIAL;
 						break;
 					case 44:
-						rankType = global::com.quareno.got.protocol.RankType.fruitLineage;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_POWER_SCORE;
 						break;
 					case 45:
-						rankType = global::com.quareno.got.protocol.RankType.fruitCangyuan;
+						rankType = global::com.quareno.got.protocol.RankType.PLAYER_POWER_SCORE;
 						break;
 					case 46:
-						rankType = global::com.quareno.got.protocol.RankType.fruitDongying;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_YI;
 						break;
 					case 47:
-						rankType = global::com.quareno.got.protocol.RankType.fruitJiadaoli;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_JIA;
 						break;
 					case 48:
-						rankType = global::com.quareno.got.protocol.RankType.fruitMengdu;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_SUPER;
 						break;
 					case 49:
-						rankType = global::com.quareno.got.protocol.RankType.bossAttackWeek;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_YI;
 						break;
 					case 50:
-						rankType = global::com.quareno.got.protocol.RankType.bossAttackterday;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_JIA;
 						break;
 					case 51:
-						rankType = global::com.quareno.got.protocol.RankType.bossAttackterdayMoney;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_SUPER;
 						break;
 					case 52:
-						rankType = global::com.quareno.got.protocol.RankType.bossAttackterdayBindCoupon;
+						rankType = global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_INFANTRYMAN;
 						break;
 					case 53:
-						rankType = global::com.quareno.got.protocol.RankType.bossAttackDBCoin;
+						rankType = global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_CAVALRY;
 						break;
 					case 54:
-						rankType = global::com.quareno.got.protocol.RankType.kingBossAttackWeek;
+						rankType = global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_PIKEMAN;
 						break;
 					case 55:
-						rankType = global::com.quareno.got.protocol.RankType.kingBossAttackterday;
+						rankType = global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_ALL;
 						break;
 					case 56:
-						rankType = global::com.quareno.got.protocol.RankType.kingBossAttackterdayMoney;
+						rankType = global::com.quareno.got.protocol.RankType.TOTAL_PEERAGE_SCORE;
 						break;
 					case 57:
-						rankType = global::com.quareno.got.protocol.RankType.kingBossAttackterdayBindCoupon;
+						rankType = global::com.quareno.got.protocol.RankType.PRINCE_PEERAGE_SCORE;
 						break;
 					case 58:
-						rankType = global::com.quareno.got.protocol.RankType.kingBossAttackDBCoin;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_CHARM;
 						break;
 					case 59:
-						rankType = global::com.quareno.got.protocol.RankType.yonghengcidao;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_HISTORY_CHARM;
 						break;
 					case 60:
-						rankType = global::com.quareno.got.protocol.RankType.chengzhandaquan;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_1;
 						break;
 					case 61:
-						rankType = global::com.quareno.got.protocol.RankType.guzhanyuanjiang;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_2;
 						break;
 					case 62:
-						rankType = global::com.quareno.got.protocol.RankType.guishijiangxing;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_3;
 						break;
 					case 63:
-						rankType = global::com.quareno.got.protocol.RankType.fenglinghuoshan;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_1;
 						break;
 					case 64:
-						rankType = global::com.quareno.got.protocol.RankType.kushisongge;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_2;
 						break;
 					case 65:
-						rankType = global::com.quareno.got.protocol.RankType.zhantibinglin;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_3;
 						break;
 					case 66:
-						rankType = global::com.quareno.got.protocol.RankType.wulixingjun;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_1;
 						break;
 					case 67:
-						rankType = global::com.quareno.got.protocol.RankType.guxingzhisuo;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_2;
 						break;
 					case 68:
-						rankType = global::com.quareno.got.protocol.RankType.duhuairuanyu;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_3;
 						break;
 					case 69:
-						rankType = global::com.quareno.got.protocol.RankType.hedichuanshuo;
+						rankType = global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_PLAYER;
 						break;
 					case 70:
-						rankType = global::com.quareno.got.protocol.RankType.manyan;
+						rankType = global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_ALLIANCE;
 						break;
 					case 71:
-						rankType = global::com.quareno.got.protocol.RankType.jigguanshu;
+						rankType = global::com.quareno.got.protocol.RankType.PLAYER_LEVEL_RANK;
 						break;
 					case 72:
-						rankType = global::com.quareno.got.protocol.RankType.yushiduizhang;
+						rankType = global::com.quareno.got.protocol.RankType.PLAYER_CASTLE_LEVEL_RANK;
 						break;
 					case 73:
-						rankType = global::com.quareno.got.protocol.RankType.miyi;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_ENDLESS_MODE;
 						break;
 					case 74:
-						rankType = global::com.quareno.got.protocol.RankType.mibao;
+						rankType = global::com.quareno.got.protocol.RankType.FISHING_SCORE_RANK;
 						break;
 					case 75:
-						rankType = global::com.quareno.got.protocol.RankType.score;
+						rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_1_WEIGHT_RANK;
 						break;
 					case 76:
-						rankType = global::com.quareno.got.protocol.RankType.level;
+						rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_2_WEIGHT_RANK;
 						break;
 					case 77:
-						rankType = global::com.quareno.got.protocol.RankType.guojigoudao;
+						rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_3_WEIGHT_RANK;
 						break;
 					case 78:
-						rankType = global::com.quareno.got.protocol.RankType.lingdijingou;
+						rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_4_WEIGHT_RANK;
 						break;
 					case 79:
-						rankType = global::com.quareno.got.protocol.RankType.jingyan;
+						rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_5_WEIGHT_RANK;
 						break;
 					case 80:
-						rankType = global::com.quareno.got.protocol.RankType.paya;
+						rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_6_WEIGHT_RANK;
 						break;
 					case 81:
-						rankType = global::com.quareno.got.protocol.RankType.newgift;
+						rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_7_WEIGHT_RANK;
 						break;
 					case 82:
-						rankType = global::com.quareno.got.protocol.RankType.RANDOM_MIYI_RANK_LAST;
+						rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_8_WEIGHT_RANK;
 						break;
 					case 83:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType1;
+						rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_9_WEIGHT_RANK;
 						break;
 					case 84:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType2;
+						rankType = global::com.quareno.got.protocol.RankType.GLORY_ARENA_PLAYER_SCORE;
 						break;
 					case 85:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType3;
+						rankType = global::com.quareno.got.protocol.RankType.WORLD_PVP_WAR_SCORE;
 						break;
 					case 86:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType4;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_RECEIVE_GIFT_RANK;
 						break;
 					case 87:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType5;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_DONATE_GIFT_RANK;
 						break;
 					case 88:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType6;
+						rankType = global::com.quareno.got.protocol.RankType.WILDING_ATTACK_ALLIANCE_POINT_RANK;
 						break;
 					case 89:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType7;
+						rankType = global::com.quareno.got.protocol.RankType.WORLD_AVA_JOIN_RANK;
 						break;
 					case 90:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType8;
+						rankType = global::com.quareno.got.protocol.RankType.WORLD_KVK_JOIN_RANK;
 						break;
 					case 91:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType9;
+						rankType = global::com.quareno.got.protocol.RankType.WORLD_RTS_JOIN_RANK;
 						break;
 					case 92:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType10;
+						rankType = global::com.quareno.got.protocol.RankType.WORLD_GLORY_JOIN_RANK;
 						break;
 					case 93:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType11;
+						rankType = global::com.quareno.got.protocol.RankType.WORLD_99_POWER_RANK;
 						break;
 					case 94:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType12;
+						rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_YI;
 						break;
 					case 95:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType13;
+						rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_JIA;
 						break;
 					case 96:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType14;
+						rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_SUPER;
 						break;
 					case 97:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType15;
+						rankType = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND1;
 						break;
 					case 98:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType16;
+						rankType = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND2;
 						break;
 					case 99:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType17;
+						rankType = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND3;
 						break;
 					case 100:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType18;
+						rankType = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND4;
 						break;
 					case 101:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType19;
+						rankType = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND5;
 						break;
 					case 102:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType20;
+						rankType = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND6;
 						break;
 					case 103:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType21;
+						rankType = global::com.quareno.got.protocol.RankType.WORLD_GLORY_ARENA_JOIN_RANK;
 						break;
 					case 104:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType22;
+						rankType = global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TODAY_RANK;
 						break;
 					case 105:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType23;
+						rankType = global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TOTAL_RANK;
 						break;
 					case 106:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType24;
+						rankType = global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_PLAYER;
 						break;
 					case 107:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType25;
+						rankType = global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_ALLIANCE;
 						break;
 					case 108:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType26;
+						rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_OVERALL_POWER_SCORE;
 						break;
 					case 109:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType27;
+						rankType = global::com.quareno.got.protocol.RankType.GAME_STACKING_DAILY_RANK;
 						break;
 					case 110:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType28;
+						rankType = global::com.quareno.got.protocol.RankType.GAME_STACKING_TOTAL_RANK;
 						break;
 					case 111:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType29;
+						rankType = global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_TOTAL_RANK;
 						break;
 					case 112:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType30;
+						rankType = global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_WORLD_RANK;
 						break;
 					case 113:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType31;
+						rankType = global::com.quareno.got.protocol.RankType.HEART_TREE_RANK;
 						break;
 					case 114:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType32;
+						rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_10_WEIGHT_RANK;
 						break;
 					case 115:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType33;
+						rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_11_WEIGHT_RANK;
 						break;
 					case 116:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType34;
+						rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_12_WEIGHT_RANK;
 						break;
 					case 117:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType35;
+						rankType = global::com.quareno.got.protocol.RankType.FULL_CART_DAILY_RANK;
 						break;
 					case 118:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType36;
+						rankType = global::com.quareno.got.protocol.RankType.FULL_CART_TOTAL_RANK;
 						break;
 					case 119:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType37;
+						rankType = global::com.quareno.got.protocol.RankType.SIENCE_GAMBLE_BOUNTY_RANK;
 						break;
 					case 120:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType38;
+						rankType = global::com.quareno.got.protocol.RankType.HORSE_SEASON_TOTAL_RANK;
 						break;
 					case 121:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType39;
+						rankType = global::com.quareno.got.protocol.RankType.HORSE_CHAMPION_TOTAL_RANK;
 						break;
 					case 122:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType40;
+						rankType = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_1;
 						break;
 					case 123:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType41;
+						rankType = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_2;
 						break;
 					case 124:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType42;
+						rankType = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_3;
 						break;
 					case 125:
-						rankType = global::com.quareno.got.protocol.RankType.randomRankType43;
+						rankType = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_4;
 						break;
 					case 126:
-						rankType = global::com.quareno.got.protocol.RankType.RANDOM_MIYI_RANK;
+						rankType = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_5;
 						break;
 					case 127:
-						rankType = global::com.quareno.got.protocol.RankType.RANDOM_MIBAO_RANK;
+						rankType = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE;
 						break;
 					default:
 						// Unknown categories abort the whole read with an exception. There is no
@@ -490,7 +490,7 @@ namespace com.quareno.got.protocol {
 			// manyuTopChallenge is treated as the default and is never written. A receiver
 			// therefore sees no field 1 for that category and has to supply it as its default for
 			// the value to survive the round trip.
-			if (rankType != global::com.quareno.got.protocol.RankType.manyuTopChallenge) {
+			if (rankType != global::com.quareno.got.protocol.RankType.PLAYER_POWER) {
 				// The header goes out before the value is validated. If the switch below throws,
 				// the writer already holds a field header with no value, and that output is
 				// incomplete.
@@ -501,375 +501,375 @@ namespace com.quareno.got.protocol {
 				int rankValue = (int)rankType;
 				switch (rankValue) {
 				case 1:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.manyuTopChallenge, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.PLAYER_POWER, writer);
 					break;
 				case 2:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.lineageTopChallenge, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.LEGION_POWER, writer);
 					break;
 				case 3:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.shitiTopChallenge, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.PLAYER_KILL, writer);
 					break;
 				case 4:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.zhanyaTopChallenge, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.LEGION_KILL, writer);
 					break;
 				case 5:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.cangyuanTopChallenge, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ACTIVITY_SINGLE_SCORE, writer);
 					break;
 				case 6:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.dongyingTopChallenge, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ACTIVITY_HELL_SCORE, writer);
 					break;
 				case 7:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.jiadaoliTopChallenge, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ACTIVITY_DAILY_SCORE, writer);
 					break;
 				case 8:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.mengduTopChallenge, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.GUARD_SCORE, writer);
 					break;
 				case 9:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.shuoyu_pk_round, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.PEERAGE_SCORE, writer);
 					break;
 				case 10:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.shuoyu_round_1, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE1, writer);
 					break;
 				case 11:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.manyu_round_1, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE2, writer);
 					break;
 				case 12:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.shiti_round_1, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE3, writer);
 					break;
 				case 13:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.lineage_round_1, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE4, writer);
 					break;
 				case 14:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.zhanya_round_1, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE5, writer);
 					break;
 				case 15:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.cangyuan_round_1, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE6, writer);
 					break;
 				case 16:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.dongying_round_1, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.GRAND_LORD_TOTAL_RANK, writer);
 					break;
 				case 17:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.jiadaoli_round_1, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL, writer);
 					break;
 				case 18:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.mengdu_round_1, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE, writer);
 					break;
 				case 19:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.shuoyu_round_2, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.COUNTRY_WAR_KILL, writer);
 					break;
 				case 20:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.shuoyu_round_2_top, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_HONOR, writer);
 					break;
 				case 21:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.shuoyu_round_4, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_ROSE, writer);
 					break;
 				case 22:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.shuoyu_round_8, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_HONOR, writer);
 					break;
 				case 23:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.manyu_round_2, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_ROSE, writer);
 					break;
 				case 24:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.manyu_round_2_top, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.OVERLORD_WAR_KILL, writer);
 					break;
 				case 25:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.mengzhao_13, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.OVERLORD_WAR_LOSE, writer);
 					break;
 				// There are no cases for 26 to 29 here either, matching the reader. Values in that
 				// gap, and any above 127, reach the default and throw.
 				case 30:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.dapifashi_1, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_YI, writer);
 					break;
 				case 31:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.dapifashi_2, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_JIA, writer);
 					break;
 				case 32:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.dapifashi_3, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_SUPER, writer);
 					break;
 				case 33:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.yongshizhuli_1, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_YI, writer);
 					break;
 				case 34:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.yongshizhuli_2, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_JIA, writer);
 					break;
 				case 35:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.yongshizhuli_3, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_SUPER, writer);
 					break;
 				case 36:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.julongbaoda, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_YI, writer);
 					break;
 				case 37:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.xiaguwangguo, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_JIA, writer);
 					break;
 				case 38:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.vaultChallenge, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_SUPER, writer);
 					break;
 				case 39:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.fruitChallenge, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_YI, writer);
 					break;
 				case 40:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.fruitShuoyu, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_JIA, writer);
 					break;
 				case 41:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.fruitManyu, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_SUPER, writer);
 					break;
 				case 42:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.fruitShiti, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.LIGHT_KING_TRIAL, writer);
 					break;
 				case 43:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.fruitZhanya, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.NEW_LIGHT_KING_TRIAL, writer);
 					break;
 				case 44:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.fruitLineage, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_POWER_SCORE, writer);
 					break;
 				case 45:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.fruitCangyuan, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.PLAYER_POWER_SCORE, writer);
 					break;
 				case 46:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.fruitDongying, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_YI, writer);
 					break;
 				case 47:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.fruitJiadaoli, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_JIA, writer);
 					break;
 				case 48:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.fruitMengdu, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_SUPER, writer);
 					break;
 				case 49:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.bossAttackWeek, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_YI, writer);
 					break;
 				case 50:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.bossAttackterday, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_JIA, writer);
 					break;
 				case 51:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.bossAttackterdayMoney, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_SUPER, writer);
 					break;
 				case 52:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.bossAttackterdayBindCoupon, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_INFANTRYMAN, writer);
 					break;
 				case 53:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.bossAttackDBCoin, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_CAVALRY, writer);
 					break;
 				case 54:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.kingBossAttackWeek, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_PIKEMAN, writer);
 					break;
 				case 55:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.kingBossAttackterday, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_ALL, writer);
 					break;
 				case 56:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.kingBossAttackterdayMoney, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.TOTAL_PEERAGE_SCORE, writer);
 					break;
 				case 57:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.kingBossAttackterdayBindCoupon, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.PRINCE_PEERAGE_SCORE, writer);
 					break;
 				case 58:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.kingBossAttackDBCoin, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_CHARM, writer);
 					break;
 				case 59:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.yonghengcidao, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_HISTORY_CHARM, writer);
 					break;
 				case 60:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.chengzhandaquan, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_1, writer);
 					break;
 				case 61:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.guzhanyuanjiang, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_2, writer);
 					break;
 				case 62:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.guishijiangxing, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_3, writer);
 					break;
 				case 63:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.fenglinghuoshan, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_1, writer);
 					break;
 				case 64:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.kushisongge, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_2, writer);
 					break;
 				case 65:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.zhantibinglin, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_3, writer);
 					break;
 				case 66:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.wulixingjun, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_1, writer);
 					break;
 				case 67:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.guxingzhisuo, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_2, writer);
 					break;
 				case 68:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.duhuairuanyu, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_3, writer);
 					break;
 				case 69:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.hedichuanshuo, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_PLAYER, writer);
 					break;
 				case 70:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.manyan, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_ALLIANCE, writer);
 					break;
 				case 71:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.jigguanshu, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.PLAYER_LEVEL_RANK, writer);
 					break;
 				case 72:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.yushiduizhang, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.PLAYER_CASTLE_LEVEL_RANK, writer);
 					break;
 				case 73:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.miyi, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_ENDLESS_MODE, writer);
 					break;
 				case 74:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.mibao, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FISHING_SCORE_RANK, writer);
 					break;
 				case 75:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.score, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FISHING_FISH_1_WEIGHT_RANK, writer);
 					break;
 				case 76:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.level, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FISHING_FISH_2_WEIGHT_RANK, writer);
 					break;
 				case 77:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.guojigoudao, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FISHING_FISH_3_WEIGHT_RANK, writer);
 					break;
 				case 78:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.lingdijingou, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FISHING_FISH_4_WEIGHT_RANK, writer);
 					break;
 				case 79:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.jingyan, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FISHING_FISH_5_WEIGHT_RANK, writer);
 					break;
 				case 80:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.paya, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FISHING_FISH_6_WEIGHT_RANK, writer);
 					break;
 				case 81:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.newgift, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FISHING_FISH_7_WEIGHT_RANK, writer);
 					break;
 				case 82:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.RANDOM_MIYI_RANK_LAST, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FISHING_FISH_8_WEIGHT_RANK, writer);
 					break;
 				case 83:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType1, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FISHING_FISH_9_WEIGHT_RANK, writer);
 					break;
 				case 84:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType2, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.GLORY_ARENA_PLAYER_SCORE, writer);
 					break;
 				case 85:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType3, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WORLD_PVP_WAR_SCORE, writer);
 					break;
 				case 86:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType4, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_RECEIVE_GIFT_RANK, writer);
 					break;
 				case 87:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType5, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_DONATE_GIFT_RANK, writer);
 					break;
 				case 88:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType6, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WILDING_ATTACK_ALLIANCE_POINT_RANK, writer);
 					break;
 				case 89:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType7, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WORLD_AVA_JOIN_RANK, writer);
 					break;
 				case 90:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType8, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WORLD_KVK_JOIN_RANK, writer);
 					break;
 				case 91:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType9, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WORLD_RTS_JOIN_RANK, writer);
 					break;
 				case 92:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType10, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WORLD_GLORY_JOIN_RANK, writer);
 					break;
 				case 93:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType11, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WORLD_99_POWER_RANK, writer);
 					break;
 				case 94:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType12, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_YI, writer);
 					break;
 				case 95:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType13, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_JIA, writer);
 					break;
 				case 96:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType14, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_SUPER, writer);
 					break;
 				case 97:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType15, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND1, writer);
 					break;
 				case 98:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType16, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND2, writer);
 					break;
 				case 99:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType17, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND3, writer);
 					break;
 				case 100:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType18, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND4, writer);
 					break;
 				case 101:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType19, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND5, writer);
 					break;
 				case 102:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType20, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND6, writer);
 					break;
 				case 103:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType21, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WORLD_GLORY_ARENA_JOIN_RANK, writer);
 					break;
 				case 104:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType22, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TODAY_RANK, writer);
 					break;
 				case 105:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType23, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TOTAL_RANK, writer);
 					break;
 				case 106:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType24, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_PLAYER, writer);
 					break;
 				case 107:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType25, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_ALLIANCE, writer);
 					break;
 				case 108:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType26, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ALLIANCE_OVERALL_POWER_SCORE, writer);
 					break;
 				case 109:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType27, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.GAME_STACKING_DAILY_RANK, writer);
 					break;
 				case 110:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType28, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.GAME_STACKING_TOTAL_RANK, writer);
 					break;
 				case 111:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType29, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_TOTAL_RANK, writer);
 					break;
 				case 112:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType30, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_WORLD_RANK, writer);
 					break;
 				case 113:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType31, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.HEART_TREE_RANK, writer);
 					break;
 				case 114:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType32, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FISHING_FISH_10_WEIGHT_RANK, writer);
 					break;
 				case 115:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType33, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FISHING_FISH_11_WEIGHT_RANK, writer);
 					break;
 				case 116:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType34, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FISHING_FISH_12_WEIGHT_RANK, writer);
 					break;
 				case 117:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType35, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FULL_CART_DAILY_RANK, writer);
 					break;
 				case 118:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType36, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.FULL_CART_TOTAL_RANK, writer);
 					break;
 				case 119:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType37, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.SIENCE_GAMBLE_BOUNTY_RANK, writer);
 					break;
 				case 120:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType38, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.HORSE_SEASON_TOTAL_RANK, writer);
 					break;
 				case 121:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType39, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.HORSE_CHAMPION_TOTAL_RANK, writer);
 					break;
 				case 122:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType40, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_1, writer);
 					break;
 				case 123:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType41, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_2, writer);
 					break;
 				case 124:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType42, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_3, writer);
 					break;
 				case 125:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.randomRankType43, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_4, writer);
 					break;
 				case 126:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.RANDOM_MIYI_RANK, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_5, writer);
 					break;
 				case 127:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.RANDOM_MIBAO_RANK, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE, writer);
 					break;
 				default:
 					// Values without a case, including any integer cast into the enum, throw here

@@ -46,373 +46,373 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						rankType = RankType.RANK_FISH_SCORE;
+						rankType = RankType.PLAYER_POWER;
 						break;
 					case 2:
-						rankType = RankType.RANK_KEY_ZONE_WEIGHT;
+						rankType = RankType.LEGION_POWER;
 						break;
 					case 3:
-						rankType = RankType.RANK_KEY_ZONE_WEIGHT_EVERYDAY;
+						rankType = RankType.PLAYER_KILL;
 						break;
 					case 4:
-						rankType = RankType.RANK_KEY_ZONE_NUM;
+						rankType = RankType.LEGION_KILL;
 						break;
 					case 5:
-						rankType = RankType.RANK_KEY_ZONE_NUM_EVERYDAY;
+						rankType = RankType.ACTIVITY_SINGLE_SCORE;
 						break;
 					case 6:
-						rankType = RankType.RANK_GENERAL_SCORE;
+						rankType = RankType.ACTIVITY_HELL_SCORE;
 						break;
 					case 7:
-						rankType = RankType.RANK_GENERAL_EVERYDAY;
+						rankType = RankType.ACTIVITY_DAILY_SCORE;
 						break;
 					case 8:
-						rankType = RankType.RANK_POOL;
+						rankType = RankType.GUARD_SCORE;
 						break;
 					case 9:
-						rankType = RankType.RANK_POOL_EVERYDAY;
+						rankType = RankType.PEERAGE_SCORE;
 						break;
 					case 10:
-						rankType = RankType.RANK_TALE;
+						rankType = RankType.GRAND_LORD_STAGE1;
 						break;
 					case 11:
-						rankType = RankType.RANK_TALE_EVERYDAY;
+						rankType = RankType.GRAND_LORD_STAGE2;
 						break;
 					case 12:
-						rankType = RankType.RANK_NPC;
+						rankType = RankType.GRAND_LORD_STAGE3;
 						break;
 					case 13:
-						rankType = RankType.RANK_NPC_EVERYDAY;
+						rankType = RankType.GRAND_LORD_STAGE4;
 						break;
 					case 14:
-						rankType = RankType.RANK_DRAGON;
+						rankType = RankType.GRAND_LORD_STAGE5;
 						break;
 					case 15:
-						rankType = RankType.RANK_DRAGON_EVERYDAY;
+						rankType = RankType.GRAND_LORD_STAGE6;
 						break;
 					case 16:
-						rankType = RankType.RANK_TWO_NAME;
+						rankType = RankType.GRAND_LORD_TOTAL_RANK;
 						break;
 					case 17:
-						rankType = RankType.RANK_TWO_NAME_EVERYDAY;
+						rankType = RankType.ALLIANCE_WAR_PLAYER_KILL;
 						break;
 					case 18:
-						rankType = RankType.RANK_THREE_NAME;
+						rankType = RankType.ALLIANCE_WAR_ALLIANCE_SCORE;
 						break;
 					case 19:
-						rankType = RankType.RANK_THREE_NAME_EVERYDAY;
+						rankType = RankType.COUNTRY_WAR_KILL;
 						break;
 					case 20:
-						rankType = RankType.RANK_FIVE_NAME;
+						rankType = RankType.WHITE_WALKER_PLAYER_HONOR;
 						break;
 					case 21:
-						rankType = RankType.RANK_FIVE_NAME_EVERYDAY;
+						rankType = RankType.WHITE_WALKER_PLAYER_ROSE;
 						break;
 					case 22:
-						rankType = RankType.RANK_EIGHT_NAME;
+						rankType = RankType.WHITE_WALKER_ALLIANCE_HONOR;
 						break;
 					case 23:
-						rankType = RankType.RANK_EIGHT_NAME_EVERYDAY;
+						rankType = RankType.WHITE_WALKER_ALLIANCE_ROSE;
 						break;
 					case 24:
-						rankType = RankType.RANK_TEN_NAME;
+						rankType = RankType.OVERLORD_WAR_KILL;
 						break;
 					case 25:
-						rankType = RankType.RANK_TEN_NAME_EVERYDAY;
+						rankType = RankType.OVERLORD_WAR_LOSE;
 						break;
 					case 30:
-						rankType = RankType.RANK_UNO_SCORE;
+						rankType = RankType.ALLIANCE_WAR_PLAYER_KILL_YI;
 						break;
 					case 31:
-						rankType = RankType.RANK_UNO_EVERYDAY;
+						rankType = RankType.ALLIANCE_WAR_PLAYER_KILL_JIA;
 						break;
 					case 32:
-						rankType = RankType.RANK_EXCHANGE_POOL;
+						rankType = RankType.ALLIANCE_WAR_PLAYER_KILL_SUPER;
 						break;
 					case 33:
-						rankType = RankType.RANK_EXCHANGE_POOL_EVERYDAY;
+						rankType = RankType.ALLIANCE_WAR_ALLIANCE_SCORE_YI;
 						break;
 					case 34:
-						rankType = RankType.RANK_EXCHANGE_TALE;
+						rankType = RankType.ALLIANCE_WAR_ALLIANCE_SCORE_JIA;
 						break;
 					case 35:
-						rankType = RankType.RANK_EXCHANGE_TALE_EVERYDAY;
+						rankType = RankType.ALLIANCE_WAR_ALLIANCE_SCORE_SUPER;
 						break;
 					case 36:
-						rankType = RankType.RANK_EXCHANGE_NPC;
+						rankType = RankType.RTS_WAR_ALLIANCE_SCORE_YI;
 						break;
 					case 37:
-						rankType = RankType.RANK_EXCHANGE_NPC_EVERYDAY;
+						rankType = RankType.RTS_WAR_ALLIANCE_SCORE_JIA;
 						break;
 					case 38:
-						rankType = RankType.RANK_EXCHANGE_DRAGON;
+						rankType = RankType.RTS_WAR_ALLIANCE_SCORE_SUPER;
 						break;
 					case 39:
-						rankType = RankType.RANK_EXCHANGE_DRAGON_EVERYDAY;
+						rankType = RankType.RTS_WAR_PLAYER_KILL_YI;
 						break;
 					case 40:
-						rankType = RankType.RANK_EXCHANGE_WEIGHT;
+						rankType = RankType.RTS_WAR_PLAYER_KILL_JIA;
 						break;
 					case 41:
-						rankType = RankType.RANK_EXCHANGE_WEIGHT_EVERYDAY;
+						rankType = RankType.RTS_WAR_PLAYER_KILL_SUPER;
 						break;
 					case 42:
-						rankType = RankType.RANK_EXCHANGE_NUM;
+						rankType = RankType.LIGHT_KING_TRIAL;
 						break;
 					case 43:
-						rankType = RankType.RANK_EXCHANGE_NUM_EVERYDAY;
+						rankType = RankType.NEW_LIGHT_KING_TRIAL;
 						break;
 					case 44:
-						rankType = RankType.RANK_RMF_SCORE;
+						rankType = RankType.ALLIANCE_POWER_SCORE;
 						break;
 					case 45:
-						rankType = RankType.RANK_RMF_EVERYDAY;
+						rankType = RankType.PLAYER_POWER_SCORE;
 						break;
 					case 46:
-						rankType = RankType.RANK_RMF_POOL;
+						rankType = RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_YI;
 						break;
 					case 47:
-						rankType = RankType.RANK_RMF_POOL_EVERYDAY;
+						rankType = RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_JIA;
 						break;
 					case 48:
-						rankType = RankType.RANK_RMF_TALE;
+						rankType = RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_SUPER;
 						break;
 					case 49:
-						rankType = RankType.RANK_RMF_TALE_EVERYDAY;
+						rankType = RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_YI;
 						break;
 					case 50:
-						rankType = RankType.RANK_RMF_NPC;
+						rankType = RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_JIA;
 						break;
 					case 51:
-						rankType = RankType.RANK_RMF_NPC_EVERYDAY;
+						rankType = RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_SUPER;
 						break;
 					case 52:
-						rankType = RankType.RANK_RMF_DRAGON;
+						rankType = RankType.ARMS_REBEL_CAMP_INFANTRYMAN;
 						break;
 					case 53:
-						rankType = RankType.RANK_RMF_DRAGON_EVERYDAY;
+						rankType = RankType.ARMS_REBEL_CAMP_CAVALRY;
 						break;
 					case 54:
-						rankType = RankType.RANK_RMF_WEIGHT;
+						rankType = RankType.ARMS_REBEL_CAMP_PIKEMAN;
 						break;
 					case 55:
-						rankType = RankType.RANK_RMF_WEIGHT_EVERYDAY;
+						rankType = RankType.ARMS_REBEL_CAMP_ALL;
 						break;
 					case 56:
-						rankType = RankType.RANK_RMF_NUM;
+						rankType = RankType.TOTAL_PEERAGE_SCORE;
 						break;
 					case 57:
-						rankType = RankType.RANK_RMF_NUM_EVERYDAY;
+						rankType = RankType.PRINCE_PEERAGE_SCORE;
 						break;
 					case 58:
-						rankType = RankType.RANK_HP_SCORE;
+						rankType = RankType.ALLIANCE_WAR_CHARM;
 						break;
 					case 59:
-						rankType = RankType.RANK_HP_EVERYDAY;
+						rankType = RankType.ALLIANCE_WAR_HISTORY_CHARM;
 						break;
 					case 60:
-						rankType = RankType.RANK_HP_POOL;
+						rankType = RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_1;
 						break;
 					case 61:
-						rankType = RankType.RANK_HP_POOL_EVERYDAY;
+						rankType = RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_2;
 						break;
 					case 62:
-						rankType = RankType.RANK_HP_TALE;
+						rankType = RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_3;
 						break;
 					case 63:
-						rankType = RankType.RANK_HP_TALE_EVERYDAY;
+						rankType = RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_1;
 						break;
 					case 64:
-						rankType = RankType.RANK_HP_NPC;
+						rankType = RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_2;
 						break;
 					case 65:
-						rankType = RankType.RANK_HP_NPC_EVERYDAY;
+						rankType = RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_3;
 						break;
 					case 66:
-						rankType = RankType.RANK_HP_DRAGON;
+						rankType = RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_1;
 						break;
 					case 67:
-						rankType = RankType.RANK_HP_DRAGON_EVERYDAY;
+						rankType = RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_2;
 						break;
 					case 68:
-						rankType = RankType.RANK_HP_WEIGHT;
+						rankType = RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_3;
 						break;
 					case 69:
-						rankType = RankType.RANK_HP_WEIGHT_EVERYDAY;
+						rankType = RankType.OLD_PLAYER_DRAGON_INVADE_PLAYER;
 						break;
 					case 70:
-						rankType = RankType.RANK_HP_NUM;
+						rankType = RankType.OLD_PLAYER_DRAGON_INVADE_ALLIANCE;
 						break;
 					case 71:
-						rankType = RankType.RANK_HP_NUM_EVERYDAY;
+						rankType = RankType.PLAYER_LEVEL_RANK;
 						break;
 					case 72:
-						rankType = RankType.RANK_GENERAL_ONE;
+						rankType = RankType.PLAYER_CASTLE_LEVEL_RANK;
 						break;
 					case 73:
-						rankType = RankType.RANK_GENERAL_ONE_EVERYDAY;
+						rankType = RankType.ALLIANCE_SECRET_ENDLESS_MODE;
 						break;
 					case 74:
-						rankType = RankType.RANK_HARD_ONE;
+						rankType = RankType.FISHING_SCORE_RANK;
 						break;
 					case 75:
-						rankType = RankType.RANK_HARD_ONE_EVERYDAY;
+						rankType = RankType.FISHING_FISH_1_WEIGHT_RANK;
 						break;
 					case 76:
-						rankType = RankType.RANK_RMF_ONE;
+						rankType = RankType.FISHING_FISH_2_WEIGHT_RANK;
 						break;
 					case 77:
-						rankType = RankType.RANK_RMF_ONE_EVERYDAY;
+						rankType = RankType.FISHING_FISH_3_WEIGHT_RANK;
 						break;
 					case 78:
-						rankType = RankType.RANK_HP_ONE;
+						rankType = RankType.FISHING_FISH_4_WEIGHT_RANK;
 						break;
 					case 79:
-						rankType = RankType.RANK_HP_ONE_EVERYDAY;
+						rankType = RankType.FISHING_FISH_5_WEIGHT_RANK;
 						break;
 					case 80:
-						rankType = RankType.RANK_GENERAL_POOL;
+						rankType = RankType.FISHING_FISH_6_WEIGHT_RANK;
 						break;
 					case 81:
-						rankType = RankType.RANK_GENERAL_POOL_EVERYDAY;
+						rankType = RankType.FISHING_FISH_7_WEIGHT_RANK;
 						break;
 					case 82:
-						rankType = RankType.RANK_GENERAL_TALE;
+						rankType = RankType.FISHING_FISH_8_WEIGHT_RANK;
 						break;
 					case 83:
-						rankType = RankType.RANK_GENERAL_TALE_EVERYDAY;
+						rankType = RankType.FISHING_FISH_9_WEIGHT_RANK;
 						break;
 					case 84:
-						rankType = RankType.RANK_GENERAL_NPC;
+						rankType = RankType.GLORY_ARENA_PLAYER_SCORE;
 						break;
 					case 85:
-						rankType = RankType.RANK_GENERAL_NPC_EVERYDAY;
+						rankType = RankType.WORLD_PVP_WAR_SCORE;
 						break;
 					case 86:
-						rankType = RankType.RANK_GENERAL_DRAGON;
+						rankType = RankType.ALLIANCE_WAR_PLAYER_RECEIVE_GIFT_RANK;
 						break;
 					case 87:
-						rankType = RankType.RANK_GENERAL_DRAGON_EVERYDAY;
+						rankType = RankType.ALLIANCE_WAR_DONATE_GIFT_RANK;
 						break;
 					case 88:
-						rankType = RankType.RANK_GENERAL_WEIGHT;
+						rankType = RankType.WILDING_ATTACK_ALLIANCE_POINT_RANK;
 						break;
 					case 89:
-						rankType = RankType.RANK_GENERAL_WEIGHT_EVERYDAY;
+						rankType = RankType.WORLD_AVA_JOIN_RANK;
 						break;
 					case 90:
-						rankType = RankType.RANK_GENERAL_NUM;
+						rankType = RankType.WORLD_KVK_JOIN_RANK;
 						break;
 					case 91:
-						rankType = RankType.RANK_GENERAL_NUM_EVERYDAY;
+						rankType = RankType.WORLD_RTS_JOIN_RANK;
 						break;
 					case 92:
-						rankType = RankType.RANK_HARD_POOL;
+						rankType = RankType.WORLD_GLORY_JOIN_RANK;
 						break;
 					case 93:
-						rankType = RankType.RANK_HARD_POOL_EVERYDAY;
+						rankType = RankType.WORLD_99_POWER_RANK;
 						break;
 					case 94:
-						rankType = RankType.RANK_HARD_TALE;
+						rankType = RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_YI;
 						break;
 					case 95:
-						rankType = RankType.RANK_HARD_TALE_EVERYDAY;
+						rankType = RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_JIA;
 						break;
 					case 96:
-						rankType = RankType.RANK_HARD_NPC;
+						rankType = RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_SUPER;
 						break;
 					case 97:
-						rankType = RankType.RANK_HARD_NPC_EVERYDAY;
+						rankType = RankType.SPECIAL_FIREWORK_ROUND1;
 						break;
 					case 98:
-						rankType = RankType.RANK_HARD_DRAGON;
+						rankType = RankType.SPECIAL_FIREWORK_ROUND2;
 						break;
 					case 99:
-						rankType = RankType.RANK_HARD_DRAGON_EVERYDAY;
+						rankType = RankType.SPECIAL_FIREWORK_ROUND3;
 						break;
 					case 100:
-						rankType = RankType.RANK_HARD_WEIGHT;
+						rankType = RankType.SPECIAL_FIREWORK_ROUND4;
 						break;
 					case 101:
-						rankType = RankType.RANK_HARD_WEIGHT_EVERYDAY;
+						rankType = RankType.SPECIAL_FIREWORK_ROUND5;
 						break;
 					case 102:
-						rankType = RankType.RANK_HARD_NUM;
+						rankType = RankType.SPECIAL_FIREWORK_ROUND6;
 						break;
 					case 103:
-						rankType = RankType.RANK_HARD_NUM_EVERYDAY;
+						rankType = RankType.WORLD_GLORY_ARENA_JOIN_RANK;
 						break;
 					case 104:
-						rankType = RankType.RANK_RMF_POOL_WEIGHT;
+						rankType = RankType.ACROSS_NORTH_TODAY_RANK;
 						break;
 					case 105:
-						rankType = RankType.RANK_RMF_POOL_WEIGHT_EVERYDAY;
+						rankType = RankType.ACROSS_NORTH_TOTAL_RANK;
 						break;
 					case 106:
-						rankType = RankType.RANK_RMF_TALE_WEIGHT;
+						rankType = RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_PLAYER;
 						break;
 					case 107:
-						rankType = RankType.RANK_RMF_TALE_WEIGHT_EVERYDAY;
+						rankType = RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_ALLIANCE;
 						break;
 					case 108:
-						rankType = RankType.RANK_RMF_NPC_WEIGHT;
+						rankType = RankType.ALLIANCE_OVERALL_POWER_SCORE;
 						break;
 					case 109:
-						rankType = RankType.RANK_RMF_NPC_WEIGHT_EVERYDAY;
+						rankType = RankType.GAME_STACKING_DAILY_RANK;
 						break;
 					case 110:
-						rankType = RankType.RANK_RMF_DRAGON_WEIGHT;
+						rankType = RankType.GAME_STACKING_TOTAL_RANK;
 						break;
 					case 111:
-						rankType = RankType.RANK_RMF_DRAGON_WEIGHT_EVERYDAY;
+						rankType = RankType.ICE_FIRE_BATTLE_TOTAL_RANK;
 						break;
 					case 112:
-						rankType = RankType.RANK_RMF_POOL_NUM;
+						rankType = RankType.ICE_FIRE_BATTLE_WORLD_RANK;
 						break;
 					case 113:
-						rankType = RankType.RANK_RMF_POOL_NUM_EVERYDAY;
+						rankType = RankType.HEART_TREE_RANK;
 						break;
 					case 114:
-						rankType = RankType.RANK_RMF_TALE_NUM;
+						rankType = RankType.FISHING_FISH_10_WEIGHT_RANK;
 						break;
 					case 115:
-						rankType = RankType.RANK_RMF_TALE_NUM_EVERYDAY;
+						rankType = RankType.FISHING_FISH_11_WEIGHT_RANK;
 						break;
 					case 116:
-						rankType = RankType.RANK_RMF_NPC_NUM;
+						rankType = RankType.FISHING_FISH_12_WEIGHT_RANK;
 						break;
 					case 117:
-						rankType = RankType.RANK_RMF_NPC_NUM_EVERYDAY;
+						rankType = RankType.FULL_CART_DAILY_RANK;
 						break;
 					case 118:
-						rankType = RankType.RANK_RMF_DRAGON_NUM;
+						rankType = RankType.FULL_CART_TOTAL_RANK;
 						break;
 					case 119:
-						rankType = RankType.RANK_RMF_DRAGON_NUM_EVERYDAY;
+						rankType = RankType.SIENCE_GAMBLE_BOUNTY_RANK;
 						break;
 					case 120:
-						rankType = RankType.RANK_KEY_ZONE_POOL;
+						rankType = RankType.HORSE_SEASON_TOTAL_RANK;
 						break;
 					case 121:
-						rankType = RankType.RANK_KEY_ZONE_POOL_EVERYDAY;
+						rankType = RankType.HORSE_CHAMPION_TOTAL_RANK;
 						break;
 					case 122:
-						rankType = RankType.RANK_KEY_ZONE_TALE;
+						rankType = RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_1;
 						break;
 					case 123:
-						rankType = RankType.RANK_KEY_ZONE_TALE_EVERYDAY;
+						rankType = RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_2;
 						break;
 					case 124:
-						rankType = RankType.RANK_KEY_ZONE_NPC;
+						rankType = RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_3;
 						break;
 					case 125:
-						rankType = RankType.RANK_KEY_ZONE_NPC_EVERYDAY;
+						rankType = RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_4;
 						break;
 					case 126:
-						rankType = RankType.RANK_KEY_ZONE_DRAGON;
+						rankType = RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_5;
 						break;
 					case 127:
-						rankType = RankType.RANK_KEY_ZONE_DRAGON_EVERYDAY;
+						rankType = RankType.WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE;
 						break;
 					default:
 						// ThrowEnumException throws, so rankType is never assigned an unmapped
@@ -995,17 +995,17 @@ namespace com.quareno.got.protocol
 			// BONUS_POOL case in the switch is never reached from this method. Any other value
 			// that is not BONUS_COMMON reaches the default branch and throws.
 			FishingScoreBonusSource source = instance.source;
-			if (source != FishingScoreBonusSource.BONUS_POOL)
+			if (source != FishingScoreBonusSource.FISHING_SCORE_BONUS_CASTLE_SKIN)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				switch (source)
 				{
-				case FishingScoreBonusSource.BONUS_POOL:
+				case FishingScoreBonusSource.FISHING_SCORE_BONUS_CASTLE_SKIN:
 					// Wire values are fixed numbers and are not the enum's underlying values:
 					// BONUS_POOL is 1 and BONUS_COMMON is 2.
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case FishingScoreBonusSource.BONUS_COMMON:
+				case FishingScoreBonusSource.FISHING_SCORE_BONUS_LUCKY:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
@@ -1058,10 +1058,10 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						fishingScoreBonusSource = FishingScoreBonusSource.BONUS_POOL;
+						fishingScoreBonusSource = FishingScoreBonusSource.FISHING_SCORE_BONUS_CASTLE_SKIN;
 						break;
 					case 2:
-						fishingScoreBonusSource = FishingScoreBonusSource.BONUS_COMMON;
+						fishingScoreBonusSource = FishingScoreBonusSource.FISHING_SCORE_BONUS_LUCKY;
 						break;
 					default:
 						source.ThrowEnumException(typeof(FishingScoreBonusSource), num2);
@@ -1137,10 +1137,10 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (instance)
 			{
-			case FishingScoreBonusSource.BONUS_POOL:
+			case FishingScoreBonusSource.FISHING_SCORE_BONUS_CASTLE_SKIN:
 				ProtoWriter.WriteInt32(1, dest);
 				return;
-			case FishingScoreBonusSource.BONUS_COMMON:
+			case FishingScoreBonusSource.FISHING_SCORE_BONUS_LUCKY:
 				ProtoWriter.WriteInt32(2, dest);
 				return;
 			default:
@@ -1159,9 +1159,9 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return FishingScoreBonusSource.BONUS_POOL;
+				return FishingScoreBonusSource.FISHING_SCORE_BONUS_CASTLE_SKIN;
 			case 2:
-				return FishingScoreBonusSource.BONUS_COMMON;
+				return FishingScoreBonusSource.FISHING_SCORE_BONUS_LUCKY;
 			default:
 				source.ThrowEnumException(typeof(FishingScoreBonusSource), num);
 				// Reached only after ThrowEnumException, which throws. The return is there so that

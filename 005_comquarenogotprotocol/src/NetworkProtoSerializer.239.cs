@@ -102,10 +102,10 @@ namespace com.quareno.got.protocol
 			// reader switch.
 			switch (num)
 			{
-			case global::com.quareno.got.protocol.FishingShopType.FST_MALL:
+			case global::com.quareno.got.protocol.FishingShopType.FISHING_SCORE_SHOP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case global::com.quareno.got.protocol.FishingShopType.FST_BULB:
+			case global::com.quareno.got.protocol.FishingShopType.FISH_BAIT_SHOP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				break;
 			default:
@@ -146,10 +146,10 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						fishingShopType = global::com.quareno.got.protocol.FishingShopType.FST_MALL;
+						fishingShopType = global::com.quareno.got.protocol.FishingShopType.FISHING_SCORE_SHOP;
 						break;
 					case 2:
-						fishingShopType = global::com.quareno.got.protocol.FishingShopType.FST_BULB;
+						fishingShopType = global::com.quareno.got.protocol.FishingShopType.FISH_BAIT_SHOP;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.FishingShopType), num2);
@@ -214,15 +214,15 @@ namespace com.quareno.got.protocol
 			// FST_MALL is treated as the default and left off the wire. On read an absent field 1
 			// never touches P_0.type, so the decoded value is whatever the receiving object
 			// already held.
-			if (fishingShopType != global::com.quareno.got.protocol.FishingShopType.FST_MALL)
+			if (fishingShopType != global::com.quareno.got.protocol.FishingShopType.FISHING_SCORE_SHOP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 				switch (fishingShopType)
 				{
-				case global::com.quareno.got.protocol.FishingShopType.FST_MALL:
+				case global::com.quareno.got.protocol.FishingShopType.FISHING_SCORE_SHOP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case global::com.quareno.got.protocol.FishingShopType.FST_BULB:
+				case global::com.quareno.got.protocol.FishingShopType.FISH_BAIT_SHOP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
 				default:
@@ -263,10 +263,10 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						fishingShopType = global::com.quareno.got.protocol.FishingShopType.FST_MALL;
+						fishingShopType = global::com.quareno.got.protocol.FishingShopType.FISHING_SCORE_SHOP;
 						break;
 					case 2:
-						fishingShopType = global::com.quareno.got.protocol.FishingShopType.FST_BULB;
+						fishingShopType = global::com.quareno.got.protocol.FishingShopType.FISH_BAIT_SHOP;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.FishingShopType), num2);
@@ -326,15 +326,15 @@ namespace com.quareno.got.protocol
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.FishingShopInfo), P_0.GetType());
 			}
 			global::com.quareno.got.protocol.FishingShopType fishingShopType = P_0.type;
-			if (fishingShopType != global::com.quareno.got.protocol.FishingShopType.FST_MALL)
+			if (fishingShopType != global::com.quareno.got.protocol.FishingShopType.FISHING_SCORE_SHOP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 				switch (fishingShopType)
 				{
-				case global::com.quareno.got.protocol.FishingShopType.FST_MALL:
+				case global::com.quareno.got.protocol.FishingShopType.FISHING_SCORE_SHOP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case global::com.quareno.got.protocol.FishingShopType.FST_BULB:
+				case global::com.quareno.got.protocol.FishingShopType.FISH_BAIT_SHOP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
 				default:
@@ -378,10 +378,10 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						fishingShopType = global::com.quareno.got.protocol.FishingShopType.FST_MALL;
+						fishingShopType = global::com.quareno.got.protocol.FishingShopType.FISHING_SCORE_SHOP;
 						break;
 					case 2:
-						fishingShopType = global::com.quareno.got.protocol.FishingShopType.FST_BULB;
+						fishingShopType = global::com.quareno.got.protocol.FishingShopType.FISH_BAIT_SHOP;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.FishingShopType), num2);
@@ -451,10 +451,10 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (P_0)
 			{
-			case global::com.quareno.got.protocol.FishingShopType.FST_MALL:
+			case global::com.quareno.got.protocol.FishingShopType.FISHING_SCORE_SHOP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				return;
-			case global::com.quareno.got.protocol.FishingShopType.FST_BULB:
+			case global::com.quareno.got.protocol.FishingShopType.FISH_BAIT_SHOP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				return;
 			default:
@@ -469,9 +469,9 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return global::com.quareno.got.protocol.FishingShopType.FST_MALL;
+				return global::com.quareno.got.protocol.FishingShopType.FISHING_SCORE_SHOP;
 			case 2:
-				return global::com.quareno.got.protocol.FishingShopType.FST_BULB;
+				return global::com.quareno.got.protocol.FishingShopType.FISH_BAIT_SHOP;
 			default:
 				// ThrowEnumException throws, so the return below it is never reached.
 				P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.FishingShopType), num);
@@ -488,13 +488,13 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (P_0)
 			{
-			case global::com.quareno.got.protocol.FishingStatus.ONGROWING:
+			case global::com.quareno.got.protocol.FishingStatus.FISHING_PROCESSING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				return;
-			case global::com.quareno.got.protocol.FishingStatus.COMPLETED:
+			case global::com.quareno.got.protocol.FishingStatus.FISHING_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				return;
-			case global::com.quareno.got.protocol.FishingStatus.RECEIVED:
+			case global::com.quareno.got.protocol.FishingStatus.FISHING_RECEIVED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 				return;
 			default:
@@ -509,11 +509,11 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return global::com.quareno.got.protocol.FishingStatus.ONGROWING;
+				return global::com.quareno.got.protocol.FishingStatus.FISHING_PROCESSING;
 			case 2:
-				return global::com.quareno.got.protocol.FishingStatus.COMPLETED;
+				return global::com.quareno.got.protocol.FishingStatus.FISHING_FINISH;
 			case 3:
-				return global::com.quareno.got.protocol.FishingStatus.RECEIVED;
+				return global::com.quareno.got.protocol.FishingStatus.FISHING_RECEIVED;
 			default:
 				P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.FishingStatus), num);
 				return (global::com.quareno.got.protocol.FishingStatus)0;
@@ -547,18 +547,18 @@ namespace com.quareno.got.protocol
 			// ONGROWING is treated as the default and omitted. The reader does not set taskStatus
 			// when field 3 is absent, so the decoded status is whatever the target object already
 			// held.
-			if (fishingStatus != global::com.quareno.got.protocol.FishingStatus.ONGROWING)
+			if (fishingStatus != global::com.quareno.got.protocol.FishingStatus.FISHING_PROCESSING)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 				switch (fishingStatus)
 				{
-				case global::com.quareno.got.protocol.FishingStatus.ONGROWING:
+				case global::com.quareno.got.protocol.FishingStatus.FISHING_PROCESSING:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case global::com.quareno.got.protocol.FishingStatus.COMPLETED:
+				case global::com.quareno.got.protocol.FishingStatus.FISHING_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case global::com.quareno.got.protocol.FishingStatus.RECEIVED:
+				case global::com.quareno.got.protocol.FishingStatus.FISHING_RECEIVED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -614,13 +614,13 @@ namespace com.quareno.got.protocol
 					switch (num4)
 					{
 					case 1:
-						fishingStatus = global::com.quareno.got.protocol.FishingStatus.ONGROWING;
+						fishingStatus = global::com.quareno.got.protocol.FishingStatus.FISHING_PROCESSING;
 						break;
 					case 2:
-						fishingStatus = global::com.quareno.got.protocol.FishingStatus.COMPLETED;
+						fishingStatus = global::com.quareno.got.protocol.FishingStatus.FISHING_FINISH;
 						break;
 					case 3:
-						fishingStatus = global::com.quareno.got.protocol.FishingStatus.RECEIVED;
+						fishingStatus = global::com.quareno.got.protocol.FishingStatus.FISHING_RECEIVED;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.FishingStatus), num4);
@@ -660,15 +660,15 @@ namespace com.quareno.got.protocol
 			global::com.quareno.got.protocol.FishingTaskType fishingTaskType = P_0.type;
 			// FTT_DAILY is treated as the default and omitted. FTT_ACHIEVE is written as 2, and
 			// any other value throws.
-			if (fishingTaskType != global::com.quareno.got.protocol.FishingTaskType.FTT_DAILY)
+			if (fishingTaskType != global::com.quareno.got.protocol.FishingTaskType.FISHING_EVERY_DAY_TASK)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 				switch (fishingTaskType)
 				{
-				case global::com.quareno.got.protocol.FishingTaskType.FTT_DAILY:
+				case global::com.quareno.got.protocol.FishingTaskType.FISHING_EVERY_DAY_TASK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case global::com.quareno.got.protocol.FishingTaskType.FTT_ACHIEVE:
+				case global::com.quareno.got.protocol.FishingTaskType.FISHING_CURRENT_PERIOD_TASK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
 				default:
@@ -722,10 +722,10 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						fishingTaskType = global::com.quareno.got.protocol.FishingTaskType.FTT_DAILY;
+						fishingTaskType = global::com.quareno.got.protocol.FishingTaskType.FISHING_EVERY_DAY_TASK;
 						break;
 					case 2:
-						fishingTaskType = global::com.quareno.got.protocol.FishingTaskType.FTT_ACHIEVE;
+						fishingTaskType = global::com.quareno.got.protocol.FishingTaskType.FISHING_CURRENT_PERIOD_TASK;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.FishingTaskType), num2);
@@ -804,10 +804,10 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (P_0)
 			{
-			case global::com.quareno.got.protocol.FishingTaskType.FTT_DAILY:
+			case global::com.quareno.got.protocol.FishingTaskType.FISHING_EVERY_DAY_TASK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				return;
-			case global::com.quareno.got.protocol.FishingTaskType.FTT_ACHIEVE:
+			case global::com.quareno.got.protocol.FishingTaskType.FISHING_CURRENT_PERIOD_TASK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				return;
 			default:
@@ -822,9 +822,9 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return global::com.quareno.got.protocol.FishingTaskType.FTT_DAILY;
+				return global::com.quareno.got.protocol.FishingTaskType.FISHING_EVERY_DAY_TASK;
 			case 2:
-				return global::com.quareno.got.protocol.FishingTaskType.FTT_ACHIEVE;
+				return global::com.quareno.got.protocol.FishingTaskType.FISHING_CURRENT_PERIOD_TASK;
 			default:
 				P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.FishingTaskType), num);
 				// Not reached, because ThrowEnumException throws.

@@ -265,16 +265,16 @@ namespace com.quareno.got.protocol {
       // Normal is never put on the wire here. A reader that finds no field 9 keeps whatever type a
       // new FortuneCatActivityConfig starts with, so that starting value and Normal must agree for
       // Normal to survive a round trip.
-      if (_type != FortuneCatTypeNum.Normal) {
+      if (_type != FortuneCatTypeNum.FortuneCatTypeNewPlayer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         // The wire numbers are fixed by this switch: Normal is written as 1 and Recharge as 2,
         // whatever the enum's own numeric values are. Any other enum value throws instead of
         // writing an unmapped number.
         switch (_type) {
-          case FortuneCatTypeNum.Normal:
+          case FortuneCatTypeNum.FortuneCatTypeNewPlayer:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case FortuneCatTypeNum.Recharge:
+          case FortuneCatTypeNum.FortuneCatTypeGlobal:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
           default:
@@ -404,10 +404,10 @@ namespace com.quareno.got.protocol {
             // data.
             switch (typeValue) {
               case 1:
-                _type = FortuneCatTypeNum.Normal;
+                _type = FortuneCatTypeNum.FortuneCatTypeNewPlayer;
                 break;
               case 2:
-                _type = FortuneCatTypeNum.Recharge;
+                _type = FortuneCatTypeNum.FortuneCatTypeGlobal;
                 break;
               default:
                 reader.ThrowEnumException(typeof(FortuneCatTypeNum), typeValue);
@@ -467,10 +467,10 @@ namespace com.quareno.got.protocol {
       FortuneCatTypeNum type = obj.type;
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       switch (type) {
-        case FortuneCatTypeNum.Normal:
+        case FortuneCatTypeNum.FortuneCatTypeNewPlayer:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case FortuneCatTypeNum.Recharge:
+        case FortuneCatTypeNum.FortuneCatTypeGlobal:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -502,10 +502,10 @@ namespace com.quareno.got.protocol {
             int typeValue = reader.ReadInt32();
             switch (typeValue) {
               case 1:
-                _type = FortuneCatTypeNum.Normal;
+                _type = FortuneCatTypeNum.FortuneCatTypeNewPlayer;
                 break;
               case 2:
-                _type = FortuneCatTypeNum.Recharge;
+                _type = FortuneCatTypeNum.FortuneCatTypeGlobal;
                 break;
               default:
                 reader.ThrowEnumException(typeof(FortuneCatTypeNum), typeValue);
@@ -565,10 +565,10 @@ namespace com.quareno.got.protocol {
       // Normal, so field 5 is always present.
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
       switch (type) {
-        case FortuneCatTypeNum.Normal:
+        case FortuneCatTypeNum.FortuneCatTypeNewPlayer:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case FortuneCatTypeNum.Recharge:
+        case FortuneCatTypeNum.FortuneCatTypeGlobal:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -647,10 +647,10 @@ namespace com.quareno.got.protocol {
             int typeValue = reader.ReadInt32();
             switch (typeValue) {
               case 1:
-                _type = FortuneCatTypeNum.Normal;
+                _type = FortuneCatTypeNum.FortuneCatTypeNewPlayer;
                 break;
               case 2:
-                _type = FortuneCatTypeNum.Recharge;
+                _type = FortuneCatTypeNum.FortuneCatTypeGlobal;
                 break;
               default:
                 reader.ThrowEnumException(typeof(FortuneCatTypeNum), typeValue);
@@ -698,13 +698,13 @@ namespace com.quareno.got.protocol {
       // Here activityId is always sent but type only when it is not Normal. The info request sends
       // both fields unconditionally, so a maintainer changing one should not assume the other
       // behaves the same.
-      if (_type != FortuneCatTypeNum.Normal) {
+      if (_type != FortuneCatTypeNum.FortuneCatTypeNewPlayer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         switch (_type) {
-          case FortuneCatTypeNum.Normal:
+          case FortuneCatTypeNum.FortuneCatTypeNewPlayer:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case FortuneCatTypeNum.Recharge:
+          case FortuneCatTypeNum.FortuneCatTypeGlobal:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
           default:
@@ -737,10 +737,10 @@ namespace com.quareno.got.protocol {
             int typeValue = reader.ReadInt32();
             switch (typeValue) {
               case 1:
-                _type = FortuneCatTypeNum.Normal;
+                _type = FortuneCatTypeNum.FortuneCatTypeNewPlayer;
                 break;
               case 2:
-                _type = FortuneCatTypeNum.Recharge;
+                _type = FortuneCatTypeNum.FortuneCatTypeGlobal;
                 break;
               default:
                 reader.ThrowEnumException(typeof(FortuneCatTypeNum), typeValue);

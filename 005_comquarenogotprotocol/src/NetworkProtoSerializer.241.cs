@@ -33,13 +33,13 @@ namespace com.quareno.got.protocol {
       // the switch, not from the enum's numeric values: FGAME_FREE_FORTUNE_COIN goes out as field
       // 4 with varint 2. Any other enum value throws after the header is already written, leaving
       // the writer partway through a field.
-      if (type != global::com.quareno.got.protocol.FortuneCatTypeNum.FGAME_COMMON_COIN) {
+      if (type != global::com.quareno.got.protocol.FortuneCatTypeNum.FortuneCatTypeNewPlayer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader((int) 4, ProtoBuf.WireType.Variant, writer);
         switch (type) {
-          case global::com.quareno.got.protocol.FortuneCatTypeNum.FGAME_COMMON_COIN:
+          case global::com.quareno.got.protocol.FortuneCatTypeNum.FortuneCatTypeNewPlayer:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
           break;
-          case global::com.quareno.got.protocol.FortuneCatTypeNum.FGAME_FREE_FORTUNE_COIN:
+          case global::com.quareno.got.protocol.FortuneCatTypeNum.FortuneCatTypeGlobal:
           ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
           break;
           default:
@@ -114,10 +114,10 @@ namespace com.quareno.got.protocol {
           int typeCode = reader.ReadInt32();
           switch (typeCode) {
             case 1:
-            type = global::com.quareno.got.protocol.FortuneCatTypeNum.FGAME_COMMON_COIN;
+            type = global::com.quareno.got.protocol.FortuneCatTypeNum.FortuneCatTypeNewPlayer;
             break;
             case 2:
-            type = global::com.quareno.got.protocol.FortuneCatTypeNum.FGAME_FREE_FORTUNE_COIN;
+            type = global::com.quareno.got.protocol.FortuneCatTypeNum.FortuneCatTypeGlobal;
             break;
             default:
             reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.FortuneCatTypeNum), typeCode);
@@ -384,10 +384,10 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.FortuneCatTypeNum value, ProtoBuf.ProtoWriter writer) {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, writer);
       switch (value) {
-        case global::com.quareno.got.protocol.FortuneCatTypeNum.FGAME_COMMON_COIN:
+        case global::com.quareno.got.protocol.FortuneCatTypeNum.FortuneCatTypeNewPlayer:
         ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
         break;
-        case global::com.quareno.got.protocol.FortuneCatTypeNum.FGAME_FREE_FORTUNE_COIN:
+        case global::com.quareno.got.protocol.FortuneCatTypeNum.FortuneCatTypeGlobal:
         ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
         break;
         default:
@@ -403,9 +403,9 @@ namespace com.quareno.got.protocol {
       int code = reader.ReadInt32();
       switch (code) {
         case 1:
-        return global::com.quareno.got.protocol.FortuneCatTypeNum.FGAME_COMMON_COIN;
+        return global::com.quareno.got.protocol.FortuneCatTypeNum.FortuneCatTypeNewPlayer;
         case 2:
-        return global::com.quareno.got.protocol.FortuneCatTypeNum.FGAME_FREE_FORTUNE_COIN;
+        return global::com.quareno.got.protocol.FortuneCatTypeNum.FortuneCatTypeGlobal;
         default:
         reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.FortuneCatTypeNum), code);
         // ThrowEnumException throws, so this return only gives the compiler a value.

@@ -779,14 +779,14 @@ using global::ProtoBuf.Serializers;
             // reader, or writing it throws. FullCartRank counts as the default and is never
             // written.
             FullCartRankType test1 = (FullCartRankType)instance.rankType;
-            if (test1 != FullCartRankType.FullCartRank)
+            if (test1 != FullCartRankType.FULL_CART_RANK_TYPE_DAILY)
             {
               ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
               switch (test1)
                 {
-                    case FullCartRankType.FullCartRank: ProtoWriter.WriteInt32(1, dest); break;
-                    case FullCartRankType.FullCartLL: ProtoWriter.WriteInt32(2, dest); break;
-                    case FullCartRankType.FullCartZanRank: ProtoWriter.WriteInt32(3, dest); break;
+                    case FullCartRankType.FULL_CART_RANK_TYPE_DAILY: ProtoWriter.WriteInt32(1, dest); break;
+                    case FullCartRankType.FULL_CART_RANK_TYPE_SEASON: ProtoWriter.WriteInt32(2, dest); break;
+                    case FullCartRankType.FULL_CART_RANK_TYPE_ALL: ProtoWriter.WriteInt32(3, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, test1); break;
                 }
             }
@@ -836,9 +836,9 @@ using global::ProtoBuf.Serializers;
                           // having the value kept as extension data.
                           switch (on1)
                           {
-                                    case 1: FullCartLikeRequest_rankType_tmp = FullCartRankType.FullCartRank; break;
-                                    case 2: FullCartLikeRequest_rankType_tmp = FullCartRankType.FullCartLL; break;
-                                    case 3: FullCartLikeRequest_rankType_tmp = FullCartRankType.FullCartZanRank; break;
+                                    case 1: FullCartLikeRequest_rankType_tmp = FullCartRankType.FULL_CART_RANK_TYPE_DAILY; break;
+                                    case 2: FullCartLikeRequest_rankType_tmp = FullCartRankType.FULL_CART_RANK_TYPE_SEASON; break;
+                                    case 3: FullCartLikeRequest_rankType_tmp = FullCartRankType.FULL_CART_RANK_TYPE_ALL; break;
                                     default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.FullCartRankType), on1); break;
                           }
                         var test1 = FullCartLikeRequest_rankType_tmp;
@@ -894,14 +894,14 @@ using global::ProtoBuf.Serializers;
 
 
             FullCartRankType test1 = (FullCartRankType)instance.rankType;
-            if (test1 != FullCartRankType.FullCartRank)
+            if (test1 != FullCartRankType.FULL_CART_RANK_TYPE_DAILY)
             {
               ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
               switch (test1)
                 {
-                    case FullCartRankType.FullCartRank: ProtoWriter.WriteInt32(1, dest); break;
-                    case FullCartRankType.FullCartLL: ProtoWriter.WriteInt32(2, dest); break;
-                    case FullCartRankType.FullCartZanRank: ProtoWriter.WriteInt32(3, dest); break;
+                    case FullCartRankType.FULL_CART_RANK_TYPE_DAILY: ProtoWriter.WriteInt32(1, dest); break;
+                    case FullCartRankType.FULL_CART_RANK_TYPE_SEASON: ProtoWriter.WriteInt32(2, dest); break;
+                    case FullCartRankType.FULL_CART_RANK_TYPE_ALL: ProtoWriter.WriteInt32(3, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, test1); break;
                 }
             }

@@ -119,16 +119,16 @@ namespace com.quareno.got.protocol
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			global::com.quareno.got.protocol.FullCartTaskType FullCartTaskType = (global::com.quareno.got.protocol.FullCartTaskType)obj.taskType;
-			if(FullCartTaskType != global::com.quareno.got.protocol.FullCartTaskType.ORE_TASK)
+			if(FullCartTaskType != global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_DAILY)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				switch(FullCartTaskType)
 				{
-					case global::com.quareno.got.protocol.FullCartTaskType.ORE_TASK:
-						ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskType.ORE_TASK, dest);
+					case global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_DAILY:
+						ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_DAILY, dest);
 						break;
-					case global::com.quareno.got.protocol.FullCartTaskType.FOOD_TASK:
-						ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskType.FOOD_TASK, dest);
+					case global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_SEASON:
+						ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_SEASON, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, FullCartTaskType);
@@ -142,19 +142,19 @@ namespace com.quareno.got.protocol
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			global::com.quareno.got.protocol.FullCartTaskState FullCartTaskState = (global::com.quareno.got.protocol.FullCartTaskState)obj.state;
-			if(FullCartTaskState != global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_ING)
+			if(FullCartTaskState != global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_UNFINISHED)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				switch(FullCartTaskState)
 				{
-					case global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_ING:
-						ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_ING, dest);
+					case global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_UNFINISHED:
+						ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_UNFINISHED, dest);
 						break;
-					case global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_FAIL:
-						ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_FAIL, dest);
+					case global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_CAN_RECEIVE:
+						ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_CAN_RECEIVE, dest);
 						break;
-					case global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_SUCCESS:
-						ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_SUCCESS, dest);
+					case global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_RECEIVED:
+						ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_RECEIVED, dest);
 						break;
 					default:
 						ProtoWriter.ThrowEnumException(dest, FullCartTaskState);
@@ -167,7 +167,7 @@ namespace com.quareno.got.protocol
 		private static global::com.quareno.got.protocol.FullCartTaskInfo Read(global::com.quareno.got.protocol.FullCartTaskInfo obj, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			global::com.quareno.got.protocol.FullCartTaskType taskType = (global::com.quareno.got.protocol.FullCartTaskType) global::com.quareno.got.protocol.FullCartTaskType.ORE_TASK;
+			global::com.quareno.got.protocol.FullCartTaskType taskType = (global::com.quareno.got.protocol.FullCartTaskType) global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_DAILY;
 			global::com.quareno.got.protocol.FullCartTaskState state = default(global::com.quareno.got.protocol.FullCartTaskState);
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
@@ -192,8 +192,8 @@ namespace com.quareno.got.protocol
 						int enumvalue = source.ReadInt32();
 						switch(enumvalue)
 						{
-							case 0: taskType = global::com.quareno.got.protocol.FullCartTaskType.ORE_TASK; break;
-							case 1: taskType = global::com.quareno.got.protocol.FullCartTaskType.FOOD_TASK; break;
+							case 0: taskType = global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_DAILY; break;
+							case 1: taskType = global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_SEASON; break;
 							default:
 								source.ThrowEnumException(typeof(global::com.quareno.got.protocol.FullCartTaskType), enumvalue);
 								break; // never happens, but this keeps the compiler happy
@@ -220,9 +220,9 @@ namespace com.quareno.got.protocol
 						int enumvalue = source.ReadInt32();
 						switch(enumvalue)
 						{
-							case 1: state = global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_ING; break;
-							case 2: state = global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_FAIL; break;
-							case 3: state = global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_SUCCESS; break;
+							case 1: state = global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_UNFINISHED; break;
+							case 2: state = global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_CAN_RECEIVE; break;
+							case 3: state = global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_RECEIVED; break;
 							default:
 								source.ThrowEnumException(typeof(global::com.quareno.got.protocol.FullCartTaskState), enumvalue);
 								break; // never happens, but this keeps the compiler happy
@@ -253,14 +253,14 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(obj)
 			{
-				case global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_ING:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_ING, dest);
+				case global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_UNFINISHED:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_UNFINISHED, dest);
 					break;
-				case global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_FAIL:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_FAIL, dest);
+				case global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_CAN_RECEIVE:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_CAN_RECEIVE, dest);
 					break;
-				case global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_SUCCESS:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_SUCCESS, dest);
+				case global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_RECEIVED:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_RECEIVED, dest);
 					break;
 				default:
 					ProtoWriter.ThrowEnumException(dest, obj);
@@ -273,9 +273,9 @@ namespace com.quareno.got.protocol
 			int enumvalue = source.ReadInt32();
 			switch(enumvalue)
 			{
-				case 1: return global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_ING;
-				case 2: return global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_FAIL;
-				case 3: return global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_SUCCESS;
+				case 1: return global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_UNFINISHED;
+				case 2: return global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_CAN_RECEIVE;
+				case 3: return global::com.quareno.got.protocol.FullCartTaskState.FULL_CART_TASK_STATE_RECEIVED;
 				default:
 					source.ThrowEnumException(typeof(global::com.quareno.got.protocol.FullCartTaskState), enumvalue);
 					return default(global::com.quareno.got.protocol.FullCartTaskState);
@@ -287,11 +287,11 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(obj)
 			{
-				case global::com.quareno.got.protocol.FullCartTaskType.ORE_TASK:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskType.ORE_TASK, dest);
+				case global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_DAILY:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_DAILY, dest);
 					break;
-				case global::com.quareno.got.protocol.FullCartTaskType.FOOD_TASK:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskType.FOOD_TASK, dest);
+				case global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_SEASON:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_SEASON, dest);
 					break;
 				default:
 					ProtoWriter.ThrowEnumException(dest, obj);
@@ -304,8 +304,8 @@ namespace com.quareno.got.protocol
 			int enumvalue = source.ReadInt32();
 			switch(enumvalue)
 			{
-				case 0: return global::com.quareno.got.protocol.FullCartTaskType.ORE_TASK;
-				case 1: return global::com.quareno.got.protocol.FullCartTaskType.FOOD_TASK;
+				case 0: return global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_DAILY;
+				case 1: return global::com.quareno.got.protocol.FullCartTaskType.FULL_CART_TASK_TYPE_SEASON;
 				default:
 					source.ThrowEnumException(typeof(global::com.quareno.got.protocol.FullCartTaskType), enumvalue);
 					return default(global::com.quareno.got.protocol.FullCartTaskType);
@@ -320,89 +320,89 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(type)
 			{
-				case global::com.quareno.got.protocol.NPCType.null_bandit:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.null_bandit, dest);
+				case global::com.quareno.got.protocol.NPCType.Mine:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.Mine, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.null_savage:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.null_savage, dest);
+				case global::com.quareno.got.protocol.NPCType.Creature:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.Creature, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.null_fort_bandit:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.null_fort_bandit, dest);
+				case global::com.quareno.got.protocol.NPCType.Rebel:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.Rebel, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.null_tower_bandit:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.null_tower_bandit, dest);
+				case global::com.quareno.got.protocol.NPCType.RebelCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.RebelCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.food:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.food, dest);
+				case global::com.quareno.got.protocol.NPCType.DragonCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.DragonCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.ekding_monster:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.ekding_monster, dest);
+				case global::com.quareno.got.protocol.NPCType.AllianceMapFlag:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.AllianceMapFlag, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.urenqi_monster:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.urenqi_monster, dest);
+				case global::com.quareno.got.protocol.NPCType.AllianceMapFlagLandOccupation:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.AllianceMapFlagLandOccupation, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.gufu_monster:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.gufu_monster, dest);
+				case global::com.quareno.got.protocol.NPCType.LightKingBoss:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.LightKingBoss, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.tiger_monster:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.tiger_monster, dest);
+				case global::com.quareno.got.protocol.NPCType.MonsterNianCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.MonsterNianCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.monster:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.monster, dest);
+				case global::com.quareno.got.protocol.NPCType.NavalWarShipWreck:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.NavalWarShipWreck, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.broken_hollow_tent:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.broken_hollow_tent, dest);
+				case global::com.quareno.got.protocol.NPCType.WarriroRebelCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.WarriroRebelCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.barb_camp:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.barb_camp, dest);
+				case global::com.quareno.got.protocol.NPCType.ArmsRebelCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.ArmsRebelCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.abandoned_hut:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.abandoned_hut, dest);
+				case global::com.quareno.got.protocol.NPCType.ResourceDepository:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.ResourceDepository, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.ruined_village:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.ruined_village, dest);
+				case global::com.quareno.got.protocol.NPCType.AllianceGuard:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.AllianceGuard, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.bandit_cave:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.bandit_cave, dest);
+				case global::com.quareno.got.protocol.NPCType.AssemblyCampsite:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.AssemblyCampsite, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.savage_cave:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.savage_cave, dest);
+				case global::com.quareno.got.protocol.NPCType.AllianceCampBoss:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.AllianceCampBoss, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.mutant_cave:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.mutant_cave, dest);
+				case global::com.quareno.got.protocol.NPCType.KvkMiracleCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.KvkMiracleCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.stone_fort:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.stone_fort, dest);
+				case global::com.quareno.got.protocol.NPCType.BountyTask:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.BountyTask, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.iron_fort:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.iron_fort, dest);
+				case global::com.quareno.got.protocol.NPCType.PreciousDeposits:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.PreciousDeposits, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.e_monster_wall:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.e_monster_wall, dest);
+				case global::com.quareno.got.protocol.NPCType.SevenGodTrials:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.SevenGodTrials, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.e_monster_camp:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.e_monster_camp, dest);
+				case global::com.quareno.got.protocol.NPCType.WildMan:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.WildMan, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.e_monster_castle:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.e_monster_castle, dest);
+				case global::com.quareno.got.protocol.NPCType.BountyPlusEventCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.BountyPlusEventCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.u_monster_wall:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.u_monster_wall, dest);
+				case global::com.quareno.got.protocol.NPCType.BountyPlusEventRelief:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.BountyPlusEventRelief, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.u_monster_camp:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.u_monster_camp, dest);
+				case global::com.quareno.got.protocol.NPCType.DragonCamp_1:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.DragonCamp_1, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.u_monster_castle:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.u_monster_castle, dest);
+				case global::com.quareno.got.protocol.NPCType.TrialCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.TrialCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.g_monster_wall:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.g_monster_wall, dest);
+				case global::com.quareno.got.protocol.NPCType.TrialCampBoss:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.TrialCampBoss, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.g_monster_camp:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.g_monster_camp, dest);
+				case global::com.quareno.got.protocol.NPCType.AncientDragonCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.AncientDragonCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.g_monster_castle:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.g_monster_castle, dest);
+				case global::com.quareno.got.protocol.NPCType.MarchAltar:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.MarchAltar, dest);
 					break;
 				default:
 					ProtoWriter.ThrowEnumException(dest, type);
@@ -437,34 +437,34 @@ namespace com.quareno.got.protocol
 						int enumvalue = source.ReadInt32();
 						switch(enumvalue)
 						{
-							case 1: type = global::com.quareno.got.protocol.NPCType.null_bandit; break;
-							case 2: type = global::com.quareno.got.protocol.NPCType.null_savage; break;
-							case 3: type = global::com.quareno.got.protocol.NPCType.null_fort_bandit; break;
-							case 4: type = global::com.quareno.got.protocol.NPCType.null_tower_bandit; break;
-							case 5: type = global::com.quareno.got.protocol.NPCType.food; break;
-							case 6: type = global::com.quareno.got.protocol.NPCType.ekding_monster; break;
-							case 7: type = global::com.quareno.got.protocol.NPCType.urenqi_monster; break;
-							case 8: type = global::com.quareno.got.protocol.NPCType.gufu_monster; break;
-							case 9: type = global::com.quareno.got.protocol.NPCType.tiger_monster; break;
-							case 10: type = global::com.quareno.got.protocol.NPCType.monster; break;
-							case 13: type = global::com.quareno.got.protocol.NPCType.broken_hollow_tent; break;
-							case 14: type = global::com.quareno.got.protocol.NPCType.barb_camp; break;
-							case 15: type = global::com.quareno.got.protocol.NPCType.abandoned_hut; break;
-							case 16: type = global::com.quareno.got.protocol.NPCType.ruined_village; break;
-							case 17: type = global::com.quareno.got.protocol.NPCType.bandit_cave; break;
-							case 18: type = global::com.quareno.got.protocol.NPCType.savage_cave; break;
-							case 19: type = global::com.quareno.got.protocol.NPCType.mutant_cave; break;
-							case 20: type = global::com.quareno.got.protocol.NPCType.stone_fort; break;
-							case 21: type = global::com.quareno.got.protocol.NPCType.iron_fort; break;
-							case 22: type = global::com.quareno.got.protocol.NPCType.e_monster_wall; break;
-							case 23: type = global::com.quareno.got.protocol.NPCType.e_monster_camp; break;
-							case 24: type = global::com.quareno.got.protocol.NPCType.e_monster_castle; break;
-							case 25: type = global::com.quareno.got.protocol.NPCType.u_monster_wall; break;
-							case 26: type = global::com.quareno.got.protocol.NPCType.u_monster_camp; break;
-							case 27: type = global::com.quareno.got.protocol.NPCType.u_monster_castle; break;
-							case 28: type = global::com.quareno.got.protocol.NPCType.g_monster_wall; break;
-							case 29: type = global::com.quareno.got.protocol.NPCType.g_monster_camp; break;
-							case 30: type = global::com.quareno.got.protocol.NPCType.g_monster_castle; break;
+							case 1: type = global::com.quareno.got.protocol.NPCType.Mine; break;
+							case 2: type = global::com.quareno.got.protocol.NPCType.Creature; break;
+							case 3: type = global::com.quareno.got.protocol.NPCType.Rebel; break;
+							case 4: type = global::com.quareno.got.protocol.NPCType.RebelCamp; break;
+							case 5: type = global::com.quareno.got.protocol.NPCType.DragonCamp; break;
+							case 6: type = global::com.quareno.got.protocol.NPCType.AllianceMapFlag; break;
+							case 7: type = global::com.quareno.got.protocol.NPCType.AllianceMapFlagLandOccupation; break;
+							case 8: type = global::com.quareno.got.protocol.NPCType.LightKingBoss; break;
+							case 9: type = global::com.quareno.got.protocol.NPCType.MonsterNianCamp; break;
+							case 10: type = global::com.quareno.got.protocol.NPCType.NavalWarShipWreck; break;
+							case 13: type = global::com.quareno.got.protocol.NPCType.WarriroRebelCamp; break;
+							case 14: type = global::com.quareno.got.protocol.NPCType.ArmsRebelCamp; break;
+							case 15: type = global::com.quareno.got.protocol.NPCType.ResourceDepository; break;
+							case 16: type = global::com.quareno.got.protocol.NPCType.AllianceGuard; break;
+							case 17: type = global::com.quareno.got.protocol.NPCType.AssemblyCampsite; break;
+							case 18: type = global::com.quareno.got.protocol.NPCType.AllianceCampBoss; break;
+							case 19: type = global::com.quareno.got.protocol.NPCType.KvkMiracleCamp; break;
+							case 20: type = global::com.quareno.got.protocol.NPCType.BountyTask; break;
+							case 21: type = global::com.quareno.got.protocol.NPCType.PreciousDeposits; break;
+							case 22: type = global::com.quareno.got.protocol.NPCType.SevenGodTrials; break;
+							case 23: type = global::com.quareno.got.protocol.NPCType.WildMan; break;
+							case 24: type = global::com.quareno.got.protocol.NPCType.BountyPlusEventCamp; break;
+							case 25: type = global::com.quareno.got.protocol.NPCType.BountyPlusEventRelief; break;
+							case 26: type = global::com.quareno.got.protocol.NPCType.DragonCamp_1; break;
+							case 27: type = global::com.quareno.got.protocol.NPCType.TrialCamp; break;
+							case 28: type = global::com.quareno.got.protocol.NPCType.TrialCampBoss; break;
+							case 29: type = global::com.quareno.got.protocol.NPCType.AncientDragonCamp; break;
+							case 30: type = global::com.quareno.got.protocol.NPCType.MarchAltar; break;
 							default:
 								source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NPCType), enumvalue);
 								break; // never happens, but this keeps the compiler happy
@@ -518,89 +518,89 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(type)
 			{
-				case global::com.quareno.got.protocol.NPCType.null_bandit:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.null_bandit, dest);
+				case global::com.quareno.got.protocol.NPCType.Mine:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.Mine, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.null_savage:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.null_savage, dest);
+				case global::com.quareno.got.protocol.NPCType.Creature:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.Creature, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.null_fort_bandit:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.null_fort_bandit, dest);
+				case global::com.quareno.got.protocol.NPCType.Rebel:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.Rebel, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.null_tower_bandit:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.null_tower_bandit, dest);
+				case global::com.quareno.got.protocol.NPCType.RebelCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.RebelCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.food:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.food, dest);
+				case global::com.quareno.got.protocol.NPCType.DragonCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.DragonCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.ekding_monster:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.ekding_monster, dest);
+				case global::com.quareno.got.protocol.NPCType.AllianceMapFlag:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.AllianceMapFlag, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.urenqi_monster:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.urenqi_monster, dest);
+				case global::com.quareno.got.protocol.NPCType.AllianceMapFlagLandOccupation:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.AllianceMapFlagLandOccupation, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.gufu_monster:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.gufu_monster, dest);
+				case global::com.quareno.got.protocol.NPCType.LightKingBoss:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.LightKingBoss, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.tiger_monster:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.tiger_monster, dest);
+				case global::com.quareno.got.protocol.NPCType.MonsterNianCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.MonsterNianCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.monster:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.monster, dest);
+				case global::com.quareno.got.protocol.NPCType.NavalWarShipWreck:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.NavalWarShipWreck, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.broken_hollow_tent:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.broken_hollow_tent, dest);
+				case global::com.quareno.got.protocol.NPCType.WarriroRebelCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.WarriroRebelCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.barb_camp:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.barb_camp, dest);
+				case global::com.quareno.got.protocol.NPCType.ArmsRebelCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.ArmsRebelCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.abandoned_hut:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.abandoned_hut, dest);
+				case global::com.quareno.got.protocol.NPCType.ResourceDepository:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.ResourceDepository, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.ruined_village:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.ruined_village, dest);
+				case global::com.quareno.got.protocol.NPCType.AllianceGuard:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.AllianceGuard, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.bandit_cave:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.bandit_cave, dest);
+				case global::com.quareno.got.protocol.NPCType.AssemblyCampsite:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.AssemblyCampsite, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.savage_cave:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.savage_cave, dest);
+				case global::com.quareno.got.protocol.NPCType.AllianceCampBoss:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.AllianceCampBoss, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.mutant_cave:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.mutant_cave, dest);
+				case global::com.quareno.got.protocol.NPCType.KvkMiracleCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.KvkMiracleCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.stone_fort:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.stone_fort, dest);
+				case global::com.quareno.got.protocol.NPCType.BountyTask:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.BountyTask, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.iron_fort:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.iron_fort, dest);
+				case global::com.quareno.got.protocol.NPCType.PreciousDeposits:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.PreciousDeposits, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.e_monster_wall:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.e_monster_wall, dest);
+				case global::com.quareno.got.protocol.NPCType.SevenGodTrials:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.SevenGodTrials, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.e_monster_camp:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.e_monster_camp, dest);
+				case global::com.quareno.got.protocol.NPCType.WildMan:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.WildMan, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.e_monster_castle:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.e_monster_castle, dest);
+				case global::com.quareno.got.protocol.NPCType.BountyPlusEventCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.BountyPlusEventCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.u_monster_wall:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.u_monster_wall, dest);
+				case global::com.quareno.got.protocol.NPCType.BountyPlusEventRelief:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.BountyPlusEventRelief, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.u_monster_camp:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.u_monster_camp, dest);
+				case global::com.quareno.got.protocol.NPCType.DragonCamp_1:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.DragonCamp_1, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.u_monster_castle:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.u_monster_castle, dest);
+				case global::com.quareno.got.protocol.NPCType.TrialCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.TrialCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.g_monster_wall:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.g_monster_wall, dest);
+				case global::com.quareno.got.protocol.NPCType.TrialCampBoss:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.TrialCampBoss, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.g_monster_camp:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.g_monster_camp, dest);
+				case global::com.quareno.got.protocol.NPCType.AncientDragonCamp:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.AncientDragonCamp, dest);
 					break;
-				case global::com.quareno.got.protocol.NPCType.g_monster_castle:
-					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.g_monster_castle, dest);
+				case global::com.quareno.got.protocol.NPCType.MarchAltar:
+					ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NPCType.MarchAltar, dest);
 					break;
 				default:
 					ProtoWriter.ThrowEnumException(dest, type);
@@ -634,34 +634,34 @@ namespace com.quareno.got.protocol
 						int enumvalue = source.ReadInt32();
 						switch(enumvalue)
 						{
-							case 1: type = global::com.quareno.got.protocol.NPCType.null_bandit; break;
-							case 2: type = global::com.quareno.got.protocol.NPCType.null_savage; break;
-							case 3: type = global::com.quareno.got.protocol.NPCType.null_fort_bandit; break;
-							case 4: type = global::com.quareno.got.protocol.NPCType.null_tower_bandit; break;
-							case 5: type = global::com.quareno.got.protocol.NPCType.food; break;
-							case 6: type = global::com.quareno.got.protocol.NPCType.ekding_monster; break;
-							case 7: type = global::com.quareno.got.protocol.NPCType.urenqi_monster; break;
-							case 8: type = global::com.quareno.got.protocol.NPCType.gufu_monster; break;
-							case 9: type = global::com.quareno.got.protocol.NPCType.tiger_monster; break;
-							case 10: type = global::com.quareno.got.protocol.NPCType.monster; break;
-							case 13: type = global::com.quareno.got.protocol.NPCType.broken_hollow_tent; break;
-							case 14: type = global::com.quareno.got.protocol.NPCType.barb_camp; break;
-							case 15: type = global::com.quareno.got.protocol.NPCType.abandoned_hut; break;
-							case 16: type = global::com.quareno.got.protocol.NPCType.ruined_village; break;
-							case 17: type = global::com.quareno.got.protocol.NPCType.bandit_cave; break;
-							case 18: type = global::com.quareno.got.protocol.NPCType.savage_cave; break;
-							case 19: type = global::com.quareno.got.protocol.NPCType.mutant_cave; break;
-							case 20: type = global::com.quareno.got.protocol.NPCType.stone_fort; break;
-							case 21: type = global::com.quareno.got.protocol.NPCType.iron_fort; break;
-							case 22: type = global::com.quareno.got.protocol.NPCType.e_monster_wall; break;
-							case 23: type = global::com.quareno.got.protocol.NPCType.e_monster_camp; break;
-							case 24: type = global::com.quareno.got.protocol.NPCType.e_monster_castle; break;
-							case 25: type = global::com.quareno.got.protocol.NPCType.u_monster_wall; break;
-							case 26: type = global::com.quareno.got.protocol.NPCType.u_monster_camp; break;
-							case 27: type = global::com.quareno.got.protocol.NPCType.u_monster_castle; break;
-							case 28: type = global::com.quareno.got.protocol.NPCType.g_monster_wall; break;
-							case 29: type = global::com.quareno.got.protocol.NPCType.g_monster_camp; break;
-							case 30: type = global::com.quareno.got.protocol.NPCType.g_monster_castle; break;
+							case 1: type = global::com.quareno.got.protocol.NPCType.Mine; break;
+							case 2: type = global::com.quareno.got.protocol.NPCType.Creature; break;
+							case 3: type = global::com.quareno.got.protocol.NPCType.Rebel; break;
+							case 4: type = global::com.quareno.got.protocol.NPCType.RebelCamp; break;
+							case 5: type = global::com.quareno.got.protocol.NPCType.DragonCamp; break;
+							case 6: type = global::com.quareno.got.protocol.NPCType.AllianceMapFlag; break;
+							case 7: type = global::com.quareno.got.protocol.NPCType.AllianceMapFlagLandOccupation; break;
+							case 8: type = global::com.quareno.got.protocol.NPCType.LightKingBoss; break;
+							case 9: type = global::com.quareno.got.protocol.NPCType.MonsterNianCamp; break;
+							case 10: type = global::com.quareno.got.protocol.NPCType.NavalWarShipWreck; break;
+							case 13: type = global::com.quareno.got.protocol.NPCType.WarriroRebelCamp; break;
+							case 14: type = global::com.quareno.got.protocol.NPCType.ArmsRebelCamp; break;
+							case 15: type = global::com.quareno.got.protocol.NPCType.ResourceDepository; break;
+							case 16: type = global::com.quareno.got.protocol.NPCType.AllianceGuard; break;
+							case 17: type = global::com.quareno.got.protocol.NPCType.AssemblyCampsite; break;
+							case 18: type = global::com.quareno.got.protocol.NPCType.AllianceCampBoss; break;
+							case 19: type = global::com.quareno.got.protocol.NPCType.KvkMiracleCamp; break;
+							case 20: type = global::com.quareno.got.protocol.NPCType.BountyTask; break;
+							case 21: type = global::com.quareno.got.protocol.NPCType.PreciousDeposits; break;
+							case 22: type = global::com.quareno.got.protocol.NPCType.SevenGodTrials; break;
+							case 23: type = global::com.quareno.got.protocol.NPCType.WildMan; break;
+							case 24: type = global::com.quareno.got.protocol.NPCType.BountyPlusEventCamp; break;
+							case 25: type = global::com.quareno.got.protocol.NPCType.BountyPlusEventRelief; break;
+							case 26: type = global::com.quareno.got.protocol.NPCType.DragonCamp_1; break;
+							case 27: type = global::com.quareno.got.protocol.NPCType.TrialCamp; break;
+							case 28: type = global::com.quareno.got.protocol.NPCType.TrialCampBoss; break;
+							case 29: type = global::com.quareno.got.protocol.NPCType.AncientDragonCamp; break;
+							case 30: type = global::com.quareno.got.protocol.NPCType.MarchAltar; break;
 							default:
 								source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NPCType), enumvalue);
 								break; // never happens, but this keeps the compiler happy

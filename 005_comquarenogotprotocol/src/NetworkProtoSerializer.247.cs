@@ -217,7 +217,7 @@ namespace com.quareno.got.protocol
             // GameStackingRankType_Floor is treated as the default and is never put on the wire. A
             // decoder that sees no field 1 leaves rankType at whatever the object was constructed
             // with, so Floor comes back only if that initial value is Floor.
-            if (rankType != global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Floor)
+            if (rankType != global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_DAILY)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Wire values come from this table, not from the enum's numeric values: Floor is
@@ -225,13 +225,13 @@ namespace com.quareno.got.protocol
                 // new member needs a case here and in every matching Read, or encoding it throws.
                 switch (rankType)
                 {
-                    case global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Floor:
+                    case global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_DAILY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Score:
+                    case global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_SEASON:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Count:
+                    case global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_ALL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
@@ -288,13 +288,13 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 1:
-                                rankType = global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Floor;
+                                rankType = global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_DAILY;
                                 break;
                             case 2:
-                                rankType = global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Score;
+                                rankType = global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_SEASON;
                                 break;
                             case 3:
-                                rankType = global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Count;
+                                rankType = global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_ALL;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.GameStackingRankType), value);
@@ -355,18 +355,18 @@ namespace com.quareno.got.protocol
             }
             global::com.quareno.got.protocol.GameStackingRankType rankType = obj.rankType;
             // Floor is omitted here as well; see the same rule in the like request writer.
-            if (rankType != global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Floor)
+            if (rankType != global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_DAILY)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch (rankType)
                 {
-                    case global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Floor:
+                    case global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_DAILY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Score:
+                    case global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_SEASON:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Count:
+                    case global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_ALL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
@@ -430,13 +430,13 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 1:
-                                rankType = global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Floor;
+                                rankType = global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_DAILY;
                                 break;
                             case 2:
-                                rankType = global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Score;
+                                rankType = global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_SEASON;
                                 break;
                             case 3:
-                                rankType = global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Count;
+                                rankType = global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_ALL;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.GameStackingRankType), value);
@@ -694,13 +694,13 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (rankType)
             {
-                case global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Floor:
+                case global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_DAILY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     return;
-                case global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Score:
+                case global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_SEASON:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     return;
-                case global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Count:
+                case global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_ALL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     return;
                 default:
@@ -719,11 +719,11 @@ namespace com.quareno.got.protocol
             switch (value)
             {
                 case 1:
-                    return global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Floor;
+                    return global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_DAILY;
                 case 2:
-                    return global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Score;
+                    return global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_SEASON;
                 case 3:
-                    return global::com.quareno.got.protocol.GameStackingRankType.GameStackingRankType_Count;
+                    return global::com.quareno.got.protocol.GameStackingRankType.RANK_TYPE_ALL;
                 default:
                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.GameStackingRankType), value);
                     return default(global::com.quareno.got.protocol.GameStackingRankType);
@@ -750,67 +750,67 @@ namespace com.quareno.got.protocol
             // a number that decodes as a different one.
             switch (chatChannel)
             {
-                case global::com.quareno.got.protocol.ChatChannel.EcmAlliance:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.EcmPrivate:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.Global:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.Battle:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.System:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.Private:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.Alliance:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.Group:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.GmGlobal:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.Animal:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.ThroneFight:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.Notice:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.TroubleReport:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.System_Chat:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.SameNationRecruit:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.FiveRoleRecruit:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.FiveRoleIm:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.LylpkChat:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.OversBattle:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.HappyCamp:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
-                case global::com.quareno.got.protocol.ChatChannel.HappyCampPrivate:
+                case global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
                 default:
@@ -852,67 +852,67 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 1:
-                                channel = global::com.quareno.got.protocol.ChatChannel.EcmAlliance;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
                                 break;
                             case 2:
-                                channel = global::com.quareno.got.protocol.ChatChannel.EcmPrivate;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
                                 break;
                             case 3:
-                                channel = global::com.quareno.got.protocol.ChatChannel.Global;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
                                 break;
                             case 4:
-                                channel = global::com.quareno.got.protocol.ChatChannel.Battle;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
                                 break;
                             case 5:
-                                channel = global::com.quareno.got.protocol.ChatChannel.System;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
                                 break;
                             case 6:
-                                channel = global::com.quareno.got.protocol.ChatChannel.Private;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
                                 break;
                             case 7:
-                                channel = global::com.quareno.got.protocol.ChatChannel.Alliance;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
                                 break;
                             case 8:
-                                channel = global::com.quareno.got.protocol.ChatChannel.Group;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
                                 break;
                             case 9:
-                                channel = global::com.quareno.got.protocol.ChatChannel.GmGlobal;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                 break;
                             case 10:
-                                channel = global::com.quareno.got.protocol.ChatChannel.Animal;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
                                 break;
                             case 11:
-                                channel = global::com.quareno.got.protocol.ChatChannel.ThroneFight;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
                                 break;
                             case 12:
-                                channel = global::com.quareno.got.protocol.ChatChannel.Notice;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
                                 break;
                             case 13:
-                                channel = global::com.quareno.got.protocol.ChatChannel.TroubleReport;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
                                 break;
                             case 14:
-                                channel = global::com.quareno.got.protocol.ChatChannel.System_Chat;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
                                 break;
                             case 15:
-                                channel = global::com.quareno.got.protocol.ChatChannel.SameNationRecruit;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                 break;
                             case 16:
-                                channel = global::com.quareno.got.protocol.ChatChannel.FiveRoleRecruit;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE;
                                 break;
                             case 17:
-                                channel = global::com.quareno.got.protocol.ChatChannel.FiveRoleIm;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA;
                                 break;
                             case 18:
-                                channel = global::com.quareno.got.protocol.ChatChannel.LylpkChat;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                 break;
                             case 19:
-                                channel = global::com.quareno.got.protocol.ChatChannel.OversBattle;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP;
                                 break;
                             case 20:
-                                channel = global::com.quareno.got.protocol.ChatChannel.HappyCamp;
+                                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                 break;
                             case 21:
-                                channel = global::com.quareno.got.protocol.ChatChannel.HappyCampPrivate;
+                                channel = global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ChatChannel), value);

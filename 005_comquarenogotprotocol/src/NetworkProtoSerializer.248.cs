@@ -367,14 +367,14 @@ namespace com.quareno.got.protocol {
 			GameStackingTaskType gameStackingTaskType = P_0.taskType;
 			// Normal is the skip value. The wire table is Normal=0, Supply=1, and it must match
 			// the TaskType reader.
-			if (gameStackingTaskType != GameStackingTaskType.GameStackingTaskTypeNormal) {
+			if (gameStackingTaskType != GameStackingTaskType.TASK_TYPE_DAILY) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 				GameStackingTaskType gameStackingTaskType2 = gameStackingTaskType;
 				switch (gameStackingTaskType2) {
-				case GameStackingTaskType.GameStackingTaskTypeNormal:
+				case GameStackingTaskType.TASK_TYPE_DAILY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 					break;
-				case GameStackingTaskType.GameStackingTaskTypeSupply:
+				case GameStackingTaskType.TASK_TYPE_SEASON:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
 				default:
@@ -392,20 +392,20 @@ namespace com.quareno.got.protocol {
 			GameStackingTaskState gameStackingTaskState = P_0.state;
 			// UnkownOrInit is the skip value, so field 4 goes out only for Working or Finish. Read
 			// below still accepts wire value 1.
-			if (gameStackingTaskState != GameStackingTaskState.GameStackingTaskStateUnkownOrInit) {
+			if (gameStackingTaskState != GameStackingTaskState.TASK_STATE_UNFINISHED) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
 				GameStackingTaskState gameStackingTaskState2 = gameStackingTaskState;
 				// Wire values start at 1, not 0: UnkownOrInit=1, Working=2, Finish=3. The Read
 				// methods use the same table, so changing a number here means changing it there
 				// too.
 				switch (gameStackingTaskState2) {
-				case GameStackingTaskState.GameStackingTaskStateUnkownOrInit:
+				case GameStackingTaskState.TASK_STATE_UNFINISHED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case GameStackingTaskState.GameStackingTaskStateWorking:
+				case GameStackingTaskState.TASK_STATE_CAN_RECEIVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case GameStackingTaskState.GameStackingTaskStateFinish:
+				case GameStackingTaskState.TASK_STATE_RECEIVED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -421,10 +421,10 @@ namespace com.quareno.got.protocol {
 		/// </summary>
 		private static GameStackingTaskInfo Read(GameStackingTaskInfo P_0, global::ProtoBuf.ProtoReader P_1) {
 			int num;
-			GameStackingTaskType gameStackingTaskType = GameStackingTaskType.GameStackingTaskTypeNormal;
+			GameStackingTaskType gameStackingTaskType = GameStackingTaskType.TASK_TYPE_DAILY;
 			// These locals only carry decoded enum values into the properties. A message without
 			// field 2 or 4 leaves taskType or state as the target already had it.
-			GameStackingTaskState gameStackingTaskState = GameStackingTaskState.GameStackingTaskStateUnkownOrInit;
+			GameStackingTaskState gameStackingTaskState = GameStackingTaskState.TASK_STATE_UNFINISHED;
 			while ((num = P_1.ReadFieldHeader()) > 0) {
 				switch (num) {
 				case 1:
@@ -445,10 +445,10 @@ namespace com.quareno.got.protocol {
 					int num3 = P_1.ReadInt32();
 					switch (num3) {
 					case 0:
-						gameStackingTaskType = GameStackingTaskType.GameStackingTaskTypeNormal;
+						gameStackingTaskType = GameStackingTaskType.TASK_TYPE_DAILY;
 						break;
 					case 1:
-						gameStackingTaskType = GameStackingTaskType.GameStackingTaskTypeSupply;
+						gameStackingTaskType = GameStackingTaskType.TASK_TYPE_SEASON;
 						break;
 					default:
 						// An unknown wire number throws, which aborts the whole message instead of
@@ -477,13 +477,13 @@ namespace com.quareno.got.protocol {
 					int num5 = P_1.ReadInt32();
 					switch (num5) {
 					case 1:
-						gameStackingTaskState = GameStackingTaskState.GameStackingTaskStateUnkownOrInit;
+						gameStackingTaskState = GameStackingTaskState.TASK_STATE_UNFINISHED;
 						break;
 					case 2:
-						gameStackingTaskState = GameStackingTaskState.GameStackingTaskStateWorking;
+						gameStackingTaskState = GameStackingTaskState.TASK_STATE_CAN_RECEIVE;
 						break;
 					case 3:
-						gameStackingTaskState = GameStackingTaskState.GameStackingTaskStateFinish;
+						gameStackingTaskState = GameStackingTaskState.TASK_STATE_RECEIVED;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(GameStackingTaskState), num5);
@@ -517,13 +517,13 @@ namespace com.quareno.got.protocol {
 		private static void Write(GameStackingTaskState P_0, global::ProtoBuf.ProtoWriter P_1) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (P_0) {
-			case GameStackingTaskState.GameStackingTaskStateUnkownOrInit:
+			case GameStackingTaskState.TASK_STATE_UNFINISHED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case GameStackingTaskState.GameStackingTaskStateWorking:
+			case GameStackingTaskState.TASK_STATE_CAN_RECEIVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case GameStackingTaskState.GameStackingTaskStateFinish:
+			case GameStackingTaskState.TASK_STATE_RECEIVED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 				break;
 			default:
@@ -539,14 +539,14 @@ namespace com.quareno.got.protocol {
 			int num = P_1.ReadInt32();
 			switch (num) {
 			case 1:
-				return GameStackingTaskState.GameStackingTaskStateUnkownOrInit;
+				return GameStackingTaskState.TASK_STATE_UNFINISHED;
 			case 2:
-				return GameStackingTaskState.GameStackingTaskStateWorking;
+				return GameStackingTaskState.TASK_STATE_CAN_RECEIVE;
 			case 3:
-				return GameStackingTaskState.GameStackingTaskStateFinish;
+				return GameStackingTaskState.TASK_STATE_RECEIVED;
 			default:
 				P_1.ThrowEnumException(typeof(GameStackingTaskState), num);
-				return GameStackingTaskState.GameStackingTaskStateUnkownOrInit;
+				return GameStackingTaskState.TASK_STATE_UNFINISHED;
 			}
 		}
 
@@ -557,10 +557,10 @@ namespace com.quareno.got.protocol {
 		private static void Write(GameStackingTaskType P_0, global::ProtoBuf.ProtoWriter P_1) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (P_0) {
-			case GameStackingTaskType.GameStackingTaskTypeNormal:
+			case GameStackingTaskType.TASK_TYPE_DAILY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 				break;
-			case GameStackingTaskType.GameStackingTaskTypeSupply:
+			case GameStackingTaskType.TASK_TYPE_SEASON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
 			default:
@@ -576,12 +576,12 @@ namespace com.quareno.got.protocol {
 			int num = P_1.ReadInt32();
 			switch (num) {
 			case 0:
-				return GameStackingTaskType.GameStackingTaskTypeNormal;
+				return GameStackingTaskType.TASK_TYPE_DAILY;
 			case 1:
-				return GameStackingTaskType.GameStackingTaskTypeSupply;
+				return GameStackingTaskType.TASK_TYPE_SEASON;
 			default:
 				P_1.ThrowEnumException(typeof(GameStackingTaskType), num);
-				return GameStackingTaskType.GameStackingTaskTypeNormal;
+				return GameStackingTaskType.TASK_TYPE_DAILY;
 			}
 		}
 

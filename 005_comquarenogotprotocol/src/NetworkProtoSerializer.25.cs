@@ -466,13 +466,13 @@ namespace com.quareno.got.protocol
                     // added to the enum needs its own case here, or writing it throws.
                     switch (__enumVal)
                     {
-                        case global::com.quareno.got.protocol.AllianceCarriageStatus.MOVE_TO_LEADER:
+                        case global::com.quareno.got.protocol.AllianceCarriageStatus.ACS_IDLE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceCarriageStatus.MOVE_TO_DESTINATION:
+                        case global::com.quareno.got.protocol.AllianceCarriageStatus.ACS_PREPARE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceCarriageStatus.COMPLETE:
+                        case global::com.quareno.got.protocol.AllianceCarriageStatus.ACS_MARCH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                             break;
                         default:
@@ -595,9 +595,9 @@ namespace com.quareno.got.protocol
                         // instead of being kept as unknown data the way unknown field numbers are.
                         switch (__enumVal = (global::com.quareno.got.protocol.AllianceCarriageStatus)source.ReadInt32())
                         {
-                            case global::com.quareno.got.protocol.AllianceCarriageStatus.MOVE_TO_LEADER:
-                            case global::com.quareno.got.protocol.AllianceCarriageStatus.MOVE_TO_DESTINATION:
-                            case global::com.quareno.got.protocol.AllianceCarriageStatus.COMPLETE:
+                            case global::com.quareno.got.protocol.AllianceCarriageStatus.ACS_IDLE:
+                            case global::com.quareno.got.protocol.AllianceCarriageStatus.ACS_PREPARE:
+                            case global::com.quareno.got.protocol.AllianceCarriageStatus.ACS_MARCH:
                                 instance.status = __enumVal;
                                 break;
                             default:

@@ -457,13 +457,13 @@ public sealed partial class NetworkProtoSerializer : TypeModel
             default:
                 ProtoWriter.ThrowEnumException(dest, __enumValue3);
                 break;
-            case ActivityOldPlayerTaskType.ACTIVITY_TYPE_1:
+            case ActivityOldPlayerTaskType.EVERY_DAY_TASK:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case ActivityOldPlayerTaskType.ACTIVITY_TYPE_2:
+            case ActivityOldPlayerTaskType.CURRENT_PERIOD_TASK:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case ActivityOldPlayerTaskType.ACTIVITY_TYPE_3:
+            case ActivityOldPlayerTaskType.CHALLENGE_TASK:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
         }
@@ -503,9 +503,9 @@ public sealed partial class NetworkProtoSerializer : TypeModel
                         // Only 1, 2 and 3 are accepted. Any other number, including 0, throws
                         // instead of storing an undefined enum value.
                         default: source.ThrowEnumException(typeof(ActivityOldPlayerTaskType), __value); break;
-                        case (int)1: actualvalue = ActivityOldPlayerTaskType.ACTIVITY_TYPE_1; break;
-                        case (int)2: actualvalue = ActivityOldPlayerTaskType.ACTIVITY_TYPE_2; break;
-                        case (int)3: actualvalue = ActivityOldPlayerTaskType.ACTIVITY_TYPE_3; break;
+                        case (int)1: actualvalue = ActivityOldPlayerTaskType.EVERY_DAY_TASK; break;
+                        case (int)2: actualvalue = ActivityOldPlayerTaskType.CURRENT_PERIOD_TASK; break;
+                        case (int)3: actualvalue = ActivityOldPlayerTaskType.CHALLENGE_TASK; break;
                     }
                     // If field 1 appears more than once, the last valid value wins.
                     actualvalue = instance.activityOldPlayerTaskType = actualvalue;
@@ -544,13 +544,13 @@ public sealed partial class NetworkProtoSerializer : TypeModel
             default:
                 ProtoWriter.ThrowEnumException(dest, __enumValue6);
                 break;
-            case ActivityOldPlayerTaskType.ACTIVITY_TYPE_1:
+            case ActivityOldPlayerTaskType.EVERY_DAY_TASK:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case ActivityOldPlayerTaskType.ACTIVITY_TYPE_2:
+            case ActivityOldPlayerTaskType.CURRENT_PERIOD_TASK:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case ActivityOldPlayerTaskType.ACTIVITY_TYPE_3:
+            case ActivityOldPlayerTaskType.CHALLENGE_TASK:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
         }
@@ -566,13 +566,13 @@ public sealed partial class NetworkProtoSerializer : TypeModel
             default:
                 ProtoWriter.ThrowEnumException(dest, __enumValue10);
                 break;
-            case TaskStatus.ACTIVITY_UNDONE_STATUS:
+            case TaskStatus.TASK_PROCESSING:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case TaskStatus.ACTIVITY_GETTINGS_STATUS:
+            case TaskStatus.TASK_FINISH:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case TaskStatus.ACTIVITY_GETED_STATUS:
+            case TaskStatus.REWARD_RECEIVED:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
         }
@@ -605,9 +605,9 @@ public sealed partial class NetworkProtoSerializer : TypeModel
                     switch(__value)
                     {
                         default: source.ThrowEnumException(typeof(ActivityOldPlayerTaskType), __value); break;
-                        case (int)1: actualvalue = ActivityOldPlayerTaskType.ACTIVITY_TYPE_1; break;
-                        case (int)2: actualvalue = ActivityOldPlayerTaskType.ACTIVITY_TYPE_2; break;
-                        case (int)3: actualvalue = ActivityOldPlayerTaskType.ACTIVITY_TYPE_3; break;
+                        case (int)1: actualvalue = ActivityOldPlayerTaskType.EVERY_DAY_TASK; break;
+                        case (int)2: actualvalue = ActivityOldPlayerTaskType.CURRENT_PERIOD_TASK; break;
+                        case (int)3: actualvalue = ActivityOldPlayerTaskType.CHALLENGE_TASK; break;
                     }
                     actualvalue = instance.activityOldPlayerTaskType = actualvalue;
                     break;
@@ -634,9 +634,9 @@ public sealed partial class NetworkProtoSerializer : TypeModel
                         // Status accepts only 1, 2 and 3, the same rule as the task type in field
                         // 1.
                         default: source.ThrowEnumException(typeof(TaskStatus), __value); break;
-                        case (int)1: actualvalue2 = TaskStatus.ACTIVITY_UNDONE_STATUS; break;
-                        case (int)2: actualvalue2 = TaskStatus.ACTIVITY_GETTINGS_STATUS; break;
-                        case (int)3: actualvalue2 = TaskStatus.ACTIVITY_GETED_STATUS; break;
+                        case (int)1: actualvalue2 = TaskStatus.TASK_PROCESSING; break;
+                        case (int)2: actualvalue2 = TaskStatus.TASK_FINISH; break;
+                        case (int)3: actualvalue2 = TaskStatus.REWARD_RECEIVED; break;
                     }
                     actualvalue2 = instance.status = actualvalue2;
                     break;

@@ -32,53 +32,53 @@ namespace com.quareno.got.protocol
                 // reaches the wire.
                 switch (val1)
                 {
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NONE:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NONE, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ONE:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ONE, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TWO:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TWO, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_THREE:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_THREE, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FOUR:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FOUR, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FIVE:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FIVE, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SIX:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SIX, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SEVEN:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SEVEN, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EIGHT:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EIGHT, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NINE:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NINE, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TEN:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TEN, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ELEVEN:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ELEVEN, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TWELVE:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TWELVE, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_THIRTEEN:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_THIRTEEN, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FOURTEEN:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FOURTEEN, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FIFTEEN:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FIFTEEN, dest);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
                         break;
                     default:
                         ProtoWriter.ThrowEnumException(dest, val1);
@@ -115,53 +115,53 @@ namespace com.quareno.got.protocol
                         // needs a matching case here and in Write.
                         switch (num2)
                         {
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NONE:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NONE;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ONE:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ONE;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TWO:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TWO;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_THREE:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_THREE;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FOUR:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FOUR;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FIVE:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FIVE;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SIX:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SIX;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SEVEN:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SEVEN;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EIGHT:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EIGHT;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NINE:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NINE;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TEN:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TEN;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ELEVEN:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ELEVEN;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TWELVE:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TWELVE;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_THIRTEEN:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_THIRTEEN;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FOURTEEN:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FOURTEEN;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FIFTEEN:
-                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FIFTEEN;
+                            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                                val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num2);

@@ -711,52 +711,52 @@ namespace com.quareno.got.protocol
       // here breaks agreement with the other side of the connection. NORMAL_LEAGUE goes out as 0.
       switch (warType)
       {
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL_LEAGUE:
+        case AllianceWarTypeEnum.NONE_WAR:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENDLSS:
+        case AllianceWarTypeEnum.AVA_WAR:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GROUP:
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CARD:
+        case AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE:
+        case AllianceWarTypeEnum.RTS_WORLD:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SECRET_TREASURE_PLUNDER:
+        case AllianceWarTypeEnum.ESSOS_WAR:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DRAGONBALL:
+        case AllianceWarTypeEnum.LOST_PLACE:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NOTICE:
+        case AllianceWarTypeEnum.NAVAL_WAR:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ADVENTURE:
+        case AllianceWarTypeEnum.GLORYWAR:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ELITE_ADVENTURE:
+        case AllianceWarTypeEnum.RING_WAR:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SECRET:
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoWriter.WriteInt32(10, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WIPE:
+        case AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_BATTLE_90:
+        case AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoWriter.WriteInt32(12, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_BATTLE:
+        case AllianceWarTypeEnum.GLORY_ARENA:
           ProtoWriter.WriteInt32(13, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRAIN:
+        case AllianceWarTypeEnum.RUIN_GUARD:
           ProtoWriter.WriteInt32(14, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MONSTER:
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoWriter.WriteInt32(15, writer);
           break;
         // A warType that matches none of the listed members is rejected with an exception instead
@@ -773,10 +773,10 @@ namespace com.quareno.got.protocol
       // any other value throws.
       switch (type)
       {
-        case PlayerFormationType.MY_WAR_TEAM:
+        case PlayerFormationType.ATTACK_FORMATION:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case PlayerFormationType.WAR_HISTORY_ENEMY:
+        case PlayerFormationType.DEFENSE_FORMATION:
           ProtoWriter.WriteInt32(2, writer);
           break;
         default:

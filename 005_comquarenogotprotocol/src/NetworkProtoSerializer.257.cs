@@ -18,8 +18,8 @@ namespace com.quareno.got.protocol {
             int field;
             // These locals are only working values. If fields 1 or 2 never arrive, obj.warType and
             // obj.type are not assigned here at all.
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.Before;
-            PlayerFormationType playerFormationType = PlayerFormationType.ATTACK;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
+            PlayerFormationType playerFormationType = PlayerFormationType.ATTACK_FORMATION;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 switch (field) {
                     case 1 :
@@ -38,52 +38,52 @@ namespace com.quareno.got.protocol {
                         // all copies must agree.
                         switch (warTypeValue) {
                             case 0:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Before;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.CrossSignUp;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Sign;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ShowPlayerList;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ArrangeDiplomacy;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.TipsBefore;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.TipsReady;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.TipsStart;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Ready;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Start;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Attack;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ResultWin;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ResultLose;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ChangeArrange;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Prepare;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.AdjustContinue;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(AllianceWarTypeEnum), warTypeValue);
@@ -104,10 +104,10 @@ namespace com.quareno.got.protocol {
                         // 0, a negative number or anything above 2 throws.
                         switch (formationTypeValue) {
                             case 1:
-                                playerFormationType = PlayerFormationType.ATTACK;
+                                playerFormationType = PlayerFormationType.ATTACK_FORMATION;
                                 break;
                             case 2:
-                                playerFormationType = PlayerFormationType.DEFENSE;
+                                playerFormationType = PlayerFormationType.DEFENSE_FORMATION;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(PlayerFormationType), formationTypeValue);
@@ -155,52 +155,52 @@ namespace com.quareno.got.protocol {
             // 1 with wire type Variant encodes as the single byte 08.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (warType) {
-                case AllianceWarTypeEnum.Before:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.CrossSignUp:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.Sign:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.ShowPlayerList:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.ArrangeDiplomacy:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.TipsBefore:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.TipsReady:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.TipsStart:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.Ready:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.Start:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.Attack:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.ResultWin:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.ResultLose:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.ChangeArrange:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.Prepare:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.AdjustContinue:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -225,10 +225,10 @@ namespace com.quareno.got.protocol {
             // Field 4 uses the same wire values as the read side: ATTACK as 1 and DEFENSE as 2.
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             switch (type) {
-                case PlayerFormationType.ATTACK:
+                case PlayerFormationType.ATTACK_FORMATION:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case PlayerFormationType.DEFENSE:
+                case PlayerFormationType.DEFENSE_FORMATION:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -245,8 +245,8 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static GetAllianceWarFormationResponse Read(GetAllianceWarFormationResponse obj, ProtoReader reader) {
             int field;
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.Before;
-            PlayerFormationType playerFormationType = PlayerFormationType.ATTACK;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
+            PlayerFormationType playerFormationType = PlayerFormationType.ATTACK_FORMATION;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 switch (field) {
                     case 1 :
@@ -260,52 +260,52 @@ namespace com.quareno.got.protocol {
                         int warTypeValue = reader.ReadInt32();
                         switch (warTypeValue) {
                             case 0:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Before;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.CrossSignUp;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Sign;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ShowPlayerList;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ArrangeDiplomacy;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.TipsBefore;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.TipsReady;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.TipsStart;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Ready;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Start;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Attack;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ResultWin;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ResultLose;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ChangeArrange;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Prepare;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.AdjustContinue;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(AllianceWarTypeEnum), warTypeValue);
@@ -369,10 +369,10 @@ namespace com.quareno.got.protocol {
                         int formationTypeValue = reader.ReadInt32();
                         switch (formationTypeValue) {
                             case 1:
-                                playerFormationType = PlayerFormationType.ATTACK;
+                                playerFormationType = PlayerFormationType.ATTACK_FORMATION;
                                 break;
                             case 2:
-                                playerFormationType = PlayerFormationType.DEFENSE;
+                                playerFormationType = PlayerFormationType.DEFENSE_FORMATION;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(PlayerFormationType), formationTypeValue);
@@ -409,52 +409,52 @@ namespace com.quareno.got.protocol {
             var warType = obj.warType;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (warType) {
-                case AllianceWarTypeEnum.Before:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.CrossSignUp:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.Sign:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.ShowPlayerList:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.ArrangeDiplomacy:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.TipsBefore:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.TipsReady:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.TipsStart:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.Ready:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.Start:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.Attack:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.ResultWin:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.ResultLose:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.ChangeArrange:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.Prepare:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.AdjustContinue:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -470,7 +470,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static GetAllianceWarParticipantRequest Read(GetAllianceWarParticipantRequest obj, ProtoReader reader) {
             int field;
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.Before;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 if (field == 1) {
                     if ((object) obj == null) {
@@ -482,52 +482,52 @@ namespace com.quareno.got.protocol {
                     int warTypeValue = reader.ReadInt32();
                     switch (warTypeValue) {
                         case 0:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.Before;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                             break;
                         case 1:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.CrossSignUp;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                             break;
                         case 2:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.Sign;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
                         case 3:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ShowPlayerList;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
                         case 4:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ArrangeDiplomacy;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                             break;
                         case 5:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.TipsBefore;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                             break;
                         case 6:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.TipsReady;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                             break;
                         case 7:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.TipsStart;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                             break;
                         case 8:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.Ready;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                             break;
                         case 9:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.Start;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                             break;
                         case 10:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.Attack;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
                         case 11:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ResultWin;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
                         case 12:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ResultLose;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
                         case 13:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ChangeArrange;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                             break;
                         case 14:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.Prepare;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                             break;
                         case 15:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.AdjustContinue;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(AllianceWarTypeEnum), warTypeValue);
@@ -585,52 +585,52 @@ namespace com.quareno.got.protocol {
             var warType = obj.warType;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (warType) {
-                case AllianceWarTypeEnum.Before:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.CrossSignUp:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.Sign:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.ShowPlayerList:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.ArrangeDiplomacy:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.TipsBefore:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.TipsReady:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.TipsStart:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.Ready:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.Start:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.Attack:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.ResultWin:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.ResultLose:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.ChangeArrange:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.Prepare:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.AdjustContinue:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -646,7 +646,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static GetAllianceWarParticipantResponse Read(GetAllianceWarParticipantResponse obj, ProtoReader reader) {
             int field;
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.Before;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 switch (field) {
                     case 1 :
@@ -704,52 +704,52 @@ namespace com.quareno.got.protocol {
                         int warTypeValue = reader.ReadInt32();
                         switch (warTypeValue) {
                             case 0:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Before;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.CrossSignUp;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Sign;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ShowPlayerList;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ArrangeDiplomacy;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.TipsBefore;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.TipsReady;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.TipsStart;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Ready;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Start;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Attack;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ResultWin;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ResultLose;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ChangeArrange;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.Prepare;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.AdjustContinue;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(AllianceWarTypeEnum), warTypeValue);

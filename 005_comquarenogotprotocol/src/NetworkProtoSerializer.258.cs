@@ -21,52 +21,52 @@ namespace com.quareno.got.protocol
 			// values stay 0 to 15 in this order.
 			switch (val)
 			{
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_UNKNOWN:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)0, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_HOUSE:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TRAINING:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BOSS:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ADVENTURE:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE_HONOR:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CONTRIBUTE:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)6, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_REBELLION_ADVENTURE:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)7, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SERVER_REBELLION_ADVENTURE:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)8, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_POLAR_EXPEDITION:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)9, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SERVER_POLAR_EXPEDITION:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BOSS_V2:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)11, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_GUILD_BOUNTY:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)12, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_VOLCANIC_RAID:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)13, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ANCIENT_RUINS:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)14, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ICE_FESTIVAL:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)15, P_1);
 				break;
 			// Any value without a named member, such as a cast from 16, throws here instead of
@@ -206,52 +206,52 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 			switch (val)
 			{
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_UNKNOWN:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)0, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_HOUSE:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TRAINING:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BOSS:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ADVENTURE:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE_HONOR:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CONTRIBUTE:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)6, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_REBELLION_ADVENTURE:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)7, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SERVER_REBELLION_ADVENTURE:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)8, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_POLAR_EXPEDITION:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)9, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SERVER_POLAR_EXPEDITION:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BOSS_V2:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)11, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_GUILD_BOUNTY:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)12, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_VOLCANIC_RAID:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)13, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ANCIENT_RUINS:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)14, P_1);
 				break;
-			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ICE_FESTIVAL:
+			case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)15, P_1);
 				break;
 			default:

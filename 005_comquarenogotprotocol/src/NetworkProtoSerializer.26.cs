@@ -749,17 +749,17 @@ namespace com.quareno.got.protocol
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-			case AllianceCarriageStatus.UNKNOW:
+			case AllianceCarriageStatus.ACS_IDLE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			case AllianceCarriageStatus.OPEN:
+			case AllianceCarriageStatus.ACS_PREPARE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			case AllianceCarriageStatus.END:
+			case AllianceCarriageStatus.ACS_MARCH:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				return;
@@ -782,15 +782,15 @@ namespace com.quareno.got.protocol
 			{
 			case 0:
 			{
-				return AllianceCarriageStatus.UNKNOW;
+				return AllianceCarriageStatus.ACS_IDLE;
 			}
 			case 1:
 			{
-				return AllianceCarriageStatus.OPEN;
+				return AllianceCarriageStatus.ACS_PREPARE;
 			}
 			case 2:
 			{
-				return AllianceCarriageStatus.END;
+				return AllianceCarriageStatus.ACS_MARCH;
 			}
 			default:
 			{
@@ -798,7 +798,7 @@ namespace com.quareno.got.protocol
 				// member.
 				reader.ThrowEnumException(typeof(AllianceCarriageStatus), raw);
 				// Every path must return a value; UNKNOW is the fallback here.
-				return AllianceCarriageStatus.UNKNOW;
+				return AllianceCarriageStatus.ACS_IDLE;
 			}
 			}
 		}

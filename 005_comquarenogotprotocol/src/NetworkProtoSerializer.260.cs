@@ -305,13 +305,13 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (val)
             {
-            case AppearanceType.AppearanceEquipment:
+            case AppearanceType.LordTitle:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case AppearanceType.AppearaceChallenge:
+            case AppearanceType.IconBox:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case AppearanceType.AppearanceTitle:
+            case AppearanceType.ChatBubble:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -345,9 +345,9 @@ namespace com.quareno.got.protocol
         		// value never reaches the instance.
         		switch(tmp8 = source.ReadInt32())
         		{
-        		case 1: tmp1 = AppearanceType.AppearanceEquipment;break;
-        		case 2: tmp1 = AppearanceType.AppearaceChallenge;break;
-        		case 3: tmp1 = AppearanceType.AppearanceTitle;break;
+        		case 1: tmp1 = AppearanceType.LordTitle;break;
+        		case 2: tmp1 = AppearanceType.IconBox;break;
+        		case 3: tmp1 = AppearanceType.ChatBubble;break;
         		default:
         			source.ThrowEnumException(typeof(AppearanceType), tmp8);break;
         		}
@@ -373,13 +373,13 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (val)
             {
-            case AppearanceType.AppearanceEquipment:
+            case AppearanceType.LordTitle:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case AppearanceType.AppearaceChallenge:
+            case AppearanceType.IconBox:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case AppearanceType.AppearanceTitle:
+            case AppearanceType.ChatBubble:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -439,9 +439,9 @@ namespace com.quareno.got.protocol
         		{
         		default:
         			source.ThrowEnumException(typeof(AppearanceType), tmp8);break;
-        		case 1 : tmp1 = AppearanceType.AppearanceEquipment;break;
-        		case 2 : tmp1 = AppearanceType.AppearaceChallenge;break;
-        		case 3 : tmp1 = AppearanceType.AppearanceTitle;break;
+        		case 1 : tmp1 = AppearanceType.LordTitle;break;
+        		case 2 : tmp1 = AppearanceType.IconBox;break;
+        		case 3 : tmp1 = AppearanceType.ChatBubble;break;
         		}
         		tmp1 = instance.appearanceType = tmp1;
         		break;

@@ -176,52 +176,52 @@ namespace com.quareno.got.protocol
             {
                 // The zero value of the enum is not assumed here. The wire value comes from the
                 // member name, so ALLIANCE_WAR is always sent as 0.
-                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32((int) 0, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CITY_WAR:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32((int) 1, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_ASSEMBLY_WAR:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32((int) 2, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CITY_ASSEMBLY_WAR:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32((int) 3, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.PVP:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32((int) 4, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.HUNTING:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32((int) 5, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_WAR:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32((int) 6, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_ASSEMBLY:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32((int) 7, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_LEADER_BATTLE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32((int) 8, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_MOVE_PALACE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32((int) 9, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_ALLIANCE_CONFLICT:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32((int) 10, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_DESTORY_KINGBUILD:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32((int) 11, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_BOSS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32((int) 12, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32((int) 13, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_WORLD_BATTLE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32((int) 14, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.GAIN_LAND_WAR:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32((int) 15, P_1);
                     break;
                 default:
@@ -305,52 +305,52 @@ namespace com.quareno.got.protocol
                         switch (__v)
                         {
                             case (int) 0:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case (int) 1:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.CITY_WAR;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case (int) 2:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_ASSEMBLY_WAR;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case (int) 3:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.CITY_ASSEMBLY_WAR;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case (int) 4:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.PVP;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case (int) 5:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.HUNTING;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case (int) 6:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_WAR;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case (int) 7:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_ASSEMBLY;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case (int) 8:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_LEADER_BATTLE;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case (int) 9:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_MOVE_PALACE;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case (int) 10:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_ALLIANCE_CONFLICT;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case (int) 11:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_DESTORY_KINGBUILD;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case (int) 12:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_BOSS;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case (int) 13:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case (int) 14:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_WORLD_BATTLE;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case (int) 15:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GAIN_LAND_WAR;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 // The exception reports the raw wire value __v, which never
@@ -419,52 +419,52 @@ namespace com.quareno.got.protocol
                 global::com.quareno.got.protocol.AllianceWarTypeEnum __v_2 = __v_1;
                 switch (__v_2)
                 {
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                         ProtoWriter.WriteInt32((int) 0, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.CITY_WAR:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                         ProtoWriter.WriteInt32((int) 1, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_ASSEMBLY_WAR:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         ProtoWriter.WriteInt32((int) 2, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.CITY_ASSEMBLY_WAR:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                         ProtoWriter.WriteInt32((int) 3, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.PVP:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                         ProtoWriter.WriteInt32((int) 4, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.HUNTING:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                         ProtoWriter.WriteInt32((int) 5, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_WAR:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                         ProtoWriter.WriteInt32((int) 6, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_ASSEMBLY:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                         ProtoWriter.WriteInt32((int) 7, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_LEADER_BATTLE:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                         ProtoWriter.WriteInt32((int) 8, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_MOVE_PALACE:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                         ProtoWriter.WriteInt32((int) 9, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_ALLIANCE_CONFLICT:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         ProtoWriter.WriteInt32((int) 10, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_DESTORY_KINGBUILD:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                         ProtoWriter.WriteInt32((int) 11, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_BOSS:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                         ProtoWriter.WriteInt32((int) 12, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                         ProtoWriter.WriteInt32((int) 13, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_WORLD_BATTLE:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                         ProtoWriter.WriteInt32((int) 14, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GAIN_LAND_WAR:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         ProtoWriter.WriteInt32((int) 15, P_1);
                         break;
                     default:
@@ -529,53 +529,53 @@ namespace com.quareno.got.protocol
                         switch (__v)
                         {
                             case (int) 0:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case (int) 1:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.CITY_WAR;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case (int) 2:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_ASSEMBLY_WAR;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case (int) 3:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.CITY_ASSEMBLY_WAR;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case (int) 4:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.PVP;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case (int) 5:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.HUNTING;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case (int) 6:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_WAR;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case (int) 7:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_ASSEMBLY;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case (int) 8:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_LEADER_BATTLE;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case (int) 9:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_MOVE_PALACE;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case (int) 10:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_ALLIANCE_CONFLICT;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case (int) 11:
                                 __v_1 =
-                                    global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_DESTORY_KINGBUILD;
+                                    global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case (int) 12:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_BOSS;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case (int) 13:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case (int) 14:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTRY_WORLD_BATTLE;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case (int) 15:
-                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GAIN_LAND_WAR;
+                                __v_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 // The same rule as the request: an unknown wire number fails the

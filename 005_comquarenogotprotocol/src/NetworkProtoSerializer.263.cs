@@ -774,10 +774,10 @@ namespace com.quareno.got.protocol
       // as it is, and any other value throws.
       switch (boxType)
       {
-        case global::com.quareno.got.protocol.BoxActivityEnum.BountyPlus:
+        case global::com.quareno.got.protocol.BoxActivityEnum.BOX_ACTIVITY_LEAGUE:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
           break;
-        case global::com.quareno.got.protocol.BoxActivityEnum.BountyATK:
+        case global::com.quareno.got.protocol.BoxActivityEnum.BOX_EXPEDITION_BEYOND:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
         default:
@@ -793,7 +793,7 @@ namespace com.quareno.got.protocol
       // The local starts at BountyPlus and changes only when field 1 arrives. If field 1 never
       // appears, this method never assigns boxType on the object, so it keeps whatever value it
       // already had.
-      global::com.quareno.got.protocol.BoxActivityEnum boxType = global::com.quareno.got.protocol.BoxActivityEnum.BountyPlus;
+      global::com.quareno.got.protocol.BoxActivityEnum boxType = global::com.quareno.got.protocol.BoxActivityEnum.BOX_ACTIVITY_LEAGUE;
       while ((fieldNumber = P_1.ReadFieldHeader()) > 0)
       {
         // Field 1 carries the box type. Anything else is treated as unknown data and kept.
@@ -811,10 +811,10 @@ namespace com.quareno.got.protocol
           switch (num)
           {
             case 0:
-              boxType = global::com.quareno.got.protocol.BoxActivityEnum.BountyPlus;
+              boxType = global::com.quareno.got.protocol.BoxActivityEnum.BOX_ACTIVITY_LEAGUE;
               break;
             case 1:
-              boxType = global::com.quareno.got.protocol.BoxActivityEnum.BountyATK;
+              boxType = global::com.quareno.got.protocol.BoxActivityEnum.BOX_EXPEDITION_BEYOND;
               break;
             default:
               P_1.ThrowEnumException(typeof (global::com.quareno.got.protocol.BoxActivityEnum), num);
@@ -854,10 +854,10 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       switch (boxType)
       {
-        case global::com.quareno.got.protocol.BoxActivityEnum.BountyPlus:
+        case global::com.quareno.got.protocol.BoxActivityEnum.BOX_ACTIVITY_LEAGUE:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
           break;
-        case global::com.quareno.got.protocol.BoxActivityEnum.BountyATK:
+        case global::com.quareno.got.protocol.BoxActivityEnum.BOX_EXPEDITION_BEYOND:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
         default:

@@ -22,7 +22,7 @@ namespace com.quareno.got.protocol
             int num;
             // Starts as ACTIVITY_START, the member that 0 maps to, matching the protobuf default
             // for an enum.
-            BoxActivityEnum boxActivityEnum = BoxActivityEnum.ACTIVITY_START;
+            BoxActivityEnum boxActivityEnum = BoxActivityEnum.BOX_ACTIVITY_LEAGUE;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -47,10 +47,10 @@ namespace com.quareno.got.protocol
                         source.ThrowEnumException(typeof(BoxActivityEnum), num2);
                         break;
                     case 0:
-                        boxActivityEnum = BoxActivityEnum.ACTIVITY_START;
+                        boxActivityEnum = BoxActivityEnum.BOX_ACTIVITY_LEAGUE;
                         break;
                     case 1:
-                        boxActivityEnum = BoxActivityEnum.ACTIVITY_END;
+                        boxActivityEnum = BoxActivityEnum.BOX_EXPEDITION_BEYOND;
                         break;
                     }
                     // The value is stored only after a valid mapping, so a rejected number leaves
@@ -121,7 +121,7 @@ namespace com.quareno.got.protocol
             // The default war type is never written. The Read methods never assign warType when
             // the field is absent, so WAR_TYPE_BOSS only survives a round trip if a fresh message
             // already holds WAR_TYPE_BOSS in warType.
-            if (warTypeEnum != AllianceWarTypeEnum.WAR_TYPE_BOSS)
+            if (warTypeEnum != AllianceWarTypeEnum.NONE_WAR)
             {
                 // For field 1 as a varint, the header is the single byte 0x08. War type integers 0
                 // to 15 each fit in one more byte.
@@ -129,53 +129,53 @@ namespace com.quareno.got.protocol
                 AllianceWarTypeEnum enumValue = warTypeEnum;
                 switch (enumValue)
                 {
-                case AllianceWarTypeEnum.WAR_TYPE_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_BOSS, dest);
+                case AllianceWarTypeEnum.NONE_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SLGCHEWA2MAP:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SLGCHEWA2MAP, dest);
+                case AllianceWarTypeEnum.AVA_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_HOLYSITE:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_HOLYSITE, dest);
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_ACTIVITY_SLG:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_ACTIVITY_SLG, dest);
+                case AllianceWarTypeEnum.OVERLORD_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_DEFEND:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_DEFEND, dest);
+                case AllianceWarTypeEnum.RTS_WORLD:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SIEGE:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SIEGE, dest);
+                case AllianceWarTypeEnum.ESSOS_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_FIELD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_FIELD, dest);
+                case AllianceWarTypeEnum.LOST_PLACE:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SPACECRAFT:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SPACECRAFT, dest);
+                case AllianceWarTypeEnum.NAVAL_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_GUARD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_GUARD, dest);
+                case AllianceWarTypeEnum.GLORYWAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_ATTACK_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_ATTACK_BOSS, dest);
+                case AllianceWarTypeEnum.RING_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_PANDORA_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_PANDORA_BOSS, dest);
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SPECIAL_FIELD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SPECIAL_FIELD, dest);
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SPECIAL_ATTACK:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SPECIAL_ATTACK, dest);
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_CROSS_SIEGE:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_CROSS_SIEGE, dest);
+                case AllianceWarTypeEnum.GLORY_ARENA:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_CROSS_FIELD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_CROSS_FIELD, dest);
+                case AllianceWarTypeEnum.RUIN_GUARD:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_CROSS_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_CROSS_BOSS, dest);
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
                     break;
                 default:
                     // A value outside the listed members, such as an integer cast to the enum,
@@ -197,7 +197,7 @@ namespace com.quareno.got.protocol
         private static GetBriefAllIgnoreRequest Read(GetBriefAllIgnoreRequest value, ProtoReader source)
         {
             int num;
-            AllianceWarTypeEnum warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_BOSS;
+            AllianceWarTypeEnum warTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 if (num == 1)
@@ -217,52 +217,52 @@ namespace com.quareno.got.protocol
                         source.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);
                         break;
                     case 0:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                         break;
                     case 1:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SLGCHEWA2MAP;
+                        warTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                         break;
                     case 2:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_HOLYSITE;
+                        warTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                         break;
                     case 3:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_ACTIVITY_SLG;
+                        warTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                         break;
                     case 4:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_DEFEND;
+                        warTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                         break;
                     case 5:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SIEGE;
+                        warTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                         break;
                     case 6:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_FIELD;
+                        warTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                         break;
                     case 7:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SPACECRAFT;
+                        warTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                         break;
                     case 8:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_GUARD;
+                        warTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                         break;
                     case 9:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_ATTACK_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.RING_WAR;
                         break;
                     case 10:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_PANDORA_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                         break;
                     case 11:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SPECIAL_FIELD;
+                        warTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                         break;
                     case 12:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SPECIAL_ATTACK;
+                        warTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                         break;
                     case 13:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_CROSS_SIEGE;
+                        warTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                         break;
                     case 14:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_CROSS_FIELD;
+                        warTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                         break;
                     case 15:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_CROSS_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                         break;
                     }
                     // When field 1 appears more than once, each occurrence overwrites the last and
@@ -308,7 +308,7 @@ namespace com.quareno.got.protocol
                 ProtoWriter.WriteInt64(power, dest);
             }
             AllianceWarTypeEnum warTypeEnum = value.warType;
-            if (warTypeEnum != AllianceWarTypeEnum.WAR_TYPE_BOSS)
+            if (warTypeEnum != AllianceWarTypeEnum.NONE_WAR)
             {
                 // The header for field 2 as a varint is 0x10. For example, the war type read back
                 // as WAR_TYPE_SIEGE is sent as 10 05.
@@ -316,53 +316,53 @@ namespace com.quareno.got.protocol
                 AllianceWarTypeEnum enumValue = warTypeEnum;
                 switch (enumValue)
                 {
-                case AllianceWarTypeEnum.WAR_TYPE_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_BOSS, dest);
+                case AllianceWarTypeEnum.NONE_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SLGCHEWA2MAP:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SLGCHEWA2MAP, dest);
+                case AllianceWarTypeEnum.AVA_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_HOLYSITE:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_HOLYSITE, dest);
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_ACTIVITY_SLG:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_ACTIVITY_SLG, dest);
+                case AllianceWarTypeEnum.OVERLORD_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_DEFEND:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_DEFEND, dest);
+                case AllianceWarTypeEnum.RTS_WORLD:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SIEGE:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SIEGE, dest);
+                case AllianceWarTypeEnum.ESSOS_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_FIELD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_FIELD, dest);
+                case AllianceWarTypeEnum.LOST_PLACE:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SPACECRAFT:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SPACECRAFT, dest);
+                case AllianceWarTypeEnum.NAVAL_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_GUARD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_GUARD, dest);
+                case AllianceWarTypeEnum.GLORYWAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_ATTACK_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_ATTACK_BOSS, dest);
+                case AllianceWarTypeEnum.RING_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_PANDORA_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_PANDORA_BOSS, dest);
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SPECIAL_FIELD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SPECIAL_FIELD, dest);
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SPECIAL_ATTACK:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SPECIAL_ATTACK, dest);
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_CROSS_SIEGE:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_CROSS_SIEGE, dest);
+                case AllianceWarTypeEnum.GLORY_ARENA:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_CROSS_FIELD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_CROSS_FIELD, dest);
+                case AllianceWarTypeEnum.RUIN_GUARD:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_CROSS_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_CROSS_BOSS, dest);
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, enumValue);
@@ -378,7 +378,7 @@ namespace com.quareno.got.protocol
         private static GetBriefAllIgnoreResponse Read(GetBriefAllIgnoreResponse value, ProtoReader source)
         {
             int num;
-            AllianceWarTypeEnum warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_BOSS;
+            AllianceWarTypeEnum warTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -408,52 +408,52 @@ namespace com.quareno.got.protocol
                         source.ThrowEnumException(typeof(AllianceWarTypeEnum), num3);
                         break;
                     case 0:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                         break;
                     case 1:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SLGCHEWA2MAP;
+                        warTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                         break;
                     case 2:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_HOLYSITE;
+                        warTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                         break;
                     case 3:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_ACTIVITY_SLG;
+                        warTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                         break;
                     case 4:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_DEFEND;
+                        warTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                         break;
                     case 5:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SIEGE;
+                        warTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                         break;
                     case 6:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_FIELD;
+                        warTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                         break;
                     case 7:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SPACECRAFT;
+                        warTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                         break;
                     case 8:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_GUARD;
+                        warTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                         break;
                     case 9:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_ATTACK_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.RING_WAR;
                         break;
                     case 10:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_PANDORA_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                         break;
                     case 11:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SPECIAL_FIELD;
+                        warTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                         break;
                     case 12:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SPECIAL_ATTACK;
+                        warTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                         break;
                     case 13:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_CROSS_SIEGE;
+                        warTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                         break;
                     case 14:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_CROSS_FIELD;
+                        warTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                         break;
                     case 15:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_CROSS_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                         break;
                     }
                     warTypeEnum = (value.warType = warTypeEnum);
@@ -489,59 +489,59 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetBriefCautionRequest), ((value)).GetType());
             }
             AllianceWarTypeEnum warTypeEnum = value.warType;
-            if (warTypeEnum != AllianceWarTypeEnum.WAR_TYPE_BOSS)
+            if (warTypeEnum != AllianceWarTypeEnum.NONE_WAR)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 AllianceWarTypeEnum enumValue = warTypeEnum;
                 switch (enumValue)
                 {
-                case AllianceWarTypeEnum.WAR_TYPE_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_BOSS, dest);
+                case AllianceWarTypeEnum.NONE_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SLGCHEWA2MAP:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SLGCHEWA2MAP, dest);
+                case AllianceWarTypeEnum.AVA_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_HOLYSITE:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_HOLYSITE, dest);
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_ACTIVITY_SLG:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_ACTIVITY_SLG, dest);
+                case AllianceWarTypeEnum.OVERLORD_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_DEFEND:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_DEFEND, dest);
+                case AllianceWarTypeEnum.RTS_WORLD:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SIEGE:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SIEGE, dest);
+                case AllianceWarTypeEnum.ESSOS_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_FIELD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_FIELD, dest);
+                case AllianceWarTypeEnum.LOST_PLACE:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SPACECRAFT:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SPACECRAFT, dest);
+                case AllianceWarTypeEnum.NAVAL_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_GUARD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_GUARD, dest);
+                case AllianceWarTypeEnum.GLORYWAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_ATTACK_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_ATTACK_BOSS, dest);
+                case AllianceWarTypeEnum.RING_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_PANDORA_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_PANDORA_BOSS, dest);
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SPECIAL_FIELD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SPECIAL_FIELD, dest);
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SPECIAL_ATTACK:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SPECIAL_ATTACK, dest);
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_CROSS_SIEGE:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_CROSS_SIEGE, dest);
+                case AllianceWarTypeEnum.GLORY_ARENA:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_CROSS_FIELD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_CROSS_FIELD, dest);
+                case AllianceWarTypeEnum.RUIN_GUARD:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_CROSS_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_CROSS_BOSS, dest);
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, enumValue);
@@ -558,7 +558,7 @@ namespace com.quareno.got.protocol
         private static GetBriefCautionRequest Read(GetBriefCautionRequest value, ProtoReader source)
         {
             int num;
-            AllianceWarTypeEnum warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_BOSS;
+            AllianceWarTypeEnum warTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 if (num == 1)
@@ -576,52 +576,52 @@ namespace com.quareno.got.protocol
                         source.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);
                         break;
                     case 0:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                         break;
                     case 1:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SLGCHEWA2MAP;
+                        warTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                         break;
                     case 2:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_HOLYSITE;
+                        warTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                         break;
                     case 3:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_ACTIVITY_SLG;
+                        warTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                         break;
                     case 4:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_DEFEND;
+                        warTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                         break;
                     case 5:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SIEGE;
+                        warTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                         break;
                     case 6:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_FIELD;
+                        warTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                         break;
                     case 7:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SPACECRAFT;
+                        warTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                         break;
                     case 8:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_GUARD;
+                        warTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                         break;
                     case 9:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_ATTACK_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.RING_WAR;
                         break;
                     case 10:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_PANDORA_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                         break;
                     case 11:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SPECIAL_FIELD;
+                        warTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                         break;
                     case 12:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SPECIAL_ATTACK;
+                        warTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                         break;
                     case 13:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_CROSS_SIEGE;
+                        warTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                         break;
                     case 14:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_CROSS_FIELD;
+                        warTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                         break;
                     case 15:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_CROSS_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                         break;
                     }
                     warTypeEnum = (value.warType = warTypeEnum);
@@ -710,7 +710,7 @@ namespace com.quareno.got.protocol
                 ProtoWriter.WriteInt64(allianceWarId, dest);
             }
             AllianceWarTypeEnum warType = value.warType;
-            if (warType != AllianceWarTypeEnum.WAR_TYPE_BOSS)
+            if (warType != AllianceWarTypeEnum.NONE_WAR)
             {
                 // The header for field 5 as a varint is 0x28. As in the other Write methods,
                 // WAR_TYPE_BOSS is left out.
@@ -718,53 +718,53 @@ namespace com.quareno.got.protocol
                 AllianceWarTypeEnum enumValue = warType;
                 switch (enumValue)
                 {
-                case AllianceWarTypeEnum.WAR_TYPE_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_BOSS, dest);
+                case AllianceWarTypeEnum.NONE_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SLGCHEWA2MAP:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SLGCHEWA2MAP, dest);
+                case AllianceWarTypeEnum.AVA_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_HOLYSITE:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_HOLYSITE, dest);
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_ACTIVITY_SLG:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_ACTIVITY_SLG, dest);
+                case AllianceWarTypeEnum.OVERLORD_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_DEFEND:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_DEFEND, dest);
+                case AllianceWarTypeEnum.RTS_WORLD:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SIEGE:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SIEGE, dest);
+                case AllianceWarTypeEnum.ESSOS_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_FIELD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_FIELD, dest);
+                case AllianceWarTypeEnum.LOST_PLACE:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SPACECRAFT:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SPACECRAFT, dest);
+                case AllianceWarTypeEnum.NAVAL_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_GUARD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_GUARD, dest);
+                case AllianceWarTypeEnum.GLORYWAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_ATTACK_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_ATTACK_BOSS, dest);
+                case AllianceWarTypeEnum.RING_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_PANDORA_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_PANDORA_BOSS, dest);
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SPECIAL_FIELD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SPECIAL_FIELD, dest);
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SPECIAL_ATTACK:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_SPECIAL_ATTACK, dest);
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_CROSS_SIEGE:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_CROSS_SIEGE, dest);
+                case AllianceWarTypeEnum.GLORY_ARENA:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_CROSS_FIELD:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_CROSS_FIELD, dest);
+                case AllianceWarTypeEnum.RUIN_GUARD:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, dest);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_CROSS_BOSS:
-                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAR_TYPE_CROSS_BOSS, dest);
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, enumValue);
@@ -781,7 +781,7 @@ namespace com.quareno.got.protocol
         private static GetBriefCautionResponse Read(GetBriefCautionResponse value, ProtoReader source)
         {
             int num;
-            AllianceWarTypeEnum warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_BOSS;
+            AllianceWarTypeEnum warTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -891,52 +891,52 @@ namespace com.quareno.got.protocol
                         source.ThrowEnumException(typeof(AllianceWarTypeEnum), num3);
                         break;
                     case 0:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                         break;
                     case 1:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SLGCHEWA2MAP;
+                        warTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                         break;
                     case 2:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_HOLYSITE;
+                        warTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                         break;
                     case 3:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_ACTIVITY_SLG;
+                        warTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                         break;
                     case 4:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_DEFEND;
+                        warTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                         break;
                     case 5:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SIEGE;
+                        warTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                         break;
                     case 6:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_FIELD;
+                        warTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                         break;
                     case 7:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SPACECRAFT;
+                        warTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                         break;
                     case 8:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_GUARD;
+                        warTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                         break;
                     case 9:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_ATTACK_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.RING_WAR;
                         break;
                     case 10:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_PANDORA_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                         break;
                     case 11:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SPECIAL_FIELD;
+                        warTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                         break;
                     case 12:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_SPECIAL_ATTACK;
+                        warTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                         break;
                     case 13:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_CROSS_SIEGE;
+                        warTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                         break;
                     case 14:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_CROSS_FIELD;
+                        warTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                         break;
                     case 15:
-                        warTypeEnum = AllianceWarTypeEnum.WAR_TYPE_CROSS_BOSS;
+                        warTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                         break;
                     }
                     warTypeEnum = (value.warType = warTypeEnum);

@@ -231,14 +231,14 @@ namespace com.quareno.got.protocol {
         BurningCrusadeLevel level = get_burning_crusade_info_response.level;
         // NOT_STARTED is never written. A reader that sees no field 1 leaves level at whatever
         // value the instance started with.
-        if (level != BurningCrusadeLevel.NOT_STARTED) {
+        if (level != BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           switch (level) {
-            case BurningCrusadeLevel.NOT_STARTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.NOT_STARTED, writer); break;
-            case BurningCrusadeLevel.EASY: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.EASY, writer); break;
-            case BurningCrusadeLevel.NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.NORMAL, writer); break;
-            case BurningCrusadeLevel.HARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.HARD, writer); break;
-            case BurningCrusadeLevel.EXTREME: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.EXTREME, writer); break;
+            case BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE, writer); break;
+            case BurningCrusadeLevel.BURNING_CRUSADE_NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.BURNING_CRUSADE_NORMAL, writer); break;
+            case BurningCrusadeLevel.BURNING_CRUSADE_HARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.BURNING_CRUSADE_HARD, writer); break;
+            case BurningCrusadeLevel.BURNING_CRUSADE_MASTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.BURNING_CRUSADE_MASTER, writer); break;
+            case BurningCrusadeLevel.BURNING_CRUSADE_NIGHTMARE: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.BURNING_CRUSADE_NIGHTMARE, writer); break;
             // Any value outside the five named levels throws instead of writing an unlisted
             // number.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, level); break;
@@ -279,11 +279,11 @@ namespace com.quareno.got.protocol {
             // The same five-name rule applies to each list entry. One unlisted value throws
             // partway through the list.
             switch (level) {
-              case BurningCrusadeLevel.NOT_STARTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.NOT_STARTED, writer); break;
-              case BurningCrusadeLevel.EASY: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.EASY, writer); break;
-              case BurningCrusadeLevel.NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.NORMAL, writer); break;
-              case BurningCrusadeLevel.HARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.HARD, writer); break;
-              case BurningCrusadeLevel.EXTREME: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.EXTREME, writer); break;
+              case BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE, writer); break;
+              case BurningCrusadeLevel.BURNING_CRUSADE_NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.BURNING_CRUSADE_NORMAL, writer); break;
+              case BurningCrusadeLevel.BURNING_CRUSADE_HARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.BURNING_CRUSADE_HARD, writer); break;
+              case BurningCrusadeLevel.BURNING_CRUSADE_MASTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.BURNING_CRUSADE_MASTER, writer); break;
+              case BurningCrusadeLevel.BURNING_CRUSADE_NIGHTMARE: global::ProtoBuf.ProtoWriter.WriteInt32((int)BurningCrusadeLevel.BURNING_CRUSADE_NIGHTMARE, writer); break;
               default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, level); break;
             }
           }
@@ -337,11 +337,11 @@ namespace com.quareno.got.protocol {
                 // Wire values 1 to 5 map to the five names. Any other number throws through
                 // ThrowEnumException, so an unlisted level fails the whole read instead of being
                 // kept as an unknown field.
-                case /* BurningCrusadeLevel.NOT_STARTED */ 1: level = BurningCrusadeLevel.NOT_STARTED; break;
-                case /* BurningCrusadeLevel.EASY */ 2: level = BurningCrusadeLevel.EASY; break;
-                case /* BurningCrusadeLevel.NORMAL */ 3: level = BurningCrusadeLevel.NORMAL; break;
-                case /* BurningCrusadeLevel.HARD */ 4: level = BurningCrusadeLevel.HARD; break;
-                case /* BurningCrusadeLevel.EXTREME */ 5: level = BurningCrusadeLevel.EXTREME; break;
+                case /* BurningCrusadeLevel.NOT_STARTED */ 1: level = BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE; break;
+                case /* BurningCrusadeLevel.EASY */ 2: level = BurningCrusadeLevel.BURNING_CRUSADE_NORMAL; break;
+                case /* BurningCrusadeLevel.NORMAL */ 3: level = BurningCrusadeLevel.BURNING_CRUSADE_HARD; break;
+                case /* BurningCrusadeLevel.HARD */ 4: level = BurningCrusadeLevel.BURNING_CRUSADE_MASTER; break;
+                case /* BurningCrusadeLevel.EXTREME */ 5: level = BurningCrusadeLevel.BURNING_CRUSADE_NIGHTMARE; break;
                 default: reader.ThrowEnumException(typeof(BurningCrusadeLevel), raw); break;
               }
               // The decoded level is stored on the message and also kept in the scratch variable.
@@ -404,11 +404,11 @@ namespace com.quareno.got.protocol {
                 int pnum = reader.FieldNumber; do {
                   int raw = reader.ReadInt32();
                   switch (raw) {
-                    case /* BurningCrusadeLevel.NOT_STARTED */ 1: level = BurningCrusadeLevel.NOT_STARTED; break;
-                    case /* BurningCrusadeLevel.EASY */ 2: level = BurningCrusadeLevel.EASY; break;
-                    case /* BurningCrusadeLevel.NORMAL */ 3: level = BurningCrusadeLevel.NORMAL; break;
-                    case /* BurningCrusadeLevel.HARD */ 4: level = BurningCrusadeLevel.HARD; break;
-                    case /* BurningCrusadeLevel.EXTREME */ 5: level = BurningCrusadeLevel.EXTREME; break;
+                    case /* BurningCrusadeLevel.NOT_STARTED */ 1: level = BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE; break;
+                    case /* BurningCrusadeLevel.EASY */ 2: level = BurningCrusadeLevel.BURNING_CRUSADE_NORMAL; break;
+                    case /* BurningCrusadeLevel.NORMAL */ 3: level = BurningCrusadeLevel.BURNING_CRUSADE_HARD; break;
+                    case /* BurningCrusadeLevel.HARD */ 4: level = BurningCrusadeLevel.BURNING_CRUSADE_MASTER; break;
+                    case /* BurningCrusadeLevel.EXTREME */ 5: level = BurningCrusadeLevel.BURNING_CRUSADE_NIGHTMARE; break;
                     default: reader.ThrowEnumException(typeof(BurningCrusadeLevel), raw); break;
                   }
                   list.Add(level);
@@ -420,11 +420,11 @@ namespace com.quareno.got.protocol {
                 while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                   int raw = reader.ReadInt32();
                   switch (raw) {
-                    case /* BurningCrusadeLevel.NOT_STARTED */ 1: level = BurningCrusadeLevel.NOT_STARTED; break;
-                    case /* BurningCrusadeLevel.EASY */ 2: level = BurningCrusadeLevel.EASY; break;
-                    case /* BurningCrusadeLevel.NORMAL */ 3: level = BurningCrusadeLevel.NORMAL; break;
-                    case /* BurningCrusadeLevel.HARD */ 4: level = BurningCrusadeLevel.HARD; break;
-                    case /* BurningCrusadeLevel.EXTREME */ 5: level = BurningCrusadeLevel.EXTREME; break;
+                    case /* BurningCrusadeLevel.NOT_STARTED */ 1: level = BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE; break;
+                    case /* BurningCrusadeLevel.EASY */ 2: level = BurningCrusadeLevel.BURNING_CRUSADE_NORMAL; break;
+                    case /* BurningCrusadeLevel.NORMAL */ 3: level = BurningCrusadeLevel.BURNING_CRUSADE_HARD; break;
+                    case /* BurningCrusadeLevel.HARD */ 4: level = BurningCrusadeLevel.BURNING_CRUSADE_MASTER; break;
+                    case /* BurningCrusadeLevel.EXTREME */ 5: level = BurningCrusadeLevel.BURNING_CRUSADE_NIGHTMARE; break;
                     default: reader.ThrowEnumException(typeof(BurningCrusadeLevel), raw); break;
                   }
                   list.Add(level);

@@ -64,25 +64,25 @@ namespace com.quareno.got.protocol {
             AllianceWarTypeEnum __vr_warType = instance.warType;
             // TYPE0 is the default and is skipped. The switch maps each named value to its number,
             // and anything unnamed throws instead of sending an undefined number.
-            if (__vr_warType != AllianceWarTypeEnum.TYPE0) {
+            if (__vr_warType != AllianceWarTypeEnum.NONE_WAR) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 switch (__vr_warType) {
-                    case AllianceWarTypeEnum.TYPE0: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                    case AllianceWarTypeEnum.TYPE1: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                    case AllianceWarTypeEnum.TYPE2: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                    case AllianceWarTypeEnum.TYPE3: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                    case AllianceWarTypeEnum.TYPE4: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                    case AllianceWarTypeEnum.TYPE5: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                    case AllianceWarTypeEnum.TYPE6: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                    case AllianceWarTypeEnum.TYPE7: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                    case AllianceWarTypeEnum.TYPE8: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-                    case AllianceWarTypeEnum.TYPE9: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-                    case AllianceWarTypeEnum.TYPE10: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-                    case AllianceWarTypeEnum.TYPE11: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-                    case AllianceWarTypeEnum.TYPE12: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-                    case AllianceWarTypeEnum.TYPE13: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-                    case AllianceWarTypeEnum.TYPE14: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-                    case AllianceWarTypeEnum.TYPE15: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+                    case AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                    case AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                    case AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                    case AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                    case AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                    case AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+                    case AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+                    case AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __vr_warType); break;
                 }
             }
@@ -98,7 +98,7 @@ namespace com.quareno.got.protocol {
         {int fieldNumber;
 // The local starts at TYPE0 and is copied to the instance only when field 4 is present. An absent
 // field leaves warType as the instance already had it.
-AllianceWarTypeEnum enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE0;
+AllianceWarTypeEnum enum_AllianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
                 switch (fieldNumber) {
                     default:
@@ -139,22 +139,22 @@ AllianceWarTypeEnum enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE0;
                         // TYPE7, while 16 or -1 throws and aborts the whole decode.
                         int innerEnum_AllianceWarTypeEnum = source.ReadInt32();
                         switch (innerEnum_AllianceWarTypeEnum) {
-                            case 0: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE0; break;
-                            case 1: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE1; break;
-                            case 2: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE2; break;
-                            case 3: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE3; break;
-                            case 4: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE4; break;
-                            case 5: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE5; break;
-                            case 6: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE6; break;
-                            case 7: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE7; break;
-                            case 8: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE8; break;
-                            case 9: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE9; break;
-                            case 10: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE10; break;
-                            case 11: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE11; break;
-                            case 12: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE12; break;
-                            case 13: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE13; break;
-                            case 14: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE14; break;
-                            case 15: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE15; break;
+                            case 0: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR; break;
+                            case 1: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR; break;
+                            case 2: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                            case 3: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                            case 4: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD; break;
+                            case 5: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR; break;
+                            case 6: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE; break;
+                            case 7: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR; break;
+                            case 8: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR; break;
+                            case 9: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR; break;
+                            case 10: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                            case 11: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                            case 12: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                            case 13: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA; break;
+                            case 14: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD; break;
+                            case 15: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                             default: source.ThrowEnumException(typeof(AllianceWarTypeEnum), innerEnum_AllianceWarTypeEnum); break;
                         }
                         // Stores the mapped value on the instance and keeps the local in step with
@@ -272,25 +272,25 @@ AllianceWarTypeEnum enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE0;
             }
             AllianceWarTypeEnum __vr_warType = instance.warType;
             // Field 16 needs a two-byte header, 0x80 0x01, so TYPE3 is sent as 0x80 0x01 0x03.
-            if (__vr_warType != AllianceWarTypeEnum.TYPE0) {
+            if (__vr_warType != AllianceWarTypeEnum.NONE_WAR) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
                 switch (__vr_warType) {
-                    case AllianceWarTypeEnum.TYPE0: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                    case AllianceWarTypeEnum.TYPE1: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                    case AllianceWarTypeEnum.TYPE2: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                    case AllianceWarTypeEnum.TYPE3: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                    case AllianceWarTypeEnum.TYPE4: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                    case AllianceWarTypeEnum.TYPE5: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                    case AllianceWarTypeEnum.TYPE6: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                    case AllianceWarTypeEnum.TYPE7: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                    case AllianceWarTypeEnum.TYPE8: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-                    case AllianceWarTypeEnum.TYPE9: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-                    case AllianceWarTypeEnum.TYPE10: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-                    case AllianceWarTypeEnum.TYPE11: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-                    case AllianceWarTypeEnum.TYPE12: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-                    case AllianceWarTypeEnum.TYPE13: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-                    case AllianceWarTypeEnum.TYPE14: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-                    case AllianceWarTypeEnum.TYPE15: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+                    case AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                    case AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                    case AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                    case AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                    case AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                    case AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+                    case AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+                    case AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
                     // Reached for any value outside TYPE0 to TYPE15, for example one produced by
                     // casting an int. The write stops with an exception.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __vr_warType); break;
@@ -311,7 +311,7 @@ AllianceWarTypeEnum enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE0;
         /// </summary>
         private static GetDetailCautionResponse Read(GetDetailCautionResponse instance, global::ProtoBuf.ProtoReader source)
         {int fieldNumber;
-AllianceWarTypeEnum enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE0;
+AllianceWarTypeEnum enum_AllianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
                 switch (fieldNumber) {
                     default:
@@ -437,22 +437,22 @@ AllianceWarTypeEnum enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE0;
                         // number throws.
                         int innerEnum_AllianceWarTypeEnum = source.ReadInt32();
                         switch (innerEnum_AllianceWarTypeEnum) {
-                            case 0: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE0; break;
-                            case 1: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE1; break;
-                            case 2: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE2; break;
-                            case 3: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE3; break;
-                            case 4: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE4; break;
-                            case 5: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE5; break;
-                            case 6: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE6; break;
-                            case 7: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE7; break;
-                            case 8: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE8; break;
-                            case 9: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE9; break;
-                            case 10: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE10; break;
-                            case 11: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE11; break;
-                            case 12: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE12; break;
-                            case 13: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE13; break;
-                            case 14: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE14; break;
-                            case 15: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.TYPE15; break;
+                            case 0: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR; break;
+                            case 1: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR; break;
+                            case 2: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                            case 3: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                            case 4: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD; break;
+                            case 5: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR; break;
+                            case 6: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE; break;
+                            case 7: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR; break;
+                            case 8: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR; break;
+                            case 9: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR; break;
+                            case 10: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                            case 11: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                            case 12: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                            case 13: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA; break;
+                            case 14: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD; break;
+                            case 15: enum_AllianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                             default: source.ThrowEnumException(typeof(AllianceWarTypeEnum), innerEnum_AllianceWarTypeEnum); break;
                         }
                         enum_AllianceWarTypeEnum = instance.warType = enum_AllianceWarTypeEnum;

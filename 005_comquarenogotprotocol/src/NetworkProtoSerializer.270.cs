@@ -490,52 +490,52 @@ namespace com.quareno.got.protocol {
                 // Wire numbers are spelled out per member rather than taken from the enum's own
                 // numeric values. For example, WarType_EssosCustody goes out as 12. The Read
                 // switch must keep the same table.
-                case AllianceWarTypeEnum.WarType_Always:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_Signup:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_BattleSignup:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_BattlePrepare:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_Battle:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_BattleSummary:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_BattleGather:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_BattleNoEnter:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_InnerFilter:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_MigratingServer:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_EssosBrandSignup:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_EssosBrandSummary:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_EssosCustody:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_BattleSummaryGather:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_BattleSummaryNoEnter:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.WarType_EssosActivity:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -554,7 +554,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static GetEssosWarQueueInfoRequest Read(GetEssosWarQueueInfoRequest instance, ProtoBuf.ProtoReader reader) {
             int num;
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.WarType_Always;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             while ((num = reader.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
@@ -567,52 +567,52 @@ namespace com.quareno.got.protocol {
                             // This mirrors the table in Write: 0 maps back to WarType_Always, 12
                             // to WarType_EssosCustody, and so on up to 15.
                             case 0:
-                                warType = AllianceWarTypeEnum.WarType_Always;
+                                warType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType = AllianceWarTypeEnum.WarType_Signup;
+                                warType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType = AllianceWarTypeEnum.WarType_BattleSignup;
+                                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType = AllianceWarTypeEnum.WarType_BattlePrepare;
+                                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType = AllianceWarTypeEnum.WarType_Battle;
+                                warType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType = AllianceWarTypeEnum.WarType_BattleSummary;
+                                warType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType = AllianceWarTypeEnum.WarType_BattleGather;
+                                warType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType = AllianceWarTypeEnum.WarType_BattleNoEnter;
+                                warType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType = AllianceWarTypeEnum.WarType_InnerFilter;
+                                warType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType = AllianceWarTypeEnum.WarType_MigratingServer;
+                                warType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType = AllianceWarTypeEnum.WarType_EssosBrandSignup;
+                                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType = AllianceWarTypeEnum.WarType_EssosBrandSummary;
+                                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType = AllianceWarTypeEnum.WarType_EssosCustody;
+                                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType = AllianceWarTypeEnum.WarType_BattleSummaryGather;
+                                warType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType = AllianceWarTypeEnum.WarType_BattleSummaryNoEnter;
+                                warType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType = AllianceWarTypeEnum.WarType_EssosActivity;
+                                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 // A wire number outside 0 to 15 makes the read throw instead of

@@ -111,10 +111,10 @@ namespace com.quareno.got.protocol {
             // the C# enum does not change the encoding, but a new member needs a case here and in
             // Read.
             switch(tmp_subType) {
-                case FirstWeekActivitySubType.FIRSTWEEK_RANK: ProtoWriter.WriteInt32(1, writer); break;
-                case FirstWeekActivitySubType.SECONDWEEK_RANK: ProtoWriter.WriteInt32(2, writer); break;
-                case FirstWeekActivitySubType.FIRSTWEEK_RANK_SINGLE: ProtoWriter.WriteInt32(3, writer); break;
-                case FirstWeekActivitySubType.SECONDWEEK_RANK_SINGLE: ProtoWriter.WriteInt32(4, writer); break;
+                case FirstWeekActivitySubType.FIRST_WEEK_BATTLE_POWER: ProtoWriter.WriteInt32(1, writer); break;
+                case FirstWeekActivitySubType.FIRST_WEEK_HERO_POWER: ProtoWriter.WriteInt32(2, writer); break;
+                case FirstWeekActivitySubType.FIRST_WEEK_DRAGON_POWER: ProtoWriter.WriteInt32(3, writer); break;
+                case FirstWeekActivitySubType.FIRST_WEEK_EQUIPMENT_POWER: ProtoWriter.WriteInt32(4, writer); break;
                 // The field-2 header has already been written when this throws, so the output
                 // stream is unusable afterwards.
                 default: ProtoWriter.ThrowEnumException(writer, tmp_subType); break;
@@ -138,10 +138,10 @@ namespace com.quareno.got.protocol {
                         if(obj == null) ProtoReader.NoteObject(obj = new GetFirstWeekRankInfoRequest(), reader);
                         int tmp_subType_raw = reader.ReadInt32();
                         switch(tmp_subType_raw) {
-                            case 1: tmp_subType = FirstWeekActivitySubType.FIRSTWEEK_RANK; break;
-                            case 2: tmp_subType = FirstWeekActivitySubType.SECONDWEEK_RANK; break;
-                            case 3: tmp_subType = FirstWeekActivitySubType.FIRSTWEEK_RANK_SINGLE; break;
-                            case 4: tmp_subType = FirstWeekActivitySubType.SECONDWEEK_RANK_SINGLE; break;
+                            case 1: tmp_subType = FirstWeekActivitySubType.FIRST_WEEK_BATTLE_POWER; break;
+                            case 2: tmp_subType = FirstWeekActivitySubType.FIRST_WEEK_HERO_POWER; break;
+                            case 3: tmp_subType = FirstWeekActivitySubType.FIRST_WEEK_DRAGON_POWER; break;
+                            case 4: tmp_subType = FirstWeekActivitySubType.FIRST_WEEK_EQUIPMENT_POWER; break;
                             // Wire values outside 1–4, including 0, are rejected rather than
                             // mapped to a default member.
                             default: reader.ThrowEnumException(typeof(FirstWeekActivitySubType), tmp_subType_raw); break;
@@ -168,10 +168,10 @@ namespace com.quareno.got.protocol {
             FirstWeekActivitySubType tmp_subType = obj.subType;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch(tmp_subType) {
-                case FirstWeekActivitySubType.FIRSTWEEK_RANK: ProtoWriter.WriteInt32(1, writer); break;
-                case FirstWeekActivitySubType.SECONDWEEK_RANK: ProtoWriter.WriteInt32(2, writer); break;
-                case FirstWeekActivitySubType.FIRSTWEEK_RANK_SINGLE: ProtoWriter.WriteInt32(3, writer); break;
-                case FirstWeekActivitySubType.SECONDWEEK_RANK_SINGLE: ProtoWriter.WriteInt32(4, writer); break;
+                case FirstWeekActivitySubType.FIRST_WEEK_BATTLE_POWER: ProtoWriter.WriteInt32(1, writer); break;
+                case FirstWeekActivitySubType.FIRST_WEEK_HERO_POWER: ProtoWriter.WriteInt32(2, writer); break;
+                case FirstWeekActivitySubType.FIRST_WEEK_DRAGON_POWER: ProtoWriter.WriteInt32(3, writer); break;
+                case FirstWeekActivitySubType.FIRST_WEEK_EQUIPMENT_POWER: ProtoWriter.WriteInt32(4, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, tmp_subType); break;
             }
             List<RankData> tmp_rankInfo = obj.rankInfo;
@@ -202,10 +202,10 @@ namespace com.quareno.got.protocol {
                         if(obj == null) ProtoReader.NoteObject(obj = new GetFirstWeekRankInfoResponse(), reader);
                         int tmp_subType_raw = reader.ReadInt32();
                         switch(tmp_subType_raw) {
-                            case 1: tmp_subType = FirstWeekActivitySubType.FIRSTWEEK_RANK; break;
-                            case 2: tmp_subType = FirstWeekActivitySubType.SECONDWEEK_RANK; break;
-                            case 3: tmp_subType = FirstWeekActivitySubType.FIRSTWEEK_RANK_SINGLE; break;
-                            case 4: tmp_subType = FirstWeekActivitySubType.SECONDWEEK_RANK_SINGLE; break;
+                            case 1: tmp_subType = FirstWeekActivitySubType.FIRST_WEEK_BATTLE_POWER; break;
+                            case 2: tmp_subType = FirstWeekActivitySubType.FIRST_WEEK_HERO_POWER; break;
+                            case 3: tmp_subType = FirstWeekActivitySubType.FIRST_WEEK_DRAGON_POWER; break;
+                            case 4: tmp_subType = FirstWeekActivitySubType.FIRST_WEEK_EQUIPMENT_POWER; break;
                             default: reader.ThrowEnumException(typeof(FirstWeekActivitySubType), tmp_subType_raw); break;
                         }
                         tmp_subType = obj.subType = tmp_subType;
@@ -244,8 +244,8 @@ namespace com.quareno.got.protocol {
             FishingTaskType tmp_taskType = obj.taskType;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(tmp_taskType) {
-                case FishingTaskType.DAILY: ProtoWriter.WriteInt32(1, writer); break;
-                case FishingTaskType.ADVANCED: ProtoWriter.WriteInt32(2, writer); break;
+                case FishingTaskType.FISHING_EVERY_DAY_TASK: ProtoWriter.WriteInt32(1, writer); break;
+                case FishingTaskType.FISHING_CURRENT_PERIOD_TASK: ProtoWriter.WriteInt32(2, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, tmp_taskType); break;
             }
             int tmp_taskId = obj.taskId;
@@ -262,8 +262,8 @@ namespace com.quareno.got.protocol {
                         if(obj == null) ProtoReader.NoteObject(obj = new GetFishingTaskRewardRequest(), reader);
                         int tmp_taskType_raw = reader.ReadInt32();
                         switch(tmp_taskType_raw) {
-                            case 1: tmp_taskType = FishingTaskType.DAILY; break;
-                            case 2: tmp_taskType = FishingTaskType.ADVANCED; break;
+                            case 1: tmp_taskType = FishingTaskType.FISHING_EVERY_DAY_TASK; break;
+                            case 2: tmp_taskType = FishingTaskType.FISHING_CURRENT_PERIOD_TASK; break;
                             default: reader.ThrowEnumException(typeof(FishingTaskType), tmp_taskType_raw); break;
                         }
                         tmp_taskType = obj.taskType = tmp_taskType;
@@ -295,11 +295,11 @@ namespace com.quareno.got.protocol {
             FishingTaskType tmp_taskType = obj.taskType;
             // DAILY is never written. On read, an absent field leaves taskType as the new instance
             // holds it, so DAILY survives a round trip only if a new instance already holds DAILY.
-            if(tmp_taskType != FishingTaskType.DAILY) {
+            if(tmp_taskType != FishingTaskType.FISHING_EVERY_DAY_TASK) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch(tmp_taskType) {
-                    case FishingTaskType.DAILY: ProtoWriter.WriteInt32(1, writer); break;
-                    case FishingTaskType.ADVANCED: ProtoWriter.WriteInt32(2, writer); break;
+                    case FishingTaskType.FISHING_EVERY_DAY_TASK: ProtoWriter.WriteInt32(1, writer); break;
+                    case FishingTaskType.FISHING_CURRENT_PERIOD_TASK: ProtoWriter.WriteInt32(2, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, tmp_taskType); break;
                 }
             }
@@ -312,12 +312,12 @@ namespace com.quareno.got.protocol {
             FishingStatus tmp_status = obj.status;
             // FISHING_NOT_COMPLETED is omitted in the same way as DAILY. Its round trip relies on
             // the new instance's initial status.
-            if(tmp_status != FishingStatus.FISHING_NOT_COMPLETED) {
+            if(tmp_status != FishingStatus.FISHING_PROCESSING) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch(tmp_status) {
-                    case FishingStatus.FISHING_NOT_COMPLETED: ProtoWriter.WriteInt32(1, writer); break;
-                    case FishingStatus.FISHING_ALREADY_FISHED: ProtoWriter.WriteInt32(2, writer); break;
-                    case FishingStatus.FISHING_COMPLETED: ProtoWriter.WriteInt32(3, writer); break;
+                    case FishingStatus.FISHING_PROCESSING: ProtoWriter.WriteInt32(1, writer); break;
+                    case FishingStatus.FISHING_FINISH: ProtoWriter.WriteInt32(2, writer); break;
+                    case FishingStatus.FISHING_RECEIVED: ProtoWriter.WriteInt32(3, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, tmp_status); break;
                 }
             }
@@ -337,8 +337,8 @@ namespace com.quareno.got.protocol {
                         if(obj == null) ProtoReader.NoteObject(obj = new GetFishingTaskRewardResponse(), reader);
                         int tmp_taskType_raw = reader.ReadInt32();
                         switch(tmp_taskType_raw) {
-                            case 1: tmp_taskType = FishingTaskType.DAILY; break;
-                            case 2: tmp_taskType = FishingTaskType.ADVANCED; break;
+                            case 1: tmp_taskType = FishingTaskType.FISHING_EVERY_DAY_TASK; break;
+                            case 2: tmp_taskType = FishingTaskType.FISHING_CURRENT_PERIOD_TASK; break;
                             default: reader.ThrowEnumException(typeof(FishingTaskType), tmp_taskType_raw); break;
                         }
                         tmp_taskType = obj.taskType = tmp_taskType;
@@ -354,9 +354,9 @@ namespace com.quareno.got.protocol {
                         if(obj == null) ProtoReader.NoteObject(obj = new GetFishingTaskRewardResponse(), reader);
                         int tmp_status_raw = reader.ReadInt32();
                         switch(tmp_status_raw) {
-                            case 1: tmp_status = FishingStatus.FISHING_NOT_COMPLETED; break;
-                            case 2: tmp_status = FishingStatus.FISHING_ALREADY_FISHED; break;
-                            case 3: tmp_status = FishingStatus.FISHING_COMPLETED; break;
+                            case 1: tmp_status = FishingStatus.FISHING_PROCESSING; break;
+                            case 2: tmp_status = FishingStatus.FISHING_FINISH; break;
+                            case 3: tmp_status = FishingStatus.FISHING_RECEIVED; break;
                             // Status values outside 1–3 throw instead of being stored.
                             default: reader.ThrowEnumException(typeof(FishingStatus), tmp_status_raw); break;
                         }

@@ -131,59 +131,59 @@ namespace com.quareno.got.protocol
       AllianceWarTypeEnum warType = value.warType;
       // ALLIANCE is the default (wire value 0) and is left out entirely. The reader starts from
       // ALLIANCE, so a missing field 2 reads back as ALLIANCE.
-      if (warType != AllianceWarTypeEnum.ALLIANCE)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // Enum members map to fixed wire numbers 0 to 15. Renumbering the C# enum must not change
         // these, or old and new peers will disagree.
         switch (warType)
         {
-          case AllianceWarTypeEnum.ALLIANCE:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.FOOD:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.WOOD:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.STONE:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.SUPER_MINE:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.SACREDCITY:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.GATECRYSTAL:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.WARCRAFT:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.TRENCHES:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.KING:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.SANCTUARY_OF_JUSTICE:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.HIGH_LAND_OF_GODS:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.KINGDOM_OF_DRAGON:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.HOLY_SEANCE:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.SACRED_OF_TUTELARY_GOD:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.DETERRENCE_TERRITORY:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
           // Any enum value outside the sixteen named members throws instead of writing an
@@ -203,7 +203,7 @@ namespace com.quareno.got.protocol
     {
       // This local holds the decoded warType and starts at the default, matching the writer's rule
       // of leaving ALLIANCE out.
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
@@ -232,52 +232,52 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
               case 0:
-                warType = AllianceWarTypeEnum.ALLIANCE;
+                warType = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warType = AllianceWarTypeEnum.FOOD;
+                warType = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warType = AllianceWarTypeEnum.WOOD;
+                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warType = AllianceWarTypeEnum.STONE;
+                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warType = AllianceWarTypeEnum.SUPER_MINE;
+                warType = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warType = AllianceWarTypeEnum.SACREDCITY;
+                warType = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warType = AllianceWarTypeEnum.GATECRYSTAL;
+                warType = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warType = AllianceWarTypeEnum.WARCRAFT;
+                warType = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warType = AllianceWarTypeEnum.TRENCHES;
+                warType = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warType = AllianceWarTypeEnum.KING;
+                warType = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warType = AllianceWarTypeEnum.SANCTUARY_OF_JUSTICE;
+                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warType = AllianceWarTypeEnum.HIGH_LAND_OF_GODS;
+                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warType = AllianceWarTypeEnum.KINGDOM_OF_DRAGON;
+                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warType = AllianceWarTypeEnum.HOLY_SEANCE;
+                warType = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warType = AllianceWarTypeEnum.SACRED_OF_TUTELARY_GOD;
+                warType = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warType = AllianceWarTypeEnum.DETERRENCE_TERRITORY;
+                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               // An unknown wire number, such as 16 from a newer peer, throws. It is not kept as
               // extension data.
@@ -331,57 +331,57 @@ namespace com.quareno.got.protocol
       }
       AllianceWarTypeEnum warType = value.warType;
       // As in the request, ALLIANCE is left out and the reader's default restores it.
-      if (warType != AllianceWarTypeEnum.ALLIANCE)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         switch (warType)
         {
-          case AllianceWarTypeEnum.ALLIANCE:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.FOOD:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.WOOD:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.STONE:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.SUPER_MINE:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.SACREDCITY:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.GATECRYSTAL:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.WARCRAFT:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.TRENCHES:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.KING:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.SANCTUARY_OF_JUSTICE:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.HIGH_LAND_OF_GODS:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.KINGDOM_OF_DRAGON:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.HOLY_SEANCE:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.SACRED_OF_TUTELARY_GOD:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.DETERRENCE_TERRITORY:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
           default:
@@ -397,7 +397,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static GetGarrisonInfoResponse Read(GetGarrisonInfoResponse value, ProtoBuf.ProtoReader reader)
     {
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
@@ -445,52 +445,52 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
               case 0:
-                warType = AllianceWarTypeEnum.ALLIANCE;
+                warType = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warType = AllianceWarTypeEnum.FOOD;
+                warType = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warType = AllianceWarTypeEnum.WOOD;
+                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warType = AllianceWarTypeEnum.STONE;
+                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warType = AllianceWarTypeEnum.SUPER_MINE;
+                warType = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warType = AllianceWarTypeEnum.SACREDCITY;
+                warType = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warType = AllianceWarTypeEnum.GATECRYSTAL;
+                warType = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warType = AllianceWarTypeEnum.WARCRAFT;
+                warType = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warType = AllianceWarTypeEnum.TRENCHES;
+                warType = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warType = AllianceWarTypeEnum.KING;
+                warType = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warType = AllianceWarTypeEnum.SANCTUARY_OF_JUSTICE;
+                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warType = AllianceWarTypeEnum.HIGH_LAND_OF_GODS;
+                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warType = AllianceWarTypeEnum.KINGDOM_OF_DRAGON;
+                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warType = AllianceWarTypeEnum.HOLY_SEANCE;
+                warType = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warType = AllianceWarTypeEnum.SACRED_OF_TUTELARY_GOD;
+                warType = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warType = AllianceWarTypeEnum.DETERRENCE_TERRITORY;
+                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               // An out-of-range warType number throws and aborts the whole message read.
               default:
@@ -527,57 +527,57 @@ namespace com.quareno.got.protocol
       if (((object) value).GetType() != typeof (GetGarrisonMembersRequest))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GetGarrisonMembersRequest), ((object) value).GetType());
       AllianceWarTypeEnum warType = value.warType;
-      if (warType != AllianceWarTypeEnum.ALLIANCE)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (warType)
         {
-          case AllianceWarTypeEnum.ALLIANCE:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.FOOD:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.WOOD:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.STONE:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.SUPER_MINE:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.SACREDCITY:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.GATECRYSTAL:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.WARCRAFT:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.TRENCHES:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.KING:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.SANCTUARY_OF_JUSTICE:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.HIGH_LAND_OF_GODS:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.KINGDOM_OF_DRAGON:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.HOLY_SEANCE:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.SACRED_OF_TUTELARY_GOD:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.DETERRENCE_TERRITORY:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
           // Enum values not in the table throw while writing rather than producing a number the
@@ -596,7 +596,7 @@ namespace com.quareno.got.protocol
     {
       // If field 1 never arrives, warType is not assigned, so a new instance keeps the type's own
       // default.
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
@@ -613,52 +613,52 @@ namespace com.quareno.got.protocol
           switch (raw)
           {
             case 0:
-              warType = AllianceWarTypeEnum.ALLIANCE;
+              warType = AllianceWarTypeEnum.NONE_WAR;
               break;
             case 1:
-              warType = AllianceWarTypeEnum.FOOD;
+              warType = AllianceWarTypeEnum.AVA_WAR;
               break;
             case 2:
-              warType = AllianceWarTypeEnum.WOOD;
+              warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
               break;
             case 3:
-              warType = AllianceWarTypeEnum.STONE;
+              warType = AllianceWarTypeEnum.OVERLORD_WAR;
               break;
             case 4:
-              warType = AllianceWarTypeEnum.SUPER_MINE;
+              warType = AllianceWarTypeEnum.RTS_WORLD;
               break;
             case 5:
-              warType = AllianceWarTypeEnum.SACREDCITY;
+              warType = AllianceWarTypeEnum.ESSOS_WAR;
               break;
             case 6:
-              warType = AllianceWarTypeEnum.GATECRYSTAL;
+              warType = AllianceWarTypeEnum.LOST_PLACE;
               break;
             case 7:
-              warType = AllianceWarTypeEnum.WARCRAFT;
+              warType = AllianceWarTypeEnum.NAVAL_WAR;
               break;
             case 8:
-              warType = AllianceWarTypeEnum.TRENCHES;
+              warType = AllianceWarTypeEnum.GLORYWAR;
               break;
             case 9:
-              warType = AllianceWarTypeEnum.KING;
+              warType = AllianceWarTypeEnum.RING_WAR;
               break;
             case 10:
-              warType = AllianceWarTypeEnum.SANCTUARY_OF_JUSTICE;
+              warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
               break;
             case 11:
-              warType = AllianceWarTypeEnum.HIGH_LAND_OF_GODS;
+              warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
               break;
             case 12:
-              warType = AllianceWarTypeEnum.KINGDOM_OF_DRAGON;
+              warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
               break;
             case 13:
-              warType = AllianceWarTypeEnum.HOLY_SEANCE;
+              warType = AllianceWarTypeEnum.GLORY_ARENA;
               break;
             case 14:
-              warType = AllianceWarTypeEnum.SACRED_OF_TUTELARY_GOD;
+              warType = AllianceWarTypeEnum.RUIN_GUARD;
               break;
             case 15:
-              warType = AllianceWarTypeEnum.DETERRENCE_TERRITORY;
+              warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
               break;
             default:
               reader.ThrowEnumException(typeof (AllianceWarTypeEnum), raw);
@@ -759,57 +759,57 @@ namespace com.quareno.got.protocol
       AllianceWarTypeEnum warType = value.warType;
       // warType is left out when it is ALLIANCE, following the same default rule as the other
       // garrison messages.
-      if (warType != AllianceWarTypeEnum.ALLIANCE)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         switch (warType)
         {
-          case AllianceWarTypeEnum.ALLIANCE:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.FOOD:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.WOOD:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.STONE:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.SUPER_MINE:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.SACREDCITY:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.GATECRYSTAL:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.WARCRAFT:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.TRENCHES:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.KING:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.SANCTUARY_OF_JUSTICE:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.HIGH_LAND_OF_GODS:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.KINGDOM_OF_DRAGON:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.HOLY_SEANCE:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.SACRED_OF_TUTELARY_GOD:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.DETERRENCE_TERRITORY:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
           default:

@@ -137,22 +137,22 @@ namespace com.quareno.got.protocol
                     int warType = reader.ReadInt32();                    
                     switch(warType)
                     {                        
-                        case 0: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE; break;
-                        case 1: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESCAPTURE; break;
-                        case 2: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RALLYBYCITY; break;
-                        case 3: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RALLYBYWONDER; break;
-                        case 4: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CAVALRY; break;
-                        case 5: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WARRIOR; break;
-                        case 6: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.TANK; break;
-                        case 7: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.SHELL; break;
-                        case 8: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ADC; break;
-                        case 9: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CARR; break;
-                        case 10: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.MISSILE; break;
-                        case 11: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ARCAVALR; break;
-                        case 12: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.KNGAVALR; break;
-                        case 13: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ARCGERER; break;
-                        case 14: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.KNIGHT; break;
-                        case 15: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CATAPULT; break;
+                        case 0: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                        case 1: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+                        case 2: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                        case 3: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+                        case 4: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+                        case 5: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+                        case 6: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+                        case 7: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+                        case 8: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+                        case 9: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+                        case 10: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                        case 11: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                        case 12: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                        case 13: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+                        case 14: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+                        case 15: result_warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                         // Any value outside 0 to 15 throws instead of producing an unnamed enum
                         // value. A single unknown war type therefore fails the whole read.
                         default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), warType); break;

@@ -74,15 +74,15 @@ using com.quareno.got.protocol;
 				// Wire numbers are fixed here, independent of the enum's own values: TRAIN=1,
 				// BUILD=2, COLLECT=3. Adding a member needs a case here and in the matching Read
 				// switch.
-				case GloryWarJobType.GWJT_TRAIN:
+				case GloryWarJobType.GLORY_JOB_LOGISTICS:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				
-				case GloryWarJobType.GWJT_BUILD:
+				case GloryWarJobType.GLORY_JOB_DEFENCE:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				
-				case GloryWarJobType.GWJT_COLLECT:
+				case GloryWarJobType.GLORY_JOB_ATTACK:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				
@@ -138,15 +138,15 @@ using com.quareno.got.protocol;
 						int Int32GloryWarJobType2 = reader.ReadInt32();
 						switch(Int32GloryWarJobType2){
 							case 1:
-								GloryWarJobTypeCurJob = GloryWarJobType.GWJT_TRAIN;
+								GloryWarJobTypeCurJob = GloryWarJobType.GLORY_JOB_LOGISTICS;
 								break;
 							
 							case 2:
-								GloryWarJobTypeCurJob = GloryWarJobType.GWJT_BUILD;
+								GloryWarJobTypeCurJob = GloryWarJobType.GLORY_JOB_DEFENCE;
 								break;
 							
 							case 3:
-								GloryWarJobTypeCurJob = GloryWarJobType.GWJT_COLLECT;
+								GloryWarJobTypeCurJob = GloryWarJobType.GLORY_JOB_ATTACK;
 								break;
 							
 							default:
@@ -668,74 +668,74 @@ using com.quareno.got.protocol;
 			AllianceWarTypeEnum AllianceWarTypeEnumWarType = value.warType;
 			// AWTE_NORMAL is left off the wire. A reader maps wire 0 back to AWTE_NORMAL, and an
 			// absent field leaves warType as the instance already holds it.
-			if (AllianceWarTypeEnumWarType != AllianceWarTypeEnum.AWTE_NORMAL){
+			if (AllianceWarTypeEnumWarType != AllianceWarTypeEnum.NONE_WAR){
 			
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				AllianceWarTypeEnum AllianceWarTypeEnum1 = AllianceWarTypeEnumWarType;
 				// Wire numbers 0 through 15 follow the member order below. The matching Read
 				// switch must list the same pairs, and any other value throws.
 				switch(AllianceWarTypeEnum1){
-					case AllianceWarTypeEnum.AWTE_NORMAL:
+					case AllianceWarTypeEnum.NONE_WAR:
 						ProtoWriter.WriteInt32(0, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_BOSS:
+					case AllianceWarTypeEnum.AVA_WAR:
 						ProtoWriter.WriteInt32(1, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_BORDER:
+					case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 						ProtoWriter.WriteInt32(2, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_CROSS_SERVER:
+					case AllianceWarTypeEnum.OVERLORD_WAR:
 						ProtoWriter.WriteInt32(3, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_NORMAL_SUPREME:
+					case AllianceWarTypeEnum.RTS_WORLD:
 						ProtoWriter.WriteInt32(4, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_NORMAL_BATTLE:
+					case AllianceWarTypeEnum.ESSOS_WAR:
 						ProtoWriter.WriteInt32(5, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_CONTEND_SUPREME:
+					case AllianceWarTypeEnum.LOST_PLACE:
 						ProtoWriter.WriteInt32(6, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_SOJUORNER_SERVER:
+					case AllianceWarTypeEnum.NAVAL_WAR:
 						ProtoWriter.WriteInt32(7, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_AIDFORWAR:
+					case AllianceWarTypeEnum.GLORYWAR:
 						ProtoWriter.WriteInt32(8, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_VIP3_ACTIVITY_SCORE_PVP:
+					case AllianceWarTypeEnum.RING_WAR:
 						ProtoWriter.WriteInt32(9, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_FIX_ZJ_TOWN:
+					case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 						ProtoWriter.WriteInt32(10, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_STAR_RANK:
+					case AllianceWarTypeEnum.LIGHT_KING_WAR:
 						ProtoWriter.WriteInt32(11, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_TOP_CONTEST_RANK:
+					case AllianceWarTypeEnum.ALLIANCE_SECRET:
 						ProtoWriter.WriteInt32(12, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_LOCAL_GLORY_WAR:
+					case AllianceWarTypeEnum.GLORY_ARENA:
 						ProtoWriter.WriteInt32(13, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_CROSS_GLORY_WAR:
+					case AllianceWarTypeEnum.RUIN_GUARD:
 						ProtoWriter.WriteInt32(14, writer);
 						break;
 					
-					case AllianceWarTypeEnum.AWTE_CROSS_KING_OF_HEROES_WAR:
+					case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 						ProtoWriter.WriteInt32(15, writer);
 						break;
 					
@@ -772,67 +772,67 @@ using com.quareno.got.protocol;
 					// example 13 to AWTE_LOCAL_GLORY_WAR.
 					switch(Int32AllianceWarType){
 						case 0:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_NORMAL;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.NONE_WAR;
 							break;
 						
 						case 1:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_BOSS;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AVA_WAR;
 							break;
 						
 						case 2:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_BORDER;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 							break;
 						
 						case 3:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_CROSS_SERVER;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.OVERLORD_WAR;
 							break;
 						
 						case 4:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_NORMAL_SUPREME;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.RTS_WORLD;
 							break;
 						
 						case 5:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_NORMAL_BATTLE;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.ESSOS_WAR;
 							break;
 						
 						case 6:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_CONTEND_SUPREME;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.LOST_PLACE;
 							break;
 						
 						case 7:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_SOJUORNER_SERVER;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.NAVAL_WAR;
 							break;
 						
 						case 8:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_AIDFORWAR;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.GLORYWAR;
 							break;
 						
 						case 9:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_VIP3_ACTIVITY_SCORE_PVP;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.RING_WAR;
 							break;
 						
 						case 10:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_FIX_ZJ_TOWN;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 							break;
 						
 						case 11:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_STAR_RANK;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 							break;
 						
 						case 12:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_TOP_CONTEST_RANK;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 							break;
 						
 						case 13:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_LOCAL_GLORY_WAR;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.GLORY_ARENA;
 							break;
 						
 						case 14:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_CROSS_GLORY_WAR;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.RUIN_GUARD;
 							break;
 						
 						case 15:
-							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.AWTE_CROSS_KING_OF_HEROES_WAR;
+							AllianceWarTypeEnumWarType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 							break;
 						
 						default:

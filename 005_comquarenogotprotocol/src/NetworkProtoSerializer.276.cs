@@ -61,7 +61,7 @@ namespace com.quareno.got.protocol {
             AllianceWarTypeEnum n = P_0.warType;
             // The reader maps 0 to Type_SmallWar_Normal. Leaving it out only round-trips while it
             // stays numbered 0 and a fresh instance starts with it.
-            if (n != com.quareno.got.protocol.AllianceWarTypeEnum.Type_SmallWar_Normal) {
+            if (n != com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR) {
                 ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
                 AllianceWarTypeEnum o = n;
                 // Wire numbers come from the enum's own values, and the reader maps 0 to 15 back
@@ -73,53 +73,53 @@ namespace com.quareno.got.protocol {
                         // field-5 header has already been written.
                         ProtoWriter.ThrowEnumException(P_1, ((object)o));
                     } break;
-                    case AllianceWarTypeEnum.Type_SmallWar_Normal: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_SmallWar_Normal)), P_1);
+                    case AllianceWarTypeEnum.NONE_WAR: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.NONE_WAR)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_BigWar_One: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_BigWar_One)), P_1);
+                    case AllianceWarTypeEnum.AVA_WAR: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.AVA_WAR)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_BigWar_Backup: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_BigWar_Backup)), P_1);
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.WHITE_WALKER_WAR)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_BigWar_Two: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_BigWar_Two)), P_1);
+                    case AllianceWarTypeEnum.OVERLORD_WAR: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.OVERLORD_WAR)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_GloryChallenge: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_GloryChallenge)), P_1);
+                    case AllianceWarTypeEnum.RTS_WORLD: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.RTS_WORLD)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_GloryAccept: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_GloryAccept)), P_1);
+                    case AllianceWarTypeEnum.ESSOS_WAR: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.ESSOS_WAR)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_BigWar_Score: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_BigWar_Score)), P_1);
+                    case AllianceWarTypeEnum.LOST_PLACE: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.LOST_PLACE)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_GloryMass: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_GloryMass)), P_1);
+                    case AllianceWarTypeEnum.NAVAL_WAR: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.NAVAL_WAR)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_BigWar_Score_w: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_BigWar_Score_w)), P_1);
+                    case AllianceWarTypeEnum.GLORYWAR: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.GLORYWAR)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_BigWar_Score_Challenge: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_BigWar_Score_Challenge)), P_1);
+                    case AllianceWarTypeEnum.RING_WAR: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.RING_WAR)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_BigWar_Score_Accept: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_BigWar_Score_Accept)), P_1);
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.DIG_TREASURE_WAR)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_CrossWar_Normal: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_CrossWar_Normal)), P_1);
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.LIGHT_KING_WAR)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_CrossWar_Challenge: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_CrossWar_Challenge)), P_1);
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.ALLIANCE_SECRET)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_CrossWar_Accept: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_CrossWar_Accept)), P_1);
+                    case AllianceWarTypeEnum.GLORY_ARENA: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.GLORY_ARENA)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_CrossWar_Mass: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_CrossWar_Mass)), P_1);
+                    case AllianceWarTypeEnum.RUIN_GUARD: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.RUIN_GUARD)), P_1);
                     } break;
-                    case AllianceWarTypeEnum.Type_CrossWar_Score: {
-                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.Type_CrossWar_Score)), P_1);
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: {
+                        ProtoWriter.WriteInt32(((int)(AllianceWarTypeEnum.BOUNTY_PLUS_SLG)), P_1);
                     } break;
                 }
             }
@@ -231,52 +231,52 @@ namespace com.quareno.got.protocol {
                                 P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), u);
                             } break;
                             case 0: {
-                                P_0.warType = AllianceWarTypeEnum.Type_SmallWar_Normal;
+                                P_0.warType = AllianceWarTypeEnum.NONE_WAR;
                             } break;
                             case 1: {
-                                P_0.warType = AllianceWarTypeEnum.Type_BigWar_One;
+                                P_0.warType = AllianceWarTypeEnum.AVA_WAR;
                             } break;
                             case 2: {
-                                P_0.warType = AllianceWarTypeEnum.Type_BigWar_Backup;
+                                P_0.warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             } break;
                             case 3: {
-                                P_0.warType = AllianceWarTypeEnum.Type_BigWar_Two;
+                                P_0.warType = AllianceWarTypeEnum.OVERLORD_WAR;
                             } break;
                             case 4: {
-                                P_0.warType = AllianceWarTypeEnum.Type_GloryChallenge;
+                                P_0.warType = AllianceWarTypeEnum.RTS_WORLD;
                             } break;
                             case 5: {
-                                P_0.warType = AllianceWarTypeEnum.Type_GloryAccept;
+                                P_0.warType = AllianceWarTypeEnum.ESSOS_WAR;
                             } break;
                             case 6: {
-                                P_0.warType = AllianceWarTypeEnum.Type_BigWar_Score;
+                                P_0.warType = AllianceWarTypeEnum.LOST_PLACE;
                             } break;
                             case 7: {
-                                P_0.warType = AllianceWarTypeEnum.Type_GloryMass;
+                                P_0.warType = AllianceWarTypeEnum.NAVAL_WAR;
                             } break;
                             case 8: {
-                                P_0.warType = AllianceWarTypeEnum.Type_BigWar_Score_w;
+                                P_0.warType = AllianceWarTypeEnum.GLORYWAR;
                             } break;
                             case 9: {
-                                P_0.warType = AllianceWarTypeEnum.Type_BigWar_Score_Challenge;
+                                P_0.warType = AllianceWarTypeEnum.RING_WAR;
                             } break;
                             case 10: {
-                                P_0.warType = AllianceWarTypeEnum.Type_BigWar_Score_Accept;
+                                P_0.warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             } break;
                             case 11: {
-                                P_0.warType = AllianceWarTypeEnum.Type_CrossWar_Normal;
+                                P_0.warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                             } break;
                             case 12: {
-                                P_0.warType = AllianceWarTypeEnum.Type_CrossWar_Challenge;
+                                P_0.warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                             } break;
                             case 13: {
-                                P_0.warType = AllianceWarTypeEnum.Type_CrossWar_Accept;
+                                P_0.warType = AllianceWarTypeEnum.GLORY_ARENA;
                             } break;
                             case 14: {
-                                P_0.warType = AllianceWarTypeEnum.Type_CrossWar_Mass;
+                                P_0.warType = AllianceWarTypeEnum.RUIN_GUARD;
                             } break;
                             case 15: {
-                                P_0.warType = AllianceWarTypeEnum.Type_CrossWar_Score;
+                                P_0.warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             } break;
                         }
                     } break;
@@ -415,17 +415,17 @@ namespace com.quareno.got.protocol {
                 default: {
                     ProtoWriter.ThrowEnumException(P_1, ((object)g));
                 } break;
-                case GloryWarSmallRank.amongst: {
-                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.amongst)), P_1);
+                case GloryWarSmallRank.GLORY_RANK_CAMP_POWER: {
+                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.GLORY_RANK_CAMP_POWER)), P_1);
                 } break;
-                case GloryWarSmallRank.today_personal: {
-                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.today_personal)), P_1);
+                case GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_KILL: {
+                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_KILL)), P_1);
                 } break;
-                case GloryWarSmallRank.today_alliance: {
-                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.today_alliance)), P_1);
+                case GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CONTRIBUTE: {
+                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CONTRIBUTE)), P_1);
                 } break;
-                case GloryWarSmallRank.history_personal: {
-                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.history_personal)), P_1);
+                case GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CURE: {
+                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CURE)), P_1);
                 } break;
             }
             int h = P_0.curPage;
@@ -471,16 +471,16 @@ namespace com.quareno.got.protocol {
                                 P_1.ThrowEnumException(typeof(GloryWarSmallRank), g);
                             } break;
                             case 1: {
-                                P_0.rankType = GloryWarSmallRank.amongst;
+                                P_0.rankType = GloryWarSmallRank.GLORY_RANK_CAMP_POWER;
                             } break;
                             case 2: {
-                                P_0.rankType = GloryWarSmallRank.today_personal;
+                                P_0.rankType = GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_KILL;
                             } break;
                             case 3: {
-                                P_0.rankType = GloryWarSmallRank.today_alliance;
+                                P_0.rankType = GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CONTRIBUTE;
                             } break;
                             case 4: {
-                                P_0.rankType = GloryWarSmallRank.history_personal;
+                                P_0.rankType = GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CURE;
                             } break;
                         }
                     } break;
@@ -524,17 +524,17 @@ namespace com.quareno.got.protocol {
                 default: {
                     ProtoWriter.ThrowEnumException(P_1, ((object)g));
                 } break;
-                case GloryWarSmallRank.amongst: {
-                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.amongst)), P_1);
+                case GloryWarSmallRank.GLORY_RANK_CAMP_POWER: {
+                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.GLORY_RANK_CAMP_POWER)), P_1);
                 } break;
-                case GloryWarSmallRank.today_personal: {
-                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.today_personal)), P_1);
+                case GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_KILL: {
+                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_KILL)), P_1);
                 } break;
-                case GloryWarSmallRank.today_alliance: {
-                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.today_alliance)), P_1);
+                case GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CONTRIBUTE: {
+                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CONTRIBUTE)), P_1);
                 } break;
-                case GloryWarSmallRank.history_personal: {
-                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.history_personal)), P_1);
+                case GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CURE: {
+                    ProtoWriter.WriteInt32(((int)(GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CURE)), P_1);
                 } break;
             }
             // Each RankData entry is a separate length-delimited field-2 entry, written in list
@@ -610,16 +610,16 @@ namespace com.quareno.got.protocol {
                                 P_1.ThrowEnumException(typeof(GloryWarSmallRank), g);
                             } break;
                             case 1: {
-                                P_0.rankType = GloryWarSmallRank.amongst;
+                                P_0.rankType = GloryWarSmallRank.GLORY_RANK_CAMP_POWER;
                             } break;
                             case 2: {
-                                P_0.rankType = GloryWarSmallRank.today_personal;
+                                P_0.rankType = GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_KILL;
                             } break;
                             case 3: {
-                                P_0.rankType = GloryWarSmallRank.today_alliance;
+                                P_0.rankType = GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CONTRIBUTE;
                             } break;
                             case 4: {
-                                P_0.rankType = GloryWarSmallRank.history_personal;
+                                P_0.rankType = GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CURE;
                             } break;
                         }
                     } break;

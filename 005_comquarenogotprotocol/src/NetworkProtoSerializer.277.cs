@@ -343,10 +343,10 @@ namespace com.quareno.got.protocol
             {
             // Wire numbers are spelled out per member instead of cast, so ACCESS always travels as
             // 1 and MAIN as 2 whatever the enum's own numeric values are. Any other value throws.
-            case com.quareno.got.protocol.HistorianBulletinType.ACCESS:
+            case com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_ROLLING:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case com.quareno.got.protocol.HistorianBulletinType.MAIN:
+            case com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_PROMOTIONAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break; // throws
@@ -367,8 +367,8 @@ namespace com.quareno.got.protocol
                         var tmp1 = source.ReadInt32();
                         switch (tmp1)
                                 {
-                            case 1: tmp4 = com.quareno.got.protocol.HistorianBulletinType.ACCESS; break;
-                            case 2: tmp4 = com.quareno.got.protocol.HistorianBulletinType.MAIN; break;
+                            case 1: tmp4 = com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_ROLLING; break;
+                            case 2: tmp4 = com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_PROMOTIONAL; break;
                             // An unrecognised number throws instead of going to extension data, so
                             // a bulletin type unknown to this side makes the whole read fail.
                             default: source.ThrowEnumException(typeof(com.quareno.got.protocol.HistorianBulletinType), tmp1);break;
@@ -400,10 +400,10 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (tmp)
             {
-            case com.quareno.got.protocol.HistorianBulletinType.ACCESS:
+            case com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_ROLLING:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case com.quareno.got.protocol.HistorianBulletinType.MAIN:
+            case com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_PROMOTIONAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break; // throws
@@ -436,8 +436,8 @@ namespace com.quareno.got.protocol
                             var tmp1 = source.ReadInt32();
                             switch (tmp1)
                                 {
-                                case 1: tmp4 = com.quareno.got.protocol.HistorianBulletinType.ACCESS; break;
-                                case 2: tmp4 = com.quareno.got.protocol.HistorianBulletinType.MAIN; break;
+                                case 1: tmp4 = com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_ROLLING; break;
+                                case 2: tmp4 = com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_PROMOTIONAL; break;
                                 // Unknown bulletin numbers throw here too, rather than being kept
                                 // for passing on.
                                 default: source.ThrowEnumException(typeof(com.quareno.got.protocol.HistorianBulletinType), tmp1);break;

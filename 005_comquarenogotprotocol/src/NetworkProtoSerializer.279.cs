@@ -23,13 +23,13 @@ namespace com.quareno.got.protocol {
             // CHUJI produces no bytes on the wire. The reader then leaves racingLevel as the new
             // object holds it, so CHUJI survives a round trip only if a freshly built
             // GetHorseInfoResponse already holds CHUJI.
-            if ((enumVal != com.quareno.got.protocol.RacingLevelEnum.CHUJI)) {
+            if ((enumVal != com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_LOW)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 switch (enumVal) {
-                    case com.quareno.got.protocol.RacingLevelEnum.CHUJI: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.RacingLevelEnum.CHUJI)), writer); break;
-                    case com.quareno.got.protocol.RacingLevelEnum.ZHONGJI: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.RacingLevelEnum.ZHONGJI)), writer); break;
-                    case com.quareno.got.protocol.RacingLevelEnum.GAOJI: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.RacingLevelEnum.GAOJI)), writer); break;
-                    case com.quareno.got.protocol.RacingLevelEnum.TESE: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.RacingLevelEnum.TESE)), writer); break;
+                    case com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_LOW: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_LOW)), writer); break;
+                    case com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_MID: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_MID)), writer); break;
+                    case com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_HIGH: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_HIGH)), writer); break;
+                    case com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_CHAMPION: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_CHAMPION)), writer); break;
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumVal); break;
                 }
             }
@@ -176,10 +176,10 @@ namespace com.quareno.got.protocol {
                         // cannot be read by this code.
                         num = reader.ReadInt32();
                         switch (num) {
-                            case 1: reader_racingLevel = com.quareno.got.protocol.RacingLevelEnum.CHUJI; break;
-                            case 2: reader_racingLevel = com.quareno.got.protocol.RacingLevelEnum.ZHONGJI; break;
-                            case 3: reader_racingLevel = com.quareno.got.protocol.RacingLevelEnum.GAOJI; break;
-                            case 4: reader_racingLevel = com.quareno.got.protocol.RacingLevelEnum.TESE; break;
+                            case 1: reader_racingLevel = com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_LOW; break;
+                            case 2: reader_racingLevel = com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_MID; break;
+                            case 3: reader_racingLevel = com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_HIGH; break;
+                            case 4: reader_racingLevel = com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_CHAMPION; break;
                             default: reader.ThrowEnumException(typeof(com.quareno.got.protocol.RacingLevelEnum), num); break;
                         }
                         obj.racingLevel = reader_racingLevel;
@@ -356,8 +356,8 @@ namespace com.quareno.got.protocol {
             // this writer.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (enumVal) {
-                case com.quareno.got.protocol.HorseType.HORSE_TYPE_LEVELUP: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.HorseType.HORSE_TYPE_LEVELUP)), writer); break;
-                case com.quareno.got.protocol.HorseType.HORSE_TYPD_CHAMPION: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.HorseType.HORSE_TYPD_CHAMPION)), writer); break;
+                case com.quareno.got.protocol.HorseType.TYPE_SEASON: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.HorseType.TYPE_SEASON)), writer); break;
+                case com.quareno.got.protocol.HorseType.TYPE_TOURNAMENT: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.HorseType.TYPE_TOURNAMENT)), writer); break;
                 // Any value that is not one of the two named members throws instead of sending a
                 // number the reader would reject.
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumVal); break;
@@ -376,8 +376,8 @@ namespace com.quareno.got.protocol {
                         }
                         num = reader.ReadInt32();
                         switch (num) {
-                            case 1: reader_type = com.quareno.got.protocol.HorseType.HORSE_TYPE_LEVELUP; break;
-                            case 2: reader_type = com.quareno.got.protocol.HorseType.HORSE_TYPD_CHAMPION; break;
+                            case 1: reader_type = com.quareno.got.protocol.HorseType.TYPE_SEASON; break;
+                            case 2: reader_type = com.quareno.got.protocol.HorseType.TYPE_TOURNAMENT; break;
                             // Only wire values 1 and 2 are accepted. Anything else throws, so an
                             // unknown horse type is never stored as extension data.
                             default: reader.ThrowEnumException(typeof(com.quareno.got.protocol.HorseType), num); break;

@@ -15,7 +15,7 @@ namespace com.quareno.got.protocol
             // throws, that header is already in the output.
             switch (value)
             {
-                case AllianceChallengeFlagEnum.AllianceInvite:
+                case AllianceChallengeFlagEnum.CAN_JOIN:
                     {
                         // Wire numbers come from this switch, not from the enum's underlying
                         // values: AllianceShop always goes out as 3. This mapping must stay in
@@ -23,22 +23,22 @@ namespace com.quareno.got.protocol
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         return;
                     }
-                case AllianceChallengeFlagEnum.AllianceReport:
+                case AllianceChallengeFlagEnum.CASTLE_LEVEL_LESS:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         return;
                     }
-                case AllianceChallengeFlagEnum.AllianceSign:
+                case AllianceChallengeFlagEnum.ALLIANCE_NOT_APPLY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         return;
                     }
-                case AllianceChallengeFlagEnum.AllianceShop:
+                case AllianceChallengeFlagEnum.MUST_IN_BEGIN_ALLIANCE:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         return;
                     }
-                case AllianceChallengeFlagEnum.AllianceSupply:
+                case AllianceChallengeFlagEnum.COOL_DOWN_LESS:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         return;
@@ -62,30 +62,30 @@ namespace com.quareno.got.protocol
             {
                 case 0:
                     {
-                        return AllianceChallengeFlagEnum.AllianceInvite;
+                        return AllianceChallengeFlagEnum.CAN_JOIN;
                     }
                 case 1:
                     {
-                        return AllianceChallengeFlagEnum.AllianceReport;
+                        return AllianceChallengeFlagEnum.CASTLE_LEVEL_LESS;
                     }
                 case 2:
                     {
-                        return AllianceChallengeFlagEnum.AllianceSign;
+                        return AllianceChallengeFlagEnum.ALLIANCE_NOT_APPLY;
                     }
                 case 3:
                     {
-                        return AllianceChallengeFlagEnum.AllianceShop;
+                        return AllianceChallengeFlagEnum.MUST_IN_BEGIN_ALLIANCE;
                     }
                 case 4:
                     {
-                        return AllianceChallengeFlagEnum.AllianceSupply;
+                        return AllianceChallengeFlagEnum.COOL_DOWN_LESS;
                     }
                 default:
                     {
                         reader.ThrowEnumException(typeof(AllianceChallengeFlagEnum), protoTypeEnum);
                         // ThrowEnumException throws, so this return only satisfies the compiler.
                         // An unknown number from the wire never becomes AllianceInvite.
-                        return AllianceChallengeFlagEnum.AllianceInvite;
+                        return AllianceChallengeFlagEnum.CAN_JOIN;
                     }
             }
         }
@@ -254,12 +254,12 @@ namespace com.quareno.got.protocol
             // here after its field-2 header has been written.
             switch (fightType)
             {
-                case AllianceChallengeOnceFightType.ONCE_FIGHT:
+                case AllianceChallengeOnceFightType.NORMAL_PRIORITY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case AllianceChallengeOnceFightType.INFINITE_FIGHT:
+                case AllianceChallengeOnceFightType.SPECIAL_PRIORITY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
@@ -310,12 +310,12 @@ namespace com.quareno.got.protocol
                                 // throws through ThrowEnumException.
                                 case 1:
                                     {
-                                        fightType= AllianceChallengeOnceFightType.ONCE_FIGHT;
+                                        fightType= AllianceChallengeOnceFightType.NORMAL_PRIORITY;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        fightType= AllianceChallengeOnceFightType.INFINITE_FIGHT;
+                                        fightType= AllianceChallengeOnceFightType.SPECIAL_PRIORITY;
                                         break;
                                     }
                                 default:
@@ -356,12 +356,12 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case AllianceChallengeOnceFightType.ONCE_FIGHT:
+                case AllianceChallengeOnceFightType.NORMAL_PRIORITY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         return;
                     }
-                case AllianceChallengeOnceFightType.INFINITE_FIGHT:
+                case AllianceChallengeOnceFightType.SPECIAL_PRIORITY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         return;
@@ -381,11 +381,11 @@ namespace com.quareno.got.protocol
             {
                 case 1:
                     {
-                        return AllianceChallengeOnceFightType.ONCE_FIGHT;
+                        return AllianceChallengeOnceFightType.NORMAL_PRIORITY;
                     }
                 case 2:
                     {
-                        return AllianceChallengeOnceFightType.INFINITE_FIGHT;
+                        return AllianceChallengeOnceFightType.SPECIAL_PRIORITY;
                     }
                 default:
                     {

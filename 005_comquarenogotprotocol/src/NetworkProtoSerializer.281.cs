@@ -30,13 +30,13 @@ namespace com.quareno.got.protocol
 			// values, so reordering the enum members does not change the encoding.
 			switch (gloryWarJobType)
 			{
-			case GloryWarJobType.GLORYWAR_JOB_TYPE_IDOL:
+			case GloryWarJobType.GLORY_JOB_LOGISTICS:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case GloryWarJobType.GLORYWAR_JOB_TYPE_MVP:
+			case GloryWarJobType.GLORY_JOB_DEFENCE:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case GloryWarJobType.GLORYWAR_JOB_TYPE_SENIOR_WARRIOR:
+			case GloryWarJobType.GLORY_JOB_ATTACK:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:
@@ -199,13 +199,13 @@ namespace com.quareno.got.protocol
 					switch (num3)
 					{
 					case 1:
-						gloryWarJobType = GloryWarJobType.GLORYWAR_JOB_TYPE_IDOL;
+						gloryWarJobType = GloryWarJobType.GLORY_JOB_LOGISTICS;
 						break;
 					case 2:
-						gloryWarJobType = GloryWarJobType.GLORYWAR_JOB_TYPE_MVP;
+						gloryWarJobType = GloryWarJobType.GLORY_JOB_DEFENCE;
 						break;
 					case 3:
-						gloryWarJobType = GloryWarJobType.GLORYWAR_JOB_TYPE_SENIOR_WARRIOR;
+						gloryWarJobType = GloryWarJobType.GLORY_JOB_ATTACK;
 						break;
 					default:
 						source.ThrowEnumException(typeof(GloryWarJobType), num3);

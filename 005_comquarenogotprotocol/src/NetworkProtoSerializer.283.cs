@@ -520,7 +520,7 @@ namespace com.quareno.got.protocol
 			MobilizationTaskRange range = instance.range;
 			// System maps to wire value 0 and is left off the wire. A reader that sees no field 2
 			// leaves range as the instance already holds it.
-			if (range != MobilizationTaskRange.kMobilizationTaskRangeSystem)
+			if (range != MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				MobilizationTaskRange mobilizationTaskRange = range;
@@ -529,10 +529,10 @@ namespace com.quareno.got.protocol
 				// matching Read.
 				switch (mobilizationTaskRange)
 				{
-				case MobilizationTaskRange.kMobilizationTaskRangeSystem:
+				case MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case MobilizationTaskRange.kMobilizationTaskRangePerson:
+				case MobilizationTaskRange.MOBILIZATION_TASK_RANGE_PERSONAL:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:
@@ -548,7 +548,7 @@ namespace com.quareno.got.protocol
 			int fieldNumber;
 			// Holds the most recently decoded range. It starts as System and is only copied to the
 			// instance when field 2 is present.
-			MobilizationTaskRange range = MobilizationTaskRange.kMobilizationTaskRangeSystem;
+			MobilizationTaskRange range = MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				int num = fieldNumber;
@@ -578,10 +578,10 @@ namespace com.quareno.got.protocol
 						switch (num2)
 						{
 						case 0:
-							range = MobilizationTaskRange.kMobilizationTaskRangeSystem;
+							range = MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE;
 							break;
 						case 1:
-							range = MobilizationTaskRange.kMobilizationTaskRangePerson;
+							range = MobilizationTaskRange.MOBILIZATION_TASK_RANGE_PERSONAL;
 							break;
 						default:
 							source.ThrowEnumException(typeof(MobilizationTaskRange), num2);
@@ -630,16 +630,16 @@ namespace com.quareno.got.protocol
 			MobilizationTaskRange range = instance.range;
 			// Same enum rules as the request: System is omitted, and values outside System and
 			// Person throw.
-			if (range != MobilizationTaskRange.kMobilizationTaskRangeSystem)
+			if (range != MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				MobilizationTaskRange mobilizationTaskRange = range;
 				switch (mobilizationTaskRange)
 				{
-				case MobilizationTaskRange.kMobilizationTaskRangeSystem:
+				case MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case MobilizationTaskRange.kMobilizationTaskRangePerson:
+				case MobilizationTaskRange.MOBILIZATION_TASK_RANGE_PERSONAL:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:
@@ -657,7 +657,7 @@ namespace com.quareno.got.protocol
 		private static GetMoblizationCdoutMissionResponse Read(GetMoblizationCdoutMissionResponse instance, ProtoReader source)
 		{
 			int fieldNumber;
-			MobilizationTaskRange range = MobilizationTaskRange.kMobilizationTaskRangeSystem;
+			MobilizationTaskRange range = MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				int num = fieldNumber;
@@ -704,10 +704,10 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						range = MobilizationTaskRange.kMobilizationTaskRangeSystem;
+						range = MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE;
 						break;
 					case 1:
-						range = MobilizationTaskRange.kMobilizationTaskRangePerson;
+						range = MobilizationTaskRange.MOBILIZATION_TASK_RANGE_PERSONAL;
 						break;
 					default:
 						source.ThrowEnumException(typeof(MobilizationTaskRange), num2);

@@ -95,10 +95,10 @@ namespace com.quareno.got.protocol {
         // Write emits the literal numbers 1 to 4, while Read matches against the members' own
         // numeric values. The two sides agree only while the members stay numbered 1 to 4, so
         // renumbering the enum breaks round-tripping.
-        case global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftNewbie: pb::ProtoWriter.WriteInt32((int) 1, writer); break;
-        case global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftDaily: pb::ProtoWriter.WriteInt32((int) 2, writer); break;
-        case global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftWeekly: pb::ProtoWriter.WriteInt32((int) 3, writer); break;
-        case global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftMonthly: pb::ProtoWriter.WriteInt32((int) 4, writer); break;
+        case global::com.quareno.got.protocol.OldPlayerGiftType.FREE_GIFT: pb::ProtoWriter.WriteInt32((int) 1, writer); break;
+        case global::com.quareno.got.protocol.OldPlayerGiftType.RARE_PAY_GIFT: pb::ProtoWriter.WriteInt32((int) 2, writer); break;
+        case global::com.quareno.got.protocol.OldPlayerGiftType.UNUSUAL_PAY_GIFT: pb::ProtoWriter.WriteInt32((int) 3, writer); break;
+        case global::com.quareno.got.protocol.OldPlayerGiftType.LEGEND_PAY_GIFT: pb::ProtoWriter.WriteInt32((int) 4, writer); break;
         // Any value other than the four members throws. A field left at its enum default therefore
         // fails unless 0 is one of them.
         default: pb::ProtoWriter.ThrowEnumException(writer, val1); break;
@@ -120,10 +120,10 @@ namespace com.quareno.got.protocol {
             if (instance == null) { pb::ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.GetOldPlayerGiftRequest(), reader); }
             int enumValue1 = reader.ReadInt32();
             switch (enumValue1) {
-              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftNewbie: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftNewbie; break;
-              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftDaily: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftDaily; break;
-              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftWeekly: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftWeekly; break;
-              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftMonthly: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftMonthly; break;
+              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.FREE_GIFT: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.FREE_GIFT; break;
+              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.RARE_PAY_GIFT: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.RARE_PAY_GIFT; break;
+              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.UNUSUAL_PAY_GIFT: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.UNUSUAL_PAY_GIFT; break;
+              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.LEGEND_PAY_GIFT: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.LEGEND_PAY_GIFT; break;
               // An unrecognised enum number throws here. Unknown field numbers are kept as
               // extension data instead, so a newer gift type from the peer fails the whole
               // message.
@@ -157,10 +157,10 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.OldPlayerGiftType val1 = instance.oldPlayerGiftType;
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       switch (val1) {
-        case global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftNewbie: pb::ProtoWriter.WriteInt32((int) 1, writer); break;
-        case global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftDaily: pb::ProtoWriter.WriteInt32((int) 2, writer); break;
-        case global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftWeekly: pb::ProtoWriter.WriteInt32((int) 3, writer); break;
-        case global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftMonthly: pb::ProtoWriter.WriteInt32((int) 4, writer); break;
+        case global::com.quareno.got.protocol.OldPlayerGiftType.FREE_GIFT: pb::ProtoWriter.WriteInt32((int) 1, writer); break;
+        case global::com.quareno.got.protocol.OldPlayerGiftType.RARE_PAY_GIFT: pb::ProtoWriter.WriteInt32((int) 2, writer); break;
+        case global::com.quareno.got.protocol.OldPlayerGiftType.UNUSUAL_PAY_GIFT: pb::ProtoWriter.WriteInt32((int) 3, writer); break;
+        case global::com.quareno.got.protocol.OldPlayerGiftType.LEGEND_PAY_GIFT: pb::ProtoWriter.WriteInt32((int) 4, writer); break;
         default: pb::ProtoWriter.ThrowEnumException(writer, val1); break;
       }
       int val2 = (int) instance.giftId;
@@ -199,10 +199,10 @@ namespace com.quareno.got.protocol {
             if (instance == null) { pb::ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.GetOldPlayerGiftResponse(), reader); }
             int enumValue1 = reader.ReadInt32();
             switch (enumValue1) {
-              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftNewbie: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftNewbie; break;
-              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftDaily: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftDaily; break;
-              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftWeekly: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftWeekly; break;
-              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftMonthly: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftMonthly; break;
+              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.FREE_GIFT: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.FREE_GIFT; break;
+              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.RARE_PAY_GIFT: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.RARE_PAY_GIFT; break;
+              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.UNUSUAL_PAY_GIFT: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.UNUSUAL_PAY_GIFT; break;
+              case (int) global::com.quareno.got.protocol.OldPlayerGiftType.LEGEND_PAY_GIFT: val1 = (global::com.quareno.got.protocol.OldPlayerGiftType) global::com.quareno.got.protocol.OldPlayerGiftType.LEGEND_PAY_GIFT; break;
               default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.OldPlayerGiftType), enumValue1); break;
             }
             val1 = instance.oldPlayerGiftType = val1;

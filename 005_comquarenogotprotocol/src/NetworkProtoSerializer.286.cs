@@ -251,10 +251,10 @@ namespace com.quareno.got.protocol
             // goes to ThrowEnumException instead of being written.
             switch (num)
             {
-                case global::com.quareno.got.protocol.TeamTypeEnum.NO_TEAM:
+                case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM:
+                case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
                 default:
@@ -267,7 +267,7 @@ namespace com.quareno.got.protocol
         {
             int num;
             // Holds the mapped value between the switch and the assignment, and starts at NO_TEAM.
-            global::com.quareno.got.protocol.TeamTypeEnum lVal = global::com.quareno.got.protocol.TeamTypeEnum.NO_TEAM;
+            global::com.quareno.got.protocol.TeamTypeEnum lVal = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
             while ((num = P_1.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -286,10 +286,10 @@ namespace com.quareno.got.protocol
                         switch (num1)
                         {
                             case 0:
-                                lVal = global::com.quareno.got.protocol.TeamTypeEnum.NO_TEAM;
+                                lVal = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
                                 break;
                             case 1:
-                                lVal = global::com.quareno.got.protocol.TeamTypeEnum.TEAM;
+                                lVal = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), num1);
@@ -335,13 +335,13 @@ namespace com.quareno.got.protocol
                     // ThrowEnumException.
                     switch (pTmp2)
                     {
-                        case global::com.quareno.got.protocol.ActivityOfTeamUp.XJG:
+                        case global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                             break;
-                        case global::com.quareno.got.protocol.ActivityOfTeamUp.LHS:
+                        case global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                             break;
-                        case global::com.quareno.got.protocol.ActivityOfTeamUp.YRS:
+                        case global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                             break;
                         default:
@@ -355,10 +355,10 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
             switch (num)
             {
-                case global::com.quareno.got.protocol.TeamTypeEnum.NO_TEAM:
+                case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM:
+                case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
                 default:
@@ -372,8 +372,8 @@ namespace com.quareno.got.protocol
             int num;
             // Shared by both decoding branches below. It holds the latest mapped activity until
             // that value is added to the list.
-            global::com.quareno.got.protocol.ActivityOfTeamUp pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.XJG;
-            global::com.quareno.got.protocol.TeamTypeEnum lVal = global::com.quareno.got.protocol.TeamTypeEnum.NO_TEAM;
+            global::com.quareno.got.protocol.ActivityOfTeamUp pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE;
+            global::com.quareno.got.protocol.TeamTypeEnum lVal = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
             while ((num = P_1.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -407,13 +407,13 @@ namespace com.quareno.got.protocol
                                 switch (num1)
                                 {
                                     case 0:
-                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.XJG;
+                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE;
                                         break;
                                     case 1:
-                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.LHS;
+                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE;
                                         break;
                                     case 2:
-                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.YRS;
+                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE;
                                         break;
                                     default:
                                         P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.ActivityOfTeamUp), num1);
@@ -434,13 +434,13 @@ namespace com.quareno.got.protocol
                                 switch (num1)
                                 {
                                     case 0:
-                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.XJG;
+                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE;
                                         break;
                                     case 1:
-                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.LHS;
+                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE;
                                         break;
                                     case 2:
-                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.YRS;
+                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE;
                                         break;
                                     default:
                                         P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.ActivityOfTeamUp), num1);
@@ -465,10 +465,10 @@ namespace com.quareno.got.protocol
                             switch (num1)
                             {
                                 case 0:
-                                    lVal = global::com.quareno.got.protocol.TeamTypeEnum.NO_TEAM;
+                                    lVal = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
                                     break;
                                 case 1:
-                                    lVal = global::com.quareno.got.protocol.TeamTypeEnum.TEAM;
+                                    lVal = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
                                     break;
                                 default:
                                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), num1);

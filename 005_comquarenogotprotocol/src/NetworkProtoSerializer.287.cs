@@ -712,7 +712,7 @@ namespace com.quareno.got.protocol
 			// field 4 leaves status untouched, so the sender and receiver must agree on that
 			// default.
 			global::com.quareno.got.protocol.ActivityTaskStatus status = P_0.status;
-			if (status != global::com.quareno.got.protocol.ActivityTaskStatus.NOT_RECEIVED)
+			if (status != global::com.quareno.got.protocol.ActivityTaskStatus.PREPARE_ACTIVITY_TASK_PROCESS)
 			{
 				// Header for field 4 as a varint is (4 << 3) | 0 = 32.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
@@ -721,13 +721,13 @@ namespace com.quareno.got.protocol
 				// throws.
 				switch (status)
 				{
-				case global::com.quareno.got.protocol.ActivityTaskStatus.NOT_RECEIVED:
+				case global::com.quareno.got.protocol.ActivityTaskStatus.PREPARE_ACTIVITY_TASK_PROCESS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case global::com.quareno.got.protocol.ActivityTaskStatus.HAVE_RECEIVED:
+				case global::com.quareno.got.protocol.ActivityTaskStatus.PREPARE_ACTIVITY_TASK_COMPLETE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case global::com.quareno.got.protocol.ActivityTaskStatus.CAN_NOT_RECEIVED:
+				case global::com.quareno.got.protocol.ActivityTaskStatus.PREPARE_ACTIVITY_TASK_DRAW:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -795,13 +795,13 @@ namespace com.quareno.got.protocol
 					switch (num3)
 					{
 					case 1:
-						activityTaskStatus = global::com.quareno.got.protocol.ActivityTaskStatus.NOT_RECEIVED;
+						activityTaskStatus = global::com.quareno.got.protocol.ActivityTaskStatus.PREPARE_ACTIVITY_TASK_PROCESS;
 						break;
 					case 2:
-						activityTaskStatus = global::com.quareno.got.protocol.ActivityTaskStatus.HAVE_RECEIVED;
+						activityTaskStatus = global::com.quareno.got.protocol.ActivityTaskStatus.PREPARE_ACTIVITY_TASK_COMPLETE;
 						break;
 					case 3:
-						activityTaskStatus = global::com.quareno.got.protocol.ActivityTaskStatus.CAN_NOT_RECEIVED;
+						activityTaskStatus = global::com.quareno.got.protocol.ActivityTaskStatus.PREPARE_ACTIVITY_TASK_DRAW;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.ActivityTaskStatus), num3);
@@ -851,25 +851,25 @@ namespace com.quareno.got.protocol
 						// member needs its own case, or it hits the default and throws.
 						switch (presetSortEnum)
 						{
-						case global::com.quareno.got.protocol.PresetSortEnum.FORCE:
+						case global::com.quareno.got.protocol.PresetSortEnum.PRESET_DRAGON_STONE:
 							global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 							break;
-						case global::com.quareno.got.protocol.PresetSortEnum.MILITARY_STATUS:
+						case global::com.quareno.got.protocol.PresetSortEnum.PRESET_EQUIP_ASSEMBLE:
 							global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 							break;
-						case global::com.quareno.got.protocol.PresetSortEnum.TROOPS:
+						case global::com.quareno.got.protocol.PresetSortEnum.PRESET_GEM_ASSEMBLE:
 							global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 							break;
-						case global::com.quareno.got.protocol.PresetSortEnum.TAG:
+						case global::com.quareno.got.protocol.PresetSortEnum.PRESET_TALENT:
 							global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 							break;
-						case global::com.quareno.got.protocol.PresetSortEnum.USEFUL:
+						case global::com.quareno.got.protocol.PresetSortEnum.PRESET_CASTLE_MARCH_SKIN:
 							global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
 							break;
-						case global::com.quareno.got.protocol.PresetSortEnum.MEET:
+						case global::com.quareno.got.protocol.PresetSortEnum.PRESET_CITY_DEFENCE:
 							global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
 							break;
-						case global::com.quareno.got.protocol.PresetSortEnum.GEM:
+						case global::com.quareno.got.protocol.PresetSortEnum.PRESET_TREASURE_EQUIPMENT:
 							global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
 							break;
 						default:

@@ -512,82 +512,82 @@ namespace com.quareno.got.protocol
             // into default and throws; for example, (AllianceWarTypeEnum)16 cannot be written.
             switch (fieldValue1)
             {
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ROMANS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ALLIANCE_ROMANS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PREEXIST_SETTLE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_STATUE_CAPTURE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ALLIANCE_OFFICE_CAPTURE_RTS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ALLIANCE_OFFICE_DEFENSE_RTS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_SCENE_RUIN_CAPTURE_RTS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_SCENE_RUIN_DEFENSE_RTS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_CAPTURE_RTS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_DEFENSE_RTS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DRAGON_TOWER_PREEXIST_CAPTURE_RTS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_SCENE_RUIN_PREEXIST_CAPTURE_RTS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PVP_DEFENSE_RTS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_OFFICE_CAPTURE_RTS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_OFFICE_DEFENSE_RTS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                         break;
                     }
-                case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_RUIN_DEFENSE_OFFICER_RTS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                         break;
@@ -610,7 +610,7 @@ namespace com.quareno.got.protocol
             int num;
             // This is only a working copy. Every path through case 1 either assigns it or throws
             // before warType is set.
-            com.quareno.got.protocol.AllianceWarTypeEnum wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ROMANS;
+            com.quareno.got.protocol.AllianceWarTypeEnum wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -631,82 +631,82 @@ namespace com.quareno.got.protocol
                             {
                                 case 0:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ROMANS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ALLIANCE_ROMANS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PREEXIST_SETTLE;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_STATUE_CAPTURE;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ALLIANCE_OFFICE_CAPTURE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ALLIANCE_OFFICE_DEFENSE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                         break;
                                     }
                                 case 6:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_SCENE_RUIN_CAPTURE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                         break;
                                     }
                                 case 7:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_SCENE_RUIN_DEFENSE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                         break;
                                     }
                                 case 8:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_CAPTURE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                         break;
                                     }
                                 case 9:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_DEFENSE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DRAGON_TOWER_PREEXIST_CAPTURE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                         break;
                                     }
                                 case 11:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_SCENE_RUIN_PREEXIST_CAPTURE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                         break;
                                     }
                                 case 12:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PVP_DEFENSE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                         break;
                                     }
                                 case 13:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_OFFICE_CAPTURE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                         break;
                                     }
                                 case 14:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_OFFICE_DEFENSE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                         break;
                                     }
                                 case 15:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_RUIN_DEFENSE_OFFICER_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                         break;
                                     }
                                 default:
@@ -771,89 +771,89 @@ namespace com.quareno.got.protocol
             // AWT_ROMANS goes out as wire value 0 and is omitted here. A reader that sees no field
             // 2 keeps warType as constructed, so the value round-trips only if that constructed
             // value is also AWT_ROMANS.
-            if (fieldValue1 != com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ROMANS)
+            if (fieldValue1 != com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
             {
                 // Header byte 16 (2 << 3 | 0) is followed by the varint war type. Because
                 // AWT_ROMANS is filtered out above, the case for it is never reached from here.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 switch (fieldValue1)
                 {
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ROMANS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ALLIANCE_ROMANS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PREEXIST_SETTLE:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_STATUE_CAPTURE:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ALLIANCE_OFFICE_CAPTURE_RTS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ALLIANCE_OFFICE_DEFENSE_RTS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_SCENE_RUIN_CAPTURE_RTS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_SCENE_RUIN_DEFENSE_RTS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_CAPTURE_RTS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_DEFENSE_RTS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DRAGON_TOWER_PREEXIST_CAPTURE_RTS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_SCENE_RUIN_PREEXIST_CAPTURE_RTS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PVP_DEFENSE_RTS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_OFFICE_CAPTURE_RTS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_OFFICE_DEFENSE_RTS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                             break;
                         }
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_RUIN_DEFENSE_OFFICER_RTS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                             break;
@@ -876,7 +876,7 @@ namespace com.quareno.got.protocol
             int num;
             // As in the request reader, this is a working copy. Each field 2 either assigns it or
             // throws.
-            com.quareno.got.protocol.AllianceWarTypeEnum wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ROMANS;
+            com.quareno.got.protocol.AllianceWarTypeEnum wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -917,82 +917,82 @@ namespace com.quareno.got.protocol
                             {
                                 case 0:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ROMANS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ALLIANCE_ROMANS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PREEXIST_SETTLE;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_STATUE_CAPTURE;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ALLIANCE_OFFICE_CAPTURE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ALLIANCE_OFFICE_DEFENSE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                         break;
                                     }
                                 case 6:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_SCENE_RUIN_CAPTURE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                         break;
                                     }
                                 case 7:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_SCENE_RUIN_DEFENSE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                         break;
                                     }
                                 case 8:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_CAPTURE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                         break;
                                     }
                                 case 9:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_DEFENSE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DRAGON_TOWER_PREEXIST_CAPTURE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                         break;
                                     }
                                 case 11:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_SCENE_RUIN_PREEXIST_CAPTURE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                         break;
                                     }
                                 case 12:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PVP_DEFENSE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                         break;
                                     }
                                 case 13:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_OFFICE_CAPTURE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                         break;
                                     }
                                 case 14:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_KING_OFFICE_DEFENSE_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                         break;
                                     }
                                 case 15:
                                     {
-                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEA_RUIN_DEFENSE_OFFICER_RTS;
+                                        wrkfieldValue3 = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                         break;
                                     }
                                 default:

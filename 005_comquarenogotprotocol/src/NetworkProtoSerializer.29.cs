@@ -370,19 +370,19 @@ namespace com.quareno.got.protocol
       // new member must be added here and in the matching switch in Read, or it throws.
       switch (flag)
       {
-        case AllianceChallengeFlagEnum.ALLIANCE_CHALLENGE_FLAG_ENUM_NONE:
+        case AllianceChallengeFlagEnum.CAN_JOIN:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case AllianceChallengeFlagEnum.ALLIANCE_CHALLENGE_FLAG_ENUM_SUCC:
+        case AllianceChallengeFlagEnum.CASTLE_LEVEL_LESS:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case AllianceChallengeFlagEnum.ALLIANCE_CHALLENGE_FLAG_ENUM_USER_NO_ALLIANCE:
+        case AllianceChallengeFlagEnum.ALLIANCE_NOT_APPLY:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case AllianceChallengeFlagEnum.ALLIANCE_CHALLENGE_FLAG_ENUM_ALLIANCE_NO_MATCH:
+        case AllianceChallengeFlagEnum.MUST_IN_BEGIN_ALLIANCE:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case AllianceChallengeFlagEnum.ALLIANCE_CHALLENGE_FLAG_ENUM_PVE_NO_FIND:
+        case AllianceChallengeFlagEnum.COOL_DOWN_LESS:
           ProtoWriter.WriteInt32(4, writer);
           break;
         default:
@@ -466,15 +466,15 @@ namespace com.quareno.got.protocol
       // ONE_CLICE_FIGHT_ONCE is never written, so field 11 appears on the wire only with the value
       // 2 (FIGHT_IF). NONE and any unlisted member throw once the header is written. A reader
       // leaves onceFightType unchanged when field 11 is absent.
-      if (onceFightType != AllianceChallengeOnceFightType.ALLIANCE_CHALLENGE_ONCE_FIGHT_TYPE_ONE_CLICE_FIGHT_ONCE)
+      if (onceFightType != AllianceChallengeOnceFightType.NORMAL_PRIORITY)
       {
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         switch (onceFightType)
         {
-          case AllianceChallengeOnceFightType.ALLIANCE_CHALLENGE_ONCE_FIGHT_TYPE_ONE_CLICE_FIGHT_ONCE:
+          case AllianceChallengeOnceFightType.NORMAL_PRIORITY:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceChallengeOnceFightType.ALLIANCE_CHALLENGE_ONCE_FIGHT_TYPE_ONE_CLICE_FIGHT_IF:
+          case AllianceChallengeOnceFightType.SPECIAL_PRIORITY:
             ProtoWriter.WriteInt32(2, writer);
             break;
           default:
@@ -506,7 +506,7 @@ namespace com.quareno.got.protocol
       int index;
       // These locals hold the mapped enum values and are copied into value only when fields 1 and
       // 11 are present. An absent field therefore leaves the instance's own default untouched.
-      AllianceChallengeFlagEnum challengeFlagEnum = AllianceChallengeFlagEnum.ALLIANCE_CHALLENGE_FLAG_ENUM_NONE;
+      AllianceChallengeFlagEnum challengeFlagEnum = AllianceChallengeFlagEnum.CAN_JOIN;
       AllianceChallengeOnceFightType challengeOnceFightType = AllianceChallengeOnceFightType.ALLIANCE_CHALLENGE_ONCE_FIGHT_TYPE_NONE;
       while ((index = reader.ReadFieldHeader()) > 0)
       {
@@ -525,19 +525,19 @@ namespace com.quareno.got.protocol
             switch (flagValue)
             {
               case 0:
-                challengeFlagEnum = AllianceChallengeFlagEnum.ALLIANCE_CHALLENGE_FLAG_ENUM_NONE;
+                challengeFlagEnum = AllianceChallengeFlagEnum.CAN_JOIN;
                 break;
               case 1:
-                challengeFlagEnum = AllianceChallengeFlagEnum.ALLIANCE_CHALLENGE_FLAG_ENUM_SUCC;
+                challengeFlagEnum = AllianceChallengeFlagEnum.CASTLE_LEVEL_LESS;
                 break;
               case 2:
-                challengeFlagEnum = AllianceChallengeFlagEnum.ALLIANCE_CHALLENGE_FLAG_ENUM_USER_NO_ALLIANCE;
+                challengeFlagEnum = AllianceChallengeFlagEnum.ALLIANCE_NOT_APPLY;
                 break;
               case 3:
-                challengeFlagEnum = AllianceChallengeFlagEnum.ALLIANCE_CHALLENGE_FLAG_ENUM_ALLIANCE_NO_MATCH;
+                challengeFlagEnum = AllianceChallengeFlagEnum.MUST_IN_BEGIN_ALLIANCE;
                 break;
               case 4:
-                challengeFlagEnum = AllianceChallengeFlagEnum.ALLIANCE_CHALLENGE_FLAG_ENUM_PVE_NO_FIND;
+                challengeFlagEnum = AllianceChallengeFlagEnum.COOL_DOWN_LESS;
                 break;
               default:
                 reader.ThrowEnumException(typeof (AllianceChallengeFlagEnum), flagValue);
@@ -689,10 +689,10 @@ namespace com.quareno.got.protocol
             switch (onceFightTypeValue)
             {
               case 1:
-                challengeOnceFightType = AllianceChallengeOnceFightType.ALLIANCE_CHALLENGE_ONCE_FIGHT_TYPE_ONE_CLICE_FIGHT_ONCE;
+                challengeOnceFightType = AllianceChallengeOnceFightType.NORMAL_PRIORITY;
                 break;
               case 2:
-                challengeOnceFightType = AllianceChallengeOnceFightType.ALLIANCE_CHALLENGE_ONCE_FIGHT_TYPE_ONE_CLICE_FIGHT_IF;
+                challengeOnceFightType = AllianceChallengeOnceFightType.SPECIAL_PRIORITY;
                 break;
               default:
                 reader.ThrowEnumException(typeof (AllianceChallengeOnceFightType), onceFightTypeValue);
@@ -749,19 +749,19 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
-        case AllianceChallengeRewardStatusEnum.ALLIANCE_CHALLENGE_REWARD_ENUM_STATUS_NONE:
+        case AllianceChallengeRewardStatusEnum.CHALLENGE_UNKNOWN:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case AllianceChallengeRewardStatusEnum.ALLIANCE_CHALLENGE_REWARD_ENUM_STATUS_NO_OBTAIN:
+        case AllianceChallengeRewardStatusEnum.PERSON_INTEGRAL_LESS:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case AllianceChallengeRewardStatusEnum.ALLIANCE_CHALLENGE_REWARD_ENUM_STATUS_NO_FINISH:
+        case AllianceChallengeRewardStatusEnum.RECEIVED:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case AllianceChallengeRewardStatusEnum.ALLIANCE_CHALLENGE_REWARD_ENUM_STATUS_FINISH:
+        case AllianceChallengeRewardStatusEnum.ALLIANCE_RANK_LESS:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case AllianceChallengeRewardStatusEnum.ALLIANCE_CHALLENGE_REWARD_ENUM_STATUS_RECEIVE:
+        case AllianceChallengeRewardStatusEnum.ALLIANCE_PVE_LESS:
           ProtoWriter.WriteInt32(4, writer);
           break;
         default:
@@ -782,20 +782,20 @@ namespace com.quareno.got.protocol
       switch (index)
       {
         case 0:
-          return AllianceChallengeRewardStatusEnum.ALLIANCE_CHALLENGE_REWARD_ENUM_STATUS_NONE;
+          return AllianceChallengeRewardStatusEnum.CHALLENGE_UNKNOWN;
         case 1:
-          return AllianceChallengeRewardStatusEnum.ALLIANCE_CHALLENGE_REWARD_ENUM_STATUS_NO_OBTAIN;
+          return AllianceChallengeRewardStatusEnum.PERSON_INTEGRAL_LESS;
         case 2:
-          return AllianceChallengeRewardStatusEnum.ALLIANCE_CHALLENGE_REWARD_ENUM_STATUS_NO_FINISH;
+          return AllianceChallengeRewardStatusEnum.RECEIVED;
         case 3:
-          return AllianceChallengeRewardStatusEnum.ALLIANCE_CHALLENGE_REWARD_ENUM_STATUS_FINISH;
+          return AllianceChallengeRewardStatusEnum.ALLIANCE_RANK_LESS;
         case 4:
-          return AllianceChallengeRewardStatusEnum.ALLIANCE_CHALLENGE_REWARD_ENUM_STATUS_RECEIVE;
+          return AllianceChallengeRewardStatusEnum.ALLIANCE_PVE_LESS;
         default:
           // ThrowEnumException raises an exception. The return after it exists only because every
           // path must produce a value.
           reader.ThrowEnumException(typeof (AllianceChallengeRewardStatusEnum), index);
-          return AllianceChallengeRewardStatusEnum.ALLIANCE_CHALLENGE_REWARD_ENUM_STATUS_NONE;
+          return AllianceChallengeRewardStatusEnum.CHALLENGE_UNKNOWN;
       }
     }
 

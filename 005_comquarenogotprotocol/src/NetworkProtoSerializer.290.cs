@@ -287,10 +287,10 @@ namespace com.quareno.got.protocol {
       // ShareBattlePersonal is treated as the default and omitted. A reader that sees no field 1
       // leaves shareType as it was.
       global::com.quareno.got.protocol.ShareBattleMailType shareType = message.shareType;
-      if (shareType != global::com.quareno.got.protocol.ShareBattleMailType.ShareBattlePersonal) {
+      if (shareType != global::com.quareno.got.protocol.ShareBattleMailType.SHARE_BATTLE_MAIL_EXPLORE) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::com.quareno.got.protocol.ShareBattleMailType shareBattleMailType = shareType;
-        if (shareBattleMailType == global::com.quareno.got.protocol.ShareBattleMailType.ShareBattlePersonal) {
+        if (shareBattleMailType == global::com.quareno.got.protocol.ShareBattleMailType.SHARE_BATTLE_MAIL_EXPLORE) {
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         } else {
           global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)shareBattleMailType);
@@ -322,7 +322,7 @@ namespace com.quareno.got.protocol {
             // an undefined enum value.
             int value = reader.ReadInt32();
             if (value == 1) {
-              shareBattleMailType = global::com.quareno.got.protocol.ShareBattleMailType.ShareBattlePersonal;
+              shareBattleMailType = global::com.quareno.got.protocol.ShareBattleMailType.SHARE_BATTLE_MAIL_EXPLORE;
             } else {
               reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ShareBattleMailType), value);
             }
@@ -365,10 +365,10 @@ namespace com.quareno.got.protocol {
       }
       // Same default-skipping rule as the request: ShareBattlePersonal is not written as field 1.
       global::com.quareno.got.protocol.ShareBattleMailType shareType = message.shareType;
-      if (shareType != global::com.quareno.got.protocol.ShareBattleMailType.ShareBattlePersonal) {
+      if (shareType != global::com.quareno.got.protocol.ShareBattleMailType.SHARE_BATTLE_MAIL_EXPLORE) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::com.quareno.got.protocol.ShareBattleMailType shareBattleMailType = shareType;
-        if (shareBattleMailType == global::com.quareno.got.protocol.ShareBattleMailType.ShareBattlePersonal) {
+        if (shareBattleMailType == global::com.quareno.got.protocol.ShareBattleMailType.SHARE_BATTLE_MAIL_EXPLORE) {
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         } else {
           global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)shareBattleMailType);
@@ -400,7 +400,7 @@ namespace com.quareno.got.protocol {
             // carrying a newer enum member fails to decode here.
             int value = reader.ReadInt32();
             if (value == 1) {
-              shareBattleMailType = global::com.quareno.got.protocol.ShareBattleMailType.ShareBattlePersonal;
+              shareBattleMailType = global::com.quareno.got.protocol.ShareBattleMailType.SHARE_BATTLE_MAIL_EXPLORE;
             } else {
               reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ShareBattleMailType), value);
             }
@@ -479,10 +479,10 @@ namespace com.quareno.got.protocol {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::com.quareno.got.protocol.ActivityEnum activityEnum = activityId;
       switch (activityEnum) {
-        case global::com.quareno.got.protocol.ActivityEnum.ActivityEnum_SevenDay:
+        case global::com.quareno.got.protocol.ActivityEnum.UNKNOWN:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case global::com.quareno.got.protocol.ActivityEnum.ActivityEnum_SevenGod:
+        case global::com.quareno.got.protocol.ActivityEnum.SEVEN:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -536,7 +536,7 @@ namespace com.quareno.got.protocol {
       int field;
       // Starts at the member that wire value 0 maps to, matching the writer's numbering for a
       // value that has not been read yet.
-      global::com.quareno.got.protocol.ActivityEnum activityEnum = global::com.quareno.got.protocol.ActivityEnum.ActivityEnum_SevenDay;
+      global::com.quareno.got.protocol.ActivityEnum activityEnum = global::com.quareno.got.protocol.ActivityEnum.UNKNOWN;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1: {
@@ -564,10 +564,10 @@ namespace com.quareno.got.protocol {
             // Unlisted numbers throw rather than becoming undefined enum values.
             switch (value) {
               case 0:
-                activityEnum = global::com.quareno.got.protocol.ActivityEnum.ActivityEnum_SevenDay;
+                activityEnum = global::com.quareno.got.protocol.ActivityEnum.UNKNOWN;
                 break;
               case 1:
-                activityEnum = global::com.quareno.got.protocol.ActivityEnum.ActivityEnum_SevenGod;
+                activityEnum = global::com.quareno.got.protocol.ActivityEnum.SEVEN;
                 break;
               default:
                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ActivityEnum), value);

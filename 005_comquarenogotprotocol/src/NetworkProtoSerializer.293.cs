@@ -297,29 +297,29 @@ namespace com.quareno.got.protocol {
             com.quareno.got.protocol.GloryWarPhase curPhase = message.curPhase;
             // LOBBY is the default phase and is skipped, so a missing field 3 means LOBBY to a
             // reader that starts from a new instance.
-            if ((curPhase != com.quareno.got.protocol.GloryWarPhase.LOBBY)) {
+            if ((curPhase != com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_IDLE)) {
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 com.quareno.got.protocol.GloryWarPhase phase = curPhase;
                 // The enum-to-wire mapping is spelled out case by case, so reordering or
                 // renumbering GloryWarPhase members in C# does not change what goes on the wire. A
                 // new member must be added here and in the matching Read, or writing it throws.
                 switch (phase) {
-                    case com.quareno.got.protocol.GloryWarPhase.LOBBY:
+                    case com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_IDLE:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case com.quareno.got.protocol.GloryWarPhase.PREPARE:
+                    case com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_APPLY:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case com.quareno.got.protocol.GloryWarPhase.BATTLE_N16:
+                    case com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case com.quareno.got.protocol.GloryWarPhase.BATTLE_N8:
+                    case com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH_RESULT:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case com.quareno.got.protocol.GloryWarPhase.BATTLE_N4:
+                    case com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_BATTLE:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case com.quareno.got.protocol.GloryWarPhase.BATTLE_N2:
+                    case com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_SETTLE:
                         ProtoWriter.WriteInt32(5, writer);
                         break;
                     default:
@@ -340,7 +340,7 @@ namespace com.quareno.got.protocol {
             int field;
             // The phase local is declared in the loop initializer and lives across iterations.
             // Only a field 3 read changes it, and each such read assigns it before it is stored.
-            for (com.quareno.got.protocol.GloryWarPhase phase = com.quareno.got.protocol.GloryWarPhase.LOBBY; ((field = reader.ReadFieldHeader()) > 0); ) {
+            for (com.quareno.got.protocol.GloryWarPhase phase = com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_IDLE; ((field = reader.ReadFieldHeader()) > 0); ) {
                 switch (field) {
                     case 1:
                         if ((message == null)) {
@@ -372,22 +372,22 @@ namespace com.quareno.got.protocol {
                         int rawPhase = reader.ReadInt32();
                         switch (rawPhase) {
                             case 0:
-                                phase = com.quareno.got.protocol.GloryWarPhase.LOBBY;
+                                phase = com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_IDLE;
                                 break;
                             case 1:
-                                phase = com.quareno.got.protocol.GloryWarPhase.PREPARE;
+                                phase = com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_APPLY;
                                 break;
                             case 2:
-                                phase = com.quareno.got.protocol.GloryWarPhase.BATTLE_N16;
+                                phase = com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH;
                                 break;
                             case 3:
-                                phase = com.quareno.got.protocol.GloryWarPhase.BATTLE_N8;
+                                phase = com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH_RESULT;
                                 break;
                             case 4:
-                                phase = com.quareno.got.protocol.GloryWarPhase.BATTLE_N4;
+                                phase = com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_BATTLE;
                                 break;
                             case 5:
-                                phase = com.quareno.got.protocol.GloryWarPhase.BATTLE_N2;
+                                phase = com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_SETTLE;
                                 break;
                             default:
                                 // An unknown phase number throws and fails the whole read, unlike

@@ -634,8 +634,8 @@ namespace com.quareno.got.protocol {
         switch (tmp) {
           // guide_unknown is the only value with a wire mapping here. Any other VideoGuideType
           // value makes the writer throw instead of sending an unmapped number.
-          case com.quareno.got.protocol.VideoGuideType.guide_unknown:
-            ProtoWriter.WriteInt32((int)com.quareno.got.protocol.VideoGuideType.guide_unknown, P_1);
+          case com.quareno.got.protocol.VideoGuideType.NORTHWAR_GUIDE:
+            ProtoWriter.WriteInt32((int)com.quareno.got.protocol.VideoGuideType.NORTHWAR_GUIDE, P_1);
             break;
           default:
             ProtoBuf.ProtoWriter.ThrowEnumException(P_1, tmp);
@@ -664,8 +664,8 @@ namespace com.quareno.got.protocol {
               // Only the number of guide_unknown is accepted. Any other value throws, so an enum
               // value this model lacks fails the whole read rather than being kept.
               switch (val) {
-                case (int)com.quareno.got.protocol.VideoGuideType.guide_unknown:
-                  tmpGuide = com.quareno.got.protocol.VideoGuideType.guide_unknown;
+                case (int)com.quareno.got.protocol.VideoGuideType.NORTHWAR_GUIDE:
+                  tmpGuide = com.quareno.got.protocol.VideoGuideType.NORTHWAR_GUIDE;
                   break;
                 default:
                   P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.VideoGuideType), val);
@@ -751,8 +751,8 @@ namespace com.quareno.got.protocol {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         global::com.quareno.got.protocol.VideoGuideType tmp = tmpGuide;
         switch (tmp) {
-          case com.quareno.got.protocol.VideoGuideType.guide_unknown:
-            ProtoWriter.WriteInt32((int)com.quareno.got.protocol.VideoGuideType.guide_unknown, P_1);
+          case com.quareno.got.protocol.VideoGuideType.NORTHWAR_GUIDE:
+            ProtoWriter.WriteInt32((int)com.quareno.got.protocol.VideoGuideType.NORTHWAR_GUIDE, P_1);
             break;
           default:
             ProtoBuf.ProtoWriter.ThrowEnumException(P_1, tmp);
@@ -794,8 +794,8 @@ namespace com.quareno.got.protocol {
               }
               int val = P_1.ReadInt32();
               switch (val) {
-                case (int)com.quareno.got.protocol.VideoGuideType.guide_unknown:
-                  tmpGuide = com.quareno.got.protocol.VideoGuideType.guide_unknown;
+                case (int)com.quareno.got.protocol.VideoGuideType.NORTHWAR_GUIDE:
+                  tmpGuide = com.quareno.got.protocol.VideoGuideType.NORTHWAR_GUIDE;
                   break;
                 default:
                   P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.VideoGuideType), val);

@@ -79,365 +79,365 @@ namespace com.quareno.got.protocol {
       // Codes are sparse: 8 and 14 to 30 are unused, and codes run up to 101304. A new member
       // needs a case here, in the Read table and in the GetVipFreeGiftResponse writer.
       switch(shopType) {
-        case ShopType.SHOP_TYPE_NOBLE: {
+        case ShopType.CRISTAL_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ITEM: {
+        case ShopType.ALLIANCE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_HERO: {
+        case ShopType.FOOD_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_BUILDING_PIC: {
+        case ShopType.IRON_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_HERO_EXAMPLE: {
+        case ShopType.STONE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_VIP_GIFT: {
+        case ShopType.TIMBER_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RANDOM_HERO: {
+        case ShopType.COPPER_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_APPLE: {
+        case ShopType.GIFT_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(9, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_NEW_NOBLE: {
+        case ShopType.ACTION_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_HOT_ITEM: {
+        case ShopType.FORCE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(11, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RANDOM_HFL: {
+        case ShopType.VITALITY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(12, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_COMMON_REEL: {
+        case ShopType.ENERGY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(13, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_NATIONALDAY_2014_REEL: {
+        case ShopType.QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(31, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_QIXI_2014_REEL: {
+        case ShopType.MARCH_QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(32, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_FIRST_TEAM_REEL: {
+        case ShopType.ALLIANCE_WAR_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(36, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_EQUIP: {
+        case ShopType.NORTH_WAR_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(37, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_HERO_REEL: {
+        case ShopType.RECYCLE_ITEM_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(38, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ICE_2014_REEL: {
+        case ShopType.ADVISER_POWER_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(40, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_VIP: {
+        case ShopType.PROTECTIVE_COVER_SKIN_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(41, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_1: {
+        case ShopType.SHIELD_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(102, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_2: {
+        case ShopType.ARMY_ATTACK_POWER: {
           ProtoBuf.ProtoWriter.WriteInt32(103, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_3: {
+        case ShopType.ARMY_DEFENSIVE_POWER: {
           ProtoBuf.ProtoWriter.WriteInt32(104, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_4: {
+        case ShopType.ANTI_INVESTIGATE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(105, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_5: {
+        case ShopType.ARMY_SCALE: {
           ProtoBuf.ProtoWriter.WriteInt32(106, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_6: {
+        case ShopType.ARMY_PROVISION_DECREASE: {
           ProtoBuf.ProtoWriter.WriteInt32(107, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_7: {
+        case ShopType.MARCH_SPEED: {
           ProtoBuf.ProtoWriter.WriteInt32(108, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_8: {
+        case ShopType.MILITARY_FRAUD_RULE: {
           ProtoBuf.ProtoWriter.WriteInt32(109, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_9: {
+        case ShopType.LORD_EXP_INCREASE: {
           ProtoBuf.ProtoWriter.WriteInt32(110, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_10: {
+        case ShopType.KILL_MONSTER_DAMAGE: {
           ProtoBuf.ProtoWriter.WriteInt32(111, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_11: {
+        case ShopType.BUILDING_SPEED: {
           ProtoBuf.ProtoWriter.WriteInt32(112, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_12: {
+        case ShopType.STUDY_SPEED: {
           ProtoBuf.ProtoWriter.WriteInt32(113, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_13: {
+        case ShopType.SOLDIER_TRAINING_SPEED: {
           ProtoBuf.ProtoWriter.WriteInt32(114, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_14: {
+        case ShopType.RESOURCE_COLLECT_SPEED: {
           ProtoBuf.ProtoWriter.WriteInt32(115, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_15: {
+        case ShopType.FOOD_PROVISION: {
           ProtoBuf.ProtoWriter.WriteInt32(116, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_16: {
+        case ShopType.STONE_PROVISION: {
           ProtoBuf.ProtoWriter.WriteInt32(117, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_17: {
+        case ShopType.TIMBER_PROVISION: {
           ProtoBuf.ProtoWriter.WriteInt32(118, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_18: {
+        case ShopType.IRON_PROVISION: {
           ProtoBuf.ProtoWriter.WriteInt32(119, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_19: {
+        case ShopType.GOLD_PROVISION: {
           ProtoBuf.ProtoWriter.WriteInt32(120, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_20: {
+        case ShopType.TRAIN_SCALE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(121, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_CLASSIC_ITEM: {
+        case ShopType.MATERIAL_BOX: {
           ProtoBuf.ProtoWriter.WriteInt32(201, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_BOX_RED_ENVELOPE: {
+        case ShopType.DIAMOND_BOX: {
           ProtoBuf.ProtoWriter.WriteInt32(251, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ORACLE_PLANET: {
+        case ShopType.DIAMOND_EXTRACTOR: {
           ProtoBuf.ProtoWriter.WriteInt32(252, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_PACK: {
+        case ShopType.VIP_POINT_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(253, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_EQUIP_MALL: {
+        case ShopType.BUIDING_QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(311, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_EXPENSIVE_MALL: {
+        case ShopType.TRAINING_QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(312, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RECHARGE_ACTIVITY: {
+        case ShopType.TREATMENT_QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(313, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_COMPETITION_ACTIVITY: {
+        case ShopType.WALL_QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(314, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_CELEBRATION_ACTIVITY: {
+        case ShopType.STUDY_QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(315, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_MEMORY_BOX: {
+        case ShopType.KVK_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(319, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_LUCKY_REEL: {
+        case ShopType.LORD_EXP_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(1005, writer);
           break;
         }
         // Case order does not matter: 10102 is listed before 10101 here and in Read, and each
         // member still gets its own code.
-        case ShopType.SHOP_TYPE_EQUIP_BOX: {
+        case ShopType.SHACKLE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(10102, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_COMPETITION: {
+        case ShopType.IRON_VALT_KEY: {
           ProtoBuf.ProtoWriter.WriteInt32(10101, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_COMPETITION_AD: {
+        case ShopType.SOUL_STONE: {
           ProtoBuf.ProtoWriter.WriteInt32(10103, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_COMPETITION_BOX: {
+        case ShopType.GOLD_HAMMER: {
           ProtoBuf.ProtoWriter.WriteInt32(10104, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_SOUL_EXTRACT: {
+        case ShopType.ALLIANCE_CHALLENGE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(20001, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_INHERIT: {
+        case ShopType.VIP_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(20002, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_MYSTERIOUS_BOX: {
+        case ShopType.WHITE_WALKER_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(30001, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_MND_OPEN: {
+        case ShopType.OVERLORD_WAR_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(35000, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_MND_NEWSVR: {
+        case ShopType.OVERLORD_WAR_SHOP_2: {
           ProtoBuf.ProtoWriter.WriteInt32(35001, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_MND_CHIVA: {
+        case ShopType.SPECIAL_GIFT_DAILY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(35002, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_MND_FREEUP: {
+        case ShopType.SPECIAL_GIFT_WEEKLY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(35003, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_MND_HIGHUP: {
+        case ShopType.DIG_TREASURE_WAR_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(35004, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_SQUARE: {
+        case ShopType.ALLIANCE_WAR_QUIZ_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(41002, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_SQUARE_2HD: {
+        case ShopType.MARRIAGE_DAILY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(41004, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_SQUARE_NEW: {
+        case ShopType.UNMARRIAGED_WEEKLY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(41005, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_NOMAL_R: {
+        case ShopType.NK_INVADE_EXCHANGE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50001, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_NOMAL_SR: {
+        case ShopType.CASTLE_SKIN_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50002, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_NOMAL_SR_SUPER: {
+        case ShopType.SLOT_MACHINE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50003, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RANDOM_STORY: {
+        case ShopType.RECALL_PASS_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(40002, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_HOT_RESOURCEBOX: {
+        case ShopType.DIG_TREASURE_WAR_LIFELONG_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50004, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_LIMIT_RESOURCEBOX: {
+        case ShopType.NEW_SLOT_MACHINE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50005, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_NEW_RESOURCEBOX: {
+        case ShopType.WEAPON_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50006, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_U_BODY_BOX: {
+        case ShopType.NAVAL_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50007, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_4GOLD_BOX_U_BODY: {
+        case ShopType.NAVAL_SHOP_STAGE1: {
           ProtoBuf.ProtoWriter.WriteInt32(50008, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_SCROLL_BOX: {
+        case ShopType.NAVAL_SHOP_STAGE2: {
           ProtoBuf.ProtoWriter.WriteInt32(50009, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_GOLD_BOX_SCROLL: {
+        case ShopType.NAVAL_SHOP_STAGE3: {
           ProtoBuf.ProtoWriter.WriteInt32(50010, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_SOULLOA_BOX: {
+        case ShopType.NAVAL_SHOP_STAGE4: {
           ProtoBuf.ProtoWriter.WriteInt32(50011, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_GOLD_BOX_SOULLOA: {
+        case ShopType.RUINS_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50012, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_BLUEDIA_BOX: {
+        case ShopType.LOST_PLACE_DAILY_REFRESH_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50013, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_MAGICSTONE_BOX: {
+        case ShopType.LOST_PLACE_HALF_MOON_REFRESH_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50014, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_HELLODIA_BOX: {
+        case ShopType.LOST_PLACE_SEASON_REFRESH_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50015, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_REALDIA_BOX: {
+        case ShopType.SUPERIOR_KNIGHT_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50016, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_GOLD_BOX_BLUEDIA_MAGICSTONE_HELLODIA_REALDIA: {
+        case ShopType.PRIMARY_KNIGHT_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50017, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_GIFT: {
+        case ShopType.RTS_PLAYOFFS_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(41012, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_EXPRESS_LANE: {
+        case ShopType.BOUNTY_ACTIVITY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(10135, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RECHARGE_DIAMONDS: {
+        case ShopType.ESCORT_FUNCTION_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50030, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_SPECIAL_SHOP: {
+        case ShopType.TREASURE_CRATING_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(100001, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_MUST_BUY_SHOP_VIP_1: {
+        case ShopType.KINGDOM_CHALLENGE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(101302, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_MUST_BUY_SHOP_VIP_2: {
+        case ShopType.HORSE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(101303, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_MUST_BUY_SHOP_VIP_3: {
+        case ShopType.HORSE_CHAMPION_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(101304, writer);
           break;
         }
@@ -473,372 +473,372 @@ namespace com.quareno.got.protocol {
           int wireValue = reader.ReadInt32();
           switch(wireValue) {
             case 1: {
-              shopType = ShopType.SHOP_TYPE_NOBLE;
+              shopType = ShopType.CRISTAL_SHOP;
               break;
             }
             case 2: {
-              shopType = ShopType.SHOP_TYPE_ITEM;
+              shopType = ShopType.ALLIANCE_SHOP;
               break;
             }
             case 3: {
-              shopType = ShopType.SHOP_TYPE_HERO;
+              shopType = ShopType.FOOD_SHOP;
               break;
             }
             case 4: {
-              shopType = ShopType.SHOP_TYPE_BUILDING_PIC;
+              shopType = ShopType.IRON_SHOP;
               break;
             }
             case 5: {
-              shopType = ShopType.SHOP_TYPE_HERO_EXAMPLE;
+              shopType = ShopType.STONE_SHOP;
               break;
             }
             case 6: {
-              shopType = ShopType.SHOP_TYPE_VIP_GIFT;
+              shopType = ShopType.TIMBER_SHOP;
               break;
             }
             case 7: {
-              shopType = ShopType.SHOP_TYPE_RANDOM_HERO;
+              shopType = ShopType.COPPER_SHOP;
               break;
             }
             case 9: {
-              shopType = ShopType.SHOP_TYPE_APPLE;
+              shopType = ShopType.GIFT_SHOP;
               break;
             }
             case 10: {
-              shopType = ShopType.SHOP_TYPE_NEW_NOBLE;
+              shopType = ShopType.ACTION_SHOP;
               break;
             }
             case 11: {
-              shopType = ShopType.SHOP_TYPE_HOT_ITEM;
+              shopType = ShopType.FORCE_SHOP;
               break;
             }
             case 12: {
-              shopType = ShopType.SHOP_TYPE_RANDOM_HFL;
+              shopType = ShopType.VITALITY_SHOP;
               break;
             }
             case 13: {
-              shopType = ShopType.SHOP_TYPE_COMMON_REEL;
+              shopType = ShopType.ENERGY_SHOP;
               break;
             }
             // Hex and decimal labels are mixed in this table, but the values match the Write
             // tables: 0x1f is 31 and 0x66 is 102. A code changed here must change in both Write
             // methods too, or a category written will not read back as the same category.
             case 0x1f: {
-              shopType = ShopType.SHOP_TYPE_NATIONALDAY_2014_REEL;
+              shopType = ShopType.QUEUE_SHOP;
               break;
             }
             case 0x20: {
-              shopType = ShopType.SHOP_TYPE_QIXI_2014_REEL;
+              shopType = ShopType.MARCH_QUEUE_SHOP;
               break;
             }
             case 0x24: {
-              shopType = ShopType.SHOP_TYPE_FIRST_TEAM_REEL;
+              shopType = ShopType.ALLIANCE_WAR_SHOP;
               break;
             }
             case 0x25: {
-              shopType = ShopType.SHOP_TYPE_EQUIP;
+              shopType = ShopType.NORTH_WAR_SHOP;
               break;
             }
             case 0x26: {
-              shopType = ShopType.SHOP_TYPE_HERO_REEL;
+              shopType = ShopType.RECYCLE_ITEM_SHOP;
               break;
             }
             case 40: {
-              shopType = ShopType.SHOP_TYPE_ICE_2014_REEL;
+              shopType = ShopType.ADVISER_POWER_SHOP;
               break;
             }
             case 0x29: {
-              shopType = ShopType.SHOP_TYPE_VIP;
+              shopType = ShopType.PROTECTIVE_COVER_SKIN_SHOP;
               break;
             }
             case 0x66: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_1;
+              shopType = ShopType.SHIELD_SHOP;
               break;
             }
             case 0x67: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_2;
+              shopType = ShopType.ARMY_ATTACK_POWER;
               break;
             }
             case 0x68: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_3;
+              shopType = ShopType.ARMY_DEFENSIVE_POWER;
               break;
             }
             case 0x69: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_4;
+              shopType = ShopType.ANTI_INVESTIGATE_SHOP;
               break;
             }
             case 0x6a: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_5;
+              shopType = ShopType.ARMY_SCALE;
               break;
             }
             case 0x6b: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_6;
+              shopType = ShopType.ARMY_PROVISION_DECREASE;
               break;
             }
             case 0x6c: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_7;
+              shopType = ShopType.MARCH_SPEED;
               break;
             }
             case 0x6d: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_8;
+              shopType = ShopType.MILITARY_FRAUD_RULE;
               break;
             }
             case 110: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_9;
+              shopType = ShopType.LORD_EXP_INCREASE;
               break;
             }
             case 0x6f: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_10;
+              shopType = ShopType.KILL_MONSTER_DAMAGE;
               break;
             }
             case 0x70: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_11;
+              shopType = ShopType.BUILDING_SPEED;
               break;
             }
             case 0x71: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_12;
+              shopType = ShopType.STUDY_SPEED;
               break;
             }
             case 0x72: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_13;
+              shopType = ShopType.SOLDIER_TRAINING_SPEED;
               break;
             }
             case 0x73: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_14;
+              shopType = ShopType.RESOURCE_COLLECT_SPEED;
               break;
             }
             case 0x74: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_15;
+              shopType = ShopType.FOOD_PROVISION;
               break;
             }
             case 0x75: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_16;
+              shopType = ShopType.STONE_PROVISION;
               break;
             }
             case 0x76: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_17;
+              shopType = ShopType.TIMBER_PROVISION;
               break;
             }
             case 0x77: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_18;
+              shopType = ShopType.IRON_PROVISION;
               break;
             }
             case 120: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_19;
+              shopType = ShopType.GOLD_PROVISION;
               break;
             }
             case 0x79: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_20;
+              shopType = ShopType.TRAIN_SCALE_SHOP;
               break;
             }
             case 0xc9: {
-              shopType = ShopType.SHOP_TYPE_CLASSIC_ITEM;
+              shopType = ShopType.MATERIAL_BOX;
               break;
             }
             case 0xfb: {
-              shopType = ShopType.SHOP_TYPE_BOX_RED_ENVELOPE;
+              shopType = ShopType.DIAMOND_BOX;
               break;
             }
             case 0xfc: {
-              shopType = ShopType.SHOP_TYPE_ORACLE_PLANET;
+              shopType = ShopType.DIAMOND_EXTRACTOR;
               break;
             }
             case 0xfd: {
-              shopType = ShopType.SHOP_TYPE_ACTIVITY_PACK;
+              shopType = ShopType.VIP_POINT_SHOP;
               break;
             }
             case 0x137: {
-              shopType = ShopType.SHOP_TYPE_EQUIP_MALL;
+              shopType = ShopType.BUIDING_QUEUE_SHOP;
               break;
             }
             case 0x138: {
-              shopType = ShopType.SHOP_TYPE_EXPENSIVE_MALL;
+              shopType = ShopType.TRAINING_QUEUE_SHOP;
               break;
             }
             case 0x139: {
-              shopType = ShopType.SHOP_TYPE_RECHARGE_ACTIVITY;
+              shopType = ShopType.TREATMENT_QUEUE_SHOP;
               break;
             }
             case 0x13a: {
-              shopType = ShopType.SHOP_TYPE_COMPETITION_ACTIVITY;
+              shopType = ShopType.WALL_QUEUE_SHOP;
               break;
             }
             case 0x13b: {
-              shopType = ShopType.SHOP_TYPE_CELEBRATION_ACTIVITY;
+              shopType = ShopType.STUDY_QUEUE_SHOP;
               break;
             }
             case 0x13f: {
-              shopType = ShopType.SHOP_TYPE_MEMORY_BOX;
+              shopType = ShopType.KVK_SHOP;
               break;
             }
             // 0x3ed is 1005, the code Write uses for LUCKY_REEL.
             case 0x3ed: {
-              shopType = ShopType.SHOP_TYPE_LUCKY_REEL;
+              shopType = ShopType.LORD_EXP_SHOP;
               break;
             }
             case 10102: {
-              shopType = ShopType.SHOP_TYPE_EQUIP_BOX;
+              shopType = ShopType.SHACKLE_SHOP;
               break;
             }
             case 10101: {
-              shopType = ShopType.SHOP_TYPE_COMPETITION;
+              shopType = ShopType.IRON_VALT_KEY;
               break;
             }
             case 10103: {
-              shopType = ShopType.SHOP_TYPE_COMPETITION_AD;
+              shopType = ShopType.SOUL_STONE;
               break;
             }
             case 10104: {
-              shopType = ShopType.SHOP_TYPE_COMPETITION_BOX;
+              shopType = ShopType.GOLD_HAMMER;
               break;
             }
             // 0x4e21 is 20001 and 0x4e22 is 20002, the SOUL_EXTRACT and INHERIT codes in Write.
             case 0x4e21: {
-              shopType = ShopType.SHOP_TYPE_SOUL_EXTRACT;
+              shopType = ShopType.ALLIANCE_CHALLENGE_SHOP;
               break;
             }
             case 0x4e22: {
-              shopType = ShopType.SHOP_TYPE_INHERIT;
+              shopType = ShopType.VIP_SHOP;
               break;
             }
             case 0x7531: {
-              shopType = ShopType.SHOP_TYPE_MYSTERIOUS_BOX;
+              shopType = ShopType.WHITE_WALKER_SHOP;
               break;
             }
             case 35000: {
-              shopType = ShopType.SHOP_TYPE_ACT_MND_OPEN;
+              shopType = ShopType.OVERLORD_WAR_SHOP;
               break;
             }
             case 35001: {
-              shopType = ShopType.SHOP_TYPE_ACT_MND_NEWSVR;
+              shopType = ShopType.OVERLORD_WAR_SHOP_2;
               break;
             }
             case 35002: {
-              shopType = ShopType.SHOP_TYPE_ACT_MND_CHIVA;
+              shopType = ShopType.SPECIAL_GIFT_DAILY_SHOP;
               break;
             }
             case 35003: {
-              shopType = ShopType.SHOP_TYPE_ACT_MND_FREEUP;
+              shopType = ShopType.SPECIAL_GIFT_WEEKLY_SHOP;
               break;
             }
             case 35004: {
-              shopType = ShopType.SHOP_TYPE_ACT_MND_HIGHUP;
+              shopType = ShopType.DIG_TREASURE_WAR_SHOP;
               break;
             }
             case 41002: {
-              shopType = ShopType.SHOP_TYPE_ACT_SQUARE;
+              shopType = ShopType.ALLIANCE_WAR_QUIZ_SHOP;
               break;
             }
             case 41004: {
-              shopType = ShopType.SHOP_TYPE_ACT_SQUARE_2HD;
+              shopType = ShopType.MARRIAGE_DAILY_SHOP;
               break;
             }
             case 41005: {
-              shopType = ShopType.SHOP_TYPE_ACT_SQUARE_NEW;
+              shopType = ShopType.UNMARRIAGED_WEEKLY_SHOP;
               break;
             }
             // The run 0xc351 to 0xc361 is 50001 to 50017, matching Write for ACT_NOMAL_R through
             // the last research box. RANDOM_STORY (0x9c42, which is 40002) sits in the middle of
             // that run but has its own code.
             case 0xc351: {
-              shopType = ShopType.SHOP_TYPE_ACT_NOMAL_R;
+              shopType = ShopType.NK_INVADE_EXCHANGE_SHOP;
               break;
             }
             case 0xc352: {
-              shopType = ShopType.SHOP_TYPE_ACT_NOMAL_SR;
+              shopType = ShopType.CASTLE_SKIN_SHOP;
               break;
             }
             case 0xc353: {
-              shopType = ShopType.SHOP_TYPE_ACT_NOMAL_SR_SUPER;
+              shopType = ShopType.SLOT_MACHINE_SHOP;
               break;
             }
             case 0x9c42: {
-              shopType = ShopType.SHOP_TYPE_RANDOM_STORY;
+              shopType = ShopType.RECALL_PASS_SHOP;
               break;
             }
             case 0xc354: {
-              shopType = ShopType.SHOP_TYPE_HOT_RESOURCEBOX;
+              shopType = ShopType.DIG_TREASURE_WAR_LIFELONG_SHOP;
               break;
             }
             case 0xc355: {
-              shopType = ShopType.SHOP_TYPE_LIMIT_RESOURCEBOX;
+              shopType = ShopType.NEW_SLOT_MACHINE_SHOP;
               break;
             }
             case 0xc356: {
-              shopType = ShopType.SHOP_TYPE_NEW_RESOURCEBOX;
+              shopType = ShopType.WEAPON_SHOP;
               break;
             }
             case 0xc357: {
-              shopType = ShopType.SHOP_TYPE_RESEARCH_U_BODY_BOX;
+              shopType = ShopType.NAVAL_SHOP;
               break;
             }
             case 0xc358: {
-              shopType = ShopType.SHOP_TYPE_RESEARCH_4GOLD_BOX_U_BODY;
+              shopType = ShopType.NAVAL_SHOP_STAGE1;
               break;
             }
             case 0xc359: {
-              shopType = ShopType.SHOP_TYPE_RESEARCH_UA_SCROLL_BOX;
+              shopType = ShopType.NAVAL_SHOP_STAGE2;
               break;
             }
             case 0xc35a: {
-              shopType = ShopType.SHOP_TYPE_RESEARCH_UA_GOLD_BOX_SCROLL;
+              shopType = ShopType.NAVAL_SHOP_STAGE3;
               break;
             }
             case 0xc35b: {
-              shopType = ShopType.SHOP_TYPE_RESEARCH_UA_SOULLOA_BOX;
+              shopType = ShopType.NAVAL_SHOP_STAGE4;
               break;
             }
             case 0xc35c: {
-              shopType = ShopType.SHOP_TYPE_RESEARCH_UA_GOLD_BOX_SOULLOA;
+              shopType = ShopType.RUINS_SHOP;
               break;
             }
             case 0xc35d: {
-              shopType = ShopType.SHOP_TYPE_RESEARCH_UA_BLUEDIA_BOX;
+              shopType = ShopType.LOST_PLACE_DAILY_REFRESH_SHOP;
               break;
             }
             case 0xc35e: {
-              shopType = ShopType.SHOP_TYPE_RESEARCH_UA_MAGICSTONE_BOX;
+              shopType = ShopType.LOST_PLACE_HALF_MOON_REFRESH_SHOP;
               break;
             }
             case 0xc35f: {
-              shopType = ShopType.SHOP_TYPE_RESEARCH_UA_HELLODIA_BOX;
+              shopType = ShopType.LOST_PLACE_SEASON_REFRESH_SHOP;
               break;
             }
             case 0xc360: {
-              shopType = ShopType.SHOP_TYPE_RESEARCH_UA_REALDIA_BOX;
+              shopType = ShopType.SUPERIOR_KNIGHT_SHOP;
               break;
             }
             case 0xc361: {
-              shopType = ShopType.SHOP_TYPE_RESEARCH_UA_GOLD_BOX_BLUEDIA_MAGICSTONE_HELLODIA_REALDIA;
+              shopType = ShopType.PRIMARY_KNIGHT_SHOP;
               break;
             }
             case 41012: {
-              shopType = ShopType.SHOP_TYPE_GIFT;
+              shopType = ShopType.RTS_PLAYOFFS_SHOP;
               break;
             }
             case 10135: {
-              shopType = ShopType.SHOP_TYPE_EXPRESS_LANE;
+              shopType = ShopType.BOUNTY_ACTIVITY_SHOP;
               break;
             }
             case 50030: {
-              shopType = ShopType.SHOP_TYPE_RECHARGE_DIAMONDS;
+              shopType = ShopType.ESCORT_FUNCTION_SHOP;
               break;
             }
             // 0x186a1 is 100001, the SPECIAL_SHOP code in Write.
             case 0x186a1: {
-              shopType = ShopType.SHOP_TYPE_SPECIAL_SHOP;
+              shopType = ShopType.TREASURE_CRATING_SHOP;
               break;
             }
             case 101302: {
-              shopType = ShopType.SHOP_TYPE_MUST_BUY_SHOP_VIP_1;
+              shopType = ShopType.KINGDOM_CHALLENGE_SHOP;
               break;
             }
             case 101303: {
-              shopType = ShopType.SHOP_TYPE_MUST_BUY_SHOP_VIP_2;
+              shopType = ShopType.HORSE_SHOP;
               break;
             }
             case 101304: {
-              shopType = ShopType.SHOP_TYPE_MUST_BUY_SHOP_VIP_3;
+              shopType = ShopType.HORSE_CHAMPION_SHOP;
               break;
             }
             default: {
@@ -886,363 +886,363 @@ namespace com.quareno.got.protocol {
       // This table is a separate copy of the request writer's table and must stay identical to it.
       // A code changed in only one of them is not caught at compile time.
       switch(shopType) {
-        case ShopType.SHOP_TYPE_NOBLE: {
+        case ShopType.CRISTAL_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ITEM: {
+        case ShopType.ALLIANCE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_HERO: {
+        case ShopType.FOOD_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_BUILDING_PIC: {
+        case ShopType.IRON_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_HERO_EXAMPLE: {
+        case ShopType.STONE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_VIP_GIFT: {
+        case ShopType.TIMBER_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RANDOM_HERO: {
+        case ShopType.COPPER_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_APPLE: {
+        case ShopType.GIFT_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(9, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_NEW_NOBLE: {
+        case ShopType.ACTION_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_HOT_ITEM: {
+        case ShopType.FORCE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(11, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RANDOM_HFL: {
+        case ShopType.VITALITY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(12, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_COMMON_REEL: {
+        case ShopType.ENERGY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(13, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_NATIONALDAY_2014_REEL: {
+        case ShopType.QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(31, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_QIXI_2014_REEL: {
+        case ShopType.MARCH_QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(32, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_FIRST_TEAM_REEL: {
+        case ShopType.ALLIANCE_WAR_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(36, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_EQUIP: {
+        case ShopType.NORTH_WAR_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(37, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_HERO_REEL: {
+        case ShopType.RECYCLE_ITEM_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(38, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ICE_2014_REEL: {
+        case ShopType.ADVISER_POWER_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(40, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_VIP: {
+        case ShopType.PROTECTIVE_COVER_SKIN_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(41, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_1: {
+        case ShopType.SHIELD_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(102, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_2: {
+        case ShopType.ARMY_ATTACK_POWER: {
           ProtoBuf.ProtoWriter.WriteInt32(103, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_3: {
+        case ShopType.ARMY_DEFENSIVE_POWER: {
           ProtoBuf.ProtoWriter.WriteInt32(104, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_4: {
+        case ShopType.ANTI_INVESTIGATE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(105, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_5: {
+        case ShopType.ARMY_SCALE: {
           ProtoBuf.ProtoWriter.WriteInt32(106, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_6: {
+        case ShopType.ARMY_PROVISION_DECREASE: {
           ProtoBuf.ProtoWriter.WriteInt32(107, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_7: {
+        case ShopType.MARCH_SPEED: {
           ProtoBuf.ProtoWriter.WriteInt32(108, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_8: {
+        case ShopType.MILITARY_FRAUD_RULE: {
           ProtoBuf.ProtoWriter.WriteInt32(109, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_9: {
+        case ShopType.LORD_EXP_INCREASE: {
           ProtoBuf.ProtoWriter.WriteInt32(110, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_10: {
+        case ShopType.KILL_MONSTER_DAMAGE: {
           ProtoBuf.ProtoWriter.WriteInt32(111, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_11: {
+        case ShopType.BUILDING_SPEED: {
           ProtoBuf.ProtoWriter.WriteInt32(112, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_12: {
+        case ShopType.STUDY_SPEED: {
           ProtoBuf.ProtoWriter.WriteInt32(113, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_13: {
+        case ShopType.SOLDIER_TRAINING_SPEED: {
           ProtoBuf.ProtoWriter.WriteInt32(114, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_14: {
+        case ShopType.RESOURCE_COLLECT_SPEED: {
           ProtoBuf.ProtoWriter.WriteInt32(115, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_15: {
+        case ShopType.FOOD_PROVISION: {
           ProtoBuf.ProtoWriter.WriteInt32(116, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_16: {
+        case ShopType.STONE_PROVISION: {
           ProtoBuf.ProtoWriter.WriteInt32(117, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_17: {
+        case ShopType.TIMBER_PROVISION: {
           ProtoBuf.ProtoWriter.WriteInt32(118, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_18: {
+        case ShopType.IRON_PROVISION: {
           ProtoBuf.ProtoWriter.WriteInt32(119, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_19: {
+        case ShopType.GOLD_PROVISION: {
           ProtoBuf.ProtoWriter.WriteInt32(120, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_20: {
+        case ShopType.TRAIN_SCALE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(121, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_CLASSIC_ITEM: {
+        case ShopType.MATERIAL_BOX: {
           ProtoBuf.ProtoWriter.WriteInt32(201, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_BOX_RED_ENVELOPE: {
+        case ShopType.DIAMOND_BOX: {
           ProtoBuf.ProtoWriter.WriteInt32(251, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ORACLE_PLANET: {
+        case ShopType.DIAMOND_EXTRACTOR: {
           ProtoBuf.ProtoWriter.WriteInt32(252, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACTIVITY_PACK: {
+        case ShopType.VIP_POINT_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(253, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_EQUIP_MALL: {
+        case ShopType.BUIDING_QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(311, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_EXPENSIVE_MALL: {
+        case ShopType.TRAINING_QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(312, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RECHARGE_ACTIVITY: {
+        case ShopType.TREATMENT_QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(313, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_COMPETITION_ACTIVITY: {
+        case ShopType.WALL_QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(314, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_CELEBRATION_ACTIVITY: {
+        case ShopType.STUDY_QUEUE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(315, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_MEMORY_BOX: {
+        case ShopType.KVK_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(319, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_LUCKY_REEL: {
+        case ShopType.LORD_EXP_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(1005, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_EQUIP_BOX: {
+        case ShopType.SHACKLE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(10102, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_COMPETITION: {
+        case ShopType.IRON_VALT_KEY: {
           ProtoBuf.ProtoWriter.WriteInt32(10101, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_COMPETITION_AD: {
+        case ShopType.SOUL_STONE: {
           ProtoBuf.ProtoWriter.WriteInt32(10103, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_COMPETITION_BOX: {
+        case ShopType.GOLD_HAMMER: {
           ProtoBuf.ProtoWriter.WriteInt32(10104, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_SOUL_EXTRACT: {
+        case ShopType.ALLIANCE_CHALLENGE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(20001, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_INHERIT: {
+        case ShopType.VIP_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(20002, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_MYSTERIOUS_BOX: {
+        case ShopType.WHITE_WALKER_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(30001, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_MND_OPEN: {
+        case ShopType.OVERLORD_WAR_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(35000, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_MND_NEWSVR: {
+        case ShopType.OVERLORD_WAR_SHOP_2: {
           ProtoBuf.ProtoWriter.WriteInt32(35001, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_MND_CHIVA: {
+        case ShopType.SPECIAL_GIFT_DAILY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(35002, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_MND_FREEUP: {
+        case ShopType.SPECIAL_GIFT_WEEKLY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(35003, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_MND_HIGHUP: {
+        case ShopType.DIG_TREASURE_WAR_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(35004, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_SQUARE: {
+        case ShopType.ALLIANCE_WAR_QUIZ_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(41002, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_SQUARE_2HD: {
+        case ShopType.MARRIAGE_DAILY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(41004, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_SQUARE_NEW: {
+        case ShopType.UNMARRIAGED_WEEKLY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(41005, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_NOMAL_R: {
+        case ShopType.NK_INVADE_EXCHANGE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50001, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_NOMAL_SR: {
+        case ShopType.CASTLE_SKIN_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50002, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_ACT_NOMAL_SR_SUPER: {
+        case ShopType.SLOT_MACHINE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50003, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RANDOM_STORY: {
+        case ShopType.RECALL_PASS_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(40002, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_HOT_RESOURCEBOX: {
+        case ShopType.DIG_TREASURE_WAR_LIFELONG_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50004, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_LIMIT_RESOURCEBOX: {
+        case ShopType.NEW_SLOT_MACHINE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50005, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_NEW_RESOURCEBOX: {
+        case ShopType.WEAPON_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50006, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_U_BODY_BOX: {
+        case ShopType.NAVAL_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50007, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_4GOLD_BOX_U_BODY: {
+        case ShopType.NAVAL_SHOP_STAGE1: {
           ProtoBuf.ProtoWriter.WriteInt32(50008, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_SCROLL_BOX: {
+        case ShopType.NAVAL_SHOP_STAGE2: {
           ProtoBuf.ProtoWriter.WriteInt32(50009, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_GOLD_BOX_SCROLL: {
+        case ShopType.NAVAL_SHOP_STAGE3: {
           ProtoBuf.ProtoWriter.WriteInt32(50010, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_SOULLOA_BOX: {
+        case ShopType.NAVAL_SHOP_STAGE4: {
           ProtoBuf.ProtoWriter.WriteInt32(50011, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_GOLD_BOX_SOULLOA: {
+        case ShopType.RUINS_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50012, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_BLUEDIA_BOX: {
+        case ShopType.LOST_PLACE_DAILY_REFRESH_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50013, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_MAGICSTONE_BOX: {
+        case ShopType.LOST_PLACE_HALF_MOON_REFRESH_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50014, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_HELLODIA_BOX: {
+        case ShopType.LOST_PLACE_SEASON_REFRESH_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50015, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_REALDIA_BOX: {
+        case ShopType.SUPERIOR_KNIGHT_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50016, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RESEARCH_UA_GOLD_BOX_BLUEDIA_MAGICSTONE_HELLODIA_REALDIA: {
+        case ShopType.PRIMARY_KNIGHT_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50017, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_GIFT: {
+        case ShopType.RTS_PLAYOFFS_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(41012, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_EXPRESS_LANE: {
+        case ShopType.BOUNTY_ACTIVITY_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(10135, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_RECHARGE_DIAMONDS: {
+        case ShopType.ESCORT_FUNCTION_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(50030, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_SPECIAL_SHOP: {
+        case ShopType.TREASURE_CRATING_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(100001, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_MUST_BUY_SHOP_VIP_1: {
+        case ShopType.KINGDOM_CHALLENGE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(101302, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_MUST_BUY_SHOP_VIP_2: {
+        case ShopType.HORSE_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(101303, writer);
           break;
         }
-        case ShopType.SHOP_TYPE_MUST_BUY_SHOP_VIP_3: {
+        case ShopType.HORSE_CHAMPION_SHOP: {
           ProtoBuf.ProtoWriter.WriteInt32(101304, writer);
           break;
         }

@@ -57,286 +57,286 @@ namespace com.quareno.got.protocol {
 	                        switch (shopType)
 						    {
 						        case 1:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_PROPS;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.CRISTAL_SHOP;
 						            break;
 						        case 2:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_ADVANCE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ALLIANCE_SHOP;
 						            break;
 						        case 3:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_TIME;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.FOOD_SHOP;
 						            break;
 						        case 4:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_COLOR;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.IRON_SHOP;
 						            break;
 						        case 5:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_QIMING;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.STONE_SHOP;
 						            break;
 						        case 6:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_DETAIL_COLOR;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.TIMBER_SHOP;
 						            break;
 						        case 7:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_FUBEN_SWEEP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.COPPER_SHOP;
 						            break;
 						        // Wire code 8 has no case, so it reaches the default branch and is
 						        // rejected like any other unlisted code.
 						        case 9:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_SECRET_LAB;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.GIFT_SHOP;
 						            break;
 						        case 10:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_ADV_RAND;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ACTION_SHOP;
 						            break;
 						        case 11:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MEETING;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.FORCE_SHOP;
 						            break;
 						        case 12:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_ALL;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.VITALITY_SHOP;
 						            break;
 						        case 13:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DUANWU;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ENERGY_SHOP;
 						            break;
 						        case 31:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SUPPLY;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.QUEUE_SHOP;
 						            break;
 						        case 32:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SUPPLY_CASH;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.MARCH_QUEUE_SHOP;
 						            break;
 						        // Codes 33 to 35 and 39 have no case and are rejected. The listed
 						        // codes are sparse, so a gap in the numbers does not mean a value
 						        // is free to reuse without adding a ShopType member.
 						        case 36:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_VIP_GIFT_CASH;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ALLIANCE_WAR_SHOP;
 						            break;
 						        case 37:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_VIP_FREE_GIFT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NORTH_WAR_SHOP;
 						            break;
 						        case 38:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_VIP_FREE_GIFT_CASH;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.RECYCLE_ITEM_SHOP;
 						            break;
 						        case 40:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_BRAND_SHOP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ADVISER_POWER_SHOP;
 						            break;
 						        case 41:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_BRAND_SHOP_CASH;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.PROTECTIVE_COVER_SKIN_SHOP;
 						            break;
 						        case 102:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_NONE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SHIELD_SHOP;
 						            break;
 						        case 103:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MEMORIAL;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ARMY_ATTACK_POWER;
 						            break;
 						        case 104:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_WARM_SENDING;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ARMY_DEFENSIVE_POWER;
 						            break;
 						        case 105:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DUOLA_QIYUAN;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ANTI_INVESTIGATE_SHOP;
 						            break;
 						        case 106:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DUOLA_DAYI;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ARMY_SCALE;
 						            break;
 						        case 107:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DUOLA_ONLY;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ARMY_PROVISION_DECREASE;
 						            break;
 						        case 108:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_CHRISTMAS;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.MARCH_SPEED;
 						            break;
 						        case 109:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DECEMBER;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.MILITARY_FRAUD_RULE;
 						            break;
 						        case 110:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_FILTER;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.LORD_EXP_INCREASE;
 						            break;
 						        case 111:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_LONG_SHOU;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.KILL_MONSTER_DAMAGE;
 						            break;
 						        case 112:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_ALL_IN_ONE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.BUILDING_SPEED;
 						            break;
 						        case 113:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_VIP_RESET;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.STUDY_SPEED;
 						            break;
 						        case 114:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_SMS_RESET;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SOLDIER_TRAINING_SPEED;
 						            break;
 						        case 115:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_CHANGE_COLO;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.RESOURCE_COLLECT_SPEED;
 						            break;
 						        case 116:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_SWEEP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.FOOD_PROVISION;
 						            break;
 						        case 117:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_GUANGNIAN;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.STONE_PROVISION;
 						            break;
 						        case 118:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_HADIDAL;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.TIMBER_PROVISION;
 						            break;
 						        case 119:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_DUOLA_SPRING;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.IRON_PROVISION;
 						            break;
 						        case 120:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_YUANXIAO;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.GOLD_PROVISION;
 						            break;
 						        case 121:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_CATCHING;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.TRAIN_SCALE_SHOP;
 						            break;
 						        case 201:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_GAME_DESTINY;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.MATERIAL_BOX;
 						            break;
 						        case 251:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_FRIENDSHIP_STONE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.DIAMOND_BOX;
 						            break;
 						        case 252:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_FRIENDSHIP_STONE_CHEAP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.DIAMOND_EXTRACTOR;
 						            break;
 						        case 253:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_FRIENDSHIP_STONE_SELF;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.VIP_POINT_SHOP;
 						            break;
 						        case 311:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_GUIDANCE_MARY;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.BUIDING_QUEUE_SHOP;
 						            break;
 						        case 312:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_GUIDANCE_MARY_PRESENT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.TRAINING_QUEUE_SHOP;
 						            break;
 						        case 313:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_GUIDANCE_TLZD;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.TREATMENT_QUEUE_SHOP;
 						            break;
 						        case 314:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_GUIDANCE_TLZD_PRESENT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.WALL_QUEUE_SHOP;
 						            break;
 						        case 315:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_GUIDANCE_SMS;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.STUDY_QUEUE_SHOP;
 						            break;
 						        case 319:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_JUE_SHU;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.KVK_SHOP;
 						            break;
 						        case 1005:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_EXCHANGE_SHOP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.LORD_EXP_SHOP;
 						            break;
 						        // Case order has no effect on matching, so 10102 listed before
 						        // 10101 and 40002 listed after the 5000x codes read the same as a
 						        // sorted list. Each code may appear only once, because duplicate
 						        // case labels do not compile.
 						        case 10102:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SECRET_SHOP_CASH;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SHACKLE_SHOP;
 						            break;
 						        case 10101:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SECRET_SHOP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.IRON_VALT_KEY;
 						            break;
 						        case 10103:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_NOBLE_SHOP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SOUL_STONE;
 						            break;
 						        case 10104:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_NOBLE_SHOP_CASH;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.GOLD_HAMMER;
 						            break;
 						        case 20001:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ARENA_SHOP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ALLIANCE_CHALLENGE_SHOP;
 						            break;
 						        case 20002:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ARENA_BLACK_MARKET;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.VIP_SHOP;
 						            break;
 						        case 30001:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_PVP_SHOP_ARENA;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.WHITE_WALKER_SHOP;
 						            break;
 						        case 35000:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_PVP_SHOP_WORLD;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.OVERLORD_WAR_SHOP;
 						            break;
 						        case 35001:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_PVP_SHOP_CHAMPIONS;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.OVERLORD_WAR_SHOP_2;
 						            break;
 						        case 35002:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_PVP_SHOP_WARRIORS;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SPECIAL_GIFT_DAILY_SHOP;
 						            break;
 						        case 35003:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_PVP_SHOP_MARY;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SPECIAL_GIFT_WEEKLY_SHOP;
 						            break;
 						        case 35004:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_PVP_SHOP_WORLD_TOP32;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.DIG_TREASURE_WAR_SHOP;
 						            break;
 						        case 41002:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHALLENGE_ACTIVITY_SHOP_POINT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ALLIANCE_WAR_QUIZ_SHOP;
 						            break;
 						        case 41004:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHALLENGE_ACTIVITY_SHOP_POINT1;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.MARRIAGE_DAILY_SHOP;
 						            break;
 						        case 41005:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHALLENGE_ACTIVITY_SHOP_POINT1_MELLON;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.UNMARRIAGED_WEEKLY_SHOP;
 						            break;
 						        case 50001:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_HOME;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NK_INVADE_EXCHANGE_SHOP;
 						            break;
 						        case 50002:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.CASTLE_SKIN_SHOP;
 						            break;
 						        case 50003:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COMBAT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SLOT_MACHINE_SHOP;
 						            break;
 						        case 40002:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHALLENGE_ACTIVITY_SHOP_POINT_POINT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.RECALL_PASS_SHOP;
 						            break;
 						        case 50004:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_GOLD;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.DIG_TREASURE_WAR_LIFELONG_SHOP;
 						            break;
 						        case 50005:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_SUMMER;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NEW_SLOT_MACHINE_SHOP;
 						            break;
 						        case 50006:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_LANS;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.WEAPON_SHOP;
 						            break;
 						        case 50007:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_GOLDSHIP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NAVAL_SHOP;
 						            break;
 						        case 50008:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_ICECREAM;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NAVAL_SHOP_STAGE1;
 						            break;
 						        case 50009:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_RAINBOW;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NAVAL_SHOP_STAGE2;
 						            break;
 						        case 50010:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_SAKURA;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NAVAL_SHOP_STAGE3;
 						            break;
 						        case 50011:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_GHOST;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NAVAL_SHOP_STAGE4;
 						            break;
 						        case 50012:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_ARENA;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.RUINS_SHOP;
 						            break;
 						        case 50013:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_ELVES;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.LOST_PLACE_DAILY_REFRESH_SHOP;
 						            break;
 						        case 50014:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_GD;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.LOST_PLACE_HALF_MOON_REFRESH_SHOP;
 						            break;
 						        case 50015:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_TREASURE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.LOST_PLACE_SEASON_REFRESH_SHOP;
 						            break;
 						        case 50016:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_BUM;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SUPERIOR_KNIGHT_SHOP;
 						            break;
 						        case 50017:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_DEVIL;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.PRIMARY_KNIGHT_SHOP;
 						            break;
 						        case 41012:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHALLENGE_ACTIVITY_SHOP_THOUSANDS_BOARD;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.RTS_PLAYOFFS_SHOP;
 						            break;
 						        case 10135:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SECRET_SHOP_THOUSANDS_BOARD;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.BOUNTY_ACTIVITY_SHOP;
 						            break;
 						        case 50030:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_RISING_STAR;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ESCORT_FUNCTION_SHOP;
 						            break;
 						        // For example, 100001 is above 16383, so its varint takes three
 						        // bytes. Together with the tag byte the whole field is four bytes.
 						        // Codes up to 127 fit in one byte and codes up to 16383 in two.
 						        case 100001:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_INDIVIDUAL_LIMIT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.TREASURE_CRATING_SHOP;
 						            break;
 						        case 101302:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SMSM_ACTIVITY_COST;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.KINGDOM_CHALLENGE_SHOP;
 						            break;
 						        case 101303:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SMSM_ACTIVITY_WEEKLY_PRIZE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.HORSE_SHOP;
 						            break;
 						        case 101304:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SMSM_ACTIVITY_SCORE_GIFT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.HORSE_CHAMPION_SHOP;
 						            break;
 						        default:
 						            // A code outside the list ends the read with an exception
@@ -408,278 +408,278 @@ namespace com.quareno.got.protocol {
             // both Read methods.
             switch (shopType_Var)
             {
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_PROPS:
+                case ShopType.CRISTAL_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_ADVANCE:
+                case ShopType.ALLIANCE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_TIME:
+                case ShopType.FOOD_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_COLOR:
+                case ShopType.IRON_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_QIMING:
+                case ShopType.STONE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_DETAIL_COLOR:
+                case ShopType.TIMBER_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_FUBEN_SWEEP:
+                case ShopType.COPPER_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_SECRET_LAB:
+                case ShopType.GIFT_SHOP:
                     // Code 8 is skipped here as well, matching the readers. No member writes it,
                     // and reading it throws.
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_ADV_RAND:
+                case ShopType.ACTION_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_MEETING:
+                case ShopType.FORCE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_ALL:
+                case ShopType.VITALITY_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DUANWU:
+                case ShopType.ENERGY_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
-                case ShopType.ST_SUPPLY:
+                case ShopType.QUEUE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                     break;
-                case ShopType.ST_SUPPLY_CASH:
+                case ShopType.MARCH_QUEUE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                     break;
-                case ShopType.ST_VIP_GIFT_CASH:
+                case ShopType.ALLIANCE_WAR_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                     break;
-                case ShopType.ST_VIP_FREE_GIFT:
+                case ShopType.NORTH_WAR_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                     break;
-                case ShopType.ST_VIP_FREE_GIFT_CASH:
+                case ShopType.RECYCLE_ITEM_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                     break;
-                case ShopType.ST_BRAND_SHOP:
+                case ShopType.ADVISER_POWER_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                     break;
-                case ShopType.ST_BRAND_SHOP_CASH:
+                case ShopType.PROTECTIVE_COVER_SKIN_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_NONE:
+                case ShopType.SHIELD_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_MEMORIAL:
+                case ShopType.ARMY_ATTACK_POWER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_WARM_SENDING:
+                case ShopType.ARMY_DEFENSIVE_POWER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DUOLA_QIYUAN:
+                case ShopType.ANTI_INVESTIGATE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DUOLA_DAYI:
+                case ShopType.ARMY_SCALE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DUOLA_ONLY:
+                case ShopType.ARMY_PROVISION_DECREASE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_CHRISTMAS:
+                case ShopType.MARCH_SPEED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DECEMBER:
+                case ShopType.MILITARY_FRAUD_RULE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_FILTER:
+                case ShopType.LORD_EXP_INCREASE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_LONG_SHOU:
+                case ShopType.KILL_MONSTER_DAMAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_ALL_IN_ONE:
+                case ShopType.BUILDING_SPEED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(112, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_VIP_RESET:
+                case ShopType.STUDY_SPEED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(113, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_SMS_RESET:
+                case ShopType.SOLDIER_TRAINING_SPEED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(114, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_CHANGE_COLO:
+                case ShopType.RESOURCE_COLLECT_SPEED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(115, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_SWEEP:
+                case ShopType.FOOD_PROVISION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(116, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_GUANGNIAN:
+                case ShopType.STONE_PROVISION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(117, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_HADIDAL:
+                case ShopType.TIMBER_PROVISION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(118, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_DUOLA_SPRING:
+                case ShopType.IRON_PROVISION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(119, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_YUANXIAO:
+                case ShopType.GOLD_PROVISION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(120, dest);
                     break;
-                case ShopType.ST_CHARACTER_GOLD_INSIDE_CATCHING:
+                case ShopType.TRAIN_SCALE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(121, dest);
                     break;
-                case ShopType.ST_GAME_DESTINY:
+                case ShopType.MATERIAL_BOX:
                     global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                     break;
-                case ShopType.ST_FRIENDSHIP_STONE:
+                case ShopType.DIAMOND_BOX:
                     global::ProtoBuf.ProtoWriter.WriteInt32(251, dest);
                     break;
-                case ShopType.ST_FRIENDSHIP_STONE_CHEAP:
+                case ShopType.DIAMOND_EXTRACTOR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(252, dest);
                     break;
-                case ShopType.ST_FRIENDSHIP_STONE_SELF:
+                case ShopType.VIP_POINT_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(253, dest);
                     break;
-                case ShopType.ST_GUIDANCE_MARY:
+                case ShopType.BUIDING_QUEUE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(311, dest);
                     break;
-                case ShopType.ST_GUIDANCE_MARY_PRESENT:
+                case ShopType.TRAINING_QUEUE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(312, dest);
                     break;
-                case ShopType.ST_GUIDANCE_TLZD:
+                case ShopType.TREATMENT_QUEUE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(313, dest);
                     break;
-                case ShopType.ST_GUIDANCE_TLZD_PRESENT:
+                case ShopType.WALL_QUEUE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(314, dest);
                     break;
-                case ShopType.ST_GUIDANCE_SMS:
+                case ShopType.STUDY_QUEUE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(315, dest);
                     break;
-                case ShopType.ST_JUE_SHU:
+                case ShopType.KVK_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(319, dest);
                     break;
-                case ShopType.ST_EXCHANGE_SHOP:
+                case ShopType.LORD_EXP_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
                     break;
-                case ShopType.ST_SECRET_SHOP_CASH:
+                case ShopType.SHACKLE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10102, dest);
                     break;
-                case ShopType.ST_SECRET_SHOP:
+                case ShopType.IRON_VALT_KEY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10101, dest);
                     break;
-                case ShopType.ST_NOBLE_SHOP:
+                case ShopType.SOUL_STONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10103, dest);
                     break;
-                case ShopType.ST_NOBLE_SHOP_CASH:
+                case ShopType.GOLD_HAMMER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10104, dest);
                     break;
-                case ShopType.ST_ARENA_SHOP:
+                case ShopType.ALLIANCE_CHALLENGE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20001, dest);
                     break;
-                case ShopType.ST_ARENA_BLACK_MARKET:
+                case ShopType.VIP_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20002, dest);
                     break;
-                case ShopType.ST_PVP_SHOP_ARENA:
+                case ShopType.WHITE_WALKER_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(30001, dest);
                     break;
-                case ShopType.ST_PVP_SHOP_WORLD:
+                case ShopType.OVERLORD_WAR_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(35000, dest);
                     break;
-                case ShopType.ST_PVP_SHOP_CHAMPIONS:
+                case ShopType.OVERLORD_WAR_SHOP_2:
                     global::ProtoBuf.ProtoWriter.WriteInt32(35001, dest);
                     break;
-                case ShopType.ST_PVP_SHOP_WARRIORS:
+                case ShopType.SPECIAL_GIFT_DAILY_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(35002, dest);
                     break;
-                case ShopType.ST_PVP_SHOP_MARY:
+                case ShopType.SPECIAL_GIFT_WEEKLY_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(35003, dest);
                     break;
-                case ShopType.ST_PVP_SHOP_WORLD_TOP32:
+                case ShopType.DIG_TREASURE_WAR_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(35004, dest);
                     break;
-                case ShopType.ST_CHALLENGE_ACTIVITY_SHOP_POINT:
+                case ShopType.ALLIANCE_WAR_QUIZ_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(41002, dest);
                     break;
-                case ShopType.ST_CHALLENGE_ACTIVITY_SHOP_POINT1:
+                case ShopType.MARRIAGE_DAILY_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(41004, dest);
                     break;
-                case ShopType.ST_CHALLENGE_ACTIVITY_SHOP_POINT1_MELLON:
+                case ShopType.UNMARRIAGED_WEEKLY_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(41005, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_HOME:
+                case ShopType.NK_INVADE_EXCHANGE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50001, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE:
+                case ShopType.CASTLE_SKIN_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50002, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COMBAT:
+                case ShopType.SLOT_MACHINE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50003, dest);
                     break;
-                case ShopType.ST_CHALLENGE_ACTIVITY_SHOP_POINT_POINT:
+                case ShopType.RECALL_PASS_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(40002, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_GOLD:
+                case ShopType.DIG_TREASURE_WAR_LIFELONG_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50004, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_SUMMER:
+                case ShopType.NEW_SLOT_MACHINE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50005, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_LANS:
+                case ShopType.WEAPON_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50006, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_GOLDSHIP:
+                case ShopType.NAVAL_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50007, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_ICECREAM:
+                case ShopType.NAVAL_SHOP_STAGE1:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50008, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_RAINBOW:
+                case ShopType.NAVAL_SHOP_STAGE2:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50009, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_SAKURA:
+                case ShopType.NAVAL_SHOP_STAGE3:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50010, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_GHOST:
+                case ShopType.NAVAL_SHOP_STAGE4:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50011, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_ARENA:
+                case ShopType.RUINS_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50012, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_ELVES:
+                case ShopType.LOST_PLACE_DAILY_REFRESH_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50013, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_GD:
+                case ShopType.LOST_PLACE_HALF_MOON_REFRESH_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50014, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_TREASURE:
+                case ShopType.LOST_PLACE_SEASON_REFRESH_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50015, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_BUM:
+                case ShopType.SUPERIOR_KNIGHT_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50016, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_DEVIL:
+                case ShopType.PRIMARY_KNIGHT_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50017, dest);
                     break;
-                case ShopType.ST_CHALLENGE_ACTIVITY_SHOP_THOUSANDS_BOARD:
+                case ShopType.RTS_PLAYOFFS_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(41012, dest);
                     break;
-                case ShopType.ST_SECRET_SHOP_THOUSANDS_BOARD:
+                case ShopType.BOUNTY_ACTIVITY_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10135, dest);
                     break;
-                case ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_RISING_STAR:
+                case ShopType.ESCORT_FUNCTION_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50030, dest);
                     break;
-                case ShopType.ST_INDIVIDUAL_LIMIT:
+                case ShopType.TREASURE_CRATING_SHOP:
                     // 100001 is the first code above the two-byte varint range, so this request is
                     // one byte longer than one with a shop code below 16384.
                     global::ProtoBuf.ProtoWriter.WriteInt32(100001, dest);
                     break;
-                case ShopType.ST_SMSM_ACTIVITY_COST:
+                case ShopType.KINGDOM_CHALLENGE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(101302, dest);
                     break;
-                case ShopType.ST_SMSM_ACTIVITY_WEEKLY_PRIZE:
+                case ShopType.HORSE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(101303, dest);
                     break;
-                case ShopType.ST_SMSM_ACTIVITY_SCORE_GIFT:
+                case ShopType.HORSE_CHAMPION_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(101304, dest);
                     break;
                 default:
@@ -729,274 +729,274 @@ namespace com.quareno.got.protocol {
 		                switch (shopType)
 						    {
 						        case 1:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_PROPS;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.CRISTAL_SHOP;
 						            break;
 						        case 2:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_ADVANCE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ALLIANCE_SHOP;
 						            break;
 						        case 3:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_TIME;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.FOOD_SHOP;
 						            break;
 						        case 4:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_COLOR;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.IRON_SHOP;
 						            break;
 						        case 5:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_QIMING;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.STONE_SHOP;
 						            break;
 						        case 6:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_DETAIL_COLOR;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.TIMBER_SHOP;
 						            break;
 						        case 7:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_FUBEN_SWEEP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.COPPER_SHOP;
 						            break;
 						        case 9:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_SECRET_LAB;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.GIFT_SHOP;
 						            break;
 						        case 10:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_ADV_RAND;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ACTION_SHOP;
 						            break;
 						        case 11:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MEETING;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.FORCE_SHOP;
 						            break;
 						        case 12:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_ALL;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.VITALITY_SHOP;
 						            break;
 						        case 13:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DUANWU;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ENERGY_SHOP;
 						            break;
 						        case 31:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SUPPLY;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.QUEUE_SHOP;
 						            break;
 						        case 32:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SUPPLY_CASH;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.MARCH_QUEUE_SHOP;
 						            break;
 						        case 36:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_VIP_GIFT_CASH;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ALLIANCE_WAR_SHOP;
 						            break;
 						        case 37:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_VIP_FREE_GIFT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NORTH_WAR_SHOP;
 						            break;
 						        case 38:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_VIP_FREE_GIFT_CASH;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.RECYCLE_ITEM_SHOP;
 						            break;
 						        case 40:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_BRAND_SHOP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ADVISER_POWER_SHOP;
 						            break;
 						        case 41:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_BRAND_SHOP_CASH;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.PROTECTIVE_COVER_SKIN_SHOP;
 						            break;
 						        case 102:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_NONE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SHIELD_SHOP;
 						            break;
 						        case 103:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MEMORIAL;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ARMY_ATTACK_POWER;
 						            break;
 						        case 104:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_WARM_SENDING;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ARMY_DEFENSIVE_POWER;
 						            break;
 						        case 105:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DUOLA_QIYUAN;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ANTI_INVESTIGATE_SHOP;
 						            break;
 						        case 106:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DUOLA_DAYI;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ARMY_SCALE;
 						            break;
 						        case 107:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DUOLA_ONLY;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ARMY_PROVISION_DECREASE;
 						            break;
 						        case 108:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_CHRISTMAS;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.MARCH_SPEED;
 						            break;
 						        case 109:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_DECEMBER;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.MILITARY_FRAUD_RULE;
 						            break;
 						        case 110:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_FILTER;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.LORD_EXP_INCREASE;
 						            break;
 						        case 111:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_FASHION_LONG_SHOU;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.KILL_MONSTER_DAMAGE;
 						            break;
 						        case 112:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_MARY_ALL_IN_ONE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.BUILDING_SPEED;
 						            break;
 						        case 113:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_VIP_RESET;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.STUDY_SPEED;
 						            break;
 						        case 114:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_SMS_RESET;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SOLDIER_TRAINING_SPEED;
 						            break;
 						        case 115:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_CHANGE_COLO;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.RESOURCE_COLLECT_SPEED;
 						            break;
 						        case 116:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_SWEEP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.FOOD_PROVISION;
 						            break;
 						        case 117:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_GUANGNIAN;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.STONE_PROVISION;
 						            break;
 						        case 118:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_HADIDAL;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.TIMBER_PROVISION;
 						            break;
 						        case 119:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_DUOLA_SPRING;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.IRON_PROVISION;
 						            break;
 						        case 120:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_YUANXIAO;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.GOLD_PROVISION;
 						            break;
 						        case 121:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHARACTER_GOLD_INSIDE_CATCHING;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.TRAIN_SCALE_SHOP;
 						            break;
 						        case 201:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_GAME_DESTINY;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.MATERIAL_BOX;
 						            break;
 						        case 251:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_FRIENDSHIP_STONE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.DIAMOND_BOX;
 						            break;
 						        case 252:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_FRIENDSHIP_STONE_CHEAP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.DIAMOND_EXTRACTOR;
 						            break;
 						        case 253:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_FRIENDSHIP_STONE_SELF;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.VIP_POINT_SHOP;
 						            break;
 						        case 311:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_GUIDANCE_MARY;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.BUIDING_QUEUE_SHOP;
 						            break;
 						        case 312:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_GUIDANCE_MARY_PRESENT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.TRAINING_QUEUE_SHOP;
 						            break;
 						        case 313:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_GUIDANCE_TLZD;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.TREATMENT_QUEUE_SHOP;
 						            break;
 						        case 314:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_GUIDANCE_TLZD_PRESENT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.WALL_QUEUE_SHOP;
 						            break;
 						        case 315:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_GUIDANCE_SMS;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.STUDY_QUEUE_SHOP;
 						            break;
 						        case 319:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_JUE_SHU;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.KVK_SHOP;
 						            break;
 						        case 1005:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_EXCHANGE_SHOP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.LORD_EXP_SHOP;
 						            break;
 						        case 10102:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SECRET_SHOP_CASH;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SHACKLE_SHOP;
 						            break;
 						        case 10101:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SECRET_SHOP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.IRON_VALT_KEY;
 						            break;
 						        case 10103:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_NOBLE_SHOP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SOUL_STONE;
 						            break;
 						        case 10104:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_NOBLE_SHOP_CASH;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.GOLD_HAMMER;
 						            break;
 						        case 20001:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ARENA_SHOP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ALLIANCE_CHALLENGE_SHOP;
 						            break;
 						        case 20002:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ARENA_BLACK_MARKET;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.VIP_SHOP;
 						            break;
 						        case 30001:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_PVP_SHOP_ARENA;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.WHITE_WALKER_SHOP;
 						            break;
 						        case 35000:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_PVP_SHOP_WORLD;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.OVERLORD_WAR_SHOP;
 						            break;
 						        case 35001:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_PVP_SHOP_CHAMPIONS;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.OVERLORD_WAR_SHOP_2;
 						            break;
 						        case 35002:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_PVP_SHOP_WARRIORS;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SPECIAL_GIFT_DAILY_SHOP;
 						            break;
 						        case 35003:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_PVP_SHOP_MARY;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SPECIAL_GIFT_WEEKLY_SHOP;
 						            break;
 						        case 35004:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_PVP_SHOP_WORLD_TOP32;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.DIG_TREASURE_WAR_SHOP;
 						            break;
 						        case 41002:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHALLENGE_ACTIVITY_SHOP_POINT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ALLIANCE_WAR_QUIZ_SHOP;
 						            break;
 						        case 41004:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHALLENGE_ACTIVITY_SHOP_POINT1;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.MARRIAGE_DAILY_SHOP;
 						            break;
 						        case 41005:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHALLENGE_ACTIVITY_SHOP_POINT1_MELLON;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.UNMARRIAGED_WEEKLY_SHOP;
 						            break;
 						        case 50001:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_HOME;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NK_INVADE_EXCHANGE_SHOP;
 						            break;
 						        case 50002:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.CASTLE_SKIN_SHOP;
 						            break;
 						        case 50003:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COMBAT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SLOT_MACHINE_SHOP;
 						            break;
 						        case 40002:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHALLENGE_ACTIVITY_SHOP_POINT_POINT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.RECALL_PASS_SHOP;
 						            break;
 						        case 50004:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_GOLD;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.DIG_TREASURE_WAR_LIFELONG_SHOP;
 						            break;
 						        case 50005:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_SUMMER;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NEW_SLOT_MACHINE_SHOP;
 						            break;
 						        case 50006:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_LANS;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.WEAPON_SHOP;
 						            break;
 						        case 50007:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_GOLDSHIP;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NAVAL_SHOP;
 						            break;
 						        case 50008:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_ICECREAM;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NAVAL_SHOP_STAGE1;
 						            break;
 						        case 50009:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_RAINBOW;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NAVAL_SHOP_STAGE2;
 						            break;
 						        case 50010:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_SAKURA;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NAVAL_SHOP_STAGE3;
 						            break;
 						        case 50011:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_GHOST;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.NAVAL_SHOP_STAGE4;
 						            break;
 						        case 50012:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_ARENA;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.RUINS_SHOP;
 						            break;
 						        case 50013:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_ELVES;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.LOST_PLACE_DAILY_REFRESH_SHOP;
 						            break;
 						        case 50014:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_GD;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.LOST_PLACE_HALF_MOON_REFRESH_SHOP;
 						            break;
 						        case 50015:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_TREASURE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.LOST_PLACE_SEASON_REFRESH_SHOP;
 						            break;
 						        case 50016:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_BUM;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.SUPERIOR_KNIGHT_SHOP;
 						            break;
 						        case 50017:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_DEVIL;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.PRIMARY_KNIGHT_SHOP;
 						            break;
 						        case 41012:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_CHALLENGE_ACTIVITY_SHOP_THOUSANDS_BOARD;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.RTS_PLAYOFFS_SHOP;
 						            break;
 						        case 10135:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SECRET_SHOP_THOUSANDS_BOARD;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.BOUNTY_ACTIVITY_SHOP;
 						            break;
 						        case 50030:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_ACTIVITY_SHOP_MF_COLLECTIVE_RISING_STAR;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.ESCORT_FUNCTION_SHOP;
 						            break;
 						        case 100001:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_INDIVIDUAL_LIMIT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.TREASURE_CRATING_SHOP;
 						            break;
 						        case 101302:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SMSM_ACTIVITY_COST;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.KINGDOM_CHALLENGE_SHOP;
 						            break;
 						        case 101303:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SMSM_ACTIVITY_WEEKLY_PRIZE;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.HORSE_SHOP;
 						            break;
 						        case 101304:
-						            shopType_Var = global::com.quareno.got.protocol.ShopType.ST_SMSM_ACTIVITY_SCORE_GIFT;
+						            shopType_Var = global::com.quareno.got.protocol.ShopType.HORSE_CHAMPION_SHOP;
 						            break;
 						        default:
 						            source.ThrowEnumException(typeof(global::com.quareno.got.protocol.ShopType), shopType);

@@ -34,274 +34,274 @@ namespace com.quareno.got.protocol {
             // one in Read exactly, code for code, or a value written here reads back as a
             // different shop or throws. Example: MysteriousConch goes out as 9, not 8.
             switch (shopType1) {
-                case ShopType.Star:
+                case ShopType.CRISTAL_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case ShopType.Creator:
+                case ShopType.ALLIANCE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case ShopType.Afflatus:
+                case ShopType.FOOD_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case ShopType.Profound:
+                case ShopType.IRON_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case ShopType.ProfoundStrengthen:
+                case ShopType.STONE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case ShopType.Conch:
+                case ShopType.TIMBER_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case ShopType.ConchUp:
+                case ShopType.COPPER_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case ShopType.MysteriousConch:
+                case ShopType.GIFT_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case ShopType.Time:
+                case ShopType.ACTION_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case ShopType.VIPNormal:
+                case ShopType.FORCE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case ShopType.VIPMedium:
+                case ShopType.VITALITY_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case ShopType.VIPSenium:
+                case ShopType.ENERGY_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case ShopType.FirstRechargeReward:
+                case ShopType.QUEUE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(31, P_1);
                     break;
-                case ShopType.HistoryRechargeReward:
+                case ShopType.MARCH_QUEUE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(32, P_1);
                     break;
-                case ShopType.GiftBag:
+                case ShopType.ALLIANCE_WAR_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(36, P_1);
                     break;
-                case ShopType.Seasoned:
+                case ShopType.NORTH_WAR_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(37, P_1);
                     break;
-                case ShopType.Legend:
+                case ShopType.RECYCLE_ITEM_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(38, P_1);
                     break;
-                case ShopType.EuipShopTraining:
+                case ShopType.ADVISER_POWER_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(40, P_1);
                     break;
-                case ShopType.RechargeNewPlayerVipGift:
+                case ShopType.PROTECTIVE_COVER_SKIN_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(41, P_1);
                     break;
-                case ShopType.LocalScenario:
+                case ShopType.SHIELD_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(102, P_1);
                     break;
-                case ShopType.LocalScenarioFour:
+                case ShopType.ARMY_ATTACK_POWER:
                     ProtoBuf.ProtoWriter.WriteInt32(103, P_1);
                     break;
-                case ShopType.LocalScenarioElves:
+                case ShopType.ARMY_DEFENSIVE_POWER:
                     ProtoBuf.ProtoWriter.WriteInt32(104, P_1);
                     break;
-                case ShopType.LocalScenarioLoli:
+                case ShopType.ANTI_INVESTIGATE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(105, P_1);
                     break;
-                case ShopType.LocalScenarioMachine:
+                case ShopType.ARMY_SCALE:
                     ProtoBuf.ProtoWriter.WriteInt32(106, P_1);
                     break;
-                case ShopType.LocalScenarioElmo:
+                case ShopType.ARMY_PROVISION_DECREASE:
                     ProtoBuf.ProtoWriter.WriteInt32(107, P_1);
                     break;
-                case ShopType.LocalScenarioGothic:
+                case ShopType.MARCH_SPEED:
                     ProtoBuf.ProtoWriter.WriteInt32(108, P_1);
                     break;
-                case ShopType.LocalScenarioGhost:
+                case ShopType.MILITARY_FRAUD_RULE:
                     ProtoBuf.ProtoWriter.WriteInt32(109, P_1);
                     break;
-                case ShopType.LocalScenarioMocap:
+                case ShopType.LORD_EXP_INCREASE:
                     ProtoBuf.ProtoWriter.WriteInt32(110, P_1);
                     break;
-                case ShopType.LocalScenarioFurball:
+                case ShopType.KILL_MONSTER_DAMAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(111, P_1);
                     break;
-                case ShopType.LocalScenarioWarcraft:
+                case ShopType.BUILDING_SPEED:
                     ProtoBuf.ProtoWriter.WriteInt32(112, P_1);
                     break;
-                case ShopType.LocalScenarioGost:
+                case ShopType.STUDY_SPEED:
                     ProtoBuf.ProtoWriter.WriteInt32(113, P_1);
                     break;
-                case ShopType.LocalScenarioPshyco:
+                case ShopType.SOLDIER_TRAINING_SPEED:
                     ProtoBuf.ProtoWriter.WriteInt32(114, P_1);
                     break;
-                case ShopType.LocalScenarioFantacy:
+                case ShopType.RESOURCE_COLLECT_SPEED:
                     ProtoBuf.ProtoWriter.WriteInt32(115, P_1);
                     break;
-                case ShopType.LocalScenarioDeath:
+                case ShopType.FOOD_PROVISION:
                     ProtoBuf.ProtoWriter.WriteInt32(116, P_1);
                     break;
-                case ShopType.LocalScenarioTemptation:
+                case ShopType.STONE_PROVISION:
                     ProtoBuf.ProtoWriter.WriteInt32(117, P_1);
                     break;
-                case ShopType.LOcalScenarioLongNeck:
+                case ShopType.TIMBER_PROVISION:
                     ProtoBuf.ProtoWriter.WriteInt32(118, P_1);
                     break;
-                case ShopType.LocalScenarioKingDom:
+                case ShopType.IRON_PROVISION:
                     ProtoBuf.ProtoWriter.WriteInt32(119, P_1);
                     break;
-                case ShopType.LocalScenarioDF:
+                case ShopType.GOLD_PROVISION:
                     ProtoBuf.ProtoWriter.WriteInt32(120, P_1);
                     break;
-                case ShopType.LocalScenarioSex:
+                case ShopType.TRAIN_SCALE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(121, P_1);
                     break;
-                case ShopType.LimitFreeTraining:
+                case ShopType.MATERIAL_BOX:
                     ProtoBuf.ProtoWriter.WriteInt32(201, P_1);
                     break;
-                case ShopType.NationwideRecommendation:
+                case ShopType.DIAMOND_BOX:
                     ProtoBuf.ProtoWriter.WriteInt32(251, P_1);
                     break;
-                case ShopType.MonthlyRecommendation:
+                case ShopType.DIAMOND_EXTRACTOR:
                     ProtoBuf.ProtoWriter.WriteInt32(252, P_1);
                     break;
-                case ShopType.WeekRecommendation:
+                case ShopType.VIP_POINT_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(253, P_1);
                     break;
-                case ShopType.FirstRechargeTraining:
+                case ShopType.BUIDING_QUEUE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(311, P_1);
                     break;
-                case ShopType.FirstRechargeTrainingUp:
+                case ShopType.TRAINING_QUEUE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(312, P_1);
                     break;
-                case ShopType.HistoryRechargeTraining:
+                case ShopType.TREATMENT_QUEUE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(313, P_1);
                     break;
-                case ShopType.TrainingNormal:
+                case ShopType.WALL_QUEUE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(314, P_1);
                     break;
-                case ShopType.LocalScenarioChildrenGirls:
+                case ShopType.STUDY_QUEUE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(315, P_1);
                     break;
-                case ShopType.LocalScenarioMaid:
+                case ShopType.KVK_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(319, P_1);
                     break;
-                case ShopType.FirstRechargeForMain:
+                case ShopType.LORD_EXP_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(1005, P_1);
                     break;
-                case ShopType.ScratchCardPrivilege:
+                case ShopType.SHACKLE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(10102, P_1);
                     break;
-                case ShopType.MonthCardPrivilege:
+                case ShopType.IRON_VALT_KEY:
                     ProtoBuf.ProtoWriter.WriteInt32(10101, P_1);
                     break;
-                case ShopType.QuarterCardPrivilege:
+                case ShopType.SOUL_STONE:
                     ProtoBuf.ProtoWriter.WriteInt32(10103, P_1);
                     break;
-                case ShopType.YearCardPrivilege:
+                case ShopType.GOLD_HAMMER:
                     ProtoBuf.ProtoWriter.WriteInt32(10104, P_1);
                     break;
-                case ShopType.LocalScenarioEurope:
+                case ShopType.ALLIANCE_CHALLENGE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(20001, P_1);
                     break;
-                case ShopType.SeasonPopularVIP:
+                case ShopType.VIP_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(20002, P_1);
                     break;
-                case ShopType.ServerState:
+                case ShopType.WHITE_WALKER_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(30001, P_1);
                     break;
-                case ShopType.GoogleCouponHigh:
+                case ShopType.OVERLORD_WAR_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(35000, P_1);
                     break;
-                case ShopType.GoogleCouponMid:
+                case ShopType.OVERLORD_WAR_SHOP_2:
                     ProtoBuf.ProtoWriter.WriteInt32(35001, P_1);
                     break;
-                case ShopType.GoogleCouponLow:
+                case ShopType.SPECIAL_GIFT_DAILY_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(35002, P_1);
                     break;
-                case ShopType.ExclusiveCard:
+                case ShopType.SPECIAL_GIFT_WEEKLY_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(35003, P_1);
                     break;
-                case ShopType.GoogleCouponDimond:
+                case ShopType.DIG_TREASURE_WAR_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(35004, P_1);
                     break;
-                case ShopType.LocalScenarioAsia:
+                case ShopType.ALLIANCE_WAR_QUIZ_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(41002, P_1);
                     break;
-                case ShopType.TimeLimitPrivilege:
+                case ShopType.MARRIAGE_DAILY_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(41004, P_1);
                     break;
-                case ShopType.LocalScenarioAfrica:
+                case ShopType.UNMARRIAGED_WEEKLY_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(41005, P_1);
                     break;
-                case ShopType.localScenarioNorthAmerica:
+                case ShopType.NK_INVADE_EXCHANGE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50001, P_1);
                     break;
-                case ShopType.localScenariouyEurope:
+                case ShopType.CASTLE_SKIN_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50002, P_1);
                     break;
-                case ShopType.localScenarioEastAsia:
+                case ShopType.SLOT_MACHINE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50003, P_1);
                     break;
-                case ShopType.LocalScenarioAfricaFire:
+                case ShopType.RECALL_PASS_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(40002, P_1);
                     break;
-                case ShopType.LocalScenarioUSA:
+                case ShopType.DIG_TREASURE_WAR_LIFELONG_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50004, P_1);
                     break;
-                case ShopType.LocalScenarioCanada:
+                case ShopType.NEW_SLOT_MACHINE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50005, P_1);
                     break;
-                case ShopType.LocalScenarioMexico:
+                case ShopType.WEAPON_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50006, P_1);
                     break;
-                case ShopType.LocalScenarioPanama:
+                case ShopType.NAVAL_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50007, P_1);
                     break;
-                case ShopType.LocalScenarioBrazil:
+                case ShopType.NAVAL_SHOP_STAGE1:
                     ProtoBuf.ProtoWriter.WriteInt32(50008, P_1);
                     break;
-                case ShopType.LocalScenarioFrance:
+                case ShopType.NAVAL_SHOP_STAGE2:
                     ProtoBuf.ProtoWriter.WriteInt32(50009, P_1);
                     break;
-                case ShopType.LocalScenarioGermany:
+                case ShopType.NAVAL_SHOP_STAGE3:
                     ProtoBuf.ProtoWriter.WriteInt32(50010, P_1);
                     break;
-                case ShopType.LocalScenarioIndia:
+                case ShopType.NAVAL_SHOP_STAGE4:
                     ProtoBuf.ProtoWriter.WriteInt32(50011, P_1);
                     break;
-                case ShopType.LocalScenarioJapan:
+                case ShopType.RUINS_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50012, P_1);
                     break;
-                case ShopType.LocalScenarioKorea:
+                case ShopType.LOST_PLACE_DAILY_REFRESH_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50013, P_1);
                     break;
-                case ShopType.LocalScenarioChina:
+                case ShopType.LOST_PLACE_HALF_MOON_REFRESH_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50014, P_1);
                     break;
-                case ShopType.LocalScenarioIndonesia:
+                case ShopType.LOST_PLACE_SEASON_REFRESH_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50015, P_1);
                     break;
-                case ShopType.LocalScenarioEgypt:
+                case ShopType.SUPERIOR_KNIGHT_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50016, P_1);
                     break;
-                case ShopType.LocalScenarioSouthAfrica:
+                case ShopType.PRIMARY_KNIGHT_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50017, P_1);
                     break;
-                case ShopType.LocalScenarioWeekly:
+                case ShopType.RTS_PLAYOFFS_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(41012, P_1);
                     break;
-                case ShopType.PayFirstBag:
+                case ShopType.BOUNTY_ACTIVITY_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(10135, P_1);
                     break;
-                case ShopType.Pay100:
+                case ShopType.ESCORT_FUNCTION_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(50030, P_1);
                     break;
-                case ShopType.SeasonalEvents:
+                case ShopType.TREASURE_CRATING_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(100001, P_1);
                     break;
-                case ShopType.PackageOne:
+                case ShopType.KINGDOM_CHALLENGE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(101302, P_1);
                     break;
-                case ShopType.PackageTwo:
+                case ShopType.HORSE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(101303, P_1);
                     break;
-                case ShopType.PackageThree:
+                case ShopType.HORSE_CHAMPION_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32(101304, P_1);
                     break;
                 // Any ShopType value without a case, such as an integer cast to the enum, throws
@@ -383,274 +383,274 @@ namespace com.quareno.got.protocol {
                             // shop type breaks reading here until a case is added.
                             switch (num1) {
                                 case 1:
-                                    shopType = ShopType.Star;
+                                    shopType = ShopType.CRISTAL_SHOP;
                                     break;
                                 case 2:
-                                    shopType = ShopType.Creator;
+                                    shopType = ShopType.ALLIANCE_SHOP;
                                     break;
                                 case 3:
-                                    shopType = ShopType.Afflatus;
+                                    shopType = ShopType.FOOD_SHOP;
                                     break;
                                 case 4:
-                                    shopType = ShopType.Profound;
+                                    shopType = ShopType.IRON_SHOP;
                                     break;
                                 case 5:
-                                    shopType = ShopType.ProfoundStrengthen;
+                                    shopType = ShopType.STONE_SHOP;
                                     break;
                                 case 6:
-                                    shopType = ShopType.Conch;
+                                    shopType = ShopType.TIMBER_SHOP;
                                     break;
                                 case 7:
-                                    shopType = ShopType.ConchUp;
+                                    shopType = ShopType.COPPER_SHOP;
                                     break;
                                 case 9:
-                                    shopType = ShopType.MysteriousConch;
+                                    shopType = ShopType.GIFT_SHOP;
                                     break;
                                 case 10:
-                                    shopType = ShopType.Time;
+                                    shopType = ShopType.ACTION_SHOP;
                                     break;
                                 case 11:
-                                    shopType = ShopType.VIPNormal;
+                                    shopType = ShopType.FORCE_SHOP;
                                     break;
                                 case 12:
-                                    shopType = ShopType.VIPMedium;
+                                    shopType = ShopType.VITALITY_SHOP;
                                     break;
                                 case 13:
-                                    shopType = ShopType.VIPSenium;
+                                    shopType = ShopType.ENERGY_SHOP;
                                     break;
                                 case 31:
-                                    shopType = ShopType.FirstRechargeReward;
+                                    shopType = ShopType.QUEUE_SHOP;
                                     break;
                                 case 32:
-                                    shopType = ShopType.HistoryRechargeReward;
+                                    shopType = ShopType.MARCH_QUEUE_SHOP;
                                     break;
                                 case 36:
-                                    shopType = ShopType.GiftBag;
+                                    shopType = ShopType.ALLIANCE_WAR_SHOP;
                                     break;
                                 case 37:
-                                    shopType = ShopType.Seasoned;
+                                    shopType = ShopType.NORTH_WAR_SHOP;
                                     break;
                                 case 38:
-                                    shopType = ShopType.Legend;
+                                    shopType = ShopType.RECYCLE_ITEM_SHOP;
                                     break;
                                 case 40:
-                                    shopType = ShopType.EuipShopTraining;
+                                    shopType = ShopType.ADVISER_POWER_SHOP;
                                     break;
                                 case 41:
-                                    shopType = ShopType.RechargeNewPlayerVipGift;
+                                    shopType = ShopType.PROTECTIVE_COVER_SKIN_SHOP;
                                     break;
                                 case 102:
-                                    shopType = ShopType.LocalScenario;
+                                    shopType = ShopType.SHIELD_SHOP;
                                     break;
                                 case 103:
-                                    shopType = ShopType.LocalScenarioFour;
+                                    shopType = ShopType.ARMY_ATTACK_POWER;
                                     break;
                                 case 104:
-                                    shopType = ShopType.LocalScenarioElves;
+                                    shopType = ShopType.ARMY_DEFENSIVE_POWER;
                                     break;
                                 case 105:
-                                    shopType = ShopType.LocalScenarioLoli;
+                                    shopType = ShopType.ANTI_INVESTIGATE_SHOP;
                                     break;
                                 case 106:
-                                    shopType = ShopType.LocalScenarioMachine;
+                                    shopType = ShopType.ARMY_SCALE;
                                     break;
                                 case 107:
-                                    shopType = ShopType.LocalScenarioElmo;
+                                    shopType = ShopType.ARMY_PROVISION_DECREASE;
                                     break;
                                 case 108:
-                                    shopType = ShopType.LocalScenarioGothic;
+                                    shopType = ShopType.MARCH_SPEED;
                                     break;
                                 case 109:
-                                    shopType = ShopType.LocalScenarioGhost;
+                                    shopType = ShopType.MILITARY_FRAUD_RULE;
                                     break;
                                 case 110:
-                                    shopType = ShopType.LocalScenarioMocap;
+                                    shopType = ShopType.LORD_EXP_INCREASE;
                                     break;
                                 case 111:
-                                    shopType = ShopType.LocalScenarioFurball;
+                                    shopType = ShopType.KILL_MONSTER_DAMAGE;
                                     break;
                                 case 112:
-                                    shopType = ShopType.LocalScenarioWarcraft;
+                                    shopType = ShopType.BUILDING_SPEED;
                                     break;
                                 case 113:
-                                    shopType = ShopType.LocalScenarioGost;
+                                    shopType = ShopType.STUDY_SPEED;
                                     break;
                                 case 114:
-                                    shopType = ShopType.LocalScenarioPshyco;
+                                    shopType = ShopType.SOLDIER_TRAINING_SPEED;
                                     break;
                                 case 115:
-                                    shopType = ShopType.LocalScenarioFantacy;
+                                    shopType = ShopType.RESOURCE_COLLECT_SPEED;
                                     break;
                                 case 116:
-                                    shopType = ShopType.LocalScenarioDeath;
+                                    shopType = ShopType.FOOD_PROVISION;
                                     break;
                                 case 117:
-                                    shopType = ShopType.LocalScenarioTemptation;
+                                    shopType = ShopType.STONE_PROVISION;
                                     break;
                                 case 118:
-                                    shopType = ShopType.LOcalScenarioLongNeck;
+                                    shopType = ShopType.TIMBER_PROVISION;
                                     break;
                                 case 119:
-                                    shopType = ShopType.LocalScenarioKingDom;
+                                    shopType = ShopType.IRON_PROVISION;
                                     break;
                                 case 120:
-                                    shopType = ShopType.LocalScenarioDF;
+                                    shopType = ShopType.GOLD_PROVISION;
                                     break;
                                 case 121:
-                                    shopType = ShopType.LocalScenarioSex;
+                                    shopType = ShopType.TRAIN_SCALE_SHOP;
                                     break;
                                 case 201:
-                                    shopType = ShopType.LimitFreeTraining;
+                                    shopType = ShopType.MATERIAL_BOX;
                                     break;
                                 case 251:
-                                    shopType = ShopType.NationwideRecommendation;
+                                    shopType = ShopType.DIAMOND_BOX;
                                     break;
                                 case 252:
-                                    shopType = ShopType.MonthlyRecommendation;
+                                    shopType = ShopType.DIAMOND_EXTRACTOR;
                                     break;
                                 case 253:
-                                    shopType = ShopType.WeekRecommendation;
+                                    shopType = ShopType.VIP_POINT_SHOP;
                                     break;
                                 case 311:
-                                    shopType = ShopType.FirstRechargeTraining;
+                                    shopType = ShopType.BUIDING_QUEUE_SHOP;
                                     break;
                                 case 312:
-                                    shopType = ShopType.FirstRechargeTrainingUp;
+                                    shopType = ShopType.TRAINING_QUEUE_SHOP;
                                     break;
                                 case 313:
-                                    shopType = ShopType.HistoryRechargeTraining;
+                                    shopType = ShopType.TREATMENT_QUEUE_SHOP;
                                     break;
                                 case 314:
-                                    shopType = ShopType.TrainingNormal;
+                                    shopType = ShopType.WALL_QUEUE_SHOP;
                                     break;
                                 case 315:
-                                    shopType = ShopType.LocalScenarioChildrenGirls;
+                                    shopType = ShopType.STUDY_QUEUE_SHOP;
                                     break;
                                 case 319:
-                                    shopType = ShopType.LocalScenarioMaid;
+                                    shopType = ShopType.KVK_SHOP;
                                     break;
                                 case 1005:
-                                    shopType = ShopType.FirstRechargeForMain;
+                                    shopType = ShopType.LORD_EXP_SHOP;
                                     break;
                                 case 10102:
-                                    shopType = ShopType.ScratchCardPrivilege;
+                                    shopType = ShopType.SHACKLE_SHOP;
                                     break;
                                 case 10101:
-                                    shopType = ShopType.MonthCardPrivilege;
+                                    shopType = ShopType.IRON_VALT_KEY;
                                     break;
                                 case 10103:
-                                    shopType = ShopType.QuarterCardPrivilege;
+                                    shopType = ShopType.SOUL_STONE;
                                     break;
                                 case 10104:
-                                    shopType = ShopType.YearCardPrivilege;
+                                    shopType = ShopType.GOLD_HAMMER;
                                     break;
                                 case 20001:
-                                    shopType = ShopType.LocalScenarioEurope;
+                                    shopType = ShopType.ALLIANCE_CHALLENGE_SHOP;
                                     break;
                                 case 20002:
-                                    shopType = ShopType.SeasonPopularVIP;
+                                    shopType = ShopType.VIP_SHOP;
                                     break;
                                 case 30001:
-                                    shopType = ShopType.ServerState;
+                                    shopType = ShopType.WHITE_WALKER_SHOP;
                                     break;
                                 case 35000:
-                                    shopType = ShopType.GoogleCouponHigh;
+                                    shopType = ShopType.OVERLORD_WAR_SHOP;
                                     break;
                                 case 35001:
-                                    shopType = ShopType.GoogleCouponMid;
+                                    shopType = ShopType.OVERLORD_WAR_SHOP_2;
                                     break;
                                 case 35002:
-                                    shopType = ShopType.GoogleCouponLow;
+                                    shopType = ShopType.SPECIAL_GIFT_DAILY_SHOP;
                                     break;
                                 case 35003:
-                                    shopType = ShopType.ExclusiveCard;
+                                    shopType = ShopType.SPECIAL_GIFT_WEEKLY_SHOP;
                                     break;
                                 case 35004:
-                                    shopType = ShopType.GoogleCouponDimond;
+                                    shopType = ShopType.DIG_TREASURE_WAR_SHOP;
                                     break;
                                 case 41002:
-                                    shopType = ShopType.LocalScenarioAsia;
+                                    shopType = ShopType.ALLIANCE_WAR_QUIZ_SHOP;
                                     break;
                                 case 41004:
-                                    shopType = ShopType.TimeLimitPrivilege;
+                                    shopType = ShopType.MARRIAGE_DAILY_SHOP;
                                     break;
                                 case 41005:
-                                    shopType = ShopType.LocalScenarioAfrica;
+                                    shopType = ShopType.UNMARRIAGED_WEEKLY_SHOP;
                                     break;
                                 case 50001:
-                                    shopType = ShopType.localScenarioNorthAmerica;
+                                    shopType = ShopType.NK_INVADE_EXCHANGE_SHOP;
                                     break;
                                 case 50002:
-                                    shopType = ShopType.localScenariouyEurope;
+                                    shopType = ShopType.CASTLE_SKIN_SHOP;
                                     break;
                                 case 50003:
-                                    shopType = ShopType.localScenarioEastAsia;
+                                    shopType = ShopType.SLOT_MACHINE_SHOP;
                                     break;
                                 case 40002:
-                                    shopType = ShopType.LocalScenarioAfricaFire;
+                                    shopType = ShopType.RECALL_PASS_SHOP;
                                     break;
                                 case 50004:
-                                    shopType = ShopType.LocalScenarioUSA;
+                                    shopType = ShopType.DIG_TREASURE_WAR_LIFELONG_SHOP;
                                     break;
                                 case 50005:
-                                    shopType = ShopType.LocalScenarioCanada;
+                                    shopType = ShopType.NEW_SLOT_MACHINE_SHOP;
                                     break;
                                 case 50006:
-                                    shopType = ShopType.LocalScenarioMexico;
+                                    shopType = ShopType.WEAPON_SHOP;
                                     break;
                                 case 50007:
-                                    shopType = ShopType.LocalScenarioPanama;
+                                    shopType = ShopType.NAVAL_SHOP;
                                     break;
                                 case 50008:
-                                    shopType = ShopType.LocalScenarioBrazil;
+                                    shopType = ShopType.NAVAL_SHOP_STAGE1;
                                     break;
                                 case 50009:
-                                    shopType = ShopType.LocalScenarioFrance;
+                                    shopType = ShopType.NAVAL_SHOP_STAGE2;
                                     break;
                                 case 50010:
-                                    shopType = ShopType.LocalScenarioGermany;
+                                    shopType = ShopType.NAVAL_SHOP_STAGE3;
                                     break;
                                 case 50011:
-                                    shopType = ShopType.LocalScenarioIndia;
+                                    shopType = ShopType.NAVAL_SHOP_STAGE4;
                                     break;
                                 case 50012:
-                                    shopType = ShopType.LocalScenarioJapan;
+                                    shopType = ShopType.RUINS_SHOP;
                                     break;
                                 case 50013:
-                                    shopType = ShopType.LocalScenarioKorea;
+                                    shopType = ShopType.LOST_PLACE_DAILY_REFRESH_SHOP;
                                     break;
                                 case 50014:
-                                    shopType = ShopType.LocalScenarioChina;
+                                    shopType = ShopType.LOST_PLACE_HALF_MOON_REFRESH_SHOP;
                                     break;
                                 case 50015:
-                                    shopType = ShopType.LocalScenarioIndonesia;
+                                    shopType = ShopType.LOST_PLACE_SEASON_REFRESH_SHOP;
                                     break;
                                 case 50016:
-                                    shopType = ShopType.LocalScenarioEgypt;
+                                    shopType = ShopType.SUPERIOR_KNIGHT_SHOP;
                                     break;
                                 case 50017:
-                                    shopType = ShopType.LocalScenarioSouthAfrica;
+                                    shopType = ShopType.PRIMARY_KNIGHT_SHOP;
                                     break;
                                 case 41012:
-                                    shopType = ShopType.LocalScenarioWeekly;
+                                    shopType = ShopType.RTS_PLAYOFFS_SHOP;
                                     break;
                                 case 10135:
-                                    shopType = ShopType.PayFirstBag;
+                                    shopType = ShopType.BOUNTY_ACTIVITY_SHOP;
                                     break;
                                 case 50030:
-                                    shopType = ShopType.Pay100;
+                                    shopType = ShopType.ESCORT_FUNCTION_SHOP;
                                     break;
                                 case 100001:
-                                    shopType = ShopType.SeasonalEvents;
+                                    shopType = ShopType.TREASURE_CRATING_SHOP;
                                     break;
                                 case 101302:
-                                    shopType = ShopType.PackageOne;
+                                    shopType = ShopType.KINGDOM_CHALLENGE_SHOP;
                                     break;
                                 case 101303:
-                                    shopType = ShopType.PackageTwo;
+                                    shopType = ShopType.HORSE_SHOP;
                                     break;
                                 case 101304:
-                                    shopType = ShopType.PackageThree;
+                                    shopType = ShopType.HORSE_CHAMPION_SHOP;
                                     break;
                                 default:
                                     P_1.ThrowEnumException(typeof(ShopType), num1);

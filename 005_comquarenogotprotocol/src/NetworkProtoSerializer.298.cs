@@ -120,52 +120,52 @@ namespace com.quareno.got.protocol
       // this shape.
       switch (warTypeValue)
       {
-      case AllianceWarTypeEnum.Normal:
+      case AllianceWarTypeEnum.NONE_WAR:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case AllianceWarTypeEnum.Miracle:
+      case AllianceWarTypeEnum.AVA_WAR:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case AllianceWarTypeEnum.Watch:
+      case AllianceWarTypeEnum.WHITE_WALKER_WAR:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case AllianceWarTypeEnum.Crystal:
+      case AllianceWarTypeEnum.OVERLORD_WAR:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case AllianceWarTypeEnum.VipChest:
+      case AllianceWarTypeEnum.RTS_WORLD:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case AllianceWarTypeEnum.PowerStone:
+      case AllianceWarTypeEnum.ESSOS_WAR:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case AllianceWarTypeEnum.Robot:
+      case AllianceWarTypeEnum.LOST_PLACE:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case AllianceWarTypeEnum.InvitePlayer:
+      case AllianceWarTypeEnum.NAVAL_WAR:
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case AllianceWarTypeEnum.InviteMachine:
+      case AllianceWarTypeEnum.GLORYWAR:
         ProtoWriter.WriteInt32(8, writer);
         break;
-      case AllianceWarTypeEnum.XXX:
+      case AllianceWarTypeEnum.RING_WAR:
         ProtoWriter.WriteInt32(9, writer);
         break;
-      case AllianceWarTypeEnum.linieast:
+      case AllianceWarTypeEnum.DIG_TREASURE_WAR:
         ProtoWriter.WriteInt32(10, writer);
         break;
-      case AllianceWarTypeEnum.linnorth:
+      case AllianceWarTypeEnum.LIGHT_KING_WAR:
         ProtoWriter.WriteInt32(11, writer);
         break;
-      case AllianceWarTypeEnum.linwest:
+      case AllianceWarTypeEnum.ALLIANCE_SECRET:
         ProtoWriter.WriteInt32(12, writer);
         break;
-      case AllianceWarTypeEnum.linmiracle:
+      case AllianceWarTypeEnum.GLORY_ARENA:
         ProtoWriter.WriteInt32(13, writer);
         break;
-      case AllianceWarTypeEnum.eventbattlecity:
+      case AllianceWarTypeEnum.RUIN_GUARD:
         ProtoWriter.WriteInt32(14, writer);
         break;
-      case AllianceWarTypeEnum.dragonbattle:
+      case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
         ProtoWriter.WriteInt32(15, writer);
         break;
       default:
@@ -193,7 +193,7 @@ namespace com.quareno.got.protocol
       // The enum value is staged in a local that starts at Normal. obj.warType is only assigned
       // when field 1 actually appears, so a message without field 1 leaves whatever value the
       // constructor gave it.
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.Normal;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         // Field 1 is handled in the else branch below. Fields may arrive in any order, and a field
@@ -254,52 +254,52 @@ namespace com.quareno.got.protocol
           switch (warTypeValue)
           {
           case 0:
-            warType = AllianceWarTypeEnum.Normal;
+            warType = AllianceWarTypeEnum.NONE_WAR;
             break;
           case 1:
-            warType = AllianceWarTypeEnum.Miracle;
+            warType = AllianceWarTypeEnum.AVA_WAR;
             break;
           case 2:
-            warType = AllianceWarTypeEnum.Watch;
+            warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
             break;
           case 3:
-            warType = AllianceWarTypeEnum.Crystal;
+            warType = AllianceWarTypeEnum.OVERLORD_WAR;
             break;
           case 4:
-            warType = AllianceWarTypeEnum.VipChest;
+            warType = AllianceWarTypeEnum.RTS_WORLD;
             break;
           case 5:
-            warType = AllianceWarTypeEnum.PowerStone;
+            warType = AllianceWarTypeEnum.ESSOS_WAR;
             break;
           case 6:
-            warType = AllianceWarTypeEnum.Robot;
+            warType = AllianceWarTypeEnum.LOST_PLACE;
             break;
           case 7:
-            warType = AllianceWarTypeEnum.InvitePlayer;
+            warType = AllianceWarTypeEnum.NAVAL_WAR;
             break;
           case 8:
-            warType = AllianceWarTypeEnum.InviteMachine;
+            warType = AllianceWarTypeEnum.GLORYWAR;
             break;
           case 9:
-            warType = AllianceWarTypeEnum.XXX;
+            warType = AllianceWarTypeEnum.RING_WAR;
             break;
           case 10:
-            warType = AllianceWarTypeEnum.linieast;
+            warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
             break;
           case 11:
-            warType = AllianceWarTypeEnum.linnorth;
+            warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
             break;
           case 12:
-            warType = AllianceWarTypeEnum.linwest;
+            warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
             break;
           case 13:
-            warType = AllianceWarTypeEnum.linmiracle;
+            warType = AllianceWarTypeEnum.GLORY_ARENA;
             break;
           case 14:
-            warType = AllianceWarTypeEnum.eventbattlecity;
+            warType = AllianceWarTypeEnum.RUIN_GUARD;
             break;
           case 15:
-            warType = AllianceWarTypeEnum.dragonbattle;
+            warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
             break;
           default:
             reader.ThrowEnumException(typeof(AllianceWarTypeEnum), warTypeValue);
@@ -330,52 +330,52 @@ namespace com.quareno.got.protocol
       var warTypeValue = warType;
       switch (warTypeValue)
       {
-      case AllianceWarTypeEnum.Normal:
+      case AllianceWarTypeEnum.NONE_WAR:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case AllianceWarTypeEnum.Miracle:
+      case AllianceWarTypeEnum.AVA_WAR:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case AllianceWarTypeEnum.Watch:
+      case AllianceWarTypeEnum.WHITE_WALKER_WAR:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case AllianceWarTypeEnum.Crystal:
+      case AllianceWarTypeEnum.OVERLORD_WAR:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case AllianceWarTypeEnum.VipChest:
+      case AllianceWarTypeEnum.RTS_WORLD:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case AllianceWarTypeEnum.PowerStone:
+      case AllianceWarTypeEnum.ESSOS_WAR:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case AllianceWarTypeEnum.Robot:
+      case AllianceWarTypeEnum.LOST_PLACE:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case AllianceWarTypeEnum.InvitePlayer:
+      case AllianceWarTypeEnum.NAVAL_WAR:
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case AllianceWarTypeEnum.InviteMachine:
+      case AllianceWarTypeEnum.GLORYWAR:
         ProtoWriter.WriteInt32(8, writer);
         break;
-      case AllianceWarTypeEnum.XXX:
+      case AllianceWarTypeEnum.RING_WAR:
         ProtoWriter.WriteInt32(9, writer);
         break;
-      case AllianceWarTypeEnum.linieast:
+      case AllianceWarTypeEnum.DIG_TREASURE_WAR:
         ProtoWriter.WriteInt32(10, writer);
         break;
-      case AllianceWarTypeEnum.linnorth:
+      case AllianceWarTypeEnum.LIGHT_KING_WAR:
         ProtoWriter.WriteInt32(11, writer);
         break;
-      case AllianceWarTypeEnum.linwest:
+      case AllianceWarTypeEnum.ALLIANCE_SECRET:
         ProtoWriter.WriteInt32(12, writer);
         break;
-      case AllianceWarTypeEnum.linmiracle:
+      case AllianceWarTypeEnum.GLORY_ARENA:
         ProtoWriter.WriteInt32(13, writer);
         break;
-      case AllianceWarTypeEnum.eventbattlecity:
+      case AllianceWarTypeEnum.RUIN_GUARD:
         ProtoWriter.WriteInt32(14, writer);
         break;
-      case AllianceWarTypeEnum.dragonbattle:
+      case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
         ProtoWriter.WriteInt32(15, writer);
         break;
       default:
@@ -409,7 +409,7 @@ namespace com.quareno.got.protocol
     private static GetWallBattleLogInfoResponse Read(GetWallBattleLogInfoResponse obj, ProtoReader reader)
     {
       int field;
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.Normal;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         if (field != 1)
@@ -487,52 +487,52 @@ namespace com.quareno.got.protocol
           switch (warTypeValue)
           {
           case 0:
-            warType = AllianceWarTypeEnum.Normal;
+            warType = AllianceWarTypeEnum.NONE_WAR;
             break;
           case 1:
-            warType = AllianceWarTypeEnum.Miracle;
+            warType = AllianceWarTypeEnum.AVA_WAR;
             break;
           case 2:
-            warType = AllianceWarTypeEnum.Watch;
+            warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
             break;
           case 3:
-            warType = AllianceWarTypeEnum.Crystal;
+            warType = AllianceWarTypeEnum.OVERLORD_WAR;
             break;
           case 4:
-            warType = AllianceWarTypeEnum.VipChest;
+            warType = AllianceWarTypeEnum.RTS_WORLD;
             break;
           case 5:
-            warType = AllianceWarTypeEnum.PowerStone;
+            warType = AllianceWarTypeEnum.ESSOS_WAR;
             break;
           case 6:
-            warType = AllianceWarTypeEnum.Robot;
+            warType = AllianceWarTypeEnum.LOST_PLACE;
             break;
           case 7:
-            warType = AllianceWarTypeEnum.InvitePlayer;
+            warType = AllianceWarTypeEnum.NAVAL_WAR;
             break;
           case 8:
-            warType = AllianceWarTypeEnum.InviteMachine;
+            warType = AllianceWarTypeEnum.GLORYWAR;
             break;
           case 9:
-            warType = AllianceWarTypeEnum.XXX;
+            warType = AllianceWarTypeEnum.RING_WAR;
             break;
           case 10:
-            warType = AllianceWarTypeEnum.linieast;
+            warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
             break;
           case 11:
-            warType = AllianceWarTypeEnum.linnorth;
+            warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
             break;
           case 12:
-            warType = AllianceWarTypeEnum.linwest;
+            warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
             break;
           case 13:
-            warType = AllianceWarTypeEnum.linmiracle;
+            warType = AllianceWarTypeEnum.GLORY_ARENA;
             break;
           case 14:
-            warType = AllianceWarTypeEnum.eventbattlecity;
+            warType = AllianceWarTypeEnum.RUIN_GUARD;
             break;
           case 15:
-            warType = AllianceWarTypeEnum.dragonbattle;
+            warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
             break;
           default:
             reader.ThrowEnumException(typeof(AllianceWarTypeEnum), warTypeValue);
@@ -562,52 +562,52 @@ namespace com.quareno.got.protocol
       var warTypeValue = warType;
       switch (warTypeValue)
       {
-      case AllianceWarTypeEnum.Normal:
+      case AllianceWarTypeEnum.NONE_WAR:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case AllianceWarTypeEnum.Miracle:
+      case AllianceWarTypeEnum.AVA_WAR:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case AllianceWarTypeEnum.Watch:
+      case AllianceWarTypeEnum.WHITE_WALKER_WAR:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case AllianceWarTypeEnum.Crystal:
+      case AllianceWarTypeEnum.OVERLORD_WAR:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case AllianceWarTypeEnum.VipChest:
+      case AllianceWarTypeEnum.RTS_WORLD:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case AllianceWarTypeEnum.PowerStone:
+      case AllianceWarTypeEnum.ESSOS_WAR:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case AllianceWarTypeEnum.Robot:
+      case AllianceWarTypeEnum.LOST_PLACE:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case AllianceWarTypeEnum.InvitePlayer:
+      case AllianceWarTypeEnum.NAVAL_WAR:
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case AllianceWarTypeEnum.InviteMachine:
+      case AllianceWarTypeEnum.GLORYWAR:
         ProtoWriter.WriteInt32(8, writer);
         break;
-      case AllianceWarTypeEnum.XXX:
+      case AllianceWarTypeEnum.RING_WAR:
         ProtoWriter.WriteInt32(9, writer);
         break;
-      case AllianceWarTypeEnum.linieast:
+      case AllianceWarTypeEnum.DIG_TREASURE_WAR:
         ProtoWriter.WriteInt32(10, writer);
         break;
-      case AllianceWarTypeEnum.linnorth:
+      case AllianceWarTypeEnum.LIGHT_KING_WAR:
         ProtoWriter.WriteInt32(11, writer);
         break;
-      case AllianceWarTypeEnum.linwest:
+      case AllianceWarTypeEnum.ALLIANCE_SECRET:
         ProtoWriter.WriteInt32(12, writer);
         break;
-      case AllianceWarTypeEnum.linmiracle:
+      case AllianceWarTypeEnum.GLORY_ARENA:
         ProtoWriter.WriteInt32(13, writer);
         break;
-      case AllianceWarTypeEnum.eventbattlecity:
+      case AllianceWarTypeEnum.RUIN_GUARD:
         ProtoWriter.WriteInt32(14, writer);
         break;
-      case AllianceWarTypeEnum.dragonbattle:
+      case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
         ProtoWriter.WriteInt32(15, writer);
         break;
       default:
@@ -625,7 +625,7 @@ namespace com.quareno.got.protocol
     private static GetWallBattleLogRequest Read(GetWallBattleLogRequest obj, ProtoReader reader)
     {
       int field;
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.Normal;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         // Fields are decoded by number in any order. For a field that appears more than once, the
@@ -644,52 +644,52 @@ namespace com.quareno.got.protocol
           switch (warTypeValue)
           {
           case 0:
-            warType = AllianceWarTypeEnum.Normal;
+            warType = AllianceWarTypeEnum.NONE_WAR;
             break;
           case 1:
-            warType = AllianceWarTypeEnum.Miracle;
+            warType = AllianceWarTypeEnum.AVA_WAR;
             break;
           case 2:
-            warType = AllianceWarTypeEnum.Watch;
+            warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
             break;
           case 3:
-            warType = AllianceWarTypeEnum.Crystal;
+            warType = AllianceWarTypeEnum.OVERLORD_WAR;
             break;
           case 4:
-            warType = AllianceWarTypeEnum.VipChest;
+            warType = AllianceWarTypeEnum.RTS_WORLD;
             break;
           case 5:
-            warType = AllianceWarTypeEnum.PowerStone;
+            warType = AllianceWarTypeEnum.ESSOS_WAR;
             break;
           case 6:
-            warType = AllianceWarTypeEnum.Robot;
+            warType = AllianceWarTypeEnum.LOST_PLACE;
             break;
           case 7:
-            warType = AllianceWarTypeEnum.InvitePlayer;
+            warType = AllianceWarTypeEnum.NAVAL_WAR;
             break;
           case 8:
-            warType = AllianceWarTypeEnum.InviteMachine;
+            warType = AllianceWarTypeEnum.GLORYWAR;
             break;
           case 9:
-            warType = AllianceWarTypeEnum.XXX;
+            warType = AllianceWarTypeEnum.RING_WAR;
             break;
           case 10:
-            warType = AllianceWarTypeEnum.linieast;
+            warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
             break;
           case 11:
-            warType = AllianceWarTypeEnum.linnorth;
+            warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
             break;
           case 12:
-            warType = AllianceWarTypeEnum.linwest;
+            warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
             break;
           case 13:
-            warType = AllianceWarTypeEnum.linmiracle;
+            warType = AllianceWarTypeEnum.GLORY_ARENA;
             break;
           case 14:
-            warType = AllianceWarTypeEnum.eventbattlecity;
+            warType = AllianceWarTypeEnum.RUIN_GUARD;
             break;
           case 15:
-            warType = AllianceWarTypeEnum.dragonbattle;
+            warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
             break;
           default:
             reader.ThrowEnumException(typeof(AllianceWarTypeEnum), warTypeValue);
@@ -744,52 +744,52 @@ namespace com.quareno.got.protocol
       var warTypeValue = warType;
       switch (warTypeValue)
       {
-      case AllianceWarTypeEnum.Normal:
+      case AllianceWarTypeEnum.NONE_WAR:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case AllianceWarTypeEnum.Miracle:
+      case AllianceWarTypeEnum.AVA_WAR:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case AllianceWarTypeEnum.Watch:
+      case AllianceWarTypeEnum.WHITE_WALKER_WAR:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case AllianceWarTypeEnum.Crystal:
+      case AllianceWarTypeEnum.OVERLORD_WAR:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case AllianceWarTypeEnum.VipChest:
+      case AllianceWarTypeEnum.RTS_WORLD:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case AllianceWarTypeEnum.PowerStone:
+      case AllianceWarTypeEnum.ESSOS_WAR:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case AllianceWarTypeEnum.Robot:
+      case AllianceWarTypeEnum.LOST_PLACE:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case AllianceWarTypeEnum.InvitePlayer:
+      case AllianceWarTypeEnum.NAVAL_WAR:
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case AllianceWarTypeEnum.InviteMachine:
+      case AllianceWarTypeEnum.GLORYWAR:
         ProtoWriter.WriteInt32(8, writer);
         break;
-      case AllianceWarTypeEnum.XXX:
+      case AllianceWarTypeEnum.RING_WAR:
         ProtoWriter.WriteInt32(9, writer);
         break;
-      case AllianceWarTypeEnum.linieast:
+      case AllianceWarTypeEnum.DIG_TREASURE_WAR:
         ProtoWriter.WriteInt32(10, writer);
         break;
-      case AllianceWarTypeEnum.linnorth:
+      case AllianceWarTypeEnum.LIGHT_KING_WAR:
         ProtoWriter.WriteInt32(11, writer);
         break;
-      case AllianceWarTypeEnum.linwest:
+      case AllianceWarTypeEnum.ALLIANCE_SECRET:
         ProtoWriter.WriteInt32(12, writer);
         break;
-      case AllianceWarTypeEnum.linmiracle:
+      case AllianceWarTypeEnum.GLORY_ARENA:
         ProtoWriter.WriteInt32(13, writer);
         break;
-      case AllianceWarTypeEnum.eventbattlecity:
+      case AllianceWarTypeEnum.RUIN_GUARD:
         ProtoWriter.WriteInt32(14, writer);
         break;
-      case AllianceWarTypeEnum.dragonbattle:
+      case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
         ProtoWriter.WriteInt32(15, writer);
         break;
       default:
@@ -823,7 +823,7 @@ namespace com.quareno.got.protocol
     private static GetWallBattleLogResponse Read(GetWallBattleLogResponse obj, ProtoReader reader)
     {
       int field;
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.Normal;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         switch (field)
@@ -840,52 +840,52 @@ namespace com.quareno.got.protocol
           switch (warTypeValue)
           {
           case 0:
-            warType = AllianceWarTypeEnum.Normal;
+            warType = AllianceWarTypeEnum.NONE_WAR;
             break;
           case 1:
-            warType = AllianceWarTypeEnum.Miracle;
+            warType = AllianceWarTypeEnum.AVA_WAR;
             break;
           case 2:
-            warType = AllianceWarTypeEnum.Watch;
+            warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
             break;
           case 3:
-            warType = AllianceWarTypeEnum.Crystal;
+            warType = AllianceWarTypeEnum.OVERLORD_WAR;
             break;
           case 4:
-            warType = AllianceWarTypeEnum.VipChest;
+            warType = AllianceWarTypeEnum.RTS_WORLD;
             break;
           case 5:
-            warType = AllianceWarTypeEnum.PowerStone;
+            warType = AllianceWarTypeEnum.ESSOS_WAR;
             break;
           case 6:
-            warType = AllianceWarTypeEnum.Robot;
+            warType = AllianceWarTypeEnum.LOST_PLACE;
             break;
           case 7:
-            warType = AllianceWarTypeEnum.InvitePlayer;
+            warType = AllianceWarTypeEnum.NAVAL_WAR;
             break;
           case 8:
-            warType = AllianceWarTypeEnum.InviteMachine;
+            warType = AllianceWarTypeEnum.GLORYWAR;
             break;
           case 9:
-            warType = AllianceWarTypeEnum.XXX;
+            warType = AllianceWarTypeEnum.RING_WAR;
             break;
           case 10:
-            warType = AllianceWarTypeEnum.linieast;
+            warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
             break;
           case 11:
-            warType = AllianceWarTypeEnum.linnorth;
+            warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
             break;
           case 12:
-            warType = AllianceWarTypeEnum.linwest;
+            warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
             break;
           case 13:
-            warType = AllianceWarTypeEnum.linmiracle;
+            warType = AllianceWarTypeEnum.GLORY_ARENA;
             break;
           case 14:
-            warType = AllianceWarTypeEnum.eventbattlecity;
+            warType = AllianceWarTypeEnum.RUIN_GUARD;
             break;
           case 15:
-            warType = AllianceWarTypeEnum.dragonbattle;
+            warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
             break;
           default:
             reader.ThrowEnumException(typeof(AllianceWarTypeEnum), warTypeValue);

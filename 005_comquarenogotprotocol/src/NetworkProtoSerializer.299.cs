@@ -48,55 +48,55 @@ namespace com.quareno.got.protocol
             // back.
             switch (warTypeValue)
             {
-                case AllianceWarTypeEnum.SimpleWar:
+                case AllianceWarTypeEnum.NONE_WAR:
                     // The member's own numeric value goes on the wire, so renumbering the enum
                     // changes the wire format.
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SimpleWar, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.BigWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BigWar, dest);
+                case AllianceWarTypeEnum.AVA_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.RegWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RegWar, dest);
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.SpinWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SpinWar, dest);
+                case AllianceWarTypeEnum.OVERLORD_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.SunWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SunWar, dest);
+                case AllianceWarTypeEnum.RTS_WORLD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, dest);
                     break;
-                case AllianceWarTypeEnum.AllCityWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AllCityWar, dest);
+                case AllianceWarTypeEnum.ESSOS_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossRegionalWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossRegionalWar, dest);
+                case AllianceWarTypeEnum.LOST_PLACE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCityWall:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCityWall, dest);
+                case AllianceWarTypeEnum.NAVAL_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCitySimpleWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCitySimpleWar, dest);
+                case AllianceWarTypeEnum.GLORYWAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCityBigWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCityBigWar, dest);
+                case AllianceWarTypeEnum.RING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCityRegWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCityRegWar, dest);
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCitySpinWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCitySpinWar, dest);
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCitySunWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCitySunWar, dest);
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
                     break;
-                case AllianceWarTypeEnum.SpecialPositionWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SpecialPositionWar, dest);
+                case AllianceWarTypeEnum.GLORY_ARENA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, dest);
                     break;
-                case AllianceWarTypeEnum.GloryWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GloryWar, dest);
+                case AllianceWarTypeEnum.RUIN_GUARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, dest);
                     break;
-                case AllianceWarTypeEnum.HornOfWinterWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.HornOfWinterWar, dest);
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, warTypeValue);
@@ -118,7 +118,7 @@ namespace com.quareno.got.protocol
             // This start value never reaches the instance unless field 2 is read. If field 2 is
             // absent, instance.warType keeps whatever the constructor or the caller's instance
             // held.
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.SimpleWar;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             // ReadFieldHeader returns 0 at the end of the current message, so for a nested call
             // the loop stops at the boundary set by the caller's StartSubItem, not at the end of
             // the whole stream.
@@ -172,52 +172,52 @@ namespace com.quareno.got.protocol
                         switch (rawWarType)
                         {
                             case 0:
-                                warType = AllianceWarTypeEnum.SimpleWar;
+                                warType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType = AllianceWarTypeEnum.BigWar;
+                                warType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType = AllianceWarTypeEnum.RegWar;
+                                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType = AllianceWarTypeEnum.SpinWar;
+                                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType = AllianceWarTypeEnum.SunWar;
+                                warType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType = AllianceWarTypeEnum.AllCityWar;
+                                warType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType = AllianceWarTypeEnum.AcrossRegionalWar;
+                                warType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType = AllianceWarTypeEnum.AcrossCityWall;
+                                warType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType = AllianceWarTypeEnum.AcrossCitySimpleWar;
+                                warType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType = AllianceWarTypeEnum.AcrossCityBigWar;
+                                warType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType = AllianceWarTypeEnum.AcrossCityRegWar;
+                                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType = AllianceWarTypeEnum.AcrossCitySpinWar;
+                                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType = AllianceWarTypeEnum.AcrossCitySunWar;
+                                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType = AllianceWarTypeEnum.SpecialPositionWar;
+                                warType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType = AllianceWarTypeEnum.GloryWar;
+                                warType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType = AllianceWarTypeEnum.HornOfWinterWar;
+                                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(AllianceWarTypeEnum), rawWarType);
@@ -268,53 +268,53 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum warTypeValue = warType;
             switch (warTypeValue)
             {
-                case AllianceWarTypeEnum.SimpleWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SimpleWar, dest);
+                case AllianceWarTypeEnum.NONE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.BigWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BigWar, dest);
+                case AllianceWarTypeEnum.AVA_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.RegWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RegWar, dest);
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.SpinWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SpinWar, dest);
+                case AllianceWarTypeEnum.OVERLORD_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.SunWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SunWar, dest);
+                case AllianceWarTypeEnum.RTS_WORLD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, dest);
                     break;
-                case AllianceWarTypeEnum.AllCityWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AllCityWar, dest);
+                case AllianceWarTypeEnum.ESSOS_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossRegionalWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossRegionalWar, dest);
+                case AllianceWarTypeEnum.LOST_PLACE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCityWall:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCityWall, dest);
+                case AllianceWarTypeEnum.NAVAL_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCitySimpleWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCitySimpleWar, dest);
+                case AllianceWarTypeEnum.GLORYWAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCityBigWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCityBigWar, dest);
+                case AllianceWarTypeEnum.RING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCityRegWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCityRegWar, dest);
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCitySpinWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCitySpinWar, dest);
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCitySunWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCitySunWar, dest);
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
                     break;
-                case AllianceWarTypeEnum.SpecialPositionWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SpecialPositionWar, dest);
+                case AllianceWarTypeEnum.GLORY_ARENA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, dest);
                     break;
-                case AllianceWarTypeEnum.GloryWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GloryWar, dest);
+                case AllianceWarTypeEnum.RUIN_GUARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, dest);
                     break;
-                case AllianceWarTypeEnum.HornOfWinterWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.HornOfWinterWar, dest);
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, warTypeValue);
@@ -331,7 +331,7 @@ namespace com.quareno.got.protocol
         private static GetWhiteWalkerBuffListRequest Read(GetWhiteWalkerBuffListRequest instance, ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.SimpleWar;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 // Only field 1 is known, so a plain if replaces the switch used by messages with
@@ -348,52 +348,52 @@ namespace com.quareno.got.protocol
                     switch (rawWarType)
                     {
                         case 0:
-                            warType = AllianceWarTypeEnum.SimpleWar;
+                            warType = AllianceWarTypeEnum.NONE_WAR;
                             break;
                         case 1:
-                            warType = AllianceWarTypeEnum.BigWar;
+                            warType = AllianceWarTypeEnum.AVA_WAR;
                             break;
                         case 2:
-                            warType = AllianceWarTypeEnum.RegWar;
+                            warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
                         case 3:
-                            warType = AllianceWarTypeEnum.SpinWar;
+                            warType = AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
                         case 4:
-                            warType = AllianceWarTypeEnum.SunWar;
+                            warType = AllianceWarTypeEnum.RTS_WORLD;
                             break;
                         case 5:
-                            warType = AllianceWarTypeEnum.AllCityWar;
+                            warType = AllianceWarTypeEnum.ESSOS_WAR;
                             break;
                         case 6:
-                            warType = AllianceWarTypeEnum.AcrossRegionalWar;
+                            warType = AllianceWarTypeEnum.LOST_PLACE;
                             break;
                         case 7:
-                            warType = AllianceWarTypeEnum.AcrossCityWall;
+                            warType = AllianceWarTypeEnum.NAVAL_WAR;
                             break;
                         case 8:
-                            warType = AllianceWarTypeEnum.AcrossCitySimpleWar;
+                            warType = AllianceWarTypeEnum.GLORYWAR;
                             break;
                         case 9:
-                            warType = AllianceWarTypeEnum.AcrossCityBigWar;
+                            warType = AllianceWarTypeEnum.RING_WAR;
                             break;
                         case 10:
-                            warType = AllianceWarTypeEnum.AcrossCityRegWar;
+                            warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
                         case 11:
-                            warType = AllianceWarTypeEnum.AcrossCitySpinWar;
+                            warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
                         case 12:
-                            warType = AllianceWarTypeEnum.AcrossCitySunWar;
+                            warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
                         case 13:
-                            warType = AllianceWarTypeEnum.SpecialPositionWar;
+                            warType = AllianceWarTypeEnum.GLORY_ARENA;
                             break;
                         case 14:
-                            warType = AllianceWarTypeEnum.GloryWar;
+                            warType = AllianceWarTypeEnum.RUIN_GUARD;
                             break;
                         case 15:
-                            warType = AllianceWarTypeEnum.HornOfWinterWar;
+                            warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                         default:
                             source.ThrowEnumException(typeof(AllianceWarTypeEnum), rawWarType);
@@ -435,53 +435,53 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum warTypeValue = warType;
             switch (warTypeValue)
             {
-                case AllianceWarTypeEnum.SimpleWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SimpleWar, dest);
+                case AllianceWarTypeEnum.NONE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.BigWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BigWar, dest);
+                case AllianceWarTypeEnum.AVA_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.RegWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RegWar, dest);
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.SpinWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SpinWar, dest);
+                case AllianceWarTypeEnum.OVERLORD_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.SunWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SunWar, dest);
+                case AllianceWarTypeEnum.RTS_WORLD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, dest);
                     break;
-                case AllianceWarTypeEnum.AllCityWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AllCityWar, dest);
+                case AllianceWarTypeEnum.ESSOS_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossRegionalWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossRegionalWar, dest);
+                case AllianceWarTypeEnum.LOST_PLACE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCityWall:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCityWall, dest);
+                case AllianceWarTypeEnum.NAVAL_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCitySimpleWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCitySimpleWar, dest);
+                case AllianceWarTypeEnum.GLORYWAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCityBigWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCityBigWar, dest);
+                case AllianceWarTypeEnum.RING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCityRegWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCityRegWar, dest);
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCitySpinWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCitySpinWar, dest);
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCitySunWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCitySunWar, dest);
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
                     break;
-                case AllianceWarTypeEnum.SpecialPositionWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SpecialPositionWar, dest);
+                case AllianceWarTypeEnum.GLORY_ARENA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, dest);
                     break;
-                case AllianceWarTypeEnum.GloryWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GloryWar, dest);
+                case AllianceWarTypeEnum.RUIN_GUARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, dest);
                     break;
-                case AllianceWarTypeEnum.HornOfWinterWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.HornOfWinterWar, dest);
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, warTypeValue);
@@ -498,7 +498,7 @@ namespace com.quareno.got.protocol
         private static GetWhiteWalkerAllianceRankInfoRequest Read(GetWhiteWalkerAllianceRankInfoRequest instance, ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.SimpleWar;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 if (fieldNumber == 1)
@@ -515,52 +515,52 @@ namespace com.quareno.got.protocol
                     switch (rawWarType)
                     {
                         case 0:
-                            warType = AllianceWarTypeEnum.SimpleWar;
+                            warType = AllianceWarTypeEnum.NONE_WAR;
                             break;
                         case 1:
-                            warType = AllianceWarTypeEnum.BigWar;
+                            warType = AllianceWarTypeEnum.AVA_WAR;
                             break;
                         case 2:
-                            warType = AllianceWarTypeEnum.RegWar;
+                            warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
                         case 3:
-                            warType = AllianceWarTypeEnum.SpinWar;
+                            warType = AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
                         case 4:
-                            warType = AllianceWarTypeEnum.SunWar;
+                            warType = AllianceWarTypeEnum.RTS_WORLD;
                             break;
                         case 5:
-                            warType = AllianceWarTypeEnum.AllCityWar;
+                            warType = AllianceWarTypeEnum.ESSOS_WAR;
                             break;
                         case 6:
-                            warType = AllianceWarTypeEnum.AcrossRegionalWar;
+                            warType = AllianceWarTypeEnum.LOST_PLACE;
                             break;
                         case 7:
-                            warType = AllianceWarTypeEnum.AcrossCityWall;
+                            warType = AllianceWarTypeEnum.NAVAL_WAR;
                             break;
                         case 8:
-                            warType = AllianceWarTypeEnum.AcrossCitySimpleWar;
+                            warType = AllianceWarTypeEnum.GLORYWAR;
                             break;
                         case 9:
-                            warType = AllianceWarTypeEnum.AcrossCityBigWar;
+                            warType = AllianceWarTypeEnum.RING_WAR;
                             break;
                         case 10:
-                            warType = AllianceWarTypeEnum.AcrossCityRegWar;
+                            warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
                         case 11:
-                            warType = AllianceWarTypeEnum.AcrossCitySpinWar;
+                            warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
                         case 12:
-                            warType = AllianceWarTypeEnum.AcrossCitySunWar;
+                            warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
                         case 13:
-                            warType = AllianceWarTypeEnum.SpecialPositionWar;
+                            warType = AllianceWarTypeEnum.GLORY_ARENA;
                             break;
                         case 14:
-                            warType = AllianceWarTypeEnum.GloryWar;
+                            warType = AllianceWarTypeEnum.RUIN_GUARD;
                             break;
                         case 15:
-                            warType = AllianceWarTypeEnum.HornOfWinterWar;
+                            warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                         default:
                             source.ThrowEnumException(typeof(AllianceWarTypeEnum), rawWarType);
@@ -602,53 +602,53 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum warTypeValue = warType;
             switch (warTypeValue)
             {
-                case AllianceWarTypeEnum.SimpleWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SimpleWar, dest);
+                case AllianceWarTypeEnum.NONE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.BigWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BigWar, dest);
+                case AllianceWarTypeEnum.AVA_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.RegWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RegWar, dest);
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.SpinWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SpinWar, dest);
+                case AllianceWarTypeEnum.OVERLORD_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.SunWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SunWar, dest);
+                case AllianceWarTypeEnum.RTS_WORLD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, dest);
                     break;
-                case AllianceWarTypeEnum.AllCityWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AllCityWar, dest);
+                case AllianceWarTypeEnum.ESSOS_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossRegionalWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossRegionalWar, dest);
+                case AllianceWarTypeEnum.LOST_PLACE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCityWall:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCityWall, dest);
+                case AllianceWarTypeEnum.NAVAL_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCitySimpleWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCitySimpleWar, dest);
+                case AllianceWarTypeEnum.GLORYWAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCityBigWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCityBigWar, dest);
+                case AllianceWarTypeEnum.RING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCityRegWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCityRegWar, dest);
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCitySpinWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCitySpinWar, dest);
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
                     break;
-                case AllianceWarTypeEnum.AcrossCitySunWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AcrossCitySunWar, dest);
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
                     break;
-                case AllianceWarTypeEnum.SpecialPositionWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SpecialPositionWar, dest);
+                case AllianceWarTypeEnum.GLORY_ARENA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, dest);
                     break;
-                case AllianceWarTypeEnum.GloryWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GloryWar, dest);
+                case AllianceWarTypeEnum.RUIN_GUARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, dest);
                     break;
-                case AllianceWarTypeEnum.HornOfWinterWar:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.HornOfWinterWar, dest);
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, warTypeValue);
@@ -665,7 +665,7 @@ namespace com.quareno.got.protocol
         private static GetWhiteWalkerBattleInfoRequest Read(GetWhiteWalkerBattleInfoRequest instance, ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.SimpleWar;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 if (fieldNumber == 1)
@@ -682,52 +682,52 @@ namespace com.quareno.got.protocol
                     switch (rawWarType)
                     {
                         case 0:
-                            warType = AllianceWarTypeEnum.SimpleWar;
+                            warType = AllianceWarTypeEnum.NONE_WAR;
                             break;
                         case 1:
-                            warType = AllianceWarTypeEnum.BigWar;
+                            warType = AllianceWarTypeEnum.AVA_WAR;
                             break;
                         case 2:
-                            warType = AllianceWarTypeEnum.RegWar;
+                            warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
                         case 3:
-                            warType = AllianceWarTypeEnum.SpinWar;
+                            warType = AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
                         case 4:
-                            warType = AllianceWarTypeEnum.SunWar;
+                            warType = AllianceWarTypeEnum.RTS_WORLD;
                             break;
                         case 5:
-                            warType = AllianceWarTypeEnum.AllCityWar;
+                            warType = AllianceWarTypeEnum.ESSOS_WAR;
                             break;
                         case 6:
-                            warType = AllianceWarTypeEnum.AcrossRegionalWar;
+                            warType = AllianceWarTypeEnum.LOST_PLACE;
                             break;
                         case 7:
-                            warType = AllianceWarTypeEnum.AcrossCityWall;
+                            warType = AllianceWarTypeEnum.NAVAL_WAR;
                             break;
                         case 8:
-                            warType = AllianceWarTypeEnum.AcrossCitySimpleWar;
+                            warType = AllianceWarTypeEnum.GLORYWAR;
                             break;
                         case 9:
-                            warType = AllianceWarTypeEnum.AcrossCityBigWar;
+                            warType = AllianceWarTypeEnum.RING_WAR;
                             break;
                         case 10:
-                            warType = AllianceWarTypeEnum.AcrossCityRegWar;
+                            warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
                         case 11:
-                            warType = AllianceWarTypeEnum.AcrossCitySpinWar;
+                            warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
                         case 12:
-                            warType = AllianceWarTypeEnum.AcrossCitySunWar;
+                            warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
                         case 13:
-                            warType = AllianceWarTypeEnum.SpecialPositionWar;
+                            warType = AllianceWarTypeEnum.GLORY_ARENA;
                             break;
                         case 14:
-                            warType = AllianceWarTypeEnum.GloryWar;
+                            warType = AllianceWarTypeEnum.RUIN_GUARD;
                             break;
                         case 15:
-                            warType = AllianceWarTypeEnum.HornOfWinterWar;
+                            warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                         default:
                             source.ThrowEnumException(typeof(AllianceWarTypeEnum), rawWarType);

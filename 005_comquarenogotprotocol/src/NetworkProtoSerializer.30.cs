@@ -190,11 +190,11 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case AllianceChatOption.All:
+                case AllianceChatOption.HIDE_MEMBER_JOIN:
                     ProtoWriter.WriteInt32(1, writer);
                     return;
 
-                case AllianceChatOption.Declaration:
+                case AllianceChatOption.HIDE_REBEL_CAMP_REPORT:
                     ProtoWriter.WriteInt32(2, writer);
                     return;
             }
@@ -211,10 +211,10 @@ namespace com.quareno.got.protocol
             switch (enumValue)
             {
                 case 1:
-                    return AllianceChatOption.All;
+                    return AllianceChatOption.HIDE_MEMBER_JOIN;
 
                 case 2:
-                    return AllianceChatOption.Declaration;
+                    return AllianceChatOption.HIDE_REBEL_CAMP_REPORT;
             }
             reader.ThrowEnumException(typeof(AllianceChatOption), enumValue);
             // Reached only if ThrowEnumException returns, so that every path yields a value.
@@ -235,11 +235,11 @@ namespace com.quareno.got.protocol
             // value throws before isAdd is written.
             switch (allianceChatOption)
             {
-                case AllianceChatOption.All:
+                case AllianceChatOption.HIDE_MEMBER_JOIN:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
 
-                case AllianceChatOption.Declaration:
+                case AllianceChatOption.HIDE_REBEL_CAMP_REPORT:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
 
@@ -275,11 +275,11 @@ namespace com.quareno.got.protocol
                         switch (enumValue)
                         {
                             case 1:
-                                allianceChatOption = AllianceChatOption.All;
+                                allianceChatOption = AllianceChatOption.HIDE_MEMBER_JOIN;
                                 break;
 
                             case 2:
-                                allianceChatOption = AllianceChatOption.Declaration;
+                                allianceChatOption = AllianceChatOption.HIDE_REBEL_CAMP_REPORT;
                                 break;
 
                             // An unknown wire value throws, so this path never stores anything but
@@ -344,11 +344,11 @@ namespace com.quareno.got.protocol
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     switch (current)
                     {
-                        case AllianceChatOption.All:
+                        case AllianceChatOption.HIDE_MEMBER_JOIN:
                             ProtoWriter.WriteInt32(1, writer);
                             break;
 
-                        case AllianceChatOption.Declaration:
+                        case AllianceChatOption.HIDE_REBEL_CAMP_REPORT:
                             ProtoWriter.WriteInt32(2, writer);
                             break;
 
@@ -396,11 +396,11 @@ namespace com.quareno.got.protocol
                             switch (enumValue)
                             {
                                 case 1:
-                                    allianceChatOption = AllianceChatOption.All;
+                                    allianceChatOption = AllianceChatOption.HIDE_MEMBER_JOIN;
                                     break;
 
                                 case 2:
-                                    allianceChatOption = AllianceChatOption.Declaration;
+                                    allianceChatOption = AllianceChatOption.HIDE_REBEL_CAMP_REPORT;
                                     break;
 
                                 default:
@@ -422,11 +422,11 @@ namespace com.quareno.got.protocol
                             switch (enumValue)
                             {
                                 case 1:
-                                    allianceChatOption = AllianceChatOption.All;
+                                    allianceChatOption = AllianceChatOption.HIDE_MEMBER_JOIN;
                                     break;
 
                                 case 2:
-                                    allianceChatOption = AllianceChatOption.Declaration;
+                                    allianceChatOption = AllianceChatOption.HIDE_REBEL_CAMP_REPORT;
                                     break;
 
                                 default:

@@ -300,19 +300,19 @@ namespace com.quareno.got.protocol {
 								ProtoBuf.ProtoReader.NoteObject((object)obj_local, reader);
 								value = obj_local;
 							}
-							System.Collections.Generic.List<ZoneApparatusInfo> oldReadListField0 = value.apparatus;
-							if (oldReadListField0 == null)
+							System.Collections.Generic.List<ZoneApparatusInfo> oldReadListField1 = value.apparatus;
+							if (oldReadListField1 == null)
 							{
-								oldReadListField0 = new System.Collections.Generic.List<ZoneApparatusInfo>();
+								oldReadListField1 = new System.Collections.Generic.List<ZoneApparatusInfo>();
 							}
-							int fieldNumber0 = reader.FieldNumber;
+							int fieldNumber1 = reader.FieldNumber;
 							do
 							{
 								ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 								ZoneApparatusInfo item = Read((ZoneApparatusInfo)null, reader);
 								ProtoBuf.ProtoReader.EndSubItem(token, reader);
-								oldReadListField0.Add(item);
-							} while (reader.TryReadFieldHeader(fieldNumber0));
+								oldReadListField1.Add(item);
+							} while (reader.TryReadFieldHeader(fieldNumber1));
 							break;
 						}
 					case 5:
@@ -323,8 +323,8 @@ namespace com.quareno.got.protocol {
 								ProtoBuf.ProtoReader.NoteObject((object)obj_local, reader);
 								value = obj_local;
 							}
-							int oldVarintValue0 = reader.ReadInt32();
-							value.wallHp = oldVarintValue0;
+							int oldVarintValue1 = reader.ReadInt32();
+							value.wallHp = oldVarintValue1;
 							break;
 						}
 					default:
@@ -360,9 +360,9 @@ namespace com.quareno.got.protocol {
 			// when any other value throws, so that output must be discarded.
 			switch (arrowType)
 			{
-				case GiantArrowType.GoldenArrow: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.GoldenArrow, writer); break;
-				case GiantArrowType.WhiteGoldedArrow: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.WhiteGoldedArrow, writer); break;
-				case GiantArrowType.MultipleArrow: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.MultipleArrow, writer); break;
+				case GiantArrowType.SIGNAL_ARROW: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.SIGNAL_ARROW, writer); break;
+				case GiantArrowType.TEN_ARROW: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.TEN_ARROW, writer); break;
+				case GiantArrowType.OIL_DRUM: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.OIL_DRUM, writer); break;
 				default:
 					ProtoBuf.ProtoWriter.ThrowEnumException(writer, arrowType);
 					break;
@@ -464,9 +464,9 @@ namespace com.quareno.got.protocol {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			switch (arrowType)
 			{
-				case GiantArrowType.GoldenArrow: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.GoldenArrow, writer); break;
-				case GiantArrowType.WhiteGoldedArrow: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.WhiteGoldedArrow, writer); break;
-				case GiantArrowType.MultipleArrow: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.MultipleArrow, writer); break;
+				case GiantArrowType.SIGNAL_ARROW: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.SIGNAL_ARROW, writer); break;
+				case GiantArrowType.TEN_ARROW: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.TEN_ARROW, writer); break;
+				case GiantArrowType.OIL_DRUM: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.OIL_DRUM, writer); break;
 				default:
 					ProtoBuf.ProtoWriter.ThrowEnumException(writer, arrowType);
 					break;
@@ -580,9 +580,9 @@ namespace com.quareno.got.protocol {
 				default:
 					ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 					break;
-				case GiantArrowType.GoldenArrow: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.GoldenArrow, writer); break;
-				case GiantArrowType.WhiteGoldedArrow: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.WhiteGoldedArrow, writer); break;
-				case GiantArrowType.MultipleArrow: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.MultipleArrow, writer); break;
+				case GiantArrowType.SIGNAL_ARROW: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.SIGNAL_ARROW, writer); break;
+				case GiantArrowType.TEN_ARROW: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.TEN_ARROW, writer); break;
+				case GiantArrowType.OIL_DRUM: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.OIL_DRUM, writer); break;
 
 			}
 		}

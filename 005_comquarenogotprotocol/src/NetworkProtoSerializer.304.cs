@@ -500,7 +500,7 @@ namespace com.quareno.got.protocol
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (valtype1)
 			{
-				case GiftType.gtAndroid:
+				case GiftType.CASTLE_GIFT:
 				{
 					// The writer emits the literal numbers 1 and 2, while the readers compare
 					// against the enum's own numeric values. These round-trip only while gtAndroid
@@ -509,7 +509,7 @@ namespace com.quareno.got.protocol
 					break;
 				}
 
-				case GiftType.gtIos:
+				case GiftType.CHARGE_CRYSTAL_GIFT:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
@@ -550,15 +550,15 @@ namespace com.quareno.got.protocol
 						// throws instead of being kept as an unknown value.
 						switch (subValue)
 						{
-							case (int) GiftType.gtAndroid:
+							case (int) GiftType.CASTLE_GIFT:
 							{
-								__subValue = GiftType.gtAndroid;
+								__subValue = GiftType.CASTLE_GIFT;
 								break;
 							}
 
-							case (int) GiftType.gtIos:
+							case (int) GiftType.CHARGE_CRYSTAL_GIFT:
 							{
-								__subValue = GiftType.gtIos;
+								__subValue = GiftType.CHARGE_CRYSTAL_GIFT;
 								break;
 							}
 
@@ -614,18 +614,18 @@ namespace com.quareno.got.protocol
 			GiftType valtype1 = instance.type;
 			// gtAndroid is treated as the default and not written. A reader that sees no field 1
 			// leaves type at whatever the instance already held.
-			if (valtype1 != GiftType.gtAndroid)
+			if (valtype1 != GiftType.CASTLE_GIFT)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				switch (valtype1)
 				{
-					case GiftType.gtAndroid:
+					case GiftType.CASTLE_GIFT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 						break;
 					}
 
-					case GiftType.gtIos:
+					case GiftType.CHARGE_CRYSTAL_GIFT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 						break;
@@ -668,15 +668,15 @@ namespace com.quareno.got.protocol
 						GiftType __subValue = default(GiftType);
 						switch (subValue)
 						{
-							case (int) GiftType.gtAndroid:
+							case (int) GiftType.CASTLE_GIFT:
 							{
-								__subValue = GiftType.gtAndroid;
+								__subValue = GiftType.CASTLE_GIFT;
 								break;
 							}
 
-							case (int) GiftType.gtIos:
+							case (int) GiftType.CHARGE_CRYSTAL_GIFT:
 							{
-								__subValue = GiftType.gtIos;
+								__subValue = GiftType.CHARGE_CRYSTAL_GIFT;
 								break;
 							}
 
@@ -1045,13 +1045,13 @@ namespace com.quareno.got.protocol
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (instance)
 			{
-				case GiftType.gtAndroid:
+				case GiftType.CASTLE_GIFT:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					return;
 				}
 
-				case GiftType.gtIos:
+				case GiftType.CHARGE_CRYSTAL_GIFT:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					return;
@@ -1074,14 +1074,14 @@ namespace com.quareno.got.protocol
 			int subValue = reader.ReadInt32();
 			switch (subValue)
 			{
-				case (int) GiftType.gtAndroid:
+				case (int) GiftType.CASTLE_GIFT:
 				{
-					return GiftType.gtAndroid;
+					return GiftType.CASTLE_GIFT;
 				}
 
-				case (int) GiftType.gtIos:
+				case (int) GiftType.CHARGE_CRYSTAL_GIFT:
 				{
-					return GiftType.gtIos;
+					return GiftType.CHARGE_CRYSTAL_GIFT;
 				}
 
 				default:
@@ -1103,7 +1103,7 @@ namespace com.quareno.got.protocol
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(valtype1, writer);
 			OperateActivityType valtype2 = instance.oaType;
-			if (valtype2 != OperateActivityType.OAT_NULL)
+			if (valtype2 != OperateActivityType.EIGHT_DAYS_ACTIVITY)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				// The remaining types map in declared order to wire values 2 through 18;
@@ -1112,109 +1112,109 @@ namespace com.quareno.got.protocol
 				// changes the bytes sent.
 				switch (valtype2)
 				{
-					case OperateActivityType.OAT_NULL:
+					case OperateActivityType.EIGHT_DAYS_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_DATING:
+					case OperateActivityType.FIRST_CHARGE_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_HUSHOU:
+					case OperateActivityType.SEVEN_ACTIVE_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_ZHENPIN:
+					case OperateActivityType.DAILY_TASK_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_BIG_YANYI:
+					case OperateActivityType.GRAND_LORD_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_SNOW_BALL:
+					case OperateActivityType.FREE_BUY_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_ELEMENT_FARM:
+					case OperateActivityType.WESTEROS_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_WOJIANGHU:
+					case OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_OPERATE:
+					case OperateActivityType.FIRST_WEEK_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_RECHARGE_ADD_RATIO:
+					case OperateActivityType.EPIDEMIC_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_BATH_COW:
+					case OperateActivityType.NEW_PVE_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_COLLECTING_WORDS:
+					case OperateActivityType.LUCKY_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_HUI_SCORE:
+					case OperateActivityType.RECHARGE_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_POLITE_RETURN:
+					case OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_QUARENO_CASINO:
+					case OperateActivityType.LIGHT_KING_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_FIRST_CHARGE:
+					case OperateActivityType.NEW_LIGHT_KING:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_CAKE_DAY:
+					case OperateActivityType.NEW_EIGHT_DAYS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 						break;
 					}
 
-					case OperateActivityType.OAT_WEIXIN_FANS:
+					case OperateActivityType.BLACK_FRIDAY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 						break;

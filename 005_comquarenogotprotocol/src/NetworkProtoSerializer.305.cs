@@ -45,58 +45,58 @@ namespace com.quareno.got.protocol {
                         // or a negative number, throws instead of being kept as extension data.
                         switch (rawValue) {
                             case 1:
-                                activityType = OperateActivityType.ActivityTypeRecharge;
+                                activityType = OperateActivityType.EIGHT_DAYS_ACTIVITY;
                                 break;
                             case 2:
-                                activityType = OperateActivityType.ActivityTypeVIP;
+                                activityType = OperateActivityType.FIRST_CHARGE_ACTIVITY;
                                 break;
                             case 3:
-                                activityType = OperateActivityType.ActivityTypeLandMark;
+                                activityType = OperateActivityType.SEVEN_ACTIVE_ACTIVITY;
                                 break;
                             case 4:
-                                activityType = OperateActivityType.ActivityTypeGuild;
+                                activityType = OperateActivityType.DAILY_TASK_ACTIVITY;
                                 break;
                             case 5:
-                                activityType = OperateActivityType.ActivityTypeNewPlayer;
+                                activityType = OperateActivityType.GRAND_LORD_ACTIVITY;
                                 break;
                             case 6:
-                                activityType = OperateActivityType.ActivityTypeLvUp;
+                                activityType = OperateActivityType.FREE_BUY_ACTIVITY;
                                 break;
                             case 7:
-                                activityType = OperateActivityType.ActivityTypePVP;
+                                activityType = OperateActivityType.WESTEROS_ACTIVITY;
                                 break;
                             case 8:
-                                activityType = OperateActivityType.ActivityTypeArena;
+                                activityType = OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY;
                                 break;
                             case 9:
-                                activityType = OperateActivityType.ActivityTypeAroundBoss;
+                                activityType = OperateActivityType.FIRST_WEEK_ACTIVITY;
                                 break;
                             case 10:
-                                activityType = OperateActivityType.ActivityTypeDailyMission;
+                                activityType = OperateActivityType.EPIDEMIC_ACTIVITY;
                                 break;
                             case 11:
-                                activityType = OperateActivityType.ActivityTypeWorldBoss;
+                                activityType = OperateActivityType.NEW_PVE_ACTIVITY;
                                 break;
                             case 12:
-                                activityType = OperateActivityType.ActivityTypeGiftLeader;
+                                activityType = OperateActivityType.LUCKY_ACTIVITY;
                                 break;
                             case 13:
-                                activityType = OperateActivityType.ActivityTypeGiftLabour;
+                                activityType = OperateActivityType.RECHARGE_ACTIVITY;
                                 break;
                             case 14:
-                                activityType = OperateActivityType.ActivityTypeGiftRenown;
+                                activityType = OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY;
                                 break;
                             case 15:
-                                activityType = OperateActivityType.ActivityTypeAssistance;
+                                activityType = OperateActivityType.LIGHT_KING_ACTIVITY;
                                 break;
                             case 16:
-                                activityType = OperateActivityType.ActivityTypeMonthCard;
+                                activityType = OperateActivityType.NEW_LIGHT_KING;
                                 break;
                             case 17:
-                                activityType = OperateActivityType.ActivityTypeTemple;
+                                activityType = OperateActivityType.NEW_EIGHT_DAYS;
                                 break;
                             case 18:
-                                activityType = OperateActivityType.ActivityTypeSpringReplay;
+                                activityType = OperateActivityType.BLACK_FRIDAY;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(OperateActivityType), rawValue);
@@ -141,61 +141,61 @@ namespace com.quareno.got.protocol {
             // reader that then sees no field 2 leaves oaType at whatever the instance already
             // holds. This guard and the receiving side's starting value of oaType must agree, or
             // Recharge will not survive a round trip.
-            if ((activityType != OperateActivityType.ActivityTypeRecharge)) {
+            if ((activityType != OperateActivityType.EIGHT_DAYS_ACTIVITY)) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (activityType) {
-                    case OperateActivityType.ActivityTypeRecharge:
+                    case OperateActivityType.EIGHT_DAYS_ACTIVITY:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case OperateActivityType.ActivityTypeVIP:
+                    case OperateActivityType.FIRST_CHARGE_ACTIVITY:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case OperateActivityType.ActivityTypeLandMark:
+                    case OperateActivityType.SEVEN_ACTIVE_ACTIVITY:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case OperateActivityType.ActivityTypeGuild:
+                    case OperateActivityType.DAILY_TASK_ACTIVITY:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case OperateActivityType.ActivityTypeNewPlayer:
+                    case OperateActivityType.GRAND_LORD_ACTIVITY:
                         ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case OperateActivityType.ActivityTypeLvUp:
+                    case OperateActivityType.FREE_BUY_ACTIVITY:
                         ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case OperateActivityType.ActivityTypePVP:
+                    case OperateActivityType.WESTEROS_ACTIVITY:
                         ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case OperateActivityType.ActivityTypeArena:
+                    case OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY:
                         ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case OperateActivityType.ActivityTypeAroundBoss:
+                    case OperateActivityType.FIRST_WEEK_ACTIVITY:
                         ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case OperateActivityType.ActivityTypeDailyMission:
+                    case OperateActivityType.EPIDEMIC_ACTIVITY:
                         ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case OperateActivityType.ActivityTypeWorldBoss:
+                    case OperateActivityType.NEW_PVE_ACTIVITY:
                         ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case OperateActivityType.ActivityTypeGiftLeader:
+                    case OperateActivityType.LUCKY_ACTIVITY:
                         ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case OperateActivityType.ActivityTypeGiftLabour:
+                    case OperateActivityType.RECHARGE_ACTIVITY:
                         ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case OperateActivityType.ActivityTypeGiftRenown:
+                    case OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY:
                         ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case OperateActivityType.ActivityTypeAssistance:
+                    case OperateActivityType.LIGHT_KING_ACTIVITY:
                         ProtoWriter.WriteInt32(15, writer);
                         break;
-                    case OperateActivityType.ActivityTypeMonthCard:
+                    case OperateActivityType.NEW_LIGHT_KING:
                         ProtoWriter.WriteInt32(16, writer);
                         break;
-                    case OperateActivityType.ActivityTypeTemple:
+                    case OperateActivityType.NEW_EIGHT_DAYS:
                         ProtoWriter.WriteInt32(17, writer);
                         break;
-                    case OperateActivityType.ActivityTypeSpringReplay:
+                    case OperateActivityType.BLACK_FRIDAY:
                         ProtoWriter.WriteInt32(18, writer);
                         break;
                     default:
@@ -235,58 +235,58 @@ namespace com.quareno.got.protocol {
                         int rawValue = reader.ReadInt32();
                         switch (rawValue) {
                             case 1:
-                                activityType = OperateActivityType.ActivityTypeRecharge;
+                                activityType = OperateActivityType.EIGHT_DAYS_ACTIVITY;
                                 break;
                             case 2:
-                                activityType = OperateActivityType.ActivityTypeVIP;
+                                activityType = OperateActivityType.FIRST_CHARGE_ACTIVITY;
                                 break;
                             case 3:
-                                activityType = OperateActivityType.ActivityTypeLandMark;
+                                activityType = OperateActivityType.SEVEN_ACTIVE_ACTIVITY;
                                 break;
                             case 4:
-                                activityType = OperateActivityType.ActivityTypeGuild;
+                                activityType = OperateActivityType.DAILY_TASK_ACTIVITY;
                                 break;
                             case 5:
-                                activityType = OperateActivityType.ActivityTypeNewPlayer;
+                                activityType = OperateActivityType.GRAND_LORD_ACTIVITY;
                                 break;
                             case 6:
-                                activityType = OperateActivityType.ActivityTypeLvUp;
+                                activityType = OperateActivityType.FREE_BUY_ACTIVITY;
                                 break;
                             case 7:
-                                activityType = OperateActivityType.ActivityTypePVP;
+                                activityType = OperateActivityType.WESTEROS_ACTIVITY;
                                 break;
                             case 8:
-                                activityType = OperateActivityType.ActivityTypeArena;
+                                activityType = OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY;
                                 break;
                             case 9:
-                                activityType = OperateActivityType.ActivityTypeAroundBoss;
+                                activityType = OperateActivityType.FIRST_WEEK_ACTIVITY;
                                 break;
                             case 10:
-                                activityType = OperateActivityType.ActivityTypeDailyMission;
+                                activityType = OperateActivityType.EPIDEMIC_ACTIVITY;
                                 break;
                             case 11:
-                                activityType = OperateActivityType.ActivityTypeWorldBoss;
+                                activityType = OperateActivityType.NEW_PVE_ACTIVITY;
                                 break;
                             case 12:
-                                activityType = OperateActivityType.ActivityTypeGiftLeader;
+                                activityType = OperateActivityType.LUCKY_ACTIVITY;
                                 break;
                             case 13:
-                                activityType = OperateActivityType.ActivityTypeGiftLabour;
+                                activityType = OperateActivityType.RECHARGE_ACTIVITY;
                                 break;
                             case 14:
-                                activityType = OperateActivityType.ActivityTypeGiftRenown;
+                                activityType = OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY;
                                 break;
                             case 15:
-                                activityType = OperateActivityType.ActivityTypeAssistance;
+                                activityType = OperateActivityType.LIGHT_KING_ACTIVITY;
                                 break;
                             case 16:
-                                activityType = OperateActivityType.ActivityTypeMonthCard;
+                                activityType = OperateActivityType.NEW_LIGHT_KING;
                                 break;
                             case 17:
-                                activityType = OperateActivityType.ActivityTypeTemple;
+                                activityType = OperateActivityType.NEW_EIGHT_DAYS;
                                 break;
                             case 18:
-                                activityType = OperateActivityType.ActivityTypeSpringReplay;
+                                activityType = OperateActivityType.BLACK_FRIDAY;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(OperateActivityType), rawValue);
@@ -779,22 +779,22 @@ namespace com.quareno.got.protocol {
             // two-byte varint: 0x6E with the continuation bit set (0xEE), then 0x07.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value) {
-                case GlobalOpenType.GlobalOpenTypeReConnect:
+                case GlobalOpenType.OPEN_DRAGON:
                     ProtoWriter.WriteInt32(1001, writer);
                     break;
-                case GlobalOpenType.GlobalOpenTypeRpgCd:
+                case GlobalOpenType.OPEN_ICE_DRAGON:
                     ProtoWriter.WriteInt32(1002, writer);
                     break;
-                case GlobalOpenType.GlobalOpenTypeBeauty2Item:
+                case GlobalOpenType.OPEN_DRAGON_BLESSING:
                     ProtoWriter.WriteInt32(1003, writer);
                     break;
-                case GlobalOpenType.GlobalOpenTypeBeauty5Item:
+                case GlobalOpenType.OPEN_SUPPORT_DRAGON:
                     ProtoWriter.WriteInt32(1004, writer);
                     break;
-                case GlobalOpenType.GlobalOpenTypeTempleFrequency:
+                case GlobalOpenType.OPEN_MARCH_SIMPLE:
                     ProtoWriter.WriteInt32(1005, writer);
                     break;
-                case GlobalOpenType.GlobalOpenTypeTempleCurse:
+                case GlobalOpenType.OPEN_CHAT_AUTO_TRANSLATE:
                     ProtoWriter.WriteInt32(1006, writer);
                     break;
                 default:
@@ -812,17 +812,17 @@ namespace com.quareno.got.protocol {
             int rawValue = reader.ReadInt32();
             switch (rawValue) {
                 case 1001:
-                    return GlobalOpenType.GlobalOpenTypeReConnect;
+                    return GlobalOpenType.OPEN_DRAGON;
                 case 1002:
-                    return GlobalOpenType.GlobalOpenTypeRpgCd;
+                    return GlobalOpenType.OPEN_ICE_DRAGON;
                 case 1003:
-                    return GlobalOpenType.GlobalOpenTypeBeauty2Item;
+                    return GlobalOpenType.OPEN_DRAGON_BLESSING;
                 case 1004:
-                    return GlobalOpenType.GlobalOpenTypeBeauty5Item;
+                    return GlobalOpenType.OPEN_SUPPORT_DRAGON;
                 case 1005:
-                    return GlobalOpenType.GlobalOpenTypeTempleFrequency;
+                    return GlobalOpenType.OPEN_MARCH_SIMPLE;
                 case 1006:
-                    return GlobalOpenType.GlobalOpenTypeTempleCurse;
+                    return GlobalOpenType.OPEN_CHAT_AUTO_TRANSLATE;
                 default:
                     reader.ThrowEnumException(typeof(GlobalOpenType), rawValue);
                     // ThrowEnumException throws, so this return is never reached; it only gives

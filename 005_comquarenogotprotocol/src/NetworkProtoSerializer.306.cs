@@ -11,23 +11,23 @@ namespace com.quareno.got.protocol {
         private static  void Write (GlobalParamType P_0, ProtoBuf.ProtoWriter P_1){
 {  ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         switch (P_0)
-        { case GlobalParamType.AchieveFestivalLimit:
-{  ProtoBuf.ProtoWriter.WriteInt32((int)GlobalParamType.AchieveFestivalLimit, P_1);
+        { case GlobalParamType.GLOBAL_PARAM_ICE_HOARD:
+{  ProtoBuf.ProtoWriter.WriteInt32((int)GlobalParamType.GLOBAL_PARAM_ICE_HOARD, P_1);
 }
-break;case GlobalParamType.AchieveFestivalActivate:
-{  ProtoBuf.ProtoWriter.WriteInt32((int)GlobalParamType.AchieveFestivalActivate, P_1);
+break;case GlobalParamType.LIGHT_KING_BOSS_LOG:
+{  ProtoBuf.ProtoWriter.WriteInt32((int)GlobalParamType.LIGHT_KING_BOSS_LOG, P_1);
 }
-break;case GlobalParamType.AdvanceJumpFestivalLimit:
-{  ProtoBuf.ProtoWriter.WriteInt32((int)GlobalParamType.AdvanceJumpFestivalLimit, P_1);
+break;case GlobalParamType.NEW_LIGHT_KING_BOSS_LOG:
+{  ProtoBuf.ProtoWriter.WriteInt32((int)GlobalParamType.NEW_LIGHT_KING_BOSS_LOG, P_1);
 }
-break;case GlobalParamType.AdvanceJumpFestivalTimeS:
-{  ProtoBuf.ProtoWriter.WriteInt32((int)GlobalParamType.AdvanceJumpFestivalTimeS, P_1);
+break;case GlobalParamType.GLOBAL_PEERAGE_PRINCE:
+{  ProtoBuf.ProtoWriter.WriteInt32((int)GlobalParamType.GLOBAL_PEERAGE_PRINCE, P_1);
 }
-break;case GlobalParamType.TrialFestivalLimit:
-{  ProtoBuf.ProtoWriter.WriteInt32((int)GlobalParamType.TrialFestivalLimit, P_1);
+break;case GlobalParamType.ALLIANCE_SECRET_ENDLESS_MODE_RANK_PARAM:
+{  ProtoBuf.ProtoWriter.WriteInt32((int)GlobalParamType.ALLIANCE_SECRET_ENDLESS_MODE_RANK_PARAM, P_1);
 }
-break;case GlobalParamType.TrialFestivalWorth:
-{  ProtoBuf.ProtoWriter.WriteInt32((int)GlobalParamType.TrialFestivalWorth, P_1);
+break;case GlobalParamType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_RANK_PARAM:
+{  ProtoBuf.ProtoWriter.WriteInt32((int)GlobalParamType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_RANK_PARAM, P_1);
 }
 // Only the six listed members can be written. Any other integer cast to GlobalParamType reaches
 // this throw.
@@ -42,23 +42,23 @@ break;}
         /// </summary>
         private static GlobalParamType Read (GlobalParamType P_0, ProtoBuf.ProtoReader P_1){
 {  int num = P_1.ReadInt32();    switch (num)
-    { case (int)GlobalParamType.AchieveFestivalLimit:
-{return GlobalParamType.AchieveFestivalLimit;
+    { case (int)GlobalParamType.GLOBAL_PARAM_ICE_HOARD:
+{return GlobalParamType.GLOBAL_PARAM_ICE_HOARD;
 }
-case (int)GlobalParamType.AchieveFestivalActivate:
-{return GlobalParamType.AchieveFestivalActivate;
+case (int)GlobalParamType.LIGHT_KING_BOSS_LOG:
+{return GlobalParamType.LIGHT_KING_BOSS_LOG;
 }
-case (int)GlobalParamType.AdvanceJumpFestivalLimit:
-{return GlobalParamType.AdvanceJumpFestivalLimit;
+case (int)GlobalParamType.NEW_LIGHT_KING_BOSS_LOG:
+{return GlobalParamType.NEW_LIGHT_KING_BOSS_LOG;
 }
-case (int)GlobalParamType.AdvanceJumpFestivalTimeS:
-{return GlobalParamType.AdvanceJumpFestivalTimeS;
+case (int)GlobalParamType.GLOBAL_PEERAGE_PRINCE:
+{return GlobalParamType.GLOBAL_PEERAGE_PRINCE;
 }
-case (int)GlobalParamType.TrialFestivalLimit:
-{return GlobalParamType.TrialFestivalLimit;
+case (int)GlobalParamType.ALLIANCE_SECRET_ENDLESS_MODE_RANK_PARAM:
+{return GlobalParamType.ALLIANCE_SECRET_ENDLESS_MODE_RANK_PARAM;
 }
-case (int)GlobalParamType.TrialFestivalWorth:
-{return GlobalParamType.TrialFestivalWorth;
+case (int)GlobalParamType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_RANK_PARAM:
+{return GlobalParamType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_RANK_PARAM;
 }
 default:{P_1.ThrowEnumException(typeof(GlobalParamType), num); return default(GlobalParamType);
 }

@@ -96,7 +96,7 @@ namespace com.quareno.got.protocol
                                 case 2:
                                     if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new GloryArenaCampCastleAttackerInfoResponse(), source);
                                     {
-                                        var list = obj.heros ?? new global::System.Collections.Generic.List<HeroDisplay>();
+                                        var list = obj.heros ?? new global::System.Collections.Generic.List<HeroInfo>();
                                         // Consecutive entries with this field number are read in
                                         // one pass. TryReadFieldHeader consumes the next header
                                         // only when it repeats this field; otherwise it leaves the
@@ -108,7 +108,7 @@ namespace com.quareno.got.protocol
                                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                             // Passing default makes every element a new instance,
                                             // so no two elements share state.
-                                            var item = Read(default(HeroDisplay), source);
+                                            var item = Read(default(HeroInfo), source);
                                             global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                                             list.Add(item);
                                         } while (source.TryReadFieldHeader(field));
@@ -117,11 +117,11 @@ namespace com.quareno.got.protocol
                                 case 3:
                                     if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new GloryArenaCampCastleAttackerInfoResponse(), source);
                                     {
-                                        var list = obj.buff ?? new global::System.Collections.Generic.List<IntPair>();
+                                        var list = obj.buff ?? new global::System.Collections.Generic.List<AllianceWarPrePareBuff>();
                                         int field = source.FieldNumber;
                                         do {
                                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                            var item = Read(default(IntPair), source);
+                                            var item = Read(default(AllianceWarPrePareBuff), source);
                                             global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                                             list.Add(item);
                                         } while (source.TryReadFieldHeader(field));
@@ -198,11 +198,11 @@ namespace com.quareno.got.protocol
                                 case 2:
                                     if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new GloryArenaCampDetailInfo(), source);
                                     {
-                                        var list = obj.paramIds ?? new global::System.Collections.Generic.List<IntPair>();
+                                        var list = obj.paramIds ?? new global::System.Collections.Generic.List<GloryWarPlayerParam>();
                                         int field = source.FieldNumber;
                                         do {
                                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                            var item = Read(default(IntPair), source);
+                                            var item = Read(default(GloryWarPlayerParam), source);
                                             global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                                             list.Add(item);
                                         } while (source.TryReadFieldHeader(field));
@@ -211,11 +211,11 @@ namespace com.quareno.got.protocol
                                 case 3:
                                     if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new GloryArenaCampDetailInfo(), source);
                                     {
-                                        var list = obj.players ?? new global::System.Collections.Generic.List<GloryArenaPlayerInfo>();
+                                        var list = obj.players ?? new global::System.Collections.Generic.List<TeamPlayerInfo>();
                                         int field = source.FieldNumber;
                                         do {
                                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                            var item = Read(default(GloryArenaPlayerInfo), source);
+                                            var item = Read(default(TeamPlayerInfo), source);
                                             global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                                             list.Add(item);
                                         } while (source.TryReadFieldHeader(field));

@@ -138,52 +138,52 @@ namespace com.quareno.got.protocol {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         switch (__value)
         {
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_LAND:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ENTER:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_MOVE:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ATTACK:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_VIEW:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SELECT_TARGET:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SURRENDER:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_BUFF:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_SELF_FORMATION:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_WAR_BASE:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_WAR_VIEW:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ACT_SELECT_PLAYER:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_WAR_BEHAVIOR:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_TIMES_TERRITORY:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_UPGRADE_BUILD:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_BUILD:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, dest);
             break;
           // Any value outside the sixteen listed members throws here, for example an int cast to
@@ -203,7 +203,7 @@ namespace com.quareno.got.protocol {
       // The decoded war type is staged in this local and copied to instance only when field 2
       // arrives. If the message lacks field 2, instance.warType keeps whatever it held before,
       // which on a caller-supplied instance need not be AWTYPE_CHOOSE_LAND.
-      com.quareno.got.protocol.AllianceWarTypeEnum __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_LAND;
+      com.quareno.got.protocol.AllianceWarTypeEnum __warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1: {
@@ -231,22 +231,22 @@ namespace com.quareno.got.protocol {
             // table and the writer's switch must change together when a member is added.
             switch (__value)
             {
-              case 0: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_LAND; break;
-              case 1: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ENTER; break;
-              case 2: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_MOVE; break;
-              case 3: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ATTACK; break;
-              case 4: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_VIEW; break;
-              case 5: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SELECT_TARGET; break;
-              case 6: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SURRENDER; break;
-              case 7: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_BUFF; break;
-              case 8: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_SELF_FORMATION; break;
-              case 9: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_WAR_BASE; break;
-              case 10: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_WAR_VIEW; break;
-              case 11: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ACT_SELECT_PLAYER; break;
-              case 12: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_WAR_BEHAVIOR; break;
-              case 13: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_TIMES_TERRITORY; break;
-              case 14: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_UPGRADE_BUILD; break;
-              case 15: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_BUILD; break;
+              case 0: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               default: source.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), __value); break;
             }
             instance.warType = __warType;
@@ -316,52 +316,52 @@ namespace com.quareno.got.protocol {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         switch (__value)
         {
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_LAND:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ENTER:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_MOVE:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ATTACK:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_VIEW:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SELECT_TARGET:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SURRENDER:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_BUFF:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_SELF_FORMATION:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_WAR_BASE:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_WAR_VIEW:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ACT_SELECT_PLAYER:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_WAR_BEHAVIOR:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_TIMES_TERRITORY:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_UPGRADE_BUILD:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_BUILD:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, dest);
             break;
           default:
@@ -377,7 +377,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static com.quareno.got.protocol.GloryArenaEnterRequest Read(com.quareno.got.protocol.GloryArenaEnterRequest instance, ProtoReader source) {
       int num;
-      com.quareno.got.protocol.AllianceWarTypeEnum __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_LAND;
+      com.quareno.got.protocol.AllianceWarTypeEnum __warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1: {
@@ -409,22 +409,22 @@ namespace com.quareno.got.protocol {
             int __value = (int)source.ReadInt32();
             switch (__value)
             {
-              case 0: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_LAND; break;
-              case 1: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ENTER; break;
-              case 2: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_MOVE; break;
-              case 3: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ATTACK; break;
-              case 4: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_VIEW; break;
-              case 5: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SELECT_TARGET; break;
-              case 6: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SURRENDER; break;
-              case 7: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_BUFF; break;
-              case 8: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_SELF_FORMATION; break;
-              case 9: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_WAR_BASE; break;
-              case 10: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_WAR_VIEW; break;
-              case 11: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ACT_SELECT_PLAYER; break;
-              case 12: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_WAR_BEHAVIOR; break;
-              case 13: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_TIMES_TERRITORY; break;
-              case 14: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_UPGRADE_BUILD; break;
-              case 15: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_BUILD; break;
+              case 0: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               default: source.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), __value); break;
             }
             instance.warType = __warType;
@@ -472,52 +472,52 @@ namespace com.quareno.got.protocol {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         switch (__value)
         {
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_LAND:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ENTER:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_MOVE:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ATTACK:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_VIEW:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SELECT_TARGET:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SURRENDER:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_BUFF:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_SELF_FORMATION:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_WAR_BASE:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_WAR_VIEW:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ACT_SELECT_PLAYER:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_WAR_BEHAVIOR:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_TIMES_TERRITORY:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_UPGRADE_BUILD:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, dest);
             break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_BUILD:
+          case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, dest);
             break;
           default:
@@ -534,7 +534,7 @@ namespace com.quareno.got.protocol {
       int num;
       // As in the double click request, the war type is staged locally and reaches instance only
       // when field 3 is present. The reader rejects unknown numbers with an exception.
-      com.quareno.got.protocol.AllianceWarTypeEnum __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_LAND;
+      com.quareno.got.protocol.AllianceWarTypeEnum __warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1: {
@@ -555,22 +555,22 @@ namespace com.quareno.got.protocol {
             int __value = (int)source.ReadInt32();
             switch (__value)
             {
-              case 0: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_LAND; break;
-              case 1: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ENTER; break;
-              case 2: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_MOVE; break;
-              case 3: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ATTACK; break;
-              case 4: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_VIEW; break;
-              case 5: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SELECT_TARGET; break;
-              case 6: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SURRENDER; break;
-              case 7: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_BUFF; break;
-              case 8: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_SELF_FORMATION; break;
-              case 9: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_WAR_BASE; break;
-              case 10: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_GET_WAR_VIEW; break;
-              case 11: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_ACT_SELECT_PLAYER; break;
-              case 12: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_SYNC_WAR_BEHAVIOR; break;
-              case 13: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_TIMES_TERRITORY; break;
-              case 14: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_UPGRADE_BUILD; break;
-              case 15: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_BUILD; break;
+              case 0: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: __warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               default: source.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), __value); break;
             }
             instance.warType = __warType;

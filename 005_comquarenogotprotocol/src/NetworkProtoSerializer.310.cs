@@ -526,67 +526,67 @@ namespace com.quareno.got.protocol {
             // always sent as 19 whatever number the enum gives it. Adding or reordering a channel
             // needs matching cases here and in Read.
             switch (local6) {
-                case ChatChannel.WORLD:
+                case ChatChannel.CHAT_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case ChatChannel.NHOME:
+                case ChatChannel.CHAT_ALLIANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case ChatChannel.NALLIANCE:
+                case ChatChannel.CHAT_PRIVATE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case ChatChannel.PERSONAL:
+                case ChatChannel.CHAT_GROUP:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case ChatChannel.FIELD:
+                case ChatChannel.CHAT_CROSS_GROUP:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case ChatChannel.INFO:
+                case ChatChannel.CHAT_WHITE_WALKER:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case ChatChannel.SCUFFLE:
+                case ChatChannel.CHAT_OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case ChatChannel.NEWRECRUIT:
+                case ChatChannel.CHAT_MY_LANGUAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case ChatChannel.TALENT:
+                case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case ChatChannel.SYSTEM:
+                case ChatChannel.CHAT_GLORY_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case ChatChannel.NETWORKISSUE:
+                case ChatChannel.CHAT_ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case ChatChannel.GM1:
+                case ChatChannel.CHAT_NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case ChatChannel.TUTORIAL:
+                case ChatChannel.CHAT_LOST_PLACE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case ChatChannel.QUARENO:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP:
                     ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case ChatChannel.ANNOUNCEMENT:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
-                case ChatChannel.NTALENT:
+                case ChatChannel.CHAT_MORE_ALLIANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
                     break;
-                case ChatChannel.NTEAM:
+                case ChatChannel.CHAT_GLOARY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
                     break;
-                case ChatChannel.WARSTATUS:
+                case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                     ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
                     break;
-                case ChatChannel.WARSHARE:
+                case ChatChannel.CHAT_RG_CAMP:
                     ProtoBuf.ProtoWriter.WriteInt32(19, P_1);
                     break;
-                case ChatChannel.MAILREPORT:
+                case ChatChannel.CHAT_RG_WAR_SPECTATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(20, P_1);
                     break;
-                case ChatChannel.BROADCAST:
+                case ChatChannel.NORTH_WAR_SPECTATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(21, P_1);
                     break;
                 default:
@@ -647,67 +647,67 @@ namespace com.quareno.got.protocol {
                         // producing an unknown channel.
                         switch (local1) {
                             case 1:
-                                local = ChatChannel.WORLD;
+                                local = ChatChannel.CHAT_WORLD;
                                 break;
                             case 2:
-                                local = ChatChannel.NHOME;
+                                local = ChatChannel.CHAT_ALLIANCE;
                                 break;
                             case 3:
-                                local = ChatChannel.NALLIANCE;
+                                local = ChatChannel.CHAT_PRIVATE;
                                 break;
                             case 4:
-                                local = ChatChannel.PERSONAL;
+                                local = ChatChannel.CHAT_GROUP;
                                 break;
                             case 5:
-                                local = ChatChannel.FIELD;
+                                local = ChatChannel.CHAT_CROSS_GROUP;
                                 break;
                             case 6:
-                                local = ChatChannel.INFO;
+                                local = ChatChannel.CHAT_WHITE_WALKER;
                                 break;
                             case 7:
-                                local = ChatChannel.SCUFFLE;
+                                local = ChatChannel.CHAT_OVERLORD_WAR;
                                 break;
                             case 8:
-                                local = ChatChannel.NEWRECRUIT;
+                                local = ChatChannel.CHAT_MY_LANGUAGE;
                                 break;
                             case 9:
-                                local = ChatChannel.TALENT;
+                                local = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                 break;
                             case 10:
-                                local = ChatChannel.SYSTEM;
+                                local = ChatChannel.CHAT_GLORY_WAR;
                                 break;
                             case 11:
-                                local = ChatChannel.NETWORKISSUE;
+                                local = ChatChannel.CHAT_ESSOS_WAR;
                                 break;
                             case 12:
-                                local = ChatChannel.GM1;
+                                local = ChatChannel.CHAT_NAVAL_WAR;
                                 break;
                             case 13:
-                                local = ChatChannel.TUTORIAL;
+                                local = ChatChannel.CHAT_LOST_PLACE_WAR;
                                 break;
                             case 14:
-                                local = ChatChannel.QUARENO;
+                                local = ChatChannel.CHAT_LOST_PLACE_CAMP;
                                 break;
                             case 15:
-                                local = ChatChannel.ANNOUNCEMENT;
+                                local = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                 break;
                             case 16:
-                                local = ChatChannel.NTALENT;
+                                local = ChatChannel.CHAT_MORE_ALLIANCE;
                                 break;
                             case 17:
-                                local = ChatChannel.NTEAM;
+                                local = ChatChannel.CHAT_GLOARY_ARENA;
                                 break;
                             case 18:
-                                local = ChatChannel.WARSTATUS;
+                                local = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                 break;
                             case 19:
-                                local = ChatChannel.WARSHARE;
+                                local = ChatChannel.CHAT_RG_CAMP;
                                 break;
                             case 20:
-                                local = ChatChannel.MAILREPORT;
+                                local = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                 break;
                             case 21:
-                                local = ChatChannel.BROADCAST;
+                                local = ChatChannel.NORTH_WAR_SPECTATOR;
                                 break;
                             default:
                                 // An unlisted wire value throws here instead of storing a cast

@@ -33,68 +33,68 @@ namespace com.quareno.got.protocol
       // field-5 header has already been written.
       switch (channel2)
       {
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_WORLD_GRAND_ARENA:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_WORLD_GRAND_ARENA, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_WORLD:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_WORLD, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_GUILD:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_GUILD, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_SYSTEM:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_SYSTEM, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_LATEST_24HOURS:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_LATEST_24HOURS, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_PRIVATE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_PRIVATE, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_ATTACHMENT:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_ATTACHMENT, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_GLORY_ARENA:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_GLORY_ARENA, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_WORLD_CROSS_SERVER_ARENA:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_WORLD_CROSS_SERVER_ARENA, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_NOTIFY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_NOTIFY, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_NOTIFY_CURRENT_MATCH:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_NOTIFY_CURRENT_MATCH, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_NOTIFY_CROSS_SERVER_MATCH:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_NOTIFY_CROSS_SERVER_MATCH, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_NOTIFY_MARQUEE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_NOTIFY_MARQUEE, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_DRAGON_GRAND_ARENA:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_DRAGON_GRAND_ARENA, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_WORLD_DRAGON_GRAND_ARENA:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_WORLD_DRAGON_GRAND_ARENA, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_INVITE_INTO_TEAM:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_INVITE_INTO_TEAM, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_KICK_OFF_BY_TEAM_LEADER:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_KICK_OFF_BY_TEAM_LEADER, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_CANCEL_TEAM:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_CANCEL_TEAM, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_TEAM_CHAT:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_TEAM_CHAT, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_TEAM_RECRUIT:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_TEAM_RECRUIT, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR, P_1);
           break;
-        case global::com.quareno.got.protocol.ChatChannel.CHANNEL_CROSS_SERVER:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.CHANNEL_CROSS_SERVER, P_1);
+        case global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR, P_1);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, (object) channel2);
@@ -181,67 +181,67 @@ namespace com.quareno.got.protocol
             switch (num5)
             {
               case 1:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_WORLD_GRAND_ARENA;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
                 break;
               case 2:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_WORLD;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
                 break;
               case 3:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_GUILD;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
                 break;
               case 4:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_SYSTEM;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
                 break;
               case 5:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_LATEST_24HOURS;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
                 break;
               case 6:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_PRIVATE;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
                 break;
               case 7:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_ATTACHMENT;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
                 break;
               case 8:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_GLORY_ARENA;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
                 break;
               case 9:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_WORLD_CROSS_SERVER_ARENA;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                 break;
               case 10:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_NOTIFY;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
                 break;
               case 11:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_NOTIFY_CURRENT_MATCH;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
                 break;
               case 12:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_NOTIFY_CROSS_SERVER_MATCH;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
                 break;
               case 13:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_NOTIFY_MARQUEE;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
                 break;
               case 14:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_DRAGON_GRAND_ARENA;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
                 break;
               case 15:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_WORLD_DRAGON_GRAND_ARENA;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                 break;
               case 16:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_INVITE_INTO_TEAM;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE;
                 break;
               case 17:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_KICK_OFF_BY_TEAM_LEADER;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA;
                 break;
               case 18:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_CANCEL_TEAM;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                 break;
               case 19:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_TEAM_CHAT;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP;
                 break;
               case 20:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_TEAM_RECRUIT;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
                 break;
               case 21:
-                channel = global::com.quareno.got.protocol.ChatChannel.CHANNEL_CROSS_SERVER;
+                channel = global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (global::com.quareno.got.protocol.ChatChannel), num5);
@@ -293,14 +293,14 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       switch (P_0)
       {
-        case global::com.quareno.got.protocol.GloryArenaRoomNotifyType.TEAM_APPLY_SUCCEED:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomNotifyType.TEAM_APPLY_SUCCEED, P_1);
+        case global::com.quareno.got.protocol.GloryArenaRoomNotifyType.ROOM_UPDATE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomNotifyType.ROOM_UPDATE, P_1);
           break;
-        case global::com.quareno.got.protocol.GloryArenaRoomNotifyType.TEAM_HAS_PLAYER_APPLY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomNotifyType.TEAM_HAS_PLAYER_APPLY, P_1);
+        case global::com.quareno.got.protocol.GloryArenaRoomNotifyType.ROOM_DISSOLVE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomNotifyType.ROOM_DISSOLVE, P_1);
           break;
-        case global::com.quareno.got.protocol.GloryArenaRoomNotifyType.OTHER_TEAM_HAS_PLAYER_APPLY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomNotifyType.OTHER_TEAM_HAS_PLAYER_APPLY, P_1);
+        case global::com.quareno.got.protocol.GloryArenaRoomNotifyType.ROOM_QUIT:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomNotifyType.ROOM_QUIT, P_1);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, (object) P_0);
@@ -318,11 +318,11 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return global::com.quareno.got.protocol.GloryArenaRoomNotifyType.TEAM_APPLY_SUCCEED;
+          return global::com.quareno.got.protocol.GloryArenaRoomNotifyType.ROOM_UPDATE;
         case 2:
-          return global::com.quareno.got.protocol.GloryArenaRoomNotifyType.TEAM_HAS_PLAYER_APPLY;
+          return global::com.quareno.got.protocol.GloryArenaRoomNotifyType.ROOM_DISSOLVE;
         case 3:
-          return global::com.quareno.got.protocol.GloryArenaRoomNotifyType.OTHER_TEAM_HAS_PLAYER_APPLY;
+          return global::com.quareno.got.protocol.GloryArenaRoomNotifyType.ROOM_QUIT;
         default:
           P_1.ThrowEnumException(typeof (global::com.quareno.got.protocol.GloryArenaRoomNotifyType), num);
           // ThrowEnumException throws, so this return only satisfies the compiler.
@@ -437,23 +437,23 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       switch (P_0)
       {
-        case global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_SELECTING:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_SELECTING, P_1);
+        case global::com.quareno.got.protocol.GloryArenaRoomStatus.PREPARING:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomStatus.PREPARING, P_1);
           break;
-        case global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_FIGHTING:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_FIGHTING, P_1);
+        case global::com.quareno.got.protocol.GloryArenaRoomStatus.ALL_READY:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomStatus.ALL_READY, P_1);
           break;
-        case global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_COMPLETED:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_COMPLETED, P_1);
+        case global::com.quareno.got.protocol.GloryArenaRoomStatus.LOCKED:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomStatus.LOCKED, P_1);
           break;
-        case global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_SET_COMMANDER:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_SET_COMMANDER, P_1);
+        case global::com.quareno.got.protocol.GloryArenaRoomStatus.WAIT_BATTLE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomStatus.WAIT_BATTLE, P_1);
           break;
-        case global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_SELECTING_POSITION:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_SELECTING_POSITION, P_1);
+        case global::com.quareno.got.protocol.GloryArenaRoomStatus.JOIN_WAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomStatus.JOIN_WAR, P_1);
           break;
-        case global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_RESULT:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_RESULT, P_1);
+        case global::com.quareno.got.protocol.GloryArenaRoomStatus.BATTLING:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaRoomStatus.BATTLING, P_1);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, (object) P_0);
@@ -471,21 +471,21 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 0:
-          return global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_SELECTING;
+          return global::com.quareno.got.protocol.GloryArenaRoomStatus.PREPARING;
         case 1:
-          return global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_FIGHTING;
+          return global::com.quareno.got.protocol.GloryArenaRoomStatus.ALL_READY;
         case 2:
-          return global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_COMPLETED;
+          return global::com.quareno.got.protocol.GloryArenaRoomStatus.LOCKED;
         case 3:
-          return global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_SET_COMMANDER;
+          return global::com.quareno.got.protocol.GloryArenaRoomStatus.WAIT_BATTLE;
         case 4:
-          return global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_SELECTING_POSITION;
+          return global::com.quareno.got.protocol.GloryArenaRoomStatus.JOIN_WAR;
         case 5:
-          return global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_RESULT;
+          return global::com.quareno.got.protocol.GloryArenaRoomStatus.BATTLING;
         default:
           P_1.ThrowEnumException(typeof (global::com.quareno.got.protocol.GloryArenaRoomStatus), num);
           // This fallback names SELECTING only to satisfy the compiler after the throw.
-          return global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_SELECTING;
+          return global::com.quareno.got.protocol.GloryArenaRoomStatus.PREPARING;
       }
     }
 
@@ -744,20 +744,20 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.GloryArenaSetCommanderType type2 = type1;
       switch (type2)
       {
-        case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_SET_COMMANDER_ONLY_ONCE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_SET_COMMANDER_ONLY_ONCE, P_1);
+        case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_ADD:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_ADD, P_1);
           break;
-        case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_ONE_ROUND_COMMANDER_ONE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_ONE_ROUND_COMMANDER_ONE, P_1);
+        case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_REMOVE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_REMOVE, P_1);
           break;
-        case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_ONE_ROUND_COMMANDER_TWO:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_ONE_ROUND_COMMANDER_TWO, P_1);
+        case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_TRANSFERENCE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_TRANSFERENCE, P_1);
           break;
-        case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_TWO_ROUND_COMMANDER_ONE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_TWO_ROUND_COMMANDER_ONE, P_1);
+        case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_TRANSFERENCE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_TRANSFERENCE, P_1);
           break;
-        case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_TWO_ROUND_COMMANDER_TWO:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_TWO_ROUND_COMMANDER_TWO, P_1);
+        case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_COMMANDER:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_COMMANDER, P_1);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, (object) type2);
@@ -799,19 +799,19 @@ namespace com.quareno.got.protocol
             switch (num2)
             {
               case 1:
-                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_SET_COMMANDER_ONLY_ONCE;
+                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_ADD;
                 break;
               case 2:
-                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_ONE_ROUND_COMMANDER_ONE;
+                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_REMOVE;
                 break;
               case 3:
-                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_ONE_ROUND_COMMANDER_TWO;
+                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_TRANSFERENCE;
                 break;
               case 4:
-                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_TWO_ROUND_COMMANDER_ONE;
+                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_TRANSFERENCE;
                 break;
               case 5:
-                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_TWO_ROUND_COMMANDER_TWO;
+                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_COMMANDER;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (global::com.quareno.got.protocol.GloryArenaSetCommanderType), num2);
@@ -856,25 +856,25 @@ namespace com.quareno.got.protocol
       // request always writes it. A reader that sees no field 2 never assigns type, so the
       // received object keeps whatever value it was built with. The two sides agree only if that
       // starting value is ONLY_ONCE.
-      if (type != global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_SET_COMMANDER_ONLY_ONCE)
+      if (type != global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_ADD)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
         switch (type)
         {
-          case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_SET_COMMANDER_ONLY_ONCE:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_SET_COMMANDER_ONLY_ONCE, P_1);
+          case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_ADD:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_ADD, P_1);
             break;
-          case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_ONE_ROUND_COMMANDER_ONE:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_ONE_ROUND_COMMANDER_ONE, P_1);
+          case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_REMOVE:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_REMOVE, P_1);
             break;
-          case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_ONE_ROUND_COMMANDER_TWO:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_ONE_ROUND_COMMANDER_TWO, P_1);
+          case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_TRANSFERENCE:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_TRANSFERENCE, P_1);
             break;
-          case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_TWO_ROUND_COMMANDER_ONE:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_TWO_ROUND_COMMANDER_ONE, P_1);
+          case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_TRANSFERENCE:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_TRANSFERENCE, P_1);
             break;
-          case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_TWO_ROUND_COMMANDER_TWO:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_TWO_ROUND_COMMANDER_TWO, P_1);
+          case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_COMMANDER:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_COMMANDER, P_1);
             break;
           default:
             global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, (object) type);
@@ -917,19 +917,19 @@ namespace com.quareno.got.protocol
             switch (num2)
             {
               case 1:
-                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_SET_COMMANDER_ONLY_ONCE;
+                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_ADD;
                 break;
               case 2:
-                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_ONE_ROUND_COMMANDER_ONE;
+                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_REMOVE;
                 break;
               case 3:
-                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_ONE_ROUND_COMMANDER_TWO;
+                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_TRANSFERENCE;
                 break;
               case 4:
-                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_TWO_ROUND_COMMANDER_ONE;
+                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_TRANSFERENCE;
                 break;
               case 5:
-                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_TWO_ROUND_COMMANDER_TWO;
+                arenaSetCommanderType = global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_COMMANDER;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (global::com.quareno.got.protocol.GloryArenaSetCommanderType), num2);

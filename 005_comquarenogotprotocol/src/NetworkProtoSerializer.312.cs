@@ -19,19 +19,19 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, (WireType)0, P_1);
             switch (P_0)
             {
-                case GloryArenaSetCommanderType.PowerQuickStart:
+                case GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_ADD:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case GloryArenaSetCommanderType.PowerAddMember:
+                case GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_REMOVE:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case GloryArenaSetCommanderType.SingleWinMatch:
+                case GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_TRANSFERENCE:
                     ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case GloryArenaSetCommanderType.AllAvgWinMatch:
+                case GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_TRANSFERENCE:
                     ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case GloryArenaSetCommanderType.ProgressQuickStart:
+                case GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_COMMANDER:
                     ProtoWriter.WriteInt32(5, P_1);
                     break;
                 default:
@@ -50,15 +50,15 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return GloryArenaSetCommanderType.PowerQuickStart;
+                    return GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_ADD;
                 case 2:
-                    return GloryArenaSetCommanderType.PowerAddMember;
+                    return GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_REMOVE;
                 case 3:
-                    return GloryArenaSetCommanderType.SingleWinMatch;
+                    return GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_TRANSFERENCE;
                 case 4:
-                    return GloryArenaSetCommanderType.AllAvgWinMatch;
+                    return GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_TRANSFERENCE;
                 case 5:
-                    return GloryArenaSetCommanderType.ProgressQuickStart;
+                    return GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_APPLY_COMMANDER;
                 default:
                     P_1.ThrowEnumException(typeof(GloryArenaSetCommanderType), num);
                     break;
@@ -84,67 +84,67 @@ namespace com.quareno.got.protocol
             // member needs a case here and in Read, or both sides throw on it.
             switch (chatChannel)
             {
-                case ChatChannel.CC_MISC:
+                case ChatChannel.CHAT_WORLD:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case ChatChannel.CC_WORLD:
+                case ChatChannel.CHAT_ALLIANCE:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case ChatChannel.CC_PERSONAL:
+                case ChatChannel.CHAT_PRIVATE:
                     ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case ChatChannel.CC_SYSTEM:
+                case ChatChannel.CHAT_GROUP:
                     ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case ChatChannel.CC_GLORY_ARENA:
+                case ChatChannel.CHAT_CROSS_GROUP:
                     ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case ChatChannel.CC_TEAM:
+                case ChatChannel.CHAT_WHITE_WALKER:
                     ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case ChatChannel.CC_MARQUEE:
+                case ChatChannel.CHAT_OVERLORD_WAR:
                     ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case ChatChannel.CC_BROADCAST:
+                case ChatChannel.CHAT_MY_LANGUAGE:
                     ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case ChatChannel.CC_ALLIANCE:
+                case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case ChatChannel.CC_WORLD_WAR:
+                case ChatChannel.CHAT_GLORY_WAR:
                     ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case ChatChannel.CC_ROYAL_WEDDING:
+                case ChatChannel.CHAT_ESSOS_WAR:
                     ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case ChatChannel.CC_CROSS_PK:
+                case ChatChannel.CHAT_NAVAL_WAR:
                     ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case ChatChannel.CC_MENTOR:
+                case ChatChannel.CHAT_LOST_PLACE_WAR:
                     ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case ChatChannel.CC_ALLIANCE_WAR:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP:
                     ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case ChatChannel.CC_GLOBAL_WAR:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                     ProtoWriter.WriteInt32(15, P_1);
                     break;
-                case ChatChannel.CC_CHAT_ROOM:
+                case ChatChannel.CHAT_MORE_ALLIANCE:
                     ProtoWriter.WriteInt32(16, P_1);
                     break;
-                case ChatChannel.CC_ALLIANCE_FLAG_WAR:
+                case ChatChannel.CHAT_GLOARY_ARENA:
                     ProtoWriter.WriteInt32(17, P_1);
                     break;
-                case ChatChannel.CC_ALLIANCE_DUNGEON:
+                case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                     ProtoWriter.WriteInt32(18, P_1);
                     break;
-                case ChatChannel.CC_BATTLE_FILED:
+                case ChatChannel.CHAT_RG_CAMP:
                     ProtoWriter.WriteInt32(19, P_1);
                     break;
-                case ChatChannel.CC_SKY_WEAPON_BATTLE_FIELD:
+                case ChatChannel.CHAT_RG_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(20, P_1);
                     break;
-                case ChatChannel.CC_AWARENESS:
+                case ChatChannel.NORTH_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(21, P_1);
                     break;
                 default:
@@ -190,67 +190,67 @@ namespace com.quareno.got.protocol
                         switch (channelValue)
                         {
                             case 1:
-                                P_0.channel = ChatChannel.CC_MISC;
+                                P_0.channel = ChatChannel.CHAT_WORLD;
                                 break;
                             case 2:
-                                P_0.channel = ChatChannel.CC_WORLD;
+                                P_0.channel = ChatChannel.CHAT_ALLIANCE;
                                 break;
                             case 3:
-                                P_0.channel = ChatChannel.CC_PERSONAL;
+                                P_0.channel = ChatChannel.CHAT_PRIVATE;
                                 break;
                             case 4:
-                                P_0.channel = ChatChannel.CC_SYSTEM;
+                                P_0.channel = ChatChannel.CHAT_GROUP;
                                 break;
                             case 5:
-                                P_0.channel = ChatChannel.CC_GLORY_ARENA;
+                                P_0.channel = ChatChannel.CHAT_CROSS_GROUP;
                                 break;
                             case 6:
-                                P_0.channel = ChatChannel.CC_TEAM;
+                                P_0.channel = ChatChannel.CHAT_WHITE_WALKER;
                                 break;
                             case 7:
-                                P_0.channel = ChatChannel.CC_MARQUEE;
+                                P_0.channel = ChatChannel.CHAT_OVERLORD_WAR;
                                 break;
                             case 8:
-                                P_0.channel = ChatChannel.CC_BROADCAST;
+                                P_0.channel = ChatChannel.CHAT_MY_LANGUAGE;
                                 break;
                             case 9:
-                                P_0.channel = ChatChannel.CC_ALLIANCE;
+                                P_0.channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                 break;
                             case 10:
-                                P_0.channel = ChatChannel.CC_WORLD_WAR;
+                                P_0.channel = ChatChannel.CHAT_GLORY_WAR;
                                 break;
                             case 11:
-                                P_0.channel = ChatChannel.CC_ROYAL_WEDDING;
+                                P_0.channel = ChatChannel.CHAT_ESSOS_WAR;
                                 break;
                             case 12:
-                                P_0.channel = ChatChannel.CC_CROSS_PK;
+                                P_0.channel = ChatChannel.CHAT_NAVAL_WAR;
                                 break;
                             case 13:
-                                P_0.channel = ChatChannel.CC_MENTOR;
+                                P_0.channel = ChatChannel.CHAT_LOST_PLACE_WAR;
                                 break;
                             case 14:
-                                P_0.channel = ChatChannel.CC_ALLIANCE_WAR;
+                                P_0.channel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                                 break;
                             case 15:
-                                P_0.channel = ChatChannel.CC_GLOBAL_WAR;
+                                P_0.channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                 break;
                             case 16:
-                                P_0.channel = ChatChannel.CC_CHAT_ROOM;
+                                P_0.channel = ChatChannel.CHAT_MORE_ALLIANCE;
                                 break;
                             case 17:
-                                P_0.channel = ChatChannel.CC_ALLIANCE_FLAG_WAR;
+                                P_0.channel = ChatChannel.CHAT_GLOARY_ARENA;
                                 break;
                             case 18:
-                                P_0.channel = ChatChannel.CC_ALLIANCE_DUNGEON;
+                                P_0.channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                 break;
                             case 19:
-                                P_0.channel = ChatChannel.CC_BATTLE_FILED;
+                                P_0.channel = ChatChannel.CHAT_RG_CAMP;
                                 break;
                             case 20:
-                                P_0.channel = ChatChannel.CC_SKY_WEAPON_BATTLE_FIELD;
+                                P_0.channel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                 break;
                             case 21:
-                                P_0.channel = ChatChannel.CC_AWARENESS;
+                                P_0.channel = ChatChannel.NORTH_WAR_SPECTATOR;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(ChatChannel), channelValue);
@@ -655,36 +655,36 @@ namespace com.quareno.got.protocol
             // GROUP_XIYUANJUN is treated as the default for field 7 and left off the wire, even
             // though it maps to wire value 1 rather than 0. The value only survives a round trip
             // if the reader treats a missing field 7 as GROUP_XIYUANJUN.
-            if (allianceWarApplyEnum != AllianceWarApplyEnum.GROUP_XIYUANJUN)
+            if (allianceWarApplyEnum != AllianceWarApplyEnum.FIRST_TIME)
             {
                 ProtoWriter.WriteFieldHeader(7, (WireType)0, P_1);
                 switch (allianceWarApplyEnum)
                 {
-                    case AllianceWarApplyEnum.GROUP_XIYUANJUN:
+                    case AllianceWarApplyEnum.FIRST_TIME:
                         ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case AllianceWarApplyEnum.GROUP_WEIJUN:
+                    case AllianceWarApplyEnum.SECOND_TIME:
                         ProtoWriter.WriteInt32(2, P_1);
                         break;
-                    case AllianceWarApplyEnum.GROUP_SHUJUN:
+                    case AllianceWarApplyEnum.THIRD_TIME:
                         ProtoWriter.WriteInt32(3, P_1);
                         break;
-                    case AllianceWarApplyEnum.GROUP_WUJUN:
+                    case AllianceWarApplyEnum.FOURTH_TIME:
                         ProtoWriter.WriteInt32(4, P_1);
                         break;
-                    case AllianceWarApplyEnum.GROUP_JINJUN:
+                    case AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME:
                         ProtoWriter.WriteInt32(5, P_1);
                         break;
-                    case AllianceWarApplyEnum.GROUP_LIAOJUN:
+                    case AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME:
                         ProtoWriter.WriteInt32(6, P_1);
                         break;
-                    case AllianceWarApplyEnum.GROUP_YANJUN:
+                    case AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME:
                         ProtoWriter.WriteInt32(7, P_1);
                         break;
-                    case AllianceWarApplyEnum.GROUP_QINJUN:
+                    case AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME:
                         ProtoWriter.WriteInt32(8, P_1);
                         break;
-                    case AllianceWarApplyEnum.GROUP_HANJUN:
+                    case AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME:
                         ProtoWriter.WriteInt32(9, P_1);
                         break;
                     default:

@@ -29,20 +29,20 @@ namespace com.quareno.got.protocol
 			}
 			GloryArenaChallengeModel gloryArenaChallengeModel = P_0.model;
 			// GloryArenaCitizen counts as the default and is not sent.
-			if (gloryArenaChallengeModel != GloryArenaChallengeModel.GloryArenaCitizen)
+			if (gloryArenaChallengeModel != GloryArenaChallengeModel.CHALLENGE_CASUAL)
 			{
 				// The header is emitted before the value is checked, so an undefined model throws
 				// after its field header is already in the output.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
 				switch (gloryArenaChallengeModel)
 				{
-				case GloryArenaChallengeModel.GloryArenaCitizen:
+				case GloryArenaChallengeModel.CHALLENGE_CASUAL:
 				{
 					int fieldValue3 = (int)gloryArenaChallengeModel;
 					ProtoBuf.ProtoWriter.WriteInt32(fieldValue3, P_1);
 					break;
 				}
-				case GloryArenaChallengeModel.GloryArenaKing:
+				case GloryArenaChallengeModel.CHALLENGE_COMP:
 				{
 					int fieldValue2 = (int)gloryArenaChallengeModel;
 					ProtoBuf.ProtoWriter.WriteInt32(fieldValue2, P_1);
@@ -154,42 +154,42 @@ namespace com.quareno.got.protocol
 			GloryArenaRoomStatus gloryArenaRoomStatus = P_0.roomStatus;
 			// GR_ReadyPrepare is skipped. For example, GR_WarEnd goes out as key (17 << 3) | 0 =
 			// 136, which is varint bytes 0x88 0x01, followed by the value 4.
-			if (gloryArenaRoomStatus != GloryArenaRoomStatus.GR_ReadyPrepare)
+			if (gloryArenaRoomStatus != GloryArenaRoomStatus.PREPARING)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, P_1);
 				switch (gloryArenaRoomStatus)
 				{
-				case GloryArenaRoomStatus.GR_ReadyPrepare:
+				case GloryArenaRoomStatus.PREPARING:
 				{
 					int fieldValue9 = (int)gloryArenaRoomStatus;
 					ProtoBuf.ProtoWriter.WriteInt32(fieldValue9, P_1);
 					break;
 				}
-				case GloryArenaRoomStatus.GR_MarchBattle:
+				case GloryArenaRoomStatus.ALL_READY:
 				{
 					int fieldValue7 = (int)gloryArenaRoomStatus;
 					ProtoBuf.ProtoWriter.WriteInt32(fieldValue7, P_1);
 					break;
 				}
-				case GloryArenaRoomStatus.GR_Recommend:
+				case GloryArenaRoomStatus.LOCKED:
 				{
 					int fieldValue3 = (int)gloryArenaRoomStatus;
 					ProtoBuf.ProtoWriter.WriteInt32(fieldValue3, P_1);
 					break;
 				}
-				case GloryArenaRoomStatus.GR_OutBattle:
+				case GloryArenaRoomStatus.WAIT_BATTLE:
 				{
 					int fieldValue2 = (int)gloryArenaRoomStatus;
 					ProtoBuf.ProtoWriter.WriteInt32(fieldValue2, P_1);
 					break;
 				}
-				case GloryArenaRoomStatus.GR_WarEnd:
+				case GloryArenaRoomStatus.JOIN_WAR:
 				{
 					int fieldValue = (int)gloryArenaRoomStatus;
 					ProtoBuf.ProtoWriter.WriteInt32(fieldValue, P_1);
 					break;
 				}
-				case GloryArenaRoomStatus.GR_InBattle:
+				case GloryArenaRoomStatus.BATTLING:
 				{
 					int fieldValue8 = (int)gloryArenaRoomStatus;
 					ProtoBuf.ProtoWriter.WriteInt32(fieldValue8, P_1);
@@ -214,7 +214,7 @@ namespace com.quareno.got.protocol
 		private static GloryArenaTeamRoomInfo Read(GloryArenaTeamRoomInfo P_0, ProtoBuf.ProtoReader P_1)
 		{
 			GloryArenaChallengeModel gloryArenaChallengeModel = default(GloryArenaChallengeModel);
-			GloryArenaRoomStatus gloryArenaRoomStatus = GloryArenaRoomStatus.GR_ReadyPrepare;
+			GloryArenaRoomStatus gloryArenaRoomStatus = GloryArenaRoomStatus.PREPARING;
 			int num;
 			while ((num = P_1.ReadFieldHeader()) > 0)
 			{
@@ -260,10 +260,10 @@ namespace com.quareno.got.protocol
 					switch (num23)
 					{
 					case 1:
-						gloryArenaChallengeModel = GloryArenaChallengeModel.GloryArenaCitizen;
+						gloryArenaChallengeModel = GloryArenaChallengeModel.CHALLENGE_CASUAL;
 						break;
 					case 2:
-						gloryArenaChallengeModel = GloryArenaChallengeModel.GloryArenaKing;
+						gloryArenaChallengeModel = GloryArenaChallengeModel.CHALLENGE_COMP;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(GloryArenaChallengeModel), num23);
@@ -451,22 +451,22 @@ namespace com.quareno.got.protocol
 					switch (num3)
 					{
 					case 0:
-						gloryArenaRoomStatus = GloryArenaRoomStatus.GR_ReadyPrepare;
+						gloryArenaRoomStatus = GloryArenaRoomStatus.PREPARING;
 						break;
 					case 1:
-						gloryArenaRoomStatus = GloryArenaRoomStatus.GR_MarchBattle;
+						gloryArenaRoomStatus = GloryArenaRoomStatus.ALL_READY;
 						break;
 					case 2:
-						gloryArenaRoomStatus = GloryArenaRoomStatus.GR_Recommend;
+						gloryArenaRoomStatus = GloryArenaRoomStatus.LOCKED;
 						break;
 					case 3:
-						gloryArenaRoomStatus = GloryArenaRoomStatus.GR_OutBattle;
+						gloryArenaRoomStatus = GloryArenaRoomStatus.WAIT_BATTLE;
 						break;
 					case 4:
-						gloryArenaRoomStatus = GloryArenaRoomStatus.GR_WarEnd;
+						gloryArenaRoomStatus = GloryArenaRoomStatus.JOIN_WAR;
 						break;
 					case 5:
-						gloryArenaRoomStatus = GloryArenaRoomStatus.GR_InBattle;
+						gloryArenaRoomStatus = GloryArenaRoomStatus.BATTLING;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(GloryArenaRoomStatus), num3);
@@ -589,18 +589,18 @@ namespace com.quareno.got.protocol
 			}
 			GloryArenaChallengeModel gloryArenaChallengeModel = P_0.roomMode;
 			// As with the room model, GloryArenaCitizen is not sent.
-			if (gloryArenaChallengeModel != GloryArenaChallengeModel.GloryArenaCitizen)
+			if (gloryArenaChallengeModel != GloryArenaChallengeModel.CHALLENGE_CASUAL)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, P_1);
 				switch (gloryArenaChallengeModel)
 				{
-				case GloryArenaChallengeModel.GloryArenaCitizen:
+				case GloryArenaChallengeModel.CHALLENGE_CASUAL:
 				{
 					int fieldValue6 = (int)gloryArenaChallengeModel;
 					ProtoBuf.ProtoWriter.WriteInt32(fieldValue6, P_1);
 					break;
 				}
-				case GloryArenaChallengeModel.GloryArenaKing:
+				case GloryArenaChallengeModel.CHALLENGE_COMP:
 				{
 					int fieldValue5 = (int)gloryArenaChallengeModel;
 					ProtoBuf.ProtoWriter.WriteInt32(fieldValue5, P_1);
@@ -814,10 +814,10 @@ namespace com.quareno.got.protocol
 					// This uses the same number mapping as the room's model field: 1 is Citizen, 2
 					// is King, and anything else throws.
 					case 1:
-						gloryArenaChallengeModel = GloryArenaChallengeModel.GloryArenaCitizen;
+						gloryArenaChallengeModel = GloryArenaChallengeModel.CHALLENGE_CASUAL;
 						break;
 					case 2:
-						gloryArenaChallengeModel = GloryArenaChallengeModel.GloryArenaKing;
+						gloryArenaChallengeModel = GloryArenaChallengeModel.CHALLENGE_COMP;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(GloryArenaChallengeModel), num3);

@@ -411,13 +411,13 @@ namespace com.quareno.got.protocol
 			// default value.
 			switch (num2)
 			{
-				case global::com.quareno.got.protocol.GloryWarJobType.JOB_1: 
+				case global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_LOGISTICS: 
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest); 
 					break;
-				case global::com.quareno.got.protocol.GloryWarJobType.JOB_2: 
+				case global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_DEFENCE: 
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest); 
 					break;
-				case global::com.quareno.got.protocol.GloryWarJobType.JOB_3: 
+				case global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_ATTACK: 
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest); 
 					break;
 				default: 
@@ -459,13 +459,13 @@ namespace com.quareno.got.protocol
 						switch (tmp1)
 						{
 							case 1: 
-								tmp2 = global::com.quareno.got.protocol.GloryWarJobType.JOB_1;
+								tmp2 = global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_LOGISTICS;
 								break;
 							case 2: 
-								tmp2 = global::com.quareno.got.protocol.GloryWarJobType.JOB_2;
+								tmp2 = global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_DEFENCE;
 								break;
 							case 3: 
-								tmp2 = global::com.quareno.got.protocol.GloryWarJobType.JOB_3;
+								tmp2 = global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_ATTACK;
 								break;
 							default:
 								// A wire value outside 1 to 3 throws here, so an unnamed enum

@@ -232,19 +232,19 @@ namespace com.quareno.got.protocol
           switch (num1)
           {
             case 1:
-              gloryWarZone = GloryWarZone.PeakA;
+              gloryWarZone = GloryWarZone.GLORY_WAR_ZONE_SUPER;
               break;
             case 2:
-              gloryWarZone = GloryWarZone.PeakB;
+              gloryWarZone = GloryWarZone.GLORY_WAR_ZONE_JIA;
               break;
             case 3:
-              gloryWarZone = GloryWarZone.PeakC;
+              gloryWarZone = GloryWarZone.GLORY_WAR_ZONE_YI;
               break;
             case 4:
-              gloryWarZone = GloryWarZone.PeakD;
+              gloryWarZone = GloryWarZone.GLORY_WAR_ZONE_PRIMARY;
               break;
             case 5:
-              gloryWarZone = GloryWarZone.PeakE;
+              gloryWarZone = GloryWarZone.GLORY_WAR_ZONE_PRACTICE;
               break;
             default:
               // A zone value outside 1 to 5 throws instead of being kept as extension data, so
@@ -281,7 +281,7 @@ namespace com.quareno.got.protocol
       GloryWarZone zone = P_0.zone;
       // PeakA is left out on the wire. The reader gets PeakA back only if a freshly created
       // response starts with its zone equal to PeakA.
-      if (zone != GloryWarZone.PeakA)
+      if (zone != GloryWarZone.GLORY_WAR_ZONE_SUPER)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         int num = (int) zone;
@@ -328,19 +328,19 @@ namespace com.quareno.got.protocol
           switch (num1)
           {
             case 1:
-              gloryWarZone = GloryWarZone.PeakA;
+              gloryWarZone = GloryWarZone.GLORY_WAR_ZONE_SUPER;
               break;
             case 2:
-              gloryWarZone = GloryWarZone.PeakB;
+              gloryWarZone = GloryWarZone.GLORY_WAR_ZONE_JIA;
               break;
             case 3:
-              gloryWarZone = GloryWarZone.PeakC;
+              gloryWarZone = GloryWarZone.GLORY_WAR_ZONE_YI;
               break;
             case 4:
-              gloryWarZone = GloryWarZone.PeakD;
+              gloryWarZone = GloryWarZone.GLORY_WAR_ZONE_PRIMARY;
               break;
             case 5:
-              gloryWarZone = GloryWarZone.PeakE;
+              gloryWarZone = GloryWarZone.GLORY_WAR_ZONE_PRACTICE;
               break;
             default:
               P_1.ThrowEnumException(typeof (GloryWarZone), num1);
@@ -709,7 +709,7 @@ namespace com.quareno.got.protocol
       if ((object) P_0.GetType() != typeof (GloryWarAllianceQualificationListRequest))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GloryWarAllianceQualificationListRequest), P_0.GetType());
       GloryWarAllianceQualificationType type = P_0.type;
-      if (type != GloryWarAllianceQualificationType.List)
+      if (type != GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_INVALID)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         int num = (int) type;
@@ -733,7 +733,7 @@ namespace com.quareno.got.protocol
     {
       // If field 1 is absent, P_0.type stays as it was. The local starting at List is only copied
       // in when field 1 is read.
-      GloryWarAllianceQualificationType allianceQualificationType = GloryWarAllianceQualificationType.List;
+      GloryWarAllianceQualificationType allianceQualificationType = GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_INVALID;
       int num;
       while ((num = P_1.ReadFieldHeader()) > 0)
       {
@@ -751,10 +751,10 @@ namespace com.quareno.got.protocol
             // Wire value 1 is List and 2 is Reset. This must stay the mirror of the switch in
             // Write.
             case 1:
-              allianceQualificationType = GloryWarAllianceQualificationType.List;
+              allianceQualificationType = GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_INVALID;
               break;
             case 2:
-              allianceQualificationType = GloryWarAllianceQualificationType.Reset;
+              allianceQualificationType = GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_EFFECTIVE;
               break;
             default:
               P_1.ThrowEnumException(typeof (GloryWarAllianceQualificationType), num1);
@@ -791,7 +791,7 @@ namespace com.quareno.got.protocol
       if ((object) P_0.GetType() != typeof (GloryWarAllianceQualificationListResponse))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GloryWarAllianceQualificationListResponse), P_0.GetType());
       GloryWarAllianceQualificationType type = P_0.type;
-      if (type != GloryWarAllianceQualificationType.List)
+      if (type != GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_INVALID)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         int num = (int) type;

@@ -27,8 +27,8 @@ private static com.quareno.got.protocol.GloryWarAllianceQualificationListRespons
             int value = source.ReadInt32();
             switch (value)
             {
-            case (int)com.quareno.got.protocol.GloryWarAllianceQualificationType.GloryWarNoAllianceQualification: typed_type = com.quareno.got.protocol.GloryWarAllianceQualificationType.GloryWarNoAllianceQualification; break;
-            case (int)com.quareno.got.protocol.GloryWarAllianceQualificationType.GloryWarAlreadyAllianceQualification: typed_type = com.quareno.got.protocol.GloryWarAllianceQualificationType.GloryWarAlreadyAllianceQualification; break;
+            case (int)com.quareno.got.protocol.GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_INVALID: typed_type = com.quareno.got.protocol.GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_INVALID; break;
+            case (int)com.quareno.got.protocol.GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_EFFECTIVE: typed_type = com.quareno.got.protocol.GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_EFFECTIVE; break;
             // ThrowEnumException throws for any number outside the known values, so an unknown
             // value never reaches the assignment below.
             default:
@@ -108,8 +108,8 @@ private static com.quareno.got.protocol.GloryWarAllianceQualificationListRespons
   global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
   switch (value)
   {
-    case com.quareno.got.protocol.GloryWarAllianceQualificationType.GloryWarNoAllianceQualification: global::ProtoBuf.ProtoWriter.WriteInt32(1, source); break;
-    case com.quareno.got.protocol.GloryWarAllianceQualificationType.GloryWarAlreadyAllianceQualification: global::ProtoBuf.ProtoWriter.WriteInt32(2, source); break;
+    case com.quareno.got.protocol.GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32(1, source); break;
+    case com.quareno.got.protocol.GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_EFFECTIVE: global::ProtoBuf.ProtoWriter.WriteInt32(2, source); break;
     default:
       global::ProtoBuf.ProtoWriter.ThrowEnumException(source, value); break;
   }
@@ -121,8 +121,8 @@ private static com.quareno.got.protocol.GloryWarAllianceQualificationType Read(c
     int num = source.ReadInt32();
     switch (num)
     {
-    case (int)com.quareno.got.protocol.GloryWarAllianceQualificationType.GloryWarNoAllianceQualification: return com.quareno.got.protocol.GloryWarAllianceQualificationType.GloryWarNoAllianceQualification;
-    case (int)com.quareno.got.protocol.GloryWarAllianceQualificationType.GloryWarAlreadyAllianceQualification: return com.quareno.got.protocol.GloryWarAllianceQualificationType.GloryWarAlreadyAllianceQualification;
+    case (int)com.quareno.got.protocol.GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_INVALID: return com.quareno.got.protocol.GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_INVALID;
+    case (int)com.quareno.got.protocol.GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_EFFECTIVE: return com.quareno.got.protocol.GloryWarAllianceQualificationType.GLORY_WAR_ALLIANCE_QUALIFICATION_TYPE_EFFECTIVE;
     // The return after ThrowEnumException only completes the code path; the call throws for
     // unknown numbers.
     default:
@@ -149,12 +149,12 @@ private static com.quareno.got.protocol.GloryWarAllianceQualificationType Read(c
             // Phase numbers 0 to 5 are written as literals, and Read compares against the
             // underlying enum values. GloryWarNotOpen through GloryWarShut must keep exactly these
             // values for a round trip to work.
-            case com.quareno.got.protocol.GloryWarPhase.GloryWarNotOpen: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-            case com.quareno.got.protocol.GloryWarPhase.GloryWarCountdown: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case com.quareno.got.protocol.GloryWarPhase.GloryWarSignup: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case com.quareno.got.protocol.GloryWarPhase.GloryWarBattle: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-            case com.quareno.got.protocol.GloryWarPhase.GloryWarStopBattle: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-            case com.quareno.got.protocol.GloryWarPhase.GloryWarShut: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_IDLE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_APPLY: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH_RESULT: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_SETTLE: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
             default:
               global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, field_phase); break;
           }
@@ -176,13 +176,13 @@ private static com.quareno.got.protocol.GloryWarAllianceQualificationType Read(c
             var field_warType = instance.warType;
             // Only non-Normal war types go on the wire. If field 6 is absent, Read leaves warType
             // at whatever the receiving object already had.
-            if (field_warType != com.quareno.got.protocol.GloryWarType.GloryWarNormal)
+            if (field_warType != com.quareno.got.protocol.GloryWarType.GLORY_NONE_WAR)
             {
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
               switch (field_warType)
               {
-                case com.quareno.got.protocol.GloryWarType.GloryWarNormal: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case com.quareno.got.protocol.GloryWarType.GloryWar1v1: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case com.quareno.got.protocol.GloryWarType.GLORY_NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case com.quareno.got.protocol.GloryWarType.GLORY_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 default:
                   global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, field_warType); break;
               }
@@ -257,18 +257,18 @@ private static com.quareno.got.protocol.GloryWarAllianceQualificationType Read(c
             // GloryWarZoneOne is not written. Read assigns applyZone only when field 21 arrives,
             // so after a round trip the receiving object keeps whatever applyZone it already held
             // in place of ZoneOne.
-            if (field_applyZone != com.quareno.got.protocol.GloryWarZone.GloryWarZoneOne)
+            if (field_applyZone != com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_SUPER)
             {
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
               switch (field_applyZone)
               {
                 // The zone numbers 1 to 5 must equal the enum's underlying values, because Read
                 // maps incoming numbers by casting each GloryWarZone member to int.
-                case com.quareno.got.protocol.GloryWarZone.GloryWarZoneOne: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case com.quareno.got.protocol.GloryWarZone.GloryWarZoneTwo: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case com.quareno.got.protocol.GloryWarZone.GloryWarZoneThree: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                case com.quareno.got.protocol.GloryWarZone.GloryWarZoneFour: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                case com.quareno.got.protocol.GloryWarZone.GloryWarZoneFive: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                case com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_SUPER: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_JIA: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_YI: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRIMARY: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                case com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRACTICE: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
                 default:
                   global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, field_applyZone); break;
               }
@@ -321,12 +321,12 @@ private static com.quareno.got.protocol.GloryWarBaseInfo Read(com.quareno.got.pr
             int value = source.ReadInt32();
             switch (value)
             {
-            case (int)com.quareno.got.protocol.GloryWarPhase.GloryWarNotOpen: typed_phase = com.quareno.got.protocol.GloryWarPhase.GloryWarNotOpen; break;
-            case (int)com.quareno.got.protocol.GloryWarPhase.GloryWarCountdown: typed_phase = com.quareno.got.protocol.GloryWarPhase.GloryWarCountdown; break;
-            case (int)com.quareno.got.protocol.GloryWarPhase.GloryWarSignup: typed_phase = com.quareno.got.protocol.GloryWarPhase.GloryWarSignup; break;
-            case (int)com.quareno.got.protocol.GloryWarPhase.GloryWarBattle: typed_phase = com.quareno.got.protocol.GloryWarPhase.GloryWarBattle; break;
-            case (int)com.quareno.got.protocol.GloryWarPhase.GloryWarStopBattle: typed_phase = com.quareno.got.protocol.GloryWarPhase.GloryWarStopBattle; break;
-            case (int)com.quareno.got.protocol.GloryWarPhase.GloryWarShut: typed_phase = com.quareno.got.protocol.GloryWarPhase.GloryWarShut; break;
+            case (int)com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_IDLE: typed_phase = com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_IDLE; break;
+            case (int)com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_APPLY: typed_phase = com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_APPLY; break;
+            case (int)com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH: typed_phase = com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH; break;
+            case (int)com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH_RESULT: typed_phase = com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH_RESULT; break;
+            case (int)com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_BATTLE: typed_phase = com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_BATTLE; break;
+            case (int)com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_SETTLE: typed_phase = com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_SETTLE; break;
             default:
                 // An unknown phase number throws here, so instance.phase is only ever set to one
                 // of the six listed phases.
@@ -354,8 +354,8 @@ private static com.quareno.got.protocol.GloryWarBaseInfo Read(com.quareno.got.pr
             int value2 = source.ReadInt32();
             switch (value2)
             {
-            case (int)com.quareno.got.protocol.GloryWarType.GloryWarNormal: typed_warType = com.quareno.got.protocol.GloryWarType.GloryWarNormal; break;
-            case (int)com.quareno.got.protocol.GloryWarType.GloryWar1v1: typed_warType = com.quareno.got.protocol.GloryWarType.GloryWar1v1; break;
+            case (int)com.quareno.got.protocol.GloryWarType.GLORY_NONE_WAR: typed_warType = com.quareno.got.protocol.GloryWarType.GLORY_NONE_WAR; break;
+            case (int)com.quareno.got.protocol.GloryWarType.GLORY_WAR: typed_warType = com.quareno.got.protocol.GloryWarType.GLORY_WAR; break;
             default:
                 source.ThrowEnumException(typeof(com.quareno.got.protocol.GloryWarType), value2); break;
             }
@@ -432,11 +432,11 @@ private static com.quareno.got.protocol.GloryWarBaseInfo Read(com.quareno.got.pr
             int value3 = source.ReadInt32();
             switch (value3)
             {
-            case (int)com.quareno.got.protocol.GloryWarZone.GloryWarZoneOne: typed_applyZone = com.quareno.got.protocol.GloryWarZone.GloryWarZoneOne; break;
-            case (int)com.quareno.got.protocol.GloryWarZone.GloryWarZoneTwo: typed_applyZone = com.quareno.got.protocol.GloryWarZone.GloryWarZoneTwo; break;
-            case (int)com.quareno.got.protocol.GloryWarZone.GloryWarZoneThree: typed_applyZone = com.quareno.got.protocol.GloryWarZone.GloryWarZoneThree; break;
-            case (int)com.quareno.got.protocol.GloryWarZone.GloryWarZoneFour: typed_applyZone = com.quareno.got.protocol.GloryWarZone.GloryWarZoneFour; break;
-            case (int)com.quareno.got.protocol.GloryWarZone.GloryWarZoneFive: typed_applyZone = com.quareno.got.protocol.GloryWarZone.GloryWarZoneFive; break;
+            case (int)com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_SUPER: typed_applyZone = com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_SUPER; break;
+            case (int)com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_JIA: typed_applyZone = com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_JIA; break;
+            case (int)com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_YI: typed_applyZone = com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_YI; break;
+            case (int)com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRIMARY: typed_applyZone = com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRIMARY; break;
+            case (int)com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRACTICE: typed_applyZone = com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRACTICE; break;
             default:
                 source.ThrowEnumException(typeof(com.quareno.got.protocol.GloryWarZone), value3); break;
             }

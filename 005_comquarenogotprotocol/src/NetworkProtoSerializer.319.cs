@@ -77,13 +77,13 @@ namespace com.quareno.got.protocol
 				switch (num2)
 				{
 					case 1:
-						jobType = global::com.quareno.got.protocol.GloryWarJobType.ATTACK;
+						jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_LOGISTICS;
 						break;
 					case 2:
-						jobType = global::com.quareno.got.protocol.GloryWarJobType.DEFEND;
+						jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_DEFENCE;
 						break;
 					case 3:
-						jobType = global::com.quareno.got.protocol.GloryWarJobType.STATUE;
+						jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_ATTACK;
 						break;
 					default:
 						source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GloryWarJobType), num2);

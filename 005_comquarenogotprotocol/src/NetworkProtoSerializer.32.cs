@@ -210,13 +210,13 @@ namespace com.quareno.got.protocol
       // does, and the matching switch in Read must change with it.
       switch (hs)
       {
-        case HelpStatu.HELP_STATU_HELPED:
+        case HelpStatu.ASK:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
-        case HelpStatu.HELP_STATU_COIN:
+        case HelpStatu.UPDATE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
           break;
-        case HelpStatu.HELP_STATU_DESTROY:
+        case HelpStatu.REMOVE:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
           break;
         default:
@@ -308,13 +308,13 @@ namespace com.quareno.got.protocol
               switch (num1)
               {
                 case 1:
-                  hs = HelpStatu.HELP_STATU_HELPED;
+                  hs = HelpStatu.ASK;
                   break;
                 case 2:
-                  hs = HelpStatu.HELP_STATU_COIN;
+                  hs = HelpStatu.UPDATE;
                   break;
                 case 3:
-                  hs = HelpStatu.HELP_STATU_DESTROY;
+                  hs = HelpStatu.REMOVE;
                   break;
                 default:
                   P_1.ThrowEnumException(typeof(HelpStatu), num1);
@@ -834,13 +834,13 @@ namespace com.quareno.got.protocol
       // member, WAIT included, so 0 does appear on the wire here.
       switch (applyStatus)
       {
-        case ApplyStatus.APPLY_STATUS_WAIT:
+        case ApplyStatus.APPLY_NULL:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
           break;
-        case ApplyStatus.APPLY_STATUS_AGREE:
+        case ApplyStatus.APPLY_ACCEPT:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
-        case ApplyStatus.APPLY_STATUS_REFUSE:
+        case ApplyStatus.APPLY_REJECT:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
           break;
         default:
@@ -854,7 +854,7 @@ namespace com.quareno.got.protocol
       int num1;
       // Starts at WAIT, and each field 3 sets it before it is stored. An absent field 3 leaves
       // replyType untouched.
-      ApplyStatus applyStatus = ApplyStatus.APPLY_STATUS_WAIT;
+      ApplyStatus applyStatus = ApplyStatus.APPLY_NULL;
       while ((num1 = P_1.ReadFieldHeader()) > 0)
       {
         switch (num1)
@@ -896,13 +896,13 @@ namespace com.quareno.got.protocol
               switch (num2)
               {
                 case 0:
-                  applyStatus = ApplyStatus.APPLY_STATUS_WAIT;
+                  applyStatus = ApplyStatus.APPLY_NULL;
                   break;
                 case 1:
-                  applyStatus = ApplyStatus.APPLY_STATUS_AGREE;
+                  applyStatus = ApplyStatus.APPLY_ACCEPT;
                   break;
                 case 2:
-                  applyStatus = ApplyStatus.APPLY_STATUS_REFUSE;
+                  applyStatus = ApplyStatus.APPLY_REJECT;
                   break;
                 default:
                   P_1.ThrowEnumException(typeof (ApplyStatus), num2);
@@ -950,13 +950,13 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
       switch (applyStatus1)
       {
-        case ApplyStatus.APPLY_STATUS_WAIT:
+        case ApplyStatus.APPLY_NULL:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
           break;
-        case ApplyStatus.APPLY_STATUS_AGREE:
+        case ApplyStatus.APPLY_ACCEPT:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
-        case ApplyStatus.APPLY_STATUS_REFUSE:
+        case ApplyStatus.APPLY_REJECT:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
           break;
         default:
@@ -967,18 +967,18 @@ namespace com.quareno.got.protocol
       // IRT_INVITE is the value left out of the stream, so only IRT_APPLY (wire 2) and IRT_BESTOW
       // (wire 3) produce field 4. A reader that finds no field 4 keeps whatever type value its
       // instance already holds.
-      if (inviteReplyType != InviteReplyType.IRT_INVITE)
+      if (inviteReplyType != InviteReplyType.REFUSE)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
         switch (inviteReplyType)
         {
-          case InviteReplyType.IRT_INVITE:
+          case InviteReplyType.REFUSE:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case InviteReplyType.IRT_APPLY:
+          case InviteReplyType.AGREE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
-          case InviteReplyType.IRT_BESTOW:
+          case InviteReplyType.AGREETOKICK:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
             break;
           default:

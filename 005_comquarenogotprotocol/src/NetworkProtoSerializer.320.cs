@@ -510,22 +510,22 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((status))
             {
-                case com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_NONE_STATUS:
+                case com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_UNLOCK:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     return;
                 }
-                case com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_SHOW_STATUS:
+                case com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLE_ABLE:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     return;
                 }
-                case com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_SELLING_STATUS:
+                case com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLED:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     return;
                 }
-                case com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_SELLED_STATUS:
+                case com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLING:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     return;
@@ -549,24 +549,24 @@ namespace com.quareno.got.protocol
             {
                 case 0:
                 {
-                    return com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_NONE_STATUS;
+                    return com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_UNLOCK;
                 }
                 case 1:
                 {
-                    return com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_SHOW_STATUS;
+                    return com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLE_ABLE;
                 }
                 case 2:
                 {
-                    return com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_SELLING_STATUS;
+                    return com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLED;
                 }
                 case 3:
                 {
-                    return com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_SELLED_STATUS;
+                    return com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLING;
                 }
                 default:
                 {
                     reader.ThrowEnumException(typeof(com.quareno.got.protocol.GloryWarBuildingStatus), value);
-                    return com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_NONE_STATUS;
+                    return com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_UNLOCK;
                 }
             }
         }

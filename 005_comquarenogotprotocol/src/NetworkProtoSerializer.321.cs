@@ -412,19 +412,19 @@ namespace com.quareno.got.protocol
       // header 0x10 (field 2, varint) followed by the byte 0x03.
       switch(zone)
       {
-        case global::com.quareno.got.protocol.GloryWarZone.CampsA:
+        case global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_SUPER:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::com.quareno.got.protocol.GloryWarZone.CampsB:
+        case global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_JIA:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::com.quareno.got.protocol.GloryWarZone.CampsC:
+        case global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_YI:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case global::com.quareno.got.protocol.GloryWarZone.CampsD:
+        case global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRIMARY:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case global::com.quareno.got.protocol.GloryWarZone.CampsE:
+        case global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRACTICE:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
         default:
@@ -467,19 +467,19 @@ namespace com.quareno.got.protocol
             switch(zoneValue)
             {
               case 1:
-                zone = global::com.quareno.got.protocol.GloryWarZone.CampsA;
+                zone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_SUPER;
                 break;
               case 2:
-                zone = global::com.quareno.got.protocol.GloryWarZone.CampsB;
+                zone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_JIA;
                 break;
               case 3:
-                zone = global::com.quareno.got.protocol.GloryWarZone.CampsC;
+                zone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_YI;
                 break;
               case 4:
-                zone = global::com.quareno.got.protocol.GloryWarZone.CampsD;
+                zone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRIMARY;
                 break;
               case 5:
-                zone = global::com.quareno.got.protocol.GloryWarZone.CampsE;
+                zone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRACTICE;
                 break;
               default:
                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.GloryWarZone), zoneValue);

@@ -32,19 +32,19 @@ namespace com.quareno.got.protocol
 			default:
 				ProtoWriter.ThrowEnumException(dest, zone);
 				break;
-			case GloryWarZone.GloryWarZone1:
+			case GloryWarZone.GLORY_WAR_ZONE_SUPER:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case GloryWarZone.GloryWarZone2:
+			case GloryWarZone.GLORY_WAR_ZONE_JIA:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case GloryWarZone.GloryWarZone3:
+			case GloryWarZone.GLORY_WAR_ZONE_YI:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case GloryWarZone.GloryWarZone4:
+			case GloryWarZone.GLORY_WAR_ZONE_PRIMARY:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case GloryWarZone.GloryWarZone5:
+			case GloryWarZone.GLORY_WAR_ZONE_PRACTICE:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
 			}
@@ -95,19 +95,19 @@ namespace com.quareno.got.protocol
 						source.ThrowEnumException(typeof(GloryWarZone), zoneValue);
 						break;
 					case 1:
-						zone = GloryWarZone.GloryWarZone1;
+						zone = GloryWarZone.GLORY_WAR_ZONE_SUPER;
 						break;
 					case 2:
-						zone = GloryWarZone.GloryWarZone2;
+						zone = GloryWarZone.GLORY_WAR_ZONE_JIA;
 						break;
 					case 3:
-						zone = GloryWarZone.GloryWarZone3;
+						zone = GloryWarZone.GLORY_WAR_ZONE_YI;
 						break;
 					case 4:
-						zone = GloryWarZone.GloryWarZone4;
+						zone = GloryWarZone.GLORY_WAR_ZONE_PRIMARY;
 						break;
 					case 5:
-						zone = GloryWarZone.GloryWarZone5;
+						zone = GloryWarZone.GLORY_WAR_ZONE_PRACTICE;
 						break;
 					}
 					zone = (instance.zone = zone);
@@ -275,7 +275,7 @@ namespace com.quareno.got.protocol
 			// Here GloryWarZone1, not the enum's default, is the value that gets omitted. When it
 			// is omitted the reader leaves zone as the instance already had it. Keep this test in
 			// step with the value the instance starts with.
-			if (zone != GloryWarZone.GloryWarZone1)
+			if (zone != GloryWarZone.GLORY_WAR_ZONE_SUPER)
 			{
 				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				switch (zone)
@@ -283,19 +283,19 @@ namespace com.quareno.got.protocol
 				default:
 					ProtoWriter.ThrowEnumException(dest, zone);
 					break;
-				case GloryWarZone.GloryWarZone1:
+				case GloryWarZone.GLORY_WAR_ZONE_SUPER:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case GloryWarZone.GloryWarZone2:
+				case GloryWarZone.GLORY_WAR_ZONE_JIA:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case GloryWarZone.GloryWarZone3:
+				case GloryWarZone.GLORY_WAR_ZONE_YI:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case GloryWarZone.GloryWarZone4:
+				case GloryWarZone.GLORY_WAR_ZONE_PRIMARY:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case GloryWarZone.GloryWarZone5:
+				case GloryWarZone.GLORY_WAR_ZONE_PRACTICE:
 					ProtoWriter.WriteInt32(5, dest);
 					break;
 				}
@@ -382,19 +382,19 @@ namespace com.quareno.got.protocol
 						source.ThrowEnumException(typeof(GloryWarZone), zoneValue);
 						break;
 					case 1:
-						zone = GloryWarZone.GloryWarZone1;
+						zone = GloryWarZone.GLORY_WAR_ZONE_SUPER;
 						break;
 					case 2:
-						zone = GloryWarZone.GloryWarZone2;
+						zone = GloryWarZone.GLORY_WAR_ZONE_JIA;
 						break;
 					case 3:
-						zone = GloryWarZone.GloryWarZone3;
+						zone = GloryWarZone.GLORY_WAR_ZONE_YI;
 						break;
 					case 4:
-						zone = GloryWarZone.GloryWarZone4;
+						zone = GloryWarZone.GLORY_WAR_ZONE_PRIMARY;
 						break;
 					case 5:
-						zone = GloryWarZone.GloryWarZone5;
+						zone = GloryWarZone.GLORY_WAR_ZONE_PRACTICE;
 						break;
 					}
 					zone = (instance.zone = zone);

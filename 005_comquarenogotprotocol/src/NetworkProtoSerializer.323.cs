@@ -792,7 +792,7 @@ namespace com.quareno.got.protocol
       // ATTACK is never written: it is the value this field leaves out. A reader that sees no
       // field 1 keeps whatever jobType a new GloryWarContributeHistoryInfo starts with. So ATTACK
       // survives a round trip only if the type's own initial jobType is ATTACK.
-      if (tmp0 != GloryWarJobType.ATTACK)
+      if (tmp0 != GloryWarJobType.GLORY_JOB_LOGISTICS)
       {
           ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           {
@@ -801,9 +801,9 @@ namespace com.quareno.got.protocol
               // changes, the other side throws on decode.
               switch (tmp0)
               {
-                  case GloryWarJobType.ATTACK: ProtoWriter.WriteInt32(1, dest); break;
-                  case GloryWarJobType.DEFENSE: ProtoWriter.WriteInt32(2, dest); break;
-                  case GloryWarJobType.SUPPORT: ProtoWriter.WriteInt32(3, dest); break;
+                  case GloryWarJobType.GLORY_JOB_LOGISTICS: ProtoWriter.WriteInt32(1, dest); break;
+                  case GloryWarJobType.GLORY_JOB_DEFENCE: ProtoWriter.WriteInt32(2, dest); break;
+                  case GloryWarJobType.GLORY_JOB_ATTACK: ProtoWriter.WriteInt32(3, dest); break;
                   // A jobType outside the three named members throws rather than writing a number
                   // the reader would reject.
                   default: ProtoWriter.ThrowEnumException(dest, tmp0); break;
@@ -852,9 +852,9 @@ namespace com.quareno.got.protocol
               int t_2 = (int)source.ReadInt32();
               switch (t_2)
               {
-                  case 1: t_0 = GloryWarJobType.ATTACK; break;
-                  case 2: t_0 = GloryWarJobType.DEFENSE; break;
-                  case 3: t_0 = GloryWarJobType.SUPPORT; break;
+                  case 1: t_0 = GloryWarJobType.GLORY_JOB_LOGISTICS; break;
+                  case 2: t_0 = GloryWarJobType.GLORY_JOB_DEFENCE; break;
+                  case 3: t_0 = GloryWarJobType.GLORY_JOB_ATTACK; break;
                   // An unknown job number throws; it is not kept as extension data. A peer that
                   // sends a job type other than 1 to 3 makes the whole message unreadable here.
                   default: source.ThrowEnumException(typeof(GloryWarJobType), t_2); break;

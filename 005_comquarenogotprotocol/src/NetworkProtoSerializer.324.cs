@@ -152,13 +152,13 @@ namespace com.quareno.got.protocol
 			// throws on send.
 			switch (type)
 			{
-			case GloryWarMarchType.MTYPE_NORMAL:
+			case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK:
 				ProtoWriter.WriteInt32(0, P_1);
 				break;
-			case GloryWarMarchType.MTYPE_ATTACK:
+			case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case GloryWarMarchType.MTYPE_MERGE:
+			case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
 			default:
@@ -244,7 +244,7 @@ namespace com.quareno.got.protocol
 			int num;
 			// This local outlives any single field. Every accepted field 3 overwrites it, so if
 			// field 3 repeats, the last value wins.
-			GloryWarMarchType type = GloryWarMarchType.MTYPE_NORMAL;
+			GloryWarMarchType type = GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK;
 			while ((num = P_1.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -285,13 +285,13 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						type = GloryWarMarchType.MTYPE_NORMAL;
+						type = GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK;
 						break;
 					case 1:
-						type = GloryWarMarchType.MTYPE_ATTACK;
+						type = GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE;
 						break;
 					case 2:
-						type = GloryWarMarchType.MTYPE_MERGE;
+						type = GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT;
 						break;
 					default:
 						// An unknown wire number throws before P_0.type is assigned, so the

@@ -323,22 +323,22 @@ namespace com.quareno.got.protocol
                 // Wire values are spelled out rather than cast. Reordering or renumbering the C#
                 // members therefore leaves the encoding unchanged, and 0 through 3 must stay
                 // fixed.
-                case global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GW_ELECTION_READY:
+                case global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_IDLE:
                 {
                     ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
-                case global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GW_ELECTION_VOTING:
+                case global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_APPLY:
                 {
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
-                case global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GW_ELECTION_CALCULATION:
+                case global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_VOTE:
                 {
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
-                case global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GW_ELECTION_FINAL:
+                case global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_CD:
                 {
                     ProtoWriter.WriteInt32(3, dest);
                     break;
@@ -363,10 +363,10 @@ namespace com.quareno.got.protocol
             int item = source.ReadInt32();
             switch(item)
             {
-                case 0: return global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GW_ELECTION_READY;
-                case 1: return global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GW_ELECTION_VOTING;
-                case 2: return global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GW_ELECTION_CALCULATION;
-                case 3: return global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GW_ELECTION_FINAL;
+                case 0: return global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_IDLE;
+                case 1: return global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_APPLY;
+                case 2: return global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_VOTE;
+                case 3: return global::com.quareno.got.protocol.GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_CD;
                 default:
                     // Unknown phase numbers are rejected, unlike unknown fields, which are kept.
                     source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GloryWarElectionPhaseEnum), item);

@@ -142,17 +142,17 @@ namespace com.quareno.got.protocol
                 // throws here rather than being sent.
                 switch (tmpElectionPhase)
                 {
-                    case GloryWarElectionPhaseEnum.NONE:
-                        ProtoBuf.ProtoWriter.WriteInt32(((int)(GloryWarElectionPhaseEnum.NONE)), dest);
+                    case GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_IDLE:
+                        ProtoBuf.ProtoWriter.WriteInt32(((int)(GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_IDLE)), dest);
                         break;
-                    case GloryWarElectionPhaseEnum.META:
-                        ProtoBuf.ProtoWriter.WriteInt32(((int)(GloryWarElectionPhaseEnum.META)), dest);
+                    case GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_APPLY:
+                        ProtoBuf.ProtoWriter.WriteInt32(((int)(GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_APPLY)), dest);
                         break;
-                    case GloryWarElectionPhaseEnum.FORCE_CLIMB:
-                        ProtoBuf.ProtoWriter.WriteInt32(((int)(GloryWarElectionPhaseEnum.FORCE_CLIMB)), dest);
+                    case GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_VOTE:
+                        ProtoBuf.ProtoWriter.WriteInt32(((int)(GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_VOTE)), dest);
                         break;
-                    case GloryWarElectionPhaseEnum.VOTE:
-                        ProtoBuf.ProtoWriter.WriteInt32(((int)(GloryWarElectionPhaseEnum.VOTE)), dest);
+                    case GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_CD:
+                        ProtoBuf.ProtoWriter.WriteInt32(((int)(GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_CD)), dest);
                         break;
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpElectionPhase);
@@ -181,7 +181,7 @@ namespace com.quareno.got.protocol
             int num;
             // Declared outside the loop and reassigned every time field 3 is read. The NONE start
             // value is only a placeholder until the switch below sets it.
-            GloryWarElectionPhaseEnum newValue = GloryWarElectionPhaseEnum.NONE;
+            GloryWarElectionPhaseEnum newValue = GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_IDLE;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -228,10 +228,10 @@ namespace com.quareno.got.protocol
                             // other number throws rather than storing an unnamed enum value.
                             switch (value)
                             {
-                                case 0: newValue = GloryWarElectionPhaseEnum.NONE; break;
-                                case 1: newValue = GloryWarElectionPhaseEnum.META; break;
-                                case 2: newValue = GloryWarElectionPhaseEnum.FORCE_CLIMB; break;
-                                case 3: newValue = GloryWarElectionPhaseEnum.VOTE; break;
+                                case 0: newValue = GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_IDLE; break;
+                                case 1: newValue = GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_APPLY; break;
+                                case 2: newValue = GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_VOTE; break;
+                                case 3: newValue = GloryWarElectionPhaseEnum.GLORY_WAR_ELECTION_CD; break;
                                 default:
                                     source.ThrowEnumException(typeof(GloryWarElectionPhaseEnum), value);
                                     break;

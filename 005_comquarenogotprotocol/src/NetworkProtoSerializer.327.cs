@@ -270,13 +270,13 @@ namespace com.quareno.got.protocol {
     // that still use these numbers.
     pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
     switch (value) {
-      case global::com.quareno.got.protocol.GloryWarImpeachStatus.GWIS_VOID:
+      case global::com.quareno.got.protocol.GloryWarImpeachStatus.GLORY_WAR_IMPEACH_CD:
         pb::ProtoWriter.WriteInt32(0, writer);
         break;
-      case global::com.quareno.got.protocol.GloryWarImpeachStatus.GWIS_IMPEACH:
+      case global::com.quareno.got.protocol.GloryWarImpeachStatus.GLORY_WAR_CAN_IMPEACH:
         pb::ProtoWriter.WriteInt32(1, writer);
         break;
-      case global::com.quareno.got.protocol.GloryWarImpeachStatus.GWIS_OVER:
+      case global::com.quareno.got.protocol.GloryWarImpeachStatus.GLORY_WAR_IMPEACHING:
         pb::ProtoWriter.WriteInt32(2, writer);
         break;
       default:
@@ -291,9 +291,9 @@ namespace com.quareno.got.protocol {
   private static global::com.quareno.got.protocol.GloryWarImpeachStatus Read(global::com.quareno.got.protocol.GloryWarImpeachStatus value, pb::ProtoReader reader) {
     int wireValue = reader.ReadInt32();
     switch (wireValue) {
-      case 0: return global::com.quareno.got.protocol.GloryWarImpeachStatus.GWIS_VOID;
-      case 1: return global::com.quareno.got.protocol.GloryWarImpeachStatus.GWIS_IMPEACH;
-      case 2: return global::com.quareno.got.protocol.GloryWarImpeachStatus.GWIS_OVER;
+      case 0: return global::com.quareno.got.protocol.GloryWarImpeachStatus.GLORY_WAR_IMPEACH_CD;
+      case 1: return global::com.quareno.got.protocol.GloryWarImpeachStatus.GLORY_WAR_CAN_IMPEACH;
+      case 2: return global::com.quareno.got.protocol.GloryWarImpeachStatus.GLORY_WAR_IMPEACHING;
       default:
         {
           reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.GloryWarImpeachStatus), wireValue);
@@ -520,22 +520,22 @@ namespace com.quareno.got.protocol {
     global::com.quareno.got.protocol.GloryWarInfoType num190 = message.infoType;
     pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
     switch (num190) {
-      case global::com.quareno.got.protocol.GloryWarInfoType.INFO_GLORY_INITIATE_ATTACK:
+      case global::com.quareno.got.protocol.GloryWarInfoType.BATTLE:
         pb::ProtoWriter.WriteInt32(1, writer);
         break;
-      case global::com.quareno.got.protocol.GloryWarInfoType.INFO_GLORY_ATTACKED:
+      case global::com.quareno.got.protocol.GloryWarInfoType.DECLARE_WAR:
         pb::ProtoWriter.WriteInt32(2, writer);
         break;
-      case global::com.quareno.got.protocol.GloryWarInfoType.INFO_GLORY_DEFENCE_WIN:
+      case global::com.quareno.got.protocol.GloryWarInfoType.UNLOCK:
         pb::ProtoWriter.WriteInt32(3, writer);
         break;
-      case global::com.quareno.got.protocol.GloryWarInfoType.INFO_GLORY_DEFENCE_LOSE:
+      case global::com.quareno.got.protocol.GloryWarInfoType.BECOMING_COMMANDER:
         pb::ProtoWriter.WriteInt32(4, writer);
         break;
-      case global::com.quareno.got.protocol.GloryWarInfoType.INFO_GLORY_ATTACK_WIN:
+      case global::com.quareno.got.protocol.GloryWarInfoType.BECOMING_SUPREME_COMMANDER:
         pb::ProtoWriter.WriteInt32(5, writer);
         break;
-      case global::com.quareno.got.protocol.GloryWarInfoType.INFO_GLORY_ATTACK_LOSE:
+      case global::com.quareno.got.protocol.GloryWarInfoType.RETIRED_COMMANDER:
         pb::ProtoWriter.WriteInt32(6, writer);
         break;
       // Any other value, including the enum's default if it is not one of the six, throws after

@@ -17,12 +17,12 @@ namespace com.quareno.got.protocol {
             int value_infoType = source.ReadInt32();
             switch (value_infoType)
             {
-              case 1: _infoType = global::com.quareno.got.protocol.GloryWarInfoType.BedangingTime; break;
-              case 2: _infoType = global::com.quareno.got.protocol.GloryWarInfoType.BedangingAdd; break;
-              case 3: _infoType = global::com.quareno.got.protocol.GloryWarInfoType.BedangingSub; break;
-              case 4: _infoType = global::com.quareno.got.protocol.GloryWarInfoType.SkyBossTime; break;
-              case 5: _infoType = global::com.quareno.got.protocol.GloryWarInfoType.SkyBossOpen; break;
-              case 6: _infoType = global::com.quareno.got.protocol.GloryWarInfoType.SkyBossDefined; break;
+              case 1: _infoType = global::com.quareno.got.protocol.GloryWarInfoType.BATTLE; break;
+              case 2: _infoType = global::com.quareno.got.protocol.GloryWarInfoType.DECLARE_WAR; break;
+              case 3: _infoType = global::com.quareno.got.protocol.GloryWarInfoType.UNLOCK; break;
+              case 4: _infoType = global::com.quareno.got.protocol.GloryWarInfoType.BECOMING_COMMANDER; break;
+              case 5: _infoType = global::com.quareno.got.protocol.GloryWarInfoType.BECOMING_SUPREME_COMMANDER; break;
+              case 6: _infoType = global::com.quareno.got.protocol.GloryWarInfoType.RETIRED_COMMANDER; break;
               // An unknown wire number throws. A sender with a seventh kind makes the whole
               // message fail to read, rather than landing in extension data.
               default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GloryWarInfoType), value_infoType); break;
@@ -200,12 +200,12 @@ namespace com.quareno.got.protocol {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (instance)
       {
-        case global::com.quareno.got.protocol.GloryWarInfoType.BedangingTime: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case global::com.quareno.got.protocol.GloryWarInfoType.BedangingAdd: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case global::com.quareno.got.protocol.GloryWarInfoType.BedangingSub: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        case global::com.quareno.got.protocol.GloryWarInfoType.SkyBossTime: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-        case global::com.quareno.got.protocol.GloryWarInfoType.SkyBossOpen: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-        case global::com.quareno.got.protocol.GloryWarInfoType.SkyBossDefined: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+        case global::com.quareno.got.protocol.GloryWarInfoType.BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case global::com.quareno.got.protocol.GloryWarInfoType.DECLARE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case global::com.quareno.got.protocol.GloryWarInfoType.UNLOCK: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case global::com.quareno.got.protocol.GloryWarInfoType.BECOMING_COMMANDER: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        case global::com.quareno.got.protocol.GloryWarInfoType.BECOMING_SUPREME_COMMANDER: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+        case global::com.quareno.got.protocol.GloryWarInfoType.RETIRED_COMMANDER: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
         // Any value outside the six mapped kinds throws, rather than writing an unmapped number.
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance); break;
       }
@@ -215,12 +215,12 @@ namespace com.quareno.got.protocol {
       int raw = source.ReadInt32();
       switch (raw)
       {
-        case 1: return global::com.quareno.got.protocol.GloryWarInfoType.BedangingTime;
-        case 2: return global::com.quareno.got.protocol.GloryWarInfoType.BedangingAdd;
-        case 3: return global::com.quareno.got.protocol.GloryWarInfoType.BedangingSub;
-        case 4: return global::com.quareno.got.protocol.GloryWarInfoType.SkyBossTime;
-        case 5: return global::com.quareno.got.protocol.GloryWarInfoType.SkyBossOpen;
-        case 6: return global::com.quareno.got.protocol.GloryWarInfoType.SkyBossDefined;
+        case 1: return global::com.quareno.got.protocol.GloryWarInfoType.BATTLE;
+        case 2: return global::com.quareno.got.protocol.GloryWarInfoType.DECLARE_WAR;
+        case 3: return global::com.quareno.got.protocol.GloryWarInfoType.UNLOCK;
+        case 4: return global::com.quareno.got.protocol.GloryWarInfoType.BECOMING_COMMANDER;
+        case 5: return global::com.quareno.got.protocol.GloryWarInfoType.BECOMING_SUPREME_COMMANDER;
+        case 6: return global::com.quareno.got.protocol.GloryWarInfoType.RETIRED_COMMANDER;
         // ThrowEnumException throws, so this return only satisfies the compiler and never yields a
         // value.
         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GloryWarInfoType), raw); return default(global::com.quareno.got.protocol.GloryWarInfoType);
@@ -232,9 +232,9 @@ namespace com.quareno.got.protocol {
       switch (instance)
       {
         // Wire values run from 1 to 3. They must match the reader switch below.
-        case global::com.quareno.got.protocol.GloryWarJobType.AttackerFightNum: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case global::com.quareno.got.protocol.GloryWarJobType.AttackerSoldierLost: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case global::com.quareno.got.protocol.GloryWarJobType.DefencceSoldierLost: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_LOGISTICS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_DEFENCE: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance); break;
       }
     }
@@ -243,9 +243,9 @@ namespace com.quareno.got.protocol {
       int raw = source.ReadInt32();
       switch (raw)
       {
-        case 1: return global::com.quareno.got.protocol.GloryWarJobType.AttackerFightNum;
-        case 2: return global::com.quareno.got.protocol.GloryWarJobType.AttackerSoldierLost;
-        case 3: return global::com.quareno.got.protocol.GloryWarJobType.DefencceSoldierLost;
+        case 1: return global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_LOGISTICS;
+        case 2: return global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_DEFENCE;
+        case 3: return global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_ATTACK;
         // ThrowEnumException throws, so the default return is only for the compiler.
         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GloryWarJobType), raw); return default(global::com.quareno.got.protocol.GloryWarJobType);
       }
@@ -284,22 +284,22 @@ namespace com.quareno.got.protocol {
           // This enum's wire values start at 0 (AllianceWarBaoZou = 0), unlike GloryWarInfoType,
           // which starts at 1. The table must match the reader's switch at the same field, or
           // values shift by kind.
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarBaoZou: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarWhite: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarBerry: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarReinforcementAid: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarNewAnnounce: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarApplyMosters: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarReinforcementWalked: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarPlatformRewards: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarQrewards: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarQrewardeds: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarSoldierAid: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AlliAnceWarYunbiaoforbid: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarLotteryInvalid: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarLotteryPass: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarWashedCntChanged: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarBerryStart: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
           // An enum value missing from this table throws instead of being written as a raw number.
           // A newly added member needs a wire value here and in both readers.
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value_warType); break;
@@ -350,22 +350,22 @@ namespace com.quareno.got.protocol {
             int value_warType = source.ReadInt32();
             switch (value_warType)
             {
-              case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarBaoZou; break;
-              case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarWhite; break;
-              case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarBerry; break;
-              case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarReinforcementAid; break;
-              case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarNewAnnounce; break;
-              case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarApplyMosters; break;
-              case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarReinforcementWalked; break;
-              case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarPlatformRewards; break;
-              case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarQrewards; break;
-              case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarQrewardeds; break;
-              case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarSoldierAid; break;
-              case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AlliAnceWarYunbiaoforbid; break;
-              case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarLotteryInvalid; break;
-              case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarLotteryPass; break;
-              case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarWashedCntChanged; break;
-              case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarBerryStart; break;
+              case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               // An unknown wire number throws. Values above 15 from a newer sender fail the whole
               // read.
               default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), value_warType); break;
@@ -411,22 +411,22 @@ namespace com.quareno.got.protocol {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         switch (value_warType)
         {
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarBaoZou: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarWhite: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarBerry: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarReinforcementAid: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarNewAnnounce: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarApplyMosters: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarReinforcementWalked: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarPlatformRewards: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarQrewards: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarQrewardeds: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarSoldierAid: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AlliAnceWarYunbiaoforbid: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarLotteryInvalid: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarLotteryPass: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarWashedCntChanged: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarBerryStart: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
           // An unmapped value throws, so a new member needs a wire value here, in the request
           // writer and in both readers.
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value_warType); break;
@@ -469,22 +469,22 @@ namespace com.quareno.got.protocol {
             int value_warType = source.ReadInt32();
             switch (value_warType)
             {
-              case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarBaoZou; break;
-              case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarWhite; break;
-              case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarBerry; break;
-              case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarReinforcementAid; break;
-              case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarNewAnnounce; break;
-              case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarApplyMosters; break;
-              case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarReinforcementWalked; break;
-              case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarPlatformRewards; break;
-              case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarQrewards; break;
-              case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarQrewardeds; break;
-              case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarSoldierAid; break;
-              case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AlliAnceWarYunbiaoforbid; break;
-              case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarLotteryInvalid; break;
-              case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarLotteryPass; break;
-              case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarWashedCntChanged; break;
-              case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarBerryStart; break;
+              case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), value_warType); break;
             }
             _warType = instance.warType = _warType;

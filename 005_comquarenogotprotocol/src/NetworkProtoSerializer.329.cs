@@ -411,23 +411,23 @@ namespace com.quareno.got.protocol {
             GloryWarBuildingStatus status = P_0.status;
             // NORMAL is the default and is not sent. A reader that sees no field 3 leaves status
             // as it was.
-            if ((status != GloryWarBuildingStatus.NORMAL)) {
+            if ((status != GloryWarBuildingStatus.GLORY_WAR_BUILDING_UNLOCK)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 GloryWarBuildingStatus val = status;
                 // Enum members are mapped to fixed wire numbers 0 to 3 instead of casting.
                 // Reordering the enum in code then cannot change the bytes, but a new member needs
                 // a case here.
                 switch (val) {
-                    case GloryWarBuildingStatus.NORMAL:
+                    case GloryWarBuildingStatus.GLORY_WAR_BUILDING_UNLOCK:
                         ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                         break;
-                    case GloryWarBuildingStatus.OCCUPY:
+                    case GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLE_ABLE:
                         ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case GloryWarBuildingStatus.DESTORYED:
+                    case GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLED:
                         ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
-                    case GloryWarBuildingStatus.PEACE:
+                    case GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLING:
                         ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
                     default:

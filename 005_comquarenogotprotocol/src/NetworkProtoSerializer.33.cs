@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
             int tag;
             // NONE is only the local's starting value and never reaches the instance unless field
             // 3 is read.
-            ApplyStatus _replyType = ApplyStatus.NONE;
+            ApplyStatus _replyType = ApplyStatus.APPLY_NULL;
             InviteReplyType _type = default(InviteReplyType);
             // ReadFieldHeader returns 0 at the end of the message or current sub-item, which ends
             // the loop. Fields may arrive in any order, and a repeated tag overwrites the earlier
@@ -45,9 +45,9 @@ namespace com.quareno.got.protocol
                         int replyType = reader.ReadInt32();
                         switch (replyType)
                         {
-                            case (int)ApplyStatus.NONE: _replyType = ApplyStatus.NONE; break;
-                            case (int)ApplyStatus.FAILED: _replyType = ApplyStatus.FAILED; break;
-                            case (int)ApplyStatus.SUCCESS: _replyType = ApplyStatus.SUCCESS; break;
+                            case (int)ApplyStatus.APPLY_NULL: _replyType = ApplyStatus.APPLY_NULL; break;
+                            case (int)ApplyStatus.APPLY_ACCEPT: _replyType = ApplyStatus.APPLY_ACCEPT; break;
+                            case (int)ApplyStatus.APPLY_REJECT: _replyType = ApplyStatus.APPLY_REJECT; break;
                             default:
                                 // ThrowEnumException throws, so the break after it is only there
                                 // for the compiler.
@@ -102,9 +102,9 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (type)
             {
-                case AllianceJoinConditionEnum.SELF_APPROVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceJoinConditionEnum.SELF_APPROVE, writer); break;
-                case AllianceJoinConditionEnum.ARCHBISHOP_APPROVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceJoinConditionEnum.ARCHBISHOP_APPROVE, writer); break;
-                case AllianceJoinConditionEnum.NOT_CONDITION: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceJoinConditionEnum.NOT_CONDITION, writer); break;
+                case AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_CASTLE_LEVEL: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_CASTLE_LEVEL, writer); break;
+                case AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER, writer); break;
+                case AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER_SCORE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER_SCORE, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type); break;
             }
             int value = instance.value;
@@ -133,9 +133,9 @@ namespace com.quareno.got.protocol
                         int type = reader.ReadInt32();
                         switch (type)
                         {
-                            case (int)AllianceJoinConditionEnum.SELF_APPROVE: _type = AllianceJoinConditionEnum.SELF_APPROVE; break;
-                            case (int)AllianceJoinConditionEnum.ARCHBISHOP_APPROVE: _type = AllianceJoinConditionEnum.ARCHBISHOP_APPROVE; break;
-                            case (int)AllianceJoinConditionEnum.NOT_CONDITION: _type = AllianceJoinConditionEnum.NOT_CONDITION; break;
+                            case (int)AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_CASTLE_LEVEL: _type = AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_CASTLE_LEVEL; break;
+                            case (int)AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER: _type = AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER; break;
+                            case (int)AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER_SCORE: _type = AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER_SCORE; break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceJoinConditionEnum), type);
                                 break;
@@ -163,9 +163,9 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (instance)
             {
-                case AllianceJoinConditionEnum.SELF_APPROVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceJoinConditionEnum.SELF_APPROVE, writer); break;
-                case AllianceJoinConditionEnum.ARCHBISHOP_APPROVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceJoinConditionEnum.ARCHBISHOP_APPROVE, writer); break;
-                case AllianceJoinConditionEnum.NOT_CONDITION: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceJoinConditionEnum.NOT_CONDITION, writer); break;
+                case AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_CASTLE_LEVEL: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_CASTLE_LEVEL, writer); break;
+                case AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER, writer); break;
+                case AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER_SCORE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER_SCORE, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance); break;
             }
         }
@@ -177,9 +177,9 @@ namespace com.quareno.got.protocol
             int enumvalue = reader.ReadInt32();
             switch (enumvalue)
             {
-                case (int)AllianceJoinConditionEnum.SELF_APPROVE: return AllianceJoinConditionEnum.SELF_APPROVE;
-                case (int)AllianceJoinConditionEnum.ARCHBISHOP_APPROVE: return AllianceJoinConditionEnum.ARCHBISHOP_APPROVE;
-                case (int)AllianceJoinConditionEnum.NOT_CONDITION: return AllianceJoinConditionEnum.NOT_CONDITION;
+                case (int)AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_CASTLE_LEVEL: return AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_CASTLE_LEVEL;
+                case (int)AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER: return AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER;
+                case (int)AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER_SCORE: return AllianceJoinConditionEnum.ALLIANCE_JOIN_CONDITION_POWER_SCORE;
                 default:
                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceJoinConditionEnum), enumvalue);
                     // This is unreachable because ThrowEnumException throws. It exists so every
@@ -204,17 +204,17 @@ namespace com.quareno.got.protocol
             // and the reader then leaves type at whatever the AllianceLabel constructor sets. It
             // only comes back as BASE_CAME if that is the constructor's value, so change this test
             // and the constructor together.
-            if (type != AllianceLabelType.BASE_CAME)
+            if (type != AllianceLabelType.attack)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 switch (type)
                 {
-                    case AllianceLabelType.BASE_CAME: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.BASE_CAME, writer); break;
-                    case AllianceLabelType.BASE_OVER: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.BASE_OVER, writer); break;
-                    case AllianceLabelType.TROOP_CAME: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.TROOP_CAME, writer); break;
-                    case AllianceLabelType.TROOP_OVER: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.TROOP_OVER, writer); break;
-                    case AllianceLabelType.MONSTER_CAME: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.MONSTER_CAME, writer); break;
-                    case AllianceLabelType.MONSTER_OVER: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.MONSTER_OVER, writer); break;
+                    case AllianceLabelType.attack: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.attack, writer); break;
+                    case AllianceLabelType.defense: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.defense, writer); break;
+                    case AllianceLabelType.assist: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.assist, writer); break;
+                    case AllianceLabelType.assemble: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.assemble, writer); break;
+                    case AllianceLabelType.warnning: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.warnning, writer); break;
+                    case AllianceLabelType.molest: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.molest, writer); break;
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type); break;
                 }
             }
@@ -291,12 +291,12 @@ namespace com.quareno.got.protocol
                         int type = reader.ReadInt32();
                         switch (type)
                         {
-                            case (int)AllianceLabelType.BASE_CAME: _type = AllianceLabelType.BASE_CAME; break;
-                            case (int)AllianceLabelType.BASE_OVER: _type = AllianceLabelType.BASE_OVER; break;
-                            case (int)AllianceLabelType.TROOP_CAME: _type = AllianceLabelType.TROOP_CAME; break;
-                            case (int)AllianceLabelType.TROOP_OVER: _type = AllianceLabelType.TROOP_OVER; break;
-                            case (int)AllianceLabelType.MONSTER_CAME: _type = AllianceLabelType.MONSTER_CAME; break;
-                            case (int)AllianceLabelType.MONSTER_OVER: _type = AllianceLabelType.MONSTER_OVER; break;
+                            case (int)AllianceLabelType.attack: _type = AllianceLabelType.attack; break;
+                            case (int)AllianceLabelType.defense: _type = AllianceLabelType.defense; break;
+                            case (int)AllianceLabelType.assist: _type = AllianceLabelType.assist; break;
+                            case (int)AllianceLabelType.assemble: _type = AllianceLabelType.assemble; break;
+                            case (int)AllianceLabelType.warnning: _type = AllianceLabelType.warnning; break;
+                            case (int)AllianceLabelType.molest: _type = AllianceLabelType.molest; break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceLabelType), type);
                                 break;
@@ -593,12 +593,12 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (type)
             {
-                case AllianceLabelType.BASE_CAME: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.BASE_CAME, writer); break;
-                case AllianceLabelType.BASE_OVER: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.BASE_OVER, writer); break;
-                case AllianceLabelType.TROOP_CAME: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.TROOP_CAME, writer); break;
-                case AllianceLabelType.TROOP_OVER: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.TROOP_OVER, writer); break;
-                case AllianceLabelType.MONSTER_CAME: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.MONSTER_CAME, writer); break;
-                case AllianceLabelType.MONSTER_OVER: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.MONSTER_OVER, writer); break;
+                case AllianceLabelType.attack: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.attack, writer); break;
+                case AllianceLabelType.defense: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.defense, writer); break;
+                case AllianceLabelType.assist: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.assist, writer); break;
+                case AllianceLabelType.assemble: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.assemble, writer); break;
+                case AllianceLabelType.warnning: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.warnning, writer); break;
+                case AllianceLabelType.molest: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceLabelType.molest, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type); break;
             }
             string description = instance.description;
@@ -615,22 +615,22 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             switch (worldType)
             {
-                case AllianceWarTypeEnum.DEFAULT: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DEFAULT, writer); break;
-                case AllianceWarTypeEnum.KUANG_DONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.KUANG_DONG, writer); break;
-                case AllianceWarTypeEnum.FA_MU_RU_LANG: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.FA_MU_RU_LANG, writer); break;
-                case AllianceWarTypeEnum.TU_TIAN_KE_LE_SI: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.TU_TIAN_KE_LE_SI, writer); break;
-                case AllianceWarTypeEnum.NUO_WEI_KE_LUN_DI: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NUO_WEI_KE_LUN_DI, writer); break;
-                case AllianceWarTypeEnum.YI_KE_JIA_NI: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.YI_KE_JIA_NI, writer); break;
-                case AllianceWarTypeEnum.YONG_SHANG: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.YONG_SHANG, writer); break;
-                case AllianceWarTypeEnum.ANG_ANG: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ANG_ANG, writer); break;
-                case AllianceWarTypeEnum.MI_ER_RE_NUO: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.MI_ER_RE_NUO, writer); break;
-                case AllianceWarTypeEnum.DA_LIAN: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DA_LIAN, writer); break;
-                case AllianceWarTypeEnum.MU_DANG: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.MU_DANG, writer); break;
-                case AllianceWarTypeEnum.SHOU_LAN: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.SHOU_LAN, writer); break;
-                case AllianceWarTypeEnum.YI_MO_SU_DE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.YI_MO_SU_DE, writer); break;
-                case AllianceWarTypeEnum.AN_SHI_RUN: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AN_SHI_RUN, writer); break;
-                case AllianceWarTypeEnum.WAN_DI_YUAN: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WAN_DI_YUAN, writer); break;
-                case AllianceWarTypeEnum.YUN_WO: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.YUN_WO, writer); break;
+                case AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, writer); break;
+                case AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, writer); break;
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, writer); break;
+                case AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, writer); break;
+                case AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, writer); break;
+                case AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, writer); break;
+                case AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, writer); break;
+                case AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, writer); break;
+                case AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, writer); break;
+                case AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, writer); break;
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, writer); break;
+                case AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, writer); break;
+                case AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, writer); break;
+                case AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, writer); break;
+                case AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, writer); break;
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer); break;
                 // As with field 1, the header is already written when an undefined value throws.
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, worldType); break;
             }

@@ -63,16 +63,16 @@ namespace com.quareno.got.protocol
 					switch (num4)
 					{
 					case 0:
-						status = GloryWarBuildingStatus.GLORY_WAR_BUILDING_NORMAL;
+						status = GloryWarBuildingStatus.GLORY_WAR_BUILDING_UNLOCK;
 						break;
 					case 1:
-						status = GloryWarBuildingStatus.GLORY_WAR_BUILDING_DECLARE_WAR;
+						status = GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLE_ABLE;
 						break;
 					case 2:
-						status = GloryWarBuildingStatus.GLORY_WAR_BUILDING_GRAVE;
+						status = GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLED;
 						break;
 					case 3:
-						status = GloryWarBuildingStatus.GLORY_WAR_BUILDING_DO_WAR;
+						status = GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLING;
 						break;
 					default:
 						// This call is reached only for an undefined status value and does not

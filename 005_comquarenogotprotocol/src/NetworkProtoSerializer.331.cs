@@ -42,21 +42,21 @@ namespace com.quareno.got.protocol
             GloryWarMarchType marchType = value.type;
             // GWMT_UNKNOWN is treated as "not set" and produces no bytes, just like a zero
             // integer.
-            if (marchType != GloryWarMarchType.GWMT_UNKNOWN)
+            if (marchType != GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (marchType)
                 {
-                    case GloryWarMarchType.GWMT_UNKNOWN:
-                        typeValue = (Int32)GloryWarMarchType.GWMT_UNKNOWN;
+                    case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK:
+                        typeValue = (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK;
                         ProtoWriter.WriteInt32(typeValue, writer);
                         break;
-                    case GloryWarMarchType.GWMT_NORMAL:
-                        typeValue = (Int32)GloryWarMarchType.GWMT_NORMAL;
+                    case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE:
+                        typeValue = (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE;
                         ProtoWriter.WriteInt32(typeValue, writer);
                         break;
-                    case GloryWarMarchType.GWMT_VIP:
-                        typeValue = (Int32)GloryWarMarchType.GWMT_VIP;
+                    case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT:
+                        typeValue = (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT;
                         ProtoWriter.WriteInt32(typeValue, writer);
                         break;
                     // A value outside the listed members throws. The field header is already
@@ -95,21 +95,21 @@ namespace com.quareno.got.protocol
 
             GloryWarMarchStatus marchStatus = value.status;
             // GWMS_UNKNOWN is treated as "not set" and is skipped, as the march type is.
-            if (marchStatus != GloryWarMarchStatus.GWMS_UNKNOWN)
+            if (marchStatus != GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 switch (marchStatus)
                 {
-                    case GloryWarMarchStatus.GWMS_UNKNOWN:
-                        statusValue = (Int32)GloryWarMarchStatus.GWMS_UNKNOWN;
+                    case GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING:
+                        statusValue = (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING;
                         ProtoWriter.WriteInt32(statusValue, writer);
                         break;
-                    case GloryWarMarchStatus.GWMS_MARCH:
-                        statusValue = (Int32)GloryWarMarchStatus.GWMS_MARCH;
+                    case GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN:
+                        statusValue = (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN;
                         ProtoWriter.WriteInt32(statusValue, writer);
                         break;
-                    case GloryWarMarchStatus.GWMS_RETURN:
-                        statusValue = (Int32)GloryWarMarchStatus.GWMS_RETURN;
+                    case GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY:
+                        statusValue = (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY;
                         ProtoWriter.WriteInt32(statusValue, writer);
                         break;
                     // A status outside the listed members throws after its header has been
@@ -260,16 +260,16 @@ namespace com.quareno.got.protocol
                         // the whole message fail to decode.
                         switch (typeNumber)
                         {
-                            case (Int32)GloryWarMarchType.GWMT_UNKNOWN:
-                                marchType = GloryWarMarchType.GWMT_UNKNOWN;
+                            case (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK:
+                                marchType = GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK;
                                 break;
 
-                            case (Int32)GloryWarMarchType.GWMT_NORMAL:
-                                marchType = GloryWarMarchType.GWMT_NORMAL;
+                            case (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE:
+                                marchType = GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE;
                                 break;
 
-                            case (Int32)GloryWarMarchType.GWMT_VIP:
-                                marchType = GloryWarMarchType.GWMT_VIP;
+                            case (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT:
+                                marchType = GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT;
                                 break;
 
                             default:
@@ -341,16 +341,16 @@ namespace com.quareno.got.protocol
                             Int32 statusNumber = reader.ReadInt32();
                             switch (statusNumber)
                             {
-                                case (Int32)GloryWarMarchStatus.GWMS_UNKNOWN:
-                                    marchStatus = GloryWarMarchStatus.GWMS_UNKNOWN;
+                                case (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING:
+                                    marchStatus = GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING;
                                     break;
 
-                                case (Int32)GloryWarMarchStatus.GWMS_MARCH:
-                                    marchStatus = GloryWarMarchStatus.GWMS_MARCH;
+                                case (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN:
+                                    marchStatus = GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN;
                                     break;
 
-                                case (Int32)GloryWarMarchStatus.GWMS_RETURN:
-                                    marchStatus = GloryWarMarchStatus.GWMS_RETURN;
+                                case (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY:
+                                    marchStatus = GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY;
                                     break;
 
                                 default:
@@ -895,16 +895,16 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case GloryWarMarchStatus.GWMS_UNKNOWN:
-                    ProtoWriter.WriteInt32((Int32)GloryWarMarchStatus.GWMS_UNKNOWN, writer);
+                case GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING:
+                    ProtoWriter.WriteInt32((Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING, writer);
                     return;
 
-                case GloryWarMarchStatus.GWMS_MARCH:
-                    ProtoWriter.WriteInt32((Int32)GloryWarMarchStatus.GWMS_MARCH, writer);
+                case GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN:
+                    ProtoWriter.WriteInt32((Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN, writer);
                     return;
 
-                case GloryWarMarchStatus.GWMS_RETURN:
-                    ProtoWriter.WriteInt32((Int32)GloryWarMarchStatus.GWMS_RETURN, writer);
+                case GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY:
+                    ProtoWriter.WriteInt32((Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY, writer);
                     return;
 
                 default:
@@ -922,20 +922,20 @@ namespace com.quareno.got.protocol
             Int32 number = reader.ReadInt32();
             switch (number)
             {
-                case (Int32)GloryWarMarchStatus.GWMS_UNKNOWN:
-                    return GloryWarMarchStatus.GWMS_UNKNOWN;
+                case (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING:
+                    return GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING;
 
-                case (Int32)GloryWarMarchStatus.GWMS_MARCH:
-                    return GloryWarMarchStatus.GWMS_MARCH;
+                case (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN:
+                    return GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN;
 
-                case (Int32)GloryWarMarchStatus.GWMS_RETURN:
-                    return GloryWarMarchStatus.GWMS_RETURN;
+                case (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY:
+                    return GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY;
 
                 default:
                     // An unlisted number throws. The return after it is never reached and only
                     // satisfies the compiler.
                     reader.ThrowEnumException(typeof(GloryWarMarchStatus), number);
-                    return GloryWarMarchStatus.GWMS_UNKNOWN;
+                    return GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING;
             }
         }
 
@@ -948,16 +948,16 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case GloryWarMarchType.GWMT_UNKNOWN:
-                    ProtoWriter.WriteInt32((Int32)GloryWarMarchType.GWMT_UNKNOWN, writer);
+                case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK:
+                    ProtoWriter.WriteInt32((Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK, writer);
                     return;
 
-                case GloryWarMarchType.GWMT_NORMAL:
-                    ProtoWriter.WriteInt32((Int32)GloryWarMarchType.GWMT_NORMAL, writer);
+                case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE:
+                    ProtoWriter.WriteInt32((Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE, writer);
                     return;
 
-                case GloryWarMarchType.GWMT_VIP:
-                    ProtoWriter.WriteInt32((Int32)GloryWarMarchType.GWMT_VIP, writer);
+                case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT:
+                    ProtoWriter.WriteInt32((Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT, writer);
                     return;
 
                 default:
@@ -975,18 +975,18 @@ namespace com.quareno.got.protocol
             Int32 number = reader.ReadInt32();
             switch (number)
             {
-                case (Int32)GloryWarMarchType.GWMT_UNKNOWN:
-                    return GloryWarMarchType.GWMT_UNKNOWN;
+                case (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK:
+                    return GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK;
 
-                case (Int32)GloryWarMarchType.GWMT_NORMAL:
-                    return GloryWarMarchType.GWMT_NORMAL;
+                case (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE:
+                    return GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE;
 
-                case (Int32)GloryWarMarchType.GWMT_VIP:
-                    return GloryWarMarchType.GWMT_VIP;
+                case (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT:
+                    return GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT;
 
                 default:
                     reader.ThrowEnumException(typeof(GloryWarMarchType), number);
-                    return GloryWarMarchType.GWMT_UNKNOWN;
+                    return GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK;
             }
         }
 
@@ -999,28 +999,28 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case GloryWarPhase.GWP_IDLE:
-                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GWP_IDLE, writer);
+                case GloryWarPhase.GLORY_WAR_IDLE:
+                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GLORY_WAR_IDLE, writer);
                     return;
 
-                case GloryWarPhase.GWP_PREPARE_BEING:
-                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GWP_PREPARE_BEING, writer);
+                case GloryWarPhase.GLORY_WAR_APPLY:
+                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GLORY_WAR_APPLY, writer);
                     return;
 
-                case GloryWarPhase.GWP_PREPARE_END:
-                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GWP_PREPARE_END, writer);
+                case GloryWarPhase.GLORY_WAR_MATCH:
+                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GLORY_WAR_MATCH, writer);
                     return;
 
-                case GloryWarPhase.GWP_WAR_BEING:
-                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GWP_WAR_BEING, writer);
+                case GloryWarPhase.GLORY_WAR_MATCH_RESULT:
+                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GLORY_WAR_MATCH_RESULT, writer);
                     return;
 
-                case GloryWarPhase.GWP_WAR_END:
-                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GWP_WAR_END, writer);
+                case GloryWarPhase.GLORY_WAR_BATTLE:
+                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GLORY_WAR_BATTLE, writer);
                     return;
 
-                case GloryWarPhase.GWP_CLOSE:
-                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GWP_CLOSE, writer);
+                case GloryWarPhase.GLORY_WAR_SETTLE:
+                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GLORY_WAR_SETTLE, writer);
                     return;
 
                 default:
@@ -1038,27 +1038,27 @@ namespace com.quareno.got.protocol
             Int32 number = reader.ReadInt32();
             switch (number)
             {
-                case (Int32)GloryWarPhase.GWP_IDLE:
-                    return GloryWarPhase.GWP_IDLE;
+                case (Int32)GloryWarPhase.GLORY_WAR_IDLE:
+                    return GloryWarPhase.GLORY_WAR_IDLE;
 
-                case (Int32)GloryWarPhase.GWP_PREPARE_BEING:
-                    return GloryWarPhase.GWP_PREPARE_BEING;
+                case (Int32)GloryWarPhase.GLORY_WAR_APPLY:
+                    return GloryWarPhase.GLORY_WAR_APPLY;
 
-                case (Int32)GloryWarPhase.GWP_PREPARE_END:
-                    return GloryWarPhase.GWP_PREPARE_END;
+                case (Int32)GloryWarPhase.GLORY_WAR_MATCH:
+                    return GloryWarPhase.GLORY_WAR_MATCH;
 
-                case (Int32)GloryWarPhase.GWP_WAR_BEING:
-                    return GloryWarPhase.GWP_WAR_BEING;
+                case (Int32)GloryWarPhase.GLORY_WAR_MATCH_RESULT:
+                    return GloryWarPhase.GLORY_WAR_MATCH_RESULT;
 
-                case (Int32)GloryWarPhase.GWP_WAR_END:
-                    return GloryWarPhase.GWP_WAR_END;
+                case (Int32)GloryWarPhase.GLORY_WAR_BATTLE:
+                    return GloryWarPhase.GLORY_WAR_BATTLE;
 
-                case (Int32)GloryWarPhase.GWP_CLOSE:
-                    return GloryWarPhase.GWP_CLOSE;
+                case (Int32)GloryWarPhase.GLORY_WAR_SETTLE:
+                    return GloryWarPhase.GLORY_WAR_SETTLE;
 
                 default:
                     reader.ThrowEnumException(typeof(GloryWarPhase), number);
-                    return GloryWarPhase.GWP_IDLE;
+                    return GloryWarPhase.GLORY_WAR_IDLE;
             }
         }
 

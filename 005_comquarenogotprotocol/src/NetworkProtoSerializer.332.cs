@@ -106,10 +106,10 @@ namespace com.quareno.got.protocol {
         private static void Write(global::com.quareno.got.protocol.GloryWarProgressRewardStatus P_0, global::ProtoBuf.ProtoWriter P_1) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0) {
-                case global::com.quareno.got.protocol.GloryWarProgressRewardStatus.GLORY_WAR_PROGRESS_REWARD_CANT_RECEIVE:
+                case global::com.quareno.got.protocol.GloryWarProgressRewardStatus.GLORY_WAR_PROGRESS_REWARD_UNABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     return;
-                case global::com.quareno.got.protocol.GloryWarProgressRewardStatus.GLORY_WAR_PROGRESS_REWARD_CAN_RECEIVE:
+                case global::com.quareno.got.protocol.GloryWarProgressRewardStatus.GLORY_WAR_PROGRESS_REWARD_RECEIVED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     return;
                 default:
@@ -128,9 +128,9 @@ namespace com.quareno.got.protocol {
             num = P_1.ReadInt32();
             switch (num) {
                 case 0:
-                    return global::com.quareno.got.protocol.GloryWarProgressRewardStatus.GLORY_WAR_PROGRESS_REWARD_CANT_RECEIVE;
+                    return global::com.quareno.got.protocol.GloryWarProgressRewardStatus.GLORY_WAR_PROGRESS_REWARD_UNABLE;
                 case 1:
-                    return global::com.quareno.got.protocol.GloryWarProgressRewardStatus.GLORY_WAR_PROGRESS_REWARD_CAN_RECEIVE;
+                    return global::com.quareno.got.protocol.GloryWarProgressRewardStatus.GLORY_WAR_PROGRESS_REWARD_RECEIVED;
                 default:
                     // ThrowEnumException raises an exception. The return only exists because the
                     // compiler cannot see that.
@@ -146,19 +146,19 @@ namespace com.quareno.got.protocol {
         private static void Write(global::com.quareno.got.protocol.GloryWarProgressStatus P_0, global::ProtoBuf.ProtoWriter P_1) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0) {
-                case global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_STATUS_NONE:
+                case global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_INIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     return;
-                case global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_STATUS_WAIT:
+                case global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_RUNNING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     return;
-                case global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_STATUS_START:
+                case global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_RUNNING_COMPLETE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     return;
-                case global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_STATUS_FINISH:
+                case global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_OVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     return;
-                case global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_STATUS_CLOSE:
+                case global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_COMPLETE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     return;
                 default:
@@ -176,15 +176,15 @@ namespace com.quareno.got.protocol {
             num = P_1.ReadInt32();
             switch (num) {
                 case 0:
-                    return global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_STATUS_NONE;
+                    return global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_INIT;
                 case 1:
-                    return global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_STATUS_WAIT;
+                    return global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_RUNNING;
                 case 2:
-                    return global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_STATUS_START;
+                    return global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_RUNNING_COMPLETE;
                 case 3:
-                    return global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_STATUS_FINISH;
+                    return global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_OVER;
                 case 4:
-                    return global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_STATUS_CLOSE;
+                    return global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_COMPLETE;
                 default:
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.GloryWarProgressStatus), ((int)(num)));
                     return default(global::com.quareno.got.protocol.GloryWarProgressStatus);

@@ -294,10 +294,10 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
-        case GloryWarType.WT_NORMAL:
+        case GloryWarType.GLORY_NONE_WAR:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case GloryWarType.WT_BOSS:
+        case GloryWarType.GLORY_WAR:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -314,12 +314,12 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 0:
-          return GloryWarType.WT_NORMAL;
+          return GloryWarType.GLORY_NONE_WAR;
         case 1:
-          return GloryWarType.WT_BOSS;
+          return GloryWarType.GLORY_WAR;
         default:
           reader.ThrowEnumException(typeof (GloryWarType), num);
-          return GloryWarType.WT_NORMAL;
+          return GloryWarType.GLORY_NONE_WAR;
       }
     }
 
@@ -480,19 +480,19 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
-        case GloryWarZone.WZ_ZONE0:
+        case GloryWarZone.GLORY_WAR_ZONE_SUPER:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case GloryWarZone.WZ_ZONE1:
+        case GloryWarZone.GLORY_WAR_ZONE_JIA:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case GloryWarZone.WZ_ZONE2:
+        case GloryWarZone.GLORY_WAR_ZONE_YI:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case GloryWarZone.WZ_ZONE3:
+        case GloryWarZone.GLORY_WAR_ZONE_PRIMARY:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case GloryWarZone.WZ_ZONE4:
+        case GloryWarZone.GLORY_WAR_ZONE_PRACTICE:
           ProtoWriter.WriteInt32(5, writer);
           break;
         default:
@@ -511,15 +511,15 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return GloryWarZone.WZ_ZONE0;
+          return GloryWarZone.GLORY_WAR_ZONE_SUPER;
         case 2:
-          return GloryWarZone.WZ_ZONE1;
+          return GloryWarZone.GLORY_WAR_ZONE_JIA;
         case 3:
-          return GloryWarZone.WZ_ZONE2;
+          return GloryWarZone.GLORY_WAR_ZONE_YI;
         case 4:
-          return GloryWarZone.WZ_ZONE3;
+          return GloryWarZone.GLORY_WAR_ZONE_PRIMARY;
         case 5:
-          return GloryWarZone.WZ_ZONE4;
+          return GloryWarZone.GLORY_WAR_ZONE_PRACTICE;
         default:
           reader.ThrowEnumException(typeof (GloryWarZone), num);
           return default (GloryWarZone);
@@ -534,24 +534,24 @@ namespace com.quareno.got.protocol
       // WZ_ZONE0 is treated as the default and is never put on the wire. On read, a missing field
       // 1 leaves zone as it was, so WZ_ZONE0 only survives a round trip if the reader's starting
       // value is already WZ_ZONE0.
-      if (zone != GloryWarZone.WZ_ZONE0)
+      if (zone != GloryWarZone.GLORY_WAR_ZONE_SUPER)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (zone)
         {
-          case GloryWarZone.WZ_ZONE0:
+          case GloryWarZone.GLORY_WAR_ZONE_SUPER:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case GloryWarZone.WZ_ZONE1:
+          case GloryWarZone.GLORY_WAR_ZONE_JIA:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case GloryWarZone.WZ_ZONE2:
+          case GloryWarZone.GLORY_WAR_ZONE_YI:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case GloryWarZone.WZ_ZONE3:
+          case GloryWarZone.GLORY_WAR_ZONE_PRIMARY:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case GloryWarZone.WZ_ZONE4:
+          case GloryWarZone.GLORY_WAR_ZONE_PRACTICE:
             ProtoWriter.WriteInt32(5, writer);
             break;
           default:
@@ -604,19 +604,19 @@ namespace com.quareno.got.protocol
             switch (zoneValue)
             {
               case 1:
-                gloryWarZone = value.zone = GloryWarZone.WZ_ZONE0;
+                gloryWarZone = value.zone = GloryWarZone.GLORY_WAR_ZONE_SUPER;
                 continue;
               case 2:
-                gloryWarZone = value.zone = GloryWarZone.WZ_ZONE1;
+                gloryWarZone = value.zone = GloryWarZone.GLORY_WAR_ZONE_JIA;
                 continue;
               case 3:
-                gloryWarZone = value.zone = GloryWarZone.WZ_ZONE2;
+                gloryWarZone = value.zone = GloryWarZone.GLORY_WAR_ZONE_YI;
                 continue;
               case 4:
-                gloryWarZone = value.zone = GloryWarZone.WZ_ZONE3;
+                gloryWarZone = value.zone = GloryWarZone.GLORY_WAR_ZONE_PRIMARY;
                 continue;
               case 5:
-                gloryWarZone = value.zone = GloryWarZone.WZ_ZONE4;
+                gloryWarZone = value.zone = GloryWarZone.GLORY_WAR_ZONE_PRACTICE;
                 continue;
               default:
                 reader.ThrowEnumException(typeof (GloryWarZone), zoneValue);
@@ -683,24 +683,24 @@ namespace com.quareno.got.protocol
       GloryWarZone zone = value.zone;
       // WZ_ZONE0 is omitted as the default. The other zones are written as enum position plus one,
       // for example WZ_ZONE3 as 4.
-      if (zone != GloryWarZone.WZ_ZONE0)
+      if (zone != GloryWarZone.GLORY_WAR_ZONE_SUPER)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (zone)
         {
-          case GloryWarZone.WZ_ZONE0:
+          case GloryWarZone.GLORY_WAR_ZONE_SUPER:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case GloryWarZone.WZ_ZONE1:
+          case GloryWarZone.GLORY_WAR_ZONE_JIA:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case GloryWarZone.WZ_ZONE2:
+          case GloryWarZone.GLORY_WAR_ZONE_YI:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case GloryWarZone.WZ_ZONE3:
+          case GloryWarZone.GLORY_WAR_ZONE_PRIMARY:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case GloryWarZone.WZ_ZONE4:
+          case GloryWarZone.GLORY_WAR_ZONE_PRACTICE:
             ProtoWriter.WriteInt32(5, writer);
             break;
           default:
@@ -751,19 +751,19 @@ namespace com.quareno.got.protocol
             switch (zoneValue)
             {
               case 1:
-                gloryWarZone = value.zone = GloryWarZone.WZ_ZONE0;
+                gloryWarZone = value.zone = GloryWarZone.GLORY_WAR_ZONE_SUPER;
                 continue;
               case 2:
-                gloryWarZone = value.zone = GloryWarZone.WZ_ZONE1;
+                gloryWarZone = value.zone = GloryWarZone.GLORY_WAR_ZONE_JIA;
                 continue;
               case 3:
-                gloryWarZone = value.zone = GloryWarZone.WZ_ZONE2;
+                gloryWarZone = value.zone = GloryWarZone.GLORY_WAR_ZONE_YI;
                 continue;
               case 4:
-                gloryWarZone = value.zone = GloryWarZone.WZ_ZONE3;
+                gloryWarZone = value.zone = GloryWarZone.GLORY_WAR_ZONE_PRIMARY;
                 continue;
               case 5:
-                gloryWarZone = value.zone = GloryWarZone.WZ_ZONE4;
+                gloryWarZone = value.zone = GloryWarZone.GLORY_WAR_ZONE_PRACTICE;
                 continue;
               default:
                 reader.ThrowEnumException(typeof (GloryWarZone), zoneValue);
@@ -848,24 +848,24 @@ namespace com.quareno.got.protocol
       GloryWarZone zone = value.zone;
       // WZ_ZONE0 is left off the wire here too, so the zone field appears only for zones 1 through
       // 4 by enum position.
-      if (zone != GloryWarZone.WZ_ZONE0)
+      if (zone != GloryWarZone.GLORY_WAR_ZONE_SUPER)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         switch (zone)
         {
-          case GloryWarZone.WZ_ZONE0:
+          case GloryWarZone.GLORY_WAR_ZONE_SUPER:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case GloryWarZone.WZ_ZONE1:
+          case GloryWarZone.GLORY_WAR_ZONE_JIA:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case GloryWarZone.WZ_ZONE2:
+          case GloryWarZone.GLORY_WAR_ZONE_YI:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case GloryWarZone.WZ_ZONE3:
+          case GloryWarZone.GLORY_WAR_ZONE_PRIMARY:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case GloryWarZone.WZ_ZONE4:
+          case GloryWarZone.GLORY_WAR_ZONE_PRACTICE:
             ProtoWriter.WriteInt32(5, writer);
             break;
           default:

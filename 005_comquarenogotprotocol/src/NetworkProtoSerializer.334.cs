@@ -58,19 +58,19 @@ namespace com.quareno.got.protocol {
 					// change on one side without the other breaks round trips.
 					switch (val) {
 					case 1:
-						tmpzone = global::com.quareno.got.protocol.GloryWarZone.ALL;
+						tmpzone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_SUPER;
 						break;
 					case 2:
-						tmpzone = global::com.quareno.got.protocol.GloryWarZone.ZONE1;
+						tmpzone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_JIA;
 						break;
 					case 3:
-						tmpzone = global::com.quareno.got.protocol.GloryWarZone.ZONE2;
+						tmpzone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_YI;
 						break;
 					case 4:
-						tmpzone = global::com.quareno.got.protocol.GloryWarZone.ZONE3;
+						tmpzone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRIMARY;
 						break;
 					case 5:
-						tmpzone = global::com.quareno.got.protocol.GloryWarZone.ZONE4;
+						tmpzone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRACTICE;
 						break;
 					default:
 						source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GloryWarZone), val);
@@ -129,22 +129,22 @@ namespace com.quareno.got.protocol {
 			// ALL is never put on the wire. A reader then finds field 3 absent, and zone keeps
 			// whatever value the freshly built object starts with. For ZONE3 the bytes are header
 			// 24 (3 * 8 + 0 for a varint) followed by 4.
-			if (val0 != global::com.quareno.got.protocol.GloryWarZone.ALL) {
+			if (val0 != global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_SUPER) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				switch (val0) {
-				case global::com.quareno.got.protocol.GloryWarZone.ALL:
+				case global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_SUPER:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case global::com.quareno.got.protocol.GloryWarZone.ZONE1:
+				case global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_JIA:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case global::com.quareno.got.protocol.GloryWarZone.ZONE2:
+				case global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_YI:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
-				case global::com.quareno.got.protocol.GloryWarZone.ZONE3:
+				case global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRIMARY:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 					break;
-				case global::com.quareno.got.protocol.GloryWarZone.ZONE4:
+				case global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRACTICE:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 					break;
 				default:
@@ -194,19 +194,19 @@ namespace com.quareno.got.protocol {
 					int val = source.ReadInt32();
 					switch (val) {
 					case 1:
-						tmpzone = global::com.quareno.got.protocol.GloryWarZone.ALL;
+						tmpzone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_SUPER;
 						break;
 					case 2:
-						tmpzone = global::com.quareno.got.protocol.GloryWarZone.ZONE1;
+						tmpzone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_JIA;
 						break;
 					case 3:
-						tmpzone = global::com.quareno.got.protocol.GloryWarZone.ZONE2;
+						tmpzone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_YI;
 						break;
 					case 4:
-						tmpzone = global::com.quareno.got.protocol.GloryWarZone.ZONE3;
+						tmpzone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRIMARY;
 						break;
 					case 5:
-						tmpzone = global::com.quareno.got.protocol.GloryWarZone.ZONE4;
+						tmpzone = global::com.quareno.got.protocol.GloryWarZone.GLORY_WAR_ZONE_PRACTICE;
 						break;
 					default:
 						source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GloryWarZone), val);
@@ -516,16 +516,16 @@ namespace com.quareno.got.protocol {
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			global::com.quareno.got.protocol.GmActivityStatus val = instance.status;
-			if (val != global::com.quareno.got.protocol.GmActivityStatus.NOT_TOUCHED) {
+			if (val != global::com.quareno.got.protocol.GmActivityStatus.GM_ACT_INIT) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				switch (val) {
-				case global::com.quareno.got.protocol.GmActivityStatus.NOT_TOUCHED:
+				case global::com.quareno.got.protocol.GmActivityStatus.GM_ACT_INIT:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case global::com.quareno.got.protocol.GmActivityStatus.COMPLETED:
+				case global::com.quareno.got.protocol.GmActivityStatus.GM_ACT_FINISHED:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case global::com.quareno.got.protocol.GmActivityStatus.DRAW:
+				case global::com.quareno.got.protocol.GmActivityStatus.GM_ACT_DRAW_REWARD:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
 				default:
@@ -573,13 +573,13 @@ namespace com.quareno.got.protocol {
 					int val0 = source.ReadInt32();
 					switch (val0) {
 					case 1:
-						tmpstatus = global::com.quareno.got.protocol.GmActivityStatus.NOT_TOUCHED;
+						tmpstatus = global::com.quareno.got.protocol.GmActivityStatus.GM_ACT_INIT;
 						break;
 					case 2:
-						tmpstatus = global::com.quareno.got.protocol.GmActivityStatus.COMPLETED;
+						tmpstatus = global::com.quareno.got.protocol.GmActivityStatus.GM_ACT_FINISHED;
 						break;
 					case 3:
-						tmpstatus = global::com.quareno.got.protocol.GmActivityStatus.DRAW;
+						tmpstatus = global::com.quareno.got.protocol.GmActivityStatus.GM_ACT_DRAW_REWARD;
 						break;
 					default:
 						source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GmActivityStatus), val0);
@@ -658,19 +658,19 @@ namespace com.quareno.got.protocol {
 			global::com.quareno.got.protocol.GmClientTemplate val3 = instance.type;
 			// DEFAULT is never sent. The other templates are sent as 2, 3 and 4 under field 14,
 			// and anything else throws.
-			if (val3 != global::com.quareno.got.protocol.GmClientTemplate.DEFAULT) {
+			if (val3 != global::com.quareno.got.protocol.GmClientTemplate.GM_TEMPLATE_SUPER_GIFT) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 				switch (val3) {
-				case global::com.quareno.got.protocol.GmClientTemplate.DEFAULT:
+				case global::com.quareno.got.protocol.GmClientTemplate.GM_TEMPLATE_SUPER_GIFT:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case global::com.quareno.got.protocol.GmClientTemplate.MAGIC_RELATED:
+				case global::com.quareno.got.protocol.GmClientTemplate.GM_TEMPLATE_TIME_LIMIT_SHOP:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case global::com.quareno.got.protocol.GmClientTemplate.ACHIEVEMENT_RANK_RELATED:
+				case global::com.quareno.got.protocol.GmClientTemplate.GM_TEMPLATE_SEVEN_GOD:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
-				case global::com.quareno.got.protocol.GmClientTemplate.MAXIMUM_SCORE_RELATED:
+				case global::com.quareno.got.protocol.GmClientTemplate.GM_TEMPLATE_MYSTERY_SHOP:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 					break;
 				default:

@@ -98,16 +98,16 @@ namespace com.quareno.got.protocol
             switch (templateValue)
             {
               case 1:
-                template = GmClientTemplate.TEMPLATE_1;
+                template = GmClientTemplate.GM_TEMPLATE_SUPER_GIFT;
                 break;
               case 2:
-                template = GmClientTemplate.TEMPLATE_2;
+                template = GmClientTemplate.GM_TEMPLATE_TIME_LIMIT_SHOP;
                 break;
               case 3:
-                template = GmClientTemplate.TEMPLATE_3;
+                template = GmClientTemplate.GM_TEMPLATE_SEVEN_GOD;
                 break;
               case 4:
-                template = GmClientTemplate.TEMPLATE_4;
+                template = GmClientTemplate.GM_TEMPLATE_MYSTERY_SHOP;
                 break;
               default:
                 // ThrowEnumException throws, so the break after it is never reached.
@@ -152,13 +152,13 @@ namespace com.quareno.got.protocol
       GmActivityStatus status = value;
       switch (status)
       {
-        case GmActivityStatus.BEFORE:
+        case GmActivityStatus.GM_ACT_INIT:
           ProtoWriter.WriteInt32((int) 1, writer);
           break;
-        case GmActivityStatus.OPEN:
+        case GmActivityStatus.GM_ACT_FINISHED:
           ProtoWriter.WriteInt32((int) 2, writer);
           break;
-        case GmActivityStatus.END:
+        case GmActivityStatus.GM_ACT_DRAW_REWARD:
           ProtoWriter.WriteInt32((int) 3, writer);
           break;
         default:
@@ -177,11 +177,11 @@ namespace com.quareno.got.protocol
       switch (statusValue)
       {
         case 1:
-          return GmActivityStatus.BEFORE;
+          return GmActivityStatus.GM_ACT_INIT;
         case 2:
-          return GmActivityStatus.OPEN;
+          return GmActivityStatus.GM_ACT_FINISHED;
         case 3:
-          return GmActivityStatus.END;
+          return GmActivityStatus.GM_ACT_DRAW_REWARD;
         default:
           reader.ThrowEnumException(typeof (GmActivityStatus), statusValue);
           // This is reached only to satisfy the compiler, because ThrowEnumException throws.
@@ -199,16 +199,16 @@ namespace com.quareno.got.protocol
       GmClientTemplate template = value;
       switch (template)
       {
-        case GmClientTemplate.TEMPLATE_1:
+        case GmClientTemplate.GM_TEMPLATE_SUPER_GIFT:
           ProtoWriter.WriteInt32((int) 1, writer);
           break;
-        case GmClientTemplate.TEMPLATE_2:
+        case GmClientTemplate.GM_TEMPLATE_TIME_LIMIT_SHOP:
           ProtoWriter.WriteInt32((int) 2, writer);
           break;
-        case GmClientTemplate.TEMPLATE_3:
+        case GmClientTemplate.GM_TEMPLATE_SEVEN_GOD:
           ProtoWriter.WriteInt32((int) 3, writer);
           break;
-        case GmClientTemplate.TEMPLATE_4:
+        case GmClientTemplate.GM_TEMPLATE_MYSTERY_SHOP:
           ProtoWriter.WriteInt32((int) 4, writer);
           break;
         default:
@@ -223,13 +223,13 @@ namespace com.quareno.got.protocol
       switch (templateValue)
       {
         case 1:
-          return GmClientTemplate.TEMPLATE_1;
+          return GmClientTemplate.GM_TEMPLATE_SUPER_GIFT;
         case 2:
-          return GmClientTemplate.TEMPLATE_2;
+          return GmClientTemplate.GM_TEMPLATE_TIME_LIMIT_SHOP;
         case 3:
-          return GmClientTemplate.TEMPLATE_3;
+          return GmClientTemplate.GM_TEMPLATE_SEVEN_GOD;
         case 4:
-          return GmClientTemplate.TEMPLATE_4;
+          return GmClientTemplate.GM_TEMPLATE_MYSTERY_SHOP;
         default:
           reader.ThrowEnumException(typeof (GmClientTemplate), templateValue);
           // COMMON is returned only to satisfy the compiler, because the call above throws.
@@ -814,10 +814,10 @@ namespace com.quareno.got.protocol
       PlayerIdentityEnum identityToWrite = identity;
       switch (identityToWrite)
       {
-        case PlayerIdentityEnum.VETERAN:
+        case PlayerIdentityEnum.LOST_PLAYER:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case PlayerIdentityEnum.REGRESSOR:
+        case PlayerIdentityEnum.ACTIVE_PLAYER:
           ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -831,19 +831,19 @@ namespace com.quareno.got.protocol
       RecallRewardEnum rewardTypeToWrite = rewardType;
       switch (rewardTypeToWrite)
       {
-        case RecallRewardEnum.ADVANCE_WEAPON:
+        case RecallRewardEnum.LOST_PLAYER_RECALL_REWARD:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case RecallRewardEnum.WASHCAR:
+        case RecallRewardEnum.LOST_PLAYER_ACTIVE_REWARD:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case RecallRewardEnum.HORSE:
+        case RecallRewardEnum.LOST_PLAYER_EVERY_REWARD:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case RecallRewardEnum.NPC:
+        case RecallRewardEnum.ACTIVE_PLAYER_EVERY_REWARD:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case RecallRewardEnum.MATERIAL:
+        case RecallRewardEnum.INVITE_STAGE_REWARD:
           ProtoWriter.WriteInt32(5, writer);
           break;
         default:
@@ -885,10 +885,10 @@ namespace com.quareno.got.protocol
             switch (identityValue)
             {
               case 2:
-                identity = PlayerIdentityEnum.VETERAN;
+                identity = PlayerIdentityEnum.LOST_PLAYER;
                 break;
               case 3:
-                identity = PlayerIdentityEnum.REGRESSOR;
+                identity = PlayerIdentityEnum.ACTIVE_PLAYER;
                 break;
               default:
                 reader.ThrowEnumException(typeof (PlayerIdentityEnum), identityValue);
@@ -912,19 +912,19 @@ namespace com.quareno.got.protocol
             switch (rewardTypeValue)
             {
               case 1:
-                rewardType = RecallRewardEnum.ADVANCE_WEAPON;
+                rewardType = RecallRewardEnum.LOST_PLAYER_RECALL_REWARD;
                 break;
               case 2:
-                rewardType = RecallRewardEnum.WASHCAR;
+                rewardType = RecallRewardEnum.LOST_PLAYER_ACTIVE_REWARD;
                 break;
               case 3:
-                rewardType = RecallRewardEnum.HORSE;
+                rewardType = RecallRewardEnum.LOST_PLAYER_EVERY_REWARD;
                 break;
               case 4:
-                rewardType = RecallRewardEnum.NPC;
+                rewardType = RecallRewardEnum.ACTIVE_PLAYER_EVERY_REWARD;
                 break;
               case 5:
-                rewardType = RecallRewardEnum.MATERIAL;
+                rewardType = RecallRewardEnum.INVITE_STAGE_REWARD;
                 break;
               default:
                 reader.ThrowEnumException(typeof (RecallRewardEnum), rewardTypeValue);

@@ -28,20 +28,20 @@ namespace com.quareno.got.protocol
 				// instead of writing a raw number.
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				RecallRewardEnum recallRewardEnum = type;
-				if (recallRewardEnum != RecallRewardEnum.BOOK_COMPLETE_FIRST)
+				if (recallRewardEnum != RecallRewardEnum.LOST_PLAYER_RECALL_REWARD)
 				{
 					switch (recallRewardEnum)
 					{
-						case RecallRewardEnum.BOX_COMPLETE_FIRST:
+						case RecallRewardEnum.LOST_PLAYER_ACTIVE_REWARD:
 							ProtoWriter.WriteInt32(2, writer);
 							break;
-						case RecallRewardEnum.BOX_COMPLETE_PERCENT_50:
+						case RecallRewardEnum.LOST_PLAYER_EVERY_REWARD:
 							ProtoWriter.WriteInt32(3, writer);
 							break;
-						case RecallRewardEnum.BOX_COMPLETE_PERCENT_80:
+						case RecallRewardEnum.ACTIVE_PLAYER_EVERY_REWARD:
 							ProtoWriter.WriteInt32(4, writer);
 							break;
-						case RecallRewardEnum.BOX_COMPLETE_PERCENT_100:
+						case RecallRewardEnum.INVITE_STAGE_REWARD:
 							ProtoWriter.WriteInt32(5, writer);
 							break;
 						default:
@@ -108,19 +108,19 @@ namespace com.quareno.got.protocol
 							switch (rawValue)
 							{
 								case 1:
-									recallRewardEnum = RecallRewardEnum.BOOK_COMPLETE_FIRST;
+									recallRewardEnum = RecallRewardEnum.LOST_PLAYER_RECALL_REWARD;
 									break;
 								case 2:
-									recallRewardEnum = RecallRewardEnum.BOX_COMPLETE_FIRST;
+									recallRewardEnum = RecallRewardEnum.LOST_PLAYER_ACTIVE_REWARD;
 									break;
 								case 3:
-									recallRewardEnum = RecallRewardEnum.BOX_COMPLETE_PERCENT_50;
+									recallRewardEnum = RecallRewardEnum.LOST_PLAYER_EVERY_REWARD;
 									break;
 								case 4:
-									recallRewardEnum = RecallRewardEnum.BOX_COMPLETE_PERCENT_80;
+									recallRewardEnum = RecallRewardEnum.ACTIVE_PLAYER_EVERY_REWARD;
 									break;
 								case 5:
-									recallRewardEnum = RecallRewardEnum.BOX_COMPLETE_PERCENT_100;
+									recallRewardEnum = RecallRewardEnum.INVITE_STAGE_REWARD;
 									break;
 								default:
 									reader.ThrowEnumException(typeof(RecallRewardEnum), rawValue);
@@ -274,20 +274,20 @@ namespace com.quareno.got.protocol
 				CrossWarReward type = instance.type;
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				CrossWarReward crossWarReward = type;
-				if (crossWarReward != CrossWarReward.CWR_BOOK_COMPLETE_FIRST)
+				if (crossWarReward != CrossWarReward.Person)
 				{
 					switch (crossWarReward)
 					{
-						case CrossWarReward.CWR_BOX_COMPLETE_FIRST:
+						case CrossWarReward.Fail:
 							ProtoWriter.WriteInt32(2, writer);
 							break;
-						case CrossWarReward.CWR_BOX_COMPLETE_PERCENT_50:
+						case CrossWarReward.Success:
 							ProtoWriter.WriteInt32(3, writer);
 							break;
-						case CrossWarReward.CWR_BOX_COMPLETE_PERCENT_80:
+						case CrossWarReward.Score:
 							ProtoWriter.WriteInt32(4, writer);
 							break;
-						case CrossWarReward.CWR_BOX_COMPLETE_PERCENT_100:
+						case CrossWarReward.Day:
 							ProtoWriter.WriteInt32(5, writer);
 							break;
 						default:
@@ -334,19 +334,19 @@ namespace com.quareno.got.protocol
 							switch (rawValue)
 							{
 								case 1:
-									crossWarReward = CrossWarReward.CWR_BOOK_COMPLETE_FIRST;
+									crossWarReward = CrossWarReward.Person;
 									break;
 								case 2:
-									crossWarReward = CrossWarReward.CWR_BOX_COMPLETE_FIRST;
+									crossWarReward = CrossWarReward.Fail;
 									break;
 								case 3:
-									crossWarReward = CrossWarReward.CWR_BOX_COMPLETE_PERCENT_50;
+									crossWarReward = CrossWarReward.Success;
 									break;
 								case 4:
-									crossWarReward = CrossWarReward.CWR_BOX_COMPLETE_PERCENT_80;
+									crossWarReward = CrossWarReward.Score;
 									break;
 								case 5:
-									crossWarReward = CrossWarReward.CWR_BOX_COMPLETE_PERCENT_100;
+									crossWarReward = CrossWarReward.Day;
 									break;
 								default:
 									reader.ThrowEnumException(typeof(CrossWarReward), rawValue);
@@ -406,20 +406,20 @@ namespace com.quareno.got.protocol
 				CrossWarReward type = instance.type;
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				CrossWarReward crossWarReward = type;
-				if (crossWarReward != CrossWarReward.CWR_BOOK_COMPLETE_FIRST)
+				if (crossWarReward != CrossWarReward.Person)
 				{
 					switch (crossWarReward)
 					{
-						case CrossWarReward.CWR_BOX_COMPLETE_FIRST:
+						case CrossWarReward.Fail:
 							ProtoWriter.WriteInt32(2, writer);
 							break;
-						case CrossWarReward.CWR_BOX_COMPLETE_PERCENT_50:
+						case CrossWarReward.Success:
 							ProtoWriter.WriteInt32(3, writer);
 							break;
-						case CrossWarReward.CWR_BOX_COMPLETE_PERCENT_80:
+						case CrossWarReward.Score:
 							ProtoWriter.WriteInt32(4, writer);
 							break;
-						case CrossWarReward.CWR_BOX_COMPLETE_PERCENT_100:
+						case CrossWarReward.Day:
 							ProtoWriter.WriteInt32(5, writer);
 							break;
 						default:
@@ -478,19 +478,19 @@ namespace com.quareno.got.protocol
 							switch (rawValue)
 							{
 								case 1:
-									crossWarReward = CrossWarReward.CWR_BOOK_COMPLETE_FIRST;
+									crossWarReward = CrossWarReward.Person;
 									break;
 								case 2:
-									crossWarReward = CrossWarReward.CWR_BOX_COMPLETE_FIRST;
+									crossWarReward = CrossWarReward.Fail;
 									break;
 								case 3:
-									crossWarReward = CrossWarReward.CWR_BOX_COMPLETE_PERCENT_50;
+									crossWarReward = CrossWarReward.Success;
 									break;
 								case 4:
-									crossWarReward = CrossWarReward.CWR_BOX_COMPLETE_PERCENT_80;
+									crossWarReward = CrossWarReward.Score;
 									break;
 								case 5:
-									crossWarReward = CrossWarReward.CWR_BOX_COMPLETE_PERCENT_100;
+									crossWarReward = CrossWarReward.Day;
 									break;
 								default:
 									reader.ThrowEnumException(typeof(CrossWarReward), rawValue);
@@ -665,29 +665,29 @@ namespace com.quareno.got.protocol
 				ENUM_TEST enumTest = res;
 				// The wire number equals the member's numeric suffix, e.g. ENUM_009 goes out as 9.
 				// Only the eight listed members can be written, and anything else throws.
-				if (enumTest != ENUM_TEST.ENUM_002)
+				if (enumTest != ENUM_TEST.ENUM_TEST_HAHA)
 				{
 					switch (enumTest)
 					{
-						case ENUM_TEST.ENUM_003:
+						case ENUM_TEST.ENUM_TEST_WOW:
 							ProtoWriter.WriteInt32(3, writer);
 							break;
-						case ENUM_TEST.ENUM_004:
+						case ENUM_TEST.ENUM_TEST_KAKA:
 							ProtoWriter.WriteInt32(4, writer);
 							break;
-						case ENUM_TEST.ENUM_005:
+						case ENUM_TEST.ENUM_TEST_ABC:
 							ProtoWriter.WriteInt32(5, writer);
 							break;
-						case ENUM_TEST.ENUM_006:
+						case ENUM_TEST.ENUM_TEST_COOL:
 							ProtoWriter.WriteInt32(6, writer);
 							break;
-						case ENUM_TEST.ENUM_007:
+						case ENUM_TEST.ENUM_TEST_COOL1:
 							ProtoWriter.WriteInt32(7, writer);
 							break;
-						case ENUM_TEST.ENUM_009:
+						case ENUM_TEST.ENUM_TEST_ABC1:
 							ProtoWriter.WriteInt32(9, writer);
 							break;
-						case ENUM_TEST.ENUM_010:
+						case ENUM_TEST.ENUM_TEST_ABC2:
 							ProtoWriter.WriteInt32(10, writer);
 							break;
 						default:
@@ -769,28 +769,28 @@ namespace com.quareno.got.protocol
 							switch (rawValue)
 							{
 								case 2:
-									enumTest = ENUM_TEST.ENUM_002;
+									enumTest = ENUM_TEST.ENUM_TEST_HAHA;
 									break;
 								case 3:
-									enumTest = ENUM_TEST.ENUM_003;
+									enumTest = ENUM_TEST.ENUM_TEST_WOW;
 									break;
 								case 4:
-									enumTest = ENUM_TEST.ENUM_004;
+									enumTest = ENUM_TEST.ENUM_TEST_KAKA;
 									break;
 								case 5:
-									enumTest = ENUM_TEST.ENUM_005;
+									enumTest = ENUM_TEST.ENUM_TEST_ABC;
 									break;
 								case 6:
-									enumTest = ENUM_TEST.ENUM_006;
+									enumTest = ENUM_TEST.ENUM_TEST_COOL;
 									break;
 								case 7:
-									enumTest = ENUM_TEST.ENUM_007;
+									enumTest = ENUM_TEST.ENUM_TEST_COOL1;
 									break;
 								case 9:
-									enumTest = ENUM_TEST.ENUM_009;
+									enumTest = ENUM_TEST.ENUM_TEST_ABC1;
 									break;
 								case 10:
-									enumTest = ENUM_TEST.ENUM_010;
+									enumTest = ENUM_TEST.ENUM_TEST_ABC2;
 									break;
 								default:
 									reader.ThrowEnumException(typeof(ENUM_TEST), rawValue);
@@ -954,9 +954,9 @@ namespace com.quareno.got.protocol
 				GotStoryActivityType gotStoryActivityType = type;
 				// Only the two story types can be encoded, BOOK as 1 and BOX as 2. Any other value
 				// throws partway through the message, after fields 1 to 3 are already written.
-				if (gotStoryActivityType != GotStoryActivityType.GOT_STORY_TYPE_BOOK)
+				if (gotStoryActivityType != GotStoryActivityType.EXCHANGE_ACTIVITY_BOX)
 				{
-					if (gotStoryActivityType != GotStoryActivityType.GOT_STORY_TYPE_BOX)
+					if (gotStoryActivityType != GotStoryActivityType.SCORE_ACTIVITY_BOX)
 					{
 						ProtoWriter.ThrowEnumException(writer, gotStoryActivityType);
 					}
@@ -1046,10 +1046,10 @@ namespace com.quareno.got.protocol
 							switch (rawValue)
 							{
 								case 1:
-									gotStoryActivityType = GotStoryActivityType.GOT_STORY_TYPE_BOOK;
+									gotStoryActivityType = GotStoryActivityType.EXCHANGE_ACTIVITY_BOX;
 									break;
 								case 2:
-									gotStoryActivityType = GotStoryActivityType.GOT_STORY_TYPE_BOX;
+									gotStoryActivityType = GotStoryActivityType.SCORE_ACTIVITY_BOX;
 									break;
 								default:
 									reader.ThrowEnumException(typeof(GotStoryActivityType), rawValue);

@@ -67,58 +67,58 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         // a new member must get its own case here and in Read. Otherwise writing it throws.
         switch(val)
         {
-            case OperateActivityType.GrandTotalRechargeAct:
+            case OperateActivityType.EIGHT_DAYS_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
                 break;
-            case OperateActivityType.DragonMallAct:
+            case OperateActivityType.FIRST_CHARGE_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                 break;
-            case OperateActivityType.DragonFeastAct:
+            case OperateActivityType.SEVEN_ACTIVE_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                 break;
-            case OperateActivityType.LuckyWheelAct:
+            case OperateActivityType.DAILY_TASK_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
                 break;
-            case OperateActivityType.LuckyTurntableAct:
+            case OperateActivityType.GRAND_LORD_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
                 break;
-            case OperateActivityType.WeekStepAct:
+            case OperateActivityType.FREE_BUY_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
                 break;
-            case OperateActivityType.GemshopAct:
+            case OperateActivityType.WESTEROS_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
                 break;
-            case OperateActivityType.GetFreeGiftAct:
+            case OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
                 break;
-            case OperateActivityType.RedBagAct:
+            case OperateActivityType.FIRST_WEEK_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
                 break;
-            case OperateActivityType.UCoinAct:
+            case OperateActivityType.EPIDEMIC_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
                 break;
-            case OperateActivityType.MissionActivityAct:
+            case OperateActivityType.NEW_PVE_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
                 break;
-            case OperateActivityType.LordRebirthAct:
+            case OperateActivityType.LUCKY_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
                 break;
-            case OperateActivityType.AnnouncementAct:
+            case OperateActivityType.RECHARGE_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
                 break;
-            case OperateActivityType.GrandCampaignAct:
+            case OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
                 break;
-            case OperateActivityType.CampaignDaysAct:
+            case OperateActivityType.LIGHT_KING_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest);
                 break;
-            case OperateActivityType.LookGiftAct:
+            case OperateActivityType.NEW_LIGHT_KING:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
                 break;
-            case OperateActivityType.UTalentAct:
+            case OperateActivityType.NEW_EIGHT_DAYS:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 17, dest);
                 break;
-            case OperateActivityType.SingleRechargeAct:
+            case OperateActivityType.BLACK_FRIDAY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 18, dest);
                 break;
             default:
@@ -178,58 +178,58 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                         switch(num3)
                         {
                             case 1:
-                                sourceValue = OperateActivityType.GrandTotalRechargeAct;
+                                sourceValue = OperateActivityType.EIGHT_DAYS_ACTIVITY;
                                 break;
                             case 2:
-                                sourceValue = OperateActivityType.DragonMallAct;
+                                sourceValue = OperateActivityType.FIRST_CHARGE_ACTIVITY;
                                 break;
                             case 3:
-                                sourceValue = OperateActivityType.DragonFeastAct;
+                                sourceValue = OperateActivityType.SEVEN_ACTIVE_ACTIVITY;
                                 break;
                             case 4:
-                                sourceValue = OperateActivityType.LuckyWheelAct;
+                                sourceValue = OperateActivityType.DAILY_TASK_ACTIVITY;
                                 break;
                             case 5:
-                                sourceValue = OperateActivityType.LuckyTurntableAct;
+                                sourceValue = OperateActivityType.GRAND_LORD_ACTIVITY;
                                 break;
                             case 6:
-                                sourceValue = OperateActivityType.WeekStepAct;
+                                sourceValue = OperateActivityType.FREE_BUY_ACTIVITY;
                                 break;
                             case 7:
-                                sourceValue = OperateActivityType.GemshopAct;
+                                sourceValue = OperateActivityType.WESTEROS_ACTIVITY;
                                 break;
                             case 8:
-                                sourceValue = OperateActivityType.GetFreeGiftAct;
+                                sourceValue = OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY;
                                 break;
                             case 9:
-                                sourceValue = OperateActivityType.RedBagAct;
+                                sourceValue = OperateActivityType.FIRST_WEEK_ACTIVITY;
                                 break;
                             case 10:
-                                sourceValue = OperateActivityType.UCoinAct;
+                                sourceValue = OperateActivityType.EPIDEMIC_ACTIVITY;
                                 break;
                             case 11:
-                                sourceValue = OperateActivityType.MissionActivityAct;
+                                sourceValue = OperateActivityType.NEW_PVE_ACTIVITY;
                                 break;
                             case 12:
-                                sourceValue = OperateActivityType.LordRebirthAct;
+                                sourceValue = OperateActivityType.LUCKY_ACTIVITY;
                                 break;
                             case 13:
-                                sourceValue = OperateActivityType.AnnouncementAct;
+                                sourceValue = OperateActivityType.RECHARGE_ACTIVITY;
                                 break;
                             case 14:
-                                sourceValue = OperateActivityType.GrandCampaignAct;
+                                sourceValue = OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY;
                                 break;
                             case 15:
-                                sourceValue = OperateActivityType.CampaignDaysAct;
+                                sourceValue = OperateActivityType.LIGHT_KING_ACTIVITY;
                                 break;
                             case 16:
-                                sourceValue = OperateActivityType.LookGiftAct;
+                                sourceValue = OperateActivityType.NEW_LIGHT_KING;
                                 break;
                             case 17:
-                                sourceValue = OperateActivityType.UTalentAct;
+                                sourceValue = OperateActivityType.NEW_EIGHT_DAYS;
                                 break;
                             case 18:
-                                sourceValue = OperateActivityType.SingleRechargeAct;
+                                sourceValue = OperateActivityType.BLACK_FRIDAY;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.OperateActivityType), num3);
@@ -307,10 +307,10 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         // value throws instead of producing a message the reader would refuse.
         switch(val)
         {
-            case PlayerIdentityEnum.MYSELF:
+            case PlayerIdentityEnum.LOST_PLAYER:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                 break;
-            case PlayerIdentityEnum.FRIEND:
+            case PlayerIdentityEnum.ACTIVE_PLAYER:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                 break;
             default:
@@ -351,10 +351,10 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                         switch(num3)
                         {
                             case 2:
-                                sourceValue = PlayerIdentityEnum.MYSELF;
+                                sourceValue = PlayerIdentityEnum.LOST_PLAYER;
                                 break;
                             case 3:
-                                sourceValue = PlayerIdentityEnum.FRIEND;
+                                sourceValue = PlayerIdentityEnum.ACTIVE_PLAYER;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.PlayerIdentityEnum), num3);
@@ -418,10 +418,10 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(val)
         {
-            case PlayerIdentityEnum.MYSELF:
+            case PlayerIdentityEnum.LOST_PLAYER:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                 break;
-            case PlayerIdentityEnum.FRIEND:
+            case PlayerIdentityEnum.ACTIVE_PLAYER:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                 break;
             default:
@@ -457,10 +457,10 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                         switch(num3)
                         {
                             case 2:
-                                sourceValue = PlayerIdentityEnum.MYSELF;
+                                sourceValue = PlayerIdentityEnum.LOST_PLAYER;
                                 break;
                             case 3:
-                                sourceValue = PlayerIdentityEnum.FRIEND;
+                                sourceValue = PlayerIdentityEnum.ACTIVE_PLAYER;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.PlayerIdentityEnum), num3);
@@ -556,13 +556,13 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(instance)
         {
-            case GroupChangeType.INIT:
+            case GroupChangeType.GROUP_CHANGE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
                 break;
-            case GroupChangeType.CHANGED:
+            case GroupChangeType.GROUP_DISMISS:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                 break;
-            case GroupChangeType.QUIT_GROUP:
+            case GroupChangeType.GROUP_JOIN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                 break;
             default:
@@ -579,11 +579,11 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         switch(num)
         {
             case 1:
-                return GroupChangeType.INIT;
+                return GroupChangeType.GROUP_CHANGE;
             case 2:
-                return GroupChangeType.CHANGED;
+                return GroupChangeType.GROUP_DISMISS;
             case 3:
-                return GroupChangeType.QUIT_GROUP;
+                return GroupChangeType.GROUP_JOIN;
             default:
                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GroupChangeType), num);
                 // ThrowEnumException throws, so this return is not reached for an unknown number.
@@ -674,10 +674,10 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(instance)
         {
-            case GroupPost.LEADER:
+            case GroupPost.MANAGER:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
                 break;
-            case GroupPost.MAMABER:
+            case GroupPost.ORDINARY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                 break;
             default:
@@ -694,9 +694,9 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         switch(num)
         {
             case 1:
-                return GroupPost.LEADER;
+                return GroupPost.MANAGER;
             case 2:
-                return GroupPost.MAMABER;
+                return GroupPost.ORDINARY;
             default:
                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GroupPost), num);
                 // Not reached for an unknown number, because ThrowEnumException throws.

@@ -33,22 +33,22 @@ namespace com.quareno.got.protocol
             switch (num1)
             {
               case 1:
-                allianceLabelType1 = AllianceLabelType.Rename;
+                allianceLabelType1 = AllianceLabelType.attack;
                 break;
               case 2:
-                allianceLabelType1 = AllianceLabelType.ChangeLableDescription;
+                allianceLabelType1 = AllianceLabelType.defense;
                 break;
               case 3:
-                allianceLabelType1 = AllianceLabelType.ChangeLableIcon;
+                allianceLabelType1 = AllianceLabelType.assist;
                 break;
               case 4:
-                allianceLabelType1 = AllianceLabelType.NoticeOfBoard;
+                allianceLabelType1 = AllianceLabelType.assemble;
                 break;
               case 5:
-                allianceLabelType1 = AllianceLabelType.ChangeAllianceLabel;
+                allianceLabelType1 = AllianceLabelType.warnning;
                 break;
               case 6:
-                allianceLabelType1 = AllianceLabelType.ChangeAllianceICON;
+                allianceLabelType1 = AllianceLabelType.molest;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (AllianceLabelType), num1);
@@ -84,52 +84,52 @@ namespace com.quareno.got.protocol
             switch (num2)
             {
               case 0:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.ADVENTURE;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.WEEKLY_MEASURE;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.SHIELD_ATTACK;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.CRAZY_BLOOD;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.CONTEST_WORLD;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.CONTEST_DRAGOON_HALL;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.CONTEST_APPOINTMENT;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.ARENA;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.BLADE_STATUE;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.ARENA_SENIOR;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.SETTIONS;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.STAR_WAR;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.FIRE_FIGHT;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.ALLIANCE_WAR;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.GOLD_WAR;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                allianceWarTypeEnum1 = AllianceWarTypeEnum.WOLFS_BORROW;
+                allianceWarTypeEnum1 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (AllianceWarTypeEnum), num2);
@@ -209,22 +209,22 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
       switch (P_0)
       {
-        case AllianceLabelType.Rename:
+        case AllianceLabelType.attack:
           ProtoWriter.WriteInt32(1, P_1);
           break;
-        case AllianceLabelType.ChangeLableDescription:
+        case AllianceLabelType.defense:
           ProtoWriter.WriteInt32(2, P_1);
           break;
-        case AllianceLabelType.ChangeLableIcon:
+        case AllianceLabelType.assist:
           ProtoWriter.WriteInt32(3, P_1);
           break;
-        case AllianceLabelType.NoticeOfBoard:
+        case AllianceLabelType.assemble:
           ProtoWriter.WriteInt32(4, P_1);
           break;
-        case AllianceLabelType.ChangeAllianceLabel:
+        case AllianceLabelType.warnning:
           ProtoWriter.WriteInt32(5, P_1);
           break;
-        case AllianceLabelType.ChangeAllianceICON:
+        case AllianceLabelType.molest:
           ProtoWriter.WriteInt32(6, P_1);
           break;
         default:
@@ -242,17 +242,17 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return AllianceLabelType.Rename;
+          return AllianceLabelType.attack;
         case 2:
-          return AllianceLabelType.ChangeLableDescription;
+          return AllianceLabelType.defense;
         case 3:
-          return AllianceLabelType.ChangeLableIcon;
+          return AllianceLabelType.assist;
         case 4:
-          return AllianceLabelType.NoticeOfBoard;
+          return AllianceLabelType.assemble;
         case 5:
-          return AllianceLabelType.ChangeAllianceLabel;
+          return AllianceLabelType.warnning;
         case 6:
-          return AllianceLabelType.ChangeAllianceICON;
+          return AllianceLabelType.molest;
         default:
           P_1.ThrowEnumException(typeof (AllianceLabelType), num);
           // ThrowEnumException does not return normally. The return is present only so every path
@@ -441,16 +441,16 @@ namespace com.quareno.got.protocol
       // field header has already been written to the stream.
       switch (type1)
       {
-        case AllianceLogType.Transition:
+        case AllianceLogType.PVP_LOG:
           ProtoWriter.WriteInt32(1, P_1);
           break;
-        case AllianceLogType.FightAndInvade:
+        case AllianceLogType.PVE_LOG:
           ProtoWriter.WriteInt32(2, P_1);
           break;
-        case AllianceLogType.Socuting:
+        case AllianceLogType.MANAGEMENT_LOG:
           ProtoWriter.WriteInt32(3, P_1);
           break;
-        case AllianceLogType.Other:
+        case AllianceLogType.TRANSFER_LOG:
           ProtoWriter.WriteInt32(4, P_1);
           break;
         default:
@@ -521,27 +521,27 @@ namespace com.quareno.got.protocol
       MemberGrade memberGrade = P_0.grade;
       // Because of the check above, the LEADER branch of the switch below is not taken from this
       // method.
-      if (memberGrade != MemberGrade.LEADER)
+      if (memberGrade != MemberGrade.R5)
       {
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
         switch (memberGrade)
         {
-          case MemberGrade.LEADER:
+          case MemberGrade.R5:
             ProtoWriter.WriteInt32(5, P_1);
             break;
-          case MemberGrade.VICE_LEADER:
+          case MemberGrade.R4:
             ProtoWriter.WriteInt32(4, P_1);
             break;
-          case MemberGrade.ELITE:
+          case MemberGrade.R3:
             ProtoWriter.WriteInt32(3, P_1);
             break;
-          case MemberGrade.MEMBER:
+          case MemberGrade.R2:
             ProtoWriter.WriteInt32(2, P_1);
             break;
-          case MemberGrade.APPLY:
+          case MemberGrade.R1:
             ProtoWriter.WriteInt32(1, P_1);
             break;
-          case MemberGrade.JOIN:
+          case MemberGrade.R0:
             ProtoWriter.WriteInt32(0, P_1);
             break;
           default:
@@ -571,33 +571,33 @@ namespace com.quareno.got.protocol
       // MEMBER is never put on the wire. A plain member's entry has no field 15, so the post stays
       // at whatever the instance already holds when read back.
       AlliancePost post = P_0.post;
-      if (post != AlliancePost.MEMBER)
+      if (post != AlliancePost.NO_POST)
       {
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, P_1);
         switch (post)
         {
-          case AlliancePost.MEMBER:
+          case AlliancePost.NO_POST:
             ProtoWriter.WriteInt32(1, P_1);
             break;
-          case AlliancePost.COMMANDER:
+          case AlliancePost.FINANCE:
             ProtoWriter.WriteInt32(2, P_1);
             break;
-          case AlliancePost.CAPTAIN:
+          case AlliancePost.WARFARE:
             ProtoWriter.WriteInt32(3, P_1);
             break;
-          case AlliancePost.CHEMICAL_SEARCH:
+          case AlliancePost.INTELLIGENCE:
             ProtoWriter.WriteInt32(4, P_1);
             break;
-          case AlliancePost.PERSUADE_EXPERT:
+          case AlliancePost.RESOURCE_MANAGER_1:
             ProtoWriter.WriteInt32(5, P_1);
             break;
-          case AlliancePost.INTELLIGENCE_OFFEICER:
+          case AlliancePost.RESOURCE_MANAGER_2:
             ProtoWriter.WriteInt32(6, P_1);
             break;
-          case AlliancePost.SUPPLY_OFFICER:
+          case AlliancePost.GUARDIAN_1:
             ProtoWriter.WriteInt32(7, P_1);
             break;
-          case AlliancePost.LOGISTICS_OFFICER:
+          case AlliancePost.GUARDIAN_2:
             ProtoWriter.WriteInt32(8, P_1);
             break;
           default:
@@ -638,7 +638,7 @@ namespace com.quareno.got.protocol
       AllianceLogType allianceLogType1 = default(AllianceLogType);
       // The JOIN start value is never stored. Every path to the assignment below either sets this
       // from the switch or throws on an unknown number.
-      MemberGrade memberGrade1 = MemberGrade.JOIN;
+      MemberGrade memberGrade1 = MemberGrade.R0;
       AlliancePost alliancePost1 = default(AlliancePost);
       while ((fieldNumber = P_1.ReadFieldHeader()) > 0)
       {
@@ -655,16 +655,16 @@ namespace com.quareno.got.protocol
             switch (num1)
             {
               case 1:
-                allianceLogType1 = AllianceLogType.Transition;
+                allianceLogType1 = AllianceLogType.PVP_LOG;
                 break;
               case 2:
-                allianceLogType1 = AllianceLogType.FightAndInvade;
+                allianceLogType1 = AllianceLogType.PVE_LOG;
                 break;
               case 3:
-                allianceLogType1 = AllianceLogType.Socuting;
+                allianceLogType1 = AllianceLogType.MANAGEMENT_LOG;
                 break;
               case 4:
-                allianceLogType1 = AllianceLogType.Other;
+                allianceLogType1 = AllianceLogType.TRANSFER_LOG;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (AllianceLogType), num1);
@@ -781,22 +781,22 @@ namespace com.quareno.got.protocol
             switch (num8)
             {
               case 5:
-                memberGrade1 = MemberGrade.LEADER;
+                memberGrade1 = MemberGrade.R5;
                 break;
               case 4:
-                memberGrade1 = MemberGrade.VICE_LEADER;
+                memberGrade1 = MemberGrade.R4;
                 break;
               case 3:
-                memberGrade1 = MemberGrade.ELITE;
+                memberGrade1 = MemberGrade.R3;
                 break;
               case 2:
-                memberGrade1 = MemberGrade.MEMBER;
+                memberGrade1 = MemberGrade.R2;
                 break;
               case 1:
-                memberGrade1 = MemberGrade.APPLY;
+                memberGrade1 = MemberGrade.R1;
                 break;
               case 0:
-                memberGrade1 = MemberGrade.JOIN;
+                memberGrade1 = MemberGrade.R0;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (MemberGrade), num8);
@@ -850,28 +850,28 @@ namespace com.quareno.got.protocol
             switch (num9)
             {
               case 1:
-                alliancePost1 = AlliancePost.MEMBER;
+                alliancePost1 = AlliancePost.NO_POST;
                 break;
               case 2:
-                alliancePost1 = AlliancePost.COMMANDER;
+                alliancePost1 = AlliancePost.FINANCE;
                 break;
               case 3:
-                alliancePost1 = AlliancePost.CAPTAIN;
+                alliancePost1 = AlliancePost.WARFARE;
                 break;
               case 4:
-                alliancePost1 = AlliancePost.CHEMICAL_SEARCH;
+                alliancePost1 = AlliancePost.INTELLIGENCE;
                 break;
               case 5:
-                alliancePost1 = AlliancePost.PERSUADE_EXPERT;
+                alliancePost1 = AlliancePost.RESOURCE_MANAGER_1;
                 break;
               case 6:
-                alliancePost1 = AlliancePost.INTELLIGENCE_OFFEICER;
+                alliancePost1 = AlliancePost.RESOURCE_MANAGER_2;
                 break;
               case 7:
-                alliancePost1 = AlliancePost.SUPPLY_OFFICER;
+                alliancePost1 = AlliancePost.GUARDIAN_1;
                 break;
               case 8:
-                alliancePost1 = AlliancePost.LOGISTICS_OFFICER;
+                alliancePost1 = AlliancePost.GUARDIAN_2;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (AlliancePost), num9);
@@ -941,16 +941,16 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
       switch (P_0)
       {
-        case AllianceLogType.Transition:
+        case AllianceLogType.PVP_LOG:
           ProtoWriter.WriteInt32(1, P_1);
           break;
-        case AllianceLogType.FightAndInvade:
+        case AllianceLogType.PVE_LOG:
           ProtoWriter.WriteInt32(2, P_1);
           break;
-        case AllianceLogType.Socuting:
+        case AllianceLogType.MANAGEMENT_LOG:
           ProtoWriter.WriteInt32(3, P_1);
           break;
-        case AllianceLogType.Other:
+        case AllianceLogType.TRANSFER_LOG:
           ProtoWriter.WriteInt32(4, P_1);
           break;
         default:
@@ -969,13 +969,13 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return AllianceLogType.Transition;
+          return AllianceLogType.PVP_LOG;
         case 2:
-          return AllianceLogType.FightAndInvade;
+          return AllianceLogType.PVE_LOG;
         case 3:
-          return AllianceLogType.Socuting;
+          return AllianceLogType.MANAGEMENT_LOG;
         case 4:
-          return AllianceLogType.Other;
+          return AllianceLogType.TRANSFER_LOG;
         default:
           P_1.ThrowEnumException(typeof (AllianceLogType), num);
           return default(AllianceLogType);

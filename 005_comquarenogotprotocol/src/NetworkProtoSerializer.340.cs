@@ -24,27 +24,27 @@ namespace com.quareno.got.protocol {
             ChatChannel channel = lastChannel;
             int rawChannel = reader.ReadInt32();
             switch (rawChannel) {
-              case 1:  channel = ChatChannel.CHAT_CHANNEL_WORLD_1; break;
-              case 2:  channel = ChatChannel.CHAT_CHANNEL_FACTION_2; break;
-              case 3:  channel = ChatChannel.CHAT_CHANNEL_LEADER_3; break;
-              case 4:  channel = ChatChannel.CHAT_CHANNEL_FRIEND_4; break;
-              case 5:  channel = ChatChannel.CHAT_CHANNEL_FRIEND_GROUP_5; break;
-              case 6:  channel = ChatChannel.CHAT_CHANNEL_LOCAL_6; break;
-              case 7:  channel = ChatChannel.CHAT_CHANNEL_FACTION_7; break;
-              case 8:  channel = ChatChannel.CHAT_CHANNEL_FRIEND_8; break;
-              case 9:  channel = ChatChannel.CHAT_CHANNEL_WORLD_9; break;
-              case 10:  channel = ChatChannel.CHAT_CHANNEL_FACTION_10; break;
-              case 11:  channel = ChatChannel.CHAT_CHANNEL_FRIEND_11; break;
-              case 12:  channel = ChatChannel.CHAT_CHANNEL_FACTION_12; break;
-              case 13:  channel = ChatChannel.CHAT_CHANNEL_FACTION_13; break;
-              case 14:  channel = ChatChannel.CHAT_CHANNEL_FACTION_14; break;
-              case 15:  channel = ChatChannel.CHAT_CHANNEL_FACTION_15; break;
-              case 16:  channel = ChatChannel.CHAT_CHANNEL_FACTION_16; break;
-              case 17:  channel = ChatChannel.CHAT_CHANNEL_DRAGOIN_17; break;
-              case 18:  channel = ChatChannel.CHAT_CHANNEL_DRAGOIN_18; break;
-              case 19:  channel = ChatChannel.CHAT_CHANNEL_DRAGOIN_19; break;
-              case 20:  channel = ChatChannel.CHAT_CHANNEL_DRAGOIN_20; break;
-              case 21:  channel = ChatChannel.CHAT_CHANNEL_CROSS_REGION_21; break;
+              case 1:  channel = ChatChannel.CHAT_WORLD; break;
+              case 2:  channel = ChatChannel.CHAT_ALLIANCE; break;
+              case 3:  channel = ChatChannel.CHAT_PRIVATE; break;
+              case 4:  channel = ChatChannel.CHAT_GROUP; break;
+              case 5:  channel = ChatChannel.CHAT_CROSS_GROUP; break;
+              case 6:  channel = ChatChannel.CHAT_WHITE_WALKER; break;
+              case 7:  channel = ChatChannel.CHAT_OVERLORD_WAR; break;
+              case 8:  channel = ChatChannel.CHAT_MY_LANGUAGE; break;
+              case 9:  channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR; break;
+              case 10:  channel = ChatChannel.CHAT_GLORY_WAR; break;
+              case 11:  channel = ChatChannel.CHAT_ESSOS_WAR; break;
+              case 12:  channel = ChatChannel.CHAT_NAVAL_WAR; break;
+              case 13:  channel = ChatChannel.CHAT_LOST_PLACE_WAR; break;
+              case 14:  channel = ChatChannel.CHAT_LOST_PLACE_CAMP; break;
+              case 15:  channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER; break;
+              case 16:  channel = ChatChannel.CHAT_MORE_ALLIANCE; break;
+              case 17:  channel = ChatChannel.CHAT_GLOARY_ARENA; break;
+              case 18:  channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP; break;
+              case 19:  channel = ChatChannel.CHAT_RG_CAMP; break;
+              case 20:  channel = ChatChannel.CHAT_RG_WAR_SPECTATOR; break;
+              case 21:  channel = ChatChannel.NORTH_WAR_SPECTATOR; break;
               default:
                 reader.ThrowEnumException(typeof(ChatChannel), rawChannel);
                 break;
@@ -56,9 +56,9 @@ namespace com.quareno.got.protocol {
             ApplyStatus result = lastResult;
             int rawResult = reader.ReadInt32();
             switch (rawResult) {
-              case 0:  result = ApplyStatus.APPLY_STATUS_SUCCESS_0; break;
-              case 1:  result = ApplyStatus.APPLY_STATUS_APPLYING_1; break;
-              case 2:  result = ApplyStatus.APPLY_STATUS_REFUSED_2; break;
+              case 0:  result = ApplyStatus.APPLY_NULL; break;
+              case 1:  result = ApplyStatus.APPLY_ACCEPT; break;
+              case 2:  result = ApplyStatus.APPLY_REJECT; break;
               default:
                 reader.ThrowEnumException(typeof(ApplyStatus), rawResult);
                 break;
@@ -89,9 +89,9 @@ namespace com.quareno.got.protocol {
       // ThrowEnumException.
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value) {
-        case GuardType.GUARD_TYPE_NONE_1:
+        case GuardType.GUARD_NORMAL:
           ProtoWriter.WriteInt32(1, writer); break;
-        case GuardType.GUARD_TYPE_PROTOECT_2:
+        case GuardType.GUARD_MARRIAGE:
           ProtoWriter.WriteInt32(2, writer); break;
         default:
           ProtoWriter.ThrowEnumException(writer, value); break;
@@ -102,8 +102,8 @@ namespace com.quareno.got.protocol {
       // return after that call gives every path a value.
       int raw = reader.ReadInt32();
       switch (raw) {
-        case 1:  return GuardType.GUARD_TYPE_NONE_1;
-        case 2:  return GuardType.GUARD_TYPE_PROTOECT_2;
+        case 1:  return GuardType.GUARD_NORMAL;
+        case 2:  return GuardType.GUARD_MARRIAGE;
         default:
           reader.ThrowEnumException(typeof(GuardType), raw);
           return default(GuardType);
@@ -113,9 +113,9 @@ namespace com.quareno.got.protocol {
       // Same scheme as GuardType: SUCCESS is written as 1, FAIL as 2, and any other value throws.
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value) {
-        case GuardUpdateStatus.UPDATE_GUARD_TYPE_SUCCESS_1:
+        case GuardUpdateStatus.ADD_OR_UPDATE:
           ProtoWriter.WriteInt32(1, writer); break;
-        case GuardUpdateStatus.UPDATE_GUARD_TYPE_FAIL_2:
+        case GuardUpdateStatus.DELETE:
           ProtoWriter.WriteInt32(2, writer); break;
         default:
           ProtoWriter.ThrowEnumException(writer, value); break;
@@ -125,8 +125,8 @@ namespace com.quareno.got.protocol {
       // Only 1 and 2 are accepted. 0 and every other number go to ThrowEnumException.
       int raw = reader.ReadInt32();
       switch (raw) {
-        case 1:  return GuardUpdateStatus.UPDATE_GUARD_TYPE_SUCCESS_1;
-        case 2:  return GuardUpdateStatus.UPDATE_GUARD_TYPE_FAIL_2;
+        case 1:  return GuardUpdateStatus.ADD_OR_UPDATE;
+        case 2:  return GuardUpdateStatus.DELETE;
         default:
           reader.ThrowEnumException(typeof(GuardUpdateStatus), raw);
           return default(GuardUpdateStatus);
@@ -251,9 +251,9 @@ namespace com.quareno.got.protocol {
       // UNFINISHED is written as 1 and FINISHED as 2. Any other value throws.
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value) {
-        case GuideStatus.GUIDE_STATUS_UNFINISHED_1:
+        case GuideStatus.GUIDE_ACTIVATE:
           ProtoWriter.WriteInt32(1, writer); break;
-        case GuideStatus.GUIDE_STATUS_FINISHED_2:
+        case GuideStatus.GUIDE_EXPIRE:
           ProtoWriter.WriteInt32(2, writer); break;
         default:
           ProtoWriter.ThrowEnumException(writer, value); break;
@@ -263,8 +263,8 @@ namespace com.quareno.got.protocol {
       // Only 1 and 2 map to a GuideStatus. Anything else goes to ThrowEnumException.
       int raw = reader.ReadInt32();
       switch (raw) {
-        case 1:  return GuideStatus.GUIDE_STATUS_UNFINISHED_1;
-        case 2:  return GuideStatus.GUIDE_STATUS_FINISHED_2;
+        case 1:  return GuideStatus.GUIDE_ACTIVATE;
+        case 2:  return GuideStatus.GUIDE_EXPIRE;
         default:
           reader.ThrowEnumException(typeof(GuideStatus), raw);
           return default(GuideStatus);
@@ -274,11 +274,11 @@ namespace com.quareno.got.protocol {
       // INIT, PVE and PVP are written as 1, 2 and 3. Any other value throws.
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value) {
-        case GuideType.GUIDE_TYPE_INIT_1:
+        case GuideType.NEWCOMER_GUIDE:
           ProtoWriter.WriteInt32(1, writer); break;
-        case GuideType.GUIDE_TYPE_PVE_2:
+        case GuideType.FUNCTION_GUIDE:
           ProtoWriter.WriteInt32(2, writer); break;
-        case GuideType.GUIDE_TYPE_PVP_3:
+        case GuideType.TIPS_GUIDE:
           ProtoWriter.WriteInt32(3, writer); break;
         default:
           ProtoWriter.ThrowEnumException(writer, value); break;
@@ -288,9 +288,9 @@ namespace com.quareno.got.protocol {
       // Only 1 to 3 map to a GuideType. 0 and larger numbers go to ThrowEnumException.
       int raw = reader.ReadInt32();
       switch (raw) {
-        case 1:  return GuideType.GUIDE_TYPE_INIT_1;
-        case 2:  return GuideType.GUIDE_TYPE_PVE_2;
-        case 3:  return GuideType.GUIDE_TYPE_PVP_3;
+        case 1:  return GuideType.NEWCOMER_GUIDE;
+        case 2:  return GuideType.FUNCTION_GUIDE;
+        case 3:  return GuideType.TIPS_GUIDE;
         default:
           reader.ThrowEnumException(typeof(GuideType), raw);
           return default(GuideType);
@@ -514,37 +514,37 @@ namespace com.quareno.got.protocol {
       if (warType != default(AllianceWarTypeEnum)) {
         ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
         switch (warType) {
-          case AllianceWarTypeEnum.WAR_TYPE_NONE_0:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_SIEGE_1:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_MATCHER_2:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_HALF_3:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_FINAL_4:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_DRAGON_CONQUER_WAR_5:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_TRIAL_WAR_6:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_MANOR_7:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_SIT_WAR_8:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_ALLIANCE_KING_WAR_9:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_SUPER_WAR_10:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_ALLIANCE_GATHER_11:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_ALLIANCE_GVE_WAR_12:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_ENEMY_SIDE_SUPPLEMENTARY_WAR_13:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_ENEMY_SIDE_CITY_WAR_14:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, writer); break;
-          case AllianceWarTypeEnum.WAR_TYPE_ENEMY_SIDE_CITY_HELP_15:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, writer); break;
           default:
             ProtoWriter.ThrowEnumException(writer, warType); break;

@@ -176,52 +176,52 @@ namespace com.quareno.got.protocol {
                         int enumValue = reader.ReadInt32();
                         switch (enumValue) {
                             case 0:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.BHDS1;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                             break;
                             case 1:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.BHDS2;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                             break;
                             case 2:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.BHDE1;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
                             case 3:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.BHDE2;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
                             case 4:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.BHDM1;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                             break;
                             case 5:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.BHDM2;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                             break;
                             case 6:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.BHDW1;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                             break;
                             case 7:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.BHDW2;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                             break;
                             case 8:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.ARENA;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                             break;
                             case 9:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.PYEXT;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                             break;
                             case 10:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.SZY1;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
                             case 11:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.SZY2;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
                             case 12:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.NEWARENA;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
                             case 13:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITELESS;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                             break;
                             case 14:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.EWNU;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                             break;
                             case 15:
-                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.HWL;
+                            warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                             // Any other value, including a negative one, throws. The message is
                             // rejected instead of the value being kept as extension data.
@@ -414,22 +414,22 @@ namespace com.quareno.got.protocol {
             com.quareno.got.protocol.AutoHarvestStopReason val_3 = obj.closeReason;
             // StopBySystem is wire value 0, the default, so it is not written. A reader that finds
             // no field 4 leaves closeReason untouched.
-            if (val_3 != com.quareno.got.protocol.AutoHarvestStopReason.StopBySystem) {
+            if (val_3 != com.quareno.got.protocol.AutoHarvestStopReason.AUTO_STOP_NONE) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 com.quareno.got.protocol.AutoHarvestStopReason reason = val_3;
                 // Enum members map to wire values 0 to 3 in declaration order. Any value outside
                 // these four members throws rather than writing an unmapped number.
                 switch (reason) {
-                    case com.quareno.got.protocol.AutoHarvestStopReason.StopBySystem:
+                    case com.quareno.got.protocol.AutoHarvestStopReason.AUTO_STOP_NONE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                    case com.quareno.got.protocol.AutoHarvestStopReason.StopByUser:
+                    case com.quareno.got.protocol.AutoHarvestStopReason.AUTO_HARVEST_STOP_REASON_BATTLE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                    case com.quareno.got.protocol.AutoHarvestStopReason.StopByMemberChange:
+                    case com.quareno.got.protocol.AutoHarvestStopReason.AUTO_HARVEST_STOP_REASON_WEEK_CARD:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                    case com.quareno.got.protocol.AutoHarvestStopReason.StopByMemberPositionChange:
+                    case com.quareno.got.protocol.AutoHarvestStopReason.AUTO_HARVEST_STOP_REASON_IMMIGRATION:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                     default:
@@ -500,16 +500,16 @@ namespace com.quareno.got.protocol {
                         int enumValue = reader.ReadInt32();
                         switch (enumValue) {
                             case 0:
-                            closeReason = com.quareno.got.protocol.AutoHarvestStopReason.StopBySystem;
+                            closeReason = com.quareno.got.protocol.AutoHarvestStopReason.AUTO_STOP_NONE;
                             break;
                             case 1:
-                            closeReason = com.quareno.got.protocol.AutoHarvestStopReason.StopByUser;
+                            closeReason = com.quareno.got.protocol.AutoHarvestStopReason.AUTO_HARVEST_STOP_REASON_BATTLE;
                             break;
                             case 2:
-                            closeReason = com.quareno.got.protocol.AutoHarvestStopReason.StopByMemberChange;
+                            closeReason = com.quareno.got.protocol.AutoHarvestStopReason.AUTO_HARVEST_STOP_REASON_WEEK_CARD;
                             break;
                             case 3:
-                            closeReason = com.quareno.got.protocol.AutoHarvestStopReason.StopByMemberPositionChange;
+                            closeReason = com.quareno.got.protocol.AutoHarvestStopReason.AUTO_HARVEST_STOP_REASON_IMMIGRATION;
                             break;
                             default:
                             reader.ThrowEnumException(typeof(com.quareno.got.protocol.AutoHarvestStopReason), enumValue); break;

@@ -347,13 +347,13 @@ namespace com.quareno.got.protocol
             // change what is sent. A new member needs a case here and in Read, or it throws.
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.HelpStatu.HURRYING:
+                case global::com.quareno.got.protocol.HelpStatu.ASK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
                     break;
-                case global::com.quareno.got.protocol.HelpStatu.IGNORED:
+                case global::com.quareno.got.protocol.HelpStatu.UPDATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
                     break;
-                case global::com.quareno.got.protocol.HelpStatu.FINISHED:
+                case global::com.quareno.got.protocol.HelpStatu.REMOVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, P_1);
                     break;
                 // Any value outside the listed members, including an integer cast to the enum,
@@ -370,9 +370,9 @@ namespace com.quareno.got.protocol
             int val = P_1.ReadInt32();
             switch (val)
             {
-                case (int)1: return global::com.quareno.got.protocol.HelpStatu.HURRYING;
-                case (int)2: return global::com.quareno.got.protocol.HelpStatu.IGNORED;
-                case (int)3: return global::com.quareno.got.protocol.HelpStatu.FINISHED;
+                case (int)1: return global::com.quareno.got.protocol.HelpStatu.ASK;
+                case (int)2: return global::com.quareno.got.protocol.HelpStatu.UPDATE;
+                case (int)3: return global::com.quareno.got.protocol.HelpStatu.REMOVE;
             }
             P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.HelpStatu), val);
             // This return only satisfies the compiler; the call above reports the bad value by
@@ -384,16 +384,16 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.HelpType.TYPE_TRAIN:
+                case global::com.quareno.got.protocol.HelpType.HelpApply:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
                     break;
-                case global::com.quareno.got.protocol.HelpType.TYPE_GARRISON:
+                case global::com.quareno.got.protocol.HelpType.HelpCancel:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
                     break;
-                case global::com.quareno.got.protocol.HelpType.TYPE_BUILD:
+                case global::com.quareno.got.protocol.HelpType.HelpMax:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, P_1);
                     break;
-                case global::com.quareno.got.protocol.HelpType.TYPE_STUDY:
+                case global::com.quareno.got.protocol.HelpType.HelpExpire:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, P_1);
                     break;
                 default:
@@ -407,10 +407,10 @@ namespace com.quareno.got.protocol
             int val = P_1.ReadInt32();
             switch (val)
             {
-                case (int)1: return global::com.quareno.got.protocol.HelpType.TYPE_TRAIN;
-                case (int)2: return global::com.quareno.got.protocol.HelpType.TYPE_GARRISON;
-                case (int)3: return global::com.quareno.got.protocol.HelpType.TYPE_BUILD;
-                case (int)4: return global::com.quareno.got.protocol.HelpType.TYPE_STUDY;
+                case (int)1: return global::com.quareno.got.protocol.HelpType.HelpApply;
+                case (int)2: return global::com.quareno.got.protocol.HelpType.HelpCancel;
+                case (int)3: return global::com.quareno.got.protocol.HelpType.HelpMax;
+                case (int)4: return global::com.quareno.got.protocol.HelpType.HelpExpire;
             }
             P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.HelpType), val);
             return default(global::com.quareno.got.protocol.HelpType);

@@ -50,11 +50,11 @@ namespace com.quareno.got.protocol {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch(val)
                 {
-                    case global::com.quareno.got.protocol.HeroRelationFieldType.Strength: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                    case global::com.quareno.got.protocol.HeroRelationFieldType.Wisdom: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                    case global::com.quareno.got.protocol.HeroRelationFieldType.Speed: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-                    case global::com.quareno.got.protocol.HeroRelationFieldType.Luck: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-                    case global::com.quareno.got.protocol.HeroRelationFieldType.Command: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+                    case global::com.quareno.got.protocol.HeroRelationFieldType.BOOST_POOL: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                    case global::com.quareno.got.protocol.HeroRelationFieldType.GOLD_DIGGER: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                    case global::com.quareno.got.protocol.HeroRelationFieldType.SOLDIER_ENLIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                    case global::com.quareno.got.protocol.HeroRelationFieldType.BATTLE_CRUSH: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+                    case global::com.quareno.got.protocol.HeroRelationFieldType.COMMANDING_UPGRADE: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -128,11 +128,11 @@ namespace com.quareno.got.protocol {
                         int raw = source.ReadInt32();
                         switch (raw)
                         {
-                            case 1: val = global::com.quareno.got.protocol.HeroRelationFieldType.Strength; break;
-                            case 2: val = global::com.quareno.got.protocol.HeroRelationFieldType.Wisdom; break;
-                            case 3: val = global::com.quareno.got.protocol.HeroRelationFieldType.Speed; break;
-                            case 4: val = global::com.quareno.got.protocol.HeroRelationFieldType.Luck; break;
-                            case 5: val = global::com.quareno.got.protocol.HeroRelationFieldType.Command; break;
+                            case 1: val = global::com.quareno.got.protocol.HeroRelationFieldType.BOOST_POOL; break;
+                            case 2: val = global::com.quareno.got.protocol.HeroRelationFieldType.GOLD_DIGGER; break;
+                            case 3: val = global::com.quareno.got.protocol.HeroRelationFieldType.SOLDIER_ENLIST; break;
+                            case 4: val = global::com.quareno.got.protocol.HeroRelationFieldType.BATTLE_CRUSH; break;
+                            case 5: val = global::com.quareno.got.protocol.HeroRelationFieldType.COMMANDING_UPGRADE; break;
                             // Wire values outside 1 to 5 throw rather than being kept as unknown
                             // numbers, so an unexpected kind fails the whole message instead of
                             // being dropped.
@@ -185,11 +185,11 @@ namespace com.quareno.got.protocol {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(value)
             {
-                case global::com.quareno.got.protocol.HeroRelationFieldType.Strength: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                case global::com.quareno.got.protocol.HeroRelationFieldType.Wisdom: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                case global::com.quareno.got.protocol.HeroRelationFieldType.Speed: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-                case global::com.quareno.got.protocol.HeroRelationFieldType.Luck: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-                case global::com.quareno.got.protocol.HeroRelationFieldType.Command: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+                case global::com.quareno.got.protocol.HeroRelationFieldType.BOOST_POOL: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                case global::com.quareno.got.protocol.HeroRelationFieldType.GOLD_DIGGER: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                case global::com.quareno.got.protocol.HeroRelationFieldType.SOLDIER_ENLIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                case global::com.quareno.got.protocol.HeroRelationFieldType.BATTLE_CRUSH: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+                case global::com.quareno.got.protocol.HeroRelationFieldType.COMMANDING_UPGRADE: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
@@ -199,11 +199,11 @@ namespace com.quareno.got.protocol {
             int raw = source.ReadInt32();
             switch (raw)
             {
-                case 1: return global::com.quareno.got.protocol.HeroRelationFieldType.Strength;
-                case 2: return global::com.quareno.got.protocol.HeroRelationFieldType.Wisdom;
-                case 3: return global::com.quareno.got.protocol.HeroRelationFieldType.Speed;
-                case 4: return global::com.quareno.got.protocol.HeroRelationFieldType.Luck;
-                case 5: return global::com.quareno.got.protocol.HeroRelationFieldType.Command;
+                case 1: return global::com.quareno.got.protocol.HeroRelationFieldType.BOOST_POOL;
+                case 2: return global::com.quareno.got.protocol.HeroRelationFieldType.GOLD_DIGGER;
+                case 3: return global::com.quareno.got.protocol.HeroRelationFieldType.SOLDIER_ENLIST;
+                case 4: return global::com.quareno.got.protocol.HeroRelationFieldType.BATTLE_CRUSH;
+                case 5: return global::com.quareno.got.protocol.HeroRelationFieldType.COMMANDING_UPGRADE;
                 default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.HeroRelationFieldType), raw); return default;
             }
         }
@@ -432,11 +432,11 @@ namespace com.quareno.got.protocol {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch(val)
                 {
-                    case global::com.quareno.got.protocol.HeroRelationFieldType.Strength: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                    case global::com.quareno.got.protocol.HeroRelationFieldType.Wisdom: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                    case global::com.quareno.got.protocol.HeroRelationFieldType.Speed: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-                    case global::com.quareno.got.protocol.HeroRelationFieldType.Luck: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-                    case global::com.quareno.got.protocol.HeroRelationFieldType.Command: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+                    case global::com.quareno.got.protocol.HeroRelationFieldType.BOOST_POOL: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                    case global::com.quareno.got.protocol.HeroRelationFieldType.GOLD_DIGGER: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                    case global::com.quareno.got.protocol.HeroRelationFieldType.SOLDIER_ENLIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                    case global::com.quareno.got.protocol.HeroRelationFieldType.BATTLE_CRUSH: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+                    case global::com.quareno.got.protocol.HeroRelationFieldType.COMMANDING_UPGRADE: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -464,11 +464,11 @@ namespace com.quareno.got.protocol {
                         int raw = source.ReadInt32();
                         switch (raw)
                         {
-                            case 1: val = global::com.quareno.got.protocol.HeroRelationFieldType.Strength; break;
-                            case 2: val = global::com.quareno.got.protocol.HeroRelationFieldType.Wisdom; break;
-                            case 3: val = global::com.quareno.got.protocol.HeroRelationFieldType.Speed; break;
-                            case 4: val = global::com.quareno.got.protocol.HeroRelationFieldType.Luck; break;
-                            case 5: val = global::com.quareno.got.protocol.HeroRelationFieldType.Command; break;
+                            case 1: val = global::com.quareno.got.protocol.HeroRelationFieldType.BOOST_POOL; break;
+                            case 2: val = global::com.quareno.got.protocol.HeroRelationFieldType.GOLD_DIGGER; break;
+                            case 3: val = global::com.quareno.got.protocol.HeroRelationFieldType.SOLDIER_ENLIST; break;
+                            case 4: val = global::com.quareno.got.protocol.HeroRelationFieldType.BATTLE_CRUSH; break;
+                            case 5: val = global::com.quareno.got.protocol.HeroRelationFieldType.COMMANDING_UPGRADE; break;
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.HeroRelationFieldType), raw); break;
                         }
                         // Only a value mapped by the switch above is stored, because unmapped

@@ -573,67 +573,67 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (channel)
             {
-                case ChatChannel.World:
+                case ChatChannel.CHAT_WORLD:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ChatChannel.Alliance:
+                case ChatChannel.CHAT_ALLIANCE:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ChatChannel.Private:
+                case ChatChannel.CHAT_PRIVATE:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ChatChannel.System:
+                case ChatChannel.CHAT_GROUP:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ChatChannel.News:
+                case ChatChannel.CHAT_CROSS_GROUP:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ChatChannel.AllianceManifesto:
+                case ChatChannel.CHAT_WHITE_WALKER:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case ChatChannel.AllianceLog:
+                case ChatChannel.CHAT_OVERLORD_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case ChatChannel.Loudspeaker:
+                case ChatChannel.CHAT_MY_LANGUAGE:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case ChatChannel.AllianceRecruit:
+                case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case ChatChannel.TimeOver:
+                case ChatChannel.CHAT_GLORY_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case ChatChannel.HarvestReport:
+                case ChatChannel.CHAT_ESSOS_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case ChatChannel.FieldReport:
+                case ChatChannel.CHAT_NAVAL_WAR:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case ChatChannel.SpyReport:
+                case ChatChannel.CHAT_LOST_PLACE_WAR:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case ChatChannel.EncounterReport:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case ChatChannel.RelocationReport:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
-                case ChatChannel.GroupMail:
+                case ChatChannel.CHAT_MORE_ALLIANCE:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
-                case ChatChannel.GMMail:
+                case ChatChannel.CHAT_GLOARY_ARENA:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
-                case ChatChannel.SkillReport:
+                case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
-                case ChatChannel.StatueAgreementReport:
+                case ChatChannel.CHAT_RG_CAMP:
                     ProtoWriter.WriteInt32(19, writer);
                     break;
-                case ChatChannel.Notice:
+                case ChatChannel.CHAT_RG_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(20, writer);
                     break;
-                case ChatChannel.Snapshot:
+                case ChatChannel.NORTH_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(21, writer);
                     break;
                 // Any channel not listed throws instead of writing a number the reader would
@@ -689,67 +689,67 @@ namespace com.quareno.got.protocol
                             switch (channelValue)
                             {
                                 case 1:
-                                    channel = ChatChannel.World;
+                                    channel = ChatChannel.CHAT_WORLD;
                                     break;
                                 case 2:
-                                    channel = ChatChannel.Alliance;
+                                    channel = ChatChannel.CHAT_ALLIANCE;
                                     break;
                                 case 3:
-                                    channel = ChatChannel.Private;
+                                    channel = ChatChannel.CHAT_PRIVATE;
                                     break;
                                 case 4:
-                                    channel = ChatChannel.System;
+                                    channel = ChatChannel.CHAT_GROUP;
                                     break;
                                 case 5:
-                                    channel = ChatChannel.News;
+                                    channel = ChatChannel.CHAT_CROSS_GROUP;
                                     break;
                                 case 6:
-                                    channel = ChatChannel.AllianceManifesto;
+                                    channel = ChatChannel.CHAT_WHITE_WALKER;
                                     break;
                                 case 7:
-                                    channel = ChatChannel.AllianceLog;
+                                    channel = ChatChannel.CHAT_OVERLORD_WAR;
                                     break;
                                 case 8:
-                                    channel = ChatChannel.Loudspeaker;
+                                    channel = ChatChannel.CHAT_MY_LANGUAGE;
                                     break;
                                 case 9:
-                                    channel = ChatChannel.AllianceRecruit;
+                                    channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                     break;
                                 case 10:
-                                    channel = ChatChannel.TimeOver;
+                                    channel = ChatChannel.CHAT_GLORY_WAR;
                                     break;
                                 case 11:
-                                    channel = ChatChannel.HarvestReport;
+                                    channel = ChatChannel.CHAT_ESSOS_WAR;
                                     break;
                                 case 12:
-                                    channel = ChatChannel.FieldReport;
+                                    channel = ChatChannel.CHAT_NAVAL_WAR;
                                     break;
                                 case 13:
-                                    channel = ChatChannel.SpyReport;
+                                    channel = ChatChannel.CHAT_LOST_PLACE_WAR;
                                     break;
                                 case 14:
-                                    channel = ChatChannel.EncounterReport;
+                                    channel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                                     break;
                                 case 15:
-                                    channel = ChatChannel.RelocationReport;
+                                    channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                     break;
                                 case 16:
-                                    channel = ChatChannel.GroupMail;
+                                    channel = ChatChannel.CHAT_MORE_ALLIANCE;
                                     break;
                                 case 17:
-                                    channel = ChatChannel.GMMail;
+                                    channel = ChatChannel.CHAT_GLOARY_ARENA;
                                     break;
                                 case 18:
-                                    channel = ChatChannel.SkillReport;
+                                    channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                     break;
                                 case 19:
-                                    channel = ChatChannel.StatueAgreementReport;
+                                    channel = ChatChannel.CHAT_RG_CAMP;
                                     break;
                                 case 20:
-                                    channel = ChatChannel.Notice;
+                                    channel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                     break;
                                 case 21:
-                                    channel = ChatChannel.Snapshot;
+                                    channel = ChatChannel.NORTH_WAR_SPECTATOR;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(ChatChannel), channelValue);

@@ -515,14 +515,14 @@ namespace com.quareno.got.protocol {
             // DISPLAY counts as the default and is not written. When field 5 is absent, the reader
             // leaves outType as the instance already had it. Every member other than DISPLAY and
             // URL reaches the default arm and throws, NONE included.
-            if (historianOutUrlType != global::com.quareno.got.protocol.HistorianOutUrlType.DISPLAY) {
+            if (historianOutUrlType != global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_WEB) {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
                 switch (historianOutUrlType) {
-                    case global::com.quareno.got.protocol.HistorianOutUrlType.DISPLAY: {
+                    case global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_WEB: {
                         ProtoWriter.WriteInt32(1, P_1);
                         break;
                     }
-                    case global::com.quareno.got.protocol.HistorianOutUrlType.URL: {
+                    case global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_VIDEO: {
                         ProtoWriter.WriteInt32(2, P_1);
                         break;
                     }
@@ -551,7 +551,7 @@ namespace com.quareno.got.protocol {
             // Declared outside the loop, so it keeps the last value decoded for field 5. The inner
             // default arm throws, so every value stored into outType from the wire is DISPLAY or
             // URL.
-            global::com.quareno.got.protocol.HistorianOutUrlType historianOutUrlType = global::com.quareno.got.protocol.HistorianOutUrlType.NONE;
+            global::com.quareno.got.protocol.HistorianOutUrlType historianOutUrlType = global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_VIDEO;
             while ((num = P_1.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
@@ -609,11 +609,11 @@ namespace com.quareno.got.protocol {
                         // throw. They are not kept as extension data.
                         switch (num4) {
                             case 1: {
-                                historianOutUrlType = global::com.quareno.got.protocol.HistorianOutUrlType.DISPLAY;
+                                historianOutUrlType = global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_WEB;
                                 break;
                             }
                             case 2: {
-                                historianOutUrlType = global::com.quareno.got.protocol.HistorianOutUrlType.URL;
+                                historianOutUrlType = global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_VIDEO;
                                 break;
                             }
                             default: {
@@ -673,11 +673,11 @@ namespace com.quareno.got.protocol {
         private static void Write(HistorianBulletinType P_0, ProtoWriter P_1) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
-                case global::com.quareno.got.protocol.HistorianBulletinType.RANKING: {
+                case global::com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_ROLLING: {
                     ProtoWriter.WriteInt32(1, P_1);
                     return;
                 }
-                case global::com.quareno.got.protocol.HistorianBulletinType.AUDIT: {
+                case global::com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_PROMOTIONAL: {
                     ProtoWriter.WriteInt32(2, P_1);
                     return;
                 }
@@ -692,16 +692,16 @@ namespace com.quareno.got.protocol {
             int num = P_1.ReadInt32();
             switch (num) {
                 case 1: {
-                    return global::com.quareno.got.protocol.HistorianBulletinType.RANKING;
+                    return global::com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_ROLLING;
                 }
                 case 2: {
-                    return global::com.quareno.got.protocol.HistorianBulletinType.AUDIT;
+                    return global::com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_PROMOTIONAL;
                 }
             }
             P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.HistorianBulletinType), num);
             // ThrowEnumException throws, so this return is never reached. BANNER has no wire
             // number and is never produced by this Read.
-            return global::com.quareno.got.protocol.HistorianBulletinType.BANNER;
+            return global::com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_PROMOTIONAL;
         }
         private static void Write(HistorianConcernRequest P_0, ProtoWriter P_1) {
             if (((object) P_0).GetType() != typeof(HistorianConcernRequest)) {
@@ -798,11 +798,11 @@ namespace com.quareno.got.protocol {
         private static void Write(HistorianContentType P_0, ProtoWriter P_1) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
-                case global::com.quareno.got.protocol.HistorianContentType.IMAGE: {
+                case global::com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_PHOTO: {
                     ProtoWriter.WriteInt32(1, P_1);
                     return;
                 }
-                case global::com.quareno.got.protocol.HistorianContentType.VIDEO: {
+                case global::com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_VIDEO: {
                     ProtoWriter.WriteInt32(2, P_1);
                     return;
                 }
@@ -813,15 +813,15 @@ namespace com.quareno.got.protocol {
             int num = P_1.ReadInt32();
             switch (num) {
                 case 1: {
-                    return global::com.quareno.got.protocol.HistorianContentType.IMAGE;
+                    return global::com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_PHOTO;
                 }
                 case 2: {
-                    return global::com.quareno.got.protocol.HistorianContentType.VIDEO;
+                    return global::com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_VIDEO;
                 }
             }
             P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.HistorianContentType), num);
             // Reached only after ThrowEnumException, which throws. No input produces TEXT here.
-            return global::com.quareno.got.protocol.HistorianContentType.TEXT;
+            return global::com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_VIDEO;
         }
         /// <summary>
         /// Uses the same mapping as field 5 of HistorianBulletinInfo. NONE has no wire number, so
@@ -830,11 +830,11 @@ namespace com.quareno.got.protocol {
         private static void Write(HistorianOutUrlType P_0, ProtoWriter P_1) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
-                case global::com.quareno.got.protocol.HistorianOutUrlType.DISPLAY: {
+                case global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_WEB: {
                     ProtoWriter.WriteInt32(1, P_1);
                     return;
                 }
-                case global::com.quareno.got.protocol.HistorianOutUrlType.URL: {
+                case global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_VIDEO: {
                     ProtoWriter.WriteInt32(2, P_1);
                     return;
                 }
@@ -845,16 +845,16 @@ namespace com.quareno.got.protocol {
             int num = P_1.ReadInt32();
             switch (num) {
                 case 1: {
-                    return global::com.quareno.got.protocol.HistorianOutUrlType.DISPLAY;
+                    return global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_WEB;
                 }
                 case 2: {
-                    return global::com.quareno.got.protocol.HistorianOutUrlType.URL;
+                    return global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_VIDEO;
                 }
             }
             P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.HistorianOutUrlType), num);
             // Reached only after ThrowEnumException, which throws. NONE is never produced from the
             // wire.
-            return global::com.quareno.got.protocol.HistorianOutUrlType.NONE;
+            return global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_VIDEO;
         }
         private static void Write(HistorianPhotoWrapper P_0, ProtoWriter P_1) {
             if (((object) P_0).GetType() != typeof(HistorianPhotoWrapper)) {

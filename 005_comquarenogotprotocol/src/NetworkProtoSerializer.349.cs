@@ -135,10 +135,10 @@ namespace com.quareno.got.protocol {
       // and the header for field 8 has already been written at that point. Keep these numbers in
       // step with the Read mappings below.
       switch (historianPostStatus) {
-        case com.quareno.got.protocol.HistorianPostStatus.NORMAL_STS:
+        case com.quareno.got.protocol.HistorianPostStatus.POST_STATUS_INIT:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case com.quareno.got.protocol.HistorianPostStatus.DELETE_STS:
+        case com.quareno.got.protocol.HistorianPostStatus.POST_STATUS_PUBLISH:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -182,10 +182,10 @@ namespace com.quareno.got.protocol {
       // contentType has no wire value 0: ORIGIN = 1 and QUOTE = 2. Any other value throws, so
       // contentType must hold one of these two before a post is written.
       switch (historianContentType) {
-        case com.quareno.got.protocol.HistorianContentType.ORIGIN:
+        case com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_PHOTO:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case com.quareno.got.protocol.HistorianContentType.QUOTE:
+        case com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_VIDEO:
           ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -213,7 +213,7 @@ namespace com.quareno.got.protocol {
     private static com.quareno.got.protocol.HistorianPost Read(com.quareno.got.protocol.HistorianPost message, ProtoBuf.ProtoReader reader) {
       // These locals only mirror what was last assigned to the message. An absent field 8 or 15
       // leaves message.status or message.contentType as they were.
-      com.quareno.got.protocol.HistorianPostStatus historianPostStatus = com.quareno.got.protocol.HistorianPostStatus.NORMAL_STS;
+      com.quareno.got.protocol.HistorianPostStatus historianPostStatus = com.quareno.got.protocol.HistorianPostStatus.POST_STATUS_INIT;
       com.quareno.got.protocol.HistorianContentType historianContentType = default(com.quareno.got.protocol.HistorianContentType);
       int fieldNumber;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -307,10 +307,10 @@ namespace com.quareno.got.protocol {
             int statusValue = reader.ReadInt32();
             switch (statusValue) {
               case 0:
-                historianPostStatus = com.quareno.got.protocol.HistorianPostStatus.NORMAL_STS;
+                historianPostStatus = com.quareno.got.protocol.HistorianPostStatus.POST_STATUS_INIT;
                 break;
               case 1:
-                historianPostStatus = com.quareno.got.protocol.HistorianPostStatus.DELETE_STS;
+                historianPostStatus = com.quareno.got.protocol.HistorianPostStatus.POST_STATUS_PUBLISH;
                 break;
               default:
                 reader.ThrowEnumException(typeof (com.quareno.got.protocol.HistorianPostStatus), statusValue);
@@ -400,10 +400,10 @@ namespace com.quareno.got.protocol {
             int contentTypeValue = reader.ReadInt32();
             switch (contentTypeValue) {
               case 1:
-                historianContentType = com.quareno.got.protocol.HistorianContentType.ORIGIN;
+                historianContentType = com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_PHOTO;
                 break;
               case 2:
-                historianContentType = com.quareno.got.protocol.HistorianContentType.QUOTE;
+                historianContentType = com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_VIDEO;
                 break;
               default:
                 reader.ThrowEnumException(typeof (com.quareno.got.protocol.HistorianContentType), contentTypeValue);
@@ -446,10 +446,10 @@ namespace com.quareno.got.protocol {
     private static void Write(com.quareno.got.protocol.HistorianPostStatus value, ProtoBuf.ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (value) {
-        case com.quareno.got.protocol.HistorianPostStatus.NORMAL_STS:
+        case com.quareno.got.protocol.HistorianPostStatus.POST_STATUS_INIT:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case com.quareno.got.protocol.HistorianPostStatus.DELETE_STS:
+        case com.quareno.got.protocol.HistorianPostStatus.POST_STATUS_PUBLISH:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -466,14 +466,14 @@ namespace com.quareno.got.protocol {
       int statusValue = reader.ReadInt32();
       switch (statusValue) {
         case 0:
-          return com.quareno.got.protocol.HistorianPostStatus.NORMAL_STS;
+          return com.quareno.got.protocol.HistorianPostStatus.POST_STATUS_INIT;
         case 1:
-          return com.quareno.got.protocol.HistorianPostStatus.DELETE_STS;
+          return com.quareno.got.protocol.HistorianPostStatus.POST_STATUS_PUBLISH;
         default:
           reader.ThrowEnumException(typeof (com.quareno.got.protocol.HistorianPostStatus), statusValue);
           // ThrowEnumException throws, so this return is never reached. It only satisfies the
           // compiler's need for a value on every path.
-          return com.quareno.got.protocol.HistorianPostStatus.NORMAL_STS;
+          return com.quareno.got.protocol.HistorianPostStatus.POST_STATUS_INIT;
       }
     }
 

@@ -17,13 +17,13 @@ private static void Write(HorseIdEnum value, ProtoWriter writer)
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 switch(value)
 {
-case HorseIdEnum.Idle:
+case HorseIdEnum.HIGH_HORSE:
 ProtoWriter.WriteInt32(1, writer);
 break;
-case HorseIdEnum.Present:
+case HorseIdEnum.MIDDLE_HORSE:
 ProtoWriter.WriteInt32(2, writer);
 break;
-case HorseIdEnum.Past:
+case HorseIdEnum.LOW_HORSE:
 ProtoWriter.WriteInt32(3, writer);
 break;
 // Any value not listed here throws instead of writing a code the other side cannot map. This
@@ -42,9 +42,9 @@ private static HorseIdEnum Read(HorseIdEnum value, ProtoReader reader)
 var rawValue = reader.ReadInt32();
 switch(rawValue)
 {
-case 1: return HorseIdEnum.Idle;
-case 2: return HorseIdEnum.Present;
-case 3: return HorseIdEnum.Past;
+case 1: return HorseIdEnum.HIGH_HORSE;
+case 2: return HorseIdEnum.MIDDLE_HORSE;
+case 3: return HorseIdEnum.LOW_HORSE;
 default: reader.ThrowEnumException(typeof(HorseIdEnum), rawValue);
 break;
 }
@@ -68,375 +68,375 @@ RankType rankType = info.rankType;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 switch(rankType)
 {
-case RankType.Hero_Lv:
+case RankType.PLAYER_POWER:
 ProtoWriter.WriteInt32(1, writer);
 break;
-case RankType.Hero_Ap:
+case RankType.LEGION_POWER:
 ProtoWriter.WriteInt32(2, writer);
 break;
-case RankType.Hero_HP:
+case RankType.PLAYER_KILL:
 ProtoWriter.WriteInt32(3, writer);
 break;
-case RankType.Hero_Atk:
+case RankType.LEGION_KILL:
 ProtoWriter.WriteInt32(4, writer);
 break;
-case RankType.Hero_Def:
+case RankType.ACTIVITY_SINGLE_SCORE:
 ProtoWriter.WriteInt32(5, writer);
 break;
-case RankType.Hero_Star:
+case RankType.ACTIVITY_HELL_SCORE:
 ProtoWriter.WriteInt32(6, writer);
 break;
-case RankType.Hero_Camp:
+case RankType.ACTIVITY_DAILY_SCORE:
 ProtoWriter.WriteInt32(7, writer);
 break;
-case RankType.Hero_Intro:
+case RankType.GUARD_SCORE:
 ProtoWriter.WriteInt32(8, writer);
 break;
-case RankType.Hero_Job:
+case RankType.PEERAGE_SCORE:
 ProtoWriter.WriteInt32(9, writer);
 break;
-case RankType.Hero_Power:
+case RankType.GRAND_LORD_STAGE1:
 ProtoWriter.WriteInt32(10, writer);
 break;
-case RankType.Hero_Birthday:
+case RankType.GRAND_LORD_STAGE2:
 ProtoWriter.WriteInt32(11, writer);
 break;
-case RankType.Hero_Arrive_Day:
+case RankType.GRAND_LORD_STAGE3:
 ProtoWriter.WriteInt32(12, writer);
 break;
-case RankType.Hero_Quality:
+case RankType.GRAND_LORD_STAGE4:
 ProtoWriter.WriteInt32(13, writer);
 break;
-case RankType.Hero_Award_Level:
+case RankType.GRAND_LORD_STAGE5:
 ProtoWriter.WriteInt32(14, writer);
 break;
-case RankType.Hero_Like_Count:
+case RankType.GRAND_LORD_STAGE6:
 ProtoWriter.WriteInt32(15, writer);
 break;
-case RankType.Hero_AddPower:
+case RankType.GRAND_LORD_TOTAL_RANK:
 ProtoWriter.WriteInt32(16, writer);
 break;
-case RankType.Hero_SkillPower:
+case RankType.ALLIANCE_WAR_PLAYER_KILL:
 ProtoWriter.WriteInt32(17, writer);
 break;
-case RankType.Hero_Got_Count:
+case RankType.ALLIANCE_WAR_ALLIANCE_SCORE:
 ProtoWriter.WriteInt32(18, writer);
 break;
-case RankType.Hero_Got_Value:
+case RankType.COUNTRY_WAR_KILL:
 ProtoWriter.WriteInt32(19, writer);
 break;
-case RankType.Hero_Buy_Count:
+case RankType.WHITE_WALKER_PLAYER_HONOR:
 ProtoWriter.WriteInt32(20, writer);
 break;
-case RankType.Hero_Buy_Value:
+case RankType.WHITE_WALKER_PLAYER_ROSE:
 ProtoWriter.WriteInt32(21, writer);
 break;
-case RankType.Hero_Gift_Count:
+case RankType.WHITE_WALKER_ALLIANCE_HONOR:
 ProtoWriter.WriteInt32(22, writer);
 break;
-case RankType.Hero_Gift_Value:
+case RankType.WHITE_WALKER_ALLIANCE_ROSE:
 ProtoWriter.WriteInt32(23, writer);
 break;
-case RankType.Hero_None_Count:
+case RankType.OVERLORD_WAR_KILL:
 ProtoWriter.WriteInt32(24, writer);
 break;
-case RankType.Hero_None_Value:
+case RankType.OVERLORD_WAR_LOSE:
 ProtoWriter.WriteInt32(25, writer);
 break;
 // Codes 26–29 are unassigned; after Hero_None_Value (25) the numbering resumes at 30. Keep that
 // gap when adding categories, and keep this table identical to the one in Read.
-case RankType.Fan_Level:
+case RankType.ALLIANCE_WAR_PLAYER_KILL_YI:
 ProtoWriter.WriteInt32(30, writer);
 break;
-case RankType.Fan_Guild:
+case RankType.ALLIANCE_WAR_PLAYER_KILL_JIA:
 ProtoWriter.WriteInt32(31, writer);
 break;
-case RankType.Fan_Job:
+case RankType.ALLIANCE_WAR_PLAYER_KILL_SUPER:
 ProtoWriter.WriteInt32(32, writer);
 break;
-case RankType.Fan_Like_Hero:
+case RankType.ALLIANCE_WAR_ALLIANCE_SCORE_YI:
 ProtoWriter.WriteInt32(33, writer);
 break;
-case RankType.Fan_Achievement:
+case RankType.ALLIANCE_WAR_ALLIANCE_SCORE_JIA:
 ProtoWriter.WriteInt32(34, writer);
 break;
-case RankType.Fan_Title:
+case RankType.ALLIANCE_WAR_ALLIANCE_SCORE_SUPER:
 ProtoWriter.WriteInt32(35, writer);
 break;
-case RankType.Fan_Kill_PVE:
+case RankType.RTS_WAR_ALLIANCE_SCORE_YI:
 ProtoWriter.WriteInt32(36, writer);
 break;
-case RankType.Fan_Kill_PVP:
+case RankType.RTS_WAR_ALLIANCE_SCORE_JIA:
 ProtoWriter.WriteInt32(37, writer);
 break;
-case RankType.Fan_Love:
+case RankType.RTS_WAR_ALLIANCE_SCORE_SUPER:
 ProtoWriter.WriteInt32(38, writer);
 break;
-case RankType.Fan_Mood:
+case RankType.RTS_WAR_PLAYER_KILL_YI:
 ProtoWriter.WriteInt32(39, writer);
 break;
-case RankType.Fan_Power:
+case RankType.RTS_WAR_PLAYER_KILL_JIA:
 ProtoWriter.WriteInt32(40, writer);
 break;
-case RankType.Fan_VIP:
+case RankType.RTS_WAR_PLAYER_KILL_SUPER:
 ProtoWriter.WriteInt32(41, writer);
 break;
-case RankType.Fan_LikeCount:
+case RankType.LIGHT_KING_TRIAL:
 ProtoWriter.WriteInt32(42, writer);
 break;
-case RankType.Fan_LikeDailyCount:
+case RankType.NEW_LIGHT_KING_TRIAL:
 ProtoWriter.WriteInt32(43, writer);
 break;
-case RankType.Fan_DaochangPower:
+case RankType.ALLIANCE_POWER_SCORE:
 ProtoWriter.WriteInt32(44, writer);
 break;
-case RankType.Fan_DaochangTutengPower:
+case RankType.PLAYER_POWER_SCORE:
 ProtoWriter.WriteInt32(45, writer);
 break;
-case RankType.Fan_WallPower:
+case RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_YI:
 ProtoWriter.WriteInt32(46, writer);
 break;
-case RankType.Fan_WallTutengPower:
+case RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_JIA:
 ProtoWriter.WriteInt32(47, writer);
 break;
-case RankType.Fan_TowerPower:
+case RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_SUPER:
 ProtoWriter.WriteInt32(48, writer);
 break;
-case RankType.Fan_TowerTutengPower:
+case RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_YI:
 ProtoWriter.WriteInt32(49, writer);
 break;
-case RankType.Fan_Item_Count:
+case RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_JIA:
 ProtoWriter.WriteInt32(50, writer);
 break;
-case RankType.Fan_Horse_Count:
+case RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_SUPER:
 ProtoWriter.WriteInt32(51, writer);
 break;
-case RankType.Fan_Pokemon_Count:
+case RankType.ARMS_REBEL_CAMP_INFANTRYMAN:
 ProtoWriter.WriteInt32(52, writer);
 break;
-case RankType.Fan_Justice_Level:
+case RankType.ARMS_REBEL_CAMP_CAVALRY:
 ProtoWriter.WriteInt32(53, writer);
 break;
-case RankType.Fan_Glory_Level:
+case RankType.ARMS_REBEL_CAMP_PIKEMAN:
 ProtoWriter.WriteInt32(54, writer);
 break;
-case RankType.Fan_Chivalrous_Level:
+case RankType.ARMS_REBEL_CAMP_ALL:
 ProtoWriter.WriteInt32(55, writer);
 break;
-case RankType.Fan_Idol_Change:
+case RankType.TOTAL_PEERAGE_SCORE:
 ProtoWriter.WriteInt32(56, writer);
 break;
-case RankType.Fan_Vip_Level:
+case RankType.PRINCE_PEERAGE_SCORE:
 ProtoWriter.WriteInt32(57, writer);
 break;
-case RankType.Fan_Koulu_Count:
+case RankType.ALLIANCE_WAR_CHARM:
 ProtoWriter.WriteInt32(58, writer);
 break;
-case RankType.Fan_Married_To_Level:
+case RankType.ALLIANCE_WAR_HISTORY_CHARM:
 ProtoWriter.WriteInt32(59, writer);
 break;
-case RankType.Fan_Amity_Count:
+case RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_1:
 ProtoWriter.WriteInt32(60, writer);
 break;
-case RankType.Fan_MarryStart_Level:
+case RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_2:
 ProtoWriter.WriteInt32(61, writer);
 break;
-case RankType.Fan_MarryTrain_Level:
+case RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_3:
 ProtoWriter.WriteInt32(62, writer);
 break;
-case RankType.Fan_Bless_History_Count:
+case RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_1:
 ProtoWriter.WriteInt32(63, writer);
 break;
-case RankType.Fan_Bless_Count:
+case RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_2:
 ProtoWriter.WriteInt32(64, writer);
 break;
-case RankType.Fan_MarryArmor_Level:
+case RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_3:
 ProtoWriter.WriteInt32(65, writer);
 break;
-case RankType.Fan_LelvePackage_Count:
+case RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_1:
 ProtoWriter.WriteInt32(66, writer);
 break;
-case RankType.Fan_ResPackage_Count:
+case RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_2:
 ProtoWriter.WriteInt32(67, writer);
 break;
-case RankType.Fan_Daily_Contribute:
+case RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_3:
 ProtoWriter.WriteInt32(68, writer);
 break;
-case RankType.Fan_Guild_Salary_Date:
+case RankType.OLD_PLAYER_DRAGON_INVADE_PLAYER:
 ProtoWriter.WriteInt32(69, writer);
 break;
-case RankType.Fan_Guild_Contribute:
+case RankType.OLD_PLAYER_DRAGON_INVADE_ALLIANCE:
 ProtoWriter.WriteInt32(70, writer);
 break;
-case RankType.Fan_Guild_Wing:
+case RankType.PLAYER_LEVEL_RANK:
 ProtoWriter.WriteInt32(71, writer);
 break;
-case RankType.Fan_Guild_Exp:
+case RankType.PLAYER_CASTLE_LEVEL_RANK:
 ProtoWriter.WriteInt32(72, writer);
 break;
-case RankType.Fan_Guild_Total_Contribute:
+case RankType.ALLIANCE_SECRET_ENDLESS_MODE:
 ProtoWriter.WriteInt32(73, writer);
 break;
-case RankType.Fan_Guild_Total_Count:
+case RankType.FISHING_SCORE_RANK:
 ProtoWriter.WriteInt32(74, writer);
 break;
-case RankType.Fan_Guild_Total_Day:
+case RankType.FISHING_FISH_1_WEIGHT_RANK:
 ProtoWriter.WriteInt32(75, writer);
 break;
-case RankType.Fan_Guild_Daily_Contribute:
+case RankType.FISHING_FISH_2_WEIGHT_RANK:
 ProtoWriter.WriteInt32(76, writer);
 break;
-case RankType.Fan_Talent_Daily:
+case RankType.FISHING_FISH_3_WEIGHT_RANK:
 ProtoWriter.WriteInt32(77, writer);
 break;
-case RankType.Fan_Talent_Dinner:
+case RankType.FISHING_FISH_4_WEIGHT_RANK:
 ProtoWriter.WriteInt32(78, writer);
 break;
-case RankType.Fan_Talent_League:
+case RankType.FISHING_FISH_5_WEIGHT_RANK:
 ProtoWriter.WriteInt32(79, writer);
 break;
-case RankType.Fan_Talent_Mine:
+case RankType.FISHING_FISH_6_WEIGHT_RANK:
 ProtoWriter.WriteInt32(80, writer);
 break;
-case RankType.Fan_Talent_Mine_Inpour:
+case RankType.FISHING_FISH_7_WEIGHT_RANK:
 ProtoWriter.WriteInt32(81, writer);
 break;
-case RankType.Fan_Achievement_Step:
+case RankType.FISHING_FISH_8_WEIGHT_RANK:
 ProtoWriter.WriteInt32(82, writer);
 break;
-case RankType.Fan_Defined_Refresh:
+case RankType.FISHING_FISH_9_WEIGHT_RANK:
 ProtoWriter.WriteInt32(83, writer);
 break;
-case RankType.Fan_Yellow_Topaz:
+case RankType.GLORY_ARENA_PLAYER_SCORE:
 ProtoWriter.WriteInt32(84, writer);
 break;
-case RankType.Fan_EquipSet_Count:
+case RankType.WORLD_PVP_WAR_SCORE:
 ProtoWriter.WriteInt32(85, writer);
 break;
-case RankType.Fan_Star_Head_Up_Count:
+case RankType.ALLIANCE_WAR_PLAYER_RECEIVE_GIFT_RANK:
 ProtoWriter.WriteInt32(86, writer);
 break;
-case RankType.Fan_Medal:
+case RankType.ALLIANCE_WAR_DONATE_GIFT_RANK:
 ProtoWriter.WriteInt32(87, writer);
 break;
-case RankType.Fan_Guild_Elite:
+case RankType.WILDING_ATTACK_ALLIANCE_POINT_RANK:
 ProtoWriter.WriteInt32(88, writer);
 break;
-case RankType.Fan_Equip_Forging:
+case RankType.WORLD_AVA_JOIN_RANK:
 ProtoWriter.WriteInt32(89, writer);
 break;
-case RankType.Fan_Deferred:
+case RankType.WORLD_KVK_JOIN_RANK:
 ProtoWriter.WriteInt32(90, writer);
 break;
-case RankType.Fan_Guild_War:
+case RankType.WORLD_RTS_JOIN_RANK:
 ProtoWriter.WriteInt32(91, writer);
 break;
-case RankType.FanOfTower:
+case RankType.WORLD_GLORY_JOIN_RANK:
 ProtoWriter.WriteInt32(92, writer);
 break;
-case RankType.Hero_Sold_Sum:
+case RankType.WORLD_99_POWER_RANK:
 ProtoWriter.WriteInt32(93, writer);
 break;
-case RankType.Hero_Sold_Day:
+case RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_YI:
 ProtoWriter.WriteInt32(94, writer);
 break;
-case RankType.Fan_NewManiac:
+case RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_JIA:
 ProtoWriter.WriteInt32(95, writer);
 break;
-case RankType.NewManiacKillCountSum:
+case RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_SUPER:
 ProtoWriter.WriteInt32(96, writer);
 break;
-case RankType.NewManiacKillCountDaily:
+case RankType.SPECIAL_FIREWORK_ROUND1:
 ProtoWriter.WriteInt32(97, writer);
 break;
-case RankType.NewManiacScore:
+case RankType.SPECIAL_FIREWORK_ROUND2:
 ProtoWriter.WriteInt32(98, writer);
 break;
-case RankType.NewManiacCoin:
+case RankType.SPECIAL_FIREWORK_ROUND3:
 ProtoWriter.WriteInt32(99, writer);
 break;
-case RankType.NewManiacCriminalDegree:
+case RankType.SPECIAL_FIREWORK_ROUND4:
 ProtoWriter.WriteInt32(100, writer);
 break;
-case RankType.NewManiac_Lilian:
+case RankType.SPECIAL_FIREWORK_ROUND5:
 ProtoWriter.WriteInt32(101, writer);
 break;
-case RankType.Guild_LiLian:
+case RankType.SPECIAL_FIREWORK_ROUND6:
 ProtoWriter.WriteInt32(102, writer);
 break;
-case RankType.WorldBoss:
+case RankType.WORLD_GLORY_ARENA_JOIN_RANK:
 ProtoWriter.WriteInt32(103, writer);
 break;
-case RankType.GuildBoss:
+case RankType.ACROSS_NORTH_TODAY_RANK:
 ProtoWriter.WriteInt32(104, writer);
 break;
-case RankType.Boss:
+case RankType.ACROSS_NORTH_TOTAL_RANK:
 ProtoWriter.WriteInt32(105, writer);
 break;
-case RankType.Guild_PVE:
+case RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_PLAYER:
 ProtoWriter.WriteInt32(106, writer);
 break;
-case RankType.Guild_War:
+case RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_ALLIANCE:
 ProtoWriter.WriteInt32(107, writer);
 break;
-case RankType.Guild_War_Past:
+case RankType.ALLIANCE_OVERALL_POWER_SCORE:
 ProtoWriter.WriteInt32(108, writer);
 break;
-case RankType.Guild_Daochang:
+case RankType.GAME_STACKING_DAILY_RANK:
 ProtoWriter.WriteInt32(109, writer);
 break;
-case RankType.Guild_Alliance:
+case RankType.GAME_STACKING_TOTAL_RANK:
 ProtoWriter.WriteInt32(110, writer);
 break;
-case RankType.Hero_TotalCount:
+case RankType.ICE_FIRE_BATTLE_TOTAL_RANK:
 ProtoWriter.WriteInt32(111, writer);
 break;
-case RankType.Hero_Level_Current:
+case RankType.ICE_FIRE_BATTLE_WORLD_RANK:
 ProtoWriter.WriteInt32(112, writer);
 break;
-case RankType.Hero_Like_2Award:
+case RankType.HEART_TREE_RANK:
 ProtoWriter.WriteInt32(113, writer);
 break;
-case RankType.Hero_Like_3Award:
+case RankType.FISHING_FISH_10_WEIGHT_RANK:
 ProtoWriter.WriteInt32(114, writer);
 break;
-case RankType.Hero_FirstType_Count:
+case RankType.FISHING_FISH_11_WEIGHT_RANK:
 ProtoWriter.WriteInt32(115, writer);
 break;
-case RankType.FanMarryLevel:
+case RankType.FISHING_FISH_12_WEIGHT_RANK:
 ProtoWriter.WriteInt32(116, writer);
 break;
-case RankType.Feed:
+case RankType.FULL_CART_DAILY_RANK:
 ProtoWriter.WriteInt32(117, writer);
 break;
-case RankType.Mask:
+case RankType.FULL_CART_TOTAL_RANK:
 ProtoWriter.WriteInt32(118, writer);
 break;
-case RankType.Norm:
+case RankType.SIENCE_GAMBLE_BOUNTY_RANK:
 ProtoWriter.WriteInt32(119, writer);
 break;
-case RankType.Blackmarket:
+case RankType.HORSE_SEASON_TOTAL_RANK:
 ProtoWriter.WriteInt32(120, writer);
 break;
-case RankType.GuildExcercise:
+case RankType.HORSE_CHAMPION_TOTAL_RANK:
 ProtoWriter.WriteInt32(121, writer);
 break;
-case RankType.Official:
+case RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_1:
 ProtoWriter.WriteInt32(122, writer);
 break;
-case RankType.Vending_Machine:
+case RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_2:
 ProtoWriter.WriteInt32(123, writer);
 break;
-case RankType.Equip_Set:
+case RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_3:
 ProtoWriter.WriteInt32(124, writer);
 break;
-case RankType.Equip_Forging:
+case RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_4:
 ProtoWriter.WriteInt32(125, writer);
 break;
-case RankType.Maniac_Normal:
+case RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_5:
 ProtoWriter.WriteInt32(126, writer);
 break;
-case RankType.Maniac_Withdraw:
+case RankType.WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE:
 ProtoWriter.WriteInt32(127, writer);
 break;
 // Unmapped categories throw here, and Read rejects the same unmapped codes.
@@ -483,373 +483,373 @@ int rawValue = reader.ReadInt32();
 switch(rawValue)
 {
 case 1:
-rankType = RankType.Hero_Lv;
+rankType = RankType.PLAYER_POWER;
 break;
 case 2:
-rankType = RankType.Hero_Ap;
+rankType = RankType.LEGION_POWER;
 break;
 case 3:
-rankType = RankType.Hero_HP;
+rankType = RankType.PLAYER_KILL;
 break;
 case 4:
-rankType = RankType.Hero_Atk;
+rankType = RankType.LEGION_KILL;
 break;
 case 5:
-rankType = RankType.Hero_Def;
+rankType = RankType.ACTIVITY_SINGLE_SCORE;
 break;
 case 6:
-rankType = RankType.Hero_Star;
+rankType = RankType.ACTIVITY_HELL_SCORE;
 break;
 case 7:
-rankType = RankType.Hero_Camp;
+rankType = RankType.ACTIVITY_DAILY_SCORE;
 break;
 case 8:
-rankType = RankType.Hero_Intro;
+rankType = RankType.GUARD_SCORE;
 break;
 case 9:
-rankType = RankType.Hero_Job;
+rankType = RankType.PEERAGE_SCORE;
 break;
 case 10:
-rankType = RankType.Hero_Power;
+rankType = RankType.GRAND_LORD_STAGE1;
 break;
 case 11:
-rankType = RankType.Hero_Birthday;
+rankType = RankType.GRAND_LORD_STAGE2;
 break;
 case 12:
-rankType = RankType.Hero_Arrive_Day;
+rankType = RankType.GRAND_LORD_STAGE3;
 break;
 case 13:
-rankType = RankType.Hero_Quality;
+rankType = RankType.GRAND_LORD_STAGE4;
 break;
 case 14:
-rankType = RankType.Hero_Award_Level;
+rankType = RankType.GRAND_LORD_STAGE5;
 break;
 case 15:
-rankType = RankType.Hero_Like_Count;
+rankType = RankType.GRAND_LORD_STAGE6;
 break;
 case 16:
-rankType = RankType.Hero_AddPower;
+rankType = RankType.GRAND_LORD_TOTAL_RANK;
 break;
 case 17:
-rankType = RankType.Hero_SkillPower;
+rankType = RankType.ALLIANCE_WAR_PLAYER_KILL;
 break;
 case 18:
-rankType = RankType.Hero_Got_Count;
+rankType = RankType.ALLIANCE_WAR_ALLIANCE_SCORE;
 break;
 case 19:
-rankType = RankType.Hero_Got_Value;
+rankType = RankType.COUNTRY_WAR_KILL;
 break;
 case 20:
-rankType = RankType.Hero_Buy_Count;
+rankType = RankType.WHITE_WALKER_PLAYER_HONOR;
 break;
 case 21:
-rankType = RankType.Hero_Buy_Value;
+rankType = RankType.WHITE_WALKER_PLAYER_ROSE;
 break;
 case 22:
-rankType = RankType.Hero_Gift_Count;
+rankType = RankType.WHITE_WALKER_ALLIANCE_HONOR;
 break;
 case 23:
-rankType = RankType.Hero_Gift_Value;
+rankType = RankType.WHITE_WALKER_ALLIANCE_ROSE;
 break;
 case 24:
-rankType = RankType.Hero_None_Count;
+rankType = RankType.OVERLORD_WAR_KILL;
 break;
 case 25:
-rankType = RankType.Hero_None_Value;
+rankType = RankType.OVERLORD_WAR_LOSE;
 break;
 case 30:
-rankType = RankType.Fan_Level;
+rankType = RankType.ALLIANCE_WAR_PLAYER_KILL_YI;
 break;
 case 31:
-rankType = RankType.Fan_Guild;
+rankType = RankType.ALLIANCE_WAR_PLAYER_KILL_JIA;
 break;
 case 32:
-rankType = RankType.Fan_Job;
+rankType = RankType.ALLIANCE_WAR_PLAYER_KILL_SUPER;
 break;
 case 33:
-rankType = RankType.Fan_Like_Hero;
+rankType = RankType.ALLIANCE_WAR_ALLIANCE_SCORE_YI;
 break;
 case 34:
-rankType = RankType.Fan_Achievement;
+rankType = RankType.ALLIANCE_WAR_ALLIANCE_SCORE_JIA;
 break;
 case 35:
-rankType = RankType.Fan_Title;
+rankType = RankType.ALLIANCE_WAR_ALLIANCE_SCORE_SUPER;
 break;
 case 36:
-rankType = RankType.Fan_Kill_PVE;
+rankType = RankType.RTS_WAR_ALLIANCE_SCORE_YI;
 break;
 case 37:
-rankType = RankType.Fan_Kill_PVP;
+rankType = RankType.RTS_WAR_ALLIANCE_SCORE_JIA;
 break;
 case 38:
-rankType = RankType.Fan_Love;
+rankType = RankType.RTS_WAR_ALLIANCE_SCORE_SUPER;
 break;
 case 39:
-rankType = RankType.Fan_Mood;
+rankType = RankType.RTS_WAR_PLAYER_KILL_YI;
 break;
 case 40:
-rankType = RankType.Fan_Power;
+rankType = RankType.RTS_WAR_PLAYER_KILL_JIA;
 break;
 case 41:
-rankType = RankType.Fan_VIP;
+rankType = RankType.RTS_WAR_PLAYER_KILL_SUPER;
 break;
 case 42:
-rankType = RankType.Fan_LikeCount;
+rankType = RankType.LIGHT_KING_TRIAL;
 break;
 case 43:
-rankType = RankType.Fan_LikeDailyCount;
+rankType = RankType.NEW_LIGHT_KING_TRIAL;
 break;
 case 44:
-rankType = RankType.Fan_DaochangPower;
+rankType = RankType.ALLIANCE_POWER_SCORE;
 break;
 case 45:
-rankType = RankType.Fan_DaochangTutengPower;
+rankType = RankType.PLAYER_POWER_SCORE;
 break;
 case 46:
-rankType = RankType.Fan_WallPower;
+rankType = RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_YI;
 break;
 case 47:
-rankType = RankType.Fan_WallTutengPower;
+rankType = RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_JIA;
 break;
 case 48:
-rankType = RankType.Fan_TowerPower;
+rankType = RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_SUPER;
 break;
 case 49:
-rankType = RankType.Fan_TowerTutengPower;
+rankType = RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_YI;
 break;
 case 50:
-rankType = RankType.Fan_Item_Count;
+rankType = RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_JIA;
 break;
 case 51:
-rankType = RankType.Fan_Horse_Count;
+rankType = RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_SUPER;
 break;
 case 52:
-rankType = RankType.Fan_Pokemon_Count;
+rankType = RankType.ARMS_REBEL_CAMP_INFANTRYMAN;
 break;
 case 53:
-rankType = RankType.Fan_Justice_Level;
+rankType = RankType.ARMS_REBEL_CAMP_CAVALRY;
 break;
 case 54:
-rankType = RankType.Fan_Glory_Level;
+rankType = RankType.ARMS_REBEL_CAMP_PIKEMAN;
 break;
 case 55:
-rankType = RankType.Fan_Chivalrous_Level;
+rankType = RankType.ARMS_REBEL_CAMP_ALL;
 break;
 case 56:
-rankType = RankType.Fan_Idol_Change;
+rankType = RankType.TOTAL_PEERAGE_SCORE;
 break;
 case 57:
-rankType = RankType.Fan_Vip_Level;
+rankType = RankType.PRINCE_PEERAGE_SCORE;
 break;
 case 58:
-rankType = RankType.Fan_Koulu_Count;
+rankType = RankType.ALLIANCE_WAR_CHARM;
 break;
 case 59:
-rankType = RankType.Fan_Married_To_Level;
+rankType = RankType.ALLIANCE_WAR_HISTORY_CHARM;
 break;
 case 60:
-rankType = RankType.Fan_Amity_Count;
+rankType = RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_1;
 break;
 case 61:
-rankType = RankType.Fan_MarryStart_Level;
+rankType = RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_2;
 break;
 case 62:
-rankType = RankType.Fan_MarryTrain_Level;
+rankType = RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_3;
 break;
 case 63:
-rankType = RankType.Fan_Bless_History_Count;
+rankType = RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_1;
 break;
 case 64:
-rankType = RankType.Fan_Bless_Count;
+rankType = RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_2;
 break;
 case 65:
-rankType = RankType.Fan_MarryArmor_Level;
+rankType = RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_3;
 break;
 case 66:
-rankType = RankType.Fan_LelvePackage_Count;
+rankType = RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_1;
 break;
 case 67:
-rankType = RankType.Fan_ResPackage_Count;
+rankType = RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_2;
 break;
 case 68:
-rankType = RankType.Fan_Daily_Contribute;
+rankType = RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_3;
 break;
 case 69:
-rankType = RankType.Fan_Guild_Salary_Date;
+rankType = RankType.OLD_PLAYER_DRAGON_INVADE_PLAYER;
 break;
 case 70:
-rankType = RankType.Fan_Guild_Contribute;
+rankType = RankType.OLD_PLAYER_DRAGON_INVADE_ALLIANCE;
 break;
 case 71:
-rankType = RankType.Fan_Guild_Wing;
+rankType = RankType.PLAYER_LEVEL_RANK;
 break;
 case 72:
-rankType = RankType.Fan_Guild_Exp;
+rankType = RankType.PLAYER_CASTLE_LEVEL_RANK;
 break;
 case 73:
-rankType = RankType.Fan_Guild_Total_Contribute;
+rankType = RankType.ALLIANCE_SECRET_ENDLESS_MODE;
 break;
 case 74:
-rankType = RankType.Fan_Guild_Total_Count;
+rankType = RankType.FISHING_SCORE_RANK;
 break;
 case 75:
-rankType = RankType.Fan_Guild_Total_Day;
+rankType = RankType.FISHING_FISH_1_WEIGHT_RANK;
 break;
 case 76:
-rankType = RankType.Fan_Guild_Daily_Contribute;
+rankType = RankType.FISHING_FISH_2_WEIGHT_RANK;
 break;
 case 77:
-rankType = RankType.Fan_Talent_Daily;
+rankType = RankType.FISHING_FISH_3_WEIGHT_RANK;
 break;
 case 78:
-rankType = RankType.Fan_Talent_Dinner;
+rankType = RankType.FISHING_FISH_4_WEIGHT_RANK;
 break;
 case 79:
-rankType = RankType.Fan_Talent_League;
+rankType = RankType.FISHING_FISH_5_WEIGHT_RANK;
 break;
 case 80:
-rankType = RankType.Fan_Talent_Mine;
+rankType = RankType.FISHING_FISH_6_WEIGHT_RANK;
 break;
 case 81:
-rankType = RankType.Fan_Talent_Mine_Inpour;
+rankType = RankType.FISHING_FISH_7_WEIGHT_RANK;
 break;
 case 82:
-rankType = RankType.Fan_Achievement_Step;
+rankType = RankType.FISHING_FISH_8_WEIGHT_RANK;
 break;
 case 83:
-rankType = RankType.Fan_Defined_Refresh;
+rankType = RankType.FISHING_FISH_9_WEIGHT_RANK;
 break;
 case 84:
-rankType = RankType.Fan_Yellow_Topaz;
+rankType = RankType.GLORY_ARENA_PLAYER_SCORE;
 break;
 case 85:
-rankType = RankType.Fan_EquipSet_Count;
+rankType = RankType.WORLD_PVP_WAR_SCORE;
 break;
 case 86:
-rankType = RankType.Fan_Star_Head_Up_Count;
+rankType = RankType.ALLIANCE_WAR_PLAYER_RECEIVE_GIFT_RANK;
 break;
 case 87:
-rankType = RankType.Fan_Medal;
+rankType = RankType.ALLIANCE_WAR_DONATE_GIFT_RANK;
 break;
 case 88:
-rankType = RankType.Fan_Guild_Elite;
+rankType = RankType.WILDING_ATTACK_ALLIANCE_POINT_RANK;
 break;
 case 89:
-rankType = RankType.Fan_Equip_Forging;
+rankType = RankType.WORLD_AVA_JOIN_RANK;
 break;
 case 90:
-rankType = RankType.Fan_Deferred;
+rankType = RankType.WORLD_KVK_JOIN_RANK;
 break;
 case 91:
-rankType = RankType.Fan_Guild_War;
+rankType = RankType.WORLD_RTS_JOIN_RANK;
 break;
 case 92:
-rankType = RankType.FanOfTower;
+rankType = RankType.WORLD_GLORY_JOIN_RANK;
 break;
 case 93:
-rankType = RankType.Hero_Sold_Sum;
+rankType = RankType.WORLD_99_POWER_RANK;
 break;
 case 94:
-rankType = RankType.Hero_Sold_Day;
+rankType = RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_YI;
 break;
 case 95:
-rankType = RankType.Fan_NewManiac;
+rankType = RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_JIA;
 break;
 case 96:
-rankType = RankType.NewManiacKillCountSum;
+rankType = RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_SUPER;
 break;
 case 97:
-rankType = RankType.NewManiacKillCountDaily;
+rankType = RankType.SPECIAL_FIREWORK_ROUND1;
 break;
 case 98:
-rankType = RankType.NewManiacScore;
+rankType = RankType.SPECIAL_FIREWORK_ROUND2;
 break;
 case 99:
-rankType = RankType.NewManiacCoin;
+rankType = RankType.SPECIAL_FIREWORK_ROUND3;
 break;
 case 100:
-rankType = RankType.NewManiacCriminalDegree;
+rankType = RankType.SPECIAL_FIREWORK_ROUND4;
 break;
 case 101:
-rankType = RankType.NewManiac_Lilian;
+rankType = RankType.SPECIAL_FIREWORK_ROUND5;
 break;
 case 102:
-rankType = RankType.Guild_LiLian;
+rankType = RankType.SPECIAL_FIREWORK_ROUND6;
 break;
 case 103:
-rankType = RankType.WorldBoss;
+rankType = RankType.WORLD_GLORY_ARENA_JOIN_RANK;
 break;
 case 104:
-rankType = RankType.GuildBoss;
+rankType = RankType.ACROSS_NORTH_TODAY_RANK;
 break;
 case 105:
-rankType = RankType.Boss;
+rankType = RankType.ACROSS_NORTH_TOTAL_RANK;
 break;
 case 106:
-rankType = RankType.Guild_PVE;
+rankType = RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_PLAYER;
 break;
 case 107:
-rankType = RankType.Guild_War;
+rankType = RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_ALLIANCE;
 break;
 case 108:
-rankType = RankType.Guild_War_Past;
+rankType = RankType.ALLIANCE_OVERALL_POWER_SCORE;
 break;
 case 109:
-rankType = RankType.Guild_Daochang;
+rankType = RankType.GAME_STACKING_DAILY_RANK;
 break;
 case 110:
-rankType = RankType.Guild_Alliance;
+rankType = RankType.GAME_STACKING_TOTAL_RANK;
 break;
 case 111:
-rankType = RankType.Hero_TotalCount;
+rankType = RankType.ICE_FIRE_BATTLE_TOTAL_RANK;
 break;
 case 112:
-rankType = RankType.Hero_Level_Current;
+rankType = RankType.ICE_FIRE_BATTLE_WORLD_RANK;
 break;
 case 113:
-rankType = RankType.Hero_Like_2Award;
+rankType = RankType.HEART_TREE_RANK;
 break;
 case 114:
-rankType = RankType.Hero_Like_3Award;
+rankType = RankType.FISHING_FISH_10_WEIGHT_RANK;
 break;
 case 115:
-rankType = RankType.Hero_FirstType_Count;
+rankType = RankType.FISHING_FISH_11_WEIGHT_RANK;
 break;
 case 116:
-rankType = RankType.FanMarryLevel;
+rankType = RankType.FISHING_FISH_12_WEIGHT_RANK;
 break;
 case 117:
-rankType = RankType.Feed;
+rankType = RankType.FULL_CART_DAILY_RANK;
 break;
 case 118:
-rankType = RankType.Mask;
+rankType = RankType.FULL_CART_TOTAL_RANK;
 break;
 case 119:
-rankType = RankType.Norm;
+rankType = RankType.SIENCE_GAMBLE_BOUNTY_RANK;
 break;
 case 120:
-rankType = RankType.Blackmarket;
+rankType = RankType.HORSE_SEASON_TOTAL_RANK;
 break;
 case 121:
-rankType = RankType.GuildExcercise;
+rankType = RankType.HORSE_CHAMPION_TOTAL_RANK;
 break;
 case 122:
-rankType = RankType.Official;
+rankType = RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_1;
 break;
 case 123:
-rankType = RankType.Vending_Machine;
+rankType = RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_2;
 break;
 case 124:
-rankType = RankType.Equip_Set;
+rankType = RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_3;
 break;
 case 125:
-rankType = RankType.Equip_Forging;
+rankType = RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_4;
 break;
 case 126:
-rankType = RankType.Maniac_Normal;
+rankType = RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_5;
 break;
 case 127:
-rankType = RankType.Maniac_Withdraw;
+rankType = RankType.WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE;
 break;
 default:
 reader.ThrowEnumException(typeof(RankType), rawValue);

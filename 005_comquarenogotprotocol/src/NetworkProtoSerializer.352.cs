@@ -25,373 +25,373 @@ namespace com.quareno.got.protocol
       // is 0x7F, while 128 would need two bytes.
       switch(rankType)
       {
-        case global::com.quareno.got.protocol.RankType.Level:
+        case global::com.quareno.got.protocol.RankType.PLAYER_POWER:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.Army:
+        case global::com.quareno.got.protocol.RankType.LEGION_POWER:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.CampPopu:
+        case global::com.quareno.got.protocol.RankType.PLAYER_KILL:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.CampPower:
+        case global::com.quareno.got.protocol.RankType.LEGION_KILL:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.GloryPopu:
+        case global::com.quareno.got.protocol.RankType.ACTIVITY_SINGLE_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.GlortPower:
+        case global::com.quareno.got.protocol.RankType.ACTIVITY_HELL_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.TechPower:
+        case global::com.quareno.got.protocol.RankType.ACTIVITY_DAILY_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.SoldierPower:
+        case global::com.quareno.got.protocol.RankType.GUARD_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.SoldierKill:
+        case global::com.quareno.got.protocol.RankType.PEERAGE_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.City:
+        case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE1:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.SkystoneGloryPopu:
+        case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE2:
           global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.SkystoneGlortPower:
+        case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE3:
           global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.Alliance:
+        case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE4:
           global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.BattleWinCount:
+        case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE5:
           global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.BossAttack:
+        case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE6:
           global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.HeroUpgradeTotal:
+        case global::com.quareno.got.protocol.RankType.GRAND_LORD_TOTAL_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.HeroStar:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL:
           global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.HeroNation:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.HeroInBesiegeInvade:
+        case global::com.quareno.got.protocol.RankType.COUNTRY_WAR_KILL:
           global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.MainCityLevel:
+        case global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_HONOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.MainCity:
+        case global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_ROSE:
           global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.HeroGlod:
+        case global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_HONOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.HeroWood:
+        case global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_ROSE:
           global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.HeroWater:
+        case global::com.quareno.got.protocol.RankType.OVERLORD_WAR_KILL:
           global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.HeroFire:
+        case global::com.quareno.got.protocol.RankType.OVERLORD_WAR_LOSE:
           global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.BossAP:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_YI:
           global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.BossBlood:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_JIA:
           global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.BossWin:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_SUPER:
           global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.BossEquipAp:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_YI:
           global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.BossPlowDmg:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_JIA:
           global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.BossAsh:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_SUPER:
           global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.BossReincarnate:
+        case global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_YI:
           global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.TeamBossDmg:
+        case global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_JIA:
           global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.HorseNumTopList:
+        case global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_SUPER:
           global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.HorseStarTopList:
+        case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_YI:
           global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.HorseUpgradeTotalTopList:
+        case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_JIA:
           global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.BadgeTopList:
+        case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_SUPER:
           global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_BossAp:
+        case global::com.quareno.got.protocol.RankType.LIGHT_KING_TRIAL:
           global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_Bossblood:
+        case global::com.quareno.got.protocol.RankType.NEW_LIGHT_KING_TRIAL:
           global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_BossWin:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_POWER_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_BossEquipAP:
+        case global::com.quareno.got.protocol.RankType.PLAYER_POWER_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_BossPlowDMG:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_YI:
           global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_BossAsh:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_JIA:
           global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_BossReincarnate:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_SUPER:
           global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_TeamBossDmg:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_YI:
           global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RANK_HORSE_NUM:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_JIA:
           global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RANK_HORSE_STAR:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_SUPER:
           global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RANK_HORSE_UPGRADE:
+        case global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_INFANTRYMAN:
           global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_BadgeTopList:
+        case global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_CAVALRY:
           global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_GoldOreHasSearch:
+        case global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_PIKEMAN:
           global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_GoldOreTotalOccupyNum:
+        case global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_ALL:
           global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_GoldOreGetGoldAmountUnit:
+        case global::com.quareno.got.protocol.RankType.TOTAL_PEERAGE_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(56, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_GoldOreSearchTimes:
+        case global::com.quareno.got.protocol.RankType.PRINCE_PEERAGE_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(57, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankType_ProgressRankType1:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_CHARM:
           global::ProtoBuf.ProtoWriter.WriteInt32(58, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankSeasonPower:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_HISTORY_CHARM:
           global::ProtoBuf.ProtoWriter.WriteInt32(59, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankSingleCastle:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_1:
           global::ProtoBuf.ProtoWriter.WriteInt32(60, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankSeasonKill:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_2:
           global::ProtoBuf.ProtoWriter.WriteInt32(61, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankSingleCastleAccumulate:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_3:
           global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankField:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_1:
           global::ProtoBuf.ProtoWriter.WriteInt32(63, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankCity:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_2:
           global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankMerit:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_3:
           global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankGold:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_1:
           global::ProtoBuf.ProtoWriter.WriteInt32(66, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankLotteryHisMax:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_2:
           global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankBossFight:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_3:
           global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankSeniorLotteryHisMax:
+        case global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_PLAYER:
           global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankHonour:
+        case global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_ALLIANCE:
           global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankArmyReachLimit:
+        case global::com.quareno.got.protocol.RankType.PLAYER_LEVEL_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankGroupPointTopList:
+        case global::com.quareno.got.protocol.RankType.PLAYER_CASTLE_LEVEL_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankMaxGroupPower:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_ENDLESS_MODE:
           global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankBelievePower:
+        case global::com.quareno.got.protocol.RankType.FISHING_SCORE_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankBelieveLevel:
+        case global::com.quareno.got.protocol.RankType.FISHING_FISH_1_WEIGHT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(75, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankBelieveStar:
+        case global::com.quareno.got.protocol.RankType.FISHING_FISH_2_WEIGHT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankCampPopu:
+        case global::com.quareno.got.protocol.RankType.FISHING_FISH_3_WEIGHT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankCompanyContri:
+        case global::com.quareno.got.protocol.RankType.FISHING_FISH_4_WEIGHT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(78, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankCompanyLv:
+        case global::com.quareno.got.protocol.RankType.FISHING_FISH_5_WEIGHT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(79, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankCompanyPower:
+        case global::com.quareno.got.protocol.RankType.FISHING_FISH_6_WEIGHT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(80, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankGolemPerformance:
+        case global::com.quareno.got.protocol.RankType.FISHING_FISH_7_WEIGHT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(81, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankGodWeaponContribute:
+        case global::com.quareno.got.protocol.RankType.FISHING_FISH_8_WEIGHT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(82, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankGodWeaponPower:
+        case global::com.quareno.got.protocol.RankType.FISHING_FISH_9_WEIGHT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(83, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankAssemblyNum:
+        case global::com.quareno.got.protocol.RankType.GLORY_ARENA_PLAYER_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(84, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankMarchNum:
+        case global::com.quareno.got.protocol.RankType.WORLD_PVP_WAR_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(85, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankKillAll:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_RECEIVE_GIFT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(86, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankInterWarGrade:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_DONATE_GIFT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(87, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankInterWarPoint:
+        case global::com.quareno.got.protocol.RankType.WILDING_ATTACK_ALLIANCE_POINT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(88, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankInterWarOccupy:
+        case global::com.quareno.got.protocol.RankType.WORLD_AVA_JOIN_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(89, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankInterWarKilled:
+        case global::com.quareno.got.protocol.RankType.WORLD_KVK_JOIN_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(90, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankInterWatKill:
+        case global::com.quareno.got.protocol.RankType.WORLD_RTS_JOIN_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(91, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankInterWatOccupy:
+        case global::com.quareno.got.protocol.RankType.WORLD_GLORY_JOIN_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(92, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankBadgePower:
+        case global::com.quareno.got.protocol.RankType.WORLD_99_POWER_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(93, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankInterKilledAlliance:
+        case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_YI:
           global::ProtoBuf.ProtoWriter.WriteInt32(94, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankInterOccupyAlliance:
+        case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_JIA:
           global::ProtoBuf.ProtoWriter.WriteInt32(95, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankHorseMaterial:
+        case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_SUPER:
           global::ProtoBuf.ProtoWriter.WriteInt32(96, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankMasterPf:
+        case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND1:
           global::ProtoBuf.ProtoWriter.WriteInt32(97, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankJune:
+        case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND2:
           global::ProtoBuf.ProtoWriter.WriteInt32(98, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankEquipPower:
+        case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND3:
           global::ProtoBuf.ProtoWriter.WriteInt32(99, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankMiniCityPower:
+        case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND4:
           global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankMiniCityWar:
+        case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND5:
           global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankInterMost:
+        case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND6:
           global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankDevilPf:
+        case global::com.quareno.got.protocol.RankType.WORLD_GLORY_ARENA_JOIN_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankMiniCityProsperity:
+        case global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TODAY_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankAbilityPower:
+        case global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TOTAL_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(105, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankGodHouseLevel:
+        case global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_PLAYER:
           global::ProtoBuf.ProtoWriter.WriteInt32(106, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankGodHousePower:
+        case global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_ALLIANCE:
           global::ProtoBuf.ProtoWriter.WriteInt32(107, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankPairsPower:
+        case global::com.quareno.got.protocol.RankType.ALLIANCE_OVERALL_POWER_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(108, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankWeekActive:
+        case global::com.quareno.got.protocol.RankType.GAME_STACKING_DAILY_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(109, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankProsperity:
+        case global::com.quareno.got.protocol.RankType.GAME_STACKING_TOTAL_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(110, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankInterPointPower:
+        case global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_TOTAL_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(111, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankMiniCityMost:
+        case global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_WORLD_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(112, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankBelovedAmount:
+        case global::com.quareno.got.protocol.RankType.HEART_TREE_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(113, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankJuly:
+        case global::com.quareno.got.protocol.RankType.FISHING_FISH_10_WEIGHT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(114, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankGrowthPower:
+        case global::com.quareno.got.protocol.RankType.FISHING_FISH_11_WEIGHT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(115, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankDailyActive:
+        case global::com.quareno.got.protocol.RankType.FISHING_FISH_12_WEIGHT_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(116, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankEFDragon:
+        case global::com.quareno.got.protocol.RankType.FULL_CART_DAILY_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(117, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankEFItem:
+        case global::com.quareno.got.protocol.RankType.FULL_CART_TOTAL_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(118, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankEFGateDone:
+        case global::com.quareno.got.protocol.RankType.SIENCE_GAMBLE_BOUNTY_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(119, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankBrideListPopularity:
+        case global::com.quareno.got.protocol.RankType.HORSE_SEASON_TOTAL_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(120, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankBrideListCenter:
+        case global::com.quareno.got.protocol.RankType.HORSE_CHAMPION_TOTAL_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(121, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankBrideListHatred:
+        case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_1:
           global::ProtoBuf.ProtoWriter.WriteInt32(122, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankBrideListTotal:
+        case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_2:
           global::ProtoBuf.ProtoWriter.WriteInt32(123, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankRuneNum:
+        case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_3:
           global::ProtoBuf.ProtoWriter.WriteInt32(124, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankMingGemNum:
+        case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_4:
           global::ProtoBuf.ProtoWriter.WriteInt32(125, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankMingGemLevel:
+        case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_5:
           global::ProtoBuf.ProtoWriter.WriteInt32(126, writer);
           break;
-        case global::com.quareno.got.protocol.RankType.RankMingGemStar:
+        case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE:
           global::ProtoBuf.ProtoWriter.WriteInt32(127, writer);
           break;
         // This branch catches any value cast into RankType that has no case above, including
@@ -452,373 +452,373 @@ namespace com.quareno.got.protocol
             switch(num1)
             {
               case 1:
-                rankType = global::com.quareno.got.protocol.RankType.Level;
+                rankType = global::com.quareno.got.protocol.RankType.PLAYER_POWER;
                 break;
               case 2:
-                rankType = global::com.quareno.got.protocol.RankType.Army;
+                rankType = global::com.quareno.got.protocol.RankType.LEGION_POWER;
                 break;
               case 3:
-                rankType = global::com.quareno.got.protocol.RankType.CampPopu;
+                rankType = global::com.quareno.got.protocol.RankType.PLAYER_KILL;
                 break;
               case 4:
-                rankType = global::com.quareno.got.protocol.RankType.CampPower;
+                rankType = global::com.quareno.got.protocol.RankType.LEGION_KILL;
                 break;
               case 5:
-                rankType = global::com.quareno.got.protocol.RankType.GloryPopu;
+                rankType = global::com.quareno.got.protocol.RankType.ACTIVITY_SINGLE_SCORE;
                 break;
               case 6:
-                rankType = global::com.quareno.got.protocol.RankType.GlortPower;
+                rankType = global::com.quareno.got.protocol.RankType.ACTIVITY_HELL_SCORE;
                 break;
               case 7:
-                rankType = global::com.quareno.got.protocol.RankType.TechPower;
+                rankType = global::com.quareno.got.protocol.RankType.ACTIVITY_DAILY_SCORE;
                 break;
               case 8:
-                rankType = global::com.quareno.got.protocol.RankType.SoldierPower;
+                rankType = global::com.quareno.got.protocol.RankType.GUARD_SCORE;
                 break;
               case 9:
-                rankType = global::com.quareno.got.protocol.RankType.SoldierKill;
+                rankType = global::com.quareno.got.protocol.RankType.PEERAGE_SCORE;
                 break;
               case 10:
-                rankType = global::com.quareno.got.protocol.RankType.City;
+                rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE1;
                 break;
               case 11:
-                rankType = global::com.quareno.got.protocol.RankType.SkystoneGloryPopu;
+                rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE2;
                 break;
               case 12:
-                rankType = global::com.quareno.got.protocol.RankType.SkystoneGlortPower;
+                rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE3;
                 break;
               case 13:
-                rankType = global::com.quareno.got.protocol.RankType.Alliance;
+                rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE4;
                 break;
               case 14:
-                rankType = global::com.quareno.got.protocol.RankType.BattleWinCount;
+                rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE5;
                 break;
               case 15:
-                rankType = global::com.quareno.got.protocol.RankType.BossAttack;
+                rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE6;
                 break;
               case 16:
-                rankType = global::com.quareno.got.protocol.RankType.HeroUpgradeTotal;
+                rankType = global::com.quareno.got.protocol.RankType.GRAND_LORD_TOTAL_RANK;
                 break;
               case 17:
-                rankType = global::com.quareno.got.protocol.RankType.HeroStar;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL;
                 break;
               case 18:
-                rankType = global::com.quareno.got.protocol.RankType.HeroNation;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE;
                 break;
               case 19:
-                rankType = global::com.quareno.got.protocol.RankType.HeroInBesiegeInvade;
+                rankType = global::com.quareno.got.protocol.RankType.COUNTRY_WAR_KILL;
                 break;
               case 20:
-                rankType = global::com.quareno.got.protocol.RankType.MainCityLevel;
+                rankType = global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_HONOR;
                 break;
               case 21:
-                rankType = global::com.quareno.got.protocol.RankType.MainCity;
+                rankType = global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_ROSE;
                 break;
               case 22:
-                rankType = global::com.quareno.got.protocol.RankType.HeroGlod;
+                rankType = global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_HONOR;
                 break;
               case 23:
-                rankType = global::com.quareno.got.protocol.RankType.HeroWood;
+                rankType = global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_ROSE;
                 break;
               case 24:
-                rankType = global::com.quareno.got.protocol.RankType.HeroWater;
+                rankType = global::com.quareno.got.protocol.RankType.OVERLORD_WAR_KILL;
                 break;
               case 25:
-                rankType = global::com.quareno.got.protocol.RankType.HeroFire;
+                rankType = global::com.quareno.got.protocol.RankType.OVERLORD_WAR_LOSE;
                 break;
               case 30:
-                rankType = global::com.quareno.got.protocol.RankType.BossAP;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_YI;
                 break;
               case 31:
-                rankType = global::com.quareno.got.protocol.RankType.BossBlood;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_JIA;
                 break;
               case 32:
-                rankType = global::com.quareno.got.protocol.RankType.BossWin;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_SUPER;
                 break;
               case 33:
-                rankType = global::com.quareno.got.protocol.RankType.BossEquipAp;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_YI;
                 break;
               case 34:
-                rankType = global::com.quareno.got.protocol.RankType.BossPlowDmg;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_JIA;
                 break;
               case 35:
-                rankType = global::com.quareno.got.protocol.RankType.BossAsh;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_SUPER;
                 break;
               case 36:
-                rankType = global::com.quareno.got.protocol.RankType.BossReincarnate;
+                rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_YI;
                 break;
               case 37:
-                rankType = global::com.quareno.got.protocol.RankType.TeamBossDmg;
+                rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_JIA;
                 break;
               case 38:
-                rankType = global::com.quareno.got.protocol.RankType.HorseNumTopList;
+                rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_SUPER;
                 break;
               case 39:
-                rankType = global::com.quareno.got.protocol.RankType.HorseStarTopList;
+                rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_YI;
                 break;
               case 40:
-                rankType = global::com.quareno.got.protocol.RankType.HorseUpgradeTotalTopList;
+                rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_JIA;
                 break;
               case 41:
-                rankType = global::com.quareno.got.protocol.RankType.BadgeTopList;
+                rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_SUPER;
                 break;
               case 42:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_BossAp;
+                rankType = global::com.quareno.got.protocol.RankType.LIGHT_KING_TRIAL;
                 break;
               case 43:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_Bossblood;
+                rankType = global::com.quareno.got.protocol.RankType.NEW_LIGHT_KING_TRIAL;
                 break;
               case 44:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_BossWin;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_POWER_SCORE;
                 break;
               case 45:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_BossEquipAP;
+                rankType = global::com.quareno.got.protocol.RankType.PLAYER_POWER_SCORE;
                 break;
               case 46:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_BossPlowDMG;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_YI;
                 break;
               case 47:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_BossAsh;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_JIA;
                 break;
               case 48:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_BossReincarnate;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_SUPER;
                 break;
               case 49:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_TeamBossDmg;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_YI;
                 break;
               case 50:
-                rankType = global::com.quareno.got.protocol.RankType.RANK_HORSE_NUM;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_JIA;
                 break;
               case 51:
-                rankType = global::com.quareno.got.protocol.RankType.RANK_HORSE_STAR;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_SUPER;
                 break;
               case 52:
-                rankType = global::com.quareno.got.protocol.RankType.RANK_HORSE_UPGRADE;
+                rankType = global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_INFANTRYMAN;
                 break;
               case 53:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_BadgeTopList;
+                rankType = global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_CAVALRY;
                 break;
               case 54:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_GoldOreHasSearch;
+                rankType = global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_PIKEMAN;
                 break;
               case 55:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_GoldOreTotalOccupyNum;
+                rankType = global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_ALL;
                 break;
               case 56:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_GoldOreGetGoldAmountUnit;
+                rankType = global::com.quareno.got.protocol.RankType.TOTAL_PEERAGE_SCORE;
                 break;
               case 57:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_GoldOreSearchTimes;
+                rankType = global::com.quareno.got.protocol.RankType.PRINCE_PEERAGE_SCORE;
                 break;
               case 58:
-                rankType = global::com.quareno.got.protocol.RankType.RankType_ProgressRankType1;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_CHARM;
                 break;
               case 59:
-                rankType = global::com.quareno.got.protocol.RankType.RankSeasonPower;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_HISTORY_CHARM;
                 break;
               case 60:
-                rankType = global::com.quareno.got.protocol.RankType.RankSingleCastle;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_1;
                 break;
               case 61:
-                rankType = global::com.quareno.got.protocol.RankType.RankSeasonKill;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_2;
                 break;
               case 62:
-                rankType = global::com.quareno.got.protocol.RankType.RankSingleCastleAccumulate;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_3;
                 break;
               case 63:
-                rankType = global::com.quareno.got.protocol.RankType.RankField;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_1;
                 break;
               case 64:
-                rankType = global::com.quareno.got.protocol.RankType.RankCity;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_2;
                 break;
               case 65:
-                rankType = global::com.quareno.got.protocol.RankType.RankMerit;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_3;
                 break;
               case 66:
-                rankType = global::com.quareno.got.protocol.RankType.RankGold;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_1;
                 break;
               case 67:
-                rankType = global::com.quareno.got.protocol.RankType.RankLotteryHisMax;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_2;
                 break;
               case 68:
-                rankType = global::com.quareno.got.protocol.RankType.RankBossFight;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_3;
                 break;
               case 69:
-                rankType = global::com.quareno.got.protocol.RankType.RankSeniorLotteryHisMax;
+                rankType = global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_PLAYER;
                 break;
               case 70:
-                rankType = global::com.quareno.got.protocol.RankType.RankHonour;
+                rankType = global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_ALLIANCE;
                 break;
               case 71:
-                rankType = global::com.quareno.got.protocol.RankType.RankArmyReachLimit;
+                rankType = global::com.quareno.got.protocol.RankType.PLAYER_LEVEL_RANK;
                 break;
               case 72:
-                rankType = global::com.quareno.got.protocol.RankType.RankGroupPointTopList;
+                rankType = global::com.quareno.got.protocol.RankType.PLAYER_CASTLE_LEVEL_RANK;
                 break;
               case 73:
-                rankType = global::com.quareno.got.protocol.RankType.RankMaxGroupPower;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_ENDLESS_MODE;
                 break;
               case 74:
-                rankType = global::com.quareno.got.protocol.RankType.RankBelievePower;
+                rankType = global::com.quareno.got.protocol.RankType.FISHING_SCORE_RANK;
                 break;
               case 75:
-                rankType = global::com.quareno.got.protocol.RankType.RankBelieveLevel;
+                rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_1_WEIGHT_RANK;
                 break;
               case 76:
-                rankType = global::com.quareno.got.protocol.RankType.RankBelieveStar;
+                rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_2_WEIGHT_RANK;
                 break;
               case 77:
-                rankType = global::com.quareno.got.protocol.RankType.RankCampPopu;
+                rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_3_WEIGHT_RANK;
                 break;
               case 78:
-                rankType = global::com.quareno.got.protocol.RankType.RankCompanyContri;
+                rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_4_WEIGHT_RANK;
                 break;
               case 79:
-                rankType = global::com.quareno.got.protocol.RankType.RankCompanyLv;
+                rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_5_WEIGHT_RANK;
                 break;
               case 80:
-                rankType = global::com.quareno.got.protocol.RankType.RankCompanyPower;
+                rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_6_WEIGHT_RANK;
                 break;
               case 81:
-                rankType = global::com.quareno.got.protocol.RankType.RankGolemPerformance;
+                rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_7_WEIGHT_RANK;
                 break;
               case 82:
-                rankType = global::com.quareno.got.protocol.RankType.RankGodWeaponContribute;
+                rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_8_WEIGHT_RANK;
                 break;
               case 83:
-                rankType = global::com.quareno.got.protocol.RankType.RankGodWeaponPower;
+                rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_9_WEIGHT_RANK;
                 break;
               case 84:
-                rankType = global::com.quareno.got.protocol.RankType.RankAssemblyNum;
+                rankType = global::com.quareno.got.protocol.RankType.GLORY_ARENA_PLAYER_SCORE;
                 break;
               case 85:
-                rankType = global::com.quareno.got.protocol.RankType.RankMarchNum;
+                rankType = global::com.quareno.got.protocol.RankType.WORLD_PVP_WAR_SCORE;
                 break;
               case 86:
-                rankType = global::com.quareno.got.protocol.RankType.RankKillAll;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_RECEIVE_GIFT_RANK;
                 break;
               case 87:
-                rankType = global::com.quareno.got.protocol.RankType.RankInterWarGrade;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_DONATE_GIFT_RANK;
                 break;
               case 88:
-                rankType = global::com.quareno.got.protocol.RankType.RankInterWarPoint;
+                rankType = global::com.quareno.got.protocol.RankType.WILDING_ATTACK_ALLIANCE_POINT_RANK;
                 break;
               case 89:
-                rankType = global::com.quareno.got.protocol.RankType.RankInterWarOccupy;
+                rankType = global::com.quareno.got.protocol.RankType.WORLD_AVA_JOIN_RANK;
                 break;
               case 90:
-                rankType = global::com.quareno.got.protocol.RankType.RankInterWarKilled;
+                rankType = global::com.quareno.got.protocol.RankType.WORLD_KVK_JOIN_RANK;
                 break;
               case 91:
-                rankType = global::com.quareno.got.protocol.RankType.RankInterWatKill;
+                rankType = global::com.quareno.got.protocol.RankType.WORLD_RTS_JOIN_RANK;
                 break;
               case 92:
-                rankType = global::com.quareno.got.protocol.RankType.RankInterWatOccupy;
+                rankType = global::com.quareno.got.protocol.RankType.WORLD_GLORY_JOIN_RANK;
                 break;
               case 93:
-                rankType = global::com.quareno.got.protocol.RankType.RankBadgePower;
+                rankType = global::com.quareno.got.protocol.RankType.WORLD_99_POWER_RANK;
                 break;
               case 94:
-                rankType = global::com.quareno.got.protocol.RankType.RankInterKilledAlliance;
+                rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_YI;
                 break;
               case 95:
-                rankType = global::com.quareno.got.protocol.RankType.RankInterOccupyAlliance;
+                rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_JIA;
                 break;
               case 96:
-                rankType = global::com.quareno.got.protocol.RankType.RankHorseMaterial;
+                rankType = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_SUPER;
                 break;
               case 97:
-                rankType = global::com.quareno.got.protocol.RankType.RankMasterPf;
+                rankType = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND1;
                 break;
               case 98:
-                rankType = global::com.quareno.got.protocol.RankType.RankJune;
+                rankType = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND2;
                 break;
               case 99:
-                rankType = global::com.quareno.got.protocol.RankType.RankEquipPower;
+                rankType = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND3;
                 break;
               case 100:
-                rankType = global::com.quareno.got.protocol.RankType.RankMiniCityPower;
+                rankType = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND4;
                 break;
               case 101:
-                rankType = global::com.quareno.got.protocol.RankType.RankMiniCityWar;
+                rankType = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND5;
                 break;
               case 102:
-                rankType = global::com.quareno.got.protocol.RankType.RankInterMost;
+                rankType = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND6;
                 break;
               case 103:
-                rankType = global::com.quareno.got.protocol.RankType.RankDevilPf;
+                rankType = global::com.quareno.got.protocol.RankType.WORLD_GLORY_ARENA_JOIN_RANK;
                 break;
               case 104:
-                rankType = global::com.quareno.got.protocol.RankType.RankMiniCityProsperity;
+                rankType = global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TODAY_RANK;
                 break;
               case 105:
-                rankType = global::com.quareno.got.protocol.RankType.RankAbilityPower;
+                rankType = global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TOTAL_RANK;
                 break;
               case 106:
-                rankType = global::com.quareno.got.protocol.RankType.RankGodHouseLevel;
+                rankType = global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_PLAYER;
                 break;
               case 107:
-                rankType = global::com.quareno.got.protocol.RankType.RankGodHousePower;
+                rankType = global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_ALLIANCE;
                 break;
               case 108:
-                rankType = global::com.quareno.got.protocol.RankType.RankPairsPower;
+                rankType = global::com.quareno.got.protocol.RankType.ALLIANCE_OVERALL_POWER_SCORE;
                 break;
               case 109:
-                rankType = global::com.quareno.got.protocol.RankType.RankWeekActive;
+                rankType = global::com.quareno.got.protocol.RankType.GAME_STACKING_DAILY_RANK;
                 break;
               case 110:
-                rankType = global::com.quareno.got.protocol.RankType.RankProsperity;
+                rankType = global::com.quareno.got.protocol.RankType.GAME_STACKING_TOTAL_RANK;
                 break;
               case 111:
-                rankType = global::com.quareno.got.protocol.RankType.RankInterPointPower;
+                rankType = global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_TOTAL_RANK;
                 break;
               case 112:
-                rankType = global::com.quareno.got.protocol.RankType.RankMiniCityMost;
+                rankType = global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_WORLD_RANK;
                 break;
               case 113:
-                rankType = global::com.quareno.got.protocol.RankType.RankBelovedAmount;
+                rankType = global::com.quareno.got.protocol.RankType.HEART_TREE_RANK;
                 break;
               case 114:
-                rankType = global::com.quareno.got.protocol.RankType.RankJuly;
+                rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_10_WEIGHT_RANK;
                 break;
               case 115:
-                rankType = global::com.quareno.got.protocol.RankType.RankGrowthPower;
+                rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_11_WEIGHT_RANK;
                 break;
               case 116:
-                rankType = global::com.quareno.got.protocol.RankType.RankDailyActive;
+                rankType = global::com.quareno.got.protocol.RankType.FISHING_FISH_12_WEIGHT_RANK;
                 break;
               case 117:
-                rankType = global::com.quareno.got.protocol.RankType.RankEFDragon;
+                rankType = global::com.quareno.got.protocol.RankType.FULL_CART_DAILY_RANK;
                 break;
               case 118:
-                rankType = global::com.quareno.got.protocol.RankType.RankEFItem;
+                rankType = global::com.quareno.got.protocol.RankType.FULL_CART_TOTAL_RANK;
                 break;
               case 119:
-                rankType = global::com.quareno.got.protocol.RankType.RankEFGateDone;
+                rankType = global::com.quareno.got.protocol.RankType.SIENCE_GAMBLE_BOUNTY_RANK;
                 break;
               case 120:
-                rankType = global::com.quareno.got.protocol.RankType.RankBrideListPopularity;
+                rankType = global::com.quareno.got.protocol.RankType.HORSE_SEASON_TOTAL_RANK;
                 break;
               case 121:
-                rankType = global::com.quareno.got.protocol.RankType.RankBrideListCenter;
+                rankType = global::com.quareno.got.protocol.RankType.HORSE_CHAMPION_TOTAL_RANK;
                 break;
               case 122:
-                rankType = global::com.quareno.got.protocol.RankType.RankBrideListHatred;
+                rankType = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_1;
                 break;
               case 123:
-                rankType = global::com.quareno.got.protocol.RankType.RankBrideListTotal;
+                rankType = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_2;
                 break;
               case 124:
-                rankType = global::com.quareno.got.protocol.RankType.RankRuneNum;
+                rankType = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_3;
                 break;
               case 125:
-                rankType = global::com.quareno.got.protocol.RankType.RankMingGemNum;
+                rankType = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_4;
                 break;
               case 126:
-                rankType = global::com.quareno.got.protocol.RankType.RankMingGemLevel;
+                rankType = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_5;
                 break;
               case 127:
-                rankType = global::com.quareno.got.protocol.RankType.RankMingGemStar;
+                rankType = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE;
                 break;
               // Wire numbers 26 to 29, 0, negatives and anything above 127 land here.
               // ThrowEnumException throws, so the assignment after this switch only ever stores a
@@ -962,13 +962,13 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       switch(status)
       {
-        case global::com.quareno.got.protocol.HorseTaskStatus.Add:
+        case global::com.quareno.got.protocol.HorseTaskStatus.HORSE_TASK_UNFINISHED:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::com.quareno.got.protocol.HorseTaskStatus.Progress:
+        case global::com.quareno.got.protocol.HorseTaskStatus.HORSE_TASK_FINISHED:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::com.quareno.got.protocol.HorseTaskStatus.Complete:
+        case global::com.quareno.got.protocol.HorseTaskStatus.HORSE_TASK_AWARDED:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -1024,13 +1024,13 @@ namespace com.quareno.got.protocol
             switch(num)
             {
               case 1:
-                horseTaskStatus = global::com.quareno.got.protocol.HorseTaskStatus.Add;
+                horseTaskStatus = global::com.quareno.got.protocol.HorseTaskStatus.HORSE_TASK_UNFINISHED;
                 break;
               case 2:
-                horseTaskStatus = global::com.quareno.got.protocol.HorseTaskStatus.Progress;
+                horseTaskStatus = global::com.quareno.got.protocol.HorseTaskStatus.HORSE_TASK_FINISHED;
                 break;
               case 3:
-                horseTaskStatus = global::com.quareno.got.protocol.HorseTaskStatus.Complete;
+                horseTaskStatus = global::com.quareno.got.protocol.HorseTaskStatus.HORSE_TASK_AWARDED;
                 break;
               default:
                 reader.ThrowEnumException(typeof (global::com.quareno.got.protocol.HorseTaskStatus), num);
@@ -1070,13 +1070,13 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(value)
       {
-        case global::com.quareno.got.protocol.HorseTaskStatus.Add:
+        case global::com.quareno.got.protocol.HorseTaskStatus.HORSE_TASK_UNFINISHED:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::com.quareno.got.protocol.HorseTaskStatus.Progress:
+        case global::com.quareno.got.protocol.HorseTaskStatus.HORSE_TASK_FINISHED:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::com.quareno.got.protocol.HorseTaskStatus.Complete:
+        case global::com.quareno.got.protocol.HorseTaskStatus.HORSE_TASK_AWARDED:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -1096,11 +1096,11 @@ namespace com.quareno.got.protocol
       switch(num)
       {
         case 1:
-          return global::com.quareno.got.protocol.HorseTaskStatus.Add;
+          return global::com.quareno.got.protocol.HorseTaskStatus.HORSE_TASK_UNFINISHED;
         case 2:
-          return global::com.quareno.got.protocol.HorseTaskStatus.Progress;
+          return global::com.quareno.got.protocol.HorseTaskStatus.HORSE_TASK_FINISHED;
         case 3:
-          return global::com.quareno.got.protocol.HorseTaskStatus.Complete;
+          return global::com.quareno.got.protocol.HorseTaskStatus.HORSE_TASK_AWARDED;
         default:
           reader.ThrowEnumException(typeof (global::com.quareno.got.protocol.HorseTaskStatus), num);
           // This is never reached in practice because ThrowEnumException throws. The return exists
@@ -1118,10 +1118,10 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(value)
       {
-        case global::com.quareno.got.protocol.HorseType.Peach:
+        case global::com.quareno.got.protocol.HorseType.TYPE_SEASON:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::com.quareno.got.protocol.HorseType.Daniuche:
+        case global::com.quareno.got.protocol.HorseType.TYPE_TOURNAMENT:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -1140,9 +1140,9 @@ namespace com.quareno.got.protocol
       switch(num)
       {
         case 1:
-          return global::com.quareno.got.protocol.HorseType.Peach;
+          return global::com.quareno.got.protocol.HorseType.TYPE_SEASON;
         case 2:
-          return global::com.quareno.got.protocol.HorseType.Daniuche;
+          return global::com.quareno.got.protocol.HorseType.TYPE_TOURNAMENT;
         default:
           reader.ThrowEnumException(typeof (global::com.quareno.got.protocol.HorseType), num);
           // This only satisfies C#'s rule that every path returns a value; the call above throws.

@@ -525,16 +525,16 @@ namespace com.quareno.got.protocol
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(value)
         {
-            case HorseWarStage.ROOM:
+            case HorseWarStage.WAR_STATUS_NONE:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case HorseWarStage.GAMING:
+            case HorseWarStage.WAR_STATUS_PICK:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case HorseWarStage.JUDGING:
+            case HorseWarStage.WAR_STATUS_COUNTDOWN:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case HorseWarStage.RESULT:
+            case HorseWarStage.WAR_STATUS_RACING:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
@@ -547,10 +547,10 @@ namespace com.quareno.got.protocol
         int num = source.ReadInt32();
         switch((int)num)
         {
-            case 1: return HorseWarStage.ROOM;
-            case 2: return HorseWarStage.GAMING;
-            case 3: return HorseWarStage.JUDGING;
-            case 4: return HorseWarStage.RESULT;
+            case 1: return HorseWarStage.WAR_STATUS_NONE;
+            case 2: return HorseWarStage.WAR_STATUS_PICK;
+            case 3: return HorseWarStage.WAR_STATUS_COUNTDOWN;
+            case 4: return HorseWarStage.WAR_STATUS_RACING;
             // Any other number, including 0, is rejected rather than mapped to a stage.
             default: source.ThrowEnumException(typeof(HorseWarStage), num); return 0;
         }

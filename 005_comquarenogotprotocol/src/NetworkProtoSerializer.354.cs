@@ -511,7 +511,7 @@ namespace com.quareno.got.protocol {
       // IceSign is treated as the default and is never written, so field 10 is absent for it. A
       // reader that finds field 10 missing keeps whatever type its object was built with, so both
       // ends must agree that IceSign is that default, or the type changes without notice.
-      if (type != global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityIceSign) {
+      if (type != global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SIGN) {
         // The header for field 10 as a varint is one byte, 0x50 ((10 << 3) | 0). The mapped number
         // from the table below follows it.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
@@ -520,70 +520,70 @@ namespace com.quareno.got.protocol {
         // does not change the bytes. Changing a number here does change them, and every peer built
         // from the old table then reads a different type.
         switch (activityType) {
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityIceSign:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SIGN:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityIceCrystal:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_HOARD:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityExploration:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_EGG:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityIceRecruit:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_AWAKE_TASK:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityKingsLanding:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_AWAKE_TURNTABLE:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityQGKZ:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_JUMP:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityIceFightRank:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_TASK:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivitySGEH:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_MULTI_WHEEL_LOTTERY:
             global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityDrownedGodPass:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_DROP:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityIceFire:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_EXCHANGE:
             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityYXTZ:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ANNIVERSARY_SPECIAL_DROP:
             global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityCommemorateLogin:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ANNIVERSARY_MALL:
             global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityMysteryGift:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_QGKZ:
             global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityExpedition:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SHOP:
             global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityIceCountingHouse:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_NOTICE:
             global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityBulletinBoard:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_MEMOIRS:
             global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityGift:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_FIRE_BATTLE_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityFoolsGift:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_ACTIVITY_2:
             global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityFragsVSBombs:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_ACTIVITY_3:
             global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityBeastDefense:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SIENCE_GAMBLE:
             global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityInsignia:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_PASS:
             global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityType.IceFestivalActivityMansionGift:
+          case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_RECHARGE:
             global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
             break;
           default:
@@ -597,166 +597,166 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.IceFestivalActivityGroup group = instance.group;
       // Same rule as field 10: Common is never written, so a missing field 11 must mean Common on
       // the reading side.
-      if (group != global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupCommon) {
+      if (group != global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE) {
         // The field 11 header is 0x58 ((11 << 3) | 0), followed by the mapped group number.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
         global::com.quareno.got.protocol.IceFestivalActivityGroup activityGroup = group;
         switch (activityGroup) {
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupCommon:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupSpecial:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupTime:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPrivilege:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupAuction:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupMail:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupKing:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupCup:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY:
             global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupBase:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPubInfo:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1:
             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupExp:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2:
             global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupBaby:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3:
             global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupSign:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4:
             global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupBigRecharge:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5:
             global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupLuckyRoll:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6:
             global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupAlly:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2:
             global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupScience:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3:
             global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFortChallenge:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4:
             global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupLight:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5:
             global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPlunder:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW:
             global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupJudasCivil:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6:
             global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupCar:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7:
             global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupKingGreatMove:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY:
             global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupKingGreatResonance:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY:
             global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFinalSeat:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11:
             global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupHole:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12:
             global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupSkin:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13:
             global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupHouse:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14:
             global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupLore:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15:
             global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupSurprise:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8:
             global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupCelebrationWard:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY:
             global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupGrowBaby:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10:
             global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupSummerVacation:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY:
             global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupDragonAwakening:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1:
             global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupTreasureCatalog:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2:
             global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupHappyDig:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3:
             global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupAngelSummon:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4:
             global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupConfession:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY:
             global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupKingdomCelebration:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5:
             global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupHeroAwaken:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6:
             global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupEquipmentCardCamp:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7:
             global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupHeroCampConcentrate:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8:
             global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPortal:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9:
             global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupCollege:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY:
             // College is sent as 1000, not as the next number in sequence, while IceStrategy,
             // listed after it, takes 44. Wire numbers come from this table, not from the order or
             // underlying values of the C# enum. A new group must get a number no peer already
             // uses. 1000 takes two varint bytes (E8 07), where 1 to 50 take one.
             global::ProtoBuf.ProtoWriter.WriteInt32(1000, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceStrategy:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10:
             global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupHeroRuneConcentrate:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE:
             global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPearlAreaTrain:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16:
             global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupHeroAbAwakenTrain:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17:
             global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupHeroBloodLake:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18:
             global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupTenYears:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19:
             global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
             break;
-          case global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPreferential:
+          case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20:
             global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
             break;
           default:

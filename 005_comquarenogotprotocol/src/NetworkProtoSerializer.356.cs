@@ -16,10 +16,10 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.IceFestivalActivityStage.NOT_YET:
+                case global::com.quareno.got.protocol.IceFestivalActivityStage.ICE_ACTIVITY_STAGE_CLOSE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityStage.UNDERWAY:
+                case global::com.quareno.got.protocol.IceFestivalActivityStage.ICE_ACTIVITY_STAGE_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
                     return;
                 // Only the two listed members are ever written. ThrowEnumException raises an error
@@ -38,14 +38,14 @@ namespace com.quareno.got.protocol
             int num;
             switch (num=P_1.ReadInt32())
             {
-                case (int) 0: return global::com.quareno.got.protocol.IceFestivalActivityStage.NOT_YET;
-                case (int) 1: return global::com.quareno.got.protocol.IceFestivalActivityStage.UNDERWAY;
+                case (int) 0: return global::com.quareno.got.protocol.IceFestivalActivityStage.ICE_ACTIVITY_STAGE_CLOSE;
+                case (int) 1: return global::com.quareno.got.protocol.IceFestivalActivityStage.ICE_ACTIVITY_STAGE_OPEN;
                 // An unlisted number, for example one a newer peer sends, throws rather than being
                 // mapped. ThrowEnumException raises first, so the return after it only gives the
                 // compiler a value on every path.
                 default:
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.IceFestivalActivityStage), num);
-                    return global::com.quareno.got.protocol.IceFestivalActivityStage.NOT_YET;
+                    return global::com.quareno.got.protocol.IceFestivalActivityStage.ICE_ACTIVITY_STAGE_CLOSE;
             }
         }
         /// <summary>
@@ -58,70 +58,70 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.IceFestivalActivityType.HOARD_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SIGN:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.DRAW_OVERLORD_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_HOARD:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 2, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.BUNDLE_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_EGG:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 3, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.FREE_WISH_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_AWAKE_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 4, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.TIME_LIMIT_BUNDLE_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_AWAKE_TURNTABLE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 5, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.VIP_DIAMOND_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_JUMP:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 6, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.CUSTOM_HERO_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 7, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.MERLIN_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_MULTI_WHEEL_LOTTERY:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 8, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.FREE_WISH_DIAMOND_REDUCE_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_DROP:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 9, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.DISCOUNT_CHARGE_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_EXCHANGE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 10, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.LORD_EXP_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ANNIVERSARY_SPECIAL_DROP:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 11, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.DAILY_TIME_LIMIT_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ANNIVERSARY_MALL:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 12, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.DISCOUNT_DIAMOND_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_QGKZ:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 13, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.COMMON_SALE_DIAMOND_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 14, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.OVERLORD_SALE_DIAMOND_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_NOTICE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 15, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.LORD_HEAD_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_MEMOIRS:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 16, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.LORD_FRAME_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_FIRE_BATTLE_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 17, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.GIFT_PACK_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_ACTIVITY_2:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 18, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.DISCOUNT_GIFT_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_ACTIVITY_3:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 19, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.CUSTOM_AVATAR_FRAME_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SIENCE_GAMBLE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 20, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_FESTIVAL_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_PASS:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 21, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.GLORY_MOON_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_RECHARGE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 22, P_1);
                     return;
                 default:
@@ -138,28 +138,28 @@ namespace com.quareno.got.protocol
             int num;
             switch (num=P_1.ReadInt32())
             {
-                case (int) 1: return global::com.quareno.got.protocol.IceFestivalActivityType.HOARD_ACTIVITY;
-                case (int) 2: return global::com.quareno.got.protocol.IceFestivalActivityType.DRAW_OVERLORD_ACTIVITY;
-                case (int) 3: return global::com.quareno.got.protocol.IceFestivalActivityType.BUNDLE_ACTIVITY;
-                case (int) 4: return global::com.quareno.got.protocol.IceFestivalActivityType.FREE_WISH_ACTIVITY;
-                case (int) 5: return global::com.quareno.got.protocol.IceFestivalActivityType.TIME_LIMIT_BUNDLE_ACTIVITY;
-                case (int) 6: return global::com.quareno.got.protocol.IceFestivalActivityType.VIP_DIAMOND_ACTIVITY;
-                case (int) 7: return global::com.quareno.got.protocol.IceFestivalActivityType.CUSTOM_HERO_ACTIVITY;
-                case (int) 8: return global::com.quareno.got.protocol.IceFestivalActivityType.MERLIN_ACTIVITY;
-                case (int) 9: return global::com.quareno.got.protocol.IceFestivalActivityType.FREE_WISH_DIAMOND_REDUCE_ACTIVITY;
-                case (int) 10: return global::com.quareno.got.protocol.IceFestivalActivityType.DISCOUNT_CHARGE_ACTIVITY;
-                case (int) 11: return global::com.quareno.got.protocol.IceFestivalActivityType.LORD_EXP_ACTIVITY;
-                case (int) 12: return global::com.quareno.got.protocol.IceFestivalActivityType.DAILY_TIME_LIMIT_ACTIVITY;
-                case (int) 13: return global::com.quareno.got.protocol.IceFestivalActivityType.DISCOUNT_DIAMOND_ACTIVITY;
-                case (int) 14: return global::com.quareno.got.protocol.IceFestivalActivityType.COMMON_SALE_DIAMOND_ACTIVITY;
-                case (int) 15: return global::com.quareno.got.protocol.IceFestivalActivityType.OVERLORD_SALE_DIAMOND_ACTIVITY;
-                case (int) 16: return global::com.quareno.got.protocol.IceFestivalActivityType.LORD_HEAD_ACTIVITY;
-                case (int) 17: return global::com.quareno.got.protocol.IceFestivalActivityType.LORD_FRAME_ACTIVITY;
-                case (int) 18: return global::com.quareno.got.protocol.IceFestivalActivityType.GIFT_PACK_ACTIVITY;
-                case (int) 19: return global::com.quareno.got.protocol.IceFestivalActivityType.DISCOUNT_GIFT_ACTIVITY;
-                case (int) 20: return global::com.quareno.got.protocol.IceFestivalActivityType.CUSTOM_AVATAR_FRAME_ACTIVITY;
-                case (int) 21: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_FESTIVAL_ACTIVITY;
-                case (int) 22: return global::com.quareno.got.protocol.IceFestivalActivityType.GLORY_MOON_ACTIVITY;
+                case (int) 1: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SIGN;
+                case (int) 2: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_HOARD;
+                case (int) 3: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_EGG;
+                case (int) 4: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_AWAKE_TASK;
+                case (int) 5: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_AWAKE_TURNTABLE;
+                case (int) 6: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_JUMP;
+                case (int) 7: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_TASK;
+                case (int) 8: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_MULTI_WHEEL_LOTTERY;
+                case (int) 9: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_DROP;
+                case (int) 10: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_EXCHANGE;
+                case (int) 11: return global::com.quareno.got.protocol.IceFestivalActivityType.ANNIVERSARY_SPECIAL_DROP;
+                case (int) 12: return global::com.quareno.got.protocol.IceFestivalActivityType.ANNIVERSARY_MALL;
+                case (int) 13: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_QGKZ;
+                case (int) 14: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SHOP;
+                case (int) 15: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_NOTICE;
+                case (int) 16: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_MEMOIRS;
+                case (int) 17: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_FIRE_BATTLE_ACTIVITY;
+                case (int) 18: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_ACTIVITY_2;
+                case (int) 19: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_ACTIVITY_3;
+                case (int) 20: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SIENCE_GAMBLE;
+                case (int) 21: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_PASS;
+                case (int) 22: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_RECHARGE;
                 // default(...) is returned only to satisfy the compiler, because
                 // ThrowEnumException raises before it.
                 default:

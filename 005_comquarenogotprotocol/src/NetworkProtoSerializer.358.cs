@@ -99,25 +99,25 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (P_0)
 			{
-			case IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_SNOWMAN:
+			case IceFestivalRankType.ICE_RANK_TYPE_HOARD_SCORE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_GROUP_SNOWMAN:
+			case IceFestivalRankType.ICE_RANK_TYPE_ANNIVERSARY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_HEROPIECE:
+			case IceFestivalRankType.ICE_RANK_TYPE_ZXY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 				break;
-			case IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_GROUP_HEROPIECE:
+			case IceFestivalRankType.ICE_RANK_TYPE_JQJ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 				break;
-			case IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_ZHIBAO_ZHONGCHOU:
+			case IceFestivalRankType.ICE_RANK_TYPE_WHITE_WALK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
 				break;
-			case IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_GROUP_ZHIBAO_ZHONGCHOU:
+			case IceFestivalRankType.HOARD_SCORE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
 				break;
-			case IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_GROUP_EMBLEM:
+			case IceFestivalRankType.ICE_RANK_TYPE_DRAGON_KW:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
 				break;
 			default:
@@ -136,19 +136,19 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_SNOWMAN;
+				return IceFestivalRankType.ICE_RANK_TYPE_HOARD_SCORE;
 			case 2:
-				return IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_GROUP_SNOWMAN;
+				return IceFestivalRankType.ICE_RANK_TYPE_ANNIVERSARY;
 			case 3:
-				return IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_HEROPIECE;
+				return IceFestivalRankType.ICE_RANK_TYPE_ZXY;
 			case 4:
-				return IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_GROUP_HEROPIECE;
+				return IceFestivalRankType.ICE_RANK_TYPE_JQJ;
 			case 5:
-				return IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_ZHIBAO_ZHONGCHOU;
+				return IceFestivalRankType.ICE_RANK_TYPE_WHITE_WALK;
 			case 6:
-				return IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_GROUP_ZHIBAO_ZHONGCHOU;
+				return IceFestivalRankType.HOARD_SCORE;
 			case 7:
-				return IceFestivalRankType.ICE_FESTIVAL_RANK_TYPE_GROUP_EMBLEM;
+				return IceFestivalRankType.ICE_RANK_TYPE_DRAGON_KW;
 			default:
 				P_1.ThrowEnumException(typeof(IceFestivalRankType), num);
 				break;
@@ -264,18 +264,18 @@ namespace com.quareno.got.protocol
 			// for NO_GET (wire 2) and FINISH (wire 3), and the NO_COMPLETE case below is not
 			// reached from this method as written. A reader that gets no field 3 keeps the status
 			// the object already had.
-			if (num3 != IceRechargeTaskStatus.ICE_RECHARGE_TASK_NO_COMPLETE)
+			if (num3 != IceRechargeTaskStatus.ICE_RECHARGE_TASK_STATUS_INIT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 				switch (num3)
 				{
-				case IceRechargeTaskStatus.ICE_RECHARGE_TASK_NO_COMPLETE:
+				case IceRechargeTaskStatus.ICE_RECHARGE_TASK_STATUS_INIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case IceRechargeTaskStatus.ICE_RECHARGE_TASK_NO_GET:
+				case IceRechargeTaskStatus.ICE_RECHARGE_TASK_STATUS_COMPLETE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case IceRechargeTaskStatus.ICE_RECHARGE_TASK_FINISH:
+				case IceRechargeTaskStatus.ICE_RECHARGE_TASK_STATUS_AWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -334,13 +334,13 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						status = IceRechargeTaskStatus.ICE_RECHARGE_TASK_NO_COMPLETE;
+						status = IceRechargeTaskStatus.ICE_RECHARGE_TASK_STATUS_INIT;
 						break;
 					case 2:
-						status = IceRechargeTaskStatus.ICE_RECHARGE_TASK_NO_GET;
+						status = IceRechargeTaskStatus.ICE_RECHARGE_TASK_STATUS_COMPLETE;
 						break;
 					case 3:
-						status = IceRechargeTaskStatus.ICE_RECHARGE_TASK_FINISH;
+						status = IceRechargeTaskStatus.ICE_RECHARGE_TASK_STATUS_AWARD;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(IceRechargeTaskStatus), num2);

@@ -58,32 +58,32 @@ namespace com.quareno.got.protocol
 			// new grade needs its own number here and the reverse mapping in Read.
 			switch (grade)
 			{
-				case MemberGrade.Member:
+				case MemberGrade.R5:
 					{
 						ProtoWriter.WriteInt32(5, _ProtoWriter);
 						break;
 					}
-				case MemberGrade.Officer:
+				case MemberGrade.R4:
 					{
 						ProtoWriter.WriteInt32(4, _ProtoWriter);
 						break;
 					}
-				case MemberGrade.DeputyLeader:
+				case MemberGrade.R3:
 					{
 						ProtoWriter.WriteInt32(3, _ProtoWriter);
 						break;
 					}
-				case MemberGrade.Leader:
+				case MemberGrade.R2:
 					{
 						ProtoWriter.WriteInt32(2, _ProtoWriter);
 						break;
 					}
-				case MemberGrade.PresidentApprentice:
+				case MemberGrade.R1:
 					{
 						ProtoWriter.WriteInt32(1, _ProtoWriter);
 						break;
 					}
-				case MemberGrade.President:
+				case MemberGrade.R0:
 					{
 						ProtoWriter.WriteInt32(0, _ProtoWriter);
 						break;
@@ -104,17 +104,17 @@ namespace com.quareno.got.protocol
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, _ProtoWriter);
 				switch (flag)
 				{
-					case MemberFlag.Flag_Friend:
+					case MemberFlag.SELF:
 						{
 							ProtoWriter.WriteInt32(0, _ProtoWriter);
 							break;
 						}
-					case MemberFlag.Flag_Enemy:
+					case MemberFlag.SAME_ALLIANCE:
 						{
 							ProtoWriter.WriteInt32(1, _ProtoWriter);
 							break;
 						}
-					case MemberFlag.Flag_Attend:
+					case MemberFlag.OTHER_ALLIANCE:
 						{
 							ProtoWriter.WriteInt32(2, _ProtoWriter);
 							break;
@@ -136,47 +136,47 @@ namespace com.quareno.got.protocol
 			// Post_MarsLord is treated as the default and is never sent, even though its wire
 			// number is 1. A reader that finds no field 8 leaves post untouched, so the receiving
 			// side must already hold Post_MarsLord for the value to round-trip.
-			if (post != AlliancePost.Post_MarsLord)
+			if (post != AlliancePost.NO_POST)
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, _ProtoWriter);
 				switch (post)
 				{
-					case AlliancePost.Post_MarsLord:
+					case AlliancePost.NO_POST:
 						{
 							ProtoWriter.WriteInt32(1, _ProtoWriter);
 							break;
 						}
-					case AlliancePost.Post_VenusLord:
+					case AlliancePost.FINANCE:
 						{
 							ProtoWriter.WriteInt32(2, _ProtoWriter);
 							break;
 						}
-					case AlliancePost.Post_JupiterLord:
+					case AlliancePost.WARFARE:
 						{
 							ProtoWriter.WriteInt32(3, _ProtoWriter);
 							break;
 						}
-					case AlliancePost.Post_MercuryLord:
+					case AlliancePost.INTELLIGENCE:
 						{
 							ProtoWriter.WriteInt32(4, _ProtoWriter);
 							break;
 						}
-					case AlliancePost.Post_SaturnLord:
+					case AlliancePost.RESOURCE_MANAGER_1:
 						{
 							ProtoWriter.WriteInt32(5, _ProtoWriter);
 							break;
 						}
-					case AlliancePost.Post_UranusLord:
+					case AlliancePost.RESOURCE_MANAGER_2:
 						{
 							ProtoWriter.WriteInt32(6, _ProtoWriter);
 							break;
 						}
-					case AlliancePost.Post_NeptuneLord:
+					case AlliancePost.GUARDIAN_1:
 						{
 							ProtoWriter.WriteInt32(7, _ProtoWriter);
 							break;
 						}
-					case AlliancePost.Post_VulcanLord:
+					case AlliancePost.GUARDIAN_2:
 						{
 							ProtoWriter.WriteInt32(8, _ProtoWriter);
 							break;
@@ -423,32 +423,32 @@ namespace com.quareno.got.protocol
 					{
 					case 5:
 						{
-							memberGrade = MemberGrade.Member;
+							memberGrade = MemberGrade.R5;
 							break;
 						}
 					case 4:
 						{
-							memberGrade = MemberGrade.Officer;
+							memberGrade = MemberGrade.R4;
 							break;
 						}
 					case 3:
 						{
-							memberGrade = MemberGrade.DeputyLeader;
+							memberGrade = MemberGrade.R3;
 							break;
 						}
 					case 2:
 						{
-							memberGrade = MemberGrade.Leader;
+							memberGrade = MemberGrade.R2;
 							break;
 						}
 					case 1:
 						{
-							memberGrade = MemberGrade.PresidentApprentice;
+							memberGrade = MemberGrade.R1;
 							break;
 						}
 					case 0:
 						{
-							memberGrade = MemberGrade.President;
+							memberGrade = MemberGrade.R0;
 							break;
 						}
 					default:
@@ -475,17 +475,17 @@ namespace com.quareno.got.protocol
 					{
 					case 0:
 						{
-							memberFlag = MemberFlag.Flag_Friend;
+							memberFlag = MemberFlag.SELF;
 							break;
 						}
 					case 1:
 						{
-							memberFlag = MemberFlag.Flag_Enemy;
+							memberFlag = MemberFlag.SAME_ALLIANCE;
 							break;
 						}
 					case 2:
 						{
-							memberFlag = MemberFlag.Flag_Attend;
+							memberFlag = MemberFlag.OTHER_ALLIANCE;
 							break;
 						}
 					default:
@@ -523,42 +523,42 @@ namespace com.quareno.got.protocol
 					{
 					case 1:
 						{
-							alliancePost = AlliancePost.Post_MarsLord;
+							alliancePost = AlliancePost.NO_POST;
 							break;
 						}
 					case 2:
 						{
-							alliancePost = AlliancePost.Post_VenusLord;
+							alliancePost = AlliancePost.FINANCE;
 							break;
 						}
 					case 3:
 						{
-							alliancePost = AlliancePost.Post_JupiterLord;
+							alliancePost = AlliancePost.WARFARE;
 							break;
 						}
 					case 4:
 						{
-							alliancePost = AlliancePost.Post_MercuryLord;
+							alliancePost = AlliancePost.INTELLIGENCE;
 							break;
 						}
 					case 5:
 						{
-							alliancePost = AlliancePost.Post_SaturnLord;
+							alliancePost = AlliancePost.RESOURCE_MANAGER_1;
 							break;
 						}
 					case 6:
 						{
-							alliancePost = AlliancePost.Post_UranusLord;
+							alliancePost = AlliancePost.RESOURCE_MANAGER_2;
 							break;
 						}
 					case 7:
 						{
-							alliancePost = AlliancePost.Post_NeptuneLord;
+							alliancePost = AlliancePost.GUARDIAN_1;
 							break;
 						}
 					case 8:
 						{
-							alliancePost = AlliancePost.Post_VulcanLord;
+							alliancePost = AlliancePost.GUARDIAN_2;
 							break;
 						}
 					default:

@@ -26,160 +26,160 @@ namespace com.quareno.got.protocol
         // The wire numbers are listed here one by one and must match the read switch below case
         // for case. Changing a pair on one side only makes a round trip yield a different group or
         // throw.
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NONE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_SHACK:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_KINGDOM:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER:
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_WOLF_LORD:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER:
           ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_CAMP:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN:
           ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_ANGLE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER:
           ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_FUNCTION:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE:
           ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_RECRUITMENT:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY:
           ProtoBuf.ProtoWriter.WriteInt32(8, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_1:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE:
           ProtoBuf.ProtoWriter.WriteInt32(9, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_2:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1:
           ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_3:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2:
           ProtoBuf.ProtoWriter.WriteInt32(11, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_4:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3:
           ProtoBuf.ProtoWriter.WriteInt32(12, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_5:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4:
           ProtoBuf.ProtoWriter.WriteInt32(13, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_6:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5:
           ProtoBuf.ProtoWriter.WriteInt32(14, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_7:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6:
           ProtoBuf.ProtoWriter.WriteInt32(15, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_8:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2:
           ProtoBuf.ProtoWriter.WriteInt32(16, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_9:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3:
           ProtoBuf.ProtoWriter.WriteInt32(17, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_10:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4:
           ProtoBuf.ProtoWriter.WriteInt32(18, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_11:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5:
           ProtoBuf.ProtoWriter.WriteInt32(19, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_12:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW:
           ProtoBuf.ProtoWriter.WriteInt32(20, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_13:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6:
           ProtoBuf.ProtoWriter.WriteInt32(21, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_14:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7:
           ProtoBuf.ProtoWriter.WriteInt32(22, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_15:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY:
           ProtoBuf.ProtoWriter.WriteInt32(23, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_16:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY:
           ProtoBuf.ProtoWriter.WriteInt32(24, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_17:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11:
           ProtoBuf.ProtoWriter.WriteInt32(25, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_18:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12:
           ProtoBuf.ProtoWriter.WriteInt32(26, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_19:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13:
           ProtoBuf.ProtoWriter.WriteInt32(27, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_20:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14:
           ProtoBuf.ProtoWriter.WriteInt32(28, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_21:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15:
           ProtoBuf.ProtoWriter.WriteInt32(29, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_22:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8:
           ProtoBuf.ProtoWriter.WriteInt32(30, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_23:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY:
           ProtoBuf.ProtoWriter.WriteInt32(31, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_24:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10:
           ProtoBuf.ProtoWriter.WriteInt32(32, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_25:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY:
           ProtoBuf.ProtoWriter.WriteInt32(33, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_26:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1:
           ProtoBuf.ProtoWriter.WriteInt32(34, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_27:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2:
           ProtoBuf.ProtoWriter.WriteInt32(35, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_28:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3:
           ProtoBuf.ProtoWriter.WriteInt32(36, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_29:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4:
           ProtoBuf.ProtoWriter.WriteInt32(37, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_30:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY:
           ProtoBuf.ProtoWriter.WriteInt32(38, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_31:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5:
           ProtoBuf.ProtoWriter.WriteInt32(39, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_32:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6:
           ProtoBuf.ProtoWriter.WriteInt32(40, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_33:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7:
           ProtoBuf.ProtoWriter.WriteInt32(41, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_34:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8:
           ProtoBuf.ProtoWriter.WriteInt32(42, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FIRE_BATTLE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9:
           ProtoBuf.ProtoWriter.WriteInt32(43, writer);
           break;
         // This wire number is out of step with the rest. As a varint, 1000 takes two bytes (E8 07)
         // where 1 to 50 take one, so field 1 becomes 08 E8 07. Case order does not matter, because
         // each case is matched by value.
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.COVENANT_HARBINGER:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY:
           ProtoBuf.ProtoWriter.WriteInt32(1000, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FINAL_REWARD:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10:
           ProtoBuf.ProtoWriter.WriteInt32(44, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FINAL_EXCHANGE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE:
           ProtoBuf.ProtoWriter.WriteInt32(45, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_ACHIEVE_REWARD:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16:
           ProtoBuf.ProtoWriter.WriteInt32(46, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_WORLD_RANKING:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17:
           ProtoBuf.ProtoWriter.WriteInt32(47, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_SNOWBALL:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18:
           ProtoBuf.ProtoWriter.WriteInt32(48, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.HORN_COMMANDER:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19:
           ProtoBuf.ProtoWriter.WriteInt32(49, writer);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.SNOW_WOLF_COMMANDER:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20:
           ProtoBuf.ProtoWriter.WriteInt32(50, writer);
           break;
         // A value with no case here, such as a number cast into the enum, throws instead of being
@@ -240,159 +240,159 @@ namespace com.quareno.got.protocol
             switch (rawValue)
             {
               case 1:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NONE;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE;
                 break;
               case 2:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_SHACK;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY;
                 break;
               case 3:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_KINGDOM;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER;
                 break;
               case 4:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_WOLF_LORD;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER;
                 break;
               case 5:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_CAMP;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN;
                 break;
               case 6:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_ANGLE;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER;
                 break;
               case 7:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_FUNCTION;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE;
                 break;
               case 8:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_RECRUITMENT;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY;
                 break;
               case 9:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_1;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE;
                 break;
               case 10:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_2;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1;
                 break;
               case 11:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_3;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2;
                 break;
               case 12:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_4;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3;
                 break;
               case 13:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_5;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4;
                 break;
               case 14:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_6;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5;
                 break;
               case 15:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_7;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6;
                 break;
               case 16:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_8;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2;
                 break;
               case 17:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_9;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3;
                 break;
               case 18:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_10;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4;
                 break;
               case 19:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_11;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5;
                 break;
               case 20:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_12;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW;
                 break;
               case 21:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_13;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6;
                 break;
               case 22:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_14;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7;
                 break;
               case 23:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_15;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY;
                 break;
               case 24:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_16;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY;
                 break;
               case 25:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_17;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11;
                 break;
               case 26:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_18;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12;
                 break;
               case 27:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_19;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13;
                 break;
               case 28:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_20;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14;
                 break;
               case 29:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_21;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15;
                 break;
               case 30:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_22;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8;
                 break;
               case 31:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_23;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY;
                 break;
               case 32:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_24;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10;
                 break;
               case 33:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_25;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY;
                 break;
               case 34:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_26;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1;
                 break;
               case 35:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_27;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2;
                 break;
               case 36:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_28;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3;
                 break;
               case 37:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_29;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4;
                 break;
               case 38:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_30;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY;
                 break;
               case 39:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_31;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5;
                 break;
               case 40:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_32;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6;
                 break;
               case 41:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_33;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7;
                 break;
               case 42:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ACTIVITY_OTHER_34;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8;
                 break;
               case 43:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FIRE_BATTLE;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9;
                 break;
               // This is the only wire value above 50. It must stay paired with the write case
               // above.
               case 1000:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.COVENANT_HARBINGER;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY;
                 break;
               case 44:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FINAL_REWARD;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10;
                 break;
               case 45:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FINAL_EXCHANGE;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE;
                 break;
               case 46:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_ACHIEVE_REWARD;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16;
                 break;
               case 47:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_WORLD_RANKING;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17;
                 break;
               case 48:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_SNOWBALL;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18;
                 break;
               case 49:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.HORN_COMMANDER;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19;
                 break;
               case 50:
-                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.SNOW_WOLF_COMMANDER;
+                iceFestivalActivityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20;
                 break;
               // An unknown group is not kept as extension data. The whole read throws, so a peer
               // that sends a newer group cannot be read here.

@@ -42,13 +42,13 @@ namespace com.quareno.got.protocol {
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num5);
           break;
-        case global::com.quareno.got.protocol.IceHoardTaskStatus.WAIT:
+        case global::com.quareno.got.protocol.IceHoardTaskStatus.HOARD_TASK_STATUS_INIT:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
-        case global::com.quareno.got.protocol.IceHoardTaskStatus.DOING:
+        case global::com.quareno.got.protocol.IceHoardTaskStatus.HOARD_TASK_STATUS_COMPLETE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
-        case global::com.quareno.got.protocol.IceHoardTaskStatus.COMPLETE:
+        case global::com.quareno.got.protocol.IceHoardTaskStatus.HOARD_TASK_STATUS_AWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
         }
@@ -140,13 +140,13 @@ namespace com.quareno.got.protocol {
               source.ThrowEnumException(typeof(global::com.quareno.got.protocol.IceHoardTaskStatus), num);
               break;
             case (int)1:
-              num4 = global::com.quareno.got.protocol.IceHoardTaskStatus.WAIT;
+              num4 = global::com.quareno.got.protocol.IceHoardTaskStatus.HOARD_TASK_STATUS_INIT;
               break;
             case (int)2:
-              num4 = global::com.quareno.got.protocol.IceHoardTaskStatus.DOING;
+              num4 = global::com.quareno.got.protocol.IceHoardTaskStatus.HOARD_TASK_STATUS_COMPLETE;
               break;
             case (int)3:
-              num4 = global::com.quareno.got.protocol.IceHoardTaskStatus.COMPLETE;
+              num4 = global::com.quareno.got.protocol.IceHoardTaskStatus.HOARD_TASK_STATUS_AWARD;
               break;
             }
             // The status property is set only after the wire number has matched one of the three
@@ -206,10 +206,10 @@ namespace com.quareno.got.protocol {
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num3);
           break;
-        case global::com.quareno.got.protocol.IceHoardTaskType.HUGE:
+        case global::com.quareno.got.protocol.IceHoardTaskType.ICE_HOARD_TASK_TYPE_COMMON:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
-        case global::com.quareno.got.protocol.IceHoardTaskType.NORMAL:
+        case global::com.quareno.got.protocol.IceHoardTaskType.ICE_HOARD_TASK_TYPE_REPEAT:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
         }
@@ -224,161 +224,161 @@ namespace com.quareno.got.protocol {
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num2);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_FIRE_AND_ICE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_BUILD_SNOWMAN:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_INDAY_SNOWSTART:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWSTART:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWBALL1:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWBALL2:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWBALL3:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWBALL4:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_MS_FIREWORK:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_ATTACKGUARD:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_MS_ICEHOARD:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_DPS:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_POST:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_BRIDGE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_FIRE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_LAKE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_BUILD_SNOWMAN:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_BUILD_ICEMOUSE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_BUILD_ICEMAN:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_DPS_FIRE1:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_DPS_FIRE2:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_DPS_FIRE3:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FIRE_FIRE1:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FIRE_FIRE2:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FIRE_FIRE3:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.GEM_COMPOSE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MS_DAILYTASK:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.CONTRIBUTE_COLLECTION:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MOBILE_FRENQUEST:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_NEW_FIRESTART:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MAN_FREINDQUEST:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.SIGN_ACTIVITY_REWARDS:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.CHRISTMAS_CARD:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.CHRISTMAS_TREE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.CHRISTMAS_SNOW2015:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.CHRISTMAS_ELF:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.IOS_DISCOUNT:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_ANIMAL:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_LEVEL:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_FRIEND:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_POCKET:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_UNLOCK:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_SKILL:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.COMMON_FUNCTION:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY:
           // COMMON_FUNCTION is the only group whose wire number falls outside the 1 to 50 run. It
           // goes out as 1000, which takes two varint bytes (0xE8 0x07), while every other group
           // fits in one byte. Its place in the case list does not matter, because the switch
           // matches by value.
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1000, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_RUMINATE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_SALEATMAIL:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_FORBIDDEN:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.SMAILTO_ACTIVITY:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.C2SINSTRUCTION_NEW:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FIRSTGIFT:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.WIND_ACTIVITY:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
           break;
         }
@@ -417,10 +417,10 @@ namespace com.quareno.got.protocol {
               source.ThrowEnumException(typeof(global::com.quareno.got.protocol.IceHoardTaskType), num);
               break;
             case (int)1:
-              num2 = global::com.quareno.got.protocol.IceHoardTaskType.HUGE;
+              num2 = global::com.quareno.got.protocol.IceHoardTaskType.ICE_HOARD_TASK_TYPE_COMMON;
               break;
             case (int)2:
-              num2 = global::com.quareno.got.protocol.IceHoardTaskType.NORMAL;
+              num2 = global::com.quareno.got.protocol.IceHoardTaskType.ICE_HOARD_TASK_TYPE_REPEAT;
               break;
             }
             // taskType is assigned only after a successful match. A repeated field 1 leaves the
@@ -442,159 +442,159 @@ namespace com.quareno.got.protocol {
               source.ThrowEnumException(typeof(global::com.quareno.got.protocol.IceFestivalActivityGroup), num);
               break;
             case (int)1:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_FIRE_AND_ICE;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE;
               break;
             case (int)2:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_BUILD_SNOWMAN;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY;
               break;
             case (int)3:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_INDAY_SNOWSTART;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER;
               break;
             case (int)4:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWSTART;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER;
               break;
             case (int)5:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWBALL1;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN;
               break;
             case (int)6:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWBALL2;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER;
               break;
             case (int)7:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWBALL3;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE;
               break;
             case (int)8:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWBALL4;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY;
               break;
             case (int)9:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_MS_FIREWORK;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE;
               break;
             case (int)10:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_ATTACKGUARD;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1;
               break;
             case (int)11:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_MS_ICEHOARD;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2;
               break;
             case (int)12:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_DPS;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3;
               break;
             case (int)13:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_POST;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4;
               break;
             case (int)14:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_BRIDGE;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5;
               break;
             case (int)15:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_FIRE;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6;
               break;
             case (int)16:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_LAKE;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2;
               break;
             case (int)17:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_BUILD_SNOWMAN;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3;
               break;
             case (int)18:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_BUILD_ICEMOUSE;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4;
               break;
             case (int)19:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_BUILD_ICEMAN;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5;
               break;
             case (int)20:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_DPS_FIRE1;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW;
               break;
             case (int)21:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_DPS_FIRE2;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6;
               break;
             case (int)22:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_DPS_FIRE3;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7;
               break;
             case (int)23:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FIRE_FIRE1;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY;
               break;
             case (int)24:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FIRE_FIRE2;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY;
               break;
             case (int)25:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FIRE_FIRE3;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11;
               break;
             case (int)26:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.GEM_COMPOSE;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12;
               break;
             case (int)27:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.MS_DAILYTASK;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13;
               break;
             case (int)28:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.CONTRIBUTE_COLLECTION;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14;
               break;
             case (int)29:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.MOBILE_FRENQUEST;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15;
               break;
             case (int)30:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_NEW_FIRESTART;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8;
               break;
             case (int)31:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.MAN_FREINDQUEST;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY;
               break;
             case (int)32:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.SIGN_ACTIVITY_REWARDS;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10;
               break;
             case (int)33:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.CHRISTMAS_CARD;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY;
               break;
             case (int)34:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.CHRISTMAS_TREE;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1;
               break;
             case (int)35:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.CHRISTMAS_SNOW2015;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2;
               break;
             case (int)36:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.CHRISTMAS_ELF;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3;
               break;
             case (int)37:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.IOS_DISCOUNT;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4;
               break;
             case (int)38:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_ANIMAL;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY;
               break;
             case (int)39:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_LEVEL;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5;
               break;
             case (int)40:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_FRIEND;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6;
               break;
             case (int)41:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_POCKET;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7;
               break;
             case (int)42:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_UNLOCK;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8;
               break;
             case (int)43:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_SKILL;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9;
               break;
             // Wire number 1000 maps back to COMMON_FUNCTION. This case must stay in step with the
             // 1000 that both Write methods emit, or a message written with that group throws here.
             case (int)1000:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.COMMON_FUNCTION;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY;
               break;
             case (int)44:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_RUMINATE;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10;
               break;
             case (int)45:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_SALEATMAIL;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE;
               break;
             case (int)46:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_FORBIDDEN;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16;
               break;
             case (int)47:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.SMAILTO_ACTIVITY;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17;
               break;
             case (int)48:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.C2SINSTRUCTION_NEW;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18;
               break;
             case (int)49:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FIRSTGIFT;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19;
               break;
             case (int)50:
-              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.WIND_ACTIVITY;
+              num3 = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20;
               break;
             }
             // Same rule as taskType: activityGroup is set only after the match, and the last
@@ -633,10 +633,10 @@ namespace com.quareno.got.protocol {
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num6);
           break;
-        case global::com.quareno.got.protocol.IceHoardTaskType.HUGE:
+        case global::com.quareno.got.protocol.IceHoardTaskType.ICE_HOARD_TASK_TYPE_COMMON:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
-        case global::com.quareno.got.protocol.IceHoardTaskType.NORMAL:
+        case global::com.quareno.got.protocol.IceHoardTaskType.ICE_HOARD_TASK_TYPE_REPEAT:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
         }
@@ -666,157 +666,157 @@ namespace com.quareno.got.protocol {
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num4);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_FIRE_AND_ICE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_BUILD_SNOWMAN:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_INDAY_SNOWSTART:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWSTART:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWBALL1:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWBALL2:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWBALL3:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_IN_SNOWBALL4:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_MS_FIREWORK:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_ATTACKGUARD:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_MS_ICEHOARD:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEFESTIVAL_ACTIVITY_DPS:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_POST:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_BRIDGE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_FIRE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_LAKE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_BUILD_SNOWMAN:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_BUILD_ICEMOUSE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_BUILD_ICEMAN:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_DPS_FIRE1:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_DPS_FIRE2:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_DPS_FIRE3:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FIRE_FIRE1:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FIRE_FIRE2:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FIRE_FIRE3:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.GEM_COMPOSE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MS_DAILYTASK:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.CONTRIBUTE_COLLECTION:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MOBILE_FRENQUEST:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_NEW_FIRESTART:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.MAN_FREINDQUEST:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.SIGN_ACTIVITY_REWARDS:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.CHRISTMAS_CARD:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.CHRISTMAS_TREE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.CHRISTMAS_SNOW2015:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.CHRISTMAS_ELF:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.IOS_DISCOUNT:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FRONT_ANIMAL:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_LEVEL:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_FRIEND:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_POCKET:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_UNLOCK:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_SKILL:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.COMMON_FUNCTION:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1000, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_RUMINATE:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_SALEATMAIL:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_ANIMAL_FORBIDDEN:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.SMAILTO_ACTIVITY:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.C2SINSTRUCTION_NEW:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICEGARDEN_FIRSTGIFT:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
           break;
-        case global::com.quareno.got.protocol.IceFestivalActivityGroup.WIND_ACTIVITY:
+        case global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
           break;
         }

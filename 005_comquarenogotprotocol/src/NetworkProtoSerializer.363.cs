@@ -29,10 +29,10 @@ namespace com.quareno.got.protocol {
             raw = reader.ReadInt32();
             switch (raw) {
               case 1:
-                taskType = IceHoardTaskType.ICE_HOARD_TASK_STATIC;
+                taskType = IceHoardTaskType.ICE_HOARD_TASK_TYPE_COMMON;
                 break;
               case 2:
-                taskType = IceHoardTaskType.ICE_HOARD_TASK_RANDOM;
+                taskType = IceHoardTaskType.ICE_HOARD_TASK_TYPE_REPEAT;
                 break;
               default:
                 reader.ThrowEnumException(typeof(IceHoardTaskType), raw);
@@ -130,13 +130,13 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.IceHoardTaskStatus obj, ProtoBuf.ProtoWriter writer){
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (obj) {
-        case IceHoardTaskStatus.HoardTaskClose:
+        case IceHoardTaskStatus.HOARD_TASK_STATUS_INIT:
           ProtoWriter.WriteInt32(1, writer);
           return;
-        case IceHoardTaskStatus.HoardTaskOpen:
+        case IceHoardTaskStatus.HOARD_TASK_STATUS_COMPLETE:
           ProtoWriter.WriteInt32(2, writer);
           return;
-        case IceHoardTaskStatus.HoardTaskSure:
+        case IceHoardTaskStatus.HOARD_TASK_STATUS_AWARD:
           ProtoWriter.WriteInt32(3, writer);
           return;
         default:
@@ -151,11 +151,11 @@ namespace com.quareno.got.protocol {
       int raw = reader.ReadInt32();
       switch (raw) {
         case 1:
-          return global::com.quareno.got.protocol.IceHoardTaskStatus.HoardTaskClose;
+          return global::com.quareno.got.protocol.IceHoardTaskStatus.HOARD_TASK_STATUS_INIT;
         case 2:
-          return global::com.quareno.got.protocol.IceHoardTaskStatus.HoardTaskOpen;
+          return global::com.quareno.got.protocol.IceHoardTaskStatus.HOARD_TASK_STATUS_COMPLETE;
         case 3:
-          return global::com.quareno.got.protocol.IceHoardTaskStatus.HoardTaskSure;
+          return global::com.quareno.got.protocol.IceHoardTaskStatus.HOARD_TASK_STATUS_AWARD;
       }
       reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.IceHoardTaskStatus), raw);
       return default(IceHoardTaskStatus);
@@ -167,10 +167,10 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.IceHoardTaskType obj, ProtoBuf.ProtoWriter writer){
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (obj) {
-        case IceHoardTaskType.ICE_HOARD_TASK_STATIC:
+        case IceHoardTaskType.ICE_HOARD_TASK_TYPE_COMMON:
           ProtoWriter.WriteInt32(1, writer);
           return;
-        case IceHoardTaskType.ICE_HOARD_TASK_RANDOM:
+        case IceHoardTaskType.ICE_HOARD_TASK_TYPE_REPEAT:
           ProtoWriter.WriteInt32(2, writer);
           return;
         default:
@@ -185,9 +185,9 @@ namespace com.quareno.got.protocol {
       int raw = reader.ReadInt32();
       switch (raw) {
         case 1:
-          return global::com.quareno.got.protocol.IceHoardTaskType.ICE_HOARD_TASK_STATIC;
+          return global::com.quareno.got.protocol.IceHoardTaskType.ICE_HOARD_TASK_TYPE_COMMON;
         case 2:
-          return global::com.quareno.got.protocol.IceHoardTaskType.ICE_HOARD_TASK_RANDOM;
+          return global::com.quareno.got.protocol.IceHoardTaskType.ICE_HOARD_TASK_TYPE_REPEAT;
       }
       reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.IceHoardTaskType), raw);
       return default(IceHoardTaskType);
@@ -247,13 +247,13 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.IceRechargeTaskStatus obj, ProtoBuf.ProtoWriter writer){
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (obj) {
-        case IceRechargeTaskStatus.RechargeTaskRecharged:
+        case IceRechargeTaskStatus.ICE_RECHARGE_TASK_STATUS_INIT:
           ProtoWriter.WriteInt32(1, writer);
           return;
-        case IceRechargeTaskStatus.RechargeTaskCanNotRecharge:
+        case IceRechargeTaskStatus.ICE_RECHARGE_TASK_STATUS_COMPLETE:
           ProtoWriter.WriteInt32(2, writer);
           return;
-        case IceRechargeTaskStatus.RechargeTaskCanRecharge:
+        case IceRechargeTaskStatus.ICE_RECHARGE_TASK_STATUS_AWARD:
           ProtoWriter.WriteInt32(3, writer);
           return;
         default:
@@ -268,11 +268,11 @@ namespace com.quareno.got.protocol {
       int raw = reader.ReadInt32();
       switch (raw) {
         case 1:
-          return global::com.quareno.got.protocol.IceRechargeTaskStatus.RechargeTaskRecharged;
+          return global::com.quareno.got.protocol.IceRechargeTaskStatus.ICE_RECHARGE_TASK_STATUS_INIT;
         case 2:
-          return global::com.quareno.got.protocol.IceRechargeTaskStatus.RechargeTaskCanNotRecharge;
+          return global::com.quareno.got.protocol.IceRechargeTaskStatus.ICE_RECHARGE_TASK_STATUS_COMPLETE;
         case 3:
-          return global::com.quareno.got.protocol.IceRechargeTaskStatus.RechargeTaskCanRecharge;
+          return global::com.quareno.got.protocol.IceRechargeTaskStatus.ICE_RECHARGE_TASK_STATUS_AWARD;
       }
       reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.IceRechargeTaskStatus), raw);
       return default(IceRechargeTaskStatus);
@@ -347,10 +347,10 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.IconType obj, ProtoBuf.ProtoWriter writer){
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (obj) {
-        case IconType.ICON_TYPE_POSITION:
+        case IconType.NORVEFEN_REWARD:
           ProtoWriter.WriteInt32(1, writer);
           return;
-        case IconType.ICON_TYPE_GOTICON:
+        case IconType.NORVEFEN_CLIENT:
           ProtoWriter.WriteInt32(2, writer);
           return;
         default:
@@ -362,9 +362,9 @@ namespace com.quareno.got.protocol {
       int raw = reader.ReadInt32();
       switch (raw) {
         case 1:
-          return global::com.quareno.got.protocol.IconType.ICON_TYPE_POSITION;
+          return global::com.quareno.got.protocol.IconType.NORVEFEN_REWARD;
         case 2:
-          return global::com.quareno.got.protocol.IconType.ICON_TYPE_GOTICON;
+          return global::com.quareno.got.protocol.IconType.NORVEFEN_CLIENT;
       }
       reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.IconType), raw);
       return default(IconType);
@@ -459,10 +459,10 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.ImmigrateActivityServerStatus obj, ProtoBuf.ProtoWriter writer){
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (obj) {
-        case ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_OPEN:
+        case ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_NOT_FULL:
           ProtoWriter.WriteInt32(1, writer);
           return;
-        case ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_CLEAR:
+        case ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_FULL:
           ProtoWriter.WriteInt32(2, writer);
           return;
         default:
@@ -477,9 +477,9 @@ namespace com.quareno.got.protocol {
       int raw = reader.ReadInt32();
       switch (raw) {
         case 1:
-          return global::com.quareno.got.protocol.ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_OPEN;
+          return global::com.quareno.got.protocol.ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_NOT_FULL;
         case 2:
-          return global::com.quareno.got.protocol.ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_CLEAR;
+          return global::com.quareno.got.protocol.ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_FULL;
       }
       reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ImmigrateActivityServerStatus), raw);
       return default(ImmigrateActivityServerStatus);

@@ -401,13 +401,13 @@ namespace com.quareno.got.protocol
 			InfluenceRank influenceRank = rankType;
 			switch (influenceRank)
 			{
-			case InfluenceRank.CAMPRANK:
+			case InfluenceRank.INFLUENCERANK_0:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case InfluenceRank.POINTRANK:
+			case InfluenceRank.INFLUENCERANK_1:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case InfluenceRank.SMALLRANK:
+			case InfluenceRank.INFLUENCERANK_2:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -421,28 +421,28 @@ namespace com.quareno.got.protocol
 			{
 			// UNKNOWN goes on the wire as 1, not 0. Only the war type below uses 0 for its unknown
 			// member, so the two mappings must not be copied between each other.
-			case InfluenceSmallRank.UNKNOWN:
+			case InfluenceSmallRank.INFLUENCERANK_0:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case InfluenceSmallRank.RANK_INVALUATE:
+			case InfluenceSmallRank.INFLUENCERANK_1:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case InfluenceSmallRank.RANK_CONTRIBUTE:
+			case InfluenceSmallRank.INFLUENCERANK_2:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case InfluenceSmallRank.RANK_DONATE:
+			case InfluenceSmallRank.INFLUENCERANK_3:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case InfluenceSmallRank.RANK_POINTTOP:
+			case InfluenceSmallRank.INFLUENCERANK_4:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case InfluenceSmallRank.RANK_CONTRIBUTENDAY:
+			case InfluenceSmallRank.INFLUENCERANK_5:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case InfluenceSmallRank.RANK_DONATENDAY:
+			case InfluenceSmallRank.INFLUENCERANK_6:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case InfluenceSmallRank.RANK_ALLIANCEJIYU:
+			case InfluenceSmallRank.INFLUENCERANK_7:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
 			default:
@@ -455,52 +455,52 @@ namespace com.quareno.got.protocol
 			switch (allianceWarTypeEnum)
 			{
 			// Here the unknown member is wire value 0, the protobuf default for a varint.
-			case AllianceWarTypeEnum.WAR_TYPE_UNKNOWN:
+			case AllianceWarTypeEnum.NONE_WAR:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_KING:
+			case AllianceWarTypeEnum.AVA_WAR:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_WEIHE:
+			case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_YUANMA:
+			case AllianceWarTypeEnum.OVERLORD_WAR:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_CHIBI:
+			case AllianceWarTypeEnum.RTS_WORLD:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_YIJIANG:
+			case AllianceWarTypeEnum.ESSOS_WAR:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_CHENGGU:
+			case AllianceWarTypeEnum.LOST_PLACE:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_GUZHANG:
+			case AllianceWarTypeEnum.NAVAL_WAR:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_YIJI:
+			case AllianceWarTypeEnum.GLORYWAR:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_FUCACHANGBAN:
+			case AllianceWarTypeEnum.RING_WAR:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_CHIBIFUCA:
+			case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_FUCAYIJIANG:
+			case AllianceWarTypeEnum.LIGHT_KING_WAR:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_FUCACHENGGU:
+			case AllianceWarTypeEnum.ALLIANCE_SECRET:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_FUCAGUZHANG:
+			case AllianceWarTypeEnum.GLORY_ARENA:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_FUCAYIJI:
+			case AllianceWarTypeEnum.RUIN_GUARD:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case AllianceWarTypeEnum.WAR_TYPE_FUCAWULONGYUANMA:
+			case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				ProtoWriter.WriteInt32(15, writer);
 				break;
 			default:
@@ -522,9 +522,9 @@ namespace com.quareno.got.protocol
 		{
 			// These starting values are never copied to the request unless the matching field is
 			// read.
-			InfluenceRank influenceRank = InfluenceRank.CAMPRANK;
-			InfluenceSmallRank smallType = InfluenceSmallRank.UNKNOWN;
-			AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_TYPE_UNKNOWN;
+			InfluenceRank influenceRank = InfluenceRank.INFLUENCERANK_0;
+			InfluenceSmallRank smallType = InfluenceSmallRank.INFLUENCERANK_0;
+			AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
 			int field;
 			// ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the
 			// loop.
@@ -544,13 +544,13 @@ namespace com.quareno.got.protocol
 					switch (rawValue)
 					{
 					case 1:
-						influenceRank = InfluenceRank.CAMPRANK;
+						influenceRank = InfluenceRank.INFLUENCERANK_0;
 						break;
 					case 2:
-						influenceRank = InfluenceRank.POINTRANK;
+						influenceRank = InfluenceRank.INFLUENCERANK_1;
 						break;
 					case 3:
-						influenceRank = InfluenceRank.SMALLRANK;
+						influenceRank = InfluenceRank.INFLUENCERANK_2;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(InfluenceRank), rawValue);
@@ -571,28 +571,28 @@ namespace com.quareno.got.protocol
 					switch (rawValue)
 					{
 					case 1:
-						smallType = InfluenceSmallRank.UNKNOWN;
+						smallType = InfluenceSmallRank.INFLUENCERANK_0;
 						break;
 					case 2:
-						smallType = InfluenceSmallRank.RANK_INVALUATE;
+						smallType = InfluenceSmallRank.INFLUENCERANK_1;
 						break;
 					case 3:
-						smallType = InfluenceSmallRank.RANK_CONTRIBUTE;
+						smallType = InfluenceSmallRank.INFLUENCERANK_2;
 						break;
 					case 4:
-						smallType = InfluenceSmallRank.RANK_DONATE;
+						smallType = InfluenceSmallRank.INFLUENCERANK_3;
 						break;
 					case 5:
-						smallType = InfluenceSmallRank.RANK_POINTTOP;
+						smallType = InfluenceSmallRank.INFLUENCERANK_4;
 						break;
 					case 6:
-						smallType = InfluenceSmallRank.RANK_CONTRIBUTENDAY;
+						smallType = InfluenceSmallRank.INFLUENCERANK_5;
 						break;
 					case 7:
-						smallType = InfluenceSmallRank.RANK_DONATENDAY;
+						smallType = InfluenceSmallRank.INFLUENCERANK_6;
 						break;
 					case 8:
-						smallType = InfluenceSmallRank.RANK_ALLIANCEJIYU;
+						smallType = InfluenceSmallRank.INFLUENCERANK_7;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(InfluenceSmallRank), rawValue);
@@ -613,52 +613,52 @@ namespace com.quareno.got.protocol
 					switch (rawValue)
 					{
 					case 0:
-						warType = AllianceWarTypeEnum.WAR_TYPE_UNKNOWN;
+						warType = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						warType = AllianceWarTypeEnum.WAR_TYPE_KING;
+						warType = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						warType = AllianceWarTypeEnum.WAR_TYPE_WEIHE;
+						warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						warType = AllianceWarTypeEnum.WAR_TYPE_YUANMA;
+						warType = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						warType = AllianceWarTypeEnum.WAR_TYPE_CHIBI;
+						warType = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						warType = AllianceWarTypeEnum.WAR_TYPE_YIJIANG;
+						warType = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						warType = AllianceWarTypeEnum.WAR_TYPE_CHENGGU;
+						warType = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						warType = AllianceWarTypeEnum.WAR_TYPE_GUZHANG;
+						warType = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						warType = AllianceWarTypeEnum.WAR_TYPE_YIJI;
+						warType = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						warType = AllianceWarTypeEnum.WAR_TYPE_FUCACHANGBAN;
+						warType = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						warType = AllianceWarTypeEnum.WAR_TYPE_CHIBIFUCA;
+						warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						warType = AllianceWarTypeEnum.WAR_TYPE_FUCAYIJIANG;
+						warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						warType = AllianceWarTypeEnum.WAR_TYPE_FUCACHENGGU;
+						warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						warType = AllianceWarTypeEnum.WAR_TYPE_FUCAGUZHANG;
+						warType = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						warType = AllianceWarTypeEnum.WAR_TYPE_FUCAYIJI;
+						warType = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						warType = AllianceWarTypeEnum.WAR_TYPE_FUCAWULONGYUANMA;
+						warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(AllianceWarTypeEnum), rawValue);
@@ -726,34 +726,34 @@ namespace com.quareno.got.protocol
 			InfluenceSmallRank smallType = obj.smallType;
 			// The sub-rank is left out of the response when it is UNKNOWN. A reader that sees no
 			// field 3 keeps the smallType its instance already has.
-			if (smallType != InfluenceSmallRank.UNKNOWN)
+			if (smallType != InfluenceSmallRank.INFLUENCERANK_0)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				InfluenceSmallRank influenceSmallRank = smallType;
 				switch (influenceSmallRank)
 				{
-				case InfluenceSmallRank.UNKNOWN:
+				case InfluenceSmallRank.INFLUENCERANK_0:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case InfluenceSmallRank.RANK_INVALUATE:
+				case InfluenceSmallRank.INFLUENCERANK_1:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case InfluenceSmallRank.RANK_CONTRIBUTE:
+				case InfluenceSmallRank.INFLUENCERANK_2:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case InfluenceSmallRank.RANK_DONATE:
+				case InfluenceSmallRank.INFLUENCERANK_3:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
-				case InfluenceSmallRank.RANK_POINTTOP:
+				case InfluenceSmallRank.INFLUENCERANK_4:
 					ProtoWriter.WriteInt32(5, writer);
 					break;
-				case InfluenceSmallRank.RANK_CONTRIBUTENDAY:
+				case InfluenceSmallRank.INFLUENCERANK_5:
 					ProtoWriter.WriteInt32(6, writer);
 					break;
-				case InfluenceSmallRank.RANK_DONATENDAY:
+				case InfluenceSmallRank.INFLUENCERANK_6:
 					ProtoWriter.WriteInt32(7, writer);
 					break;
-				case InfluenceSmallRank.RANK_ALLIANCEJIYU:
+				case InfluenceSmallRank.INFLUENCERANK_7:
 					ProtoWriter.WriteInt32(8, writer);
 					break;
 				default:
@@ -768,7 +768,7 @@ namespace com.quareno.got.protocol
 		{
 			// Only holds the value just read. If field 3 is absent, the response's smallType stays
 			// as the instance had it.
-			InfluenceSmallRank smallType = InfluenceSmallRank.UNKNOWN;
+			InfluenceSmallRank smallType = InfluenceSmallRank.INFLUENCERANK_0;
 			int field;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
@@ -833,28 +833,28 @@ namespace com.quareno.got.protocol
 					switch (rawValue)
 					{
 					case 1:
-						smallType = InfluenceSmallRank.UNKNOWN;
+						smallType = InfluenceSmallRank.INFLUENCERANK_0;
 						break;
 					case 2:
-						smallType = InfluenceSmallRank.RANK_INVALUATE;
+						smallType = InfluenceSmallRank.INFLUENCERANK_1;
 						break;
 					case 3:
-						smallType = InfluenceSmallRank.RANK_CONTRIBUTE;
+						smallType = InfluenceSmallRank.INFLUENCERANK_2;
 						break;
 					case 4:
-						smallType = InfluenceSmallRank.RANK_DONATE;
+						smallType = InfluenceSmallRank.INFLUENCERANK_3;
 						break;
 					case 5:
-						smallType = InfluenceSmallRank.RANK_POINTTOP;
+						smallType = InfluenceSmallRank.INFLUENCERANK_4;
 						break;
 					case 6:
-						smallType = InfluenceSmallRank.RANK_CONTRIBUTENDAY;
+						smallType = InfluenceSmallRank.INFLUENCERANK_5;
 						break;
 					case 7:
-						smallType = InfluenceSmallRank.RANK_DONATENDAY;
+						smallType = InfluenceSmallRank.INFLUENCERANK_6;
 						break;
 					case 8:
-						smallType = InfluenceSmallRank.RANK_ALLIANCEJIYU;
+						smallType = InfluenceSmallRank.INFLUENCERANK_7;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(InfluenceSmallRank), rawValue);

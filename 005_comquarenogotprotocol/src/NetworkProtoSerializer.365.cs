@@ -777,13 +777,13 @@ namespace com.quareno.got.protocol
             // holds 0.
             switch (type)
             {
-                case KnightTypeEnum.MY_KNIGHT_TYPE:
+                case KnightTypeEnum.NONE_KNIGHT:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case KnightTypeEnum.OUR_KNIGHT_TYPE:
+                case KnightTypeEnum.SUPERIOR_KNIGHT:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case KnightTypeEnum.OTHER_KNIGHT_TYPE:
+                case KnightTypeEnum.PRIMARY_KNIGHT:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -805,7 +805,7 @@ namespace com.quareno.got.protocol
         private static InterruptCancelRelationRequest Read(InterruptCancelRelationRequest obj, ProtoReader reader)
         {
             // Starts at the member that wire value 0 maps to.
-            KnightTypeEnum knightTypeEnum = KnightTypeEnum.MY_KNIGHT_TYPE;
+            KnightTypeEnum knightTypeEnum = KnightTypeEnum.NONE_KNIGHT;
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
@@ -846,13 +846,13 @@ namespace com.quareno.got.protocol
                     switch (num2)
                     {
                         case 0:
-                            knightTypeEnum = KnightTypeEnum.MY_KNIGHT_TYPE;
+                            knightTypeEnum = KnightTypeEnum.NONE_KNIGHT;
                             break;
                         case 1:
-                            knightTypeEnum = KnightTypeEnum.OUR_KNIGHT_TYPE;
+                            knightTypeEnum = KnightTypeEnum.SUPERIOR_KNIGHT;
                             break;
                         case 2:
-                            knightTypeEnum = KnightTypeEnum.OTHER_KNIGHT_TYPE;
+                            knightTypeEnum = KnightTypeEnum.PRIMARY_KNIGHT;
                             break;
                         default:
                             // Throws, so an unrecognised number never reaches obj.type.
@@ -884,13 +884,13 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (type)
             {
-                case KnightTypeEnum.MY_KNIGHT_TYPE:
+                case KnightTypeEnum.NONE_KNIGHT:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case KnightTypeEnum.OUR_KNIGHT_TYPE:
+                case KnightTypeEnum.SUPERIOR_KNIGHT:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case KnightTypeEnum.OTHER_KNIGHT_TYPE:
+                case KnightTypeEnum.PRIMARY_KNIGHT:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -909,7 +909,7 @@ namespace com.quareno.got.protocol
         private static InterruptCancelRelationResponse Read(InterruptCancelRelationResponse obj, ProtoReader reader)
         {
             // Starts at the member that wire value 0 maps to, as in the request.
-            KnightTypeEnum knightTypeEnum = KnightTypeEnum.MY_KNIGHT_TYPE;
+            KnightTypeEnum knightTypeEnum = KnightTypeEnum.NONE_KNIGHT;
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
@@ -949,15 +949,15 @@ namespace com.quareno.got.protocol
                     switch (num2)
                     {
                         case 0:
-                            knightTypeEnum = KnightTypeEnum.MY_KNIGHT_TYPE;
+                            knightTypeEnum = KnightTypeEnum.NONE_KNIGHT;
                             break;
 
                         case 1:
-                            knightTypeEnum = KnightTypeEnum.OUR_KNIGHT_TYPE;
+                            knightTypeEnum = KnightTypeEnum.SUPERIOR_KNIGHT;
                             break;
 
                         case 2:
-                            knightTypeEnum = KnightTypeEnum.OTHER_KNIGHT_TYPE;
+                            knightTypeEnum = KnightTypeEnum.PRIMARY_KNIGHT;
                             break;
                         default:
                             // Throws, so obj.type is only ever set from 0, 1 or 2.

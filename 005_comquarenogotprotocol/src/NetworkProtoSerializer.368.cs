@@ -56,10 +56,10 @@ namespace com.quareno.got.protocol
       // uses the same two numbers.
       switch (teamType)
       {
-        case TeamTypeEnum.Ordinary:
+        case TeamTypeEnum.TREASURE:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case TeamTypeEnum.Topline:
+        case TeamTypeEnum.MARRIAGE:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -83,7 +83,7 @@ namespace com.quareno.got.protocol
     {
       // This holds the decoded team type only while field 3 is read. value.teamType is assigned
       // from it each time, so if field 3 repeats, the last value wins.
-      TeamTypeEnum teamTypeEnum = TeamTypeEnum.Ordinary;
+      TeamTypeEnum teamTypeEnum = TeamTypeEnum.TREASURE;
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
@@ -145,10 +145,10 @@ namespace com.quareno.got.protocol
             switch (num3)
             {
               case 0:
-                teamTypeEnum = TeamTypeEnum.Ordinary;
+                teamTypeEnum = TeamTypeEnum.TREASURE;
                 break;
               case 1:
-                teamTypeEnum = TeamTypeEnum.Topline;
+                teamTypeEnum = TeamTypeEnum.MARRIAGE;
                 break;
               default:
                 reader.ThrowEnumException(typeof (TeamTypeEnum), num3);
@@ -206,10 +206,10 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (teamType)
       {
-        case TeamTypeEnum.Ordinary:
+        case TeamTypeEnum.TREASURE:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case TeamTypeEnum.Topline:
+        case TeamTypeEnum.MARRIAGE:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -225,7 +225,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static InviteTeamPlayerResponse Read(InviteTeamPlayerResponse value, ProtoReader reader)
     {
-      TeamTypeEnum teamTypeEnum = TeamTypeEnum.Ordinary;
+      TeamTypeEnum teamTypeEnum = TeamTypeEnum.TREASURE;
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
@@ -241,10 +241,10 @@ namespace com.quareno.got.protocol
           switch (num)
           {
             case 0:
-              teamTypeEnum = TeamTypeEnum.Ordinary;
+              teamTypeEnum = TeamTypeEnum.TREASURE;
               break;
             case 1:
-              teamTypeEnum = TeamTypeEnum.Topline;
+              teamTypeEnum = TeamTypeEnum.MARRIAGE;
               break;
             default:
               reader.ThrowEnumException(typeof (TeamTypeEnum), num);
@@ -631,235 +631,235 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
-        case ItemType.Grade:
+        case ItemType.NORMAL:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case ItemType.Invite:
+        case ItemType.SPECIAL:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case ItemType.AutoReply:
+        case ItemType.EXP:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case ItemType.AutoReturn:
+        case ItemType.EXP_LORD:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case ItemType.AddFriend:
+        case ItemType.REMOVE_GEM:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case ItemType.Regain:
+        case ItemType.RES_PACKAGE:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case ItemType.GoldBottle:
+        case ItemType.JIASU:
           ProtoWriter.WriteInt32(12, writer);
           break;
-        case ItemType.SilverBottle:
+        case ItemType.WAR:
           ProtoWriter.WriteInt32(13, writer);
           break;
-        case ItemType.ExpBottle:
+        case ItemType.ALCHEMY:
           ProtoWriter.WriteInt32(15, writer);
           break;
-        case ItemType.Reputation:
+        case ItemType.TASK_AUTO_FRESH:
           ProtoWriter.WriteInt32(16, writer);
           break;
-        case ItemType.FormationGrid:
+        case ItemType.HERO_FRAGMENT:
           ProtoWriter.WriteInt32(21, writer);
           break;
-        case ItemType.Copper:
+        case ItemType.HERO_EQUIPMENT:
           ProtoWriter.WriteInt32(22, writer);
           break;
-        case ItemType.SkillPoint:
+        case ItemType.HERO_EQUIPMENT_FRAGMENT:
           ProtoWriter.WriteInt32(23, writer);
           break;
-        case ItemType.GuildContribution:
+        case ItemType.HERALDRY:
           ProtoWriter.WriteInt32(24, writer);
           break;
-        case ItemType.GuildSkillExp:
+        case ItemType.APPEARANCE:
           ProtoWriter.WriteInt32(25, writer);
           break;
-        case ItemType.ZhenQi:
+        case ItemType.DRAGON_FOOD:
           ProtoWriter.WriteInt32(26, writer);
           break;
-        case ItemType.EliminateTeamIntegral:
+        case ItemType.DRAGON_SOUL:
           ProtoWriter.WriteInt32(27, writer);
           break;
-        case ItemType.IntegralDoubleEliminateTeam:
+        case ItemType.LORD_EQUIPMENT:
           ProtoWriter.WriteInt32(31, writer);
           break;
-        case ItemType.IntegralDoubleWinTeam:
+        case ItemType.LORD_EQUIPMENT_GEM:
           ProtoWriter.WriteInt32(32, writer);
           break;
-        case ItemType.IntegralDoubleFreeTrain:
+        case ItemType.LORD_EQUIPMENT_MATERIAL:
           ProtoWriter.WriteInt32(33, writer);
           break;
-        case ItemType.ExpPoint:
+        case ItemType.BOX_OF_ONE:
           ProtoWriter.WriteInt32(41, writer);
           break;
-        case ItemType.StoryExpCopper:
+        case ItemType.BOX_OF_ALL:
           ProtoWriter.WriteInt32(42, writer);
           break;
-        case ItemType.StoryCompleteCondition:
+        case ItemType.SUPER_GIFT_COUPON:
           ProtoWriter.WriteInt32(43, writer);
           break;
-        case ItemType.StoryItem:
+        case ItemType.ACTIVITY_ITEM:
           ProtoWriter.WriteInt32(44, writer);
           break;
-        case ItemType.ZodiacComposition:
+        case ItemType.INFLUENCE:
           ProtoWriter.WriteInt32(51, writer);
           break;
-        case ItemType.ZodiacUpper:
+        case ItemType.EMBELM:
           ProtoWriter.WriteInt32(52, writer);
           break;
-        case ItemType.ZodiacJade:
+        case ItemType.HERO_GIFT:
           ProtoWriter.WriteInt32(53, writer);
           break;
-        case ItemType.YuNvActive:
+        case ItemType.HERO_EVA:
           ProtoWriter.WriteInt32(54, writer);
           break;
-        case ItemType.WormholeCompass:
+        case ItemType.CASTLE_SKIN_EXCHANGE_ITEM:
           ProtoWriter.WriteInt32(55, writer);
           break;
-        case ItemType.WormholeAuroral:
+        case ItemType.BATTLE_PASS_ITEM:
           ProtoWriter.WriteInt32(56, writer);
           break;
-        case ItemType.WormholeHole:
+        case ItemType.DRAGON_SOUL_STONE:
           ProtoWriter.WriteInt32(57, writer);
           break;
-        case ItemType.RichFree:
+        case ItemType.CROSS_ALLIANCE_ITEM:
           ProtoWriter.WriteInt32(59, writer);
           break;
-        case ItemType.RelationshipLevelUp:
+        case ItemType.DRAGON_STONE_FRAGMENTS:
           ProtoWriter.WriteInt32(61, writer);
           break;
-        case ItemType.RelationshipIntimacy:
+        case ItemType.EMOJI_MAP:
           ProtoWriter.WriteInt32(62, writer);
           break;
-        case ItemType.ItemHu:
+        case ItemType.EMOJI_CHAT:
           ProtoWriter.WriteInt32(63, writer);
           break;
-        case ItemType.CallGeneral:
+        case ItemType.DRAGON_EGG:
           ProtoWriter.WriteInt32(64, writer);
           break;
-        case ItemType.CallHero2:
+        case ItemType.DRAGON_BAIT:
           ProtoWriter.WriteInt32(65, writer);
           break;
-        case ItemType.Lottery1:
+        case ItemType.CARD:
           ProtoWriter.WriteInt32(66, writer);
           break;
-        case ItemType.Lottery2:
+        case ItemType.FIREWORKS:
           ProtoWriter.WriteInt32(67, writer);
           break;
-        case ItemType.Lottery3:
+        case ItemType.SOLDIER_SKIN_ITEM:
           ProtoWriter.WriteInt32(68, writer);
           break;
-        case ItemType.HeroBasis:
+        case ItemType.DRAGON_DRESS_SKIN:
           ProtoWriter.WriteInt32(69, writer);
           break;
-        case ItemType.GuildPeachbloom:
+        case ItemType.STAGE_PHOTO_CHIP:
           ProtoWriter.WriteInt32(70, writer);
           break;
-        case ItemType.YuNvTime:
+        case ItemType.STAGE_PHOTO_CARD:
           ProtoWriter.WriteInt32(71, writer);
           break;
-        case ItemType.IntegralDoubleFriendlyMatch:
+        case ItemType.MARRIAGE_FIREWORKS:
           ProtoWriter.WriteInt32(72, writer);
           break;
-        case ItemType.IntegralDoubleLadderMatch:
+        case ItemType.ALLIANCE_FLAG:
           ProtoWriter.WriteInt32(73, writer);
           break;
-        case ItemType.CallPartner:
+        case ItemType.HERO_AWAKE_SOUL:
           ProtoWriter.WriteInt32(74, writer);
           break;
-        case ItemType.BaibianItemID:
+        case ItemType.HERO_AWAKE_COMMON_SOUL:
           ProtoWriter.WriteInt32(75, writer);
           break;
-        case ItemType.BaibianDraw:
+        case ItemType.HERO_AWAKE_POTENTIAL_ITEM:
           ProtoWriter.WriteInt32(76, writer);
           break;
-        case ItemType.BaibianProbability:
+        case ItemType.COMMANDER_PASS_ITEM:
           ProtoWriter.WriteInt32(77, writer);
           break;
-        case ItemType.SeculaCopper:
+        case ItemType.COMMANDER_PASS_SCORE:
           ProtoWriter.WriteInt32(78, writer);
           break;
-        case ItemType.WeaponSoulHave:
+        case ItemType.COMMANDER_PASS_HERO_BOX:
           ProtoWriter.WriteInt32(79, writer);
           break;
-        case ItemType.WeaponSoulBroken:
+        case ItemType.CASTLE_SKIN_ITEM:
           ProtoWriter.WriteInt32(80, writer);
           break;
-        case ItemType.ProtectGodFree:
+        case ItemType.GLORY_WAR_DECLARATION:
           ProtoWriter.WriteInt32(81, writer);
           break;
-        case ItemType.WormholeIceKey:
+        case ItemType.GLORY_WAR_PLAYER_MERIT:
           ProtoWriter.WriteInt32(82, writer);
           break;
-        case ItemType.WormholeFireKey:
+        case ItemType.RECALL_PASS_SCORE:
           ProtoWriter.WriteInt32(83, writer);
           break;
-        case ItemType.TreeProtectGod:
+        case ItemType.COMMANDER_WEAPON:
           ProtoWriter.WriteInt32(84, writer);
           break;
-        case ItemType.SoulStone:
+        case ItemType.NAVAL_TREASURE_MAP_ITEM:
           ProtoWriter.WriteInt32(85, writer);
           break;
-        case ItemType.SoulStoneFragment:
+        case ItemType.LOST_PLACE_MATERIALS_SHOP_ITEM:
           ProtoWriter.WriteInt32(86, writer);
           break;
-        case ItemType.GodSoulDraw:
+        case ItemType.LOST_PLACE_TP_ITEM:
           ProtoWriter.WriteInt32(87, writer);
           break;
-        case ItemType.JinianCopper:
+        case ItemType.REBEL_CRUSADE_COIN:
           ProtoWriter.WriteInt32(88, writer);
           break;
-        case ItemType.Gem:
+        case ItemType.BOX_OF_MORE:
           ProtoWriter.WriteInt32(89, writer);
           break;
-        case ItemType.GemUseItem:
+        case ItemType.ALLIANCE_WAR_DONATE:
           ProtoWriter.WriteInt32(90, writer);
           break;
-        case ItemType.GemCache:
+        case ItemType.SP_COMMANDER_EXP:
           ProtoWriter.WriteInt32(91, writer);
           break;
-        case ItemType.MergeDollars:
+        case ItemType.SP_COMMANDER_UPGRADE:
           ProtoWriter.WriteInt32(92, writer);
           break;
-        case ItemType.MergeStarCopper:
+        case ItemType.BAIT:
           ProtoWriter.WriteInt32(93, writer);
           break;
-        case ItemType.SwordsmanAwaken:
+        case ItemType.SPECIAL_FIREWORKS:
           ProtoWriter.WriteInt32(94, writer);
           break;
-        case ItemType.ArmorAwaken:
+        case ItemType.CARD_COUPONS:
           ProtoWriter.WriteInt32(95, writer);
           break;
-        case ItemType.RideAwaken:
+        case ItemType.RUINS_PICK:
           ProtoWriter.WriteInt32(96, writer);
           break;
-        case ItemType.MouthAwaken:
+        case ItemType.ADVISER_CARD:
           ProtoWriter.WriteInt32(97, writer);
           break;
-        case ItemType.PetAwaken:
+        case ItemType.ADVISER_STAR:
           ProtoWriter.WriteInt32(98, writer);
           break;
-        case ItemType.PetSoulBroken:
+        case ItemType.ADVISER_STAMINA:
           ProtoWriter.WriteInt32(99, writer);
           break;
-        case ItemType.FankeHave:
+        case ItemType.ADVISER_STAR_COMMON:
           ProtoWriter.WriteInt32(100, writer);
           break;
-        case ItemType.FankeBroken:
+        case ItemType.AUTO_OPEN_DROP_PACKAGE:
           ProtoWriter.WriteInt32(101, writer);
           break;
-        case ItemType.SuppliesSet:
+        case ItemType.SOLIDER_SKIN_RED:
           ProtoWriter.WriteInt32(102, writer);
           break;
-        case ItemType.TiaoZhanCopper:
+        case ItemType.TREASURE_BLUEPRINTS:
           ProtoWriter.WriteInt32(103, writer);
           break;
-        case ItemType.LuckyCurrency:
+        case ItemType.ANNIVERSARY_MEMOIRS:
           ProtoWriter.WriteInt32(104, writer);
           break;
-        case ItemType.HeroUnLock:
+        case ItemType.GLORY_ARENA_WAR_ITEM:
           ProtoWriter.WriteInt32(105, writer);
           break;
         default:
@@ -878,163 +878,163 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 0:
-          return ItemType.Grade;
+          return ItemType.NORMAL;
         case 1:
-          return ItemType.Invite;
+          return ItemType.SPECIAL;
         case 2:
-          return ItemType.AutoReply;
+          return ItemType.EXP;
         case 3:
-          return ItemType.AutoReturn;
+          return ItemType.EXP_LORD;
         case 4:
-          return ItemType.AddFriend;
+          return ItemType.REMOVE_GEM;
         case 11:
-          return ItemType.Regain;
+          return ItemType.RES_PACKAGE;
         case 12:
-          return ItemType.GoldBottle;
+          return ItemType.JIASU;
         case 13:
-          return ItemType.SilverBottle;
+          return ItemType.WAR;
         case 15:
-          return ItemType.ExpBottle;
+          return ItemType.ALCHEMY;
         case 16:
-          return ItemType.Reputation;
+          return ItemType.TASK_AUTO_FRESH;
         case 21:
-          return ItemType.FormationGrid;
+          return ItemType.HERO_FRAGMENT;
         case 22:
-          return ItemType.Copper;
+          return ItemType.HERO_EQUIPMENT;
         case 23:
-          return ItemType.SkillPoint;
+          return ItemType.HERO_EQUIPMENT_FRAGMENT;
         case 24:
-          return ItemType.GuildContribution;
+          return ItemType.HERALDRY;
         case 25:
-          return ItemType.GuildSkillExp;
+          return ItemType.APPEARANCE;
         case 26:
-          return ItemType.ZhenQi;
+          return ItemType.DRAGON_FOOD;
         case 27:
-          return ItemType.EliminateTeamIntegral;
+          return ItemType.DRAGON_SOUL;
         case 31:
-          return ItemType.IntegralDoubleEliminateTeam;
+          return ItemType.LORD_EQUIPMENT;
         case 32:
-          return ItemType.IntegralDoubleWinTeam;
+          return ItemType.LORD_EQUIPMENT_GEM;
         case 33:
-          return ItemType.IntegralDoubleFreeTrain;
+          return ItemType.LORD_EQUIPMENT_MATERIAL;
         case 41:
-          return ItemType.ExpPoint;
+          return ItemType.BOX_OF_ONE;
         case 42:
-          return ItemType.StoryExpCopper;
+          return ItemType.BOX_OF_ALL;
         case 43:
-          return ItemType.StoryCompleteCondition;
+          return ItemType.SUPER_GIFT_COUPON;
         case 44:
-          return ItemType.StoryItem;
+          return ItemType.ACTIVITY_ITEM;
         case 51:
-          return ItemType.ZodiacComposition;
+          return ItemType.INFLUENCE;
         case 52:
-          return ItemType.ZodiacUpper;
+          return ItemType.EMBELM;
         case 53:
-          return ItemType.ZodiacJade;
+          return ItemType.HERO_GIFT;
         case 54:
-          return ItemType.YuNvActive;
+          return ItemType.HERO_EVA;
         case 55:
-          return ItemType.WormholeCompass;
+          return ItemType.CASTLE_SKIN_EXCHANGE_ITEM;
         case 56:
-          return ItemType.WormholeAuroral;
+          return ItemType.BATTLE_PASS_ITEM;
         case 57:
-          return ItemType.WormholeHole;
+          return ItemType.DRAGON_SOUL_STONE;
         case 59:
-          return ItemType.RichFree;
+          return ItemType.CROSS_ALLIANCE_ITEM;
         case 61:
-          return ItemType.RelationshipLevelUp;
+          return ItemType.DRAGON_STONE_FRAGMENTS;
         case 62:
-          return ItemType.RelationshipIntimacy;
+          return ItemType.EMOJI_MAP;
         case 63:
-          return ItemType.ItemHu;
+          return ItemType.EMOJI_CHAT;
         case 64:
-          return ItemType.CallGeneral;
+          return ItemType.DRAGON_EGG;
         case 65:
-          return ItemType.CallHero2;
+          return ItemType.DRAGON_BAIT;
         case 66:
-          return ItemType.Lottery1;
+          return ItemType.CARD;
         case 67:
-          return ItemType.Lottery2;
+          return ItemType.FIREWORKS;
         case 68:
-          return ItemType.Lottery3;
+          return ItemType.SOLDIER_SKIN_ITEM;
         case 69:
-          return ItemType.HeroBasis;
+          return ItemType.DRAGON_DRESS_SKIN;
         case 70:
-          return ItemType.GuildPeachbloom;
+          return ItemType.STAGE_PHOTO_CHIP;
         case 71:
-          return ItemType.YuNvTime;
+          return ItemType.STAGE_PHOTO_CARD;
         case 72:
-          return ItemType.IntegralDoubleFriendlyMatch;
+          return ItemType.MARRIAGE_FIREWORKS;
         case 73:
-          return ItemType.IntegralDoubleLadderMatch;
+          return ItemType.ALLIANCE_FLAG;
         case 74:
-          return ItemType.CallPartner;
+          return ItemType.HERO_AWAKE_SOUL;
         case 75:
-          return ItemType.BaibianItemID;
+          return ItemType.HERO_AWAKE_COMMON_SOUL;
         case 76:
-          return ItemType.BaibianDraw;
+          return ItemType.HERO_AWAKE_POTENTIAL_ITEM;
         case 77:
-          return ItemType.BaibianProbability;
+          return ItemType.COMMANDER_PASS_ITEM;
         case 78:
-          return ItemType.SeculaCopper;
+          return ItemType.COMMANDER_PASS_SCORE;
         case 79:
-          return ItemType.WeaponSoulHave;
+          return ItemType.COMMANDER_PASS_HERO_BOX;
         case 80:
-          return ItemType.WeaponSoulBroken;
+          return ItemType.CASTLE_SKIN_ITEM;
         case 81:
-          return ItemType.ProtectGodFree;
+          return ItemType.GLORY_WAR_DECLARATION;
         case 82:
-          return ItemType.WormholeIceKey;
+          return ItemType.GLORY_WAR_PLAYER_MERIT;
         case 83:
-          return ItemType.WormholeFireKey;
+          return ItemType.RECALL_PASS_SCORE;
         case 84:
-          return ItemType.TreeProtectGod;
+          return ItemType.COMMANDER_WEAPON;
         case 85:
-          return ItemType.SoulStone;
+          return ItemType.NAVAL_TREASURE_MAP_ITEM;
         case 86:
-          return ItemType.SoulStoneFragment;
+          return ItemType.LOST_PLACE_MATERIALS_SHOP_ITEM;
         case 87:
-          return ItemType.GodSoulDraw;
+          return ItemType.LOST_PLACE_TP_ITEM;
         case 88:
-          return ItemType.JinianCopper;
+          return ItemType.REBEL_CRUSADE_COIN;
         case 89:
-          return ItemType.Gem;
+          return ItemType.BOX_OF_MORE;
         case 90:
-          return ItemType.GemUseItem;
+          return ItemType.ALLIANCE_WAR_DONATE;
         case 91:
-          return ItemType.GemCache;
+          return ItemType.SP_COMMANDER_EXP;
         case 92:
-          return ItemType.MergeDollars;
+          return ItemType.SP_COMMANDER_UPGRADE;
         case 93:
-          return ItemType.MergeStarCopper;
+          return ItemType.BAIT;
         case 94:
-          return ItemType.SwordsmanAwaken;
+          return ItemType.SPECIAL_FIREWORKS;
         case 95:
-          return ItemType.ArmorAwaken;
+          return ItemType.CARD_COUPONS;
         case 96:
-          return ItemType.RideAwaken;
+          return ItemType.RUINS_PICK;
         case 97:
-          return ItemType.MouthAwaken;
+          return ItemType.ADVISER_CARD;
         case 98:
-          return ItemType.PetAwaken;
+          return ItemType.ADVISER_STAR;
         case 99:
-          return ItemType.PetSoulBroken;
+          return ItemType.ADVISER_STAMINA;
         case 100:
-          return ItemType.FankeHave;
+          return ItemType.ADVISER_STAR_COMMON;
         case 101:
-          return ItemType.FankeBroken;
+          return ItemType.AUTO_OPEN_DROP_PACKAGE;
         case 102:
-          return ItemType.SuppliesSet;
+          return ItemType.SOLIDER_SKIN_RED;
         case 103:
-          return ItemType.TiaoZhanCopper;
+          return ItemType.TREASURE_BLUEPRINTS;
         case 104:
-          return ItemType.LuckyCurrency;
+          return ItemType.ANNIVERSARY_MEMOIRS;
         case 105:
-          return ItemType.HeroUnLock;
+          return ItemType.GLORY_ARENA_WAR_ITEM;
         default:
           reader.ThrowEnumException(typeof (ItemType), num);
           // Reached only if ThrowEnumException returns.
-          return ItemType.Grade;
+          return ItemType.NORMAL;
       }
     }
   }

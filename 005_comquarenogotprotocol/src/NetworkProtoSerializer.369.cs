@@ -353,11 +353,11 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (obj.teamType)
             {
-                case global::com.quareno.got.protocol.TeamTypeEnum.Rush:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.Rush, writer);
+                case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.TREASURE, writer);
                     break;
-                case global::com.quareno.got.protocol.TeamTypeEnum.Formation:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.Formation, writer);
+                case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.MARRIAGE, writer);
                     break;
                 // Only Rush and Formation can be sent. Any other value, including one made by
                 // casting an arbitrary integer to TeamTypeEnum, throws, so the peer never receives
@@ -375,7 +375,7 @@ namespace com.quareno.got.protocol
             int num;
             // This starting value is used only as scratch space while field 2 is decoded. It is
             // never copied to the object unless field 2 is present.
-            global::com.quareno.got.protocol.TeamTypeEnum _teamType = global::com.quareno.got.protocol.TeamTypeEnum.Rush;
+            global::com.quareno.got.protocol.TeamTypeEnum _teamType = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
             while ((num = reader.ReadFieldHeader()) > 0)
                 switch (num)
                 {
@@ -392,8 +392,8 @@ namespace com.quareno.got.protocol
                             // own integer value, so a round trip holds only while Rush casts to 0
                             // and Formation casts to 1. If the enum is renumbered, this mapping
                             // must change with it.
-                            case 0: _teamType = global::com.quareno.got.protocol.TeamTypeEnum.Rush; break;
-                            case 1: _teamType = global::com.quareno.got.protocol.TeamTypeEnum.Formation; break;
+                            case 0: _teamType = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE; break;
+                            case 1: _teamType = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE; break;
                             // Any other number, such as 2 or -1, throws instead of being stored. A
                             // newer peer that sends a third team type therefore fails the whole
                             // message, rather than having the value kept as extension data.
@@ -420,11 +420,11 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (obj.teamType)
             {
-                case global::com.quareno.got.protocol.TeamTypeEnum.Rush:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.Rush, writer);
+                case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.TREASURE, writer);
                     break;
-                case global::com.quareno.got.protocol.TeamTypeEnum.Formation:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.Formation, writer);
+                case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.MARRIAGE, writer);
                     break;
                 // Only Rush and Formation can be sent. Any other value throws, matching the
                 // reader, which rejects every other number.
@@ -437,7 +437,7 @@ namespace com.quareno.got.protocol
             int num;
             // This is scratch space for decoding field 2. It reaches the object only when that
             // field is present.
-            global::com.quareno.got.protocol.TeamTypeEnum _teamType = global::com.quareno.got.protocol.TeamTypeEnum.Rush;
+            global::com.quareno.got.protocol.TeamTypeEnum _teamType = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
             while ((num = reader.ReadFieldHeader()) > 0)
                 switch (num)
                 {
@@ -452,8 +452,8 @@ namespace com.quareno.got.protocol
                         {
                             // The writer sends the enum's integer value, so this mapping must stay
                             // in step with the enum's numbering for a round trip to work.
-                            case 0: _teamType = global::com.quareno.got.protocol.TeamTypeEnum.Rush; break;
-                            case 1: _teamType = global::com.quareno.got.protocol.TeamTypeEnum.Formation; break;
+                            case 0: _teamType = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE; break;
+                            case 1: _teamType = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE; break;
                             default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), val_teamType); break;
                         }
                         // The value is stored on the object only here, so a missing field 2 keeps

@@ -95,7 +95,7 @@ private static void Write(KingdomCelebrationActivityInfo P_0, ProtoBuf.ProtoWrit
     fieldValue = (int)P_0.template;
     // The enum member is not written as its own numeric value. The switch below maps each member
     // to a fixed wire code, so PAT_GOLD_BAG goes out as 1006.
-    if(fieldValue != (int)global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL)
+    if(fieldValue != (int)global::com.quareno.got.protocol.PayActivityTemplate.COMMON)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
         global::com.quareno.got.protocol.PayActivityTemplate val = (global::com.quareno.got.protocol.PayActivityTemplate)fieldValue;
@@ -103,49 +103,49 @@ private static void Write(KingdomCelebrationActivityInfo P_0, ProtoBuf.ProtoWrit
         // placed between 1009 and 1010. This table must match the one in each Read. A member added
         // to the enum but not listed here throws on write.
         switch (val) {
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL:
+        case global::com.quareno.got.protocol.PayActivityTemplate.COMMON:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_DAILY_SPECIAL_GIFT:
+        case global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING:
             ProtoBuf.ProtoWriter.WriteInt32((int)1001, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_WEEK_INSPIRE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION:
             ProtoBuf.ProtoWriter.WriteInt32((int)1002, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_ENTRANCE_GUARD:
+        case global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL:
             ProtoBuf.ProtoWriter.WriteInt32((int)1003, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_RARE_ALLIANCE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1004, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_CITY_BUFFER:
+        case global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1005, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_GOLD_BAG:
+        case global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1006, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_ITEM_GIFT:
+        case global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1007, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_KINGDOM_THREE_BY_FOUR:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1008, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_STORY_BUILD_PACKAGE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1009, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SINGLE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS:
             ProtoBuf.ProtoWriter.WriteInt32((int)101130, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_GROUP_WELFARE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1010, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SPRING:
+        case global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
             ProtoBuf.ProtoWriter.WriteInt32((int)101131, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_ALLIANCE_GIFT:
+        case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP:
             ProtoBuf.ProtoWriter.WriteInt32((int)1011, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_TRIBUTE_PACK:
+        case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK:
             ProtoBuf.ProtoWriter.WriteInt32((int)1012, P_1);
             break;
         default:
@@ -164,7 +164,7 @@ private static KingdomCelebrationActivityInfo Read(KingdomCelebrationActivityInf
     int fieldNumber;
     // Holds the decoded template between the mapping switch and the assignment, and starts at
     // PAT_NULL.
-    global::com.quareno.got.protocol.PayActivityTemplate tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL;
+    global::com.quareno.got.protocol.PayActivityTemplate tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.COMMON;
     while((fieldNumber = P_1.ReadFieldHeader()) > 0)
     switch(fieldNumber)
     {
@@ -208,49 +208,49 @@ private static KingdomCelebrationActivityInfo Read(KingdomCelebrationActivityInf
     int enumValue = P_1.ReadInt32();
     switch (enumValue) {
     case 0:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.COMMON;
         break;
     case 1001:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_DAILY_SPECIAL_GIFT;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING;
         break;
     case 1002:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_WEEK_INSPIRE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION;
         break;
     case 1003:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_ENTRANCE_GUARD;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL;
         break;
     case 1004:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_RARE_ALLIANCE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY;
         break;
     case 1005:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_CITY_BUFFER;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY;
         break;
     case 1006:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_GOLD_BAG;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY;
         break;
     case 1007:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_ITEM_GIFT;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY;
         break;
     case 1008:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_KINGDOM_THREE_BY_FOUR;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY;
         break;
     case 1009:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_STORY_BUILD_PACKAGE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY;
         break;
     case 101130:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SINGLE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS;
         break;
     case 1010:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_GROUP_WELFARE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY;
         break;
     case 101131:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SPRING;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS;
         break;
     case 1011:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_ALLIANCE_GIFT;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP;
         break;
     case 1012:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_TRIBUTE_PACK;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK;
         break;
     default:
         // An unknown code throws, and the template does not fall back to a default.
@@ -296,54 +296,54 @@ private static void Write(KingdomCelebrationConfig P_0, ProtoBuf.ProtoWriter P_1
     }
 
     fieldValue = (int)P_0.template;
-    if(fieldValue != (int)global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL)
+    if(fieldValue != (int)global::com.quareno.got.protocol.PayActivityTemplate.COMMON)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         global::com.quareno.got.protocol.PayActivityTemplate val = (global::com.quareno.got.protocol.PayActivityTemplate)fieldValue;
         switch (val) {
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL:
+        case global::com.quareno.got.protocol.PayActivityTemplate.COMMON:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_DAILY_SPECIAL_GIFT:
+        case global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING:
             ProtoBuf.ProtoWriter.WriteInt32((int)1001, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_WEEK_INSPIRE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION:
             ProtoBuf.ProtoWriter.WriteInt32((int)1002, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_ENTRANCE_GUARD:
+        case global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL:
             ProtoBuf.ProtoWriter.WriteInt32((int)1003, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_RARE_ALLIANCE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1004, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_CITY_BUFFER:
+        case global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1005, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_GOLD_BAG:
+        case global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1006, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_ITEM_GIFT:
+        case global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1007, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_KINGDOM_THREE_BY_FOUR:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1008, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_STORY_BUILD_PACKAGE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1009, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SINGLE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS:
             ProtoBuf.ProtoWriter.WriteInt32((int)101130, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_GROUP_WELFARE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1010, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SPRING:
+        case global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
             ProtoBuf.ProtoWriter.WriteInt32((int)101131, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_ALLIANCE_GIFT:
+        case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP:
             ProtoBuf.ProtoWriter.WriteInt32((int)1011, P_1);
             break;
-        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_TRIBUTE_PACK:
+        case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK:
             ProtoBuf.ProtoWriter.WriteInt32((int)1012, P_1);
             break;
         default:
@@ -369,7 +369,7 @@ private static void Write(KingdomCelebrationConfig P_0, ProtoBuf.ProtoWriter P_1
 private static KingdomCelebrationConfig Read(KingdomCelebrationConfig P_0, ProtoBuf.ProtoReader P_1)
 {
     int fieldNumber;
-    global::com.quareno.got.protocol.PayActivityTemplate tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL;
+    global::com.quareno.got.protocol.PayActivityTemplate tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.COMMON;
     while((fieldNumber = P_1.ReadFieldHeader()) > 0)
     switch(fieldNumber)
     {
@@ -398,49 +398,49 @@ private static KingdomCelebrationConfig Read(KingdomCelebrationConfig P_0, Proto
     int enumValue = P_1.ReadInt32();
     switch (enumValue) {
     case 0:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.COMMON;
         break;
     case 1001:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_DAILY_SPECIAL_GIFT;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING;
         break;
     case 1002:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_WEEK_INSPIRE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION;
         break;
     case 1003:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_ENTRANCE_GUARD;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL;
         break;
     case 1004:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_RARE_ALLIANCE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY;
         break;
     case 1005:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_CITY_BUFFER;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY;
         break;
     case 1006:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_GOLD_BAG;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY;
         break;
     case 1007:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_ITEM_GIFT;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY;
         break;
     case 1008:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_KINGDOM_THREE_BY_FOUR;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY;
         break;
     case 1009:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_STORY_BUILD_PACKAGE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY;
         break;
     case 101130:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SINGLE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS;
         break;
     case 1010:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_GROUP_WELFARE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY;
         break;
     case 101131:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SPRING;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS;
         break;
     case 1011:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_ALLIANCE_GIFT;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP;
         break;
     case 1012:
-        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_TRIBUTE_PACK;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK;
         break;
     default:
         P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.PayActivityTemplate), enumValue);

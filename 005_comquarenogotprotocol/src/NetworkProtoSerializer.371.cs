@@ -268,16 +268,16 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-			case KingdomChallengeShopBuyResult.kChallengeShopBuyResult_Success:
+			case KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_SUCCESS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				return;
-			case KingdomChallengeShopBuyResult.kChallengeShopBuyResult_PointNotEnough:
+			case KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_FAILED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				return;
-			case KingdomChallengeShopBuyResult.kChallengeShopBuyResult_AlreadyMax:
+			case KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_DISCOUNT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				return;
-			case KingdomChallengeShopBuyResult.kChallengeShopBuyResult_Closed:
+			case KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_CUT_SUCCESS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				return;
 			default:
@@ -297,13 +297,13 @@ namespace com.quareno.got.protocol
 			switch (raw)
 			{
 			case 1:
-				return KingdomChallengeShopBuyResult.kChallengeShopBuyResult_Success;
+				return KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_SUCCESS;
 			case 2:
-				return KingdomChallengeShopBuyResult.kChallengeShopBuyResult_PointNotEnough;
+				return KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_FAILED;
 			case 3:
-				return KingdomChallengeShopBuyResult.kChallengeShopBuyResult_AlreadyMax;
+				return KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_DISCOUNT;
 			case 4:
-				return KingdomChallengeShopBuyResult.kChallengeShopBuyResult_Closed;
+				return KingdomChallengeShopBuyResult.SHOP_BUY_RESULT_CUT_SUCCESS;
 			default:
 				reader.ThrowEnumException(typeof(KingdomChallengeShopBuyResult), raw);
 				// This return is reached only if ThrowEnumException returns; it is there because
@@ -813,17 +813,17 @@ namespace com.quareno.got.protocol
             {
                 // On the wire Request is 0, Accept is 1 and Refuse is 2. The reader must keep
                 // exactly this mapping.
-                case KnightTypeEnum.kKnightApplyTypeRequest:
+                case KnightTypeEnum.NONE_KNIGHT:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                case KnightTypeEnum.kKnightApplyTypeAccept:
+                case KnightTypeEnum.SUPERIOR_KNIGHT:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case KnightTypeEnum.kKnightApplyTypeRefuse:
+                case KnightTypeEnum.PRIMARY_KNIGHT:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
@@ -850,7 +850,7 @@ namespace com.quareno.got.protocol
             int field;
             // This local starts as Request but is overwritten on every path that reaches the store
             // below, because unknown raw values throw first.
-            KnightTypeEnum knightTypeEnum = KnightTypeEnum.kKnightApplyTypeRequest;
+            KnightTypeEnum knightTypeEnum = KnightTypeEnum.NONE_KNIGHT;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -869,17 +869,17 @@ namespace com.quareno.got.protocol
                             {
                                 case 0:
                                     {
-                                        knightTypeEnum = KnightTypeEnum.kKnightApplyTypeRequest;
+                                        knightTypeEnum = KnightTypeEnum.NONE_KNIGHT;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        knightTypeEnum = KnightTypeEnum.kKnightApplyTypeAccept;
+                                        knightTypeEnum = KnightTypeEnum.SUPERIOR_KNIGHT;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        knightTypeEnum = KnightTypeEnum.kKnightApplyTypeRefuse;
+                                        knightTypeEnum = KnightTypeEnum.PRIMARY_KNIGHT;
                                         break;
                                     }
                                 default:
@@ -942,17 +942,17 @@ namespace com.quareno.got.protocol
             KnightTypeEnum knightTypeEnum = applyEnum;
             switch (knightTypeEnum)
             {
-                case KnightTypeEnum.kKnightApplyTypeRequest:
+                case KnightTypeEnum.NONE_KNIGHT:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                case KnightTypeEnum.kKnightApplyTypeAccept:
+                case KnightTypeEnum.SUPERIOR_KNIGHT:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case KnightTypeEnum.kKnightApplyTypeRefuse:
+                case KnightTypeEnum.PRIMARY_KNIGHT:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
@@ -976,7 +976,7 @@ namespace com.quareno.got.protocol
         private static KnightApplyCancelResponse Read(KnightApplyCancelResponse value, global::ProtoBuf.ProtoReader reader)
         {
             int field;
-            KnightTypeEnum knightTypeEnum = KnightTypeEnum.kKnightApplyTypeRequest;
+            KnightTypeEnum knightTypeEnum = KnightTypeEnum.NONE_KNIGHT;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -994,17 +994,17 @@ namespace com.quareno.got.protocol
                             {
                                 case 0:
                                     {
-                                        knightTypeEnum = KnightTypeEnum.kKnightApplyTypeRequest;
+                                        knightTypeEnum = KnightTypeEnum.NONE_KNIGHT;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        knightTypeEnum = KnightTypeEnum.kKnightApplyTypeAccept;
+                                        knightTypeEnum = KnightTypeEnum.SUPERIOR_KNIGHT;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        knightTypeEnum = KnightTypeEnum.kKnightApplyTypeRefuse;
+                                        knightTypeEnum = KnightTypeEnum.PRIMARY_KNIGHT;
                                         break;
                                     }
                                 default:

@@ -20,13 +20,13 @@ namespace com.quareno.got.protocol
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(applyEnum)
         {
-          case global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeApplyKnight:
+          case global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT:
             ProtoWriter.WriteInt32((int) 0, writer);
             break;
-          case global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeAgreeApply:
+          case global::com.quareno.got.protocol.KnightTypeEnum.SUPERIOR_KNIGHT:
             ProtoWriter.WriteInt32((int) 1, writer);
             break;
-          case global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeRejectApply:
+          case global::com.quareno.got.protocol.KnightTypeEnum.PRIMARY_KNIGHT:
             ProtoWriter.WriteInt32((int) 2, writer);
             break;
           // Any value outside the three named members throws instead of being sent as a raw
@@ -56,7 +56,7 @@ namespace com.quareno.got.protocol
         int field;
         // This local only carries the decoded value into message.applyEnum. If field 1 never
         // appears, message.applyEnum is left as the instance already had it.
-        global::com.quareno.got.protocol.KnightTypeEnum applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeApplyKnight;
+        global::com.quareno.got.protocol.KnightTypeEnum applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT;
         while ((field = reader.ReadFieldHeader()) > 0)
           switch(field)
           {
@@ -75,13 +75,13 @@ namespace com.quareno.got.protocol
                   reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.KnightTypeEnum), rawValue);
                   break;
                 case 0:
-                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeApplyKnight;
+                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT;
                   break;
                 case 1:
-                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeAgreeApply;
+                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.SUPERIOR_KNIGHT;
                   break;
                 case 2:
-                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeRejectApply;
+                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.PRIMARY_KNIGHT;
                   break;
               }
               // The message is updated at the point the field is read, so a later repeat of field
@@ -129,13 +129,13 @@ namespace com.quareno.got.protocol
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(applyEnum)
         {
-          case global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeApplyKnight:
+          case global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT:
             ProtoWriter.WriteInt32((int) 0, writer);
             break;
-          case global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeAgreeApply:
+          case global::com.quareno.got.protocol.KnightTypeEnum.SUPERIOR_KNIGHT:
             ProtoWriter.WriteInt32((int) 1, writer);
             break;
-          case global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeRejectApply:
+          case global::com.quareno.got.protocol.KnightTypeEnum.PRIMARY_KNIGHT:
             ProtoWriter.WriteInt32((int) 2, writer);
             break;
           default:
@@ -153,7 +153,7 @@ namespace com.quareno.got.protocol
       private static global::com.quareno.got.protocol.KnightApplyOperateResponse Read(global::com.quareno.got.protocol.KnightApplyOperateResponse message, global::ProtoBuf.ProtoReader reader)
       {
         int field;
-        global::com.quareno.got.protocol.KnightTypeEnum applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeApplyKnight;
+        global::com.quareno.got.protocol.KnightTypeEnum applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT;
         while ((field = reader.ReadFieldHeader()) > 0)
           switch(field)
           {
@@ -167,13 +167,13 @@ namespace com.quareno.got.protocol
                   reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.KnightTypeEnum), rawValue);
                   break;
                 case 0:
-                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeApplyKnight;
+                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT;
                   break;
                 case 1:
-                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeAgreeApply;
+                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.SUPERIOR_KNIGHT;
                   break;
                 case 2:
-                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeRejectApply;
+                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.PRIMARY_KNIGHT;
                   break;
               }
               applyEnum = (message.applyEnum = applyEnum);
@@ -215,13 +215,13 @@ namespace com.quareno.got.protocol
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(applyEnum)
         {
-          case global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeApplyKnight:
+          case global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT:
             ProtoWriter.WriteInt32((int) 0, writer);
             break;
-          case global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeAgreeApply:
+          case global::com.quareno.got.protocol.KnightTypeEnum.SUPERIOR_KNIGHT:
             ProtoWriter.WriteInt32((int) 1, writer);
             break;
-          case global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeRejectApply:
+          case global::com.quareno.got.protocol.KnightTypeEnum.PRIMARY_KNIGHT:
             ProtoWriter.WriteInt32((int) 2, writer);
             break;
           default:
@@ -236,7 +236,7 @@ namespace com.quareno.got.protocol
       private static global::com.quareno.got.protocol.KnightApplyRequest Read(global::com.quareno.got.protocol.KnightApplyRequest message, global::ProtoBuf.ProtoReader reader)
       {
         int field;
-        global::com.quareno.got.protocol.KnightTypeEnum applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeApplyKnight;
+        global::com.quareno.got.protocol.KnightTypeEnum applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT;
         while ((field = reader.ReadFieldHeader()) > 0)
           switch(field)
           {
@@ -250,13 +250,13 @@ namespace com.quareno.got.protocol
                   reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.KnightTypeEnum), rawValue);
                   break;
                 case 0:
-                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeApplyKnight;
+                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT;
                   break;
                 case 1:
-                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeAgreeApply;
+                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.SUPERIOR_KNIGHT;
                   break;
                 case 2:
-                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeRejectApply;
+                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.PRIMARY_KNIGHT;
                   break;
               }
               applyEnum = (message.applyEnum = applyEnum);
@@ -291,13 +291,13 @@ namespace com.quareno.got.protocol
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(applyEnum)
         {
-          case global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeApplyKnight:
+          case global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT:
             ProtoWriter.WriteInt32((int) 0, writer);
             break;
-          case global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeAgreeApply:
+          case global::com.quareno.got.protocol.KnightTypeEnum.SUPERIOR_KNIGHT:
             ProtoWriter.WriteInt32((int) 1, writer);
             break;
-          case global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeRejectApply:
+          case global::com.quareno.got.protocol.KnightTypeEnum.PRIMARY_KNIGHT:
             ProtoWriter.WriteInt32((int) 2, writer);
             break;
           default:
@@ -312,7 +312,7 @@ namespace com.quareno.got.protocol
       private static global::com.quareno.got.protocol.KnightApplyResponse Read(global::com.quareno.got.protocol.KnightApplyResponse message, global::ProtoBuf.ProtoReader reader)
       {
         int field;
-        global::com.quareno.got.protocol.KnightTypeEnum applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeApplyKnight;
+        global::com.quareno.got.protocol.KnightTypeEnum applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT;
         while ((field = reader.ReadFieldHeader()) > 0)
           switch(field)
           {
@@ -326,13 +326,13 @@ namespace com.quareno.got.protocol
                   reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.KnightTypeEnum), rawValue);
                   break;
                 case 0:
-                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeApplyKnight;
+                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT;
                   break;
                 case 1:
-                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeAgreeApply;
+                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.SUPERIOR_KNIGHT;
                   break;
                 case 2:
-                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.KnightTypeRejectApply;
+                  applyEnum = global::com.quareno.got.protocol.KnightTypeEnum.PRIMARY_KNIGHT;
                   break;
               }
               applyEnum = (message.applyEnum = applyEnum);
@@ -364,16 +364,16 @@ namespace com.quareno.got.protocol
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-          case global::com.quareno.got.protocol.KnightQueryEnum.KnightQueryKnightList:
+          case global::com.quareno.got.protocol.KnightQueryEnum.KNIGHT_APPLY:
             ProtoWriter.WriteInt32((int) 1, writer);
             break;
-          case global::com.quareno.got.protocol.KnightQueryEnum.KnightQueryAgreeKnightList:
+          case global::com.quareno.got.protocol.KnightQueryEnum.KNIGHT_INVITE:
             ProtoWriter.WriteInt32((int) 2, writer);
             break;
-          case global::com.quareno.got.protocol.KnightQueryEnum.KnightQueryApplyKnightList:
+          case global::com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_SUPERIOR:
             ProtoWriter.WriteInt32((int) 3, writer);
             break;
-          case global::com.quareno.got.protocol.KnightQueryEnum.KnightQueryQuitKnightList:
+          case global::com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_PRIMARY:
             ProtoWriter.WriteInt32((int) 4, writer);
             break;
           default:
@@ -390,13 +390,13 @@ namespace com.quareno.got.protocol
         switch(rawValue)
         {
           case 1:
-            return global::com.quareno.got.protocol.KnightQueryEnum.KnightQueryKnightList;
+            return global::com.quareno.got.protocol.KnightQueryEnum.KNIGHT_APPLY;
           case 2:
-            return global::com.quareno.got.protocol.KnightQueryEnum.KnightQueryAgreeKnightList;
+            return global::com.quareno.got.protocol.KnightQueryEnum.KNIGHT_INVITE;
           case 3:
-            return global::com.quareno.got.protocol.KnightQueryEnum.KnightQueryApplyKnightList;
+            return global::com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_SUPERIOR;
           case 4:
-            return global::com.quareno.got.protocol.KnightQueryEnum.KnightQueryQuitKnightList;
+            return global::com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_PRIMARY;
           default:
             reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.KnightQueryEnum), rawValue);
             // ThrowEnumException throws, so this return is never reached. It only satisfies the
@@ -426,18 +426,18 @@ namespace com.quareno.got.protocol
         // KnightTaskNotCompleted is never written. On read, an absent field 3 leaves
         // message.status as it was, so NotCompleted comes back only if the instance already held
         // it.
-        if(status != global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskNotCompleted)
+        if(status != global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_PROCESSING)
         {
           ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           switch(status)
           {
-            case global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskNotCompleted:
+            case global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_PROCESSING:
               ProtoWriter.WriteInt32((int) 0, writer);
               break;
-            case global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskCompleted:
+            case global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_FINISH:
               ProtoWriter.WriteInt32((int) 1, writer);
               break;
-            case global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskTaken:
+            case global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_AWARD:
               ProtoWriter.WriteInt32((int) 2, writer);
               break;
             default:
@@ -452,7 +452,7 @@ namespace com.quareno.got.protocol
         int field;
         // This local only receives a value when field 3 is present. It is not applied to the
         // message otherwise.
-        global::com.quareno.got.protocol.KnightTaskStatus status = global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskNotCompleted;
+        global::com.quareno.got.protocol.KnightTaskStatus status = global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_PROCESSING;
         while ((field = reader.ReadFieldHeader()) > 0)
           switch(field)
           {
@@ -480,13 +480,13 @@ namespace com.quareno.got.protocol
                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.KnightTaskStatus), rawStatus);
                     break;
                   case 0:
-                    status = global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskNotCompleted;
+                    status = global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_PROCESSING;
                     break;
                   case 1:
-                    status = global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskCompleted;
+                    status = global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_FINISH;
                     break;
                   case 2:
-                    status = global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskTaken;
+                    status = global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_AWARD;
                     break;
                 }
                 status = (message.status = status);
@@ -511,13 +511,13 @@ namespace com.quareno.got.protocol
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-          case global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskNotCompleted:
+          case global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_PROCESSING:
             ProtoWriter.WriteInt32((int) 0, writer);
             break;
-          case global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskCompleted:
+          case global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_FINISH:
             ProtoWriter.WriteInt32((int) 1, writer);
             break;
-          case global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskTaken:
+          case global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_AWARD:
             ProtoWriter.WriteInt32((int) 2, writer);
             break;
           default:
@@ -531,15 +531,15 @@ namespace com.quareno.got.protocol
         switch(rawValue)
         {
           case 0:
-            return global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskNotCompleted;
+            return global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_PROCESSING;
           case 1:
-            return global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskCompleted;
+            return global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_FINISH;
           case 2:
-            return global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskTaken;
+            return global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_AWARD;
           default:
             reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.KnightTaskStatus), rawValue);
             // This return is not reached because ThrowEnumException throws.
-            return global::com.quareno.got.protocol.KnightTaskStatus.KnightTaskNotCompleted;
+            return global::com.quareno.got.protocol.KnightTaskStatus.KNIGHT_TASK_PROCESSING;
         }
       }
       /// <summary>

@@ -301,13 +301,13 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case KnightTypeEnum.MANAGER:
+                case KnightTypeEnum.NONE_KNIGHT:
                     ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case KnightTypeEnum.VICE_MANAGER:
+                case KnightTypeEnum.SUPERIOR_KNIGHT:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case KnightTypeEnum.NORMAL:
+                case KnightTypeEnum.PRIMARY_KNIGHT:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
                 default:
@@ -326,16 +326,16 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 0:
-                    return KnightTypeEnum.MANAGER;
+                    return KnightTypeEnum.NONE_KNIGHT;
                 case 1:
-                    return KnightTypeEnum.VICE_MANAGER;
+                    return KnightTypeEnum.SUPERIOR_KNIGHT;
                 case 2:
-                    return KnightTypeEnum.NORMAL;
+                    return KnightTypeEnum.PRIMARY_KNIGHT;
                 default:
                     P_1.ThrowEnumException(typeof(KnightTypeEnum), num);
                     // ThrowEnumException throws, so this return is never reached. It only
                     // satisfies the compiler.
-                    return KnightTypeEnum.MANAGER;
+                    return KnightTypeEnum.NONE_KNIGHT;
             }
         }
         
@@ -442,52 +442,52 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
             switch (worldType)
             {
-                case AllianceWarTypeEnum.NORMAL:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case AllianceWarTypeEnum.REBEL_SAVA:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case AllianceWarTypeEnum.REBEL_MOUNTAIN:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case AllianceWarTypeEnum.REBEL_VALLEY:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case AllianceWarTypeEnum.REBEL_FOREST:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case AllianceWarTypeEnum.REBEL_DES:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case AllianceWarTypeEnum.KING_SOURCE:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case AllianceWarTypeEnum.OTHER_SOURCE:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case AllianceWarTypeEnum.NEW_BUILD:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case AllianceWarTypeEnum.GUEST_SOURCE:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case AllianceWarTypeEnum.GVG:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case AllianceWarTypeEnum.CASTLE_BUILD:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case AllianceWarTypeEnum.KING_VICE:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case AllianceWarTypeEnum.BOSS:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case AllianceWarTypeEnum.GVG_MIRACLE:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case AllianceWarTypeEnum.NATIONAL_MAP:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
                 default:
@@ -508,7 +508,7 @@ namespace com.quareno.got.protocol
             int num;
             // value starts at NORMAL, the member mapped from wire 0. It is only copied into
             // worldType after a field 6 has been decoded.
-            AllianceWarTypeEnum value = AllianceWarTypeEnum.NORMAL;
+            AllianceWarTypeEnum value = AllianceWarTypeEnum.NONE_WAR;
             while ((num = P_1.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -580,52 +580,52 @@ namespace com.quareno.got.protocol
                         switch (wireValue)
                         {
                             case 0:
-                                value = AllianceWarTypeEnum.NORMAL;
+                                value = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                value = AllianceWarTypeEnum.REBEL_SAVA;
+                                value = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                value = AllianceWarTypeEnum.REBEL_MOUNTAIN;
+                                value = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                value = AllianceWarTypeEnum.REBEL_VALLEY;
+                                value = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                value = AllianceWarTypeEnum.REBEL_FOREST;
+                                value = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                value = AllianceWarTypeEnum.REBEL_DES;
+                                value = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                value = AllianceWarTypeEnum.KING_SOURCE;
+                                value = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                value = AllianceWarTypeEnum.OTHER_SOURCE;
+                                value = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                value = AllianceWarTypeEnum.NEW_BUILD;
+                                value = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                value = AllianceWarTypeEnum.GUEST_SOURCE;
+                                value = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                value = AllianceWarTypeEnum.GVG;
+                                value = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                value = AllianceWarTypeEnum.CASTLE_BUILD;
+                                value = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                value = AllianceWarTypeEnum.KING_VICE;
+                                value = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                value = AllianceWarTypeEnum.BOSS;
+                                value = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                value = AllianceWarTypeEnum.GVG_MIRACLE;
+                                value = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                value = AllianceWarTypeEnum.NATIONAL_MAP;
+                                value = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 // An unlisted wire number throws, so worldType never receives an

@@ -268,10 +268,10 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
-        case LetterType.SingleMsg:
+        case LetterType.DEFAULT_LETTER:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case LetterType.Activity:
+        case LetterType.WHITE_WALKER_LETTER:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -289,13 +289,13 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 0:
-          return LetterType.SingleMsg;
+          return LetterType.DEFAULT_LETTER;
         case 1:
-          return LetterType.Activity;
+          return LetterType.WHITE_WALKER_LETTER;
         default:
           reader.ThrowEnumException(typeof (LetterType), num);
           // This return only satisfies the compiler, since ThrowEnumException throws.
-          return LetterType.SingleMsg;
+          return LetterType.DEFAULT_LETTER;
       }
     }
 

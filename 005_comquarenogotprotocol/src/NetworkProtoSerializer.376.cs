@@ -523,33 +523,33 @@ namespace com.quareno.got.protocol
       com.quareno.got.protocol.LoginResult result = P_0.result;
       // SUCCEED is left off the wire because it maps to 0. The reader starts its local from
       // SUCCEED, so a response with no field 4 still reads back as SUCCEED.
-      if (result != com.quareno.got.protocol.LoginResult.SUCCEED)
+      if (result != com.quareno.got.protocol.LoginResult.LOGIN_SUCCESS)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
         switch (result)
         {
-          case com.quareno.got.protocol.LoginResult.SUCCEED:
+          case com.quareno.got.protocol.LoginResult.LOGIN_SUCCESS:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
             break;
-          case com.quareno.got.protocol.LoginResult.UPDATING:
+          case com.quareno.got.protocol.LoginResult.TOKEN_EXPIRED:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case com.quareno.got.protocol.LoginResult.ERROR:
+          case com.quareno.got.protocol.LoginResult.WORLD_CLOSE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
-          case com.quareno.got.protocol.LoginResult.VERIFY_FAIL:
+          case com.quareno.got.protocol.LoginResult.TIMESTAMP_VALID:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
             break;
-          case com.quareno.got.protocol.LoginResult.VERSION_UNMATCH:
+          case com.quareno.got.protocol.LoginResult.UAS_ADDICTION:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
             break;
-          case com.quareno.got.protocol.LoginResult.IP_REGION_FORBID:
+          case com.quareno.got.protocol.LoginResult.ROLE_COUNT_MAX:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
             break;
-          case com.quareno.got.protocol.LoginResult.BACK_GROUND:
+          case com.quareno.got.protocol.LoginResult.ROLE_NOT_EXISTS:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
             break;
-          case com.quareno.got.protocol.LoginResult.RESOURCE_UPDATE:
+          case com.quareno.got.protocol.LoginResult.SERVER_ID_NOT_EXISTS:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
             break;
           default:
@@ -566,18 +566,18 @@ namespace com.quareno.got.protocol
       com.quareno.got.protocol.ServerTypeEnum serverType = P_0.serverType;
       // PUB is omitted even though it is sent as 1, not 0. On read, an absent field 6 assigns
       // nothing, so serverType keeps whatever value the instance already held.
-      if (serverType != com.quareno.got.protocol.ServerTypeEnum.PUB)
+      if (serverType != com.quareno.got.protocol.ServerTypeEnum.SERVER_TYPE_ENUM_S0)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
         switch (serverType)
         {
-          case com.quareno.got.protocol.ServerTypeEnum.PUB:
+          case com.quareno.got.protocol.ServerTypeEnum.SERVER_TYPE_ENUM_S0:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case com.quareno.got.protocol.ServerTypeEnum.APPSTORE:
+          case com.quareno.got.protocol.ServerTypeEnum.SERVER_TYPE_ENUM_SN:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
-          case com.quareno.got.protocol.ServerTypeEnum.KOREA:
+          case com.quareno.got.protocol.ServerTypeEnum.SERVER_TYPE_ENUM_QA:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
             break;
           default:
@@ -610,7 +610,7 @@ namespace com.quareno.got.protocol
       int num;
       // These locals carry the last decoded enum values across repeated occurrences of fields 4
       // and 6.
-      com.quareno.got.protocol.LoginResult loginResult1 = com.quareno.got.protocol.LoginResult.SUCCEED;
+      com.quareno.got.protocol.LoginResult loginResult1 = com.quareno.got.protocol.LoginResult.LOGIN_SUCCESS;
       com.quareno.got.protocol.ServerTypeEnum serverTypeEnum1 = default (com.quareno.got.protocol.ServerTypeEnum);
       while ((num = P_1.ReadFieldHeader()) > 0)
       {
@@ -667,28 +667,28 @@ namespace com.quareno.got.protocol
             switch (num1)
             {
               case 0:
-                loginResult1 = com.quareno.got.protocol.LoginResult.SUCCEED;
+                loginResult1 = com.quareno.got.protocol.LoginResult.LOGIN_SUCCESS;
                 break;
               case 1:
-                loginResult1 = com.quareno.got.protocol.LoginResult.UPDATING;
+                loginResult1 = com.quareno.got.protocol.LoginResult.TOKEN_EXPIRED;
                 break;
               case 2:
-                loginResult1 = com.quareno.got.protocol.LoginResult.ERROR;
+                loginResult1 = com.quareno.got.protocol.LoginResult.WORLD_CLOSE;
                 break;
               case 3:
-                loginResult1 = com.quareno.got.protocol.LoginResult.VERIFY_FAIL;
+                loginResult1 = com.quareno.got.protocol.LoginResult.TIMESTAMP_VALID;
                 break;
               case 4:
-                loginResult1 = com.quareno.got.protocol.LoginResult.VERSION_UNMATCH;
+                loginResult1 = com.quareno.got.protocol.LoginResult.UAS_ADDICTION;
                 break;
               case 5:
-                loginResult1 = com.quareno.got.protocol.LoginResult.IP_REGION_FORBID;
+                loginResult1 = com.quareno.got.protocol.LoginResult.ROLE_COUNT_MAX;
                 break;
               case 6:
-                loginResult1 = com.quareno.got.protocol.LoginResult.BACK_GROUND;
+                loginResult1 = com.quareno.got.protocol.LoginResult.ROLE_NOT_EXISTS;
                 break;
               case 7:
-                loginResult1 = com.quareno.got.protocol.LoginResult.RESOURCE_UPDATE;
+                loginResult1 = com.quareno.got.protocol.LoginResult.SERVER_ID_NOT_EXISTS;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (com.quareno.got.protocol.LoginResult), num1);
@@ -724,13 +724,13 @@ namespace com.quareno.got.protocol
             switch (num2)
             {
               case 1:
-                serverTypeEnum1 = com.quareno.got.protocol.ServerTypeEnum.PUB;
+                serverTypeEnum1 = com.quareno.got.protocol.ServerTypeEnum.SERVER_TYPE_ENUM_S0;
                 break;
               case 2:
-                serverTypeEnum1 = com.quareno.got.protocol.ServerTypeEnum.APPSTORE;
+                serverTypeEnum1 = com.quareno.got.protocol.ServerTypeEnum.SERVER_TYPE_ENUM_SN;
                 break;
               case 3:
-                serverTypeEnum1 = com.quareno.got.protocol.ServerTypeEnum.KOREA;
+                serverTypeEnum1 = com.quareno.got.protocol.ServerTypeEnum.SERVER_TYPE_ENUM_QA;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (com.quareno.got.protocol.ServerTypeEnum), num2);
@@ -792,28 +792,28 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       switch (P_0)
       {
-        case com.quareno.got.protocol.LoginResult.SUCCEED:
+        case com.quareno.got.protocol.LoginResult.LOGIN_SUCCESS:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
           break;
-        case com.quareno.got.protocol.LoginResult.UPDATING:
+        case com.quareno.got.protocol.LoginResult.TOKEN_EXPIRED:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
-        case com.quareno.got.protocol.LoginResult.ERROR:
+        case com.quareno.got.protocol.LoginResult.WORLD_CLOSE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
           break;
-        case com.quareno.got.protocol.LoginResult.VERIFY_FAIL:
+        case com.quareno.got.protocol.LoginResult.TIMESTAMP_VALID:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
           break;
-        case com.quareno.got.protocol.LoginResult.VERSION_UNMATCH:
+        case com.quareno.got.protocol.LoginResult.UAS_ADDICTION:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
           break;
-        case com.quareno.got.protocol.LoginResult.IP_REGION_FORBID:
+        case com.quareno.got.protocol.LoginResult.ROLE_COUNT_MAX:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
           break;
-        case com.quareno.got.protocol.LoginResult.BACK_GROUND:
+        case com.quareno.got.protocol.LoginResult.ROLE_NOT_EXISTS:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
           break;
-        case com.quareno.got.protocol.LoginResult.RESOURCE_UPDATE:
+        case com.quareno.got.protocol.LoginResult.SERVER_ID_NOT_EXISTS:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
           break;
         default:
@@ -832,26 +832,26 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 0:
-          return com.quareno.got.protocol.LoginResult.SUCCEED;
+          return com.quareno.got.protocol.LoginResult.LOGIN_SUCCESS;
         case 1:
-          return com.quareno.got.protocol.LoginResult.UPDATING;
+          return com.quareno.got.protocol.LoginResult.TOKEN_EXPIRED;
         case 2:
-          return com.quareno.got.protocol.LoginResult.ERROR;
+          return com.quareno.got.protocol.LoginResult.WORLD_CLOSE;
         case 3:
-          return com.quareno.got.protocol.LoginResult.VERIFY_FAIL;
+          return com.quareno.got.protocol.LoginResult.TIMESTAMP_VALID;
         case 4:
-          return com.quareno.got.protocol.LoginResult.VERSION_UNMATCH;
+          return com.quareno.got.protocol.LoginResult.UAS_ADDICTION;
         case 5:
-          return com.quareno.got.protocol.LoginResult.IP_REGION_FORBID;
+          return com.quareno.got.protocol.LoginResult.ROLE_COUNT_MAX;
         case 6:
-          return com.quareno.got.protocol.LoginResult.BACK_GROUND;
+          return com.quareno.got.protocol.LoginResult.ROLE_NOT_EXISTS;
         case 7:
-          return com.quareno.got.protocol.LoginResult.RESOURCE_UPDATE;
+          return com.quareno.got.protocol.LoginResult.SERVER_ID_NOT_EXISTS;
         default:
           P_1.ThrowEnumException(typeof (com.quareno.got.protocol.LoginResult), num);
           break;
       }
-      return com.quareno.got.protocol.LoginResult.SUCCEED;
+      return com.quareno.got.protocol.LoginResult.LOGIN_SUCCESS;
     }
 
     /// <summary>
@@ -909,46 +909,46 @@ namespace com.quareno.got.protocol
           case com.quareno.got.protocol.PayActivityTemplate.COMMON:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.COZY:
+          case com.quareno.got.protocol.PayActivityTemplate.NORTH_KING:
             global::ProtoBuf.ProtoWriter.WriteInt32(1001, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.LUCKY:
+          case com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION:
             global::ProtoBuf.ProtoWriter.WriteInt32(1002, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.FILL_UP_REWARD:
+          case com.quareno.got.protocol.PayActivityTemplate.CARNIVAL:
             global::ProtoBuf.ProtoWriter.WriteInt32(1003, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.LIMI_BUY_ONGOLD:
+          case com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY:
             global::ProtoBuf.ProtoWriter.WriteInt32(1004, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.RECHARGE_EXPRESSION:
+          case com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32(1005, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.FUND_NEW:
+          case com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY:
             global::ProtoBuf.ProtoWriter.WriteInt32(1006, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.CONSUMPTION_RETURN:
+          case com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32(1007, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.CARD_LIMIT_PIT:
+          case com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32(1008, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.RANK_INTEGRAL_AWARD:
+          case com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32(1009, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.LOGIN7:
+          case com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS:
             global::ProtoBuf.ProtoWriter.WriteInt32(101130, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.LIMI_BUY_TIMES:
+          case com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32(1010, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.LOGIN28:
+          case com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
             global::ProtoBuf.ProtoWriter.WriteInt32(101131, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.KINGDOM_RECHARGE_ACTIVITY:
+          case com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP:
             global::ProtoBuf.ProtoWriter.WriteInt32(1011, P_1);
             break;
-          case com.quareno.got.protocol.PayActivityTemplate.KINGDOM_WELCOME_ACTIVITY:
+          case com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK:
             global::ProtoBuf.ProtoWriter.WriteInt32(1012, P_1);
             break;
           default:

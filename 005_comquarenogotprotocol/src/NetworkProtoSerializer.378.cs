@@ -90,7 +90,7 @@ namespace com.quareno.got.protocol
       // LEADER is the value left out here, not NORMAL, even though NORMAL goes on the wire as 0. A
       // leader's grade is therefore never sent. The reader then sees no field 13 and keeps
       // whatever myGrade the object already held or was constructed with.
-      if (memberGrade != MemberGrade.LEADER)
+      if (memberGrade != MemberGrade.R5)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, P_1);
         MemberGrade memberGrade1 = memberGrade;
@@ -99,22 +99,22 @@ namespace com.quareno.got.protocol
         // existing data. Any grade outside these six throws instead of writing a number.
         switch (memberGrade1)
         {
-          case MemberGrade.LEADER:
+          case MemberGrade.R5:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
             break;
-          case MemberGrade.GENERAL:
+          case MemberGrade.R4:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
             break;
-          case MemberGrade.VICE_LEADER:
+          case MemberGrade.R3:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
             break;
-          case MemberGrade.VETERAN:
+          case MemberGrade.R2:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
-          case MemberGrade.SOLDIER:
+          case MemberGrade.R1:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case MemberGrade.NORMAL:
+          case MemberGrade.R0:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
             break;
           default:
@@ -281,10 +281,10 @@ namespace com.quareno.got.protocol
           AllianceChatOption allianceChatOption = chatOption;
           switch (allianceChatOption)
           {
-            case AllianceChatOption.FULL:
+            case AllianceChatOption.HIDE_MEMBER_JOIN:
               global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
               break;
-            case AllianceChatOption.LEADER_AND_CHANNEL:
+            case AllianceChatOption.HIDE_REBEL_CAMP_REPORT:
               global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
               break;
             default:
@@ -305,7 +305,7 @@ namespace com.quareno.got.protocol
     private static LookAllianceInfoResponse Read(LookAllianceInfoResponse P_0, global::ProtoBuf.ProtoReader P_1)
     {
       int num1;
-      MemberGrade memberGrade = MemberGrade.NORMAL;
+      MemberGrade memberGrade = MemberGrade.R0;
       AllianceChatOption allianceChatOption = default(AllianceChatOption);
       // Loops until ReadFieldHeader returns 0 at the end of the message. Fields may arrive in any
       // order. A scalar field seen twice keeps the later value.
@@ -465,22 +465,22 @@ namespace com.quareno.got.protocol
             switch (num10)
             {
               case 5:
-                memberGrade = MemberGrade.LEADER;
+                memberGrade = MemberGrade.R5;
                 break;
               case 4:
-                memberGrade = MemberGrade.GENERAL;
+                memberGrade = MemberGrade.R4;
                 break;
               case 3:
-                memberGrade = MemberGrade.VICE_LEADER;
+                memberGrade = MemberGrade.R3;
                 break;
               case 2:
-                memberGrade = MemberGrade.VETERAN;
+                memberGrade = MemberGrade.R2;
                 break;
               case 1:
-                memberGrade = MemberGrade.SOLDIER;
+                memberGrade = MemberGrade.R1;
                 break;
               case 0:
-                memberGrade = MemberGrade.NORMAL;
+                memberGrade = MemberGrade.R0;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (MemberGrade), num10);
@@ -780,10 +780,10 @@ namespace com.quareno.got.protocol
                 switch (num29)
                 {
                   case 1:
-                    allianceChatOption = AllianceChatOption.FULL;
+                    allianceChatOption = AllianceChatOption.HIDE_MEMBER_JOIN;
                     break;
                   case 2:
-                    allianceChatOption = AllianceChatOption.LEADER_AND_CHANNEL;
+                    allianceChatOption = AllianceChatOption.HIDE_REBEL_CAMP_REPORT;
                     break;
                   default:
                     P_1.ThrowEnumException(typeof (AllianceChatOption), num29);
@@ -802,10 +802,10 @@ namespace com.quareno.got.protocol
               switch (num29)
               {
                 case 1:
-                  allianceChatOption = AllianceChatOption.FULL;
+                  allianceChatOption = AllianceChatOption.HIDE_MEMBER_JOIN;
                   break;
                 case 2:
-                  allianceChatOption = AllianceChatOption.LEADER_AND_CHANNEL;
+                  allianceChatOption = AllianceChatOption.HIDE_REBEL_CAMP_REPORT;
                   break;
                 default:
                   P_1.ThrowEnumException(typeof (AllianceChatOption), num29);
@@ -846,25 +846,25 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       switch (P_0)
       {
-        case LordActivityStage.LAS_PREPARE:
+        case LordActivityStage.NOTICE:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
           break;
-        case LordActivityStage.LAS_RECRUIT:
+        case LordActivityStage.STAGE1:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
-        case LordActivityStage.LAS_KNOCK:
+        case LordActivityStage.STAGE2:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
           break;
-        case LordActivityStage.LAS_DUEL:
+        case LordActivityStage.STAGE3:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
           break;
-        case LordActivityStage.LAS_SETTLE:
+        case LordActivityStage.STAGE4:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
           break;
-        case LordActivityStage.LAS_FINAL:
+        case LordActivityStage.STAGE5:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
           break;
-        case LordActivityStage.LAS_END:
+        case LordActivityStage.STAGE6:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
           break;
         default:
@@ -884,31 +884,31 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 0:
-          lordActivityStage = LordActivityStage.LAS_PREPARE;
+          lordActivityStage = LordActivityStage.NOTICE;
           break;
         case 1:
-          lordActivityStage = LordActivityStage.LAS_RECRUIT;
+          lordActivityStage = LordActivityStage.STAGE1;
           break;
         case 2:
-          lordActivityStage = LordActivityStage.LAS_KNOCK;
+          lordActivityStage = LordActivityStage.STAGE2;
           break;
         case 3:
-          lordActivityStage = LordActivityStage.LAS_DUEL;
+          lordActivityStage = LordActivityStage.STAGE3;
           break;
         case 4:
-          lordActivityStage = LordActivityStage.LAS_SETTLE;
+          lordActivityStage = LordActivityStage.STAGE4;
           break;
         case 5:
-          lordActivityStage = LordActivityStage.LAS_FINAL;
+          lordActivityStage = LordActivityStage.STAGE5;
           break;
         case 6:
-          lordActivityStage = LordActivityStage.LAS_END;
+          lordActivityStage = LordActivityStage.STAGE6;
           break;
         default:
           P_1.ThrowEnumException(typeof (LordActivityStage), num);
           // ThrowEnumException throws, so this value is never returned. The assignment only keeps
           // the variable definitely assigned under C# rules.
-          lordActivityStage = LordActivityStage.LAS_PREPARE;
+          lordActivityStage = LordActivityStage.NOTICE;
           break;
       }
       return lordActivityStage;

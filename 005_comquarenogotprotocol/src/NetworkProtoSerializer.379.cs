@@ -299,31 +299,31 @@ namespace com.quareno.got.protocol
             EqupSlot slot = slotField;
             switch (slot)
             {
-                case EqupSlot.EQUP_SLOT_1:
+                case EqupSlot.WEAPON:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_2:
+                case EqupSlot.HELMET:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_3:
+                case EqupSlot.ARMOR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_4:
+                case EqupSlot.LEG:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_5:
+                case EqupSlot.ASSISTANT:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_6:
+                case EqupSlot.JEWELRY1:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_7:
+                case EqupSlot.JEWELRY2:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_8:
+                case EqupSlot.JEWELRY3:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_9:
+                case EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
                 default:
@@ -416,31 +416,31 @@ namespace com.quareno.got.protocol
                             switch (val)
                             {
                                 case 1:
-                                    slot = EqupSlot.EQUP_SLOT_1;
+                                    slot = EqupSlot.WEAPON;
                                     break;
                                 case 2:
-                                    slot = EqupSlot.EQUP_SLOT_2;
+                                    slot = EqupSlot.HELMET;
                                     break;
                                 case 3:
-                                    slot = EqupSlot.EQUP_SLOT_3;
+                                    slot = EqupSlot.ARMOR;
                                     break;
                                 case 4:
-                                    slot = EqupSlot.EQUP_SLOT_4;
+                                    slot = EqupSlot.LEG;
                                     break;
                                 case 5:
-                                    slot = EqupSlot.EQUP_SLOT_5;
+                                    slot = EqupSlot.ASSISTANT;
                                     break;
                                 case 6:
-                                    slot = EqupSlot.EQUP_SLOT_6;
+                                    slot = EqupSlot.JEWELRY1;
                                     break;
                                 case 7:
-                                    slot = EqupSlot.EQUP_SLOT_7;
+                                    slot = EqupSlot.JEWELRY2;
                                     break;
                                 case 8:
-                                    slot = EqupSlot.EQUP_SLOT_8;
+                                    slot = EqupSlot.JEWELRY3;
                                     break;
                                 case 9:
-                                    slot = EqupSlot.EQUP_SLOT_9;
+                                    slot = EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS;
                                     break;
                                 default:
 
@@ -551,31 +551,31 @@ namespace com.quareno.got.protocol
             EqupSlot slot = slotField;
             switch (slot)
             {
-                case EqupSlot.EQUP_SLOT_1:
+                case EqupSlot.WEAPON:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_2:
+                case EqupSlot.HELMET:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_3:
+                case EqupSlot.ARMOR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_4:
+                case EqupSlot.LEG:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_5:
+                case EqupSlot.ASSISTANT:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_6:
+                case EqupSlot.JEWELRY1:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_7:
+                case EqupSlot.JEWELRY2:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_8:
+                case EqupSlot.JEWELRY3:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_9:
+                case EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
                 default:
@@ -612,31 +612,31 @@ namespace com.quareno.got.protocol
                             switch (val)
                             {
                                 case 1:
-                                    slot = EqupSlot.EQUP_SLOT_1;
+                                    slot = EqupSlot.WEAPON;
                                     break;
                                 case 2:
-                                    slot = EqupSlot.EQUP_SLOT_2;
+                                    slot = EqupSlot.HELMET;
                                     break;
                                 case 3:
-                                    slot = EqupSlot.EQUP_SLOT_3;
+                                    slot = EqupSlot.ARMOR;
                                     break;
                                 case 4:
-                                    slot = EqupSlot.EQUP_SLOT_4;
+                                    slot = EqupSlot.LEG;
                                     break;
                                 case 5:
-                                    slot = EqupSlot.EQUP_SLOT_5;
+                                    slot = EqupSlot.ASSISTANT;
                                     break;
                                 case 6:
-                                    slot = EqupSlot.EQUP_SLOT_6;
+                                    slot = EqupSlot.JEWELRY1;
                                     break;
                                 case 7:
-                                    slot = EqupSlot.EQUP_SLOT_7;
+                                    slot = EqupSlot.JEWELRY2;
                                     break;
                                 case 8:
-                                    slot = EqupSlot.EQUP_SLOT_8;
+                                    slot = EqupSlot.JEWELRY3;
                                     break;
                                 case 9:
-                                    slot = EqupSlot.EQUP_SLOT_9;
+                                    slot = EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS;
                                     break;
                                 default:
 

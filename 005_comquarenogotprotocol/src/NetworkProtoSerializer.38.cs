@@ -362,9 +362,9 @@ namespace com.quareno.got.protocol {
     private static void Write(com.quareno.got.protocol.AlliancePlayerListType instance, global::ProtoBuf.ProtoWriter dest) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(instance) {
-      case com.quareno.got.protocol.AlliancePlayerListType.NormalType: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AlliancePlayerListType.NormalType, dest);
+      case com.quareno.got.protocol.AlliancePlayerListType.ALLIANCE_PLAYER_LIST_BLACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AlliancePlayerListType.ALLIANCE_PLAYER_LIST_BLACK, dest);
         return;
-      case com.quareno.got.protocol.AlliancePlayerListType.AppendType: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AlliancePlayerListType.AppendType, dest);
+      case com.quareno.got.protocol.AlliancePlayerListType.ALLIANCE_PLAYER_LIST_WHITE: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AlliancePlayerListType.ALLIANCE_PLAYER_LIST_WHITE, dest);
         return;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
         return;
@@ -377,8 +377,8 @@ namespace com.quareno.got.protocol {
     private static com.quareno.got.protocol.AlliancePlayerListType Read(com.quareno.got.protocol.AlliancePlayerListType instance, global::ProtoBuf.ProtoReader source) {
       int _1 = source.ReadInt32();
       switch(_1) {
-      case (int)com.quareno.got.protocol.AlliancePlayerListType.NormalType: return (com.quareno.got.protocol.AlliancePlayerListType.NormalType);
-      case (int)com.quareno.got.protocol.AlliancePlayerListType.AppendType: return (com.quareno.got.protocol.AlliancePlayerListType.AppendType);
+      case (int)com.quareno.got.protocol.AlliancePlayerListType.ALLIANCE_PLAYER_LIST_BLACK: return (com.quareno.got.protocol.AlliancePlayerListType.ALLIANCE_PLAYER_LIST_BLACK);
+      case (int)com.quareno.got.protocol.AlliancePlayerListType.ALLIANCE_PLAYER_LIST_WHITE: return (com.quareno.got.protocol.AlliancePlayerListType.ALLIANCE_PLAYER_LIST_WHITE);
       default: source.ThrowEnumException(typeof(com.quareno.got.protocol.AlliancePlayerListType), _1);
         // ThrowEnumException throws, so this default value is never handed to the caller.
         return default(com.quareno.got.protocol.AlliancePlayerListType);
@@ -398,23 +398,23 @@ namespace com.quareno.got.protocol {
       com.quareno.got.protocol.AllianceWarSmallRank _1 = instance.small;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(_1) {
-      case com.quareno.got.protocol.AllianceWarSmallRank.TopOneRank: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.TopOneRank, dest);
+      case com.quareno.got.protocol.AllianceWarSmallRank.RANK_SEASON: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_SEASON, dest);
         break;
-      case com.quareno.got.protocol.AllianceWarSmallRank.KillCounRank: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.KillCounRank, dest);
+      case com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_KILL: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_KILL, dest);
         break;
-      case com.quareno.got.protocol.AllianceWarSmallRank.AssolCountRank: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.AssolCountRank, dest);
+      case com.quareno.got.protocol.AllianceWarSmallRank.RANK_KILL: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_KILL, dest);
         break;
-      case com.quareno.got.protocol.AllianceWarSmallRank.KillPowerRank: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.KillPowerRank, dest);
+      case com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_CURE: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_CURE, dest);
         break;
-      case com.quareno.got.protocol.AllianceWarSmallRank.HurtPowerRank: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.HurtPowerRank, dest);
+      case com.quareno.got.protocol.AllianceWarSmallRank.RANK_CURE: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_CURE, dest);
         break;
-      case com.quareno.got.protocol.AllianceWarSmallRank.AssitOccupyRank: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.AssitOccupyRank, dest);
+      case com.quareno.got.protocol.AllianceWarSmallRank.RANK_BUILDING_OCCUPY_TIME: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_BUILDING_OCCUPY_TIME, dest);
         break;
-      case com.quareno.got.protocol.AllianceWarSmallRank.BeatDuelRank: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.BeatDuelRank, dest);
+      case com.quareno.got.protocol.AllianceWarSmallRank.RANK_SCORE_COMPARISON: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_SCORE_COMPARISON, dest);
         break;
-      case com.quareno.got.protocol.AllianceWarSmallRank.KillBossRank: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.KillBossRank, dest);
+      case com.quareno.got.protocol.AllianceWarSmallRank.RANK_MEMBER_SCORE: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_MEMBER_SCORE, dest);
         break;
-      case com.quareno.got.protocol.AllianceWarSmallRank.InitiativeOccupyRank: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.InitiativeOccupyRank, dest);
+      case com.quareno.got.protocol.AllianceWarSmallRank.RANK_PLAYER_DONATE_GIFT: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_PLAYER_DONATE_GIFT, dest);
         break;
       // small has no numeric fallback, unlike permission and warType. Only the nine named ranks
       // are written, and any other value throws.
@@ -504,23 +504,23 @@ namespace com.quareno.got.protocol {
         case 1: if(instance == null) {  global::ProtoBuf.ProtoReader.NoteObject(instance = new com.quareno.got.protocol.AlliancePlayerRankRequest(), source); }
           int _1 = source.ReadInt32();
           switch(_1) {
-          case (int)com.quareno.got.protocol.AllianceWarSmallRank.TopOneRank: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.TopOneRank);
+          case (int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_SEASON: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.RANK_SEASON);
             break;
-          case (int)com.quareno.got.protocol.AllianceWarSmallRank.KillCounRank: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.KillCounRank);
+          case (int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_KILL: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_KILL);
             break;
-          case (int)com.quareno.got.protocol.AllianceWarSmallRank.AssolCountRank: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.AssolCountRank);
+          case (int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_KILL: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.RANK_KILL);
             break;
-          case (int)com.quareno.got.protocol.AllianceWarSmallRank.KillPowerRank: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.KillPowerRank);
+          case (int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_CURE: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_CURE);
             break;
-          case (int)com.quareno.got.protocol.AllianceWarSmallRank.HurtPowerRank: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.HurtPowerRank);
+          case (int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_CURE: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.RANK_CURE);
             break;
-          case (int)com.quareno.got.protocol.AllianceWarSmallRank.AssitOccupyRank: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.AssitOccupyRank);
+          case (int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_BUILDING_OCCUPY_TIME: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.RANK_BUILDING_OCCUPY_TIME);
             break;
-          case (int)com.quareno.got.protocol.AllianceWarSmallRank.BeatDuelRank: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.BeatDuelRank);
+          case (int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_SCORE_COMPARISON: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.RANK_SCORE_COMPARISON);
             break;
-          case (int)com.quareno.got.protocol.AllianceWarSmallRank.KillBossRank: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.KillBossRank);
+          case (int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_MEMBER_SCORE: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.RANK_MEMBER_SCORE);
             break;
-          case (int)com.quareno.got.protocol.AllianceWarSmallRank.InitiativeOccupyRank: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.InitiativeOccupyRank);
+          case (int)com.quareno.got.protocol.AllianceWarSmallRank.RANK_PLAYER_DONATE_GIFT: nested_small = (com.quareno.got.protocol.AllianceWarSmallRank.RANK_PLAYER_DONATE_GIFT);
             break;
           // Only the nine named ranks are accepted, and any other number throws. This holds even
           // though unknown field numbers are kept as extension data.

@@ -69,19 +69,19 @@ namespace com.quareno.got.protocol {
       // PhotoEnumCountry is the value left off the wire, even though it maps to 1 rather than 0. A
       // reader that finds no field 12 never assigns photoEnum, so the result holds whatever the
       // constructor or the passed-in instance set.
-      if(_photoEnum_xxxx != PhotoEnum.PhotoEnumCountry) {
+      if(_photoEnum_xxxx != PhotoEnum.CHECKED) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, P_1);
         // Wire numbers are fixed here rather than taken from the enum's underlying values, so
         // reordering PhotoEnum members keeps the format. Any member outside these cases throws
         // instead of writing a number.
         switch(_photoEnum_xxxx) {
-          case PhotoEnum.PhotoEnumCountry:
+          case PhotoEnum.CHECKED:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case PhotoEnum.PhotoEnumLord:
+          case PhotoEnum.UNCHECKED:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
-          case PhotoEnum.PhotoEnumCustom:
+          case PhotoEnum.DEFAULT:
             ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
             break;
           default:
@@ -135,16 +135,16 @@ namespace com.quareno.got.protocol {
       LordLoveStateEnum _loveStatus_xxxx = P_0.loveStatus;
       // LordLoveStatus_Nobody (wire 0) is not written, so a reader merging into an existing
       // instance keeps its previous loveStatus when the sender's is Nobody.
-      if(_loveStatus_xxxx != LordLoveStateEnum.LordLoveStatus_Nobody) {
+      if(_loveStatus_xxxx != LordLoveStateEnum.LOVE_STATE_SINGLE) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, P_1);
         switch(_loveStatus_xxxx) {
-          case LordLoveStateEnum.LordLoveStatus_Nobody:
+          case LordLoveStateEnum.LOVE_STATE_SINGLE:
             ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
             break;
-          case LordLoveStateEnum.LordLoveStatus_Engage:
+          case LordLoveStateEnum.LOVE_STATE_MARRIED:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case LordLoveStateEnum.LordLoveStatus_Marry:
+          case LordLoveStateEnum.LOVE_STATE_UNMARRIED:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
           default:
@@ -326,13 +326,13 @@ namespace com.quareno.got.protocol {
             // being kept as extension data.
             switch(_temp_xxxx11) {
               case 1:
-                P_0.photoEnum = PhotoEnum.PhotoEnumCountry;
+                P_0.photoEnum = PhotoEnum.CHECKED;
                 break;
               case 2:
-                P_0.photoEnum = PhotoEnum.PhotoEnumLord;
+                P_0.photoEnum = PhotoEnum.UNCHECKED;
                 break;
               case 3:
-                P_0.photoEnum = PhotoEnum.PhotoEnumCustom;
+                P_0.photoEnum = PhotoEnum.DEFAULT;
                 break;
               default:
                 P_1.ThrowEnumException(typeof(PhotoEnum), _temp_xxxx11);
@@ -435,13 +435,13 @@ namespace com.quareno.got.protocol {
             // Negative numbers and numbers above 2 throw.
             switch(_temp_xxxx21) {
               case 0:
-                P_0.loveStatus = LordLoveStateEnum.LordLoveStatus_Nobody;
+                P_0.loveStatus = LordLoveStateEnum.LOVE_STATE_SINGLE;
                 break;
               case 1:
-                P_0.loveStatus = LordLoveStateEnum.LordLoveStatus_Engage;
+                P_0.loveStatus = LordLoveStateEnum.LOVE_STATE_MARRIED;
                 break;
               case 2:
-                P_0.loveStatus = LordLoveStateEnum.LordLoveStatus_Marry;
+                P_0.loveStatus = LordLoveStateEnum.LOVE_STATE_UNMARRIED;
                 break;
               default:
                 P_1.ThrowEnumException(typeof(LordLoveStateEnum), _temp_xxxx21);

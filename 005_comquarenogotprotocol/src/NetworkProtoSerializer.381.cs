@@ -189,18 +189,18 @@ namespace com.quareno.got.protocol {
             // None is the default and is skipped. Otherwise the enum goes out as a fixed wire
             // number: Lover is 1 and Wait is 2.
             LordLoveStateEnum loveStatus = response.loveStatus;
-            if (loveStatus != LordLoveStateEnum.None)
+            if (loveStatus != LordLoveStateEnum.LOVE_STATE_SINGLE)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
                 switch (loveStatus)
                 {
-                    case LordLoveStateEnum.None:
+                    case LordLoveStateEnum.LOVE_STATE_SINGLE:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case LordLoveStateEnum.Lover:
+                    case LordLoveStateEnum.LOVE_STATE_MARRIED:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case LordLoveStateEnum.Wait:
+                    case LordLoveStateEnum.LOVE_STATE_UNMARRIED:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     // A value outside the three named members throws instead of writing its raw
@@ -283,7 +283,7 @@ namespace com.quareno.got.protocol {
         private static LordLookResponse Read(LordLookResponse response, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            LordLoveStateEnum loveStatus = LordLoveStateEnum.None;
+            LordLoveStateEnum loveStatus = LordLoveStateEnum.LOVE_STATE_SINGLE;
             // ReadFieldHeader returns 0 or less at the end of the stream or of the enclosing
             // sub-item, which ends the loop.
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -716,13 +716,13 @@ namespace com.quareno.got.protocol {
                             switch (rawLoveStatus)
                             {
                                 case 0:
-                                    loveStatus = LordLoveStateEnum.None;
+                                    loveStatus = LordLoveStateEnum.LOVE_STATE_SINGLE;
                                     break;
                                 case 1:
-                                    loveStatus = LordLoveStateEnum.Lover;
+                                    loveStatus = LordLoveStateEnum.LOVE_STATE_MARRIED;
                                     break;
                                 case 2:
-                                    loveStatus = LordLoveStateEnum.Wait;
+                                    loveStatus = LordLoveStateEnum.LOVE_STATE_UNMARRIED;
                                     break;
                                 default:
                                     // Any other number throws. An unrecognised love status fails
@@ -886,13 +886,13 @@ namespace com.quareno.got.protocol {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (state)
             {
-                case LordLoveStateEnum.None:
+                case LordLoveStateEnum.LOVE_STATE_SINGLE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case LordLoveStateEnum.Lover:
+                case LordLoveStateEnum.LOVE_STATE_MARRIED:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case LordLoveStateEnum.Wait:
+                case LordLoveStateEnum.LOVE_STATE_UNMARRIED:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -911,16 +911,16 @@ namespace com.quareno.got.protocol {
             switch (rawState)
             {
                 case 0:
-                    return LordLoveStateEnum.None;
+                    return LordLoveStateEnum.LOVE_STATE_SINGLE;
                 case 1:
-                    return LordLoveStateEnum.Lover;
+                    return LordLoveStateEnum.LOVE_STATE_MARRIED;
                 case 2:
-                    return LordLoveStateEnum.Wait;
+                    return LordLoveStateEnum.LOVE_STATE_UNMARRIED;
                 default:
                     // Numbers outside 0 to 2 throw rather than being coerced.
                     reader.ThrowEnumException(typeof(LordLoveStateEnum), rawState);
                     // This return keeps every path of the switch returning a value.
-                    return LordLoveStateEnum.None;
+                    return LordLoveStateEnum.LOVE_STATE_SINGLE;
             }
         }
         /// <summary>
@@ -940,20 +940,20 @@ namespace com.quareno.got.protocol {
             // World is the skipped default, yet its wire number is 1, not 0. A reader that finds
             // no field 2 must treat the photo as World, not as whatever enum member has the value
             // 0.
-            if (photoEnum != PhotoEnum.World)
+            if (photoEnum != PhotoEnum.CHECKED)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 // Wire numbers here are World 1, Alliance 2, Local 3. Alliance therefore goes out
                 // as header (2 << 3) | 0 = 16 followed by the varint 2.
                 switch (photoEnum)
                 {
-                    case PhotoEnum.World:
+                    case PhotoEnum.CHECKED:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case PhotoEnum.Alliance:
+                    case PhotoEnum.UNCHECKED:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case PhotoEnum.Local:
+                    case PhotoEnum.DEFAULT:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:

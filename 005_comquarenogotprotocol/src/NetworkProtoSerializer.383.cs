@@ -18,19 +18,19 @@ namespace com.quareno.got.protocol {
             var _1 = obj.camp;
             // UnknownCamp is treated as the default and is never sent. A reader that sees no field
             // 1 leaves camp untouched.
-            if(_1 != global::com.quareno.got.protocol.LostPlaceWarCamp.UnknownCamp) {
+            if(_1 != global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HEI_AN_1) {
                 pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
                 // Enum members map to fixed wire numbers 1 to 8, not to their .NET values. Adding
                 // a member needs a case here and in every matching Read, or it throws.
                 switch(_1) {
-                    case global::com.quareno.got.protocol.LostPlaceWarCamp.UnknownCamp: pb::ProtoWriter.WriteInt32((int)1, writer); break;
-                    case global::com.quareno.got.protocol.LostPlaceWarCamp.Assult: pb::ProtoWriter.WriteInt32((int)2, writer); break;
-                    case global::com.quareno.got.protocol.LostPlaceWarCamp.Front: pb::ProtoWriter.WriteInt32((int)3, writer); break;
-                    case global::com.quareno.got.protocol.LostPlaceWarCamp.Left: pb::ProtoWriter.WriteInt32((int)4, writer); break;
-                    case global::com.quareno.got.protocol.LostPlaceWarCamp.Right: pb::ProtoWriter.WriteInt32((int)5, writer); break;
-                    case global::com.quareno.got.protocol.LostPlaceWarCamp.EmKiller: pb::ProtoWriter.WriteInt32((int)6, writer); break;
-                    case global::com.quareno.got.protocol.LostPlaceWarCamp.Striker: pb::ProtoWriter.WriteInt32((int)7, writer); break;
-                    case global::com.quareno.got.protocol.LostPlaceWarCamp.Assistant: pb::ProtoWriter.WriteInt32((int)8, writer); break;
+                    case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HEI_AN_1: pb::ProtoWriter.WriteInt32((int)1, writer); break;
+                    case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HUI_MIE_2: pb::ProtoWriter.WriteInt32((int)2, writer); break;
+                    case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LEI_TING_3: pb::ProtoWriter.WriteInt32((int)3, writer); break;
+                    case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_WU_JIN_4: pb::ProtoWriter.WriteInt32((int)4, writer); break;
+                    case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LIE_YAN_5: pb::ProtoWriter.WriteInt32((int)5, writer); break;
+                    case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_YONG_HEN_6: pb::ProtoWriter.WriteInt32((int)6, writer); break;
+                    case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_BING_7: pb::ProtoWriter.WriteInt32((int)7, writer); break;
+                    case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_SHEN_PAN_8: pb::ProtoWriter.WriteInt32((int)8, writer); break;
                     // A value outside the mapped members throws rather than being sent as a raw
                     // number.
                     default: pb::ProtoWriter.ThrowEnumException(writer, _1); break;
@@ -79,14 +79,14 @@ namespace com.quareno.got.protocol {
                         if((object)obj == null) pb::ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.LostPlaceActivityMatchCampInfo(), reader);
                         var _1_value = reader.ReadInt32();
                         switch (_1_value) {
-                            case (int)1: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.UnknownCamp; break;
-                            case (int)2: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.Assult; break;
-                            case (int)3: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.Front; break;
-                            case (int)4: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.Left; break;
-                            case (int)5: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.Right; break;
-                            case (int)6: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.EmKiller; break;
-                            case (int)7: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.Striker; break;
-                            case (int)8: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.Assistant; break;
+                            case (int)1: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HEI_AN_1; break;
+                            case (int)2: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HUI_MIE_2; break;
+                            case (int)3: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LEI_TING_3; break;
+                            case (int)4: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_WU_JIN_4; break;
+                            case (int)5: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LIE_YAN_5; break;
+                            case (int)6: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_YONG_HEN_6; break;
+                            case (int)7: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_BING_7; break;
+                            case (int)8: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_SHEN_PAN_8; break;
                             default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.LostPlaceWarCamp), _1_value); break;
                         }
                         // If field 1 appears more than once, each occurrence overwrites the
@@ -196,12 +196,12 @@ namespace com.quareno.got.protocol {
         private static void Write(global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingInfo obj, pb::ProtoWriter writer) {
             if((object)obj.GetType() != typeof(global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingInfo), obj.GetType());
             var _1 = obj.level;
-            if(_1 != global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.SeaLevel) {
+            if(_1 != global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE) {
                 pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
                 switch(_1) {
-                    case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.SeaLevel: pb::ProtoWriter.WriteInt32((int)1, writer); break;
-                    case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.TopSeaLevel: pb::ProtoWriter.WriteInt32((int)2, writer); break;
-                    case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.KingLevel: pb::ProtoWriter.WriteInt32((int)3, writer); break;
+                    case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE: pb::ProtoWriter.WriteInt32((int)1, writer); break;
+                    case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE: pb::ProtoWriter.WriteInt32((int)2, writer); break;
+                    case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE: pb::ProtoWriter.WriteInt32((int)3, writer); break;
                     default: pb::ProtoWriter.ThrowEnumException(writer, _1); break;
                 }
             }
@@ -263,9 +263,9 @@ namespace com.quareno.got.protocol {
                         if((object)obj == null) pb::ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingInfo(), reader);
                         var _1_value = reader.ReadInt32();
                         switch (_1_value) {
-                            case (int)1: _1 = global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.SeaLevel; break;
-                            case (int)2: _1 = global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.TopSeaLevel; break;
-                            case (int)3: _1 = global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.KingLevel; break;
+                            case (int)1: _1 = global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE; break;
+                            case (int)2: _1 = global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE; break;
+                            case (int)3: _1 = global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE; break;
                             default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.LostPlaceMatchLevelEnum), _1_value); break;
                         }
                         obj.level = _1;
@@ -429,14 +429,14 @@ namespace com.quareno.got.protocol {
             if((object)obj.GetType() != typeof(global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingRequest)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingRequest), obj.GetType());
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
             switch(obj.camp) {
-                case global::com.quareno.got.protocol.LostPlaceWarCamp.UnknownCamp: pb::ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::com.quareno.got.protocol.LostPlaceWarCamp.Assult: pb::ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::com.quareno.got.protocol.LostPlaceWarCamp.Front: pb::ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::com.quareno.got.protocol.LostPlaceWarCamp.Left: pb::ProtoWriter.WriteInt32((int)4, writer); break;
-                case global::com.quareno.got.protocol.LostPlaceWarCamp.Right: pb::ProtoWriter.WriteInt32((int)5, writer); break;
-                case global::com.quareno.got.protocol.LostPlaceWarCamp.EmKiller: pb::ProtoWriter.WriteInt32((int)6, writer); break;
-                case global::com.quareno.got.protocol.LostPlaceWarCamp.Striker: pb::ProtoWriter.WriteInt32((int)7, writer); break;
-                case global::com.quareno.got.protocol.LostPlaceWarCamp.Assistant: pb::ProtoWriter.WriteInt32((int)8, writer); break;
+                case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HEI_AN_1: pb::ProtoWriter.WriteInt32((int)1, writer); break;
+                case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HUI_MIE_2: pb::ProtoWriter.WriteInt32((int)2, writer); break;
+                case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LEI_TING_3: pb::ProtoWriter.WriteInt32((int)3, writer); break;
+                case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_WU_JIN_4: pb::ProtoWriter.WriteInt32((int)4, writer); break;
+                case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LIE_YAN_5: pb::ProtoWriter.WriteInt32((int)5, writer); break;
+                case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_YONG_HEN_6: pb::ProtoWriter.WriteInt32((int)6, writer); break;
+                case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_BING_7: pb::ProtoWriter.WriteInt32((int)7, writer); break;
+                case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_SHEN_PAN_8: pb::ProtoWriter.WriteInt32((int)8, writer); break;
                 default: pb::ProtoWriter.ThrowEnumException(writer, obj.camp); break;
             }
             pb::ProtoWriter.AppendExtensionData(obj, writer);
@@ -454,14 +454,14 @@ namespace com.quareno.got.protocol {
                         if((object)obj == null) pb::ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingRequest(), reader);
                         var _1_value = reader.ReadInt32();
                         switch (_1_value) {
-                            case (int)1: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.UnknownCamp; break;
-                            case (int)2: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.Assult; break;
-                            case (int)3: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.Front; break;
-                            case (int)4: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.Left; break;
-                            case (int)5: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.Right; break;
-                            case (int)6: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.EmKiller; break;
-                            case (int)7: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.Striker; break;
-                            case (int)8: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.Assistant; break;
+                            case (int)1: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HEI_AN_1; break;
+                            case (int)2: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HUI_MIE_2; break;
+                            case (int)3: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LEI_TING_3; break;
+                            case (int)4: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_WU_JIN_4; break;
+                            case (int)5: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LIE_YAN_5; break;
+                            case (int)6: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_YONG_HEN_6; break;
+                            case (int)7: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_BING_7; break;
+                            case (int)8: _1 = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_SHEN_PAN_8; break;
                             default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.LostPlaceWarCamp), _1_value); break;
                         }
                         obj.camp = _1;

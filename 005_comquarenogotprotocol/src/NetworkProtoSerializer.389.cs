@@ -76,14 +76,14 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.CampTaskEnum enum2 = P_0.@type;
       pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, P_1);
       switch (enum2) {
-        case global::com.quareno.got.protocol.CampTaskEnum.build:
-          pb::ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CampTaskEnum.build, P_1);
+        case global::com.quareno.got.protocol.CampTaskEnum.BUILDING_TASK:
+          pb::ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CampTaskEnum.BUILDING_TASK, P_1);
           break;
-        case global::com.quareno.got.protocol.CampTaskEnum.growup4life:
-          pb::ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CampTaskEnum.growup4life, P_1);
+        case global::com.quareno.got.protocol.CampTaskEnum.REBUILD_VILLAGE:
+          pb::ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CampTaskEnum.REBUILD_VILLAGE, P_1);
           break;
-        case global::com.quareno.got.protocol.CampTaskEnum.@event:
-          pb::ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CampTaskEnum.@event, P_1);
+        case global::com.quareno.got.protocol.CampTaskEnum.UPGRADE_VILLAGE:
+          pb::ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CampTaskEnum.UPGRADE_VILLAGE, P_1);
           break;
         default:
           pb::ProtoWriter.ThrowEnumException(P_1, enum2);
@@ -143,13 +143,13 @@ namespace com.quareno.got.protocol
             int num2 = P_1.ReadInt32();
             switch (num2) {
               case 1:
-                enum2 = global::com.quareno.got.protocol.CampTaskEnum.build;
+                enum2 = global::com.quareno.got.protocol.CampTaskEnum.BUILDING_TASK;
                 break;
               case 2:
-                enum2 = global::com.quareno.got.protocol.CampTaskEnum.growup4life;
+                enum2 = global::com.quareno.got.protocol.CampTaskEnum.REBUILD_VILLAGE;
                 break;
               case 3:
-                enum2 = global::com.quareno.got.protocol.CampTaskEnum.@event;
+                enum2 = global::com.quareno.got.protocol.CampTaskEnum.UPGRADE_VILLAGE;
                 break;
               default:
                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.CampTaskEnum), num2);

@@ -25,37 +25,37 @@ namespace com.quareno.got.protocol {
       // Rank1 counts as the default and is never written, so a reader sees no field 2 and leaves
       // small at whatever the object already holds. The Rank1 branch below runs only if this guard
       // is changed.
-      if(field0_2 != global::com.quareno.got.protocol.AllianceWarSmallRank.Rank1) {
+      if(field0_2 != global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SEASON) {
         // The field header goes out before the value switch. Wire numbers come from this explicit
         // table, not from the enum's numeric values, so this table and the one in Read must change
         // together.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         switch (field0_2) {
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.Rank1:
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SEASON:
           ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.Rank2:
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_KILL:
           ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.Rank3:
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_KILL:
           ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.Rank4:
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_CURE:
           ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.Rank5:
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_CURE:
           ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.Rank6:
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_BUILDING_OCCUPY_TIME:
           ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.Rank7:
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SCORE_COMPARISON:
           ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.Rank8:
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_MEMBER_SCORE:
           ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.Rank9:
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_PLAYER_DONATE_GIFT:
           ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
           break;
         default:
@@ -92,55 +92,55 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.AllianceWarTypeEnum field0_7 = @obj.warType;
       // WarTypeWhite goes on the wire as 0 and is treated as the default, so it is omitted. Any
       // other member is written, including values 8 to 15 for the Rank entries.
-      if(field0_7 != global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeWhite) {
+      if(field0_7 != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         switch (field0_7) {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeWhite:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeGreen:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeBlue:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypePurple:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeGold:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
           ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeOrange:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRed:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
           ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeBlack:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank1:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank2:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank3:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank4:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank5:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank6:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
           ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank7:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
           ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank8:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
           break;
         default:
@@ -163,7 +163,7 @@ namespace com.quareno.got.protocol {
       // The local starts at WarTypeWhite, the same value the writer skips. warType is assigned
       // only when field 7 is actually present, so an absent field leaves the object's existing
       // value alone.
-      global::com.quareno.got.protocol.AllianceWarTypeEnum field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeWhite;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
       // loop.
       while((num = source.ReadFieldHeader()) > 0) {
@@ -193,31 +193,31 @@ namespace com.quareno.got.protocol {
           int value0_2 = source.ReadInt32();
           switch (value0_2) {
           case 1:
-            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.Rank1;
+            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SEASON;
             break;
           case 2:
-            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.Rank2;
+            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_KILL;
             break;
           case 3:
-            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.Rank3;
+            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_KILL;
             break;
           case 4:
-            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.Rank4;
+            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_CURE;
             break;
           case 5:
-            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.Rank5;
+            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_CURE;
             break;
           case 6:
-            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.Rank6;
+            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_BUILDING_OCCUPY_TIME;
             break;
           case 7:
-            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.Rank7;
+            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SCORE_COMPARISON;
             break;
           case 8:
-            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.Rank8;
+            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_MEMBER_SCORE;
             break;
           case 9:
-            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.Rank9;
+            field0_2 = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_PLAYER_DONATE_GIFT;
             break;
           default:
             // An unrecognised wire number throws here instead of being kept as extension data.
@@ -258,52 +258,52 @@ namespace com.quareno.got.protocol {
           int value0_7 = source.ReadInt32();
           switch (value0_7) {
           case 0:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeWhite;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             break;
           case 1:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeGreen;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
             break;
           case 2:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeBlue;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
             break;
           case 3:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypePurple;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
             break;
           case 4:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeGold;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
             break;
           case 5:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeOrange;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
             break;
           case 6:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRed;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
             break;
           case 7:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeBlack;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
             break;
           case 8:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank1;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
             break;
           case 9:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank2;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
             break;
           case 10:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank3;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
             break;
           case 11:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank4;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
             break;
           case 12:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank5;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
             break;
           case 13:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank6;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
             break;
           case 14:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank7;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
             break;
           case 15:
-            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTypeRank8;
+            field0_7 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
             break;
           default:
             source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), value0_7);
@@ -336,28 +336,28 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.AlliancePost value, ProtoBuf.ProtoWriter dest) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (value) {
-      case global::com.quareno.got.protocol.AlliancePost.Chairman:
+      case global::com.quareno.got.protocol.AlliancePost.NO_POST:
         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.ViceChairman:
+      case global::com.quareno.got.protocol.AlliancePost.FINANCE:
         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.Private:
+      case global::com.quareno.got.protocol.AlliancePost.WARFARE:
         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.Qiector:
+      case global::com.quareno.got.protocol.AlliancePost.INTELLIGENCE:
         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.Spy:
+      case global::com.quareno.got.protocol.AlliancePost.RESOURCE_MANAGER_1:
         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.SlaveTrader:
+      case global::com.quareno.got.protocol.AlliancePost.RESOURCE_MANAGER_2:
         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.Servant:
+      case global::com.quareno.got.protocol.AlliancePost.GUARDIAN_1:
         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.Person:
+      case global::com.quareno.got.protocol.AlliancePost.GUARDIAN_2:
         ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
         break;
       default:
@@ -373,21 +373,21 @@ namespace com.quareno.got.protocol {
       int num = source.ReadInt32();
       switch (num) {
       case 1:
-        return global::com.quareno.got.protocol.AlliancePost.Chairman;
+        return global::com.quareno.got.protocol.AlliancePost.NO_POST;
       case 2:
-        return global::com.quareno.got.protocol.AlliancePost.ViceChairman;
+        return global::com.quareno.got.protocol.AlliancePost.FINANCE;
       case 3:
-        return global::com.quareno.got.protocol.AlliancePost.Private;
+        return global::com.quareno.got.protocol.AlliancePost.WARFARE;
       case 4:
-        return global::com.quareno.got.protocol.AlliancePost.Qiector;
+        return global::com.quareno.got.protocol.AlliancePost.INTELLIGENCE;
       case 5:
-        return global::com.quareno.got.protocol.AlliancePost.Spy;
+        return global::com.quareno.got.protocol.AlliancePost.RESOURCE_MANAGER_1;
       case 6:
-        return global::com.quareno.got.protocol.AlliancePost.SlaveTrader;
+        return global::com.quareno.got.protocol.AlliancePost.RESOURCE_MANAGER_2;
       case 7:
-        return global::com.quareno.got.protocol.AlliancePost.Servant;
+        return global::com.quareno.got.protocol.AlliancePost.GUARDIAN_1;
       case 8:
-        return global::com.quareno.got.protocol.AlliancePost.Person;
+        return global::com.quareno.got.protocol.AlliancePost.GUARDIAN_2;
       default:
         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AlliancePost), num);
         // ThrowEnumException throws, so this return only satisfies the compiler and is never
@@ -410,28 +410,28 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.AlliancePost field0_1 = @obj.post;
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       switch (field0_1) {
-      case global::com.quareno.got.protocol.AlliancePost.Chairman:
+      case global::com.quareno.got.protocol.AlliancePost.NO_POST:
         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.ViceChairman:
+      case global::com.quareno.got.protocol.AlliancePost.FINANCE:
         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.Private:
+      case global::com.quareno.got.protocol.AlliancePost.WARFARE:
         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.Qiector:
+      case global::com.quareno.got.protocol.AlliancePost.INTELLIGENCE:
         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.Spy:
+      case global::com.quareno.got.protocol.AlliancePost.RESOURCE_MANAGER_1:
         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.SlaveTrader:
+      case global::com.quareno.got.protocol.AlliancePost.RESOURCE_MANAGER_2:
         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.Servant:
+      case global::com.quareno.got.protocol.AlliancePost.GUARDIAN_1:
         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
         break;
-      case global::com.quareno.got.protocol.AlliancePost.Person:
+      case global::com.quareno.got.protocol.AlliancePost.GUARDIAN_2:
         ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
         break;
       default:
@@ -459,28 +459,28 @@ namespace com.quareno.got.protocol {
           int value0_1 = source.ReadInt32();
           switch (value0_1) {
           case 1:
-            field0_1 = global::com.quareno.got.protocol.AlliancePost.Chairman;
+            field0_1 = global::com.quareno.got.protocol.AlliancePost.NO_POST;
             break;
           case 2:
-            field0_1 = global::com.quareno.got.protocol.AlliancePost.ViceChairman;
+            field0_1 = global::com.quareno.got.protocol.AlliancePost.FINANCE;
             break;
           case 3:
-            field0_1 = global::com.quareno.got.protocol.AlliancePost.Private;
+            field0_1 = global::com.quareno.got.protocol.AlliancePost.WARFARE;
             break;
           case 4:
-            field0_1 = global::com.quareno.got.protocol.AlliancePost.Qiector;
+            field0_1 = global::com.quareno.got.protocol.AlliancePost.INTELLIGENCE;
             break;
           case 5:
-            field0_1 = global::com.quareno.got.protocol.AlliancePost.Spy;
+            field0_1 = global::com.quareno.got.protocol.AlliancePost.RESOURCE_MANAGER_1;
             break;
           case 6:
-            field0_1 = global::com.quareno.got.protocol.AlliancePost.SlaveTrader;
+            field0_1 = global::com.quareno.got.protocol.AlliancePost.RESOURCE_MANAGER_2;
             break;
           case 7:
-            field0_1 = global::com.quareno.got.protocol.AlliancePost.Servant;
+            field0_1 = global::com.quareno.got.protocol.AlliancePost.GUARDIAN_1;
             break;
           case 8:
-            field0_1 = global::com.quareno.got.protocol.AlliancePost.Person;
+            field0_1 = global::com.quareno.got.protocol.AlliancePost.GUARDIAN_2;
             break;
           default:
             source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AlliancePost), value0_1);

@@ -383,9 +383,9 @@ namespace com.quareno.got.protocol
             // unchanged, but adding a member needs a new case here and in every matching switch
             // below.
             switch (__f0_type) {
-                case com.quareno.got.protocol.LostPlaceCityBattleType.ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1); break;
-                case com.quareno.got.protocol.LostPlaceCityBattleType.DEFENSE: global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1); break;
-                case com.quareno.got.protocol.LostPlaceCityBattleType.STAGE: global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1); break;
+                case com.quareno.got.protocol.LostPlaceCityBattleType.LP_DECLARE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1); break;
+                case com.quareno.got.protocol.LostPlaceCityBattleType.LP_START_CITY_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1); break;
+                case com.quareno.got.protocol.LostPlaceCityBattleType.LP_END_CITY_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1); break;
                 // Any other value, including an undefined cast, throws, and the message is left
                 // incomplete.
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, __f0_type); break;
@@ -444,9 +444,9 @@ namespace com.quareno.got.protocol
                         // Wire numbers 1 to 3 map back to the three members. Any other number
                         // throws, unlike unknown field numbers, which are kept as extension data.
                         switch (__read) {
-                    		case 1: __type_ = com.quareno.got.protocol.LostPlaceCityBattleType.ATTACK; break;
-                    		case 2: __type_ = com.quareno.got.protocol.LostPlaceCityBattleType.DEFENSE; break;
-                    		case 3: __type_ = com.quareno.got.protocol.LostPlaceCityBattleType.STAGE; break;
+                    		case 1: __type_ = com.quareno.got.protocol.LostPlaceCityBattleType.LP_DECLARE_WAR; break;
+                    		case 2: __type_ = com.quareno.got.protocol.LostPlaceCityBattleType.LP_START_CITY_BATTLE; break;
+                    		case 3: __type_ = com.quareno.got.protocol.LostPlaceCityBattleType.LP_END_CITY_BATTLE; break;
                     		default: P_1.ThrowEnumException(typeof(com.quareno.got.protocol.LostPlaceCityBattleType), __read); break;
                         }
                         LostPlaceCityBattleType __read1 = __type_;
@@ -540,9 +540,9 @@ namespace com.quareno.got.protocol
         private static void Write(LostPlaceCityBattleType P_0, global::ProtoBuf.ProtoWriter P_1) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0) {
-                case com.quareno.got.protocol.LostPlaceCityBattleType.ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1); return;
-                case com.quareno.got.protocol.LostPlaceCityBattleType.DEFENSE: global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1); return;
-                case com.quareno.got.protocol.LostPlaceCityBattleType.STAGE: global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1); return;
+                case com.quareno.got.protocol.LostPlaceCityBattleType.LP_DECLARE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1); return;
+                case com.quareno.got.protocol.LostPlaceCityBattleType.LP_START_CITY_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1); return;
+                case com.quareno.got.protocol.LostPlaceCityBattleType.LP_END_CITY_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1); return;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0); return;
             }
         }
@@ -553,9 +553,9 @@ namespace com.quareno.got.protocol
         private static LostPlaceCityBattleType Read(LostPlaceCityBattleType P_0, global::ProtoBuf.ProtoReader P_1) {
             int __value = P_1.ReadInt32();
             switch (__value) {
-                case 1: return LostPlaceCityBattleType.ATTACK;
-                case 2: return LostPlaceCityBattleType.DEFENSE;
-                case 3: return LostPlaceCityBattleType.STAGE;
+                case 1: return LostPlaceCityBattleType.LP_DECLARE_WAR;
+                case 2: return LostPlaceCityBattleType.LP_START_CITY_BATTLE;
+                case 3: return LostPlaceCityBattleType.LP_END_CITY_BATTLE;
                 // The return after ThrowEnumException exists only so that every path returns a
                 // value. The helper throws for an unrecognised number.
                 default: P_1.ThrowEnumException(typeof(LostPlaceCityBattleType), __value); return ((LostPlaceCityBattleType)(new LostPlaceCityBattleType{}));

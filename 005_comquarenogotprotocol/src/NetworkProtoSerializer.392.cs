@@ -46,7 +46,7 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.LostPlaceWarCamp oval;
       // A camp equal to LostPlace_NeutralCamp is treated as the default and is never written. A
       // reader that finds no field 1 leaves camp at whatever the object was constructed with.
-      if((oval = obj.camp) != global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_NeutralCamp)
+      if((oval = obj.camp) != global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HEI_AN_1)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // The wire numbers are spelled out per member rather than taken from the enum's underlying
@@ -54,14 +54,14 @@ namespace com.quareno.got.protocol
         // these cases does. For example, LostPlace_RedCamp goes out as 3.
         switch(oval)
         {
-          case global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_NeutralCamp: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-          case global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_BlueCamp: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-          case global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_RedCamp: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-          case global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_YellowCamp: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-          case global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_GreenCamp: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-          case global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_PurpleCamp: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-          case global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_BlackCamp: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-          case global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_WhiteCamp: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+          case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HEI_AN_1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+          case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HUI_MIE_2: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+          case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LEI_TING_3: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+          case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_WU_JIN_4: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+          case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LIE_YAN_5: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+          case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_YONG_HEN_6: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+          case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_BING_7: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+          case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_SHEN_PAN_8: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
           // A value outside the eight listed members throws instead of writing an arbitrary
           // integer, for example (LostPlaceWarCamp)42.
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, oval); break;
@@ -94,14 +94,14 @@ namespace com.quareno.got.protocol
           // instead of being dropped.
           switch(val)
           {
-            case (int)1: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_NeutralCamp; break;
-            case (int)2: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_BlueCamp; break;
-            case (int)3: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_RedCamp; break;
-            case (int)4: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_YellowCamp; break;
-            case (int)5: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_GreenCamp; break;
-            case (int)6: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_PurpleCamp; break;
-            case (int)7: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_BlackCamp; break;
-            case (int)8: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LostPlace_WhiteCamp; break;
+            case (int)1: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HEI_AN_1; break;
+            case (int)2: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HUI_MIE_2; break;
+            case (int)3: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LEI_TING_3; break;
+            case (int)4: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_WU_JIN_4; break;
+            case (int)5: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LIE_YAN_5; break;
+            case (int)6: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_YONG_HEN_6; break;
+            case (int)7: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_BING_7; break;
+            case (int)8: value = global::com.quareno.got.protocol.LostPlaceWarCamp.LP_SHEN_PAN_8; break;
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.LostPlaceWarCamp), val); break;
           }
           obj.camp = value;
@@ -386,22 +386,22 @@ namespace com.quareno.got.protocol
         // 15. Any other value throws.
         switch(oval3)
         {
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Alliance: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Test: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_BiWu: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_BiHua: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Scene: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_World: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_WorldAlliance: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_RankBranch: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Dragon: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Wall: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Matrix: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Turntable: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Trigram: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_CrossKing: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_UnionScene: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_DoubleDragon: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, oval3); break;
         }
       }
@@ -452,22 +452,22 @@ namespace com.quareno.got.protocol
           // producing an undefined enum value.
           switch(val)
           {
-            case (int)0: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Alliance; break;
-            case (int)1: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Test; break;
-            case (int)2: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_BiWu; break;
-            case (int)3: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_BiHua; break;
-            case (int)4: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Scene; break;
-            case (int)5: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_World; break;
-            case (int)6: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_WorldAlliance; break;
-            case (int)7: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_RankBranch; break;
-            case (int)8: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Dragon; break;
-            case (int)9: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Wall; break;
-            case (int)10: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Matrix; break;
-            case (int)11: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Turntable; break;
-            case (int)12: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_Trigram; break;
-            case (int)13: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_CrossKing; break;
-            case (int)14: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_UnionScene; break;
-            case (int)15: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.Type_DoubleDragon; break;
+            case (int)0: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+            case (int)1: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+            case (int)2: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+            case (int)3: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+            case (int)4: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+            case (int)5: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+            case (int)6: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+            case (int)7: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+            case (int)8: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+            case (int)9: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+            case (int)10: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+            case (int)11: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+            case (int)12: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+            case (int)13: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+            case (int)14: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+            case (int)15: value = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), val); break;
           }
           obj.warType = value;

@@ -354,43 +354,43 @@ namespace com.quareno.got.protocol {
             // new member needs a case here and in the reader's switch, or writing it throws.
             switch(inVal)
             {
-                case global::com.quareno.got.protocol.RtsMarchStatus.RMS_MARCHING:
+                case global::com.quareno.got.protocol.RtsMarchStatus.INIT_0:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RMS_RETURN:
+                case global::com.quareno.got.protocol.RtsMarchStatus.WALK_1:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RMS_GATHERING:
+                case global::com.quareno.got.protocol.RtsMarchStatus.FIGHT_2:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RMS_OCCUPY_CITY:
+                case global::com.quareno.got.protocol.RtsMarchStatus.GARRISON_3:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RMS_FIRE:
+                case global::com.quareno.got.protocol.RtsMarchStatus.REMOVE_4:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RMS_WILD:
+                case global::com.quareno.got.protocol.RtsMarchStatus.DEAD_5:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RMS_WILD_STATE:
+                case global::com.quareno.got.protocol.RtsMarchStatus.TP_PROCESS_6:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RMS_TRANSFER_STATE:
+                case global::com.quareno.got.protocol.RtsMarchStatus.TP_COMPLETE_7:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RMS_FOLLOW:
+                case global::com.quareno.got.protocol.RtsMarchStatus.BUILDING_8:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RMS_STOP:
+                case global::com.quareno.got.protocol.RtsMarchStatus.COLLECT_9:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RMS_ASSIST:
+                case global::com.quareno.got.protocol.RtsMarchStatus.SUPPLY_10:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RMS_GATHER_ASSIST:
+                case global::com.quareno.got.protocol.RtsMarchStatus.ASSEMBLY_11:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RMS_DRAGON_BACK:
+                case global::com.quareno.got.protocol.RtsMarchStatus.ASSEMBLY_DONE_12:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
                 default:
@@ -460,7 +460,7 @@ namespace com.quareno.got.protocol {
             // Holds the decoded status between switch arms. It is copied to instance.status only
             // when field 2 arrives, so a message without field 2 leaves status at whatever the
             // object already held.
-            var __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_MARCHING;
+            var __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.INIT_0;
             while((num = source.ReadFieldHeader()) > 0)
             {
                 switch(num)
@@ -490,43 +490,43 @@ namespace com.quareno.got.protocol {
                             switch(__value)
                             {
                                 case 0:
-                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_MARCHING;
+                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.INIT_0;
                                     break;
                                 case 1:
-                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_RETURN;
+                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.WALK_1;
                                     break;
                                 case 2:
-                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_GATHERING;
+                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.FIGHT_2;
                                     break;
                                 case 3:
-                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_OCCUPY_CITY;
+                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.GARRISON_3;
                                     break;
                                 case 4:
-                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_FIRE;
+                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.REMOVE_4;
                                     break;
                                 case 5:
-                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_WILD;
+                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.DEAD_5;
                                     break;
                                 case 6:
-                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_WILD_STATE;
+                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.TP_PROCESS_6;
                                     break;
                                 case 7:
-                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_TRANSFER_STATE;
+                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.TP_COMPLETE_7;
                                     break;
                                 case 8:
-                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_FOLLOW;
+                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.BUILDING_8;
                                     break;
                                 case 9:
-                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_STOP;
+                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.COLLECT_9;
                                     break;
                                 case 10:
-                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_ASSIST;
+                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.SUPPLY_10;
                                     break;
                                 case 11:
-                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_GATHER_ASSIST;
+                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.ASSEMBLY_11;
                                     break;
                                 case 12:
-                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.RMS_DRAGON_BACK;
+                                    __pbn__status = global::com.quareno.got.protocol.RtsMarchStatus.ASSEMBLY_DONE_12;
                                     break;
                                 default:
                                     // An unknown wire value, for example 13, throws here and is

@@ -103,28 +103,28 @@ namespace com.quareno.got.protocol
                             switch (num3)
                             {
                                 case 1:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.OU;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_HEI_AN_1;
                                     break;
                                 case 2:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.PA;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_HUI_MIE_2;
                                     break;
                                 case 3:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.HE;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_LEI_TING_3;
                                     break;
                                 case 4:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.GR;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_WU_JIN_4;
                                     break;
                                 case 5:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.UA;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_LIE_YAN_5;
                                     break;
                                 case 6:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.SO;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_YONG_HEN_6;
                                     break;
                                 case 7:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.PR;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_BING_7;
                                     break;
                                 case 8:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.HA;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_SHEN_PAN_8;
                                     break;
                                 default:
                                     protoReader.ThrowEnumException(typeof(LostPlaceWarCamp), num3);
@@ -195,13 +195,13 @@ namespace com.quareno.got.protocol
                             switch (num6)
                             {
                                 case 1:
-                                    lostPlaceMatchLevelEnum = LostPlaceMatchLevelEnum.ONE;
+                                    lostPlaceMatchLevelEnum = LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE;
                                     break;
                                 case 2:
-                                    lostPlaceMatchLevelEnum = LostPlaceMatchLevelEnum.TWO;
+                                    lostPlaceMatchLevelEnum = LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE;
                                     break;
                                 case 3:
-                                    lostPlaceMatchLevelEnum = LostPlaceMatchLevelEnum.THREE;
+                                    lostPlaceMatchLevelEnum = LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE;
                                     break;
                                 default:
                                     protoReader.ThrowEnumException(typeof(LostPlaceMatchLevelEnum), num6);
@@ -235,52 +235,52 @@ namespace com.quareno.got.protocol
                             switch (num7)
                             {
                                 case 0:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_NOT_WAR;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_UNLOCK;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_UNION_STATE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_UNION_PREPARE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_WAR_PREPARE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_PVE_STATE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_WAR1_SCORE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_WAR2_SCORE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_PVP_TARGET;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_WAR_STATE1;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_WAR_STATE2;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_WAR_STATE3;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_WAR_STATE4;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_WAR_STATE5;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_MATCH_PREPARE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_MATCH_TO_WAR;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     protoReader.ThrowEnumException(typeof(AllianceWarTypeEnum), num7);
@@ -546,13 +546,13 @@ namespace com.quareno.got.protocol
             switch (LostPlaceImpeachStatus)
             {
                 // Wire values are PEACEFUL = 0, NEW = 1 and PROCESSING = 2.
-                case LostPlaceImpeachStatus.PEACEFUL:
+                case LostPlaceImpeachStatus.LostPlace_IMPEACH_CD:
                     ProtoWriter.WriteInt32(0, protoWriter);
                     return;
-                case LostPlaceImpeachStatus.NEW:
+                case LostPlaceImpeachStatus.LostPlace_CAN_IMPEACH:
                     ProtoWriter.WriteInt32(1, protoWriter);
                     return;
-                case LostPlaceImpeachStatus.PROCESSING:
+                case LostPlaceImpeachStatus.LostPlace_IMPEACHING:
                     ProtoWriter.WriteInt32(2, protoWriter);
                     return;
                 default:
@@ -572,16 +572,16 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 0:
-                    return LostPlaceImpeachStatus.PEACEFUL;
+                    return LostPlaceImpeachStatus.LostPlace_IMPEACH_CD;
                 case 1:
-                    return LostPlaceImpeachStatus.NEW;
+                    return LostPlaceImpeachStatus.LostPlace_CAN_IMPEACH;
                 case 2:
-                    return LostPlaceImpeachStatus.PROCESSING;
+                    return LostPlaceImpeachStatus.LostPlace_IMPEACHING;
                 default:
                     // ThrowEnumException does not return normally, so this assignment only gives
                     // the compiler a definite value and is never actually returned.
                     protoReader.ThrowEnumException(typeof(LostPlaceImpeachStatus), num);
-                    result = LostPlaceImpeachStatus.PEACEFUL;
+                    result = LostPlaceImpeachStatus.LostPlace_IMPEACH_CD;
                     break;
             }
             return result;
@@ -935,13 +935,13 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             switch (type)
             {
-                case IntelligenceType.ALL:
+                case IntelligenceType.MONSTER:
                     ProtoWriter.WriteInt32(1, protoWriter);
                     break;
-                case IntelligenceType.OWN:
+                case IntelligenceType.WORLD_BOSS:
                     ProtoWriter.WriteInt32(2, protoWriter);
                     break;
-                case IntelligenceType.OTHER:
+                case IntelligenceType.ALLIANCE_BOSS:
                     ProtoWriter.WriteInt32(3, protoWriter);
                     break;
                 default:

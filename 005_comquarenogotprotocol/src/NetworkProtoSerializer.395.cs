@@ -54,21 +54,21 @@ namespace com.quareno.got.protocol
 								// ThrowEnumException throws, so the assignment below only
 								// satisfies definite assignment and never takes effect.
 								reader.ThrowEnumException(typeof(IntelligenceType), value);
-								intelligenceType = IntelligenceType.SELF;
+								intelligenceType = IntelligenceType.MONSTER;
 							}
 							else
 							{
-								intelligenceType = IntelligenceType.FIELD;
+								intelligenceType = IntelligenceType.ALLIANCE_BOSS;
 							}
 						}
 						else
 						{
-							intelligenceType = IntelligenceType.CITY_BATTLE;
+							intelligenceType = IntelligenceType.WORLD_BOSS;
 						}
 					}
 					else
 					{
-						intelligenceType = IntelligenceType.SELF;
+						intelligenceType = IntelligenceType.MONSTER;
 					}
 					intelligenceType = (message.type = intelligenceType);
 				}
@@ -102,13 +102,13 @@ namespace com.quareno.got.protocol
 			{
 			// The enum's own integer is sent. SELF, CITY_BATTLE and FIELD must therefore equal 1,
 			// 2 and 3 to match the mapping in the readers.
-			case IntelligenceType.SELF:
+			case IntelligenceType.MONSTER:
 				ProtoWriter.WriteInt32((int)type, writer);
 				break;
-			case IntelligenceType.CITY_BATTLE:
+			case IntelligenceType.WORLD_BOSS:
 				ProtoWriter.WriteInt32((int)type, writer);
 				break;
-			case IntelligenceType.FIELD:
+			case IntelligenceType.ALLIANCE_BOSS:
 				ProtoWriter.WriteInt32((int)type, writer);
 				break;
 			default:
@@ -190,21 +190,21 @@ namespace com.quareno.got.protocol
 							if (value != 3)
 							{
 								reader.ThrowEnumException(typeof(IntelligenceType), value);
-								intelligenceType = IntelligenceType.SELF;
+								intelligenceType = IntelligenceType.MONSTER;
 							}
 							else
 							{
-								intelligenceType = IntelligenceType.FIELD;
+								intelligenceType = IntelligenceType.MONSTER;
 							}
 						}
 						else
 						{
-							intelligenceType = IntelligenceType.CITY_BATTLE;
+							intelligenceType = IntelligenceType.MONSTER;
 						}
 					}
 					else
 					{
-						intelligenceType = IntelligenceType.SELF;
+						intelligenceType = IntelligenceType.MONSTER;
 					}
 					intelligenceType = (message.type = intelligenceType);
 					continue;
@@ -475,52 +475,52 @@ namespace com.quareno.got.protocol
 			// member is added or renumbered.
 			switch (warType)
 			{
-			case AllianceWarTypeEnum.SC_QUARRY:
+			case AllianceWarTypeEnum.NONE_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.SC_WOOD_LOG:
+			case AllianceWarTypeEnum.AVA_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.SC_SORGHUM_FIELD:
+			case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.SC_IRON_MINE:
+			case AllianceWarTypeEnum.OVERLORD_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_BARRACK:
+			case AllianceWarTypeEnum.RTS_WORLD:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_ARROW_TOWER:
+			case AllianceWarTypeEnum.ESSOS_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_WARCHARIOT_CAMP:
+			case AllianceWarTypeEnum.LOST_PLACE:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_STONE_THROWER:
+			case AllianceWarTypeEnum.NAVAL_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_WALL:
+			case AllianceWarTypeEnum.GLORYWAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_ALLIANCE_CENTER:
+			case AllianceWarTypeEnum.RING_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_SCHOOL_OF_MAGIC:
+			case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_FORT:
+			case AllianceWarTypeEnum.LIGHT_KING_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_CHURCH:
+			case AllianceWarTypeEnum.ALLIANCE_SECRET:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_HOSPITAL:
+			case AllianceWarTypeEnum.GLORY_ARENA:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_WRECKAGE:
+			case AllianceWarTypeEnum.RUIN_GUARD:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_CASTLE:
+			case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
 			default:
@@ -560,58 +560,58 @@ namespace com.quareno.got.protocol
 					switch (value)
 					{
 					case 0:
-						allianceWarTypeEnum = AllianceWarTypeEnum.SC_QUARRY;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						allianceWarTypeEnum = AllianceWarTypeEnum.SC_WOOD_LOG;
+						allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						allianceWarTypeEnum = AllianceWarTypeEnum.SC_SORGHUM_FIELD;
+						allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						allianceWarTypeEnum = AllianceWarTypeEnum.SC_IRON_MINE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_BARRACK;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_ARROW_TOWER;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_WARCHARIOT_CAMP;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_STONE_THROWER;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_WALL;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_ALLIANCE_CENTER;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_SCHOOL_OF_MAGIC;
+						allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_FORT;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_CHURCH;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_HOSPITAL;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_WRECKAGE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_CASTLE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						// ThrowEnumException throws, so this fallback only satisfies definite
 						// assignment.
 						reader.ThrowEnumException(typeof(AllianceWarTypeEnum), value);
-						allianceWarTypeEnum = AllianceWarTypeEnum.SC_QUARRY;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					}
 					allianceWarTypeEnum = (message.warType = allianceWarTypeEnum);
@@ -653,52 +653,52 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch (warType)
 			{
-			case AllianceWarTypeEnum.SC_QUARRY:
+			case AllianceWarTypeEnum.NONE_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.SC_WOOD_LOG:
+			case AllianceWarTypeEnum.AVA_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.SC_SORGHUM_FIELD:
+			case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.SC_IRON_MINE:
+			case AllianceWarTypeEnum.OVERLORD_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_BARRACK:
+			case AllianceWarTypeEnum.RTS_WORLD:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_ARROW_TOWER:
+			case AllianceWarTypeEnum.ESSOS_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_WARCHARIOT_CAMP:
+			case AllianceWarTypeEnum.LOST_PLACE:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_STONE_THROWER:
+			case AllianceWarTypeEnum.NAVAL_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_WALL:
+			case AllianceWarTypeEnum.GLORYWAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_ALLIANCE_CENTER:
+			case AllianceWarTypeEnum.RING_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_SCHOOL_OF_MAGIC:
+			case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_FORT:
+			case AllianceWarTypeEnum.LIGHT_KING_WAR:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_CHURCH:
+			case AllianceWarTypeEnum.ALLIANCE_SECRET:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_HOSPITAL:
+			case AllianceWarTypeEnum.GLORY_ARENA:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_WRECKAGE:
+			case AllianceWarTypeEnum.RUIN_GUARD:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
-			case AllianceWarTypeEnum.NC_CASTLE:
+			case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				ProtoWriter.WriteInt32((int)warType, writer);
 				break;
 			default:
@@ -758,57 +758,57 @@ namespace com.quareno.got.protocol
 					switch (value)
 					{
 					case 0:
-						allianceWarTypeEnum = AllianceWarTypeEnum.SC_QUARRY;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						allianceWarTypeEnum = AllianceWarTypeEnum.SC_WOOD_LOG;
+						allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						allianceWarTypeEnum = AllianceWarTypeEnum.SC_SORGHUM_FIELD;
+						allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						allianceWarTypeEnum = AllianceWarTypeEnum.SC_IRON_MINE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_BARRACK;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_ARROW_TOWER;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_WARCHARIOT_CAMP;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_STONE_THROWER;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_WALL;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_ALLIANCE_CENTER;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_SCHOOL_OF_MAGIC;
+						allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_FORT;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_CHURCH;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_HOSPITAL;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_WRECKAGE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NC_CASTLE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						// ThrowEnumException throws, so this fallback is never stored.
 						reader.ThrowEnumException(typeof(AllianceWarTypeEnum), value);
-						allianceWarTypeEnum = AllianceWarTypeEnum.SC_QUARRY;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					}
 					allianceWarTypeEnum = (message.warType = allianceWarTypeEnum);
@@ -851,10 +851,10 @@ namespace com.quareno.got.protocol
 			// CLOSE_MANAGE, so those values must hold.
 			switch (operate)
 			{
-			case VillageOperate.OPEN_MANAGE:
+			case VillageOperate.GIVE_UP_1:
 				ProtoWriter.WriteInt32((int)operate, writer);
 				break;
-			case VillageOperate.CLOSE_MANAGE:
+			case VillageOperate.UP_GRADE_2:
 				ProtoWriter.WriteInt32((int)operate, writer);
 				break;
 			default:
@@ -904,16 +904,16 @@ namespace com.quareno.got.protocol
 								// ThrowEnumException throws, so this assignment only satisfies
 								// definite assignment.
 								reader.ThrowEnumException(typeof(VillageOperate), value);
-								villageOperate = VillageOperate.OPEN_MANAGE;
+								villageOperate = VillageOperate.GIVE_UP_1;
 							}
 							else
 							{
-								villageOperate = VillageOperate.CLOSE_MANAGE;
+								villageOperate = VillageOperate.UP_GRADE_2;
 							}
 						}
 						else
 						{
-							villageOperate = VillageOperate.OPEN_MANAGE;
+							villageOperate = VillageOperate.GIVE_UP_1;
 						}
 						villageOperate = (message.operate = villageOperate);
 					}

@@ -275,10 +275,10 @@ namespace com.quareno.got.protocol
                     global::com.quareno.got.protocol.LPMarchSpecialEnum lPMarchSpecialEnum = item;
                     switch (lPMarchSpecialEnum)
                     {
-                        case global::com.quareno.got.protocol.LPMarchSpecialEnum.LP_MARCH_SPECIAL_HOME:
+                        case global::com.quareno.got.protocol.LPMarchSpecialEnum.ENDURANCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                        case global::com.quareno.got.protocol.LPMarchSpecialEnum.LP_MARCH_SPECIAL_PATROL:
+                        case global::com.quareno.got.protocol.LPMarchSpecialEnum.MARCH_RESOURCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                         default:
@@ -296,52 +296,52 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = warType;
             switch (allianceWarTypeEnum)
             {
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_HERODOM:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
                 case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.Olympus:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.FANGCUN:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIBERTY_CAMP:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GOT_DORMLANDS:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GOT_FIVE_KAMIS:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GOT_DRAGON_BOAT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.CS_BORDER:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_FORTRESS:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.EGUARD_FORD:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.BARTHEN_CAPATIAL:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.WILD_MONSTER:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.CITADEL_WEST:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NEWBIE_GUIDE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
                 // A value outside the listed members, such as a cast 16 or -1, throws instead of
@@ -413,10 +413,10 @@ namespace com.quareno.got.protocol
                                     switch (num4)
                                     {
                                         case 1:
-                                        item = global::com.quareno.got.protocol.LPMarchSpecialEnum.LP_MARCH_SPECIAL_HOME;
+                                        item = global::com.quareno.got.protocol.LPMarchSpecialEnum.ENDURANCE;
                                         break;
                                         case 2:
-                                        item = global::com.quareno.got.protocol.LPMarchSpecialEnum.LP_MARCH_SPECIAL_PATROL;
+                                        item = global::com.quareno.got.protocol.LPMarchSpecialEnum.MARCH_RESOURCE;
                                         break;
                                         default:
                                         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.LPMarchSpecialEnum), num4);
@@ -441,10 +441,10 @@ namespace com.quareno.got.protocol
                                     switch (num5)
                                     {
                                         case 1:
-                                        item2 = global::com.quareno.got.protocol.LPMarchSpecialEnum.LP_MARCH_SPECIAL_HOME;
+                                        item2 = global::com.quareno.got.protocol.LPMarchSpecialEnum.ENDURANCE;
                                         break;
                                         case 2:
-                                        item2 = global::com.quareno.got.protocol.LPMarchSpecialEnum.LP_MARCH_SPECIAL_PATROL;
+                                        item2 = global::com.quareno.got.protocol.LPMarchSpecialEnum.MARCH_RESOURCE;
                                         break;
                                         default:
                                         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.LPMarchSpecialEnum), num5);
@@ -473,52 +473,52 @@ namespace com.quareno.got.protocol
                                 // being kept as extension data, so a newer member sent by the
                                 // other side fails the whole read.
                                 case 0:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                                 case 1:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_HERODOM;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                                 case 2:
                                 instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                                 case 3:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.Olympus;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                                 case 4:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FANGCUN;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                                 case 5:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIBERTY_CAMP;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                                 case 6:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GOT_DORMLANDS;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                                 case 7:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GOT_FIVE_KAMIS;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                                 case 8:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GOT_DRAGON_BOAT;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                                 case 9:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CS_BORDER;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                                 case 10:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_FORTRESS;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                                 case 11:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EGUARD_FORD;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                                 case 12:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BARTHEN_CAPATIAL;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                                 case 13:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WILD_MONSTER;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                                 case 14:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CITADEL_WEST;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                                 case 15:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NEWBIE_GUIDE;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                                 default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num6);
@@ -576,10 +576,10 @@ namespace com.quareno.got.protocol
                     global::com.quareno.got.protocol.LPMarchSpecialEnum lPMarchSpecialEnum = item;
                     switch (lPMarchSpecialEnum)
                     {
-                        case global::com.quareno.got.protocol.LPMarchSpecialEnum.LP_MARCH_SPECIAL_HOME:
+                        case global::com.quareno.got.protocol.LPMarchSpecialEnum.ENDURANCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                        case global::com.quareno.got.protocol.LPMarchSpecialEnum.LP_MARCH_SPECIAL_PATROL:
+                        case global::com.quareno.got.protocol.LPMarchSpecialEnum.MARCH_RESOURCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                         default:
@@ -620,52 +620,52 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = warType;
             switch (allianceWarTypeEnum)
             {
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_HERODOM:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
                 case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.Olympus:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.FANGCUN:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIBERTY_CAMP:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GOT_DORMLANDS:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GOT_FIVE_KAMIS:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GOT_DRAGON_BOAT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.CS_BORDER:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_FORTRESS:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.EGUARD_FORD:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.BARTHEN_CAPATIAL:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.WILD_MONSTER:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.CITADEL_WEST:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NEWBIE_GUIDE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
                 default:
@@ -730,10 +730,10 @@ namespace com.quareno.got.protocol
                                     switch (num4)
                                     {
                                         case 1:
-                                        item = global::com.quareno.got.protocol.LPMarchSpecialEnum.LP_MARCH_SPECIAL_HOME;
+                                        item = global::com.quareno.got.protocol.LPMarchSpecialEnum.ENDURANCE;
                                         break;
                                         case 2:
-                                        item = global::com.quareno.got.protocol.LPMarchSpecialEnum.LP_MARCH_SPECIAL_PATROL;
+                                        item = global::com.quareno.got.protocol.LPMarchSpecialEnum.MARCH_RESOURCE;
                                         break;
                                         default:
                                         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.LPMarchSpecialEnum), num4);
@@ -757,10 +757,10 @@ namespace com.quareno.got.protocol
                                     switch (num5)
                                     {
                                         case 1:
-                                        item2 = global::com.quareno.got.protocol.LPMarchSpecialEnum.LP_MARCH_SPECIAL_HOME;
+                                        item2 = global::com.quareno.got.protocol.LPMarchSpecialEnum.ENDURANCE;
                                         break;
                                         case 2:
-                                        item2 = global::com.quareno.got.protocol.LPMarchSpecialEnum.LP_MARCH_SPECIAL_PATROL;
+                                        item2 = global::com.quareno.got.protocol.LPMarchSpecialEnum.MARCH_RESOURCE;
                                         break;
                                         default:
                                         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.LPMarchSpecialEnum), num5);
@@ -826,52 +826,52 @@ namespace com.quareno.got.protocol
                                 // Same mapping as the request reader and the writer, 0 to 15. A
                                 // number outside it throws.
                                 case 0:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                                 case 1:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_HERODOM;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                                 case 2:
                                 instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                                 case 3:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.Olympus;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                                 case 4:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FANGCUN;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                                 case 5:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIBERTY_CAMP;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                                 case 6:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GOT_DORMLANDS;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                                 case 7:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GOT_FIVE_KAMIS;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                                 case 8:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GOT_DRAGON_BOAT;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                                 case 9:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CS_BORDER;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                                 case 10:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_FORTRESS;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                                 case 11:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EGUARD_FORD;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                                 case 12:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BARTHEN_CAPATIAL;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                                 case 13:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WILD_MONSTER;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                                 case 14:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CITADEL_WEST;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                                 case 15:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NEWBIE_GUIDE;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                                 default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num7);
@@ -909,13 +909,13 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
-                case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.FIRST:
+                case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-                case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.SECOND:
+                case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-                case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.THIRD:
+                case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
                 default:
@@ -936,11 +936,11 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                return global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.FIRST;
+                return global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE;
                 case 2:
-                return global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.SECOND;
+                return global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE;
                 case 3:
-                return global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.THIRD;
+                return global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE;
                 default:
                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.LostPlaceMatchLevelEnum), num);
                 // This return is never reached because ThrowEnumException throws. It only gives

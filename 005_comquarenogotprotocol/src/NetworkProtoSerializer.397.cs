@@ -245,7 +245,7 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// Field 1 is always written for a request, and search_fieldarmy is the only value
 			// accepted.
-			if (type != global::com.quareno.got.protocol.LostPlaceNpcSearchType.search_fieldarmy)
+			if (type != global::com.quareno.got.protocol.LostPlaceNpcSearchType.LOST_PLACE_NPC_SEARCH_TYPE_NORMAL)
 			{
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
 			}
@@ -293,7 +293,7 @@ namespace com.quareno.got.protocol
 					int num2 = reader.ReadInt32();
 					if (num2 == 1)
 					{
-						type = global::com.quareno.got.protocol.LostPlaceNpcSearchType.search_fieldarmy;
+						type = global::com.quareno.got.protocol.LostPlaceNpcSearchType.LOST_PLACE_NPC_SEARCH_TYPE_NORMAL;
 					}
 					else
 					{
@@ -359,10 +359,10 @@ namespace com.quareno.got.protocol
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.LostPlaceNpcSearchResponse), obj.GetType());
 			}
 			global::com.quareno.got.protocol.LostPlaceNpcSearchType type = obj.type;
-			if (type != global::com.quareno.got.protocol.LostPlaceNpcSearchType.search_fieldarmy)
+			if (type != global::com.quareno.got.protocol.LostPlaceNpcSearchType.LOST_PLACE_NPC_SEARCH_TYPE_NORMAL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-				if (type != global::com.quareno.got.protocol.LostPlaceNpcSearchType.search_fieldarmy)
+				if (type != global::com.quareno.got.protocol.LostPlaceNpcSearchType.LOST_PLACE_NPC_SEARCH_TYPE_NORMAL)
 				{
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
 				}
@@ -417,7 +417,7 @@ namespace com.quareno.got.protocol
 					int num2 = reader.ReadInt32();
 					if (num2 == 1)
 					{
-						type = global::com.quareno.got.protocol.LostPlaceNpcSearchType.search_fieldarmy;
+						type = global::com.quareno.got.protocol.LostPlaceNpcSearchType.LOST_PLACE_NPC_SEARCH_TYPE_NORMAL;
 					}
 					else
 					{
@@ -508,7 +508,7 @@ namespace com.quareno.got.protocol
 		private static void Write(global::com.quareno.got.protocol.LostPlaceNpcSearchType type, global::ProtoBuf.ProtoWriter writer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (type != global::com.quareno.got.protocol.LostPlaceNpcSearchType.search_fieldarmy)
+			if (type != global::com.quareno.got.protocol.LostPlaceNpcSearchType.LOST_PLACE_NPC_SEARCH_TYPE_NORMAL)
 			{
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
 			}
@@ -523,7 +523,7 @@ namespace com.quareno.got.protocol
 			int num = reader.ReadInt32();
 			if (num == 1)
 			{
-				return global::com.quareno.got.protocol.LostPlaceNpcSearchType.search_fieldarmy;
+				return global::com.quareno.got.protocol.LostPlaceNpcSearchType.LOST_PLACE_NPC_SEARCH_TYPE_NORMAL;
 			}
 			reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.LostPlaceNpcSearchType), num);
 			return default(global::com.quareno.got.protocol.LostPlaceNpcSearchType);

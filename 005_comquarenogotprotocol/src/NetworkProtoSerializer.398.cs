@@ -18,71 +18,71 @@ namespace com.quareno.got.protocol {
             int propValue;
             // LPA_NONE is never written, so field 1 is left out entirely. A reader then keeps
             // whatever rankEnum the target object already holds for that field.
-            if ((val != global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_NONE)) {
+            if ((val != global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_SCORE)) {
                 // The header goes out before the value is checked. An undefined enum therefore
                 // throws after the tag is already in the output, and the partly written message
                 // must be discarded.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 switch (val) {
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_NONE:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_SCORE:
                         ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_1:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_KILL:
                         ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_2:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL:
                         ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_3:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_4:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_GLOBAL:
                         ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_5:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CURE_BY_CAMP:
                         // Worked example of the shift: LPA_5 becomes wire value 6.
                         ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_6:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_SUPPLY_ALLIES_ENDURANCE_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_7:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_COLLECTION_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_8:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_BUILDING_CAR_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_9:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_REBUILD_VILLAGE_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_10:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_HURT:
                         ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_11:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_BE_HURT:
                         ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_12:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_CURE:
                         ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_13:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_HURT:
                         ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_14:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_BE_HURT:
                         ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_15:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_CURE:
                         ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_16:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_ENDURANCE:
                         ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_17:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE:
                         ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_18:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(19, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_19:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CONTRIBUTE_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(20, P_1);
                         break;
                     default:
@@ -105,55 +105,55 @@ namespace com.quareno.got.protocol {
             global::com.quareno.got.protocol.AllianceWarTypeEnum warType = P_0.warType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
             switch (warType) {
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     // The AllianceWarTypeEnum wire values are not shifted. They run from AWT_NONE
                     // = 0 to AWT_MARCH_BACK = 15 in declaration order, and the Read switch must
                     // mirror this order exactly.
                     ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SUB_ARMY_BATTLE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBE_BATTLE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBE_BUILD_TIMES:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBER_WAR:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT_ENEMY:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT_OWN:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ARENA_ATTACK:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION_PERSONAL:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION_FAMILY:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_RECALL:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_REINFORCEMENT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DIAMOND_MINE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_MARCH_BACK:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
                 default:
@@ -180,7 +180,7 @@ namespace com.quareno.got.protocol {
             global::com.quareno.got.protocol.LostPlaceActivityRankEnum column = default(global::com.quareno.got.protocol.LostPlaceActivityRankEnum);
             // Only assigned to the object inside case 3. An absent field 3 leaves warType as it
             // was on P_0.
-            global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE;
+            global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             for (
             ; ((num = P_1.ReadFieldHeader()) > 0); ) {
                 switch (num) {
@@ -199,64 +199,64 @@ namespace com.quareno.got.protocol {
                             // Wire value 1 maps back to LPA_NONE. This undoes the +1 shift applied
                             // by Write.
                             case 1:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_NONE;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_SCORE;
                                 break;
                             case 2:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_1;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_KILL;
                                 break;
                             case 3:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_2;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL;
                                 break;
                             case 4:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_3;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_BY_CAMP;
                                 break;
                             case 5:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_4;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_GLOBAL;
                                 break;
                             case 6:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_5;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CURE_BY_CAMP;
                                 break;
                             case 7:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_6;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_SUPPLY_ALLIES_ENDURANCE_BY_CAMP;
                                 break;
                             case 8:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_7;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_COLLECTION_BY_CAMP;
                                 break;
                             case 9:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_8;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_BUILDING_CAR_BY_CAMP;
                                 break;
                             case 10:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_9;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_REBUILD_VILLAGE_BY_CAMP;
                                 break;
                             case 11:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_10;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_HURT;
                                 break;
                             case 12:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_11;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_BE_HURT;
                                 break;
                             case 13:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_12;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_CURE;
                                 break;
                             case 14:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_13;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_HURT;
                                 break;
                             case 15:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_14;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_BE_HURT;
                                 break;
                             case 16:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_15;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_CURE;
                                 break;
                             case 17:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_16;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_ENDURANCE;
                                 break;
                             case 18:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_17;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE;
                                 break;
                             case 19:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_18;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE_BY_CAMP;
                                 break;
                             case 20:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_19;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CONTRIBUTE_BY_CAMP;
                                 break;
                             default:
                                 // Wire values 0, negative numbers and anything above 20 are
@@ -288,52 +288,52 @@ namespace com.quareno.got.protocol {
                         int num4 = P_1.ReadInt32();
                         switch (num4) {
                             case 0:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SUB_ARMY_BATTLE;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBE_BATTLE;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBE_BUILD_TIMES;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBER_WAR;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT_ENEMY;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT_OWN;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ARENA_ATTACK;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION_PERSONAL;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION_FAMILY;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_RECALL;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_REINFORCEMENT;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DIAMOND_MINE;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_MARCH_BACK;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 // An out-of-range war type stops the read. The field is not
@@ -379,67 +379,67 @@ namespace com.quareno.got.protocol {
             global::com.quareno.got.protocol.LostPlaceActivityRankEnum val = P_0.rankEnum;
             int propValue;
             // LPA_NONE leaves field 1 out of the response.
-            if ((val != global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_NONE)) {
+            if ((val != global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_SCORE)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 switch (val) {
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_NONE:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_SCORE:
                         ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_1:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_KILL:
                         ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_2:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL:
                         ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_3:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_4:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_GLOBAL:
                         ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_5:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CURE_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_6:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_SUPPLY_ALLIES_ENDURANCE_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_7:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_COLLECTION_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_8:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_BUILDING_CAR_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_9:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_REBUILD_VILLAGE_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_10:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_HURT:
                         ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_11:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_BE_HURT:
                         ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_12:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_CURE:
                         ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_13:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_HURT:
                         ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_14:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_BE_HURT:
                         ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_15:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_CURE:
                         ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_16:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_ENDURANCE:
                         ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_17:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE:
                         ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_18:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(19, P_1);
                         break;
-                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_19:
+                    case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CONTRIBUTE_BY_CAMP:
                         ProtoBuf.ProtoWriter.WriteInt32(20, P_1);
                         break;
                     default:
@@ -457,52 +457,52 @@ namespace com.quareno.got.protocol {
             global::com.quareno.got.protocol.AllianceWarTypeEnum warType = P_0.warType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
             switch (warType) {
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SUB_ARMY_BATTLE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBE_BATTLE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBE_BUILD_TIMES:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBER_WAR:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT_ENEMY:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT_OWN:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ARENA_ATTACK:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION_PERSONAL:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION_FAMILY:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_RECALL:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_REINFORCEMENT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DIAMOND_MINE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_MARCH_BACK:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
                 default:
@@ -522,7 +522,7 @@ namespace com.quareno.got.protocol {
             // Only stored on the object when field 1 is read. Otherwise rankEnum keeps its prior
             // value.
             global::com.quareno.got.protocol.LostPlaceActivityRankEnum column = default(global::com.quareno.got.protocol.LostPlaceActivityRankEnum);
-            global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE;
+            global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             for (
             ; ((num = P_1.ReadFieldHeader()) > 0); ) {
                 switch (num) {
@@ -536,64 +536,64 @@ namespace com.quareno.got.protocol {
                         int num2 = P_1.ReadInt32();
                         switch (num2) {
                             case 1:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_NONE;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_SCORE;
                                 break;
                             case 2:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_1;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_KILL;
                                 break;
                             case 3:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_2;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL;
                                 break;
                             case 4:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_3;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_BY_CAMP;
                                 break;
                             case 5:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_4;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_GLOBAL;
                                 break;
                             case 6:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_5;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CURE_BY_CAMP;
                                 break;
                             case 7:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_6;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_SUPPLY_ALLIES_ENDURANCE_BY_CAMP;
                                 break;
                             case 8:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_7;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_COLLECTION_BY_CAMP;
                                 break;
                             case 9:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_8;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_BUILDING_CAR_BY_CAMP;
                                 break;
                             case 10:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_9;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_REBUILD_VILLAGE_BY_CAMP;
                                 break;
                             case 11:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_10;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_HURT;
                                 break;
                             case 12:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_11;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_BE_HURT;
                                 break;
                             case 13:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_12;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_CURE;
                                 break;
                             case 14:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_13;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_HURT;
                                 break;
                             case 15:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_14;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_BE_HURT;
                                 break;
                             case 16:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_15;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_CURE;
                                 break;
                             case 17:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_16;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_ENDURANCE;
                                 break;
                             case 18:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_17;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE;
                                 break;
                             case 19:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_18;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE_BY_CAMP;
                                 break;
                             case 20:
-                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LPA_19;
+                                column = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CONTRIBUTE_BY_CAMP;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.LostPlaceActivityRankEnum), num2);
@@ -620,52 +620,52 @@ namespace com.quareno.got.protocol {
                         int num4 = P_1.ReadInt32();
                         switch (num4) {
                             case 0:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SUB_ARMY_BATTLE;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBE_BATTLE;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBE_BUILD_TIMES;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBER_WAR;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT_ENEMY;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT_OWN;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ARENA_ATTACK;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION_PERSONAL;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION_FAMILY;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_RECALL;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_REINFORCEMENT;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DIAMOND_MINE;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_MARCH_BACK;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num4);
@@ -712,15 +712,15 @@ namespace com.quareno.got.protocol {
             // written.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (op) {
-                case global::com.quareno.got.protocol.LpOperateMarch.OM_RETURN:
+                case global::com.quareno.got.protocol.LpOperateMarch.TREAT_1:
                     // OM_RETURN is 1, OM_RECALL is 2 and OM_ACCELERATE is 3. A reader must use the
                     // same numbers.
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.LpOperateMarch.OM_RECALL:
+                case global::com.quareno.got.protocol.LpOperateMarch.DISMISS_2:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case global::com.quareno.got.protocol.LpOperateMarch.OM_ACCELERATE:
+                case global::com.quareno.got.protocol.LpOperateMarch.SUPPLY_3:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
                 default:
@@ -746,53 +746,53 @@ namespace com.quareno.got.protocol {
             // Always written, with AWT_NONE sent as 0.
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
             switch (warType) {
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     // Same 0 to 15 numbering as in the rank messages, in declaration order.
                     ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SUB_ARMY_BATTLE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBE_BATTLE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBE_BUILD_TIMES:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TRIBER_WAR:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT_ENEMY:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CENTER_HUT_OWN:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ARENA_ATTACK:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION_PERSONAL:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CAVALRY_INVASION_FAMILY:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_RECALL:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_REINFORCEMENT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DIAMOND_MINE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_MARCH_BACK:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
                 default:

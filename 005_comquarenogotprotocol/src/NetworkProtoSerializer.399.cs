@@ -13,7 +13,7 @@ namespace com.quareno.got.protocol {
     private static LostPlaceOperateMarchRequest Read(LostPlaceOperateMarchRequest instance, global::ProtoBuf.ProtoReader source){
       int num;
       LpOperateMarch lpOperateMarch = default(LpOperateMarch);
-      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.awtSoloKingReplace;
+      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
       // ReadFieldHeader returns 0 at the end of the message, or at the end of the enclosing
       // sub-item, which ends the loop.
       while ((num = source.ReadFieldHeader()) > 0)
@@ -34,13 +34,13 @@ namespace com.quareno.got.protocol {
               switch (num2)
               {
                 case 1:
-                  lpOperateMarch = LpOperateMarch.lpoperatemarchcallback;
+                  lpOperateMarch = LpOperateMarch.TREAT_1;
                   break;
                 case 2:
-                  lpOperateMarch = LpOperateMarch.lpoperatemarchretreat;
+                  lpOperateMarch = LpOperateMarch.DISMISS_2;
                   break;
                 case 3:
-                  lpOperateMarch = LpOperateMarch.lpoperatemarchinstantretreat;
+                  lpOperateMarch = LpOperateMarch.SUPPLY_3;
                   break;
                 default:
                   // An unknown enum number throws. It is not stored as extension data the way an
@@ -88,52 +88,52 @@ namespace com.quareno.got.protocol {
               switch (num5)
               {
                 case 0:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtSoloKingReplace;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                   break;
                 case 1:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtAllianceKingReplace;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                   break;
                 case 2:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtLifeGateOpen;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                   break;
                 case 3:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtFortressWorking;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                   break;
                 case 4:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtForbiddenExplore;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                   break;
                 case 5:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtSoloKingAttack;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                   break;
                 case 6:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtAllianceKingAttack;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                   break;
                 case 7:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtOneFortAttack;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                   break;
                 case 8:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtLifeGateOccupy;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                   break;
                 case 9:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awt4FortKingAttack;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                   break;
                 case 10:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtAllerianceBuildingAttack;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                   break;
                 case 11:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtSolodBuildingAttack;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                   break;
                 case 12:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtResource;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                   break;
                 case 13:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtMonster;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                   break;
                 case 14:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtPK;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                   break;
                 case 15:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtInstance;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                   break;
                 default:
                   source.ThrowEnumException(typeof(AllianceWarTypeEnum), num5);
@@ -187,13 +187,13 @@ namespace com.quareno.got.protocol {
         default:
           ProtoWriter.ThrowEnumException(dest, lpOperateMarch);
           break;
-        case LpOperateMarch.lpoperatemarchcallback:
+        case LpOperateMarch.TREAT_1:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case LpOperateMarch.lpoperatemarchretreat:
+        case LpOperateMarch.DISMISS_2:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case LpOperateMarch.lpoperatemarchinstantretreat:
+        case LpOperateMarch.SUPPLY_3:
           ProtoWriter.WriteInt32(3, dest);
           break;
       }
@@ -222,52 +222,52 @@ namespace com.quareno.got.protocol {
         default:
           ProtoWriter.ThrowEnumException(dest, warType);
           break;
-        case AllianceWarTypeEnum.awtSoloKingReplace:
+        case AllianceWarTypeEnum.NONE_WAR:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case AllianceWarTypeEnum.awtAllianceKingReplace:
+        case AllianceWarTypeEnum.AVA_WAR:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case AllianceWarTypeEnum.awtLifeGateOpen:
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case AllianceWarTypeEnum.awtFortressWorking:
+        case AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case AllianceWarTypeEnum.awtForbiddenExplore:
+        case AllianceWarTypeEnum.RTS_WORLD:
           ProtoWriter.WriteInt32(4, dest);
           break;
-        case AllianceWarTypeEnum.awtSoloKingAttack:
+        case AllianceWarTypeEnum.ESSOS_WAR:
           ProtoWriter.WriteInt32(5, dest);
           break;
-        case AllianceWarTypeEnum.awtAllianceKingAttack:
+        case AllianceWarTypeEnum.LOST_PLACE:
           ProtoWriter.WriteInt32(6, dest);
           break;
-        case AllianceWarTypeEnum.awtOneFortAttack:
+        case AllianceWarTypeEnum.NAVAL_WAR:
           ProtoWriter.WriteInt32(7, dest);
           break;
-        case AllianceWarTypeEnum.awtLifeGateOccupy:
+        case AllianceWarTypeEnum.GLORYWAR:
           ProtoWriter.WriteInt32(8, dest);
           break;
-        case AllianceWarTypeEnum.awt4FortKingAttack:
+        case AllianceWarTypeEnum.RING_WAR:
           ProtoWriter.WriteInt32(9, dest);
           break;
-        case AllianceWarTypeEnum.awtAllerianceBuildingAttack:
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoWriter.WriteInt32(10, dest);
           break;
-        case AllianceWarTypeEnum.awtSolodBuildingAttack:
+        case AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoWriter.WriteInt32(11, dest);
           break;
-        case AllianceWarTypeEnum.awtResource:
+        case AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoWriter.WriteInt32(12, dest);
           break;
-        case AllianceWarTypeEnum.awtMonster:
+        case AllianceWarTypeEnum.GLORY_ARENA:
           ProtoWriter.WriteInt32(13, dest);
           break;
-        case AllianceWarTypeEnum.awtPK:
+        case AllianceWarTypeEnum.RUIN_GUARD:
           ProtoWriter.WriteInt32(14, dest);
           break;
-        case AllianceWarTypeEnum.awtInstance:
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoWriter.WriteInt32(15, dest);
           break;
       }
@@ -282,7 +282,7 @@ namespace com.quareno.got.protocol {
     private static LostPlaceOperateMarchResponse Read(LostPlaceOperateMarchResponse instance, global::ProtoBuf.ProtoReader source){
       int num;
       LpOperateMarch lpOperateMarch = default(LpOperateMarch);
-      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.awtSoloKingReplace;
+      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
       while ((num = source.ReadFieldHeader()) > 0)
       {
         switch (num)
@@ -299,13 +299,13 @@ namespace com.quareno.got.protocol {
               switch (num2)
               {
                 case 1:
-                  lpOperateMarch = LpOperateMarch.lpoperatemarchcallback;
+                  lpOperateMarch = LpOperateMarch.TREAT_1;
                   break;
                 case 2:
-                  lpOperateMarch = LpOperateMarch.lpoperatemarchretreat;
+                  lpOperateMarch = LpOperateMarch.DISMISS_2;
                   break;
                 case 3:
-                  lpOperateMarch = LpOperateMarch.lpoperatemarchinstantretreat;
+                  lpOperateMarch = LpOperateMarch.SUPPLY_3;
                   break;
                 default:
                   source.ThrowEnumException(typeof(LpOperateMarch), num2);
@@ -350,52 +350,52 @@ namespace com.quareno.got.protocol {
               switch (num5)
               {
                 case 0:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtSoloKingReplace;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                   break;
                 case 1:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtAllianceKingReplace;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                   break;
                 case 2:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtLifeGateOpen;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                   break;
                 case 3:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtFortressWorking;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                   break;
                 case 4:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtForbiddenExplore;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                   break;
                 case 5:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtSoloKingAttack;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                   break;
                 case 6:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtAllianceKingAttack;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                   break;
                 case 7:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtOneFortAttack;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                   break;
                 case 8:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtLifeGateOccupy;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                   break;
                 case 9:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awt4FortKingAttack;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                   break;
                 case 10:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtAllerianceBuildingAttack;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                   break;
                 case 11:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtSolodBuildingAttack;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                   break;
                 case 12:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtResource;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                   break;
                 case 13:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtMonster;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                   break;
                 case 14:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtPK;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                   break;
                 case 15:
-                  allianceWarTypeEnum = AllianceWarTypeEnum.awtInstance;
+                  allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                   break;
                 default:
                   source.ThrowEnumException(typeof(AllianceWarTypeEnum), num5);
@@ -437,7 +437,7 @@ namespace com.quareno.got.protocol {
       LostPlaceWarCamp camp = instance.camp;
       // An lpwcNone camp is left out entirely. A reader therefore never sees wire value 1 and
       // keeps whatever camp the target already held.
-      if (camp != LostPlaceWarCamp.lpwcNone)
+      if (camp != LostPlaceWarCamp.LP_HEI_AN_1)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Camp wire values run 1 to 8 in the listed order, for example lpwcBlue is sent as 3. This
@@ -447,28 +447,28 @@ namespace com.quareno.got.protocol {
           default:
             ProtoWriter.ThrowEnumException(dest, camp);
             break;
-          case LostPlaceWarCamp.lpwcNone:
+          case LostPlaceWarCamp.LP_HEI_AN_1:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case LostPlaceWarCamp.lpwcRed:
+          case LostPlaceWarCamp.LP_HUI_MIE_2:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case LostPlaceWarCamp.lpwcBlue:
+          case LostPlaceWarCamp.LP_LEI_TING_3:
             ProtoWriter.WriteInt32(3, dest);
             break;
-          case LostPlaceWarCamp.lpwcBlack:
+          case LostPlaceWarCamp.LP_WU_JIN_4:
             ProtoWriter.WriteInt32(4, dest);
             break;
-          case LostPlaceWarCamp.lpwcGray:
+          case LostPlaceWarCamp.LP_LIE_YAN_5:
             ProtoWriter.WriteInt32(5, dest);
             break;
-          case LostPlaceWarCamp.lpwcBlackForce:
+          case LostPlaceWarCamp.LP_YONG_HEN_6:
             ProtoWriter.WriteInt32(6, dest);
             break;
-          case LostPlaceWarCamp.lpwcPink:
+          case LostPlaceWarCamp.LP_BING_7:
             ProtoWriter.WriteInt32(7, dest);
             break;
-          case LostPlaceWarCamp.lpwcOrange:
+          case LostPlaceWarCamp.LP_SHEN_PAN_8:
             ProtoWriter.WriteInt32(8, dest);
             break;
         }
@@ -505,28 +505,28 @@ namespace com.quareno.got.protocol {
               switch (num2)
               {
                 case 1:
-                  lostPlaceWarCamp = LostPlaceWarCamp.lpwcNone;
+                  lostPlaceWarCamp = LostPlaceWarCamp.LP_HEI_AN_1;
                   break;
                 case 2:
-                  lostPlaceWarCamp = LostPlaceWarCamp.lpwcRed;
+                  lostPlaceWarCamp = LostPlaceWarCamp.LP_HUI_MIE_2;
                   break;
                 case 3:
-                  lostPlaceWarCamp = LostPlaceWarCamp.lpwcBlue;
+                  lostPlaceWarCamp = LostPlaceWarCamp.LP_LEI_TING_3;
                   break;
                 case 4:
-                  lostPlaceWarCamp = LostPlaceWarCamp.lpwcBlack;
+                  lostPlaceWarCamp = LostPlaceWarCamp.LP_WU_JIN_4;
                   break;
                 case 5:
-                  lostPlaceWarCamp = LostPlaceWarCamp.lpwcGray;
+                  lostPlaceWarCamp = LostPlaceWarCamp.LP_LIE_YAN_5;
                   break;
                 case 6:
-                  lostPlaceWarCamp = LostPlaceWarCamp.lpwcBlackForce;
+                  lostPlaceWarCamp = LostPlaceWarCamp.LP_YONG_HEN_6;
                   break;
                 case 7:
-                  lostPlaceWarCamp = LostPlaceWarCamp.lpwcPink;
+                  lostPlaceWarCamp = LostPlaceWarCamp.LP_BING_7;
                   break;
                 case 8:
-                  lostPlaceWarCamp = LostPlaceWarCamp.lpwcOrange;
+                  lostPlaceWarCamp = LostPlaceWarCamp.LP_SHEN_PAN_8;
                   break;
                 default:
                   source.ThrowEnumException(typeof(LostPlaceWarCamp), num2);

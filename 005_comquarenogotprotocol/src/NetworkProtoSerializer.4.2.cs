@@ -12,27 +12,27 @@ namespace com.quareno.got.protocol {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::com.quareno.got.protocol.ElementReason tmpEnum3 = instance;
 			switch ((int)tmpEnum3) {
-			case (int)(global::com.quareno.got.protocol.ElementReason.SilverCoin):
+			case (int)(global::com.quareno.got.protocol.ElementReason.AREA_SKILL):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				}
-			case (int)(global::com.quareno.got.protocol.ElementReason.Elite):
+			case (int)(global::com.quareno.got.protocol.ElementReason.SKILL_CAST):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				}
-			case (int)(global::com.quareno.got.protocol.ElementReason.Honor):
+			case (int)(global::com.quareno.got.protocol.ElementReason.NORMAL_CAST):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
 				}
-			case (int)(global::com.quareno.got.protocol.ElementReason.Ore):
+			case (int)(global::com.quareno.got.protocol.ElementReason.PASSIVE_TRIGGER):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
 				}
-			case (int)(global::com.quareno.got.protocol.ElementReason.VillageMarchReward):
+			case (int)(global::com.quareno.got.protocol.ElementReason.TRIGGER):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
@@ -52,25 +52,25 @@ namespace com.quareno.got.protocol {
 		private static global::com.quareno.got.protocol.ElementReason Read(global::com.quareno.got.protocol.ElementReason instance, global::ProtoBuf.ProtoReader source) {
 			int value = source.ReadInt32();
 			switch ((int)value) {
-			case (int)(global::com.quareno.got.protocol.ElementReason.SilverCoin):
+			case (int)(global::com.quareno.got.protocol.ElementReason.AREA_SKILL):
 				{
-					return (global::com.quareno.got.protocol.ElementReason.SilverCoin);
+					return (global::com.quareno.got.protocol.ElementReason.AREA_SKILL);
 				}
-			case (int)(global::com.quareno.got.protocol.ElementReason.Elite):
+			case (int)(global::com.quareno.got.protocol.ElementReason.SKILL_CAST):
 				{
-					return (global::com.quareno.got.protocol.ElementReason.Elite);
+					return (global::com.quareno.got.protocol.ElementReason.SKILL_CAST);
 				}
-			case (int)(global::com.quareno.got.protocol.ElementReason.Honor):
+			case (int)(global::com.quareno.got.protocol.ElementReason.NORMAL_CAST):
 				{
-					return (global::com.quareno.got.protocol.ElementReason.Honor);
+					return (global::com.quareno.got.protocol.ElementReason.NORMAL_CAST);
 				}
-			case (int)(global::com.quareno.got.protocol.ElementReason.Ore):
+			case (int)(global::com.quareno.got.protocol.ElementReason.PASSIVE_TRIGGER):
 				{
-					return (global::com.quareno.got.protocol.ElementReason.Ore);
+					return (global::com.quareno.got.protocol.ElementReason.PASSIVE_TRIGGER);
 				}
-			case (int)(global::com.quareno.got.protocol.ElementReason.VillageMarchReward):
+			case (int)(global::com.quareno.got.protocol.ElementReason.TRIGGER):
 				{
-					return (global::com.quareno.got.protocol.ElementReason.VillageMarchReward);
+					return (global::com.quareno.got.protocol.ElementReason.TRIGGER);
 				}
 			default:
 				{

@@ -32,13 +32,13 @@ namespace com.quareno.got.protocol {
       // Wait is the only status not written. The reader maps a raw 0 to Wait, so a record in the
       // Wait state costs no bytes. Any other status writes field 3 first and is then checked. A
       // status outside the four known codes throws rather than being written as a bare number.
-      if (status != LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusWait) {
+      if (status != LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_AUDIT) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         switch (status) {
-          case LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusWait:
-          case LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusSuccess:
-          case LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusApplyed:
-          case LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusFailure:
+          case LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_AUDIT:
+          case LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_PASS:
+          case LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_REFUSE:
+          case LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_CLOSE:
             ProtoWriter.WriteInt32((int)status, writer);
             break;
           default:
@@ -69,19 +69,19 @@ namespace com.quareno.got.protocol {
             break;
           case 3: {
             int raw = reader.ReadInt32();
-            LostPlacePersonalCarApplicationStatus status = LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusWait;
+            LostPlacePersonalCarApplicationStatus status = LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_CLOSE;
             switch (raw) {
               case 0:
-                status = LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusWait;
+                status = LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_AUDIT;
                 break;
               case 1:
-                status = LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusSuccess;
+                status = LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_PASS;
                 break;
               case 2:
-                status = LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusApplyed;
+                status = LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_REFUSE;
                 break;
               case 3:
-                status = LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusFailure;
+                status = LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_CLOSE;
                 break;
               default:
                 // An unknown status code, such as 4 or -1, rejects the whole record instead of
@@ -114,10 +114,10 @@ namespace com.quareno.got.protocol {
     private static void Write(LostPlacePersonalCarApplicationStatus value, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value) {
-        case LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusWait:
-        case LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusSuccess:
-        case LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusApplyed:
-        case LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusFailure:
+        case LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_AUDIT:
+        case LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_PASS:
+        case LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_REFUSE:
+        case LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_CLOSE:
           ProtoWriter.WriteInt32((int)value, writer);
           break;
         default:
@@ -134,16 +134,16 @@ namespace com.quareno.got.protocol {
       int raw = reader.ReadInt32();
       switch (raw) {
         case 0:
-          return LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusWait;
+          return LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_AUDIT;
         case 1:
-          return LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusSuccess;
+          return LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_PASS;
         case 2:
-          return LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusApplyed;
+          return LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_REFUSE;
         case 3:
-          return LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusFailure;
+          return LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_CLOSE;
         default:
           reader.ThrowEnumException(typeof(LostPlacePersonalCarApplicationStatus), raw);
-          return LostPlacePersonalCarApplicationStatus.LostPlacePersonalCarApplicationStatusWait;
+          return LostPlacePersonalCarApplicationStatus.LOST_PLACE_PERSONAL_CAR_APPLICATION_STATUS_AUDIT;
       }
     }
 
@@ -576,12 +576,12 @@ namespace com.quareno.got.protocol {
     private static void Write(LostPlacePhase value, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value) {
-        case LostPlacePhase.LostPlacePhaseNone:
-        case LostPlacePhase.LostPlacePhaseLostPlace:
-        case LostPlacePhase.LostPlacePhaseCarShow:
-        case LostPlacePhase.LostPlacePhaseVote:
-        case LostPlacePhase.LostPlacePhaseVoteEnd:
-        case LostPlacePhase.LostPlacePhaseEnd:
+        case LostPlacePhase.LOST_PLACE_SEASON_IDLE:
+        case LostPlacePhase.LOST_PLACE_APPLY:
+        case LostPlacePhase.LOST_PLACE_MATCH_WAR:
+        case LostPlacePhase.LOST_PLACE_MATCH_CAMP_SETTING:
+        case LostPlacePhase.LOST_PLACE_BATTLE:
+        case LostPlacePhase.LOST_PLACE_SETTLE:
           ProtoWriter.WriteInt32((int)value, writer);
           break;
         default:

@@ -18,20 +18,20 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 0:
-				return LostPlacePhase.LOST_PLACE_INACTIVED;
+				return LostPlacePhase.LOST_PLACE_SEASON_IDLE;
 			case 1:
-				return LostPlacePhase.LOST_PLACE_OPEN_APPLY;
+				return LostPlacePhase.LOST_PLACE_APPLY;
 			case 2:
-				return LostPlacePhase.LOST_PLACE_OPEN;
+				return LostPlacePhase.LOST_PLACE_MATCH_WAR;
 			case 3:
-				return LostPlacePhase.LOST_PLACE_LOCKED;
+				return LostPlacePhase.LOST_PLACE_MATCH_CAMP_SETTING;
 			case 4:
-				return LostPlacePhase.LOST_PLACE_SETTLING;
+				return LostPlacePhase.LOST_PLACE_BATTLE;
 			case 5:
-				return LostPlacePhase.LOST_PLACE_CLOSED;
+				return LostPlacePhase.LOST_PLACE_SETTLE;
 			default:
 				reader.ThrowEnumException(typeof(LostPlacePhase), num);
-				return LostPlacePhase.LOST_PLACE_INACTIVED;
+				return LostPlacePhase.LOST_PLACE_SEASON_IDLE;
 			}
 		}
 
@@ -99,18 +99,18 @@ namespace com.quareno.got.protocol
 			LostPlacePlayerType playerType = obj.playerType;
 			// LORD is treated as this field's default and is never put on the wire. A reader that
 			// finds no field 9 keeps whatever playerType the target object already holds.
-			if (playerType != LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_LORD)
+			if (playerType != LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_NORMAL)
 			{
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				switch (playerType)
 				{
-				case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_LORD:
+				case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_NORMAL:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_MEMBER:
+				case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_COMMANDER:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_LEADER_CANDIDATE:
+				case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ADJUTANT:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
@@ -126,13 +126,13 @@ namespace com.quareno.got.protocol
 				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				switch (impeachStatus)
 				{
-				case LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_UNKOWN:
+				case LostPlaceImpeachStatus.LostPlace_IMPEACH_CD:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_ACCEPTED:
+				case LostPlaceImpeachStatus.LostPlace_CAN_IMPEACH:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_REJECTED:
+				case LostPlaceImpeachStatus.LostPlace_IMPEACHING:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				default:
@@ -175,7 +175,7 @@ namespace com.quareno.got.protocol
 		{
 			int num;
 			LostPlacePlayerType playerType = default(LostPlacePlayerType);
-			LostPlaceImpeachStatus impeachStatus = LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_UNKOWN;
+			LostPlaceImpeachStatus impeachStatus = LostPlaceImpeachStatus.LostPlace_IMPEACH_CD;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -303,13 +303,13 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						playerType = LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_LORD;
+						playerType = LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_NORMAL;
 						break;
 					case 2:
-						playerType = LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_MEMBER;
+						playerType = LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_COMMANDER;
 						break;
 					case 3:
-						playerType = LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_LEADER_CANDIDATE;
+						playerType = LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ADJUTANT;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(LostPlacePlayerType), num2);
@@ -332,13 +332,13 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						impeachStatus = LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_UNKOWN;
+						impeachStatus = LostPlaceImpeachStatus.LostPlace_IMPEACH_CD;
 						break;
 					case 1:
-						impeachStatus = LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_ACCEPTED;
+						impeachStatus = LostPlaceImpeachStatus.LostPlace_CAN_IMPEACH;
 						break;
 					case 2:
-						impeachStatus = LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_REJECTED;
+						impeachStatus = LostPlaceImpeachStatus.LostPlace_IMPEACHING;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(LostPlaceImpeachStatus), num2);
@@ -777,13 +777,13 @@ namespace com.quareno.got.protocol
 			// unchanged, but every new member needs a case here and in the matching Read.
 			switch (obj)
 			{
-			case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_LORD:
+			case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_NORMAL:
 				ProtoWriter.WriteInt32(1, writer);
 				return;
-			case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_MEMBER:
+			case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_COMMANDER:
 				ProtoWriter.WriteInt32(2, writer);
 				return;
-			case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_LEADER_CANDIDATE:
+			case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ADJUTANT:
 				ProtoWriter.WriteInt32(3, writer);
 				return;
 			default:
@@ -801,11 +801,11 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_LORD;
+				return LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_NORMAL;
 			case 2:
-				return LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_MEMBER;
+				return LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_COMMANDER;
 			case 3:
-				return LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_LEADER_CANDIDATE;
+				return LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ADJUTANT;
 			default:
 				reader.ThrowEnumException(typeof(LostPlacePlayerType), num);
 				return default(LostPlacePlayerType);
@@ -824,13 +824,13 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (type)
 			{
-			case CampTaskEnum.AVA_CITY_TASK_WORLD:
+			case CampTaskEnum.BUILDING_TASK:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case CampTaskEnum.AVA_CITY_TASK_CITY:
+			case CampTaskEnum.REBUILD_VILLAGE:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case CampTaskEnum.AVA_CITY_TASK_BUILDING:
+			case CampTaskEnum.UPGRADE_VILLAGE:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -868,13 +868,13 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						type = CampTaskEnum.AVA_CITY_TASK_WORLD;
+						type = CampTaskEnum.BUILDING_TASK;
 						break;
 					case 2:
-						type = CampTaskEnum.AVA_CITY_TASK_CITY;
+						type = CampTaskEnum.REBUILD_VILLAGE;
 						break;
 					case 3:
-						type = CampTaskEnum.AVA_CITY_TASK_BUILDING;
+						type = CampTaskEnum.UPGRADE_VILLAGE;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(CampTaskEnum), num2);

@@ -14,9 +14,9 @@ namespace com.quareno.got.protocol {
       // byte is (1 << 3) | 0 = 0x08.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (__pb__type) {
-        case CampTaskEnum.logistics: ProtoWriter.WriteInt32((int)1, writer); break;
-        case CampTaskEnum.intelligence: ProtoWriter.WriteInt32((int)2, writer); break;
-        case CampTaskEnum.train: ProtoWriter.WriteInt32((int)3, writer); break;
+        case CampTaskEnum.BUILDING_TASK: ProtoWriter.WriteInt32((int)1, writer); break;
+        case CampTaskEnum.REBUILD_VILLAGE: ProtoWriter.WriteInt32((int)2, writer); break;
+        case CampTaskEnum.UPGRADE_VILLAGE: ProtoWriter.WriteInt32((int)3, writer); break;
         default: ProtoWriter.ThrowEnumException(writer, __pb__type); break;
       }
       // cityId and buildingId are also written even when zero. A negative int32 is sign-extended
@@ -54,9 +54,9 @@ namespace com.quareno.got.protocol {
           // Only wire values 1 to 3 are accepted; 0 or 4 throws rather than being stored as an
           // unnamed enum value.
           default: reader.ThrowEnumException(typeof(CampTaskEnum), __pb__value); break;
-          case 1: __pb__type = CampTaskEnum.logistics; break;
-          case 2: __pb__type = CampTaskEnum.intelligence; break;
-          case 3: __pb__type = CampTaskEnum.train; break;
+          case 1: __pb__type = CampTaskEnum.BUILDING_TASK; break;
+          case 2: __pb__type = CampTaskEnum.REBUILD_VILLAGE; break;
+          case 3: __pb__type = CampTaskEnum.UPGRADE_VILLAGE; break;
         }
         instance.type = __pb__type;
         continue;
@@ -126,13 +126,13 @@ namespace com.quareno.got.protocol {
       LostPlaceProgressStatus __pb__status = instance.status;
       // NotStart is never written, so a reader sees no field 4 and leaves status as the target
       // object already holds it; Starting, Complete and Close go out as 2, 3 and 4.
-      if (__pb__status != LostPlaceProgressStatus.NotStart) {
+      if (__pb__status != LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING) {
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         switch (__pb__status) {
-          case LostPlaceProgressStatus.NotStart: ProtoWriter.WriteInt32((int)1, writer); break;
-          case LostPlaceProgressStatus.Starting: ProtoWriter.WriteInt32((int)2, writer); break;
-          case LostPlaceProgressStatus.Complete: ProtoWriter.WriteInt32((int)3, writer); break;
-          case LostPlaceProgressStatus.Close: ProtoWriter.WriteInt32((int)4, writer); break;
+          case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING: ProtoWriter.WriteInt32((int)1, writer); break;
+          case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING_COMPLETE: ProtoWriter.WriteInt32((int)2, writer); break;
+          case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_OVER: ProtoWriter.WriteInt32((int)3, writer); break;
+          case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_COMPLETE: ProtoWriter.WriteInt32((int)4, writer); break;
           default: ProtoWriter.ThrowEnumException(writer, __pb__status); break;
         }
       }
@@ -193,10 +193,10 @@ namespace com.quareno.got.protocol {
         int __pb__value = reader.ReadInt32();
         switch (__pb__value) {
           default: reader.ThrowEnumException(typeof(LostPlaceProgressStatus), __pb__value); break;
-          case 1: __pb__status = LostPlaceProgressStatus.NotStart; break;
-          case 2: __pb__status = LostPlaceProgressStatus.Starting; break;
-          case 3: __pb__status = LostPlaceProgressStatus.Complete; break;
-          case 4: __pb__status = LostPlaceProgressStatus.Close; break;
+          case 1: __pb__status = LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING; break;
+          case 2: __pb__status = LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING_COMPLETE; break;
+          case 3: __pb__status = LostPlaceProgressStatus.LOST_PLACE_PROGRESS_OVER; break;
+          case 4: __pb__status = LostPlaceProgressStatus.LOST_PLACE_PROGRESS_COMPLETE; break;
         }
         instance.status = __pb__status;
         continue;
@@ -272,12 +272,12 @@ namespace com.quareno.got.protocol {
       LostPlaceMatchLevelEnum __pb__level = instance.level;
       // Low is omitted like NotStart, so it reads back as whatever level the object already holds;
       // Middle and Heigh go out as 2 and 3.
-      if (__pb__level != LostPlaceMatchLevelEnum.Low) {
+      if (__pb__level != LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (__pb__level) {
-          case LostPlaceMatchLevelEnum.Low: ProtoWriter.WriteInt32((int)1, writer); break;
-          case LostPlaceMatchLevelEnum.Middle: ProtoWriter.WriteInt32((int)2, writer); break;
-          case LostPlaceMatchLevelEnum.Heigh: ProtoWriter.WriteInt32((int)3, writer); break;
+          case LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE: ProtoWriter.WriteInt32((int)1, writer); break;
+          case LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE: ProtoWriter.WriteInt32((int)2, writer); break;
+          case LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE: ProtoWriter.WriteInt32((int)3, writer); break;
           default: ProtoWriter.ThrowEnumException(writer, __pb__level); break;
         }
       }
@@ -325,9 +325,9 @@ namespace com.quareno.got.protocol {
           // Values outside 1 to 3 throw, so an unknown level aborts the whole message rather than
           // being skipped.
           default: reader.ThrowEnumException(typeof(LostPlaceMatchLevelEnum), __pb__value); break;
-          case 1: __pb__level = LostPlaceMatchLevelEnum.Low; break;
-          case 2: __pb__level = LostPlaceMatchLevelEnum.Middle; break;
-          case 3: __pb__level = LostPlaceMatchLevelEnum.Heigh; break;
+          case 1: __pb__level = LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE; break;
+          case 2: __pb__level = LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE; break;
+          case 3: __pb__level = LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE; break;
         }
         instance.level = __pb__level;
         }
@@ -441,10 +441,10 @@ namespace com.quareno.got.protocol {
     private static void Write(LostPlaceProgressStatus status, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (status) {
-        case LostPlaceProgressStatus.NotStart: ProtoWriter.WriteInt32((int)1, writer); break;
-        case LostPlaceProgressStatus.Starting: ProtoWriter.WriteInt32((int)2, writer); break;
-        case LostPlaceProgressStatus.Complete: ProtoWriter.WriteInt32((int)3, writer); break;
-        case LostPlaceProgressStatus.Close: ProtoWriter.WriteInt32((int)4, writer); break;
+        case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING: ProtoWriter.WriteInt32((int)1, writer); break;
+        case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING_COMPLETE: ProtoWriter.WriteInt32((int)2, writer); break;
+        case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_OVER: ProtoWriter.WriteInt32((int)3, writer); break;
+        case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_COMPLETE: ProtoWriter.WriteInt32((int)4, writer); break;
         default: ProtoWriter.ThrowEnumException(writer, status); break;
       }
     }
@@ -456,10 +456,10 @@ namespace com.quareno.got.protocol {
     private static LostPlaceProgressStatus Read(LostPlaceProgressStatus status, ProtoReader reader) {
       int num = reader.ReadInt32();
       switch (num) {
-        case 1: return LostPlaceProgressStatus.NotStart;
-        case 2: return LostPlaceProgressStatus.Starting;
-        case 3: return LostPlaceProgressStatus.Complete;
-        case 4: return LostPlaceProgressStatus.Close;
+        case 1: return LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING;
+        case 2: return LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING_COMPLETE;
+        case 3: return LostPlaceProgressStatus.LOST_PLACE_PROGRESS_OVER;
+        case 4: return LostPlaceProgressStatus.LOST_PLACE_PROGRESS_COMPLETE;
         default: reader.ThrowEnumException(typeof(LostPlaceProgressStatus), num); return default(LostPlaceProgressStatus);
       }
     }
@@ -472,26 +472,26 @@ namespace com.quareno.got.protocol {
       LostPlaceActivityRankEnum __pb__rankEnum = instance.rankEnum;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (__pb__rankEnum) {
-        case LostPlaceActivityRankEnum.LastTimeDecreaseOfExp: ProtoWriter.WriteInt32((int)1, writer); break;
-        case LostPlaceActivityRankEnum.ThisTimeIncreaseOfExp: ProtoWriter.WriteInt32((int)2, writer); break;
-        case LostPlaceActivityRankEnum.LastTimeDecreaseOfDamage: ProtoWriter.WriteInt32((int)3, writer); break;
-        case LostPlaceActivityRankEnum.ThisTimeIncreaseOfDamage: ProtoWriter.WriteInt32((int)4, writer); break;
-        case LostPlaceActivityRankEnum.LastTimeDecreaseOfKill: ProtoWriter.WriteInt32((int)5, writer); break;
-        case LostPlaceActivityRankEnum.ThisTimeIncreaseOfKill: ProtoWriter.WriteInt32((int)6, writer); break;
-        case LostPlaceActivityRankEnum.LastTimeDecreaseOfResource: ProtoWriter.WriteInt32((int)7, writer); break;
-        case LostPlaceActivityRankEnum.ThisTimeIncreaseOfResource: ProtoWriter.WriteInt32((int)8, writer); break;
-        case LostPlaceActivityRankEnum.LastTimeDecreaseOfTask: ProtoWriter.WriteInt32((int)9, writer); break;
-        case LostPlaceActivityRankEnum.ThisTimeIncreaseOfTask: ProtoWriter.WriteInt32((int)10, writer); break;
-        case LostPlaceActivityRankEnum.LastTimeDecreaseOfProgress: ProtoWriter.WriteInt32((int)11, writer); break;
-        case LostPlaceActivityRankEnum.ThisTimeIncreaseOfProgress: ProtoWriter.WriteInt32((int)12, writer); break;
-        case LostPlaceActivityRankEnum.LastAllianceDecreaseOfExp: ProtoWriter.WriteInt32((int)13, writer); break;
-        case LostPlaceActivityRankEnum.AllianceIncreaseOfExp: ProtoWriter.WriteInt32((int)14, writer); break;
-        case LostPlaceActivityRankEnum.ArmorDestoreyLastAllianceRank: ProtoWriter.WriteInt32((int)15, writer); break;
-        case LostPlaceActivityRankEnum.ThisAllianceIncreaseOfDamage: ProtoWriter.WriteInt32((int)16, writer); break;
-        case LostPlaceActivityRankEnum.LastAllianceDecreaseOfDamage: ProtoWriter.WriteInt32((int)17, writer); break;
-        case LostPlaceActivityRankEnum.ArmorDestoreyThisAllianceRank: ProtoWriter.WriteInt32((int)18, writer); break;
-        case LostPlaceActivityRankEnum.LastAllianceDecreaseOfProgress: ProtoWriter.WriteInt32((int)19, writer); break;
-        case LostPlaceActivityRankEnum.ThisAllianceIncreaseOfProgress: ProtoWriter.WriteInt32((int)20, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_SCORE: ProtoWriter.WriteInt32((int)1, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_KILL: ProtoWriter.WriteInt32((int)2, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL: ProtoWriter.WriteInt32((int)3, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_BY_CAMP: ProtoWriter.WriteInt32((int)4, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_GLOBAL: ProtoWriter.WriteInt32((int)5, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CURE_BY_CAMP: ProtoWriter.WriteInt32((int)6, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_SUPPLY_ALLIES_ENDURANCE_BY_CAMP: ProtoWriter.WriteInt32((int)7, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_COLLECTION_BY_CAMP: ProtoWriter.WriteInt32((int)8, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_BUILDING_CAR_BY_CAMP: ProtoWriter.WriteInt32((int)9, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_REBUILD_VILLAGE_BY_CAMP: ProtoWriter.WriteInt32((int)10, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_HURT: ProtoWriter.WriteInt32((int)11, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_BE_HURT: ProtoWriter.WriteInt32((int)12, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_CURE: ProtoWriter.WriteInt32((int)13, writer); break;
+        case LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_HURT: ProtoWriter.WriteInt32((int)14, writer); break;
+        case LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_BE_HURT: ProtoWriter.WriteInt32((int)15, writer); break;
+        case LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_CURE: ProtoWriter.WriteInt32((int)16, writer); break;
+        case LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_ENDURANCE: ProtoWriter.WriteInt32((int)17, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE: ProtoWriter.WriteInt32((int)18, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE_BY_CAMP: ProtoWriter.WriteInt32((int)19, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CONTRIBUTE_BY_CAMP: ProtoWriter.WriteInt32((int)20, writer); break;
         default: ProtoWriter.ThrowEnumException(writer, __pb__rankEnum); break;
       }
       // Omitted when 0, so a reader cannot tell zero from unset.
@@ -514,25 +514,25 @@ namespace com.quareno.got.protocol {
       AllianceWarTypeEnum __pb__warType = instance.warType;
       // AllianceFight maps to wire 0 and is omitted, which matches the protobuf default of 0; the
       // other members go out as 1 to 15.
-      if (__pb__warType != AllianceWarTypeEnum.AllianceFight) {
+      if (__pb__warType != AllianceWarTypeEnum.NONE_WAR) {
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         switch (__pb__warType) {
-          case AllianceWarTypeEnum.AllianceFight: ProtoWriter.WriteInt32((int)0, writer); break;
-          case AllianceWarTypeEnum.GroupWar: ProtoWriter.WriteInt32((int)1, writer); break;
-          case AllianceWarTypeEnum.GroupWarKnockout: ProtoWriter.WriteInt32((int)2, writer); break;
-          case AllianceWarTypeEnum.GroupWarRace: ProtoWriter.WriteInt32((int)3, writer); break;
-          case AllianceWarTypeEnum.BossStage1: ProtoWriter.WriteInt32((int)4, writer); break;
-          case AllianceWarTypeEnum.BossStage2: ProtoWriter.WriteInt32((int)5, writer); break;
-          case AllianceWarTypeEnum.BossStage3: ProtoWriter.WriteInt32((int)6, writer); break;
-          case AllianceWarTypeEnum.WarZoneOccupy: ProtoWriter.WriteInt32((int)7, writer); break;
-          case AllianceWarTypeEnum.WarZoneReplied: ProtoWriter.WriteInt32((int)8, writer); break;
-          case AllianceWarTypeEnum.WarZoneContinuousOccupied: ProtoWriter.WriteInt32((int)9, writer); break;
-          case AllianceWarTypeEnum.Karuak: ProtoWriter.WriteInt32((int)10, writer); break;
-          case AllianceWarTypeEnum.SouthMap: ProtoWriter.WriteInt32((int)11, writer); break;
-          case AllianceWarTypeEnum.ScourgeFight1: ProtoWriter.WriteInt32((int)12, writer); break;
-          case AllianceWarTypeEnum.ScourgeFight2: ProtoWriter.WriteInt32((int)13, writer); break;
-          case AllianceWarTypeEnum.ScourgeFight3: ProtoWriter.WriteInt32((int)14, writer); break;
-          case AllianceWarTypeEnum.Tournament: ProtoWriter.WriteInt32((int)15, writer); break;
+          case AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32((int)0, writer); break;
+          case AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32((int)1, writer); break;
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32((int)2, writer); break;
+          case AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32((int)3, writer); break;
+          case AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32((int)4, writer); break;
+          case AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32((int)5, writer); break;
+          case AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32((int)6, writer); break;
+          case AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32((int)7, writer); break;
+          case AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32((int)8, writer); break;
+          case AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32((int)9, writer); break;
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32((int)10, writer); break;
+          case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32((int)11, writer); break;
+          case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32((int)12, writer); break;
+          case AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32((int)13, writer); break;
+          case AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32((int)14, writer); break;
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32((int)15, writer); break;
           default: ProtoWriter.ThrowEnumException(writer, __pb__warType); break;
         }
       }

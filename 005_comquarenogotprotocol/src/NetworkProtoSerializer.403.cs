@@ -37,64 +37,64 @@ namespace com.quareno.got.protocol
           switch (num2)
           {
             case 1:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.WHOLE;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_SCORE;
               break;
             case 2:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_KILL;
               break;
             case 3:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_NEXT_PERIOD;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL;
               break;
             case 4:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2045;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_BY_CAMP;
               break;
             case 5:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2046;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_GLOBAL;
               break;
             case 6:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2047;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CURE_BY_CAMP;
               break;
             case 7:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2048;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_SUPPLY_ALLIES_ENDURANCE_BY_CAMP;
               break;
             case 8:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.NEXT_STAGE;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_COLLECTION_BY_CAMP;
               break;
             case 9:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2050;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_BUILDING_CAR_BY_CAMP;
               break;
             case 10:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2051;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_REBUILD_VILLAGE_BY_CAMP;
               break;
             case 11:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.FACTION;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_HURT;
               break;
             case 12:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_FACTION_SELF;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_BE_HURT;
               break;
             case 13:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_CURE;
               break;
             case 14:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_ALLIANCE_SELF;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_HURT;
               break;
             case 15:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_FACTION_NEXT_STAGE;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_BE_HURT;
               break;
             case 16:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_ALLIANCE_NEXT_STAGE;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_CURE;
               break;
             case 17:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.RANK_ACHIEVE;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_ENDURANCE;
               break;
             case 18:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.GVG_WHOLE;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE;
               break;
             case 19:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.GVG_ALLIANCE;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE_BY_CAMP;
               break;
             case 20:
-              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.GVG_ALLIANCE_SELF;
+              typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CONTRIBUTE_BY_CAMP;
               break;
             default:
               // Any wire value outside 1 to 20, including 0, makes protobuf-net throw, so an
@@ -156,52 +156,52 @@ namespace com.quareno.got.protocol
             switch (num4)
             {
               case 0:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TERRITORY;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CAPITAL;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CONALVE;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CONALVE_MONEY;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CONALVE_METEL;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CONALVE_FOOD;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CONALVE_WOOD;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_RESOURCE_GATHER;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_TERRITORY;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_CAPITAL;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MASS;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
                 typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 12:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LAND_WAR;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LAND_WAR_BUILD;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE_ALLIANCE;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE_CITY;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 // Wire values outside 0 to 15 throw, so warType is left unchanged.
@@ -433,70 +433,70 @@ namespace com.quareno.got.protocol
     global::com.quareno.got.protocol.LostPlaceActivityRankEnum rankEnum = instanceP.rankEnum;
     // When rankEnum equals WHOLE, field 1 is left out of the output entirely, and a reader then
     // does not set rankEnum at all.
-    if (rankEnum != global::com.quareno.got.protocol.LostPlaceActivityRankEnum.WHOLE)
+    if (rankEnum != global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_SCORE)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, protoWriterP);
       global::com.quareno.got.protocol.LostPlaceActivityRankEnum value = rankEnum;
       switch (value)
       {
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.WHOLE:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_SCORE:
           ProtoBuf.ProtoWriter.WriteInt32(1, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_KILL:
           ProtoBuf.ProtoWriter.WriteInt32(2, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_NEXT_PERIOD:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL:
           ProtoBuf.ProtoWriter.WriteInt32(3, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2045:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_BY_CAMP:
           ProtoBuf.ProtoWriter.WriteInt32(4, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2046:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_GLOBAL:
           ProtoBuf.ProtoWriter.WriteInt32(5, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2047:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CURE_BY_CAMP:
           ProtoBuf.ProtoWriter.WriteInt32(6, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2048:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_SUPPLY_ALLIES_ENDURANCE_BY_CAMP:
           ProtoBuf.ProtoWriter.WriteInt32(7, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.NEXT_STAGE:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_COLLECTION_BY_CAMP:
           ProtoBuf.ProtoWriter.WriteInt32(8, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2050:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_BUILDING_CAR_BY_CAMP:
           ProtoBuf.ProtoWriter.WriteInt32(9, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2051:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_REBUILD_VILLAGE_BY_CAMP:
           ProtoBuf.ProtoWriter.WriteInt32(10, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.FACTION:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_HURT:
           ProtoBuf.ProtoWriter.WriteInt32(11, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_FACTION_SELF:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_BE_HURT:
           ProtoBuf.ProtoWriter.WriteInt32(12, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_CURE:
           ProtoBuf.ProtoWriter.WriteInt32(13, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_ALLIANCE_SELF:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_HURT:
           ProtoBuf.ProtoWriter.WriteInt32(14, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_FACTION_NEXT_STAGE:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_BE_HURT:
           ProtoBuf.ProtoWriter.WriteInt32(15, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_ALLIANCE_NEXT_STAGE:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_CURE:
           ProtoBuf.ProtoWriter.WriteInt32(16, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.RANK_ACHIEVE:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_ENDURANCE:
           ProtoBuf.ProtoWriter.WriteInt32(17, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.GVG_WHOLE:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE:
           ProtoBuf.ProtoWriter.WriteInt32(18, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.GVG_ALLIANCE:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE_BY_CAMP:
           ProtoBuf.ProtoWriter.WriteInt32(19, protoWriterP);
           break;
-        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.GVG_ALLIANCE_SELF:
+        case global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CONTRIBUTE_BY_CAMP:
           ProtoBuf.ProtoWriter.WriteInt32(20, protoWriterP);
           break;
         // A value not named in the switch, such as one cast from an arbitrary int, throws instead
@@ -553,64 +553,64 @@ namespace com.quareno.got.protocol
               switch (num2)
               {
                   case 1:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.WHOLE;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_SCORE;
                       break;
                   case 2:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_KILL;
                       break;
                   case 3:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_NEXT_PERIOD;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL;
                       break;
                   case 4:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2045;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_BY_CAMP;
                       break;
                   case 5:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2046;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_GLOBAL;
                       break;
                   case 6:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2047;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CURE_BY_CAMP;
                       break;
                   case 7:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2048;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_SUPPLY_ALLIES_ENDURANCE_BY_CAMP;
                       break;
                   case 8:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.NEXT_STAGE;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_COLLECTION_BY_CAMP;
                       break;
                   case 9:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2050;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_BUILDING_CAR_BY_CAMP;
                       break;
                   case 10:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_2051;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_REBUILD_VILLAGE_BY_CAMP;
                       break;
                   case 11:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.FACTION;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_HURT;
                       break;
                   case 12:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_FACTION_SELF;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_BE_HURT;
                       break;
                   case 13:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_CURE;
                       break;
                   case 14:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_ALLIANCE_SELF;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_HURT;
                       break;
                   case 15:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_FACTION_NEXT_STAGE;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_BE_HURT;
                       break;
                   case 16:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.CITY_ALLIANCE_NEXT_STAGE;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_CURE;
                       break;
                   case 17:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.RANK_ACHIEVE;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_ENDURANCE;
                       break;
                   case 18:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.GVG_WHOLE;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE;
                       break;
                   case 19:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.GVG_ALLIANCE;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE_BY_CAMP;
                       break;
                   case 20:
-                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.GVG_ALLIANCE_SELF;
+                      typedValue = global::com.quareno.got.protocol.LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CONTRIBUTE_BY_CAMP;
                       break;
                 default:
                   readerP.ThrowEnumException(typeof(global::com.quareno.got.protocol.LostPlaceActivityRankEnum), num2);
@@ -898,52 +898,52 @@ namespace com.quareno.got.protocol
     // ALLIANCE_TERRITORY is 0 and LOST_PLACE_CITY is 15.
     switch (value)
     {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TERRITORY:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(0, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CAPITAL:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(1, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CONALVE:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(2, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CONALVE_MONEY:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(3, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CONALVE_METEL:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             ProtoBuf.ProtoWriter.WriteInt32(4, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CONALVE_FOOD:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(5, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CONALVE_WOOD:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             ProtoBuf.ProtoWriter.WriteInt32(6, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_RESOURCE_GATHER:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(7, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_TERRITORY:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             ProtoBuf.ProtoWriter.WriteInt32(8, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_CAPITAL:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(9, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MASS:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(10, protoWriterP);
             break;
         case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             ProtoBuf.ProtoWriter.WriteInt32(11, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LAND_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoBuf.ProtoWriter.WriteInt32(12, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LAND_WAR_BUILD:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             ProtoBuf.ProtoWriter.WriteInt32(13, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE_ALLIANCE:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             ProtoBuf.ProtoWriter.WriteInt32(14, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE_CITY:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoBuf.ProtoWriter.WriteInt32(15, protoWriterP);
             break;
         default:

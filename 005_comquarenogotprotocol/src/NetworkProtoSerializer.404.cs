@@ -35,52 +35,52 @@ namespace com.quareno.got.protocol {
             int local_4 = P_1.ReadInt32();
             switch (local_4) {
               case 0:
-                local = AllianceWarTypeEnum.Default;
+                local = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                local = AllianceWarTypeEnum.IceCave;
+                local = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                local = AllianceWarTypeEnum.TreasureBox;
+                local = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                local = AllianceWarTypeEnum.PartymemberNest;
+                local = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                local = AllianceWarTypeEnum.LostPlace;
+                local = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                local = AllianceWarTypeEnum.Station;
+                local = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                local = AllianceWarTypeEnum.AllianceFairyLand;
+                local = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                local = AllianceWarTypeEnum.KillThief;
+                local = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                local = AllianceWarTypeEnum.Gather;
+                local = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                local = AllianceWarTypeEnum.Scout;
+                local = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                local = AllianceWarTypeEnum.AllianceBuild;
+                local = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                local = AllianceWarTypeEnum.RapidArmy;
+                local = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                local = AllianceWarTypeEnum.WorldBoss;
+                local = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                local = AllianceWarTypeEnum.StarCraft;
+                local = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                local = AllianceWarTypeEnum.HiddenCity;
+                local = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                local = AllianceWarTypeEnum.AllianceCityDefence;
+                local = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), local_4);
@@ -133,52 +133,52 @@ namespace com.quareno.got.protocol {
       // therefore always sees field 2 in this response.
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
       switch (local_1) {
-        case AllianceWarTypeEnum.Default:
+        case AllianceWarTypeEnum.NONE_WAR:
           ProtoWriter.WriteInt32(0, P_1);
           break;
-        case AllianceWarTypeEnum.IceCave:
+        case AllianceWarTypeEnum.AVA_WAR:
           ProtoWriter.WriteInt32(1, P_1);
           break;
-        case AllianceWarTypeEnum.TreasureBox:
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoWriter.WriteInt32(2, P_1);
           break;
-        case AllianceWarTypeEnum.PartymemberNest:
+        case AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoWriter.WriteInt32(3, P_1);
           break;
-        case AllianceWarTypeEnum.LostPlace:
+        case AllianceWarTypeEnum.RTS_WORLD:
           ProtoWriter.WriteInt32(4, P_1);
           break;
-        case AllianceWarTypeEnum.Station:
+        case AllianceWarTypeEnum.ESSOS_WAR:
           ProtoWriter.WriteInt32(5, P_1);
           break;
-        case AllianceWarTypeEnum.AllianceFairyLand:
+        case AllianceWarTypeEnum.LOST_PLACE:
           ProtoWriter.WriteInt32(6, P_1);
           break;
-        case AllianceWarTypeEnum.KillThief:
+        case AllianceWarTypeEnum.NAVAL_WAR:
           ProtoWriter.WriteInt32(7, P_1);
           break;
-        case AllianceWarTypeEnum.Gather:
+        case AllianceWarTypeEnum.GLORYWAR:
           ProtoWriter.WriteInt32(8, P_1);
           break;
-        case AllianceWarTypeEnum.Scout:
+        case AllianceWarTypeEnum.RING_WAR:
           ProtoWriter.WriteInt32(9, P_1);
           break;
-        case AllianceWarTypeEnum.AllianceBuild:
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoWriter.WriteInt32(10, P_1);
           break;
-        case AllianceWarTypeEnum.RapidArmy:
+        case AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoWriter.WriteInt32(11, P_1);
           break;
-        case AllianceWarTypeEnum.WorldBoss:
+        case AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoWriter.WriteInt32(12, P_1);
           break;
-        case AllianceWarTypeEnum.StarCraft:
+        case AllianceWarTypeEnum.GLORY_ARENA:
           ProtoWriter.WriteInt32(13, P_1);
           break;
-        case AllianceWarTypeEnum.HiddenCity:
+        case AllianceWarTypeEnum.RUIN_GUARD:
           ProtoWriter.WriteInt32(14, P_1);
           break;
-        case AllianceWarTypeEnum.AllianceCityDefence:
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoWriter.WriteInt32(15, P_1);
           break;
         default:
@@ -212,52 +212,52 @@ namespace com.quareno.got.protocol {
             int local_4 = P_1.ReadInt32();
             switch (local_4) {
               case 0:
-                local = AllianceWarTypeEnum.Default;
+                local = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                local = AllianceWarTypeEnum.IceCave;
+                local = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                local = AllianceWarTypeEnum.TreasureBox;
+                local = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                local = AllianceWarTypeEnum.PartymemberNest;
+                local = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                local = AllianceWarTypeEnum.LostPlace;
+                local = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                local = AllianceWarTypeEnum.Station;
+                local = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                local = AllianceWarTypeEnum.AllianceFairyLand;
+                local = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                local = AllianceWarTypeEnum.KillThief;
+                local = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                local = AllianceWarTypeEnum.Gather;
+                local = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                local = AllianceWarTypeEnum.Scout;
+                local = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                local = AllianceWarTypeEnum.AllianceBuild;
+                local = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                local = AllianceWarTypeEnum.RapidArmy;
+                local = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                local = AllianceWarTypeEnum.WorldBoss;
+                local = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                local = AllianceWarTypeEnum.StarCraft;
+                local = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                local = AllianceWarTypeEnum.HiddenCity;
+                local = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                local = AllianceWarTypeEnum.AllianceCityDefence;
+                local = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), local_4);
@@ -290,16 +290,16 @@ namespace com.quareno.got.protocol {
       // Read.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
       switch (P_0) {
-        case LostPlaceResource.Food:
+        case LostPlaceResource.LP_WHEAT:
           ProtoWriter.WriteInt32(1, P_1);
           break;
-        case LostPlaceResource.Wood:
+        case LostPlaceResource.LP_BRASS:
           ProtoWriter.WriteInt32(2, P_1);
           break;
-        case LostPlaceResource.Stone:
+        case LostPlaceResource.LP_SILVER:
           ProtoWriter.WriteInt32(3, P_1);
           break;
-        case LostPlaceResource.Gold:
+        case LostPlaceResource.LP_OBSIDIAN:
           ProtoWriter.WriteInt32(4, P_1);
           break;
         default:
@@ -315,13 +315,13 @@ namespace com.quareno.got.protocol {
       int local = P_1.ReadInt32();
       switch (local) {
         case 1:
-          return LostPlaceResource.Food;
+          return LostPlaceResource.LP_WHEAT;
         case 2:
-          return LostPlaceResource.Wood;
+          return LostPlaceResource.LP_BRASS;
         case 3:
-          return LostPlaceResource.Stone;
+          return LostPlaceResource.LP_SILVER;
         case 4:
-          return LostPlaceResource.Gold;
+          return LostPlaceResource.LP_OBSIDIAN;
       }
       P_1.ThrowEnumException(typeof(LostPlaceResource), local);
       // Reached only to satisfy the compiler, because ThrowEnumException throws.
@@ -522,16 +522,16 @@ namespace com.quareno.got.protocol {
       // Type is always written, whatever its value.
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
       switch (local_1) {
-        case LostPlaceSearchPlayerType.DefaultSearchLvFive:
+        case LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_ALLIANCE:
           ProtoWriter.WriteInt32(1, P_1);
           break;
-        case LostPlaceSearchPlayerType.SearchAllLv:
+        case LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_CAMP:
           ProtoWriter.WriteInt32(2, P_1);
           break;
-        case LostPlaceSearchPlayerType.SearchFriend:
+        case LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_CAMP_COMMANDER:
           ProtoWriter.WriteInt32(3, P_1);
           break;
-        case LostPlaceSearchPlayerType.SearchEnemy:
+        case LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_WAR:
           ProtoWriter.WriteInt32(4, P_1);
           break;
         default:
@@ -567,16 +567,16 @@ namespace com.quareno.got.protocol {
             int local_4 = P_1.ReadInt32();
             switch (local_4) {
               case 1:
-                local = LostPlaceSearchPlayerType.DefaultSearchLvFive;
+                local = LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_ALLIANCE;
                 break;
               case 2:
-                local = LostPlaceSearchPlayerType.SearchAllLv;
+                local = LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_CAMP;
                 break;
               case 3:
-                local = LostPlaceSearchPlayerType.SearchFriend;
+                local = LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_CAMP_COMMANDER;
                 break;
               case 4:
-                local = LostPlaceSearchPlayerType.SearchEnemy;
+                local = LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_WAR;
                 break;
               default:
                 P_1.ThrowEnumException(typeof(LostPlaceSearchPlayerType), local_4);
@@ -620,19 +620,19 @@ namespace com.quareno.got.protocol {
       // DefaultSearchLvFive is left off the wire here, unlike in the request. A response read
       // without field 2 keeps whatever type its new instance starts with, so this only round-trips
       // if that starting value is DefaultSearchLvFive. Note that it goes out as 1, not 0.
-      if ((local_1 != LostPlaceSearchPlayerType.DefaultSearchLvFive)) {
+      if ((local_1 != LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_ALLIANCE)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
         switch (local_1) {
-          case LostPlaceSearchPlayerType.DefaultSearchLvFive:
+          case LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_ALLIANCE:
             ProtoWriter.WriteInt32(1, P_1);
             break;
-          case LostPlaceSearchPlayerType.SearchAllLv:
+          case LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_CAMP:
             ProtoWriter.WriteInt32(2, P_1);
             break;
-          case LostPlaceSearchPlayerType.SearchFriend:
+          case LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_CAMP_COMMANDER:
             ProtoWriter.WriteInt32(3, P_1);
             break;
-          case LostPlaceSearchPlayerType.SearchEnemy:
+          case LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_WAR:
             ProtoWriter.WriteInt32(4, P_1);
             break;
           default:
@@ -681,16 +681,16 @@ namespace com.quareno.got.protocol {
             int local_4 = P_1.ReadInt32();
             switch (local_4) {
               case 1:
-                local = LostPlaceSearchPlayerType.DefaultSearchLvFive;
+                local = LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_ALLIANCE;
                 break;
               case 2:
-                local = LostPlaceSearchPlayerType.SearchAllLv;
+                local = LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_CAMP;
                 break;
               case 3:
-                local = LostPlaceSearchPlayerType.SearchFriend;
+                local = LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_CAMP_COMMANDER;
                 break;
               case 4:
-                local = LostPlaceSearchPlayerType.SearchEnemy;
+                local = LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_WAR;
                 break;
               default:
                 P_1.ThrowEnumException(typeof(LostPlaceSearchPlayerType), local_4);
@@ -750,16 +750,16 @@ namespace com.quareno.got.protocol {
     private static void Write(LostPlaceSearchPlayerType P_0, ProtoWriter P_1) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
       switch (P_0) {
-        case LostPlaceSearchPlayerType.DefaultSearchLvFive:
+        case LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_ALLIANCE:
           ProtoWriter.WriteInt32(1, P_1);
           break;
-        case LostPlaceSearchPlayerType.SearchAllLv:
+        case LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_CAMP:
           ProtoWriter.WriteInt32(2, P_1);
           break;
-        case LostPlaceSearchPlayerType.SearchFriend:
+        case LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_CAMP_COMMANDER:
           ProtoWriter.WriteInt32(3, P_1);
           break;
-        case LostPlaceSearchPlayerType.SearchEnemy:
+        case LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_WAR:
           ProtoWriter.WriteInt32(4, P_1);
           break;
         default:
@@ -775,13 +775,13 @@ namespace com.quareno.got.protocol {
       int local = P_1.ReadInt32();
       switch (local) {
         case 1:
-          return LostPlaceSearchPlayerType.DefaultSearchLvFive;
+          return LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_ALLIANCE;
         case 2:
-          return LostPlaceSearchPlayerType.SearchAllLv;
+          return LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_CAMP;
         case 3:
-          return LostPlaceSearchPlayerType.SearchFriend;
+          return LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_CAMP_COMMANDER;
         case 4:
-          return LostPlaceSearchPlayerType.SearchEnemy;
+          return LostPlaceSearchPlayerType.LOST_PLACE_SEARCH_PLAYER_TYPE_WAR;
       }
       P_1.ThrowEnumException(typeof(LostPlaceSearchPlayerType), local);
       return default(LostPlaceSearchPlayerType);

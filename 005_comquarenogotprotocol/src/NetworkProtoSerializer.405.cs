@@ -658,22 +658,22 @@ namespace com.quareno.got.protocol
       // its own case.
       switch (val)
       {
-        case AllianceWarTypeEnum.SEASON_CITY: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-        case AllianceWarTypeEnum.RESET: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case AllianceWarTypeEnum.FIRE: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case AllianceWarTypeEnum.TEMP_CHANCE: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        case AllianceWarTypeEnum.NORMAL_POINT: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-        case AllianceWarTypeEnum.MERGE_SERVER: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-        case AllianceWarTypeEnum.RECOVER: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-        case AllianceWarTypeEnum.PUBLIC_SEASON_CITY: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-        case AllianceWarTypeEnum.BOSS_EVENT_TMP_BIGCITY: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-        case AllianceWarTypeEnum.HORDE: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-        case AllianceWarTypeEnum.BOSS_EVENT_WILL_SEASON: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-        case AllianceWarTypeEnum.BOSS_EVENT_WILL_SEASON_RESET: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-        case AllianceWarTypeEnum.BOSS_EVENT_WILL_SEASON_FIRE: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-        case AllianceWarTypeEnum.COLLECT_RETURN_CITY: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-        case AllianceWarTypeEnum.WILL_WAR: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-        case AllianceWarTypeEnum.ASURA: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+        case AllianceWarTypeEnum.NONE_WAR: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case AllianceWarTypeEnum.AVA_WAR: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case AllianceWarTypeEnum.OVERLORD_WAR: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case AllianceWarTypeEnum.RTS_WORLD: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        case AllianceWarTypeEnum.ESSOS_WAR: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+        case AllianceWarTypeEnum.LOST_PLACE: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+        case AllianceWarTypeEnum.NAVAL_WAR: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+        case AllianceWarTypeEnum.GLORYWAR: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+        case AllianceWarTypeEnum.RING_WAR: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+        case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+        case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+        case AllianceWarTypeEnum.GLORY_ARENA: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+        case AllianceWarTypeEnum.RUIN_GUARD: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
         // A value outside the listed members throws instead of writing. The field-2 header has
         // already been written by then, so the output is left partial.
         default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val); break;

@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol
 		{
 			int fieldNumber;
 			// Holds the decoded war type; starts at AWT_None, which is wire value 0.
-			com.quareno.got.protocol.AllianceWarTypeEnum type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_None;
+			com.quareno.got.protocol.AllianceWarTypeEnum type = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				switch (fieldNumber)
@@ -60,52 +60,52 @@ namespace com.quareno.got.protocol
 					switch (rawWarType)
 					{
 					case 0:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_None;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ZhiShenTai;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_QuanRen;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TaGeLaiTe;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_MouYinMouTu;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SanShiSanCun;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_YiWaeLiaEr;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TaiYangXiTeGuoLongQiZhong;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DuanYeZhiZhan;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_JiYuanRaoBaoFenDuiZhan;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ManJieErDang;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DuanLiuZhanZhanBaoFenDui;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_BingDongZhiZhan;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WuLongFengYunLu;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_Janaratole;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GoldLand;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						// A wire value outside 0 to 15 throws instead of storing an unnamed
@@ -158,52 +158,52 @@ namespace com.quareno.got.protocol
 				com.quareno.got.protocol.AllianceWarTypeEnum warType = value;
 				switch (warType)
 				{
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_None:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ZhiShenTai:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_QuanRen:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TaGeLaiTe:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_MouYinMouTu:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SanShiSanCun:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_YiWaeLiaEr:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 					ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TaiYangXiTeGuoLongQiZhong:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DuanYeZhiZhan:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 					ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_JiYuanRaoBaoFenDuiZhan:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ManJieErDang:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DuanLiuZhanZhanBaoFenDui:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_BingDongZhiZhan:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 					ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WuLongFengYunLu:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 					ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_Janaratole:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 					ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 					break;
-				case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GoldLand:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 					break;
 				default:
@@ -225,7 +225,7 @@ namespace com.quareno.got.protocol
 		private static com.quareno.got.protocol.LostPlaceSetLabelResponse Read(com.quareno.got.protocol.LostPlaceSetLabelResponse value, ProtoBuf.ProtoReader source)
 		{
 			int fieldNumber;
-			com.quareno.got.protocol.AllianceWarTypeEnum type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_None;
+			com.quareno.got.protocol.AllianceWarTypeEnum type = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				if (fieldNumber == 1)
@@ -242,52 +242,52 @@ namespace com.quareno.got.protocol
 					switch (rawWarType)
 					{
 					case 0:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_None;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ZhiShenTai;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_QuanRen;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TaGeLaiTe;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_MouYinMouTu;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SanShiSanCun;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_YiWaeLiaEr;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TaiYangXiTeGuoLongQiZhong;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DuanYeZhiZhan;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_JiYuanRaoBaoFenDuiZhan;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ManJieErDang;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DuanLiuZhanZhanBaoFenDui;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_BingDongZhiZhan;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WuLongFengYunLu;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_Janaratole;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						type = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GoldLand;
+						type = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						source.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), rawWarType);
@@ -340,67 +340,67 @@ namespace com.quareno.got.protocol
 				// that matches none of these members throws instead of writing anything.
 				switch (current)
 				{
-				case com.quareno.got.protocol.ChatChannel.CC_WORLD:
+				case com.quareno.got.protocol.ChatChannel.CHAT_WORLD:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_CONTACT:
+				case com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANCE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANCENOTICE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_GROUP:
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANCEPRIVATE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP:
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_PRIVATE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER:
 					ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_WARZONE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANC:
+				case com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE:
 					ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_NATION:
+				case com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
 					ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANCENEWBIE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_NATIONNOTICE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANCEPREACH:
+				case com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANCEELECTION:
+				case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_OCCUPIED:
+				case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP:
 					ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_CAMP:
+				case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
 					ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_CAMPNOTICE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE:
 					ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_CONTACT_GROUP:
+				case com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA:
 					ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_CONTACT_FRIEND:
+				case com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP:
 					ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_SYSTEM:
+				case com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP:
 					ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_MODULE_ALLIANCEWAR:
+				case com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR:
 					ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_MODULE_DONATE:
+				case com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR:
 					ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 					break;
 				default:
@@ -450,67 +450,67 @@ namespace com.quareno.got.protocol
 					switch (rawChannel)
 					{
 					case 1:
-						type = com.quareno.got.protocol.ChatChannel.CC_WORLD;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
 						break;
 					case 2:
-						type = com.quareno.got.protocol.ChatChannel.CC_CONTACT;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
 						break;
 					case 3:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANCE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
 						break;
 					case 4:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANCENOTICE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
 						break;
 					case 5:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANCEPRIVATE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
 						break;
 					case 6:
-						type = com.quareno.got.protocol.ChatChannel.CC_PRIVATE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
 						break;
 					case 7:
-						type = com.quareno.got.protocol.ChatChannel.CC_WARZONE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
 						break;
 					case 8:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANC;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
 						break;
 					case 9:
-						type = com.quareno.got.protocol.ChatChannel.CC_NATION;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
 						break;
 					case 10:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANCENEWBIE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
 						break;
 					case 11:
-						type = com.quareno.got.protocol.ChatChannel.CC_NATIONNOTICE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
 						break;
 					case 12:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANCEPREACH;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
 						break;
 					case 13:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANCEELECTION;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
 						break;
 					case 14:
-						type = com.quareno.got.protocol.ChatChannel.CC_OCCUPIED;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
 						break;
 					case 15:
-						type = com.quareno.got.protocol.ChatChannel.CC_CAMP;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
 						break;
 					case 16:
-						type = com.quareno.got.protocol.ChatChannel.CC_CAMPNOTICE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE;
 						break;
 					case 17:
-						type = com.quareno.got.protocol.ChatChannel.CC_CONTACT_GROUP;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA;
 						break;
 					case 18:
-						type = com.quareno.got.protocol.ChatChannel.CC_CONTACT_FRIEND;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP;
 						break;
 					case 19:
-						type = com.quareno.got.protocol.ChatChannel.CC_SYSTEM;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP;
 						break;
 					case 20:
-						type = com.quareno.got.protocol.ChatChannel.CC_MODULE_ALLIANCEWAR;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
 						break;
 					case 21:
-						type = com.quareno.got.protocol.ChatChannel.CC_MODULE_DONATE;
+						type = com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR;
 						break;
 					default:
 						source.ThrowEnumException(typeof(com.quareno.got.protocol.ChatChannel), rawChannel);
@@ -559,67 +559,67 @@ namespace com.quareno.got.protocol
 				com.quareno.got.protocol.ChatChannel current = channel;
 				switch (current)
 				{
-				case com.quareno.got.protocol.ChatChannel.CC_WORLD:
+				case com.quareno.got.protocol.ChatChannel.CHAT_WORLD:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_CONTACT:
+				case com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANCE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANCENOTICE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_GROUP:
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANCEPRIVATE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP:
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_PRIVATE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER:
 					ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_WARZONE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANC:
+				case com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE:
 					ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_NATION:
+				case com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
 					ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANCENEWBIE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_NATIONNOTICE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANCEPREACH:
+				case com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_ALLIANCEELECTION:
+				case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_OCCUPIED:
+				case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP:
 					ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_CAMP:
+				case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
 					ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_CAMPNOTICE:
+				case com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE:
 					ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_CONTACT_GROUP:
+				case com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA:
 					ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_CONTACT_FRIEND:
+				case com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP:
 					ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_SYSTEM:
+				case com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP:
 					ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_MODULE_ALLIANCEWAR:
+				case com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR:
 					ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 					break;
-				case com.quareno.got.protocol.ChatChannel.CC_MODULE_DONATE:
+				case com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR:
 					ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 					break;
 				default:
@@ -663,67 +663,67 @@ namespace com.quareno.got.protocol
 					switch (rawChannel)
 					{
 					case 1:
-						type = com.quareno.got.protocol.ChatChannel.CC_WORLD;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
 						break;
 					case 2:
-						type = com.quareno.got.protocol.ChatChannel.CC_CONTACT;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
 						break;
 					case 3:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANCE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
 						break;
 					case 4:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANCENOTICE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
 						break;
 					case 5:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANCEPRIVATE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
 						break;
 					case 6:
-						type = com.quareno.got.protocol.ChatChannel.CC_PRIVATE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
 						break;
 					case 7:
-						type = com.quareno.got.protocol.ChatChannel.CC_WARZONE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
 						break;
 					case 8:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANC;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
 						break;
 					case 9:
-						type = com.quareno.got.protocol.ChatChannel.CC_NATION;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
 						break;
 					case 10:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANCENEWBIE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
 						break;
 					case 11:
-						type = com.quareno.got.protocol.ChatChannel.CC_NATIONNOTICE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
 						break;
 					case 12:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANCEPREACH;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
 						break;
 					case 13:
-						type = com.quareno.got.protocol.ChatChannel.CC_ALLIANCEELECTION;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
 						break;
 					case 14:
-						type = com.quareno.got.protocol.ChatChannel.CC_OCCUPIED;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
 						break;
 					case 15:
-						type = com.quareno.got.protocol.ChatChannel.CC_CAMP;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
 						break;
 					case 16:
-						type = com.quareno.got.protocol.ChatChannel.CC_CAMPNOTICE;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE;
 						break;
 					case 17:
-						type = com.quareno.got.protocol.ChatChannel.CC_CONTACT_GROUP;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA;
 						break;
 					case 18:
-						type = com.quareno.got.protocol.ChatChannel.CC_CONTACT_FRIEND;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP;
 						break;
 					case 19:
-						type = com.quareno.got.protocol.ChatChannel.CC_SYSTEM;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP;
 						break;
 					case 20:
-						type = com.quareno.got.protocol.ChatChannel.CC_MODULE_ALLIANCEWAR;
+						type = com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
 						break;
 					case 21:
-						type = com.quareno.got.protocol.ChatChannel.CC_MODULE_DONATE;
+						type = com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR;
 						break;
 					default:
 						source.ThrowEnumException(typeof(com.quareno.got.protocol.ChatChannel), rawChannel);

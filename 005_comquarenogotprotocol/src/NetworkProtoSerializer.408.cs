@@ -353,35 +353,35 @@ using global::ProtoBuf.Meta;
             // with only the header already in the output.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch(P_0) {
-                case com.quareno.got.protocol.LostPlaceWarCamp.ATTACK_INVADER: {
+                case com.quareno.got.protocol.LostPlaceWarCamp.LP_HEI_AN_1: {
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
                 }
-                case com.quareno.got.protocol.LostPlaceWarCamp.ATTACK_DEFENSE: {
+                case com.quareno.got.protocol.LostPlaceWarCamp.LP_HUI_MIE_2: {
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
                 }
-                case com.quareno.got.protocol.LostPlaceWarCamp.ATTACK_BOTH: {
+                case com.quareno.got.protocol.LostPlaceWarCamp.LP_LEI_TING_3: {
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
                 }
-                case com.quareno.got.protocol.LostPlaceWarCamp.COUNTER_INVADER: {
+                case com.quareno.got.protocol.LostPlaceWarCamp.LP_WU_JIN_4: {
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
                 }
-                case com.quareno.got.protocol.LostPlaceWarCamp.COUNTER_DEFENSE: {
+                case com.quareno.got.protocol.LostPlaceWarCamp.LP_LIE_YAN_5: {
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
                 }
-                case com.quareno.got.protocol.LostPlaceWarCamp.SAME_STATE: {
+                case com.quareno.got.protocol.LostPlaceWarCamp.LP_YONG_HEN_6: {
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
                 }
-                case com.quareno.got.protocol.LostPlaceWarCamp.FRIEND: {
+                case com.quareno.got.protocol.LostPlaceWarCamp.LP_BING_7: {
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
                 }
-                case com.quareno.got.protocol.LostPlaceWarCamp.FOE: {
+                case com.quareno.got.protocol.LostPlaceWarCamp.LP_SHEN_PAN_8: {
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
                 }
@@ -398,28 +398,28 @@ using global::ProtoBuf.Meta;
             int num = P_1.ReadInt32();
             switch(num) {
                 case 1: {
-                    return com.quareno.got.protocol.LostPlaceWarCamp.ATTACK_INVADER;
+                    return com.quareno.got.protocol.LostPlaceWarCamp.LP_HEI_AN_1;
                 }
                 case 2: {
-                    return com.quareno.got.protocol.LostPlaceWarCamp.ATTACK_DEFENSE;
+                    return com.quareno.got.protocol.LostPlaceWarCamp.LP_HUI_MIE_2;
                 }
                 case 3: {
-                    return com.quareno.got.protocol.LostPlaceWarCamp.ATTACK_BOTH;
+                    return com.quareno.got.protocol.LostPlaceWarCamp.LP_LEI_TING_3;
                 }
                 case 4: {
-                    return com.quareno.got.protocol.LostPlaceWarCamp.COUNTER_INVADER;
+                    return com.quareno.got.protocol.LostPlaceWarCamp.LP_WU_JIN_4;
                 }
                 case 5: {
-                    return com.quareno.got.protocol.LostPlaceWarCamp.COUNTER_DEFENSE;
+                    return com.quareno.got.protocol.LostPlaceWarCamp.LP_LIE_YAN_5;
                 }
                 case 6: {
-                    return com.quareno.got.protocol.LostPlaceWarCamp.SAME_STATE;
+                    return com.quareno.got.protocol.LostPlaceWarCamp.LP_YONG_HEN_6;
                 }
                 case 7: {
-                    return com.quareno.got.protocol.LostPlaceWarCamp.FRIEND;
+                    return com.quareno.got.protocol.LostPlaceWarCamp.LP_BING_7;
                 }
                 case 8: {
-                    return com.quareno.got.protocol.LostPlaceWarCamp.FOE;
+                    return com.quareno.got.protocol.LostPlaceWarCamp.LP_SHEN_PAN_8;
                 }
                 default: {
                     P_1.ThrowEnumException(typeof(com.quareno.got.protocol.LostPlaceWarCamp), num);

@@ -517,49 +517,49 @@ namespace com.quareno.got.protocol
             // with no effect.
             switch (template)
             {
-                case PayActivityTemplate.WHEELS:
+                case PayActivityTemplate.COMMON:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case PayActivityTemplate._1001:
+                case PayActivityTemplate.NORTH_KING:
                     ProtoWriter.WriteInt32(1001, writer);
                     break;
-                case PayActivityTemplate._1002:
+                case PayActivityTemplate.KINGDOM_CELEBRATION:
                     ProtoWriter.WriteInt32(1002, writer);
                     break;
-                case PayActivityTemplate._1003:
+                case PayActivityTemplate.CARNIVAL:
                     ProtoWriter.WriteInt32(1003, writer);
                     break;
-                case PayActivityTemplate._1004:
+                case PayActivityTemplate.ANNIVERSARY:
                     ProtoWriter.WriteInt32(1004, writer);
                     break;
-                case PayActivityTemplate._1005:
+                case PayActivityTemplate.RECALL_ACTIVITY:
                     ProtoWriter.WriteInt32(1005, writer);
                     break;
-                case PayActivityTemplate._1006:
+                case PayActivityTemplate.BIG_LOTTERY:
                     ProtoWriter.WriteInt32(1006, writer);
                     break;
-                case PayActivityTemplate._1007:
+                case PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
                     ProtoWriter.WriteInt32(1007, writer);
                     break;
-                case PayActivityTemplate._1008:
+                case PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
                     ProtoWriter.WriteInt32(1008, writer);
                     break;
-                case PayActivityTemplate._1009:
+                case PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
                     ProtoWriter.WriteInt32(1009, writer);
                     break;
-                case PayActivityTemplate._101130:
+                case PayActivityTemplate.PLAYOFF_ID_GUESS:
                     ProtoWriter.WriteInt32(101130, writer);
                     break;
-                case PayActivityTemplate._1010:
+                case PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
                     ProtoWriter.WriteInt32(1010, writer);
                     break;
-                case PayActivityTemplate._101131:
+                case PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
                     ProtoWriter.WriteInt32(101131, writer);
                     break;
-                case PayActivityTemplate._1011:
+                case PayActivityTemplate.SEVEN_GOD_SHOP:
                     ProtoWriter.WriteInt32(1011, writer);
                     break;
-                case PayActivityTemplate._1012:
+                case PayActivityTemplate.SEVEN_GOD_TASK:
                     ProtoWriter.WriteInt32(1012, writer);
                     break;
                 default:
@@ -646,7 +646,7 @@ namespace com.quareno.got.protocol
             // The local starts at WHEELS but reaches value.template only when field 1 is present.
             // Without field 1, a passed-in instance keeps its previous template and a new instance
             // keeps whatever its constructor set.
-            PayActivityTemplate template = PayActivityTemplate.WHEELS;
+            PayActivityTemplate template = PayActivityTemplate.COMMON;
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
@@ -664,49 +664,49 @@ namespace com.quareno.got.protocol
                             switch (raw)
                             {
                                 case 0:
-                                    template = PayActivityTemplate.WHEELS;
+                                    template = PayActivityTemplate.COMMON;
                                     break;
                                 case 1001:
-                                    template = PayActivityTemplate._1001;
+                                    template = PayActivityTemplate.NORTH_KING;
                                     break;
                                 case 1002:
-                                    template = PayActivityTemplate._1002;
+                                    template = PayActivityTemplate.KINGDOM_CELEBRATION;
                                     break;
                                 case 1003:
-                                    template = PayActivityTemplate._1003;
+                                    template = PayActivityTemplate.CARNIVAL;
                                     break;
                                 case 1004:
-                                    template = PayActivityTemplate._1004;
+                                    template = PayActivityTemplate.ANNIVERSARY;
                                     break;
                                 case 1005:
-                                    template = PayActivityTemplate._1005;
+                                    template = PayActivityTemplate.RECALL_ACTIVITY;
                                     break;
                                 case 1006:
-                                    template = PayActivityTemplate._1006;
+                                    template = PayActivityTemplate.BIG_LOTTERY;
                                     break;
                                 case 1007:
-                                    template = PayActivityTemplate._1007;
+                                    template = PayActivityTemplate.DRAGON_HISTORY_ACTIVITY;
                                     break;
                                 case 1008:
-                                    template = PayActivityTemplate._1008;
+                                    template = PayActivityTemplate.PLAYER_COMMON_ACTIVITY;
                                     break;
                                 case 1009:
-                                    template = PayActivityTemplate._1009;
+                                    template = PayActivityTemplate.ICE_FESTIVAL_ACTIVITY;
                                     break;
                                 case 101130:
-                                    template = PayActivityTemplate._101130;
+                                    template = PayActivityTemplate.PLAYOFF_ID_GUESS;
                                     break;
                                 case 1010:
-                                    template = PayActivityTemplate._1010;
+                                    template = PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY;
                                     break;
                                 case 101131:
-                                    template = PayActivityTemplate._101131;
+                                    template = PayActivityTemplate.RTS_PLAYOFF_ID_GUESS;
                                     break;
                                 case 1011:
-                                    template = PayActivityTemplate._1011;
+                                    template = PayActivityTemplate.SEVEN_GOD_SHOP;
                                     break;
                                 case 1012:
-                                    template = PayActivityTemplate._1012;
+                                    template = PayActivityTemplate.SEVEN_GOD_TASK;
                                     break;
                                 default:
                                     // A wire number with no matching case throws. An unrecognised

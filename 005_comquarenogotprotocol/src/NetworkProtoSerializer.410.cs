@@ -163,21 +163,21 @@ namespace com.quareno.got.protocol
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                     switch (value)
                     {
-                        case PayActivityTemplate.ACTIVITY_TEMP_SPRING0: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_SPRING1: global::ProtoBuf.ProtoWriter.WriteInt32(1001, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_SPRING2: global::ProtoBuf.ProtoWriter.WriteInt32(1002, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_SPRING3: global::ProtoBuf.ProtoWriter.WriteInt32(1003, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_SPRING4: global::ProtoBuf.ProtoWriter.WriteInt32(1004, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_SPRING5: global::ProtoBuf.ProtoWriter.WriteInt32(1005, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_SPRING6: global::ProtoBuf.ProtoWriter.WriteInt32(1006, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_SPRING7: global::ProtoBuf.ProtoWriter.WriteInt32(1007, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_SPRING8: global::ProtoBuf.ProtoWriter.WriteInt32(1008, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_SPRING9: global::ProtoBuf.ProtoWriter.WriteInt32(1009, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_SPRING10: global::ProtoBuf.ProtoWriter.WriteInt32(101130, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_SUMMER0: global::ProtoBuf.ProtoWriter.WriteInt32(1010, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_SUMMER1: global::ProtoBuf.ProtoWriter.WriteInt32(101131, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_AUTUMN0: global::ProtoBuf.ProtoWriter.WriteInt32(1011, dest); break;
-                        case PayActivityTemplate.ACTIVITY_TEMP_AUTUMN1: global::ProtoBuf.ProtoWriter.WriteInt32(1012, dest); break;
+                        case PayActivityTemplate.COMMON: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                        case PayActivityTemplate.NORTH_KING: global::ProtoBuf.ProtoWriter.WriteInt32(1001, dest); break;
+                        case PayActivityTemplate.KINGDOM_CELEBRATION: global::ProtoBuf.ProtoWriter.WriteInt32(1002, dest); break;
+                        case PayActivityTemplate.CARNIVAL: global::ProtoBuf.ProtoWriter.WriteInt32(1003, dest); break;
+                        case PayActivityTemplate.ANNIVERSARY: global::ProtoBuf.ProtoWriter.WriteInt32(1004, dest); break;
+                        case PayActivityTemplate.RECALL_ACTIVITY: global::ProtoBuf.ProtoWriter.WriteInt32(1005, dest); break;
+                        case PayActivityTemplate.BIG_LOTTERY: global::ProtoBuf.ProtoWriter.WriteInt32(1006, dest); break;
+                        case PayActivityTemplate.DRAGON_HISTORY_ACTIVITY: global::ProtoBuf.ProtoWriter.WriteInt32(1007, dest); break;
+                        case PayActivityTemplate.PLAYER_COMMON_ACTIVITY: global::ProtoBuf.ProtoWriter.WriteInt32(1008, dest); break;
+                        case PayActivityTemplate.ICE_FESTIVAL_ACTIVITY: global::ProtoBuf.ProtoWriter.WriteInt32(1009, dest); break;
+                        case PayActivityTemplate.PLAYOFF_ID_GUESS: global::ProtoBuf.ProtoWriter.WriteInt32(101130, dest); break;
+                        case PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY: global::ProtoBuf.ProtoWriter.WriteInt32(1010, dest); break;
+                        case PayActivityTemplate.RTS_PLAYOFF_ID_GUESS: global::ProtoBuf.ProtoWriter.WriteInt32(101131, dest); break;
+                        case PayActivityTemplate.SEVEN_GOD_SHOP: global::ProtoBuf.ProtoWriter.WriteInt32(1011, dest); break;
+                        case PayActivityTemplate.SEVEN_GOD_TASK: global::ProtoBuf.ProtoWriter.WriteInt32(1012, dest); break;
                         // Any enum value outside this list throws instead of writing a number the
                         // reader would reject.
                         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
@@ -243,7 +243,7 @@ namespace com.quareno.got.protocol
             int num;
             // This is held outside the loop and stored in obj.template only inside case 14. A
             // message without field 14 leaves template as it was.
-            global::com.quareno.got.protocol.PayActivityTemplate __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SPRING0;
+            global::com.quareno.got.protocol.PayActivityTemplate __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.COMMON;
             // ReadFieldHeader returns 0 at the end of the input or of the enclosing
             // length-prefixed sub-item, which ends the loop.
             while ((num = source.ReadFieldHeader()) > 0)
@@ -393,21 +393,21 @@ namespace com.quareno.got.protocol
                         int __templateValue = source.ReadInt32();
                         switch (__templateValue)
                         {
-                            case 0: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SPRING0; break;
-                            case 1001: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SPRING1; break;
-                            case 1002: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SPRING2; break;
-                            case 1003: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SPRING3; break;
-                            case 1004: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SPRING4; break;
-                            case 1005: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SPRING5; break;
-                            case 1006: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SPRING6; break;
-                            case 1007: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SPRING7; break;
-                            case 1008: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SPRING8; break;
-                            case 1009: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SPRING9; break;
-                            case 101130: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SPRING10; break;
-                            case 1010: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SUMMER0; break;
-                            case 101131: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_SUMMER1; break;
-                            case 1011: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_AUTUMN0; break;
-                            case 1012: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ACTIVITY_TEMP_AUTUMN1; break;
+                            case 0: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.COMMON; break;
+                            case 1001: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING; break;
+                            case 1002: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION; break;
+                            case 1003: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL; break;
+                            case 1004: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY; break;
+                            case 1005: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY; break;
+                            case 1006: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY; break;
+                            case 1007: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY; break;
+                            case 1008: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY; break;
+                            case 1009: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY; break;
+                            case 101130: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS; break;
+                            case 1010: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY; break;
+                            case 101131: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS; break;
+                            case 1011: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP; break;
+                            case 1012: __activityTemplate = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK; break;
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.PayActivityTemplate), __templateValue); break;
                         }
                         obj.template = __activityTemplate;

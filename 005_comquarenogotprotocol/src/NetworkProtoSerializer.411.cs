@@ -191,16 +191,16 @@ namespace com.quareno.got.protocol
 			// needs a case here and in Read.
 			switch (type2)
 			{
-			case com.quareno.got.protocol.LotteryType.NORMAL:
+			case com.quareno.got.protocol.LotteryType.ONCE:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case com.quareno.got.protocol.LotteryType.POINT:
+			case com.quareno.got.protocol.LotteryType.TEN:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case com.quareno.got.protocol.LotteryType.PAY:
+			case com.quareno.got.protocol.LotteryType.HUNDRED:
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case com.quareno.got.protocol.LotteryType.CONSUME:
+			case com.quareno.got.protocol.LotteryType.ALL:
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
@@ -244,16 +244,16 @@ namespace com.quareno.got.protocol
 					switch (value)
 					{
 					case 1:
-						lotteryType = com.quareno.got.protocol.LotteryType.NORMAL;
+						lotteryType = com.quareno.got.protocol.LotteryType.ONCE;
 						break;
 					case 2:
-						lotteryType = com.quareno.got.protocol.LotteryType.POINT;
+						lotteryType = com.quareno.got.protocol.LotteryType.TEN;
 						break;
 					case 3:
-						lotteryType = com.quareno.got.protocol.LotteryType.PAY;
+						lotteryType = com.quareno.got.protocol.LotteryType.HUNDRED;
 						break;
 					case 4:
-						lotteryType = com.quareno.got.protocol.LotteryType.CONSUME;
+						lotteryType = com.quareno.got.protocol.LotteryType.ALL;
 						break;
 					default:
 						// A wire number outside 1 to 4 throws, so the read fails and no instance
@@ -937,16 +937,16 @@ namespace com.quareno.got.protocol
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (instance)
 			{
-			case com.quareno.got.protocol.LotteryType.NORMAL:
+			case com.quareno.got.protocol.LotteryType.ONCE:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case com.quareno.got.protocol.LotteryType.POINT:
+			case com.quareno.got.protocol.LotteryType.TEN:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case com.quareno.got.protocol.LotteryType.PAY:
+			case com.quareno.got.protocol.LotteryType.HUNDRED:
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case com.quareno.got.protocol.LotteryType.CONSUME:
+			case com.quareno.got.protocol.LotteryType.ALL:
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
@@ -966,13 +966,13 @@ namespace com.quareno.got.protocol
 			switch (value)
 			{
 			case 1:
-				return com.quareno.got.protocol.LotteryType.NORMAL;
+				return com.quareno.got.protocol.LotteryType.ONCE;
 			case 2:
-				return com.quareno.got.protocol.LotteryType.POINT;
+				return com.quareno.got.protocol.LotteryType.TEN;
 			case 3:
-				return com.quareno.got.protocol.LotteryType.PAY;
+				return com.quareno.got.protocol.LotteryType.HUNDRED;
 			case 4:
-				return com.quareno.got.protocol.LotteryType.CONSUME;
+				return com.quareno.got.protocol.LotteryType.ALL;
 			default:
 				source.ThrowEnumException(typeof(com.quareno.got.protocol.LotteryType), value);
 				return default(com.quareno.got.protocol.LotteryType);
@@ -988,10 +988,10 @@ namespace com.quareno.got.protocol
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (instance)
 			{
-			case com.quareno.got.protocol.LPMarchSpecialEnum.ARCTIC:
+			case com.quareno.got.protocol.LPMarchSpecialEnum.ENDURANCE:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case com.quareno.got.protocol.LPMarchSpecialEnum.SCORPION:
+			case com.quareno.got.protocol.LPMarchSpecialEnum.MARCH_RESOURCE:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
@@ -1006,9 +1006,9 @@ namespace com.quareno.got.protocol
 			switch (value)
 			{
 			case 1:
-				return com.quareno.got.protocol.LPMarchSpecialEnum.ARCTIC;
+				return com.quareno.got.protocol.LPMarchSpecialEnum.ENDURANCE;
 			case 2:
-				return com.quareno.got.protocol.LPMarchSpecialEnum.SCORPION;
+				return com.quareno.got.protocol.LPMarchSpecialEnum.MARCH_RESOURCE;
 			default:
 				source.ThrowEnumException(typeof(com.quareno.got.protocol.LPMarchSpecialEnum), value);
 				return default(com.quareno.got.protocol.LPMarchSpecialEnum);
@@ -1024,13 +1024,13 @@ namespace com.quareno.got.protocol
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (instance)
 			{
-			case com.quareno.got.protocol.LpOperateMarch.JOIN:
+			case com.quareno.got.protocol.LpOperateMarch.TREAT_1:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case com.quareno.got.protocol.LpOperateMarch.KICK:
+			case com.quareno.got.protocol.LpOperateMarch.DISMISS_2:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case com.quareno.got.protocol.LpOperateMarch.DISMISS:
+			case com.quareno.got.protocol.LpOperateMarch.SUPPLY_3:
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:

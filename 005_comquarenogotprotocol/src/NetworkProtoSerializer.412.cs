@@ -19,11 +19,11 @@ namespace com.quareno.got.protocol
                 default:
                     break;
                 case 1:
-                    return LpOperateMarch.SERVICE_LIST;
+                    return LpOperateMarch.TREAT_1;
                 case 2:
-                    return LpOperateMarch.PRESET_TEAMS_DATA;
+                    return LpOperateMarch.DISMISS_2;
                 case 3:
-                    return LpOperateMarch.CALCULATE_FORMATION;
+                    return LpOperateMarch.SUPPLY_3;
             }
             // Any wire value without a case, including 0 and negatives, ends up here and is
             // rejected with an exception instead of being cast to the enum.
@@ -711,58 +711,58 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (k)
             {
-                case OperateActivityType.EVERYDAY_RECHARGE:
+                case OperateActivityType.EIGHT_DAYS_ACTIVITY:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case OperateActivityType.LOGIN_REWARD:
+                case OperateActivityType.FIRST_CHARGE_ACTIVITY:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case OperateActivityType.SONG_QING_YUAN_KAI_CE:
+                case OperateActivityType.SEVEN_ACTIVE_ACTIVITY:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case OperateActivityType.ACCUMULATIVE_RECHARGE:
+                case OperateActivityType.DAILY_TASK_ACTIVITY:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case OperateActivityType.LEVEL_GIFT:
+                case OperateActivityType.GRAND_LORD_ACTIVITY:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case OperateActivityType.WELFARE_RESOURCE:
+                case OperateActivityType.FREE_BUY_ACTIVITY:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case OperateActivityType.ACCUMULATIVE_WIN_REWARD:
+                case OperateActivityType.WESTEROS_ACTIVITY:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case OperateActivityType.LEVEL_GOAL:
+                case OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case OperateActivityType.LEVEL_UP_CAMP_GIFT:
+                case OperateActivityType.FIRST_WEEK_ACTIVITY:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case OperateActivityType.CHARGE_FANLI:
+                case OperateActivityType.EPIDEMIC_ACTIVITY:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case OperateActivityType.LOGIN_TO_MONEY:
+                case OperateActivityType.NEW_PVE_ACTIVITY:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case OperateActivityType.LIGHT_OF_LUCK:
+                case OperateActivityType.LUCKY_ACTIVITY:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case OperateActivityType.CAMP_BATTLE_RANK:
+                case OperateActivityType.RECHARGE_ACTIVITY:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case OperateActivityType.CAMP_PERSON_REWARD:
+                case OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case OperateActivityType.CHRISTMAS_POINST_CARD:
+                case OperateActivityType.LIGHT_KING_ACTIVITY:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
-                case OperateActivityType.ACITVTY_OF_SINGLE_PAY:
+                case OperateActivityType.NEW_LIGHT_KING:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
-                case OperateActivityType.ACTIVTY_OF_DAY_PAY:
+                case OperateActivityType.NEW_EIGHT_DAYS:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
-                case OperateActivityType.ACTIVITY_OF_TOTAL_PAY:
+                case OperateActivityType.BLACK_FRIDAY:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
                 default:

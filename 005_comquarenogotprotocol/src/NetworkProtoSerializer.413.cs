@@ -41,58 +41,58 @@ namespace com.quareno.got.protocol
           switch (enumVal_activityType)
           {
           case 1:
-            enum_activityType = OperateActivityType.Operate_Ranking_10;
+            enum_activityType = OperateActivityType.EIGHT_DAYS_ACTIVITY;
             break;
           case 2:
-            enum_activityType = OperateActivityType.Operate_Ranking_11;
+            enum_activityType = OperateActivityType.FIRST_CHARGE_ACTIVITY;
             break;
           case 3:
-            enum_activityType = OperateActivityType.Operate_Ranking_20;
+            enum_activityType = OperateActivityType.SEVEN_ACTIVE_ACTIVITY;
             break;
           case 4:
-            enum_activityType = OperateActivityType.Operate_Ranking_21;
+            enum_activityType = OperateActivityType.DAILY_TASK_ACTIVITY;
             break;
           case 5:
-            enum_activityType = OperateActivityType.Operate_Ranking_22;
+            enum_activityType = OperateActivityType.GRAND_LORD_ACTIVITY;
             break;
           case 6:
-            enum_activityType = OperateActivityType.Operate_Ranking_30;
+            enum_activityType = OperateActivityType.FREE_BUY_ACTIVITY;
             break;
           case 7:
-            enum_activityType = OperateActivityType.Operate_Ranking_40;
+            enum_activityType = OperateActivityType.WESTEROS_ACTIVITY;
             break;
           case 8:
-            enum_activityType = OperateActivityType.Operate_Ranking_50;
+            enum_activityType = OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY;
             break;
           case 9:
-            enum_activityType = OperateActivityType.Operate_Ranking_60;
+            enum_activityType = OperateActivityType.FIRST_WEEK_ACTIVITY;
             break;
           case 10:
-            enum_activityType = OperateActivityType.Operate_Ranking_70;
+            enum_activityType = OperateActivityType.EPIDEMIC_ACTIVITY;
             break;
           case 11:
-            enum_activityType = OperateActivityType.Operate_Ranking_80;
+            enum_activityType = OperateActivityType.NEW_PVE_ACTIVITY;
             break;
           case 12:
-            enum_activityType = OperateActivityType.Operate_Ranking_100;
+            enum_activityType = OperateActivityType.LUCKY_ACTIVITY;
             break;
           case 13:
-            enum_activityType = OperateActivityType.Operate_Purchase_Gift;
+            enum_activityType = OperateActivityType.RECHARGE_ACTIVITY;
             break;
           case 14:
-            enum_activityType = OperateActivityType.Operate_LevelUp_Gift;
+            enum_activityType = OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY;
             break;
           case 15:
-            enum_activityType = OperateActivityType.Operate_Daily_Brand;
+            enum_activityType = OperateActivityType.LIGHT_KING_ACTIVITY;
             break;
           case 16:
-            enum_activityType = OperateActivityType.Operate_Total_Check;
+            enum_activityType = OperateActivityType.NEW_LIGHT_KING;
             break;
           case 17:
-            enum_activityType = OperateActivityType.Operate_Sign_For_Letter;
+            enum_activityType = OperateActivityType.NEW_EIGHT_DAYS;
             break;
           case 18:
-            enum_activityType = OperateActivityType.Operate_LuckRebate;
+            enum_activityType = OperateActivityType.BLACK_FRIDAY;
             break;
           default:
             // ThrowEnumException throws, so any wire value outside 1 to 18 fails the whole

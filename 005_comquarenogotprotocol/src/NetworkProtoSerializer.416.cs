@@ -15,37 +15,37 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case MailType.MAIL_TYPE_SYSTEM:
+                case MailType.SYSTEM_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case MailType.MAIL_TYPE_SYSTEM_DETECT_ROBOT:
+                case MailType.REPORT_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case MailType.MAIL_TYPE_FIGHT_RESULT:
+                case MailType.GM_EMAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case MailType.MAIL_TYPE_ACTIVITY_POWER_RANK_AWARD:
+                case MailType.ALLIANCES_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case MailType.MAIL_TYPE_ACTIVITY_OFFICE_RANK_AWARD:
+                case MailType.PRIVATE_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case MailType.MAIL_TYPE_ACTIVITY:
+                case MailType.WHITE_WALKER_BATTLE_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case MailType.MAIL_TYPE_ATTACK_ARENA_FIGHT_RESULT:
+                case MailType.RTS_REPORT_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case MailType.MAIL_TYPE_ATTACK_ARENA_RANK_AWARD:
+                case MailType.LOST_PLACE_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case MailType.MAIL_TYPE_TOWER_FIGHT_RESULT:
+                case MailType.NAVAL_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case MailType.MAIL_TYPE_TOWER_RANK_AWARD:
+                case MailType.ALLIANCE_SECRET_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case MailType.MAIL_TYPE_GROW_PLAN:
+                case MailType.ALLIANCE_WAR_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
                 default:
@@ -63,17 +63,17 @@ namespace com.quareno.got.protocol
             var value = P_1.ReadInt32();
             switch (value)
             {
-                case 1: return MailType.MAIL_TYPE_SYSTEM;
-                case 2: return MailType.MAIL_TYPE_SYSTEM_DETECT_ROBOT;
-                case 3: return MailType.MAIL_TYPE_FIGHT_RESULT;
-                case 4: return MailType.MAIL_TYPE_ACTIVITY_POWER_RANK_AWARD;
-                case 5: return MailType.MAIL_TYPE_ACTIVITY_OFFICE_RANK_AWARD;
-                case 7: return MailType.MAIL_TYPE_ACTIVITY;
-                case 8: return MailType.MAIL_TYPE_ATTACK_ARENA_FIGHT_RESULT;
-                case 9: return MailType.MAIL_TYPE_ATTACK_ARENA_RANK_AWARD;
-                case 10: return MailType.MAIL_TYPE_TOWER_FIGHT_RESULT;
-                case 11: return MailType.MAIL_TYPE_TOWER_RANK_AWARD;
-                case 12: return MailType.MAIL_TYPE_GROW_PLAN;
+                case 1: return MailType.SYSTEM_MAIL;
+                case 2: return MailType.REPORT_MAIL;
+                case 3: return MailType.GM_EMAIL;
+                case 4: return MailType.ALLIANCES_MAIL;
+                case 5: return MailType.PRIVATE_MAIL;
+                case 7: return MailType.WHITE_WALKER_BATTLE_MAIL;
+                case 8: return MailType.RTS_REPORT_MAIL;
+                case 9: return MailType.LOST_PLACE_MAIL;
+                case 10: return MailType.NAVAL_MAIL;
+                case 11: return MailType.ALLIANCE_SECRET_MAIL;
+                case 12: return MailType.ALLIANCE_WAR_MAIL;
                 default:
                     // ThrowEnumException throws, so the return below only satisfies the compiler.
                     P_1.ThrowEnumException(typeof(MailType), value);
@@ -89,13 +89,13 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case MailWarType.MAIL_WAR_TYPE_CUP_WAR:
+                case MailWarType.NORAML:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case MailWarType.MAIL_WAR_TYPE_ESCORT:
+                case MailWarType.DIGTREASURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case MailWarType.MAIL_WAR_TYPE_MAIN_LINE:
+                case MailWarType.RINGWAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
                 default:
@@ -111,9 +111,9 @@ namespace com.quareno.got.protocol
             var value = P_1.ReadInt32();
             switch (value)
             {
-                case 1: return MailWarType.MAIL_WAR_TYPE_CUP_WAR;
-                case 2: return MailWarType.MAIL_WAR_TYPE_ESCORT;
-                case 3: return MailWarType.MAIL_WAR_TYPE_MAIN_LINE;
+                case 1: return MailWarType.NORAML;
+                case 2: return MailWarType.DIGTREASURE;
+                case 3: return MailWarType.RINGWAR;
                 default:
                     P_1.ThrowEnumException(typeof(MailWarType), value);
                     return default(MailWarType);
@@ -706,7 +706,7 @@ namespace com.quareno.got.protocol
             }
 			PayActivityTemplate value_template = P_0.template;
 			// DEFAULT is treated as absent and is not written at all.
-			if (value_template != PayActivityTemplate.DEFAULT)
+			if (value_template != PayActivityTemplate.COMMON)
             {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 				// Wire numbers are mapped explicitly and are not contiguous: the two
@@ -715,49 +715,49 @@ namespace com.quareno.got.protocol
 				// three.
 				switch (value_template)
                 {
-                    case PayActivityTemplate.DEFAULT:
+                    case PayActivityTemplate.COMMON:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                         break;
-                    case PayActivityTemplate.LOGIN:
+                    case PayActivityTemplate.NORTH_KING:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1001, P_1);
                         break;
-                    case PayActivityTemplate.LEVEL_UP_GIFT:
+                    case PayActivityTemplate.KINGDOM_CELEBRATION:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1002, P_1);
                         break;
-                    case PayActivityTemplate.VIP:
+                    case PayActivityTemplate.CARNIVAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1003, P_1);
                         break;
-                    case PayActivityTemplate.GIVE_LOG:
+                    case PayActivityTemplate.ANNIVERSARY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1004, P_1);
                         break;
-                    case PayActivityTemplate.OVER_ST:
+                    case PayActivityTemplate.RECALL_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1005, P_1);
                         break;
-                    case PayActivityTemplate.TREASURY:
+                    case PayActivityTemplate.BIG_LOTTERY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1006, P_1);
                         break;
-                    case PayActivityTemplate.GOD_DISCOUNT:
+                    case PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1007, P_1);
                         break;
-                    case PayActivityTemplate.MAKE_WISH:
+                    case PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1008, P_1);
                         break;
-                    case PayActivityTemplate.SEND_HEART_BONUS:
+                    case PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1009, P_1);
                         break;
-                    case PayActivityTemplate.SEND_HEART_BONUS_RANK:
+                    case PayActivityTemplate.PLAYOFF_ID_GUESS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(101130, P_1);
                         break;
-                    case PayActivityTemplate.MONTH_DAY_GIFT:
+                    case PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1010, P_1);
                         break;
-                    case PayActivityTemplate.SEND_HEART_BONUS_CONTRI:
+                    case PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(101131, P_1);
                         break;
-                    case PayActivityTemplate.ADMISSIONS:
+                    case PayActivityTemplate.SEVEN_GOD_SHOP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1011, P_1);
                         break;
-                    case PayActivityTemplate.NEW_DISCOUNT:
+                    case PayActivityTemplate.SEVEN_GOD_TASK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1012, P_1);
                         break;
                     default:

@@ -16,10 +16,10 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case MapEmojiType.MapEmojiAttack:
+                case MapEmojiType.MARCH_EMOJI:
                     ProtoWriter.WriteInt32(1, writer);
                     return;
-                case MapEmojiType.MapEmojiHelp:
+                case MapEmojiType.CASTLE_EMOJI:
                     ProtoWriter.WriteInt32(2, writer);
                     return;
                 default:
@@ -36,9 +36,9 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return MapEmojiType.MapEmojiAttack;
+                    return MapEmojiType.MARCH_EMOJI;
                 case 2:
-                    return MapEmojiType.MapEmojiHelp;
+                    return MapEmojiType.CASTLE_EMOJI;
                 default:
                     // Only 1 and 2 are accepted; any other number, 0 included, throws. The return
                     // after it only satisfies the compiler.
@@ -606,10 +606,10 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case MarchQueueStatus.MQ_START:
+                case MarchQueueStatus.MARCH_QUEUE_STATUS_NONE:
                     ProtoWriter.WriteInt32(1, writer);
                     return;
-                case MarchQueueStatus.MQ_END:
+                case MarchQueueStatus.MARCH_QUEUE_STATUS_BATTLE:
                     ProtoWriter.WriteInt32(2, writer);
                     return;
                 default:
@@ -626,9 +626,9 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return MarchQueueStatus.MQ_START;
+                    return MarchQueueStatus.MARCH_QUEUE_STATUS_NONE;
                 case 2:
-                    return MarchQueueStatus.MQ_END;
+                    return MarchQueueStatus.MARCH_QUEUE_STATUS_BATTLE;
                 default:
                     reader.ThrowEnumException(typeof(MarchQueueStatus), num);
                     return default(MarchQueueStatus);
@@ -660,52 +660,52 @@ namespace com.quareno.got.protocol
             // omitted. With field header (4 << 3) | 0 = 0x20, it encodes as 20 00.
             switch (warType)
             {
-                case AllianceWarTypeEnum.WAR_TYPE_NONE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_MELIE:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SINGLE_CITY:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TOWER:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_BIG_CITY:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_MOUND:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_EXTREME_SPACE:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_0:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_1:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_2:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_3:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_NEW_ABYSSAL:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.NEW_ABYSSAL_EXCHANGE:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.WarTypeSandTable:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_NEW_ABYSSAL:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_WITCH_TOWER:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -722,7 +722,7 @@ namespace com.quareno.got.protocol
             MarchTimeRequest created;
             // This local holds the mapped value only between the read and the assignment within
             // case 4. Its initial value is never stored on its own.
-            AllianceWarTypeEnum warTypeNone = AllianceWarTypeEnum.WAR_TYPE_NONE;
+            AllianceWarTypeEnum warTypeNone = AllianceWarTypeEnum.NONE_WAR;
             int num;
             int source;
             int target;
@@ -772,52 +772,52 @@ namespace com.quareno.got.protocol
                         switch (num2)
                         {
                             case 0:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_NONE;
+                                warTypeNone = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_MELIE;
+                                warTypeNone = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_SINGLE_CITY;
+                                warTypeNone = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_TOWER;
+                                warTypeNone = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_BIG_CITY;
+                                warTypeNone = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_MOUND;
+                                warTypeNone = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_EXTREME_SPACE;
+                                warTypeNone = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_TITAN_0;
+                                warTypeNone = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_TITAN_1;
+                                warTypeNone = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_TITAN_2;
+                                warTypeNone = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_TITAN_3;
+                                warTypeNone = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_NEW_ABYSSAL;
+                                warTypeNone = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warTypeNone = AllianceWarTypeEnum.NEW_ABYSSAL_EXCHANGE;
+                                warTypeNone = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warTypeNone = AllianceWarTypeEnum.WarTypeSandTable;
+                                warTypeNone = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warTypeNone = AllianceWarTypeEnum.WAR_NEW_ABYSSAL;
+                                warTypeNone = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warTypeNone = AllianceWarTypeEnum.WAR_WITCH_TOWER;
+                                warTypeNone = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 // Only 0..15 are accepted. An unmapped war type makes the whole
@@ -873,52 +873,52 @@ namespace com.quareno.got.protocol
             // with header byte 0x18. For example, WAR_TYPE_MOUND encodes as 18 05.
             switch (warType)
             {
-                case AllianceWarTypeEnum.WAR_TYPE_NONE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_MELIE:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SINGLE_CITY:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TOWER:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_BIG_CITY:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_MOUND:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_EXTREME_SPACE:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_0:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_1:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_2:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_3:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_NEW_ABYSSAL:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.NEW_ABYSSAL_EXCHANGE:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.WarTypeSandTable:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_NEW_ABYSSAL:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_WITCH_TOWER:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:

@@ -216,22 +216,22 @@ namespace com.quareno.got.protocol
                     // would reject. A new enum member needs a case here and in Read.
                     switch (val)
                     {
-                        case AllianceWarTypeEnum.ATER_EVENT:
-                        case AllianceWarTypeEnum.ZONE_EVENT:
-                        case AllianceWarTypeEnum.DAILY_EVENT:
-                        case AllianceWarTypeEnum.STEAL_EVENT:
-                        case AllianceWarTypeEnum.ALLIANCEWAR_1_1:
-                        case AllianceWarTypeEnum.ALLIANCEWAR_1_2:
-                        case AllianceWarTypeEnum.ALLIANCEWAR_1_3:
-                        case AllianceWarTypeEnum.ALLIANCEWAR_1_4:
-                        case AllianceWarTypeEnum.ALLIANCEWAR_1_5:
-                        case AllianceWarTypeEnum.ALLIANCEWAR_NEW:
-                        case AllianceWarTypeEnum.ALLIANCEWAR_NEW_SUMMARY:
-                        case AllianceWarTypeEnum.SPREE_EVENT:
-                        case AllianceWarTypeEnum.COMB_EVENT:
-                        case AllianceWarTypeEnum.COMB_LAST_EVENT:
-                        case AllianceWarTypeEnum.TASK_EVENT:
-                        case AllianceWarTypeEnum.TASK_LAST_EVENT:
+                        case AllianceWarTypeEnum.NONE_WAR:
+                        case AllianceWarTypeEnum.AVA_WAR:
+                        case AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                        case AllianceWarTypeEnum.OVERLORD_WAR:
+                        case AllianceWarTypeEnum.RTS_WORLD:
+                        case AllianceWarTypeEnum.ESSOS_WAR:
+                        case AllianceWarTypeEnum.LOST_PLACE:
+                        case AllianceWarTypeEnum.NAVAL_WAR:
+                        case AllianceWarTypeEnum.GLORYWAR:
+                        case AllianceWarTypeEnum.RING_WAR:
+                        case AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                        case AllianceWarTypeEnum.LIGHT_KING_WAR:
+                        case AllianceWarTypeEnum.ALLIANCE_SECRET:
+                        case AllianceWarTypeEnum.GLORY_ARENA:
+                        case AllianceWarTypeEnum.RUIN_GUARD:
+                        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                             break;
                         default:
@@ -305,22 +305,22 @@ namespace com.quareno.got.protocol
                             int value = source.ReadInt32();
                             switch (value)
                             {
-                                case (int)AllianceWarTypeEnum.ATER_EVENT: instance.warType = AllianceWarTypeEnum.ATER_EVENT; break;
-                                case (int)AllianceWarTypeEnum.ZONE_EVENT: instance.warType = AllianceWarTypeEnum.ZONE_EVENT; break;
-                                case (int)AllianceWarTypeEnum.DAILY_EVENT: instance.warType = AllianceWarTypeEnum.DAILY_EVENT; break;
-                                case (int)AllianceWarTypeEnum.STEAL_EVENT: instance.warType = AllianceWarTypeEnum.STEAL_EVENT; break;
-                                case (int)AllianceWarTypeEnum.ALLIANCEWAR_1_1: instance.warType = AllianceWarTypeEnum.ALLIANCEWAR_1_1; break;
-                                case (int)AllianceWarTypeEnum.ALLIANCEWAR_1_2: instance.warType = AllianceWarTypeEnum.ALLIANCEWAR_1_2; break;
-                                case (int)AllianceWarTypeEnum.ALLIANCEWAR_1_3: instance.warType = AllianceWarTypeEnum.ALLIANCEWAR_1_3; break;
-                                case (int)AllianceWarTypeEnum.ALLIANCEWAR_1_4: instance.warType = AllianceWarTypeEnum.ALLIANCEWAR_1_4; break;
-                                case (int)AllianceWarTypeEnum.ALLIANCEWAR_1_5: instance.warType = AllianceWarTypeEnum.ALLIANCEWAR_1_5; break;
-                                case (int)AllianceWarTypeEnum.ALLIANCEWAR_NEW:instance.warType = AllianceWarTypeEnum.ALLIANCEWAR_NEW;break;
-                                case (int)AllianceWarTypeEnum.ALLIANCEWAR_NEW_SUMMARY:instance.warType = AllianceWarTypeEnum.ALLIANCEWAR_NEW_SUMMARY;break;
-                                case (int)AllianceWarTypeEnum.SPREE_EVENT:instance.warType = AllianceWarTypeEnum.SPREE_EVENT;break;
-                                case (int)AllianceWarTypeEnum.COMB_EVENT:instance.warType = AllianceWarTypeEnum.COMB_EVENT;break;
-                                case (int)AllianceWarTypeEnum.COMB_LAST_EVENT:instance.warType = AllianceWarTypeEnum.COMB_LAST_EVENT;break;
-                                case (int)AllianceWarTypeEnum.TASK_EVENT:instance.warType = AllianceWarTypeEnum.TASK_EVENT;break;
-                                case (int)AllianceWarTypeEnum.TASK_LAST_EVENT:instance.warType = AllianceWarTypeEnum.TASK_LAST_EVENT;break;
+                                case (int)AllianceWarTypeEnum.NONE_WAR: instance.warType = AllianceWarTypeEnum.NONE_WAR; break;
+                                case (int)AllianceWarTypeEnum.AVA_WAR: instance.warType = AllianceWarTypeEnum.AVA_WAR; break;
+                                case (int)AllianceWarTypeEnum.WHITE_WALKER_WAR: instance.warType = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                                case (int)AllianceWarTypeEnum.OVERLORD_WAR: instance.warType = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                                case (int)AllianceWarTypeEnum.RTS_WORLD: instance.warType = AllianceWarTypeEnum.RTS_WORLD; break;
+                                case (int)AllianceWarTypeEnum.ESSOS_WAR: instance.warType = AllianceWarTypeEnum.ESSOS_WAR; break;
+                                case (int)AllianceWarTypeEnum.LOST_PLACE: instance.warType = AllianceWarTypeEnum.LOST_PLACE; break;
+                                case (int)AllianceWarTypeEnum.NAVAL_WAR: instance.warType = AllianceWarTypeEnum.NAVAL_WAR; break;
+                                case (int)AllianceWarTypeEnum.GLORYWAR: instance.warType = AllianceWarTypeEnum.GLORYWAR; break;
+                                case (int)AllianceWarTypeEnum.RING_WAR:instance.warType = AllianceWarTypeEnum.RING_WAR;break;
+                                case (int)AllianceWarTypeEnum.DIG_TREASURE_WAR:instance.warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;break;
+                                case (int)AllianceWarTypeEnum.LIGHT_KING_WAR:instance.warType = AllianceWarTypeEnum.LIGHT_KING_WAR;break;
+                                case (int)AllianceWarTypeEnum.ALLIANCE_SECRET:instance.warType = AllianceWarTypeEnum.ALLIANCE_SECRET;break;
+                                case (int)AllianceWarTypeEnum.GLORY_ARENA:instance.warType = AllianceWarTypeEnum.GLORY_ARENA;break;
+                                case (int)AllianceWarTypeEnum.RUIN_GUARD:instance.warType = AllianceWarTypeEnum.RUIN_GUARD;break;
+                                case (int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG:instance.warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;break;
                                 // A number with no matching member throws, which fails the whole
                                 // message rather than storing an undefined enum value.
                                 default: source.ThrowEnumException(typeof(AllianceWarTypeEnum), value);break;

@@ -120,67 +120,67 @@ namespace com.quareno.got.protocol
       ChatChannel chatChannel = channel;
       switch (chatChannel)
       {
-        case ChatChannel.ChatChannel_World:
+        case ChatChannel.CHAT_WORLD:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case ChatChannel.ChatChannel_Alliance:
+        case ChatChannel.CHAT_ALLIANCE:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case ChatChannel.ChatChannel_Spy:
+        case ChatChannel.CHAT_PRIVATE:
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case ChatChannel.ChatChannel_Big_Cross:
+        case ChatChannel.CHAT_GROUP:
           ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case ChatChannel.ChatChannel_System:
+        case ChatChannel.CHAT_CROSS_GROUP:
           ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
-        case ChatChannel.ChatChannel_Big_Alliance:
+        case ChatChannel.CHAT_WHITE_WALKER:
           ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
-        case ChatChannel.ChatChannel_Cross_Spy:
+        case ChatChannel.CHAT_OVERLORD_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
-        case ChatChannel.ChatChannel_Send_Mail:
+        case ChatChannel.CHAT_MY_LANGUAGE:
           ProtoBuf.ProtoWriter.WriteInt32(8, writer);
           break;
-        case ChatChannel.ChatChannel_Cross_Alliance:
+        case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
           ProtoBuf.ProtoWriter.WriteInt32(9, writer);
           break;
-        case ChatChannel.ChatChannel_BuffBossLink:
+        case ChatChannel.CHAT_GLORY_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
-        case ChatChannel.ChatChannel_RedEnvelope:
+        case ChatChannel.CHAT_ESSOS_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(11, writer);
           break;
-        case ChatChannel.ChatChannel_MarriageTeam:
+        case ChatChannel.CHAT_NAVAL_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(12, writer);
           break;
-        case ChatChannel.ChatChannel_Stronghold_Alliance:
+        case ChatChannel.CHAT_LOST_PLACE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(13, writer);
           break;
-        case ChatChannel.ChatChannel_Stronghold_Big_Alliance:
+        case ChatChannel.CHAT_LOST_PLACE_CAMP:
           ProtoBuf.ProtoWriter.WriteInt32(14, writer);
           break;
-        case ChatChannel.ChatChannel_Reward_Msg:
+        case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
           ProtoBuf.ProtoWriter.WriteInt32(15, writer);
           break;
-        case ChatChannel.ChatChannel_Church_Flag:
+        case ChatChannel.CHAT_MORE_ALLIANCE:
           ProtoBuf.ProtoWriter.WriteInt32(16, writer);
           break;
-        case ChatChannel.ChatChannel_Church_Witch:
+        case ChatChannel.CHAT_GLOARY_ARENA:
           ProtoBuf.ProtoWriter.WriteInt32(17, writer);
           break;
-        case ChatChannel.ChatChannel_Church_PVP:
+        case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
           ProtoBuf.ProtoWriter.WriteInt32(18, writer);
           break;
-        case ChatChannel.ChatChannel_Church:
+        case ChatChannel.CHAT_RG_CAMP:
           ProtoBuf.ProtoWriter.WriteInt32(19, writer);
           break;
-        case ChatChannel.ChatChannel_Help:
+        case ChatChannel.CHAT_RG_WAR_SPECTATOR:
           ProtoBuf.ProtoWriter.WriteInt32(20, writer);
           break;
-        case ChatChannel.ChatChannel_World_Segment:
+        case ChatChannel.NORTH_WAR_SPECTATOR:
           ProtoBuf.ProtoWriter.WriteInt32(21, writer);
           break;
         default:
@@ -223,67 +223,67 @@ namespace com.quareno.got.protocol
             switch (channelValue)
             {
               case 1:
-                channel = ChatChannel.ChatChannel_World;
+                channel = ChatChannel.CHAT_WORLD;
                 break;
               case 2:
-                channel = ChatChannel.ChatChannel_Alliance;
+                channel = ChatChannel.CHAT_ALLIANCE;
                 break;
               case 3:
-                channel = ChatChannel.ChatChannel_Spy;
+                channel = ChatChannel.CHAT_PRIVATE;
                 break;
               case 4:
-                channel = ChatChannel.ChatChannel_Big_Cross;
+                channel = ChatChannel.CHAT_GROUP;
                 break;
               case 5:
-                channel = ChatChannel.ChatChannel_System;
+                channel = ChatChannel.CHAT_CROSS_GROUP;
                 break;
               case 6:
-                channel = ChatChannel.ChatChannel_Big_Alliance;
+                channel = ChatChannel.CHAT_WHITE_WALKER;
                 break;
               case 7:
-                channel = ChatChannel.ChatChannel_Cross_Spy;
+                channel = ChatChannel.CHAT_OVERLORD_WAR;
                 break;
               case 8:
-                channel = ChatChannel.ChatChannel_Send_Mail;
+                channel = ChatChannel.CHAT_MY_LANGUAGE;
                 break;
               case 9:
-                channel = ChatChannel.ChatChannel_Cross_Alliance;
+                channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                 break;
               case 10:
-                channel = ChatChannel.ChatChannel_BuffBossLink;
+                channel = ChatChannel.CHAT_GLORY_WAR;
                 break;
               case 11:
-                channel = ChatChannel.ChatChannel_RedEnvelope;
+                channel = ChatChannel.CHAT_ESSOS_WAR;
                 break;
               case 12:
-                channel = ChatChannel.ChatChannel_MarriageTeam;
+                channel = ChatChannel.CHAT_NAVAL_WAR;
                 break;
               case 13:
-                channel = ChatChannel.ChatChannel_Stronghold_Alliance;
+                channel = ChatChannel.CHAT_LOST_PLACE_WAR;
                 break;
               case 14:
-                channel = ChatChannel.ChatChannel_Stronghold_Big_Alliance;
+                channel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                 break;
               case 15:
-                channel = ChatChannel.ChatChannel_Reward_Msg;
+                channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                 break;
               case 16:
-                channel = ChatChannel.ChatChannel_Church_Flag;
+                channel = ChatChannel.CHAT_MORE_ALLIANCE;
                 break;
               case 17:
-                channel = ChatChannel.ChatChannel_Church_Witch;
+                channel = ChatChannel.CHAT_GLOARY_ARENA;
                 break;
               case 18:
-                channel = ChatChannel.ChatChannel_Church_PVP;
+                channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                 break;
               case 19:
-                channel = ChatChannel.ChatChannel_Church;
+                channel = ChatChannel.CHAT_RG_CAMP;
                 break;
               case 20:
-                channel = ChatChannel.ChatChannel_Help;
+                channel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                 break;
               case 21:
-                channel = ChatChannel.ChatChannel_World_Segment;
+                channel = ChatChannel.NORTH_WAR_SPECTATOR;
                 break;
               default:
                 reader.ThrowEnumException(typeof (ChatChannel), channelValue);
@@ -619,16 +619,16 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case MarriageProposalChatStatus.MarriageProposalChat_WaitPropose:
+        case MarriageProposalChatStatus.PROPOSAL_NONE:
           ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case MarriageProposalChatStatus.MarriageProposalChat_ReadyPropose:
+        case MarriageProposalChatStatus.PROPOSAL_AGREE:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case MarriageProposalChatStatus.MarriageProposalChat_ClosePropose:
+        case MarriageProposalChatStatus.PROPOSAL_REFUSE:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case MarriageProposalChatStatus.MarriageProposalChat_ProposeSuccess:
+        case MarriageProposalChatStatus.PROPOSAL_INVALID:
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -646,18 +646,18 @@ namespace com.quareno.got.protocol
       switch (number)
       {
         case 0:
-          return MarriageProposalChatStatus.MarriageProposalChat_WaitPropose;
+          return MarriageProposalChatStatus.PROPOSAL_NONE;
         case 1:
-          return MarriageProposalChatStatus.MarriageProposalChat_ReadyPropose;
+          return MarriageProposalChatStatus.PROPOSAL_AGREE;
         case 2:
-          return MarriageProposalChatStatus.MarriageProposalChat_ClosePropose;
+          return MarriageProposalChatStatus.PROPOSAL_REFUSE;
         case 3:
-          return MarriageProposalChatStatus.MarriageProposalChat_ProposeSuccess;
+          return MarriageProposalChatStatus.PROPOSAL_INVALID;
         default:
           // This call throws for any number outside 0–3, so the return below it only satisfies the
           // compiler.
           reader.ThrowEnumException(typeof (MarriageProposalChatStatus), number);
-          return MarriageProposalChatStatus.MarriageProposalChat_WaitPropose;
+          return MarriageProposalChatStatus.PROPOSAL_NONE;
       }
     }
 
@@ -691,7 +691,7 @@ namespace com.quareno.got.protocol
       MarriageProposalChatStatus status = message.status;
       // WaitPropose is wire value 0 and is skipped like any other zero, so a reader sees no field
       // 5 for it.
-      if (status != MarriageProposalChatStatus.MarriageProposalChat_WaitPropose)
+      if (status != MarriageProposalChatStatus.PROPOSAL_NONE)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         MarriageProposalChatStatus marriageProposalChatStatus = status;
@@ -699,16 +699,16 @@ namespace com.quareno.got.protocol
         {
           // Not reached because of the check above. It keeps this mapping identical to the
           // standalone status Write.
-          case MarriageProposalChatStatus.MarriageProposalChat_WaitPropose:
+          case MarriageProposalChatStatus.PROPOSAL_NONE:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-          case MarriageProposalChatStatus.MarriageProposalChat_ReadyPropose:
+          case MarriageProposalChatStatus.PROPOSAL_AGREE:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case MarriageProposalChatStatus.MarriageProposalChat_ClosePropose:
+          case MarriageProposalChatStatus.PROPOSAL_REFUSE:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case MarriageProposalChatStatus.MarriageProposalChat_ProposeSuccess:
+          case MarriageProposalChatStatus.PROPOSAL_INVALID:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
           default:
@@ -724,7 +724,7 @@ namespace com.quareno.got.protocol
       int field;
       // Staging value only. message.status is set solely when field 5 is present, so an absent
       // status leaves the instance's own value in place.
-      MarriageProposalChatStatus status = MarriageProposalChatStatus.MarriageProposalChat_WaitPropose;
+      MarriageProposalChatStatus status = MarriageProposalChatStatus.PROPOSAL_NONE;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         switch (field)
@@ -775,16 +775,16 @@ namespace com.quareno.got.protocol
             switch (statusValue)
             {
               case 0:
-                status = MarriageProposalChatStatus.MarriageProposalChat_WaitPropose;
+                status = MarriageProposalChatStatus.PROPOSAL_NONE;
                 break;
               case 1:
-                status = MarriageProposalChatStatus.MarriageProposalChat_ReadyPropose;
+                status = MarriageProposalChatStatus.PROPOSAL_AGREE;
                 break;
               case 2:
-                status = MarriageProposalChatStatus.MarriageProposalChat_ClosePropose;
+                status = MarriageProposalChatStatus.PROPOSAL_REFUSE;
                 break;
               case 3:
-                status = MarriageProposalChatStatus.MarriageProposalChat_ProposeSuccess;
+                status = MarriageProposalChatStatus.PROPOSAL_INVALID;
                 break;
               default:
                 reader.ThrowEnumException(typeof (MarriageProposalChatStatus), statusValue);

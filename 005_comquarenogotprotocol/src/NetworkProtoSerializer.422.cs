@@ -75,12 +75,12 @@ namespace com.quareno.got.protocol {
     static void Write(MarriageStageEnum enumValue, ProtoWriter dest) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (enumValue) {
-        case MarriageStageEnum.MARRIAGE_STAGE_DEFAULT: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_DEFAULT, dest); break;
-        case MarriageStageEnum.MARRIAGE_STAGE_01: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_01, dest); break;
-        case MarriageStageEnum.MARRIAGE_STAGE_02: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_02, dest); break;
-        case MarriageStageEnum.MARRIAGE_STAGE_03: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_03, dest); break;
-        case MarriageStageEnum.MARRIAGE_STAGE_04: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_04, dest); break;
-        case MarriageStageEnum.MARRIAGE_STAGE_05: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_05, dest); break;
+        case MarriageStageEnum.MARRIAGE_STAGE_IDLE: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_IDLE, dest); break;
+        case MarriageStageEnum.MARRIAGE_STAGE_MARCH: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_MARCH, dest); break;
+        case MarriageStageEnum.MARRIAGE_STAGE_SITTING: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_SITTING, dest); break;
+        case MarriageStageEnum.MARRIAGE_STAGE_VOW: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_VOW, dest); break;
+        case MarriageStageEnum.MARRIAGE_STAGE_TOUR: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_TOUR, dest); break;
+        case MarriageStageEnum.MARRIAGE_STAGE_DONE: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_DONE, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, enumValue); break;
       }
     }
@@ -88,15 +88,15 @@ namespace com.quareno.got.protocol {
       // This reads only the value. The field header has already been consumed by the caller.
       int value = source.ReadInt32();
       switch (value) {
-        case (int)MarriageStageEnum.MARRIAGE_STAGE_DEFAULT: return MarriageStageEnum.MARRIAGE_STAGE_DEFAULT;
-        case (int)MarriageStageEnum.MARRIAGE_STAGE_01: return MarriageStageEnum.MARRIAGE_STAGE_01;
-        case (int)MarriageStageEnum.MARRIAGE_STAGE_02: return MarriageStageEnum.MARRIAGE_STAGE_02;
-        case (int)MarriageStageEnum.MARRIAGE_STAGE_03: return MarriageStageEnum.MARRIAGE_STAGE_03;
-        case (int)MarriageStageEnum.MARRIAGE_STAGE_04: return MarriageStageEnum.MARRIAGE_STAGE_04;
-        case (int)MarriageStageEnum.MARRIAGE_STAGE_05: return MarriageStageEnum.MARRIAGE_STAGE_05;
+        case (int)MarriageStageEnum.MARRIAGE_STAGE_IDLE: return MarriageStageEnum.MARRIAGE_STAGE_IDLE;
+        case (int)MarriageStageEnum.MARRIAGE_STAGE_MARCH: return MarriageStageEnum.MARRIAGE_STAGE_MARCH;
+        case (int)MarriageStageEnum.MARRIAGE_STAGE_SITTING: return MarriageStageEnum.MARRIAGE_STAGE_SITTING;
+        case (int)MarriageStageEnum.MARRIAGE_STAGE_VOW: return MarriageStageEnum.MARRIAGE_STAGE_VOW;
+        case (int)MarriageStageEnum.MARRIAGE_STAGE_TOUR: return MarriageStageEnum.MARRIAGE_STAGE_TOUR;
+        case (int)MarriageStageEnum.MARRIAGE_STAGE_DONE: return MarriageStageEnum.MARRIAGE_STAGE_DONE;
         // The return only satisfies the compiler; ThrowEnumException raises the error for any
         // number outside the six named stages.
-        default: source.ThrowEnumException(typeof(MarriageStageEnum), value); return MarriageStageEnum.MARRIAGE_STAGE_DEFAULT;
+        default: source.ThrowEnumException(typeof(MarriageStageEnum), value); return MarriageStageEnum.MARRIAGE_STAGE_IDLE;
       }
 
     }
@@ -171,8 +171,8 @@ namespace com.quareno.got.protocol {
       // throws.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (itemof_type) {
-        case HorseType.HorseQueryType: ProtoWriter.WriteInt32((int)HorseType.HorseQueryType, dest); break;
-        case HorseType.HorseMatchType: ProtoWriter.WriteInt32((int)HorseType.HorseMatchType, dest); break;
+        case HorseType.TYPE_SEASON: ProtoWriter.WriteInt32((int)HorseType.TYPE_SEASON, dest); break;
+        case HorseType.TYPE_TOURNAMENT: ProtoWriter.WriteInt32((int)HorseType.TYPE_TOURNAMENT, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, itemof_type); break;
       }
       ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -190,8 +190,8 @@ namespace com.quareno.got.protocol {
             // The number is checked before it is stored. An undefined value throws and leaves
             // obj.type as it was.
             switch ((int)val_type) {
-              case (int)HorseType.HorseQueryType:
-              case (int)HorseType.HorseMatchType:
+              case (int)HorseType.TYPE_SEASON:
+              case (int)HorseType.TYPE_TOURNAMENT:
                 break;
               default: source.ThrowEnumException(typeof(HorseType), (int)val_type); break;
             }
@@ -333,11 +333,11 @@ namespace com.quareno.got.protocol {
       // Unlike MatureAwardTasks, this writes the task type even when it is TaskTypeNone.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (itemof_taskType) {
-        case TaskTypeEnum.TaskTypeNone: ProtoWriter.WriteInt32((int)TaskTypeEnum.TaskTypeNone, dest); break;
-        case TaskTypeEnum.TaskTypeHun: ProtoWriter.WriteInt32((int)TaskTypeEnum.TaskTypeHun, dest); break;
-        case TaskTypeEnum.TaskTypeXi: ProtoWriter.WriteInt32((int)TaskTypeEnum.TaskTypeXi, dest); break;
-        case TaskTypeEnum.TaskTypeUp: ProtoWriter.WriteInt32((int)TaskTypeEnum.TaskTypeUp, dest); break;
-        case TaskTypeEnum.TaskTypeAll: ProtoWriter.WriteInt32((int)TaskTypeEnum.TaskTypeAll, dest); break;
+        case TaskTypeEnum.TASK_BUILDING: ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_BUILDING, dest); break;
+        case TaskTypeEnum.TASK_MILITARY: ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_MILITARY, dest); break;
+        case TaskTypeEnum.TASK_TECH: ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_TECH, dest); break;
+        case TaskTypeEnum.TASK_GROWING: ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_GROWING, dest); break;
+        case TaskTypeEnum.TASK_OTHER: ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_OTHER, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, itemof_taskType); break;
       }
       // subId is written unconditionally, including 0.
@@ -357,11 +357,11 @@ namespace com.quareno.got.protocol {
             // The number is validated before it is assigned, so an unknown task type throws
             // without changing obj.taskType.
             switch ((int)val_taskType) {
-              case (int)TaskTypeEnum.TaskTypeNone:
-              case (int)TaskTypeEnum.TaskTypeHun:
-              case (int)TaskTypeEnum.TaskTypeXi:
-              case (int)TaskTypeEnum.TaskTypeUp:
-              case (int)TaskTypeEnum.TaskTypeAll:
+              case (int)TaskTypeEnum.TASK_BUILDING:
+              case (int)TaskTypeEnum.TASK_MILITARY:
+              case (int)TaskTypeEnum.TASK_TECH:
+              case (int)TaskTypeEnum.TASK_GROWING:
+              case (int)TaskTypeEnum.TASK_OTHER:
                 break;
               default: source.ThrowEnumException(typeof(TaskTypeEnum), (int)val_taskType); break;
             }
@@ -428,16 +428,16 @@ namespace com.quareno.got.protocol {
       // TaskTypeNone is left off the wire, so a reader that sees no field 1 keeps the object's own
       // default. MatureAwardRequest, by contrast, always writes its taskType, even when it is
       // TaskTypeNone.
-      if (itemof_taskType != TaskTypeEnum.TaskTypeNone)
+      if (itemof_taskType != TaskTypeEnum.TASK_BUILDING)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (itemof_taskType) {
           // This case is never taken, because TaskTypeNone is excluded by the test above.
-          case TaskTypeEnum.TaskTypeNone: ProtoWriter.WriteInt32((int)TaskTypeEnum.TaskTypeNone, dest); break;
-          case TaskTypeEnum.TaskTypeHun: ProtoWriter.WriteInt32((int)TaskTypeEnum.TaskTypeHun, dest); break;
-          case TaskTypeEnum.TaskTypeXi: ProtoWriter.WriteInt32((int)TaskTypeEnum.TaskTypeXi, dest); break;
-          case TaskTypeEnum.TaskTypeUp: ProtoWriter.WriteInt32((int)TaskTypeEnum.TaskTypeUp, dest); break;
-          case TaskTypeEnum.TaskTypeAll: ProtoWriter.WriteInt32((int)TaskTypeEnum.TaskTypeAll, dest); break;
+          case TaskTypeEnum.TASK_BUILDING: ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_BUILDING, dest); break;
+          case TaskTypeEnum.TASK_MILITARY: ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_MILITARY, dest); break;
+          case TaskTypeEnum.TASK_TECH: ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_TECH, dest); break;
+          case TaskTypeEnum.TASK_GROWING: ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_GROWING, dest); break;
+          case TaskTypeEnum.TASK_OTHER: ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_OTHER, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, itemof_taskType); break;
         }
       }
@@ -458,11 +458,11 @@ namespace com.quareno.got.protocol {
             // The number is validated before it is assigned, so an unknown task type throws
             // without changing obj.taskType.
             switch ((int)val_taskType) {
-              case (int)TaskTypeEnum.TaskTypeNone:
-              case (int)TaskTypeEnum.TaskTypeHun:
-              case (int)TaskTypeEnum.TaskTypeXi:
-              case (int)TaskTypeEnum.TaskTypeUp:
-              case (int)TaskTypeEnum.TaskTypeAll:
+              case (int)TaskTypeEnum.TASK_BUILDING:
+              case (int)TaskTypeEnum.TASK_MILITARY:
+              case (int)TaskTypeEnum.TASK_TECH:
+              case (int)TaskTypeEnum.TASK_GROWING:
+              case (int)TaskTypeEnum.TASK_OTHER:
                 break;
               default: source.ThrowEnumException(typeof(TaskTypeEnum), (int)val_taskType); break;
             }

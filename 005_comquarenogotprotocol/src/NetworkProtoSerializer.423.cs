@@ -17,19 +17,19 @@ namespace com.quareno.got.protocol
       // value throws, which can leave a half-written message in the stream.
       switch (f)
       {
-        case TaskTypeEnum.TASK_FIGHT:
+        case TaskTypeEnum.TASK_BUILDING:
           ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
-        case TaskTypeEnum.TASK_BUILD:
+        case TaskTypeEnum.TASK_MILITARY:
           ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
           break;
-        case TaskTypeEnum.TASK_CHIP:
+        case TaskTypeEnum.TASK_TECH:
           ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
           break;
-        case TaskTypeEnum.TASK_RESOURCE:
+        case TaskTypeEnum.TASK_GROWING:
           ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
           break;
-        case TaskTypeEnum.TASK_FUNCTION:
+        case TaskTypeEnum.TASK_OTHER:
           ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
           break;
         default:
@@ -50,22 +50,22 @@ namespace com.quareno.got.protocol
       // Field 4 is left out when the status is ACCEPTED. A reader that sees no field 4 keeps
       // whatever taskStatus the object already holds, so this round-trips only while that starting
       // value is ACCEPTED.
-      if (h != TaskStatusEnum.TASK_STATUS_ACCEPTED)
+      if (h != TaskStatusEnum.INIT)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
         TaskStatusEnum j = h;
         switch (j)
         {
-          case TaskStatusEnum.TASK_STATUS_ACCEPTED:
+          case TaskStatusEnum.INIT:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case TaskStatusEnum.TASK_STATUS_REWARDED:
+          case TaskStatusEnum.PROCESSING:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
-          case TaskStatusEnum.TASK_STATUS_25:
+          case TaskStatusEnum.FINSH:
             ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
             break;
-          case TaskStatusEnum.TASK_STATUS_50:
+          case TaskStatusEnum.AWARD:
             ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
             break;
           default:
@@ -110,19 +110,19 @@ namespace com.quareno.got.protocol
             switch (i)
             {
               case 1:
-                g = TaskTypeEnum.TASK_FIGHT;
+                g = TaskTypeEnum.TASK_BUILDING;
                 break;
               case 2:
-                g = TaskTypeEnum.TASK_BUILD;
+                g = TaskTypeEnum.TASK_MILITARY;
                 break;
               case 3:
-                g = TaskTypeEnum.TASK_CHIP;
+                g = TaskTypeEnum.TASK_TECH;
                 break;
               case 4:
-                g = TaskTypeEnum.TASK_RESOURCE;
+                g = TaskTypeEnum.TASK_GROWING;
                 break;
               case 5:
-                g = TaskTypeEnum.TASK_FUNCTION;
+                g = TaskTypeEnum.TASK_OTHER;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (TaskTypeEnum), i);
@@ -163,16 +163,16 @@ namespace com.quareno.got.protocol
             switch (m)
             {
               case 1:
-                h = TaskStatusEnum.TASK_STATUS_ACCEPTED;
+                h = TaskStatusEnum.INIT;
                 break;
               case 2:
-                h = TaskStatusEnum.TASK_STATUS_REWARDED;
+                h = TaskStatusEnum.PROCESSING;
                 break;
               case 3:
-                h = TaskStatusEnum.TASK_STATUS_25;
+                h = TaskStatusEnum.FINSH;
                 break;
               case 4:
-                h = TaskStatusEnum.TASK_STATUS_50;
+                h = TaskStatusEnum.AWARD;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (TaskStatusEnum), m);
@@ -264,13 +264,13 @@ namespace com.quareno.got.protocol
           case AssemblyStatus.READY:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case AssemblyStatus.WORKING:
+          case AssemblyStatus.DEPARTURE:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
-          case AssemblyStatus.ARRIVED:
+          case AssemblyStatus.CANCEL:
             ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
             break;
-          case AssemblyStatus.MARCH_BACK:
+          case AssemblyStatus.OVER:
             ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
             break;
           default:
@@ -384,13 +384,13 @@ namespace com.quareno.got.protocol
                 g = AssemblyStatus.READY;
                 break;
               case 2:
-                g = AssemblyStatus.WORKING;
+                g = AssemblyStatus.DEPARTURE;
                 break;
               case 3:
-                g = AssemblyStatus.ARRIVED;
+                g = AssemblyStatus.CANCEL;
                 break;
               case 4:
-                g = AssemblyStatus.MARCH_BACK;
+                g = AssemblyStatus.OVER;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (AssemblyStatus), o);
@@ -459,13 +459,13 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       switch (P_0)
       {
-        case MemberFlag.B:
+        case MemberFlag.SELF:
           ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
           break;
-        case MemberFlag.A:
+        case MemberFlag.SAME_ALLIANCE:
           ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
-        case MemberFlag.C:
+        case MemberFlag.OTHER_ALLIANCE:
           ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
           break;
         default:
@@ -485,15 +485,15 @@ namespace com.quareno.got.protocol
       switch (f)
       {
         case 0:
-          return MemberFlag.B;
+          return MemberFlag.SELF;
         case 1:
-          return MemberFlag.A;
+          return MemberFlag.SAME_ALLIANCE;
         case 2:
-          return MemberFlag.C;
+          return MemberFlag.OTHER_ALLIANCE;
         default:
           // ThrowEnumException throws, so the return after it only satisfies the compiler.
           P_1.ThrowEnumException(typeof (MemberFlag), f);
-          return MemberFlag.B;
+          return MemberFlag.SELF;
       }
     }
 
@@ -506,7 +506,7 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       switch (P_0)
       {
-        case MemberGrade.LEADER:
+        case MemberGrade.R5:
           ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
           break;
         case MemberGrade.R4:
@@ -521,7 +521,7 @@ namespace com.quareno.got.protocol
         case MemberGrade.R1:
           ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
-        case MemberGrade.NORMAL:
+        case MemberGrade.R0:
           ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
           break;
         default:
@@ -536,7 +536,7 @@ namespace com.quareno.got.protocol
       switch (f)
       {
         case 5:
-          return MemberGrade.LEADER;
+          return MemberGrade.R5;
         case 4:
           return MemberGrade.R4;
         case 3:
@@ -546,12 +546,12 @@ namespace com.quareno.got.protocol
         case 1:
           return MemberGrade.R1;
         case 0:
-          return MemberGrade.NORMAL;
+          return MemberGrade.R0;
         default:
           // As above, the exception is always thrown, and NORMAL is returned only to satisfy the
           // compiler.
           P_1.ThrowEnumException(typeof (MemberGrade), f);
-          return MemberGrade.NORMAL;
+          return MemberGrade.R0;
       }
     }
 

@@ -53,7 +53,7 @@ namespace com.quareno.got.protocol
             // type produces no field 5. The reader then leaves type exactly as the new object was
             // constructed. The two sides agree only while that constructed value is
             // GalleryChapterTypeReward.
-            if (galleryChapterType != GalleryChapterType.GalleryChapterTypeReward)
+            if (galleryChapterType != GalleryChapterType.GALLERY_CHAPTER_COMMON)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
                 // The wire numbers are Reward → 1 and Scene → 2, and the reader's case 5 holds the
@@ -62,10 +62,10 @@ namespace com.quareno.got.protocol
                 // partial field.
                 switch (galleryChapterType)
                 {
-                    case GalleryChapterType.GalleryChapterTypeReward:
+                    case GalleryChapterType.GALLERY_CHAPTER_COMMON:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case GalleryChapterType.GalleryChapterTypeScene:
+                    case GalleryChapterType.GALLERY_CHAPTER_TIME_CAPSULE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
                     default:
@@ -183,10 +183,10 @@ namespace com.quareno.got.protocol
                         switch (num3)
                         {
                             case 1:
-                                galleryChapterType = GalleryChapterType.GalleryChapterTypeReward;
+                                galleryChapterType = GalleryChapterType.GALLERY_CHAPTER_COMMON;
                                 break;
                             case 2:
-                                galleryChapterType = GalleryChapterType.GalleryChapterTypeScene;
+                                galleryChapterType = GalleryChapterType.GALLERY_CHAPTER_TIME_CAPSULE;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(GalleryChapterType), num3);
@@ -475,7 +475,7 @@ namespace com.quareno.got.protocol
             PayActivityTemplate payActivityTemplate = P_0.template;
             // NONE_TEMPLATE (wire 0) is skipped, so case NONE_TEMPLATE below is never reached. A
             // reader given no field 7 leaves template as the object was constructed.
-            if (payActivityTemplate != PayActivityTemplate.NONE_TEMPLATE)
+            if (payActivityTemplate != PayActivityTemplate.COMMON)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
                 // PayActivityTemplate wire numbers are fixed here and mirrored in the reader's
@@ -485,49 +485,49 @@ namespace com.quareno.got.protocol
                 // varints, 1012 takes two bytes and 101130 takes three.
                 switch (payActivityTemplate)
                 {
-                    case PayActivityTemplate.NONE_TEMPLATE:
+                    case PayActivityTemplate.COMMON:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                         break;
-                    case PayActivityTemplate.HAPPY_WHEEL:
+                    case PayActivityTemplate.NORTH_KING:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1001, P_1);
                         break;
-                    case PayActivityTemplate.RMB_WHEEL:
+                    case PayActivityTemplate.KINGDOM_CELEBRATION:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1002, P_1);
                         break;
-                    case PayActivityTemplate.SCRATCHCARD:
+                    case PayActivityTemplate.CARNIVAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1003, P_1);
                         break;
-                    case PayActivityTemplate.SALE_GIFT:
+                    case PayActivityTemplate.ANNIVERSARY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1004, P_1);
                         break;
-                    case PayActivityTemplate.CLIMP:
+                    case PayActivityTemplate.RECALL_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1005, P_1);
                         break;
-                    case PayActivityTemplate.CROSSINGEVENT:
+                    case PayActivityTemplate.BIG_LOTTERY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1006, P_1);
                         break;
-                    case PayActivityTemplate.HANDBOOK:
+                    case PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1007, P_1);
                         break;
-                    case PayActivityTemplate.DRAWCARD:
+                    case PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1008, P_1);
                         break;
-                    case PayActivityTemplate.BOX:
+                    case PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1009, P_1);
                         break;
-                    case PayActivityTemplate.RankReward:
+                    case PayActivityTemplate.PLAYOFF_ID_GUESS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(101130, P_1);
                         break;
-                    case PayActivityTemplate.MONTH_CARD_TEMPLATE:
+                    case PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1010, P_1);
                         break;
-                    case PayActivityTemplate.PaySuperCard:
+                    case PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(101131, P_1);
                         break;
-                    case PayActivityTemplate.TEMPLATE_WORLD_WHEEL:
+                    case PayActivityTemplate.SEVEN_GOD_SHOP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1011, P_1);
                         break;
-                    case PayActivityTemplate.MEMORY_GALLERY:
+                    case PayActivityTemplate.SEVEN_GOD_TASK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1012, P_1);
                         break;
                     default:
@@ -556,7 +556,7 @@ namespace com.quareno.got.protocol
             int num;
             // The local starts at NONE_TEMPLATE and is overwritten only by a recognised wire
             // value. An unrecognised value throws before P_0.template is assigned.
-            PayActivityTemplate payActivityTemplate = PayActivityTemplate.NONE_TEMPLATE;
+            PayActivityTemplate payActivityTemplate = PayActivityTemplate.COMMON;
 
             while ((num = P_1.ReadFieldHeader()) > 0)
             {
@@ -681,49 +681,49 @@ namespace com.quareno.got.protocol
                             switch (num2)
                             {
                                 case 0:
-                                    payActivityTemplate = PayActivityTemplate.NONE_TEMPLATE;
+                                    payActivityTemplate = PayActivityTemplate.COMMON;
                                     break;
                                 case 1001:
-                                    payActivityTemplate = PayActivityTemplate.HAPPY_WHEEL;
+                                    payActivityTemplate = PayActivityTemplate.NORTH_KING;
                                     break;
                                 case 1002:
-                                    payActivityTemplate = PayActivityTemplate.RMB_WHEEL;
+                                    payActivityTemplate = PayActivityTemplate.KINGDOM_CELEBRATION;
                                     break;
                                 case 1003:
-                                    payActivityTemplate = PayActivityTemplate.SCRATCHCARD;
+                                    payActivityTemplate = PayActivityTemplate.CARNIVAL;
                                     break;
                                 case 1004:
-                                    payActivityTemplate = PayActivityTemplate.SALE_GIFT;
+                                    payActivityTemplate = PayActivityTemplate.ANNIVERSARY;
                                     break;
                                 case 1005:
-                                    payActivityTemplate = PayActivityTemplate.CLIMP;
+                                    payActivityTemplate = PayActivityTemplate.RECALL_ACTIVITY;
                                     break;
                                 case 1006:
-                                    payActivityTemplate = PayActivityTemplate.CROSSINGEVENT;
+                                    payActivityTemplate = PayActivityTemplate.BIG_LOTTERY;
                                     break;
                                 case 1007:
-                                    payActivityTemplate = PayActivityTemplate.HANDBOOK;
+                                    payActivityTemplate = PayActivityTemplate.DRAGON_HISTORY_ACTIVITY;
                                     break;
                                 case 1008:
-                                    payActivityTemplate = PayActivityTemplate.DRAWCARD;
+                                    payActivityTemplate = PayActivityTemplate.PLAYER_COMMON_ACTIVITY;
                                     break;
                                 case 1009:
-                                    payActivityTemplate = PayActivityTemplate.BOX;
+                                    payActivityTemplate = PayActivityTemplate.ICE_FESTIVAL_ACTIVITY;
                                     break;
                                 case 101130:
-                                    payActivityTemplate = PayActivityTemplate.RankReward;
+                                    payActivityTemplate = PayActivityTemplate.PLAYOFF_ID_GUESS;
                                     break;
                                 case 1010:
-                                    payActivityTemplate = PayActivityTemplate.MONTH_CARD_TEMPLATE;
+                                    payActivityTemplate = PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY;
                                     break;
                                 case 101131:
-                                    payActivityTemplate = PayActivityTemplate.PaySuperCard;
+                                    payActivityTemplate = PayActivityTemplate.RTS_PLAYOFF_ID_GUESS;
                                     break;
                                 case 1011:
-                                    payActivityTemplate = PayActivityTemplate.TEMPLATE_WORLD_WHEEL;
+                                    payActivityTemplate = PayActivityTemplate.SEVEN_GOD_SHOP;
                                     break;
                                 case 1012:
-                                    payActivityTemplate = PayActivityTemplate.MEMORY_GALLERY;
+                                    payActivityTemplate = PayActivityTemplate.SEVEN_GOD_TASK;
                                     break;
                                 default:
                                     P_1.ThrowEnumException(typeof(PayActivityTemplate), num2);

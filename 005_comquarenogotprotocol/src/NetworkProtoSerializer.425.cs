@@ -504,7 +504,7 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.PlayerMark mark = obj.mark;
       // UNKNOWN is never written. On read, an absent field 1 leaves mark as the new object
       // initialises it.
-      if (mark != global::com.quareno.got.protocol.PlayerMark.UNKNOWN)
+      if (mark != global::com.quareno.got.protocol.PlayerMark.NORMAL_PLAYER)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::com.quareno.got.protocol.PlayerMark playerMark = mark;
@@ -513,12 +513,12 @@ namespace com.quareno.got.protocol
         // number the reader maps to it.
         switch (playerMark)
         {
-          case global::com.quareno.got.protocol.PlayerMark.UNKNOWN:
-          case global::com.quareno.got.protocol.PlayerMark.NORMAL:
-          case global::com.quareno.got.protocol.PlayerMark.LOCK_BY_SERVER_ERROR:
-          case global::com.quareno.got.protocol.PlayerMark.INVALID:
-          case global::com.quareno.got.protocol.PlayerMark.BANNED:
-          case global::com.quareno.got.protocol.PlayerMark.DELETED:
+          case global::com.quareno.got.protocol.PlayerMark.NORMAL_PLAYER:
+          case global::com.quareno.got.protocol.PlayerMark.GUIDE_PLAYER:
+          case global::com.quareno.got.protocol.PlayerMark.GM:
+          case global::com.quareno.got.protocol.PlayerMark.TEST_PLAYER:
+          case global::com.quareno.got.protocol.PlayerMark.WELFARE_PLAYER:
+          case global::com.quareno.got.protocol.PlayerMark.GUEST:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) playerMark, writer);
             break;
           default:
@@ -555,22 +555,22 @@ namespace com.quareno.got.protocol
           switch (i)
           {
             case 1:
-              playerMark = global::com.quareno.got.protocol.PlayerMark.UNKNOWN;
+              playerMark = global::com.quareno.got.protocol.PlayerMark.NORMAL_PLAYER;
               break;
             case 2:
-              playerMark = global::com.quareno.got.protocol.PlayerMark.NORMAL;
+              playerMark = global::com.quareno.got.protocol.PlayerMark.GUIDE_PLAYER;
               break;
             case 3:
-              playerMark = global::com.quareno.got.protocol.PlayerMark.LOCK_BY_SERVER_ERROR;
+              playerMark = global::com.quareno.got.protocol.PlayerMark.GM;
               break;
             case 4:
-              playerMark = global::com.quareno.got.protocol.PlayerMark.INVALID;
+              playerMark = global::com.quareno.got.protocol.PlayerMark.TEST_PLAYER;
               break;
             case 5:
-              playerMark = global::com.quareno.got.protocol.PlayerMark.BANNED;
+              playerMark = global::com.quareno.got.protocol.PlayerMark.WELFARE_PLAYER;
               break;
             case 6:
-              playerMark = global::com.quareno.got.protocol.PlayerMark.DELETED;
+              playerMark = global::com.quareno.got.protocol.PlayerMark.GUEST;
               break;
             default:
               reader.ThrowEnumException(typeof (global::com.quareno.got.protocol.PlayerMark), i);

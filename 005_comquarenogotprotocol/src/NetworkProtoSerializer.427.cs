@@ -307,52 +307,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch(VwarType)
             {
-                case AllianceWarTypeEnum.SECESS:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN_FREE_MARCH:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN_FREE_MARCH:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN_FREE_MARCH:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY_FREE_MARCH:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_CITY:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_CITY_FREE_MARCH:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_LIUXUE:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_PASSGATE:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_RETURN:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_NONE:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_BATTLE:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
                 default:
@@ -385,52 +385,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch(enumValue)
                 {
                     case 0:
-                        VwarType = AllianceWarTypeEnum.SECESS;
+                        VwarType = AllianceWarTypeEnum.NONE_WAR;
                         break;
                     case 1:
-                        VwarType = AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN;
+                        VwarType = AllianceWarTypeEnum.AVA_WAR;
                         break;
                     case 2:
-                        VwarType = AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                         break;
                     case 3:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN;
+                        VwarType = AllianceWarTypeEnum.OVERLORD_WAR;
                         break;
                     case 4:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.RTS_WORLD;
                         break;
                     case 5:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN;
+                        VwarType = AllianceWarTypeEnum.ESSOS_WAR;
                         break;
                     case 6:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.LOST_PLACE;
                         break;
                     case 7:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY;
+                        VwarType = AllianceWarTypeEnum.NAVAL_WAR;
                         break;
                     case 8:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.GLORYWAR;
                         break;
                     case 9:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_CITY;
+                        VwarType = AllianceWarTypeEnum.RING_WAR;
                         break;
                     case 10:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_CITY_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                         break;
                     case 11:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_LIUXUE;
+                        VwarType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                         break;
                     case 12:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_PASSGATE;
+                        VwarType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                         break;
                     case 13:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_RETURN;
+                        VwarType = AllianceWarTypeEnum.GLORY_ARENA;
                         break;
                     case 14:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_NONE;
+                        VwarType = AllianceWarTypeEnum.RUIN_GUARD;
                         break;
                     case 15:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_BATTLE;
+                        VwarType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                         break;
                     default:
                         // A wire number outside 0 to 15 throws here instead of being kept as
@@ -471,52 +471,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch(VwarType)
             {
-                case AllianceWarTypeEnum.SECESS:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN_FREE_MARCH:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN_FREE_MARCH:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN_FREE_MARCH:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY_FREE_MARCH:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_CITY:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_CITY_FREE_MARCH:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_LIUXUE:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_PASSGATE:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_RETURN:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_NONE:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_BATTLE:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
                 default:
@@ -552,52 +552,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch(enumValue)
                 {
                     case 0:
-                        VwarType = AllianceWarTypeEnum.SECESS;
+                        VwarType = AllianceWarTypeEnum.NONE_WAR;
                         break;
                     case 1:
-                        VwarType = AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN;
+                        VwarType = AllianceWarTypeEnum.AVA_WAR;
                         break;
                     case 2:
-                        VwarType = AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                         break;
                     case 3:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN;
+                        VwarType = AllianceWarTypeEnum.OVERLORD_WAR;
                         break;
                     case 4:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.RTS_WORLD;
                         break;
                     case 5:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN;
+                        VwarType = AllianceWarTypeEnum.ESSOS_WAR;
                         break;
                     case 6:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.LOST_PLACE;
                         break;
                     case 7:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY;
+                        VwarType = AllianceWarTypeEnum.NAVAL_WAR;
                         break;
                     case 8:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.GLORYWAR;
                         break;
                     case 9:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_CITY;
+                        VwarType = AllianceWarTypeEnum.RING_WAR;
                         break;
                     case 10:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_CITY_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                         break;
                     case 11:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_LIUXUE;
+                        VwarType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                         break;
                     case 12:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_PASSGATE;
+                        VwarType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                         break;
                     case 13:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_RETURN;
+                        VwarType = AllianceWarTypeEnum.GLORY_ARENA;
                         break;
                     case 14:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_NONE;
+                        VwarType = AllianceWarTypeEnum.RUIN_GUARD;
                         break;
                     case 15:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_BATTLE;
+                        VwarType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                         break;
                     default:
                         // Same rule as the request reader: an unlisted number throws, and these

@@ -231,11 +231,11 @@ namespace com.quareno.got.protocol {
 		private static void Write(MobilizationTaskRange value, ProtoBuf.ProtoWriter writer) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (value) {
-			case MobilizationTaskRange.family:
-				ProtoBuf.ProtoWriter.WriteInt32((Int32) MobilizationTaskRange.family, writer);
+			case MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE:
+				ProtoBuf.ProtoWriter.WriteInt32((Int32) MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE, writer);
 				break;
-			case MobilizationTaskRange.alliance:
-				ProtoBuf.ProtoWriter.WriteInt32((Int32) MobilizationTaskRange.alliance, writer);
+			case MobilizationTaskRange.MOBILIZATION_TASK_RANGE_PERSONAL:
+				ProtoBuf.ProtoWriter.WriteInt32((Int32) MobilizationTaskRange.MOBILIZATION_TASK_RANGE_PERSONAL, writer);
 				break;
 			default:
 				ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) value);
@@ -247,13 +247,13 @@ namespace com.quareno.got.protocol {
 			// as an unnamed enum value.
 			MobilizationTaskRange range = (MobilizationTaskRange) reader.ReadInt32();
 			switch (range) {
-			case MobilizationTaskRange.family:
-				return MobilizationTaskRange.family;
-			case MobilizationTaskRange.alliance:
-				return MobilizationTaskRange.alliance;
+			case MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE:
+				return MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE;
+			case MobilizationTaskRange.MOBILIZATION_TASK_RANGE_PERSONAL:
+				return MobilizationTaskRange.MOBILIZATION_TASK_RANGE_PERSONAL;
 			default:
 				reader.ThrowEnumException(typeof (MobilizationTaskRange), (int) range);
-				return MobilizationTaskRange.family;
+				return MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE;
 			}
 		}
 		/// <summary>

@@ -370,13 +370,13 @@ namespace com.quareno.got.protocol {
     private static void Write(MoblizationRewardStatus value, ProtoWriter dest) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value) {
-        case MoblizationRewardStatus.C00_Available_reward:
+        case MoblizationRewardStatus.CAN_NOT_RECEIVE:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case MoblizationRewardStatus.C01_Has_been_lassoed:
+        case MoblizationRewardStatus.CAN_RECEIVE:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case MoblizationRewardStatus.C02_Rewards_not_yet_available:
+        case MoblizationRewardStatus.HAS_RECEIVED:
           ProtoWriter.WriteInt32(2, dest);
           break;
         // Any value outside the three mapped members throws, so an unmapped value never reaches
@@ -394,16 +394,16 @@ namespace com.quareno.got.protocol {
       int num = source.ReadInt32();
       switch (num) {
         case 0:
-          return MoblizationRewardStatus.C00_Available_reward;
+          return MoblizationRewardStatus.CAN_NOT_RECEIVE;
         case 1:
-          return MoblizationRewardStatus.C01_Has_been_lassoed;
+          return MoblizationRewardStatus.CAN_RECEIVE;
         case 2:
-          return MoblizationRewardStatus.C02_Rewards_not_yet_available;
+          return MoblizationRewardStatus.HAS_RECEIVED;
         default:
           // ThrowEnumException throws, so the return below is reached only if it does not.
           source.ThrowEnumException(typeof (MoblizationRewardStatus),
           num);
-          return MoblizationRewardStatus.C00_Available_reward;
+          return MoblizationRewardStatus.CAN_NOT_RECEIVE;
       }
     }
     private static void Write(MoblizationTaskInfo instance, ProtoWriter dest) {
@@ -531,13 +531,13 @@ namespace com.quareno.got.protocol {
     private static void Write(MoblizationTaskStatus value, ProtoWriter dest) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value) {
-        case MoblizationTaskStatus.C01_Not_up_to_standard:
+        case MoblizationTaskStatus.MY_RECEIVE:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case MoblizationTaskStatus.C02_Task_completed:
+        case MoblizationTaskStatus.NO_RECEIVE:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case MoblizationTaskStatus.C03_The_task_has_been_rewarded:
+        case MoblizationTaskStatus.IN_CD:
           ProtoWriter.WriteInt32(2, dest);
           break;
         // Values outside the three members throw instead of being written.
@@ -555,16 +555,16 @@ namespace com.quareno.got.protocol {
       int num = source.ReadInt32();
       switch (num) {
         case 0:
-          return MoblizationTaskStatus.C01_Not_up_to_standard;
+          return MoblizationTaskStatus.MY_RECEIVE;
         case 1:
-          return MoblizationTaskStatus.C02_Task_completed;
+          return MoblizationTaskStatus.NO_RECEIVE;
         case 2:
-          return MoblizationTaskStatus.C03_The_task_has_been_rewarded;
+          return MoblizationTaskStatus.IN_CD;
         default:
           // The return below is reached only if ThrowEnumException returns.
           source.ThrowEnumException(typeof (MoblizationTaskStatus),
           num);
-          return MoblizationTaskStatus.C01_Not_up_to_standard;
+          return MoblizationTaskStatus.MY_RECEIVE;
       }
     }
     private static void Write(ModifyAdviserExploreTeamRequest instance, ProtoWriter

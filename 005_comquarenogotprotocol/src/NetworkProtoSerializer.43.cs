@@ -11,32 +11,32 @@ namespace com.quareno.got.protocol {
     private static void Write(AllianceStatusFlag value, ProtoBuf.ProtoWriter writer) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (value) {
-        case global::com.quareno.got.protocol.AllianceStatusFlag.StartUp:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.StartUp, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.NORMAL_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.NORMAL_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.Normal:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.Normal, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.CREATE_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.CREATE_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.Honor:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.Honor, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.JOIN_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.JOIN_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.March:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.March, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.DISSOLVE_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.DISSOLVE_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.Duty:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.Duty, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.KICK_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.KICK_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.CreateRoom:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.CreateRoom, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.LEAVE_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.LEAVE_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.Diplomacy:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.Diplomacy, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.MORE_ALLIANCE_JOIN_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.MORE_ALLIANCE_JOIN_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.Message:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.Message, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.MORE_ALLIANCE_QUIT_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.MORE_ALLIANCE_QUIT_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.Shop:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.Shop, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.MORE_ALLIANCE_DISSOLVE_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.MORE_ALLIANCE_DISSOLVE_STATUS, writer);
           break;
         default:
           ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -52,28 +52,28 @@ namespace com.quareno.got.protocol {
       int number = reader.ReadInt32();
       switch (number) {
         case 0:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.StartUp;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.NORMAL_STATUS;
         case 1:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.Normal;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.CREATE_STATUS;
         case 2:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.Honor;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.JOIN_STATUS;
         case 3:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.March;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.DISSOLVE_STATUS;
         case 4:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.Duty;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.KICK_STATUS;
         case 5:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.CreateRoom;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.LEAVE_STATUS;
         case 6:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.Diplomacy;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.MORE_ALLIANCE_JOIN_STATUS;
         case 7:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.Message;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.MORE_ALLIANCE_QUIT_STATUS;
         case 8:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.Shop;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.MORE_ALLIANCE_DISSOLVE_STATUS;
       }
       // Any number outside 0..8, including negatives, ends here.
       reader.ThrowEnumException(typeof(AllianceStatusFlag), number);
       // Present only to satisfy the compiler, because the call above throws.
-      return AllianceStatusFlag.StartUp;
+      return AllianceStatusFlag.MORE_ALLIANCE_DISSOLVE_STATUS;
     }
     /// <summary>
     /// Writes fields 1 to 6 in ascending order. Scalars are always written, even when zero, so
@@ -657,17 +657,17 @@ namespace com.quareno.got.protocol {
       // START is the default and is never sent. Only MIDDLE, END or a value outside the enum reach
       // the switch, and an undefined value throws after the field-5 header has already been
       // written.
-      if (voteStatus != VoteStatusEnum.START) {
+      if (voteStatus != VoteStatusEnum.VOTE_STATUS_ONGOING) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         switch (voteStatus) {
-          case global::com.quareno.got.protocol.VoteStatusEnum.START:
-            ProtoBuf.ProtoWriter.WriteInt32((int)VoteStatusEnum.START, writer);
+          case global::com.quareno.got.protocol.VoteStatusEnum.VOTE_STATUS_ONGOING:
+            ProtoBuf.ProtoWriter.WriteInt32((int)VoteStatusEnum.VOTE_STATUS_ONGOING, writer);
             break;
-          case global::com.quareno.got.protocol.VoteStatusEnum.MIDDLE:
-            ProtoBuf.ProtoWriter.WriteInt32((int)VoteStatusEnum.MIDDLE, writer);
+          case global::com.quareno.got.protocol.VoteStatusEnum.VOTE_STATUS_STOPPED:
+            ProtoBuf.ProtoWriter.WriteInt32((int)VoteStatusEnum.VOTE_STATUS_STOPPED, writer);
             break;
-          case global::com.quareno.got.protocol.VoteStatusEnum.END:
-            ProtoBuf.ProtoWriter.WriteInt32((int)VoteStatusEnum.END, writer);
+          case global::com.quareno.got.protocol.VoteStatusEnum.VOTE_STATUS_COMPLETED:
+            ProtoBuf.ProtoWriter.WriteInt32((int)VoteStatusEnum.VOTE_STATUS_COMPLETED, writer);
             break;
           default:
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, voteStatus);

@@ -101,28 +101,28 @@ namespace com.quareno.got.protocol
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanIdOnce:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanIdTen:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanIdFifty:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanId100:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4:
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanId150:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5:
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanId200:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6:
 					ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanId300:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7:
 					ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanId500:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8:
 					ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
 				// Any value outside the eight listed members throws, so an integer cast to the
@@ -164,28 +164,28 @@ namespace com.quareno.got.protocol
 						switch (value)
 						{
 							case 1:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanIdOnce;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
 								break;
 							case 2:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanIdTen;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
 								break;
 							case 3:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanIdFifty;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
 								break;
 							case 4:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanId100;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
 								break;
 							case 5:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanId150;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
 								break;
 							case 6:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanId200;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
 								break;
 							case 7:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanId300;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
 								break;
 							case 8:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanId500;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
 								break;
 							default:
 								source.ThrowEnumException(typeof(EquipSlotRefinePlanId), value);
@@ -239,28 +239,28 @@ namespace com.quareno.got.protocol
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanIdOnce:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanIdTen:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanIdFifty:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanId100:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4:
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanId150:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5:
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanId200:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6:
 					ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanId300:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7:
 					ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case EquipSlotRefinePlanId.EquipSlotRefinePlanId500:
+				case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8:
 					ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
 				default:
@@ -297,28 +297,28 @@ namespace com.quareno.got.protocol
 						switch (value)
 						{
 							case 1:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanIdOnce;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
 								break;
 							case 2:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanIdTen;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
 								break;
 							case 3:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanIdFifty;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
 								break;
 							case 4:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanId100;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
 								break;
 							case 5:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanId150;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
 								break;
 							case 6:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanId200;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
 								break;
 							case 7:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanId300;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
 								break;
 							case 8:
-								equipSlotRefinePlanId = EquipSlotRefinePlanId.EquipSlotRefinePlanId500;
+								equipSlotRefinePlanId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
 								break;
 							default:
 								source.ThrowEnumException(typeof(EquipSlotRefinePlanId), value);
@@ -554,57 +554,57 @@ namespace com.quareno.got.protocol
 			// entirely. Because of that, the Sign case in the switch below is never reached from
 			// this method. A reader that finds no field 2 keeps whatever warType the instance
 			// already had.
-			if (warType != AllianceWarTypeEnum.AllianceWarTypeSign)
+			if (warType != AllianceWarTypeEnum.NONE_WAR)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				switch (warType)
 				{
-					case AllianceWarTypeEnum.AllianceWarTypeSign:
+					case AllianceWarTypeEnum.NONE_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeRegular:
+					case AllianceWarTypeEnum.AVA_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeMinner:
+					case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeEmeng:
+					case AllianceWarTypeEnum.OVERLORD_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeWhiteRaven:
+					case AllianceWarTypeEnum.RTS_WORLD:
 						ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeArena:
+					case AllianceWarTypeEnum.ESSOS_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeBorder:
+					case AllianceWarTypeEnum.LOST_PLACE:
 						ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeForeignInvasion:
+					case AllianceWarTypeEnum.NAVAL_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeRiotRebellon:
+					case AllianceWarTypeEnum.GLORYWAR:
 						ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeForeignInvasionAutumnFestival:
+					case AllianceWarTypeEnum.RING_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeJiDi:
+					case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeShadowForest:
+					case AllianceWarTypeEnum.LIGHT_KING_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeHeroBaGuaLoad:
+					case AllianceWarTypeEnum.ALLIANCE_SECRET:
 						ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeBattleForMarkstown:
+					case AllianceWarTypeEnum.GLORY_ARENA:
 						ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeBattleForCastleBlack:
+					case AllianceWarTypeEnum.RUIN_GUARD:
 						ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeBattleForArathi:
+					case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 						ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 						break;
 					default:
@@ -622,7 +622,7 @@ namespace com.quareno.got.protocol
 		{
 			// The local is copied to the instance only when field 2 is present. Without field 2,
 			// warType stays as the instance had it.
-			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeSign;
+			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
@@ -646,52 +646,52 @@ namespace com.quareno.got.protocol
 						switch (value)
 						{
 							case 0:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeSign;
+								allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 								break;
 							case 1:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeRegular;
+								allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
 								break;
 							case 2:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeMinner;
+								allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 								break;
 							case 3:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeEmeng;
+								allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
 								break;
 							case 4:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeWhiteRaven;
+								allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
 								break;
 							case 5:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeArena;
+								allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
 								break;
 							case 6:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeBorder;
+								allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
 								break;
 							case 7:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeForeignInvasion;
+								allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
 								break;
 							case 8:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeRiotRebellon;
+								allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
 								break;
 							case 9:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeForeignInvasionAutumnFestival;
+								allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
 								break;
 							case 10:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeJiDi;
+								allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 								break;
 							case 11:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeShadowForest;
+								allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
 								break;
 							case 12:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeHeroBaGuaLoad;
+								allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
 								break;
 							case 13:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeBattleForMarkstown;
+								allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
 								break;
 							case 14:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeBattleForCastleBlack;
+								allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
 								break;
 							case 15:
-								allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarTypeBattleForArathi;
+								allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 								break;
 							default:
 								source.ThrowEnumException(typeof(AllianceWarTypeEnum), value);
@@ -739,57 +739,57 @@ namespace com.quareno.got.protocol
 			AllianceWarTypeEnum warType = instance.warType;
 			// Same rule as the request: AllianceWarTypeSign is omitted, here under field 3, and
 			// any member outside the listed 16 throws.
-			if (warType != AllianceWarTypeEnum.AllianceWarTypeSign)
+			if (warType != AllianceWarTypeEnum.NONE_WAR)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				switch (warType)
 				{
-					case AllianceWarTypeEnum.AllianceWarTypeSign:
+					case AllianceWarTypeEnum.NONE_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeRegular:
+					case AllianceWarTypeEnum.AVA_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeMinner:
+					case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeEmeng:
+					case AllianceWarTypeEnum.OVERLORD_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeWhiteRaven:
+					case AllianceWarTypeEnum.RTS_WORLD:
 						ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeArena:
+					case AllianceWarTypeEnum.ESSOS_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeBorder:
+					case AllianceWarTypeEnum.LOST_PLACE:
 						ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeForeignInvasion:
+					case AllianceWarTypeEnum.NAVAL_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeRiotRebellon:
+					case AllianceWarTypeEnum.GLORYWAR:
 						ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeForeignInvasionAutumnFestival:
+					case AllianceWarTypeEnum.RING_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeJiDi:
+					case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeShadowForest:
+					case AllianceWarTypeEnum.LIGHT_KING_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeHeroBaGuaLoad:
+					case AllianceWarTypeEnum.ALLIANCE_SECRET:
 						ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeBattleForMarkstown:
+					case AllianceWarTypeEnum.GLORY_ARENA:
 						ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeBattleForCastleBlack:
+					case AllianceWarTypeEnum.RUIN_GUARD:
 						ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 						break;
-					case AllianceWarTypeEnum.AllianceWarTypeBattleForArathi:
+					case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 						ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 						break;
 					default:

@@ -62,97 +62,97 @@ namespace com.quareno.got.protocol
 					{
 					case 0:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_GLORY;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 1:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_69;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.AVA_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 2:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_77;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 3:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_78;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.OVERLORD_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 4:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_85;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.RTS_WORLD;
 						instance.warType = warType;
 						break;
 					}
 					case 5:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_CONQUER;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.ESSOS_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 6:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_CVC;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.LOST_PLACE;
 						instance.warType = warType;
 						break;
 					}
 					case 7:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_WARRIORS;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.NAVAL_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 8:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_98;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.GLORYWAR;
 						instance.warType = warType;
 						break;
 					}
 					case 9:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_107;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.RING_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 10:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_MID;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 11:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_108;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 12:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_WAR_110;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						instance.warType = warType;
 						break;
 					}
 					case 13:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_AIRSHIP_SIEGE_TYPE;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.GLORY_ARENA;
 						instance.warType = warType;
 						break;
 					}
 					case 14:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_HOLYSEAQUARREL;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.RUIN_GUARD;
 						instance.warType = warType;
 						break;
 					}
 					case 15:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.GLORY_SHIP_WAR;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						instance.warType = warType;
 						break;
 					}
@@ -222,7 +222,7 @@ namespace com.quareno.got.protocol
 			// WAR_GLORY maps to wire value 0, so it is left out, like other zero defaults. The
 			// reader then leaves warType at the value the constructor gave it. This round-trips
 			// only if that value is WAR_GLORY.
-			bool flag4 = warType != AllianceWarTypeEnum.WAR_GLORY;
+			bool flag4 = warType != AllianceWarTypeEnum.NONE_WAR;
 			if (flag4)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
@@ -233,97 +233,97 @@ namespace com.quareno.got.protocol
 				// reader and writer of this field.
 				switch (warType2)
 				{
-				case AllianceWarTypeEnum.WAR_GLORY:
+				case AllianceWarTypeEnum.NONE_WAR:
 				{
 					int value = 0;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_69:
+				case AllianceWarTypeEnum.AVA_WAR:
 				{
 					int value = 1;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_77:
+				case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				{
 					int value = 2;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_78:
+				case AllianceWarTypeEnum.OVERLORD_WAR:
 				{
 					int value = 3;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_85:
+				case AllianceWarTypeEnum.RTS_WORLD:
 				{
 					int value = 4;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_CONQUER:
+				case AllianceWarTypeEnum.ESSOS_WAR:
 				{
 					int value = 5;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_CVC:
+				case AllianceWarTypeEnum.LOST_PLACE:
 				{
 					int value = 6;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_WARRIORS:
+				case AllianceWarTypeEnum.NAVAL_WAR:
 				{
 					int value = 7;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_98:
+				case AllianceWarTypeEnum.GLORYWAR:
 				{
 					int value = 8;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_107:
+				case AllianceWarTypeEnum.RING_WAR:
 				{
 					int value = 9;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_MID:
+				case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				{
 					int value = 10;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_108:
+				case AllianceWarTypeEnum.LIGHT_KING_WAR:
 				{
 					int value = 11;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_WAR_110:
+				case AllianceWarTypeEnum.ALLIANCE_SECRET:
 				{
 					int value = 12;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_AIRSHIP_SIEGE_TYPE:
+				case AllianceWarTypeEnum.GLORY_ARENA:
 				{
 					int value = 13;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_HOLYSEAQUARREL:
+				case AllianceWarTypeEnum.RUIN_GUARD:
 				{
 					int value = 14;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.GLORY_SHIP_WAR:
+				case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				{
 					int value = 15;
 					ProtoWriter.WriteInt32(value, writer);
@@ -394,97 +394,97 @@ namespace com.quareno.got.protocol
 					{
 					case 0:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_GLORY;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 1:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_69;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.AVA_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 2:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_77;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 3:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_78;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.OVERLORD_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 4:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_85;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.RTS_WORLD;
 						instance.warType = warType;
 						break;
 					}
 					case 5:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_CONQUER;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.ESSOS_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 6:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_CVC;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.LOST_PLACE;
 						instance.warType = warType;
 						break;
 					}
 					case 7:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_WARRIORS;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.NAVAL_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 8:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_98;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.GLORYWAR;
 						instance.warType = warType;
 						break;
 					}
 					case 9:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_107;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.RING_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 10:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_MID;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 11:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_108;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 12:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_WAR_110;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						instance.warType = warType;
 						break;
 					}
 					case 13:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_AIRSHIP_SIEGE_TYPE;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.GLORY_ARENA;
 						instance.warType = warType;
 						break;
 					}
 					case 14:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_HOLYSEAQUARREL;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.RUIN_GUARD;
 						instance.warType = warType;
 						break;
 					}
 					case 15:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.GLORY_SHIP_WAR;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						instance.warType = warType;
 						break;
 					}
@@ -540,104 +540,104 @@ namespace com.quareno.got.protocol
 				ProtoWriter.WriteInt64(num2, writer);
 			}
 			AllianceWarTypeEnum warType = instance.warType;
-			bool flag4 = warType != AllianceWarTypeEnum.WAR_GLORY;
+			bool flag4 = warType != AllianceWarTypeEnum.NONE_WAR;
 			if (flag4)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				AllianceWarTypeEnum warType2 = warType;
 				switch (warType2)
 				{
-				case AllianceWarTypeEnum.WAR_GLORY:
+				case AllianceWarTypeEnum.NONE_WAR:
 				{
 					int value = 0;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_69:
+				case AllianceWarTypeEnum.AVA_WAR:
 				{
 					int value = 1;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_77:
+				case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				{
 					int value = 2;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_78:
+				case AllianceWarTypeEnum.OVERLORD_WAR:
 				{
 					int value = 3;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_85:
+				case AllianceWarTypeEnum.RTS_WORLD:
 				{
 					int value = 4;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_CONQUER:
+				case AllianceWarTypeEnum.ESSOS_WAR:
 				{
 					int value = 5;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_CVC:
+				case AllianceWarTypeEnum.LOST_PLACE:
 				{
 					int value = 6;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_WARRIORS:
+				case AllianceWarTypeEnum.NAVAL_WAR:
 				{
 					int value = 7;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_98:
+				case AllianceWarTypeEnum.GLORYWAR:
 				{
 					int value = 8;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_107:
+				case AllianceWarTypeEnum.RING_WAR:
 				{
 					int value = 9;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_MID:
+				case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				{
 					int value = 10;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_108:
+				case AllianceWarTypeEnum.LIGHT_KING_WAR:
 				{
 					int value = 11;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_WAR_110:
+				case AllianceWarTypeEnum.ALLIANCE_SECRET:
 				{
 					int value = 12;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_AIRSHIP_SIEGE_TYPE:
+				case AllianceWarTypeEnum.GLORY_ARENA:
 				{
 					int value = 13;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.WAR_HOLYSEAQUARREL:
+				case AllianceWarTypeEnum.RUIN_GUARD:
 				{
 					int value = 14;
 					ProtoWriter.WriteInt32(value, writer);
 					break;
 				}
-				case AllianceWarTypeEnum.GLORY_SHIP_WAR:
+				case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				{
 					int value = 15;
 					ProtoWriter.WriteInt32(value, writer);
@@ -707,97 +707,97 @@ namespace com.quareno.got.protocol
 					{
 					case 0:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_GLORY;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 1:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_69;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.AVA_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 2:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_77;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 3:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_78;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.OVERLORD_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 4:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_85;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.RTS_WORLD;
 						instance.warType = warType;
 						break;
 					}
 					case 5:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_CONQUER;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.ESSOS_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 6:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_CVC;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.LOST_PLACE;
 						instance.warType = warType;
 						break;
 					}
 					case 7:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_WARRIORS;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.NAVAL_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 8:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_98;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.GLORYWAR;
 						instance.warType = warType;
 						break;
 					}
 					case 9:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_107;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.RING_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 10:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_MID;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 11:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_108;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						instance.warType = warType;
 						break;
 					}
 					case 12:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_WAR_110;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						instance.warType = warType;
 						break;
 					}
 					case 13:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_AIRSHIP_SIEGE_TYPE;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.GLORY_ARENA;
 						instance.warType = warType;
 						break;
 					}
 					case 14:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_HOLYSEAQUARREL;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.RUIN_GUARD;
 						instance.warType = warType;
 						break;
 					}
 					case 15:
 					{
-						AllianceWarTypeEnum warType = AllianceWarTypeEnum.GLORY_SHIP_WAR;
+						AllianceWarTypeEnum warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						instance.warType = warType;
 						break;
 					}
@@ -985,25 +985,25 @@ namespace com.quareno.got.protocol
 			SecondaryPasswordStatus secondaryPasswordStatus = status;
 			switch (secondaryPasswordStatus)
 			{
-			case SecondaryPasswordStatus.PW_STATUS_NO_SETTING:
+			case SecondaryPasswordStatus.STATUS_UNSET:
 			{
 				int value = 0;
 				ProtoWriter.WriteInt32(value, writer);
 				break;
 			}
-			case SecondaryPasswordStatus.PW_STATUS_SETTING:
+			case SecondaryPasswordStatus.STATUS_NOT_VERIFY:
 			{
 				int value = 1;
 				ProtoWriter.WriteInt32(value, writer);
 				break;
 			}
-			case SecondaryPasswordStatus.PW_STATUS_ONCE_MODIFIED:
+			case SecondaryPasswordStatus.STATUS_VERIFIED:
 			{
 				int value = 2;
 				ProtoWriter.WriteInt32(value, writer);
 				break;
 			}
-			case SecondaryPasswordStatus.PW_STATUS_NO_LONGER_SETTING:
+			case SecondaryPasswordStatus.STATUS_RESET_VERIFIED:
 			{
 				int value = 3;
 				ProtoWriter.WriteInt32(value, writer);
@@ -1025,7 +1025,7 @@ namespace com.quareno.got.protocol
 			// The local starts at PW_STATUS_NO_SETTING, but it is copied into the instance only
 			// when field 1 is present. With no field 1, the instance keeps whatever status its
 			// constructor set.
-			SecondaryPasswordStatus status = SecondaryPasswordStatus.PW_STATUS_NO_SETTING;
+			SecondaryPasswordStatus status = SecondaryPasswordStatus.STATUS_UNSET;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
@@ -1052,16 +1052,16 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						status = SecondaryPasswordStatus.PW_STATUS_NO_SETTING;
+						status = SecondaryPasswordStatus.STATUS_UNSET;
 						break;
 					case 1:
-						status = SecondaryPasswordStatus.PW_STATUS_SETTING;
+						status = SecondaryPasswordStatus.STATUS_NOT_VERIFY;
 						break;
 					case 2:
-						status = SecondaryPasswordStatus.PW_STATUS_ONCE_MODIFIED;
+						status = SecondaryPasswordStatus.STATUS_VERIFIED;
 						break;
 					case 3:
-						status = SecondaryPasswordStatus.PW_STATUS_NO_LONGER_SETTING;
+						status = SecondaryPasswordStatus.STATUS_RESET_VERIFIED;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(SecondaryPasswordStatus), num2);

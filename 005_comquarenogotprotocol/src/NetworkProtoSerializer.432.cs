@@ -71,7 +71,7 @@ namespace com.quareno.got.protocol {
       // header is already in the stream.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (obj) {
-        case global::com.quareno.got.protocol.ModuleTimesType.NSKINGDOM_LIST: {
+        case global::com.quareno.got.protocol.ModuleTimesType.GASK_ACCEPT: {
           global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         }
@@ -90,7 +90,7 @@ namespace com.quareno.got.protocol {
       int value = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
       switch (value) {
         case 5: {
-          return global::com.quareno.got.protocol.ModuleTimesType.NSKINGDOM_LIST;
+          return global::com.quareno.got.protocol.ModuleTimesType.GASK_ACCEPT;
         }
         default: {
           ((global::ProtoBuf.ProtoReader)source).ThrowEnumException(typeof(global::com.quareno.got.protocol.ModuleTimesType), value);
@@ -214,15 +214,15 @@ namespace com.quareno.got.protocol {
     private static void Write(com.quareno.got.protocol.MonsterStatus obj, global::ProtoBuf.ProtoWriter dest) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (obj) {
-        case global::com.quareno.got.protocol.MonsterStatus.MONSTER_LIVE: {
+        case global::com.quareno.got.protocol.MonsterStatus.CAN_NOT_CHALLENGE: {
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         }
-        case global::com.quareno.got.protocol.MonsterStatus.MONSTER_DEAD: {
+        case global::com.quareno.got.protocol.MonsterStatus.CAN_CHALLENGE: {
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         }
-        case global::com.quareno.got.protocol.MonsterStatus.MONSTER_FINISH: {
+        case global::com.quareno.got.protocol.MonsterStatus.CHALLENGE_SUCCESS: {
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         }
@@ -240,13 +240,13 @@ namespace com.quareno.got.protocol {
       int value = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
       switch (value) {
         case 1: {
-          return global::com.quareno.got.protocol.MonsterStatus.MONSTER_LIVE;
+          return global::com.quareno.got.protocol.MonsterStatus.CAN_NOT_CHALLENGE;
         }
         case 2: {
-          return global::com.quareno.got.protocol.MonsterStatus.MONSTER_DEAD;
+          return global::com.quareno.got.protocol.MonsterStatus.CAN_CHALLENGE;
         }
         case 3: {
-          return global::com.quareno.got.protocol.MonsterStatus.MONSTER_FINISH;
+          return global::com.quareno.got.protocol.MonsterStatus.CHALLENGE_SUCCESS;
         }
         default: {
           ((global::ProtoBuf.ProtoReader)source).ThrowEnumException(typeof(global::com.quareno.got.protocol.MonsterStatus), value);
@@ -268,19 +268,19 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.CardTypeEnum VALUE = obj.cardType;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (VALUE) {
-        case global::com.quareno.got.protocol.CardTypeEnum.CARD_FEIPO: {
+        case global::com.quareno.got.protocol.CardTypeEnum.MONTH_VIP_CARD: {
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         }
-        case global::com.quareno.got.protocol.CardTypeEnum.CARD_NORMAL: {
+        case global::com.quareno.got.protocol.CardTypeEnum.SPEED_UPS: {
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         }
-        case global::com.quareno.got.protocol.CardTypeEnum.CARD_WAIBO: {
+        case global::com.quareno.got.protocol.CardTypeEnum.RESURRECTION_ALTAR_CARD: {
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         }
-        case global::com.quareno.got.protocol.CardTypeEnum.CARD_FOREVER: {
+        case global::com.quareno.got.protocol.CardTypeEnum.AUTO_HARVEST_CARD: {
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         }
@@ -431,19 +431,19 @@ namespace com.quareno.got.protocol {
             int value = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
             switch (value) {
               case 1: {
-                cardType = global::com.quareno.got.protocol.CardTypeEnum.CARD_FEIPO;
+                cardType = global::com.quareno.got.protocol.CardTypeEnum.MONTH_VIP_CARD;
                 break;
               }
               case 2: {
-                cardType = global::com.quareno.got.protocol.CardTypeEnum.CARD_NORMAL;
+                cardType = global::com.quareno.got.protocol.CardTypeEnum.SPEED_UPS;
                 break;
               }
               case 3: {
-                cardType = global::com.quareno.got.protocol.CardTypeEnum.CARD_WAIBO;
+                cardType = global::com.quareno.got.protocol.CardTypeEnum.RESURRECTION_ALTAR_CARD;
                 break;
               }
               case 4: {
-                cardType = global::com.quareno.got.protocol.CardTypeEnum.CARD_FOREVER;
+                cardType = global::com.quareno.got.protocol.CardTypeEnum.AUTO_HARVEST_CARD;
                 break;
               }
               default: {

@@ -15,7 +15,7 @@ namespace com.quareno.got.protocol {
             int num;
             // This is a scratch value that is copied to instance.warType only inside case 8. A
             // message without field 8 leaves warType as it was.
-            AllianceWarTypeEnum allianceWarType = AllianceWarTypeEnum.BUILD;
+            AllianceWarTypeEnum allianceWarType = AllianceWarTypeEnum.NONE_WAR;
             while ((num = reader.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
@@ -150,67 +150,67 @@ namespace com.quareno.got.protocol {
                             int warTypeValue = reader.ReadInt32();
                             switch (warTypeValue) {
                                 case 0:
-                                    allianceWarType = AllianceWarTypeEnum.BUILD;
+                                    allianceWarType = AllianceWarTypeEnum.NONE_WAR;
                                     break;
 
                                 case 1:
-                                    allianceWarType = AllianceWarTypeEnum.FORT_WAR;
+                                    allianceWarType = AllianceWarTypeEnum.AVA_WAR;
                                     break;
 
                                 case 2:
-                                    allianceWarType = AllianceWarTypeEnum.HOLY_WAR;
+                                    allianceWarType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
 
                                 case 3:
-                                    allianceWarType = AllianceWarTypeEnum.SNOW_WAR;
+                                    allianceWarType = AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
 
                                 case 4:
-                                    allianceWarType = AllianceWarTypeEnum.HOLY_WAR_DAILY;
+                                    allianceWarType = AllianceWarTypeEnum.RTS_WORLD;
                                     break;
 
                                 case 5:
-                                    allianceWarType = AllianceWarTypeEnum.FORT_WAR_DAILY;
+                                    allianceWarType = AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
 
                                 case 6:
-                                    allianceWarType = AllianceWarTypeEnum.AVALANCHE;
+                                    allianceWarType = AllianceWarTypeEnum.LOST_PLACE;
                                     break;
 
                                 case 7:
-                                    allianceWarType = AllianceWarTypeEnum.HERO_STORY;
+                                    allianceWarType = AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
 
                                 case 8:
-                                    allianceWarType = AllianceWarTypeEnum.CAMELOT;
+                                    allianceWarType = AllianceWarTypeEnum.GLORYWAR;
                                     break;
 
                                 case 9:
-                                    allianceWarType = AllianceWarTypeEnum.PEACOCK_CHARM;
+                                    allianceWarType = AllianceWarTypeEnum.RING_WAR;
                                     break;
 
                                 case 10:
-                                    allianceWarType = AllianceWarTypeEnum.PLOUGH_BATTLE;
+                                    allianceWarType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
 
                                 case 11:
-                                    allianceWarType = AllianceWarTypeEnum.HELSPORT;
+                                    allianceWarType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
 
                                 case 12:
-                                    allianceWarType = AllianceWarTypeEnum.HELSPORT_ARENA_PREPARE;
+                                    allianceWarType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
 
                                 case 13:
-                                    allianceWarType = AllianceWarTypeEnum.HELSPORT_ARENA_CHALLENGING;
+                                    allianceWarType = AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
 
                                 case 14:
-                                    allianceWarType = AllianceWarTypeEnum.HELSPORT_ARENA_FINISH;
+                                    allianceWarType = AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
 
                                 case 15:
-                                    allianceWarType = AllianceWarTypeEnum.HELSPORT_ARENA_CLOSED;
+                                    allianceWarType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
 
                                 default:

@@ -78,13 +78,13 @@ namespace com.quareno.got.protocol
                             // ThrowEnumException, so voteStatus is never set to an unmapped value.
                             switch(value) {
                                 case 1:
-                                    voteStatus = VoteStatusEnum.VoteStatusEnum_Ongoing;
+                                    voteStatus = VoteStatusEnum.VOTE_STATUS_ONGOING;
                                     break;
                                 case 2:
-                                    voteStatus = VoteStatusEnum.VoteStatusEnum_Expired;
+                                    voteStatus = VoteStatusEnum.VOTE_STATUS_STOPPED;
                                     break;
                                 case 3:
-                                    voteStatus = VoteStatusEnum.VoteStatusEnum_Closed;
+                                    voteStatus = VoteStatusEnum.VOTE_STATUS_COMPLETED;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(VoteStatusEnum), value);
@@ -432,22 +432,22 @@ namespace com.quareno.got.protocol
         private static void Write(AllianceWarAllianceScoreType instance, ProtoWriter dest) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(instance) {
-                case AllianceWarAllianceScoreType.AllianceWarAllianceScoreType_Score:
+                case AllianceWarAllianceScoreType.ALLIANCE_WAR_ALL_SCORE:
                     ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case AllianceWarAllianceScoreType.AllianceWarAllianceScoreType_Rank:
+                case AllianceWarAllianceScoreType.ALLIANCE_WAR_ENTER_SCORE:
                     ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case AllianceWarAllianceScoreType.AllianceWarAllianceScoreType_OccupyTime:
+                case AllianceWarAllianceScoreType.ALLIANCE_WAR_FLOOD_SCORE:
                     ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case AllianceWarAllianceScoreType.AllianceWarAllianceScoreType_OccupyTimeLevel:
+                case AllianceWarAllianceScoreType.ALLIANCE_WAR_OCCUPY_SCORE:
                     ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case AllianceWarAllianceScoreType.AllianceWarAllianceScoreType_KillCommander:
+                case AllianceWarAllianceScoreType.ALLIANCE_WAR_FIRST_KILL_SCORE:
                     ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case AllianceWarAllianceScoreType.AllianceWarAllianceScoreType_KillCommanderLevel:
+                case AllianceWarAllianceScoreType.ALLIANCE_WAR_MINE_SCORE:
                     ProtoWriter.WriteInt32((int)6, dest);
                     break;
                 default:
@@ -464,17 +464,17 @@ namespace com.quareno.got.protocol
             int value = source.ReadInt32();
             switch(value) {
                 case 1:
-                    return AllianceWarAllianceScoreType.AllianceWarAllianceScoreType_Score;
+                    return AllianceWarAllianceScoreType.ALLIANCE_WAR_ALL_SCORE;
                 case 2:
-                    return AllianceWarAllianceScoreType.AllianceWarAllianceScoreType_Rank;
+                    return AllianceWarAllianceScoreType.ALLIANCE_WAR_ENTER_SCORE;
                 case 3:
-                    return AllianceWarAllianceScoreType.AllianceWarAllianceScoreType_OccupyTime;
+                    return AllianceWarAllianceScoreType.ALLIANCE_WAR_FLOOD_SCORE;
                 case 4:
-                    return AllianceWarAllianceScoreType.AllianceWarAllianceScoreType_OccupyTimeLevel;
+                    return AllianceWarAllianceScoreType.ALLIANCE_WAR_OCCUPY_SCORE;
                 case 5:
-                    return AllianceWarAllianceScoreType.AllianceWarAllianceScoreType_KillCommander;
+                    return AllianceWarAllianceScoreType.ALLIANCE_WAR_FIRST_KILL_SCORE;
                 case 6:
-                    return AllianceWarAllianceScoreType.AllianceWarAllianceScoreType_KillCommanderLevel;
+                    return AllianceWarAllianceScoreType.ALLIANCE_WAR_MINE_SCORE;
                 default:
                     source.ThrowEnumException(typeof(AllianceWarAllianceScoreType), value);
                     // This return is never reached, because ThrowEnumException throws. It exists
@@ -489,31 +489,31 @@ namespace com.quareno.got.protocol
         private static void Write(AllianceWarApplyEnum instance, ProtoWriter dest) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(instance) {
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Mon:
+                case AllianceWarApplyEnum.FIRST_TIME:
                     ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Tue:
+                case AllianceWarApplyEnum.SECOND_TIME:
                     ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Wen:
+                case AllianceWarApplyEnum.THIRD_TIME:
                     ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Thu:
+                case AllianceWarApplyEnum.FOURTH_TIME:
                     ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Fri:
+                case AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME:
                     ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Sat:
+                case AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME:
                     ProtoWriter.WriteInt32((int)6, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Sun:
+                case AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME:
                     ProtoWriter.WriteInt32((int)7, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Season:
+                case AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME:
                     ProtoWriter.WriteInt32((int)8, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_ALL:
+                case AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME:
                     ProtoWriter.WriteInt32((int)9, dest);
                     break;
                 default:
@@ -528,23 +528,23 @@ namespace com.quareno.got.protocol
             int value = source.ReadInt32();
             switch(value) {
                 case 1:
-                    return AllianceWarApplyEnum.AllianceWarApplyEnum_Mon;
+                    return AllianceWarApplyEnum.FIRST_TIME;
                 case 2:
-                    return AllianceWarApplyEnum.AllianceWarApplyEnum_Tue;
+                    return AllianceWarApplyEnum.SECOND_TIME;
                 case 3:
-                    return AllianceWarApplyEnum.AllianceWarApplyEnum_Wen;
+                    return AllianceWarApplyEnum.THIRD_TIME;
                 case 4:
-                    return AllianceWarApplyEnum.AllianceWarApplyEnum_Thu;
+                    return AllianceWarApplyEnum.FOURTH_TIME;
                 case 5:
-                    return AllianceWarApplyEnum.AllianceWarApplyEnum_Fri;
+                    return AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME;
                 case 6:
-                    return AllianceWarApplyEnum.AllianceWarApplyEnum_Sat;
+                    return AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME;
                 case 7:
-                    return AllianceWarApplyEnum.AllianceWarApplyEnum_Sun;
+                    return AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME;
                 case 8:
-                    return AllianceWarApplyEnum.AllianceWarApplyEnum_Season;
+                    return AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME;
                 case 9:
-                    return AllianceWarApplyEnum.AllianceWarApplyEnum_ALL;
+                    return AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME;
                 default:
                     source.ThrowEnumException(typeof(AllianceWarApplyEnum), value);
                     // Never reached, because ThrowEnumException throws. It exists only to satisfy
@@ -566,31 +566,31 @@ namespace com.quareno.got.protocol
             // through.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(tmp_Type) {
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Mon:
+                case AllianceWarApplyEnum.FIRST_TIME:
                     ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Tue:
+                case AllianceWarApplyEnum.SECOND_TIME:
                     ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Wen:
+                case AllianceWarApplyEnum.THIRD_TIME:
                     ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Thu:
+                case AllianceWarApplyEnum.FOURTH_TIME:
                     ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Fri:
+                case AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME:
                     ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Sat:
+                case AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME:
                     ProtoWriter.WriteInt32((int)6, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Sun:
+                case AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME:
                     ProtoWriter.WriteInt32((int)7, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_Season:
+                case AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME:
                     ProtoWriter.WriteInt32((int)8, dest);
                     break;
-                case AllianceWarApplyEnum.AllianceWarApplyEnum_ALL:
+                case AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME:
                     ProtoWriter.WriteInt32((int)9, dest);
                     break;
                 default:
@@ -602,52 +602,52 @@ namespace com.quareno.got.protocol
             // the wire is rejected on read.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch(tmp_WarType) {
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_NONE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_Monster:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_ZhongYuan:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_Sebei:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_JiangDong:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_ChuShu:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_GangChuShu:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32((int)6, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_BaiMan:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32((int)7, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_ShenMiBaiMan:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32((int)8, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_XiNiang:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32((int)9, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_BaiMan2:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32((int)10, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_ShenmiBaiMan2:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32((int)11, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_DingYuan:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32((int)12, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_YunChang:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32((int)13, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_SimaYi:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32((int)14, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarTypeEnum_SpringFestival2:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32((int)15, dest);
                     break;
                 default:
@@ -661,31 +661,31 @@ namespace com.quareno.got.protocol
                 foreach(AllianceWarApplyEnum tmp_item in tmp_TimeList) {
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     switch(tmp_item) {
-                        case AllianceWarApplyEnum.AllianceWarApplyEnum_Mon:
+                        case AllianceWarApplyEnum.FIRST_TIME:
                             ProtoWriter.WriteInt32((int)1, dest);
                             break;
-                        case AllianceWarApplyEnum.AllianceWarApplyEnum_Tue:
+                        case AllianceWarApplyEnum.SECOND_TIME:
                             ProtoWriter.WriteInt32((int)2, dest);
                             break;
-                        case AllianceWarApplyEnum.AllianceWarApplyEnum_Wen:
+                        case AllianceWarApplyEnum.THIRD_TIME:
                             ProtoWriter.WriteInt32((int)3, dest);
                             break;
-                        case AllianceWarApplyEnum.AllianceWarApplyEnum_Thu:
+                        case AllianceWarApplyEnum.FOURTH_TIME:
                             ProtoWriter.WriteInt32((int)4, dest);
                             break;
-                        case AllianceWarApplyEnum.AllianceWarApplyEnum_Fri:
+                        case AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME:
                             ProtoWriter.WriteInt32((int)5, dest);
                             break;
-                        case AllianceWarApplyEnum.AllianceWarApplyEnum_Sat:
+                        case AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME:
                             ProtoWriter.WriteInt32((int)6, dest);
                             break;
-                        case AllianceWarApplyEnum.AllianceWarApplyEnum_Sun:
+                        case AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME:
                             ProtoWriter.WriteInt32((int)7, dest);
                             break;
-                        case AllianceWarApplyEnum.AllianceWarApplyEnum_Season:
+                        case AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME:
                             ProtoWriter.WriteInt32((int)8, dest);
                             break;
-                        case AllianceWarApplyEnum.AllianceWarApplyEnum_ALL:
+                        case AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME:
                             ProtoWriter.WriteInt32((int)9, dest);
                             break;
                         default:
@@ -724,31 +724,31 @@ namespace com.quareno.got.protocol
                             int tmp = source.ReadInt32();
                             switch(tmp) {
                                 case 1:
-                                    type = AllianceWarApplyEnum.AllianceWarApplyEnum_Mon;
+                                    type = AllianceWarApplyEnum.FIRST_TIME;
                                     break;
                                 case 2:
-                                    type = AllianceWarApplyEnum.AllianceWarApplyEnum_Tue;
+                                    type = AllianceWarApplyEnum.SECOND_TIME;
                                     break;
                                 case 3:
-                                    type = AllianceWarApplyEnum.AllianceWarApplyEnum_Wen;
+                                    type = AllianceWarApplyEnum.THIRD_TIME;
                                     break;
                                 case 4:
-                                    type = AllianceWarApplyEnum.AllianceWarApplyEnum_Thu;
+                                    type = AllianceWarApplyEnum.FOURTH_TIME;
                                     break;
                                 case 5:
-                                    type = AllianceWarApplyEnum.AllianceWarApplyEnum_Fri;
+                                    type = AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME;
                                     break;
                                 case 6:
-                                    type = AllianceWarApplyEnum.AllianceWarApplyEnum_Sat;
+                                    type = AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME;
                                     break;
                                 case 7:
-                                    type = AllianceWarApplyEnum.AllianceWarApplyEnum_Sun;
+                                    type = AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME;
                                     break;
                                 case 8:
-                                    type = AllianceWarApplyEnum.AllianceWarApplyEnum_Season;
+                                    type = AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME;
                                     break;
                                 case 9:
-                                    type = AllianceWarApplyEnum.AllianceWarApplyEnum_ALL;
+                                    type = AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(AllianceWarApplyEnum), tmp);
@@ -771,52 +771,52 @@ namespace com.quareno.got.protocol
                                     // VoteStatusEnum, a 0 on the wire falls into the default
                                     // branch and throws.
                                     case 0:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_NONE;
+                                        warType = AllianceWarTypeEnum.NONE_WAR;
                                         break;
                                     case 1:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_Monster;
+                                        warType = AllianceWarTypeEnum.AVA_WAR;
                                         break;
                                     case 2:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_ZhongYuan;
+                                        warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                         break;
                                     case 3:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_Sebei;
+                                        warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                         break;
                                     case 4:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_JiangDong;
+                                        warType = AllianceWarTypeEnum.RTS_WORLD;
                                         break;
                                     case 5:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_ChuShu;
+                                        warType = AllianceWarTypeEnum.ESSOS_WAR;
                                         break;
                                     case 6:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_GangChuShu;
+                                        warType = AllianceWarTypeEnum.LOST_PLACE;
                                         break;
                                     case 7:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_BaiMan;
+                                        warType = AllianceWarTypeEnum.NAVAL_WAR;
                                         break;
                                     case 8:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_ShenMiBaiMan;
+                                        warType = AllianceWarTypeEnum.GLORYWAR;
                                         break;
                                     case 9:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_XiNiang;
+                                        warType = AllianceWarTypeEnum.RING_WAR;
                                         break;
                                     case 10:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_BaiMan2;
+                                        warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                         break;
                                     case 11:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_ShenmiBaiMan2;
+                                        warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                         break;
                                     case 12:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_DingYuan;
+                                        warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                         break;
                                     case 13:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_YunChang;
+                                        warType = AllianceWarTypeEnum.GLORY_ARENA;
                                         break;
                                     case 14:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_SimaYi;
+                                        warType = AllianceWarTypeEnum.RUIN_GUARD;
                                         break;
                                     case 15:
-                                        warType = AllianceWarTypeEnum.AllianceWarTypeEnum_SpringFestival2;
+                                        warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                         break;
                                     default:
                                         source.ThrowEnumException(typeof(AllianceWarTypeEnum), tmp);
@@ -847,31 +847,31 @@ namespace com.quareno.got.protocol
                                         int tmp = source.ReadInt32();
                                         switch(tmp) {
                                             case 1:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Mon;
+                                                type = AllianceWarApplyEnum.FIRST_TIME;
                                                 break;
                                             case 2:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Tue;
+                                                type = AllianceWarApplyEnum.SECOND_TIME;
                                                 break;
                                             case 3:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Wen;
+                                                type = AllianceWarApplyEnum.THIRD_TIME;
                                                 break;
                                             case 4:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Thu;
+                                                type = AllianceWarApplyEnum.FOURTH_TIME;
                                                 break;
                                             case 5:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Fri;
+                                                type = AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME;
                                                 break;
                                             case 6:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Sat;
+                                                type = AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME;
                                                 break;
                                             case 7:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Sun;
+                                                type = AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME;
                                                 break;
                                             case 8:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Season;
+                                                type = AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME;
                                                 break;
                                             case 9:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_ALL;
+                                                type = AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME;
                                                 break;
                                             default:
                                                 source.ThrowEnumException(typeof(AllianceWarApplyEnum), tmp);
@@ -888,31 +888,31 @@ namespace com.quareno.got.protocol
                                         int tmp = source.ReadInt32();
                                         switch(tmp) {
                                             case 1:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Mon;
+                                                type = AllianceWarApplyEnum.FIRST_TIME;
                                                 break;
                                             case 2:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Tue;
+                                                type = AllianceWarApplyEnum.SECOND_TIME;
                                                 break;
                                             case 3:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Wen;
+                                                type = AllianceWarApplyEnum.THIRD_TIME;
                                                 break;
                                             case 4:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Thu;
+                                                type = AllianceWarApplyEnum.FOURTH_TIME;
                                                 break;
                                             case 5:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Fri;
+                                                type = AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME;
                                                 break;
                                             case 6:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Sat;
+                                                type = AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME;
                                                 break;
                                             case 7:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Sun;
+                                                type = AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME;
                                                 break;
                                             case 8:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_Season;
+                                                type = AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME;
                                                 break;
                                             case 9:
-                                                type = AllianceWarApplyEnum.AllianceWarApplyEnum_ALL;
+                                                type = AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME;
                                                 break;
                                             default:
                                                 source.ThrowEnumException(typeof(AllianceWarApplyEnum), tmp);

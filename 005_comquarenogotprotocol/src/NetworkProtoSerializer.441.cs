@@ -112,12 +112,12 @@ namespace com.quareno.got.protocol {
       // Undone is treated as the default and never written. The reader maps wire value 1 back to
       // Undone, and a message without field 8 leaves topType as it was before the read. Any value
       // other than the three names throws instead of being written.
-      if(tmp9 != global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone) {
+      if(tmp9 != global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_EVALUATE) {
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         switch(tmp9) {
-          case global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone, dest); break;
-          case global::com.quareno.got.protocol.NavalWarStageBattleTopType.Rand: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.Rand, dest); break;
-          case global::com.quareno.got.protocol.NavalWarStageBattleTopType.Kill: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.Kill, dest); break;
+          case global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_EVALUATE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_EVALUATE, dest); break;
+          case global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_KILL: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_KILL, dest); break;
+          case global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_LOST: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_LOST, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, tmp9); break;
         }
       }
@@ -143,9 +143,9 @@ namespace com.quareno.got.protocol {
           // Wire values 1 to 3 map to the names. Any other number throws, so one unrecognised
           // value aborts the whole message instead of being kept as extension data.
           case 8: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleTopData(), source); int tmp9Value = source.ReadInt32(); switch(tmp9Value) {
-            case 1: tmp9 = global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone; break;
-            case 2: tmp9 = global::com.quareno.got.protocol.NavalWarStageBattleTopType.Rand; break;
-            case 3: tmp9 = global::com.quareno.got.protocol.NavalWarStageBattleTopType.Kill; break;
+            case 1: tmp9 = global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_EVALUATE; break;
+            case 2: tmp9 = global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_KILL; break;
+            case 3: tmp9 = global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_LOST; break;
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NavalWarStageBattleTopType), tmp9Value); break;
           } tmp9 = obj.topType = tmp9; break;
           case 9: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleTopData(), source); {long tmp10 = source.ReadInt64(); obj.singleMaximum = tmp10;} break;
@@ -159,9 +159,9 @@ namespace com.quareno.got.protocol {
       // The field header comes first, then the value. Names outside Undone, Rand and Kill throw.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(obj) {
-        case global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone, dest); break;
-        case global::com.quareno.got.protocol.NavalWarStageBattleTopType.Rand: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.Rand, dest); break;
-        case global::com.quareno.got.protocol.NavalWarStageBattleTopType.Kill: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.Kill, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_EVALUATE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_EVALUATE, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_KILL: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_KILL, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_LOST: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_LOST, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, obj); break;
       }
     }
@@ -172,9 +172,9 @@ namespace com.quareno.got.protocol {
     private static global::com.quareno.got.protocol.NavalWarStageBattleTopType Read(global::com.quareno.got.protocol.NavalWarStageBattleTopType obj, ProtoReader source) {
       int value = source.ReadInt32();
       switch(value) {
-        case 1: return global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone;
-        case 2: return global::com.quareno.got.protocol.NavalWarStageBattleTopType.Rand;
-        case 3: return global::com.quareno.got.protocol.NavalWarStageBattleTopType.Kill;
+        case 1: return global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_EVALUATE;
+        case 2: return global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_KILL;
+        case 3: return global::com.quareno.got.protocol.NavalWarStageBattleTopType.NAVAL_WAR_STAGE_BATTLE_TOP_TYPE_LOST;
         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NavalWarStageBattleTopType), value); return default(global::com.quareno.got.protocol.NavalWarStageBattleTopType);
       }
     }
@@ -183,12 +183,12 @@ namespace com.quareno.got.protocol {
       // number.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(obj) {
-        case global::com.quareno.got.protocol.NavalWarStageEnum.Unlocked: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.Unlocked, dest); break;
-        case global::com.quareno.got.protocol.NavalWarStageEnum.Locked: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.Locked, dest); break;
-        case global::com.quareno.got.protocol.NavalWarStageEnum.Opening: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.Opening, dest); break;
-        case global::com.quareno.got.protocol.NavalWarStageEnum.Safe: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.Safe, dest); break;
-        case global::com.quareno.got.protocol.NavalWarStageEnum.Unrefresh: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.Unrefresh, dest); break;
-        case global::com.quareno.got.protocol.NavalWarStageEnum.SeasonLocked: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.SeasonLocked, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_NOTICE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_NOTICE, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_PLAYER_ATTACK: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_PLAYER_ATTACK, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_DARREN_GUARD: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_DARREN_GUARD, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_DARREN_ATTACK: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_DARREN_ATTACK, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_DECISIVE_BATTLE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_DECISIVE_BATTLE, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_SETTLE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_SETTLE, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, obj); break;
       }
     }
@@ -198,12 +198,12 @@ namespace com.quareno.got.protocol {
     private static global::com.quareno.got.protocol.NavalWarStageEnum Read(global::com.quareno.got.protocol.NavalWarStageEnum obj, ProtoReader source) {
       int value = source.ReadInt32();
       switch(value) {
-        case 1: return global::com.quareno.got.protocol.NavalWarStageEnum.Unlocked;
-        case 2: return global::com.quareno.got.protocol.NavalWarStageEnum.Locked;
-        case 3: return global::com.quareno.got.protocol.NavalWarStageEnum.Opening;
-        case 4: return global::com.quareno.got.protocol.NavalWarStageEnum.Safe;
-        case 5: return global::com.quareno.got.protocol.NavalWarStageEnum.Unrefresh;
-        case 6: return global::com.quareno.got.protocol.NavalWarStageEnum.SeasonLocked;
+        case 1: return global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_NOTICE;
+        case 2: return global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_PLAYER_ATTACK;
+        case 3: return global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_DARREN_GUARD;
+        case 4: return global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_DARREN_ATTACK;
+        case 5: return global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_DECISIVE_BATTLE;
+        case 6: return global::com.quareno.got.protocol.NavalWarStageEnum.NAVAL_WAR_STAGE_SETTLE;
         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NavalWarStageEnum), value); return default(global::com.quareno.got.protocol.NavalWarStageEnum);
       }
     }
@@ -281,9 +281,9 @@ namespace com.quareno.got.protocol {
       // three before writing.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(tmp2) {
-        case global::com.quareno.got.protocol.PlayerSkinType.NewCastle: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerSkinType.NewCastle, dest); break;
-        case global::com.quareno.got.protocol.PlayerSkinType.Troop: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerSkinType.Troop, dest); break;
-        case global::com.quareno.got.protocol.PlayerSkinType.Effect: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerSkinType.Effect, dest); break;
+        case global::com.quareno.got.protocol.PlayerSkinType.CASTLE_SKIN_ID: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerSkinType.CASTLE_SKIN_ID, dest); break;
+        case global::com.quareno.got.protocol.PlayerSkinType.MARCH_SKIN_ID: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerSkinType.MARCH_SKIN_ID, dest); break;
+        case global::com.quareno.got.protocol.PlayerSkinType.SHIELD_SKIN_ID: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerSkinType.SHIELD_SKIN_ID, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, tmp2); break;
       }
       int tmp3 = obj.skinId;
@@ -300,9 +300,9 @@ namespace com.quareno.got.protocol {
           // Wire values 1 to 3 map to NewCastle, Troop and Effect. Any other number throws rather
           // than being stored.
           case 1: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NewCastleSKinRedPoint(), source); int tmp2Value = source.ReadInt32(); switch(tmp2Value) {
-            case 1: tmp2 = global::com.quareno.got.protocol.PlayerSkinType.NewCastle; break;
-            case 2: tmp2 = global::com.quareno.got.protocol.PlayerSkinType.Troop; break;
-            case 3: tmp2 = global::com.quareno.got.protocol.PlayerSkinType.Effect; break;
+            case 1: tmp2 = global::com.quareno.got.protocol.PlayerSkinType.CASTLE_SKIN_ID; break;
+            case 2: tmp2 = global::com.quareno.got.protocol.PlayerSkinType.MARCH_SKIN_ID; break;
+            case 3: tmp2 = global::com.quareno.got.protocol.PlayerSkinType.SHIELD_SKIN_ID; break;
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.PlayerSkinType), tmp2Value); break;
           } tmp2 = obj.skinType = tmp2; break;
           case 2: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NewCastleSKinRedPoint(), source); {int tmp3 = source.ReadInt32(); obj.skinId = tmp3;} break;

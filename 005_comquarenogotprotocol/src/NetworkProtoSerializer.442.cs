@@ -137,10 +137,10 @@ namespace com.quareno.got.protocol {
         // independent of the enum's CLR values.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);switch (obj)
         {
-            case global::com.quareno.got.protocol.NewDigTreasureMarchStatus.APP:
+            case global::com.quareno.got.protocol.NewDigTreasureMarchStatus.NEW_DIG_TREASURE_MARCH_STATUS_ATTACK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::com.quareno.got.protocol.NewDigTreasureMarchStatus.DFD:
+            case global::com.quareno.got.protocol.NewDigTreasureMarchStatus.NEW_DIG_TREASURE_MARCH_STATUS_OCCUPIED:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
@@ -156,8 +156,8 @@ namespace com.quareno.got.protocol {
             // the whole read.
             int num = source.ReadInt32();switch (num)
             {
-                case 0: return global::com.quareno.got.protocol.NewDigTreasureMarchStatus.APP;
-                case 1: return global::com.quareno.got.protocol.NewDigTreasureMarchStatus.DFD;
+                case 0: return global::com.quareno.got.protocol.NewDigTreasureMarchStatus.NEW_DIG_TREASURE_MARCH_STATUS_ATTACK;
+                case 1: return global::com.quareno.got.protocol.NewDigTreasureMarchStatus.NEW_DIG_TREASURE_MARCH_STATUS_OCCUPIED;
                 default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NewDigTreasureMarchStatus), num); break;
             }
             // This line only satisfies the compiler, because the throw above happens inside a call
@@ -201,10 +201,10 @@ namespace com.quareno.got.protocol {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             switch (val3)
             {
-                case global::com.quareno.got.protocol.NewDigTreasureMineStatus.NOT_ALLIANCE_FIELD:
+                case global::com.quareno.got.protocol.NewDigTreasureMineStatus.NEW_DIG_TREASURE_MINE_STATUS_IDLE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::com.quareno.got.protocol.NewDigTreasureMineStatus.ALLIANCE_FIELD:
+                case global::com.quareno.got.protocol.NewDigTreasureMineStatus.NEW_DIG_TREASURE_MINE_STATUS_OCCUPIED:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
@@ -323,7 +323,7 @@ namespace com.quareno.got.protocol {
         int num;
         // This holds the decoded status between the mapping switch and the assignment, so an
         // out-of-range value throws before obj.status is touched.
-        global::com.quareno.got.protocol.NewDigTreasureMineStatus statusValue = global::com.quareno.got.protocol.NewDigTreasureMineStatus.NOT_ALLIANCE_FIELD;
+        global::com.quareno.got.protocol.NewDigTreasureMineStatus statusValue = global::com.quareno.got.protocol.NewDigTreasureMineStatus.NEW_DIG_TREASURE_MINE_STATUS_IDLE;
         while((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
@@ -347,9 +347,9 @@ namespace com.quareno.got.protocol {
                     if(obj == null) {obj = new global::com.quareno.got.protocol.NewDigTreasureMineInfo();ProtoBuf.ProtoReader.NoteObject(obj, source);}
                     int num11 = source.ReadInt32();switch (num11)
                     {
-                        case 0: statusValue = global::com.quareno.got.protocol.NewDigTreasureMineStatus.NOT_ALLIANCE_FIELD;
+                        case 0: statusValue = global::com.quareno.got.protocol.NewDigTreasureMineStatus.NEW_DIG_TREASURE_MINE_STATUS_IDLE;
                             break;
-                        case 1: statusValue = global::com.quareno.got.protocol.NewDigTreasureMineStatus.ALLIANCE_FIELD;
+                        case 1: statusValue = global::com.quareno.got.protocol.NewDigTreasureMineStatus.NEW_DIG_TREASURE_MINE_STATUS_OCCUPIED;
                             break;
                         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NewDigTreasureMineStatus), num11); break;
                     }
@@ -490,10 +490,10 @@ namespace com.quareno.got.protocol {
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);switch (obj)
         {
-            case global::com.quareno.got.protocol.NewDigTreasureMineStatus.NOT_ALLIANCE_FIELD:
+            case global::com.quareno.got.protocol.NewDigTreasureMineStatus.NEW_DIG_TREASURE_MINE_STATUS_IDLE:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::com.quareno.got.protocol.NewDigTreasureMineStatus.ALLIANCE_FIELD:
+            case global::com.quareno.got.protocol.NewDigTreasureMineStatus.NEW_DIG_TREASURE_MINE_STATUS_OCCUPIED:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
@@ -505,8 +505,8 @@ namespace com.quareno.got.protocol {
     {
             int num = source.ReadInt32();switch (num)
             {
-                case 0: return global::com.quareno.got.protocol.NewDigTreasureMineStatus.NOT_ALLIANCE_FIELD;
-                case 1: return global::com.quareno.got.protocol.NewDigTreasureMineStatus.ALLIANCE_FIELD;
+                case 0: return global::com.quareno.got.protocol.NewDigTreasureMineStatus.NEW_DIG_TREASURE_MINE_STATUS_IDLE;
+                case 1: return global::com.quareno.got.protocol.NewDigTreasureMineStatus.NEW_DIG_TREASURE_MINE_STATUS_OCCUPIED;
                 default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NewDigTreasureMineStatus), num); break;
             }
             return default(global::com.quareno.got.protocol.NewDigTreasureMineStatus);

@@ -181,10 +181,10 @@ namespace com.quareno.got.protocol
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				switch (tmpstatus)
 				{
-				case NewDigTreasureMarchStatus.ON_THE_WAY:
+				case NewDigTreasureMarchStatus.NEW_DIG_TREASURE_MARCH_STATUS_ATTACK:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case NewDigTreasureMarchStatus.DIGGING:
+				case NewDigTreasureMarchStatus.NEW_DIG_TREASURE_MARCH_STATUS_OCCUPIED:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:
@@ -231,7 +231,7 @@ namespace com.quareno.got.protocol
 			int tag;
 			// Holds the last decoded status. It starts as ON_THE_WAY, the name that wire value 0
 			// maps to.
-			NewDigTreasureMarchStatus tmpstatus = NewDigTreasureMarchStatus.ON_THE_WAY;
+			NewDigTreasureMarchStatus tmpstatus = NewDigTreasureMarchStatus.NEW_DIG_TREASURE_MARCH_STATUS_ATTACK;
 			while ((tag = source.ReadFieldHeader()) > 0)
 			{
 				switch (tag)
@@ -375,10 +375,10 @@ namespace com.quareno.got.protocol
 					switch (statusValue)
 					{
 					case 0:
-						tmpstatus = NewDigTreasureMarchStatus.ON_THE_WAY;
+						tmpstatus = NewDigTreasureMarchStatus.NEW_DIG_TREASURE_MARCH_STATUS_ATTACK;
 						break;
 					case 1:
-						tmpstatus = NewDigTreasureMarchStatus.DIGGING;
+						tmpstatus = NewDigTreasureMarchStatus.NEW_DIG_TREASURE_MARCH_STATUS_OCCUPIED;
 						break;
 					default:
 						source.ThrowEnumException(typeof(NewDigTreasureMarchStatus), statusValue);
@@ -513,58 +513,58 @@ namespace com.quareno.got.protocol
 			// value outside these names throws after the field-2 header is written.
 			switch (tmpactivityType)
 			{
-			case OperateActivityType.ACTIVITYTYPE_LOGIN:
+			case OperateActivityType.EIGHT_DAYS_ACTIVITY:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_EQUIP_MAXLEVEL:
+			case OperateActivityType.FIRST_CHARGE_ACTIVITY:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_MANOR_MAXLEVEL:
+			case OperateActivityType.SEVEN_ACTIVE_ACTIVITY:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_BUILD_MAXLEVEL:
+			case OperateActivityType.DAILY_TASK_ACTIVITY:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_SCIENCE_MAXLEVEL:
+			case OperateActivityType.GRAND_LORD_ACTIVITY:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_CONSUME_COIN:
+			case OperateActivityType.FREE_BUY_ACTIVITY:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_POWER_LEVEL:
+			case OperateActivityType.WESTEROS_ACTIVITY:
 				ProtoWriter.WriteInt32(7, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_WINTER_DEFENSELINE:
+			case OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY:
 				ProtoWriter.WriteInt32(8, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_DRAGON_FIST:
+			case OperateActivityType.FIRST_WEEK_ACTIVITY:
 				ProtoWriter.WriteInt32(9, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_MALLS:
+			case OperateActivityType.EPIDEMIC_ACTIVITY:
 				ProtoWriter.WriteInt32(10, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_DIG_COIN:
+			case OperateActivityType.NEW_PVE_ACTIVITY:
 				ProtoWriter.WriteInt32(11, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_PLAY_FIVESTARGOT_RELIC:
+			case OperateActivityType.LUCKY_ACTIVITY:
 				ProtoWriter.WriteInt32(12, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_PLAY_FIVESTARGOT_RELIC_POINT:
+			case OperateActivityType.RECHARGE_ACTIVITY:
 				ProtoWriter.WriteInt32(13, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_KILL_BARBARIANWHIT_STATUE:
+			case OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY:
 				ProtoWriter.WriteInt32(14, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_RANK_LIGHT_GACHA:
+			case OperateActivityType.LIGHT_KING_ACTIVITY:
 				ProtoWriter.WriteInt32(15, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_RANK_CONSUME_GEM:
+			case OperateActivityType.NEW_LIGHT_KING:
 				ProtoWriter.WriteInt32(16, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_RANK_UPGRADE_EQUIP:
+			case OperateActivityType.NEW_EIGHT_DAYS:
 				ProtoWriter.WriteInt32(17, dest);
 				break;
-			case OperateActivityType.ACTIVITYTYPE_RANK_UPGRADE_GEM:
+			case OperateActivityType.BLACK_FRIDAY:
 				ProtoWriter.WriteInt32(18, dest);
 				break;
 			default:
@@ -624,58 +624,58 @@ namespace com.quareno.got.protocol
 					switch (activityTypeValue)
 					{
 					case 1:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_LOGIN;
+						tmpactivityType = OperateActivityType.EIGHT_DAYS_ACTIVITY;
 						break;
 					case 2:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_EQUIP_MAXLEVEL;
+						tmpactivityType = OperateActivityType.FIRST_CHARGE_ACTIVITY;
 						break;
 					case 3:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_MANOR_MAXLEVEL;
+						tmpactivityType = OperateActivityType.SEVEN_ACTIVE_ACTIVITY;
 						break;
 					case 4:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_BUILD_MAXLEVEL;
+						tmpactivityType = OperateActivityType.DAILY_TASK_ACTIVITY;
 						break;
 					case 5:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_SCIENCE_MAXLEVEL;
+						tmpactivityType = OperateActivityType.GRAND_LORD_ACTIVITY;
 						break;
 					case 6:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_CONSUME_COIN;
+						tmpactivityType = OperateActivityType.FREE_BUY_ACTIVITY;
 						break;
 					case 7:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_POWER_LEVEL;
+						tmpactivityType = OperateActivityType.WESTEROS_ACTIVITY;
 						break;
 					case 8:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_WINTER_DEFENSELINE;
+						tmpactivityType = OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY;
 						break;
 					case 9:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_DRAGON_FIST;
+						tmpactivityType = OperateActivityType.FIRST_WEEK_ACTIVITY;
 						break;
 					case 10:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_MALLS;
+						tmpactivityType = OperateActivityType.EPIDEMIC_ACTIVITY;
 						break;
 					case 11:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_DIG_COIN;
+						tmpactivityType = OperateActivityType.NEW_PVE_ACTIVITY;
 						break;
 					case 12:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_PLAY_FIVESTARGOT_RELIC;
+						tmpactivityType = OperateActivityType.LUCKY_ACTIVITY;
 						break;
 					case 13:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_PLAY_FIVESTARGOT_RELIC_POINT;
+						tmpactivityType = OperateActivityType.RECHARGE_ACTIVITY;
 						break;
 					case 14:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_KILL_BARBARIANWHIT_STATUE;
+						tmpactivityType = OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY;
 						break;
 					case 15:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_RANK_LIGHT_GACHA;
+						tmpactivityType = OperateActivityType.LIGHT_KING_ACTIVITY;
 						break;
 					case 16:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_RANK_CONSUME_GEM;
+						tmpactivityType = OperateActivityType.NEW_LIGHT_KING;
 						break;
 					case 17:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_RANK_UPGRADE_EQUIP;
+						tmpactivityType = OperateActivityType.NEW_EIGHT_DAYS;
 						break;
 					case 18:
-						tmpactivityType = OperateActivityType.ACTIVITYTYPE_RANK_UPGRADE_GEM;
+						tmpactivityType = OperateActivityType.BLACK_FRIDAY;
 						break;
 					default:
 						source.ThrowEnumException(typeof(OperateActivityType), activityTypeValue);

@@ -516,60 +516,60 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(P_1, (object) activityType);
                     break;
-                case OperateActivityType.OP_LightKingKuang:
+                case OperateActivityType.EIGHT_DAYS_ACTIVITY:
                     // Example: OP_LightKing_Greed goes on the wire as 2 and
                     // OP_LightKing_Apocalypse_5 as 18, whatever their enum values are.
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Greed:
+                case OperateActivityType.FIRST_CHARGE_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Dead:
+                case OperateActivityType.SEVEN_ACTIVE_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Plague:
+                case OperateActivityType.DAILY_TASK_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Lust:
+                case OperateActivityType.GRAND_LORD_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Hunger:
+                case OperateActivityType.FREE_BUY_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Stagnation:
+                case OperateActivityType.WESTEROS_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Hallucination:
+                case OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Idle:
+                case OperateActivityType.FIRST_WEEK_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Heresy:
+                case OperateActivityType.EPIDEMIC_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Idolater:
+                case OperateActivityType.NEW_PVE_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break; 
-                case OperateActivityType.OP_LightKing_Evil:
+                case OperateActivityType.LUCKY_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;     
-                case OperateActivityType.OP_LightKing_Wrath:
+                case OperateActivityType.RECHARGE_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Species:
+                case OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Evil_End:
+                case OperateActivityType.LIGHT_KING_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Apocalypse_3:
+                case OperateActivityType.NEW_LIGHT_KING:
                     ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
                     break;                                                                                                 
-                case OperateActivityType.OP_LightKing_Apocalypse_4:
+                case OperateActivityType.NEW_EIGHT_DAYS:
                     ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
                     break;
-                case OperateActivityType.OP_LightKing_Apocalypse_5:
+                case OperateActivityType.BLACK_FRIDAY:
                     ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
                     break;
             }
@@ -633,58 +633,58 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
                     switch (enumRaw)
                     {
                         case 1:
-                            operateActivityType = OperateActivityType.OP_LightKingKuang;
+                            operateActivityType = OperateActivityType.EIGHT_DAYS_ACTIVITY;
                             break;
                         case 2:
-                            operateActivityType = OperateActivityType.OP_LightKing_Greed;
+                            operateActivityType = OperateActivityType.FIRST_CHARGE_ACTIVITY;
                             break;        
                         case 3:
-                            operateActivityType = OperateActivityType.OP_LightKing_Dead;
+                            operateActivityType = OperateActivityType.SEVEN_ACTIVE_ACTIVITY;
                             break;    
                         case 4:
-                            operateActivityType = OperateActivityType.OP_LightKing_Plague;
+                            operateActivityType = OperateActivityType.DAILY_TASK_ACTIVITY;
                             break;        
                         case 5:
-                            operateActivityType = OperateActivityType.OP_LightKing_Lust;
+                            operateActivityType = OperateActivityType.GRAND_LORD_ACTIVITY;
                             break;        
                         case 6:
-                            operateActivityType = OperateActivityType.OP_LightKing_Hunger;
+                            operateActivityType = OperateActivityType.FREE_BUY_ACTIVITY;
                             break;     
                         case 7:
-                            operateActivityType = OperateActivityType.OP_LightKing_Stagnation;
+                            operateActivityType = OperateActivityType.WESTEROS_ACTIVITY;
                             break;                   
                         case 8:
-                            operateActivityType = OperateActivityType.OP_LightKing_Hallucination;
+                            operateActivityType = OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY;
                             break;               
                         case 9:
-                            operateActivityType = OperateActivityType.OP_LightKing_Idle;
+                            operateActivityType = OperateActivityType.FIRST_WEEK_ACTIVITY;
                             break;           
                         case 10:
-                            operateActivityType = OperateActivityType.OP_LightKing_Heresy;
+                            operateActivityType = OperateActivityType.EPIDEMIC_ACTIVITY;
                             break;            
                         case 11:
-                            operateActivityType = OperateActivityType.OP_LightKing_Idolater;
+                            operateActivityType = OperateActivityType.NEW_PVE_ACTIVITY;
                             break;        
                         case 12:
-                            operateActivityType = OperateActivityType.OP_LightKing_Evil;
+                            operateActivityType = OperateActivityType.LUCKY_ACTIVITY;
                             break;        
                         case 13:
-                            operateActivityType = OperateActivityType.OP_LightKing_Wrath;
+                            operateActivityType = OperateActivityType.RECHARGE_ACTIVITY;
                             break;       
                         case 14:
-                            operateActivityType = OperateActivityType.OP_LightKing_Species;
+                            operateActivityType = OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY;
                             break;             
                         case 15:
-                            operateActivityType = OperateActivityType.OP_LightKing_Evil_End;
+                            operateActivityType = OperateActivityType.LIGHT_KING_ACTIVITY;
                             break;            
                         case 16:
-                            operateActivityType = OperateActivityType.OP_LightKing_Apocalypse_3;
+                            operateActivityType = OperateActivityType.NEW_LIGHT_KING;
                             break;             
                         case 17:
-                            operateActivityType = OperateActivityType.OP_LightKing_Apocalypse_4;
+                            operateActivityType = OperateActivityType.NEW_EIGHT_DAYS;
                             break; 
                         case 18:
-                            operateActivityType = OperateActivityType.OP_LightKing_Apocalypse_5;
+                            operateActivityType = OperateActivityType.BLACK_FRIDAY;
                             break;  
                         // Values outside 1 to 18 throw here, so activityType is not assigned for
                         // them.

@@ -18,11 +18,11 @@ namespace com.quareno.got.protocol
                 // and in each matching Read.
                 switch (tmp)
                 {
-                    case NewPveTaskType.NewPveTaskTypeAlliance:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)NewPveTaskType.NewPveTaskTypeAlliance, dest);
+                    case NewPveTaskType.NEW_PVE_TASK_PASS:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)NewPveTaskType.NEW_PVE_TASK_PASS, dest);
                         break;
-                    case NewPveTaskType.NewPveTaskTypeTroops:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)NewPveTaskType.NewPveTaskTypeTroops, dest);
+                    case NewPveTaskType.NEW_PVE_TASK_DAILY:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)NewPveTaskType.NEW_PVE_TASK_DAILY, dest);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -51,17 +51,17 @@ namespace com.quareno.got.protocol
                 // carries an unlisted status.
                 switch (tmp)
                 {
-                    case global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusNotArrived:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusNotArrived, dest);
+                    case global::com.quareno.got.protocol.TaskStatusEnum.INIT:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.INIT, dest);
                         break;
-                    case global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusOccupying:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusOccupying, dest);
+                    case global::com.quareno.got.protocol.TaskStatusEnum.PROCESSING:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.PROCESSING, dest);
                         break;
-                    case global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusFinished:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusFinished, dest);
+                    case global::com.quareno.got.protocol.TaskStatusEnum.FINSH:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.FINSH, dest);
                         break;
-                    case global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusOccupyAwarded:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusOccupyAwarded, dest);
+                    case global::com.quareno.got.protocol.TaskStatusEnum.AWARD:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.AWARD, dest);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -108,11 +108,11 @@ namespace com.quareno.got.protocol
                         var tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case (int)NewPveTaskType.NewPveTaskTypeAlliance:
-                                _ = NewPveTaskType.NewPveTaskTypeAlliance;
+                            case (int)NewPveTaskType.NEW_PVE_TASK_PASS:
+                                _ = NewPveTaskType.NEW_PVE_TASK_PASS;
                                 break;
-                            case (int)NewPveTaskType.NewPveTaskTypeTroops:
-                                _ = NewPveTaskType.NewPveTaskTypeTroops;
+                            case (int)NewPveTaskType.NEW_PVE_TASK_DAILY:
+                                _ = NewPveTaskType.NEW_PVE_TASK_DAILY;
                                 break;
                             default:
                                 // ThrowEnumException throws, so an unknown number is never stored
@@ -145,17 +145,17 @@ namespace com.quareno.got.protocol
                         var tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusNotArrived:
-                                __ = TaskStatusEnum.TaskStatusNotArrived;
+                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.INIT:
+                                __ = TaskStatusEnum.INIT;
                                 break;
-                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusOccupying:
-                                __ = TaskStatusEnum.TaskStatusOccupying;
+                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.PROCESSING:
+                                __ = TaskStatusEnum.PROCESSING;
                                 break;
-                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusFinished:
-                                __ = TaskStatusEnum.TaskStatusFinished;
+                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.FINSH:
+                                __ = TaskStatusEnum.FINSH;
                                 break;
-                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusOccupyAwarded:
-                                __ = TaskStatusEnum.TaskStatusOccupyAwarded;
+                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.AWARD:
+                                __ = TaskStatusEnum.AWARD;
                                 break;
                             default:
                                 // An unknown status number throws instead of being stored as a raw
@@ -199,11 +199,11 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch (tmp)
                 {
-                    case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance, dest);
+                    case global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS, dest);
                         break;
-                    case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops, dest);
+                    case global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY, dest);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -231,11 +231,11 @@ namespace com.quareno.got.protocol
                         var tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance:
-                                _ = global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance;
+                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS:
+                                _ = global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS;
                                 break;
-                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops:
-                                _ = global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops;
+                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY:
+                                _ = global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NewPveTaskType), tmp);
@@ -274,11 +274,11 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch (tmp)
                 {
-                    case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance, dest);
+                    case global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS, dest);
                         break;
-                    case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops, dest);
+                    case global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY, dest);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -306,11 +306,11 @@ namespace com.quareno.got.protocol
                         var tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance:
-                                _ = global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance;
+                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS:
+                                _ = global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS;
                                 break;
-                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops:
-                                _ = global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops;
+                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY:
+                                _ = global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NewPveTaskType), tmp);
@@ -348,11 +348,11 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (tmp)
             {
-                case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance, dest);
+                case global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS, dest);
                     break;
-                case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops, dest);
+                case global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -368,8 +368,8 @@ namespace com.quareno.got.protocol
             var tmp = source.ReadInt32();
             switch (tmp)
             {
-                case (int)NewPveTaskType.NewPveTaskTypeAlliance: return NewPveTaskType.NewPveTaskTypeAlliance;
-                case (int)NewPveTaskType.NewPveTaskTypeTroops: return NewPveTaskType.NewPveTaskTypeTroops;
+                case (int)NewPveTaskType.NEW_PVE_TASK_PASS: return NewPveTaskType.NEW_PVE_TASK_PASS;
+                case (int)NewPveTaskType.NEW_PVE_TASK_DAILY: return NewPveTaskType.NEW_PVE_TASK_DAILY;
                 default:
                     source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NewPveTaskType), tmp);
                     // This return only satisfies the compiler, because the call above does not
@@ -725,53 +725,53 @@ namespace com.quareno.got.protocol
                     // Any member not listed below throws instead of being written as a raw number.
                     switch (val)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeInvalid:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeInvalid, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeCOTWHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeCOTWHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypePVPHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypePVPHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeInvadeHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeInvadeHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeBarbarianInvasionHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeBarbarianInvasionHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWCupBattleHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWCupBattleHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWLastCountBattleHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWLastCountBattleHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWMonumentHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWMonumentHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWUpBattleHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWUpBattleHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeDeathCampKing:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeDeathCampKing, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeDeathCampPoint:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeDeathCampPoint, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeDeathCampStranglePoint:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeDeathCampStranglePoint, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeSiegePointWar:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeSiegePointWar, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeAllianceTerritoryWar:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeAllianceTerritoryWar, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeBossAttack:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeBossAttack, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeReclaimBossAttack:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeReclaimBossAttack, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
                             break;
                         default:
                             global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);

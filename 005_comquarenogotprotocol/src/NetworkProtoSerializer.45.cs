@@ -15,21 +15,21 @@ namespace com.quareno.got.protocol {
                 // Field 1 is left out when type is AssemblyCountry. The reader then never assigns
                 // type, so getting AssemblyCountry back depends on the value a newly constructed
                 // AllianceWarApplyResponse starts with.
-                if (val != AllianceWarApplyEnum.AssemblyCountry) {
+                if (val != AllianceWarApplyEnum.FIRST_TIME) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     // Only the declared members are written. A value cast from an undeclared
                     // integer reaches the default branch and throws, so no unknown number is put
                     // on the wire.
                     switch (val) {
-                        case AllianceWarApplyEnum.AssemblyCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.AssemblyCountry, writer); break;
-                        case AllianceWarApplyEnum.AssemblyAlliance: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.AssemblyAlliance, writer); break;
-                        case AllianceWarApplyEnum.AssemblyPlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.AssemblyPlayer, writer); break;
-                        case AllianceWarApplyEnum.ApplyAssemblyCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.ApplyAssemblyCountry, writer); break;
-                        case AllianceWarApplyEnum.ApplyAssemblyAlliance: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.ApplyAssemblyAlliance, writer); break;
-                        case AllianceWarApplyEnum.ApplyAssemblyPlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.ApplyAssemblyPlayer, writer); break;
-                        case AllianceWarApplyEnum.ApplyAllianceCancle: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.ApplyAllianceCancle, writer); break;
-                        case AllianceWarApplyEnum.ApplyCountryCancle: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.ApplyCountryCancle, writer); break;
-                        case AllianceWarApplyEnum.ApplyPlayerCancle: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.ApplyPlayerCancle, writer); break;
+                        case AllianceWarApplyEnum.FIRST_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.FIRST_TIME, writer); break;
+                        case AllianceWarApplyEnum.SECOND_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.SECOND_TIME, writer); break;
+                        case AllianceWarApplyEnum.THIRD_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.THIRD_TIME, writer); break;
+                        case AllianceWarApplyEnum.FOURTH_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.FOURTH_TIME, writer); break;
+                        case AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME, writer); break;
+                        case AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME, writer); break;
+                        case AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME, writer); break;
+                        case AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME, writer); break;
+                        case AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME, writer); break;
                         // ThrowEnumException throws, so nothing at all is written for an
                         // out-of-range type value.
                         default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
@@ -42,22 +42,22 @@ namespace com.quareno.got.protocol {
                 // member. A reader therefore always sees field 2 in this message.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 switch (val) {
-                    case AllianceWarTypeEnum.AssemblyAttackCountryDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackCountryDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackCountryDefenseAlliance: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackCountryDefenseAlliance, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackCountryDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackCountryDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAllianceDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAllianceDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAllianceDefenseAlliance: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAllianceDefenseAlliance, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAllianceDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAllianceDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackPlayerDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackPlayerDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackPlayerDefenseAlliance: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackPlayerDefenseAlliance, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackPlayerDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackPlayerDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.Great: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.Great, writer); break;
-                    case AllianceWarTypeEnum.Defilement: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.Defilement, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAttackCountryDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAttackCountryDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAttackCountryDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAttackCountryDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.WarMiracle: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WarMiracle, writer); break;
+                    case AllianceWarTypeEnum.NONE_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, writer); break;
+                    case AllianceWarTypeEnum.AVA_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, writer); break;
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, writer); break;
+                    case AllianceWarTypeEnum.OVERLORD_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, writer); break;
+                    case AllianceWarTypeEnum.RTS_WORLD: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, writer); break;
+                    case AllianceWarTypeEnum.ESSOS_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, writer); break;
+                    case AllianceWarTypeEnum.LOST_PLACE: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, writer); break;
+                    case AllianceWarTypeEnum.NAVAL_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, writer); break;
+                    case AllianceWarTypeEnum.GLORYWAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, writer); break;
+                    case AllianceWarTypeEnum.RING_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, writer); break;
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, writer); break;
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, writer); break;
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, writer); break;
+                    case AllianceWarTypeEnum.GLORY_ARENA: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, writer); break;
+                    case AllianceWarTypeEnum.RUIN_GUARD: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, writer); break;
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
                 }
             }
@@ -75,15 +75,15 @@ namespace com.quareno.got.protocol {
                             // list order.
                             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                             switch (val) {
-                                case AllianceWarApplyEnum.AssemblyCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.AssemblyCountry, writer); break;
-                                case AllianceWarApplyEnum.AssemblyAlliance: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.AssemblyAlliance, writer); break;
-                                case AllianceWarApplyEnum.AssemblyPlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.AssemblyPlayer, writer); break;
-                                case AllianceWarApplyEnum.ApplyAssemblyCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.ApplyAssemblyCountry, writer); break;
-                                case AllianceWarApplyEnum.ApplyAssemblyAlliance: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.ApplyAssemblyAlliance, writer); break;
-                                case AllianceWarApplyEnum.ApplyAssemblyPlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.ApplyAssemblyPlayer, writer); break;
-                                case AllianceWarApplyEnum.ApplyAllianceCancle: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.ApplyAllianceCancle, writer); break;
-                                case AllianceWarApplyEnum.ApplyCountryCancle: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.ApplyCountryCancle, writer); break;
-                                case AllianceWarApplyEnum.ApplyPlayerCancle: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.ApplyPlayerCancle, writer); break;
+                                case AllianceWarApplyEnum.FIRST_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.FIRST_TIME, writer); break;
+                                case AllianceWarApplyEnum.SECOND_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.SECOND_TIME, writer); break;
+                                case AllianceWarApplyEnum.THIRD_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.THIRD_TIME, writer); break;
+                                case AllianceWarApplyEnum.FOURTH_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.FOURTH_TIME, writer); break;
+                                case AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME, writer); break;
+                                case AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME, writer); break;
+                                case AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME, writer); break;
+                                case AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME, writer); break;
+                                case AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME, writer); break;
                                 // An undeclared value partway through the list throws after the
                                 // earlier entries have already been written to the output.
                                 default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
@@ -130,15 +130,15 @@ namespace com.quareno.got.protocol {
                             // On the wire this enum uses 1 through 9. Any other number, including
                             // 0, throws, so field 1 carrying 0 fails the whole read.
                             switch (raw) {
-                                case 1: applyValue = AllianceWarApplyEnum.AssemblyCountry; break;
-                                case 2: applyValue = AllianceWarApplyEnum.AssemblyAlliance; break;
-                                case 3: applyValue = AllianceWarApplyEnum.AssemblyPlayer; break;
-                                case 4: applyValue = AllianceWarApplyEnum.ApplyAssemblyCountry; break;
-                                case 5: applyValue = AllianceWarApplyEnum.ApplyAssemblyAlliance; break;
-                                case 6: applyValue = AllianceWarApplyEnum.ApplyAssemblyPlayer; break;
-                                case 7: applyValue = AllianceWarApplyEnum.ApplyAllianceCancle; break;
-                                case 8: applyValue = AllianceWarApplyEnum.ApplyCountryCancle; break;
-                                case 9: applyValue = AllianceWarApplyEnum.ApplyPlayerCancle; break;
+                                case 1: applyValue = AllianceWarApplyEnum.FIRST_TIME; break;
+                                case 2: applyValue = AllianceWarApplyEnum.SECOND_TIME; break;
+                                case 3: applyValue = AllianceWarApplyEnum.THIRD_TIME; break;
+                                case 4: applyValue = AllianceWarApplyEnum.FOURTH_TIME; break;
+                                case 5: applyValue = AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME; break;
+                                case 6: applyValue = AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME; break;
+                                case 7: applyValue = AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME; break;
+                                case 8: applyValue = AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME; break;
+                                case 9: applyValue = AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME; break;
                                 default: reader.ThrowEnumException(typeof(AllianceWarApplyEnum), raw); break;
                             }
                             // If field 1 occurs more than once, the last occurrence wins.
@@ -155,22 +155,22 @@ namespace com.quareno.got.protocol {
                             // On the wire this enum uses 0 through 15. For example, 15 maps to
                             // WarMiracle, and 16 throws.
                             switch (raw) {
-                                case 0: warTypeValue = AllianceWarTypeEnum.AssemblyAttackCountryDefenseCountry; break;
-                                case 1: warTypeValue = AllianceWarTypeEnum.AssemblyAttackCountryDefenseAlliance; break;
-                                case 2: warTypeValue = AllianceWarTypeEnum.AssemblyAttackCountryDefensePlayer; break;
-                                case 3: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAllianceDefenseCountry; break;
-                                case 4: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAllianceDefenseAlliance; break;
-                                case 5: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAllianceDefensePlayer; break;
-                                case 6: warTypeValue = AllianceWarTypeEnum.AssemblyAttackPlayerDefenseCountry; break;
-                                case 7: warTypeValue = AllianceWarTypeEnum.AssemblyAttackPlayerDefenseAlliance; break;
-                                case 8: warTypeValue = AllianceWarTypeEnum.AssemblyAttackPlayerDefensePlayer; break;
-                                case 9: warTypeValue = AllianceWarTypeEnum.Great; break;
-                                case 10: warTypeValue = AllianceWarTypeEnum.Defilement; break;
-                                case 11: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAttackCountryDefenseCountry; break;
-                                case 12: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAttackCountryDefensePlayer; break;
-                                case 13: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefenseCountry; break;
-                                case 14: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefensePlayer; break;
-                                case 15: warTypeValue = AllianceWarTypeEnum.WarMiracle; break;
+                                case 0: warTypeValue = AllianceWarTypeEnum.NONE_WAR; break;
+                                case 1: warTypeValue = AllianceWarTypeEnum.AVA_WAR; break;
+                                case 2: warTypeValue = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                                case 3: warTypeValue = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                                case 4: warTypeValue = AllianceWarTypeEnum.RTS_WORLD; break;
+                                case 5: warTypeValue = AllianceWarTypeEnum.ESSOS_WAR; break;
+                                case 6: warTypeValue = AllianceWarTypeEnum.LOST_PLACE; break;
+                                case 7: warTypeValue = AllianceWarTypeEnum.NAVAL_WAR; break;
+                                case 8: warTypeValue = AllianceWarTypeEnum.GLORYWAR; break;
+                                case 9: warTypeValue = AllianceWarTypeEnum.RING_WAR; break;
+                                case 10: warTypeValue = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                                case 11: warTypeValue = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                                case 12: warTypeValue = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                                case 13: warTypeValue = AllianceWarTypeEnum.GLORY_ARENA; break;
+                                case 14: warTypeValue = AllianceWarTypeEnum.RUIN_GUARD; break;
+                                case 15: warTypeValue = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                                 default: reader.ThrowEnumException(typeof(AllianceWarTypeEnum), raw); break;
                             }
                             warTypeValue = obj.warType = warTypeValue;
@@ -198,15 +198,15 @@ namespace com.quareno.got.protocol {
                                     System.Collections.Generic.List<AllianceWarApplyEnum> list = vals;
                                     int raw = reader.ReadInt32();
                                     switch (raw) {
-                                        case 1: applyValue = AllianceWarApplyEnum.AssemblyCountry; break;
-                                        case 2: applyValue = AllianceWarApplyEnum.AssemblyAlliance; break;
-                                        case 3: applyValue = AllianceWarApplyEnum.AssemblyPlayer; break;
-                                        case 4: applyValue = AllianceWarApplyEnum.ApplyAssemblyCountry; break;
-                                        case 5: applyValue = AllianceWarApplyEnum.ApplyAssemblyAlliance; break;
-                                        case 6: applyValue = AllianceWarApplyEnum.ApplyAssemblyPlayer; break;
-                                        case 7: applyValue = AllianceWarApplyEnum.ApplyAllianceCancle; break;
-                                        case 8: applyValue = AllianceWarApplyEnum.ApplyCountryCancle; break;
-                                        case 9: applyValue = AllianceWarApplyEnum.ApplyPlayerCancle; break;
+                                        case 1: applyValue = AllianceWarApplyEnum.FIRST_TIME; break;
+                                        case 2: applyValue = AllianceWarApplyEnum.SECOND_TIME; break;
+                                        case 3: applyValue = AllianceWarApplyEnum.THIRD_TIME; break;
+                                        case 4: applyValue = AllianceWarApplyEnum.FOURTH_TIME; break;
+                                        case 5: applyValue = AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME; break;
+                                        case 6: applyValue = AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME; break;
+                                        case 7: applyValue = AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME; break;
+                                        case 8: applyValue = AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME; break;
+                                        case 9: applyValue = AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME; break;
                                         default: reader.ThrowEnumException(typeof(AllianceWarApplyEnum), raw); break;
                                     }
                                     list.Add(applyValue);
@@ -223,15 +223,15 @@ namespace com.quareno.got.protocol {
                                     System.Collections.Generic.List<AllianceWarApplyEnum> list = vals;
                                     int raw = reader.ReadInt32();
                                     switch (raw) {
-                                        case 1: applyValue = AllianceWarApplyEnum.AssemblyCountry; break;
-                                        case 2: applyValue = AllianceWarApplyEnum.AssemblyAlliance; break;
-                                        case 3: applyValue = AllianceWarApplyEnum.AssemblyPlayer; break;
-                                        case 4: applyValue = AllianceWarApplyEnum.ApplyAssemblyCountry; break;
-                                        case 5: applyValue = AllianceWarApplyEnum.ApplyAssemblyAlliance; break;
-                                        case 6: applyValue = AllianceWarApplyEnum.ApplyAssemblyPlayer; break;
-                                        case 7: applyValue = AllianceWarApplyEnum.ApplyAllianceCancle; break;
-                                        case 8: applyValue = AllianceWarApplyEnum.ApplyCountryCancle; break;
-                                        case 9: applyValue = AllianceWarApplyEnum.ApplyPlayerCancle; break;
+                                        case 1: applyValue = AllianceWarApplyEnum.FIRST_TIME; break;
+                                        case 2: applyValue = AllianceWarApplyEnum.SECOND_TIME; break;
+                                        case 3: applyValue = AllianceWarApplyEnum.THIRD_TIME; break;
+                                        case 4: applyValue = AllianceWarApplyEnum.FOURTH_TIME; break;
+                                        case 5: applyValue = AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME; break;
+                                        case 6: applyValue = AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME; break;
+                                        case 7: applyValue = AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME; break;
+                                        case 8: applyValue = AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME; break;
+                                        case 9: applyValue = AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME; break;
                                         default: reader.ThrowEnumException(typeof(AllianceWarApplyEnum), raw); break;
                                     }
                                     list.Add(applyValue);
@@ -281,22 +281,22 @@ namespace com.quareno.got.protocol {
                 // zero bytes long.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch (val) {
-                    case AllianceWarTypeEnum.AssemblyAttackCountryDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackCountryDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackCountryDefenseAlliance: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackCountryDefenseAlliance, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackCountryDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackCountryDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAllianceDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAllianceDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAllianceDefenseAlliance: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAllianceDefenseAlliance, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAllianceDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAllianceDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackPlayerDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackPlayerDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackPlayerDefenseAlliance: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackPlayerDefenseAlliance, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackPlayerDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackPlayerDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.Great: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.Great, writer); break;
-                    case AllianceWarTypeEnum.Defilement: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.Defilement, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAttackCountryDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAttackCountryDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAttackCountryDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAttackCountryDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.WarMiracle: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WarMiracle, writer); break;
+                    case AllianceWarTypeEnum.NONE_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, writer); break;
+                    case AllianceWarTypeEnum.AVA_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, writer); break;
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, writer); break;
+                    case AllianceWarTypeEnum.OVERLORD_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, writer); break;
+                    case AllianceWarTypeEnum.RTS_WORLD: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, writer); break;
+                    case AllianceWarTypeEnum.ESSOS_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, writer); break;
+                    case AllianceWarTypeEnum.LOST_PLACE: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, writer); break;
+                    case AllianceWarTypeEnum.NAVAL_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, writer); break;
+                    case AllianceWarTypeEnum.GLORYWAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, writer); break;
+                    case AllianceWarTypeEnum.RING_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, writer); break;
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, writer); break;
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, writer); break;
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, writer); break;
+                    case AllianceWarTypeEnum.GLORY_ARENA: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, writer); break;
+                    case AllianceWarTypeEnum.RUIN_GUARD: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, writer); break;
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer); break;
                     // An undeclared warType throws, so the request is not sent with a number the
                     // reader would reject.
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
@@ -324,22 +324,22 @@ namespace com.quareno.got.protocol {
                         // Same 0 through 15 mapping as the response's warType. Anything else
                         // throws and aborts the read.
                         switch (raw) {
-                            case 0: warTypeValue = AllianceWarTypeEnum.AssemblyAttackCountryDefenseCountry; break;
-                            case 1: warTypeValue = AllianceWarTypeEnum.AssemblyAttackCountryDefenseAlliance; break;
-                            case 2: warTypeValue = AllianceWarTypeEnum.AssemblyAttackCountryDefensePlayer; break;
-                            case 3: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAllianceDefenseCountry; break;
-                            case 4: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAllianceDefenseAlliance; break;
-                            case 5: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAllianceDefensePlayer; break;
-                            case 6: warTypeValue = AllianceWarTypeEnum.AssemblyAttackPlayerDefenseCountry; break;
-                            case 7: warTypeValue = AllianceWarTypeEnum.AssemblyAttackPlayerDefenseAlliance; break;
-                            case 8: warTypeValue = AllianceWarTypeEnum.AssemblyAttackPlayerDefensePlayer; break;
-                            case 9: warTypeValue = AllianceWarTypeEnum.Great; break;
-                            case 10: warTypeValue = AllianceWarTypeEnum.Defilement; break;
-                            case 11: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAttackCountryDefenseCountry; break;
-                            case 12: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAttackCountryDefensePlayer; break;
-                            case 13: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefenseCountry; break;
-                            case 14: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefensePlayer; break;
-                            case 15: warTypeValue = AllianceWarTypeEnum.WarMiracle; break;
+                            case 0: warTypeValue = AllianceWarTypeEnum.NONE_WAR; break;
+                            case 1: warTypeValue = AllianceWarTypeEnum.AVA_WAR; break;
+                            case 2: warTypeValue = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                            case 3: warTypeValue = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                            case 4: warTypeValue = AllianceWarTypeEnum.RTS_WORLD; break;
+                            case 5: warTypeValue = AllianceWarTypeEnum.ESSOS_WAR; break;
+                            case 6: warTypeValue = AllianceWarTypeEnum.LOST_PLACE; break;
+                            case 7: warTypeValue = AllianceWarTypeEnum.NAVAL_WAR; break;
+                            case 8: warTypeValue = AllianceWarTypeEnum.GLORYWAR; break;
+                            case 9: warTypeValue = AllianceWarTypeEnum.RING_WAR; break;
+                            case 10: warTypeValue = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                            case 11: warTypeValue = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                            case 12: warTypeValue = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                            case 13: warTypeValue = AllianceWarTypeEnum.GLORY_ARENA; break;
+                            case 14: warTypeValue = AllianceWarTypeEnum.RUIN_GUARD; break;
+                            case 15: warTypeValue = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                             default: reader.ThrowEnumException(typeof(AllianceWarTypeEnum), raw); break;
                         }
                         warTypeValue = obj.warType = warTypeValue;
@@ -437,22 +437,22 @@ namespace com.quareno.got.protocol {
                 // warType goes after the three lists and is always written, even for wire value 0.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 switch (val) {
-                    case AllianceWarTypeEnum.AssemblyAttackCountryDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackCountryDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackCountryDefenseAlliance: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackCountryDefenseAlliance, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackCountryDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackCountryDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAllianceDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAllianceDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAllianceDefenseAlliance: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAllianceDefenseAlliance, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAllianceDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAllianceDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackPlayerDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackPlayerDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackPlayerDefenseAlliance: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackPlayerDefenseAlliance, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackPlayerDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackPlayerDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.Great: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.Great, writer); break;
-                    case AllianceWarTypeEnum.Defilement: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.Defilement, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAttackCountryDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAttackCountryDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAttackCountryDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAttackCountryDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefenseCountry: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefenseCountry, writer); break;
-                    case AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefensePlayer: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefensePlayer, writer); break;
-                    case AllianceWarTypeEnum.WarMiracle: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WarMiracle, writer); break;
+                    case AllianceWarTypeEnum.NONE_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, writer); break;
+                    case AllianceWarTypeEnum.AVA_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, writer); break;
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, writer); break;
+                    case AllianceWarTypeEnum.OVERLORD_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, writer); break;
+                    case AllianceWarTypeEnum.RTS_WORLD: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, writer); break;
+                    case AllianceWarTypeEnum.ESSOS_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, writer); break;
+                    case AllianceWarTypeEnum.LOST_PLACE: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, writer); break;
+                    case AllianceWarTypeEnum.NAVAL_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, writer); break;
+                    case AllianceWarTypeEnum.GLORYWAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, writer); break;
+                    case AllianceWarTypeEnum.RING_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, writer); break;
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, writer); break;
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, writer); break;
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, writer); break;
+                    case AllianceWarTypeEnum.GLORY_ARENA: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, writer); break;
+                    case AllianceWarTypeEnum.RUIN_GUARD: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, writer); break;
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer); break;
                     // An undeclared warType throws after the lists have already been written to
                     // the output.
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
@@ -543,22 +543,22 @@ namespace com.quareno.got.protocol {
                             // 15 throws.
                             int raw = reader.ReadInt32();
                             switch (raw) {
-                                case 0: warTypeValue = AllianceWarTypeEnum.AssemblyAttackCountryDefenseCountry; break;
-                                case 1: warTypeValue = AllianceWarTypeEnum.AssemblyAttackCountryDefenseAlliance; break;
-                                case 2: warTypeValue = AllianceWarTypeEnum.AssemblyAttackCountryDefensePlayer; break;
-                                case 3: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAllianceDefenseCountry; break;
-                                case 4: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAllianceDefenseAlliance; break;
-                                case 5: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAllianceDefensePlayer; break;
-                                case 6: warTypeValue = AllianceWarTypeEnum.AssemblyAttackPlayerDefenseCountry; break;
-                                case 7: warTypeValue = AllianceWarTypeEnum.AssemblyAttackPlayerDefenseAlliance; break;
-                                case 8: warTypeValue = AllianceWarTypeEnum.AssemblyAttackPlayerDefensePlayer; break;
-                                case 9: warTypeValue = AllianceWarTypeEnum.Great; break;
-                                case 10: warTypeValue = AllianceWarTypeEnum.Defilement; break;
-                                case 11: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAttackCountryDefenseCountry; break;
-                                case 12: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAttackCountryDefensePlayer; break;
-                                case 13: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefenseCountry; break;
-                                case 14: warTypeValue = AllianceWarTypeEnum.AssemblyAttackAttackPlayerDefensePlayer; break;
-                                case 15: warTypeValue = AllianceWarTypeEnum.WarMiracle; break;
+                                case 0: warTypeValue = AllianceWarTypeEnum.NONE_WAR; break;
+                                case 1: warTypeValue = AllianceWarTypeEnum.AVA_WAR; break;
+                                case 2: warTypeValue = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                                case 3: warTypeValue = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                                case 4: warTypeValue = AllianceWarTypeEnum.RTS_WORLD; break;
+                                case 5: warTypeValue = AllianceWarTypeEnum.ESSOS_WAR; break;
+                                case 6: warTypeValue = AllianceWarTypeEnum.LOST_PLACE; break;
+                                case 7: warTypeValue = AllianceWarTypeEnum.NAVAL_WAR; break;
+                                case 8: warTypeValue = AllianceWarTypeEnum.GLORYWAR; break;
+                                case 9: warTypeValue = AllianceWarTypeEnum.RING_WAR; break;
+                                case 10: warTypeValue = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                                case 11: warTypeValue = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                                case 12: warTypeValue = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                                case 13: warTypeValue = AllianceWarTypeEnum.GLORY_ARENA; break;
+                                case 14: warTypeValue = AllianceWarTypeEnum.RUIN_GUARD; break;
+                                case 15: warTypeValue = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                                 default: reader.ThrowEnumException(typeof(AllianceWarTypeEnum), raw); break;
                             }
                             warTypeValue = obj.warType = warTypeValue;

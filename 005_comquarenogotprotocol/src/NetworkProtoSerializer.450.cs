@@ -54,52 +54,52 @@ namespace com.quareno.got.protocol {
                             int warTypeValue = reader.ReadInt32();
                             switch (warTypeValue) {
                                 case 0:
-                                    warType = AllianceWarTypeEnum.WAR_STAR;
+                                    warType = AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    warType = AllianceWarTypeEnum.WAR_MANOR;
+                                    warType = AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    warType = AllianceWarTypeEnum.WAR_GOODS;
+                                    warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    warType = AllianceWarTypeEnum.WAR_SECRET;
+                                    warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    warType = AllianceWarTypeEnum.WAR_SMALL_GROUP;
+                                    warType = AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    warType = AllianceWarTypeEnum.WAR_COPY_MAP;
+                                    warType = AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    warType = AllianceWarTypeEnum.WAR_BANDIT;
+                                    warType = AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    warType = AllianceWarTypeEnum.WAR_EXPLORE;
+                                    warType = AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    warType = AllianceWarTypeEnum.WAR_STARCRAFT;
+                                    warType = AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    warType = AllianceWarTypeEnum.WAR_KING_PALACE;
+                                    warType = AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    warType = AllianceWarTypeEnum.WAR_CROSS_SERVER_5V5;
+                                    warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    warType = AllianceWarTypeEnum.WAR_CROSS_SERVER_25V25;
+                                    warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    warType = AllianceWarTypeEnum.WAR_STRONGHOLD_WAR;
+                                    warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    warType = AllianceWarTypeEnum.WAR_CROSS_SERVER_12V12;
+                                    warType = AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    warType = AllianceWarTypeEnum.WAR_CITYWAR;
+                                    warType = AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    warType = AllianceWarTypeEnum.WAR_COLONY_WAR;
+                                    warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(AllianceWarTypeEnum), warTypeValue);
@@ -361,17 +361,17 @@ namespace com.quareno.got.protocol {
                 ProtoWriter.WriteBoolean(topQuality, writer);
             }
             RavenNews ravenNews = obj.ravenNews;
-            if (ravenNews != RavenNews.FROM_LORD) {
+            if (ravenNews != RavenNews.RAVEN_NONE) {
                 ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
                 RavenNews ravenNews2 = ravenNews;
                 switch (ravenNews2) {
-                    case RavenNews.FROM_LORD:
+                    case RavenNews.RAVEN_NONE:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case RavenNews.FROM_ALLIANCE:
+                    case RavenNews.RAVEN_NOTICE:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case RavenNews.FROM_OFFICIAL:
+                    case RavenNews.RAVEN_ACTIVITY:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -380,17 +380,17 @@ namespace com.quareno.got.protocol {
                 }
             }
             PlayerZone playerZone = obj.playerZone;
-            if (playerZone != PlayerZone.TELCOM) {
+            if (playerZone != PlayerZone.ZONE_NONE) {
                 ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
                 PlayerZone playerZone2 = playerZone;
                 switch (playerZone2) {
-                    case PlayerZone.TELCOM:
+                    case PlayerZone.ZONE_NONE:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case PlayerZone.UNICOM:
+                    case PlayerZone.IMAGE_TEXT:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case PlayerZone.OTHERS:
+                    case PlayerZone.VIDEO_ZONE:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -555,13 +555,13 @@ namespace com.quareno.got.protocol {
                         int ravenNewsValue = reader.ReadInt32();
                         switch (ravenNewsValue) {
                             case 0:
-                                ravenNews = RavenNews.FROM_LORD;
+                                ravenNews = RavenNews.RAVEN_NONE;
                                 break;
                             case 1:
-                                ravenNews = RavenNews.FROM_ALLIANCE;
+                                ravenNews = RavenNews.RAVEN_NOTICE;
                                 break;
                             case 2:
-                                ravenNews = RavenNews.FROM_OFFICIAL;
+                                ravenNews = RavenNews.RAVEN_ACTIVITY;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(RavenNews), ravenNewsValue);
@@ -578,13 +578,13 @@ namespace com.quareno.got.protocol {
                             int playerZoneValue = reader.ReadInt32();
                             switch (playerZoneValue) {
                                 case 0:
-                                    playerZone = PlayerZone.TELCOM;
+                                    playerZone = PlayerZone.ZONE_NONE;
                                     break;
                                 case 1:
-                                    playerZone = PlayerZone.UNICOM;
+                                    playerZone = PlayerZone.IMAGE_TEXT;
                                     break;
                                 case 2:
-                                    playerZone = PlayerZone.OTHERS;
+                                    playerZone = PlayerZone.VIDEO_ZONE;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(PlayerZone), playerZoneValue);
@@ -636,10 +636,10 @@ namespace com.quareno.got.protocol {
         private static void Write(NewSpreadTaskType value, ProtoWriter writer) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value) {
-                case NewSpreadTaskType.TYPE_SHARE_GLORY:
+                case NewSpreadTaskType.NEW_SPREAD_TASK_TYPE_COOPERATION:
                     ProtoWriter.WriteInt32(1, writer);
                     return;
-                case NewSpreadTaskType.TYPE_SPREAD_PIC:
+                case NewSpreadTaskType.NEW_SPREAD_TASK_TYPE_SELF:
                     ProtoWriter.WriteInt32(2, writer);
                     return;
                 default:
@@ -651,9 +651,9 @@ namespace com.quareno.got.protocol {
            int taskTypeValue = reader.ReadInt32();
             switch (taskTypeValue) {
                 case 1:
-                    return NewSpreadTaskType.TYPE_SHARE_GLORY;
+                    return NewSpreadTaskType.NEW_SPREAD_TASK_TYPE_COOPERATION;
                 case 2:
-                    return NewSpreadTaskType.TYPE_SPREAD_PIC;
+                    return NewSpreadTaskType.NEW_SPREAD_TASK_TYPE_SELF;
                 default:
                     reader.ThrowEnumException(typeof(NewSpreadTaskType), taskTypeValue);
                     return default(NewSpreadTaskType);

@@ -136,67 +136,67 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
 		// in Read.
 		switch(enum_channel)
 		{
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_WORLD:
+			case com.quareno.got.protocol.ChatChannel.CHAT_WORLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_CFTLRN:
+			case com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_GUILD:
+			case com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_PRIVTE:
+			case com.quareno.got.protocol.ChatChannel.CHAT_GROUP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_BOTTLE:
+			case com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_WEIWOR:
+			case com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_UNIONG:
+			case com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_EXPDIT:
+			case com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_BATTLE:
+			case com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_TEAMUP:
+			case com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_CORPSU:
+			case com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_BRPLNT:
+			case com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_CCDTW:
+			case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_OC:
+			case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_PVP:
+			case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_LRRANK:
+			case com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_NEIGHB:
+			case com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA:
 				global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_PARTY:
+			case com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_GIVEHONOR:
+			case com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_NEWBIE:
+			case com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 				break;
-			case com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_NEWNEWBIE:
+			case com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 				break;
 			default:
@@ -266,27 +266,27 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
 				    // back to the same member it was written from.
 				    switch(__nt_channel)
 				    {
-				    	case 1: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_WORLD; break;
-				    	case 2: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_CFTLRN; break;
-				    	case 3: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_GUILD; break;
-				    	case 4: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_PRIVTE; break;
-				    	case 5: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_BOTTLE; break;
-				    	case 6: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_WEIWOR; break;
-				    	case 7: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_UNIONG; break;
-				    	case 8: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_EXPDIT; break;
-				    	case 9: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_BATTLE; break;
-				    	case 10: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_TEAMUP; break;
-				    	case 11: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_CORPSU; break;
-				    	case 12: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_BRPLNT; break;
-				    	case 13: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_CCDTW; break;
-				    	case 14: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_OC; break;
-				    	case 15: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_PVP; break;
-				    	case 16: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_LRRANK; break;
-				    	case 17: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_NEIGHB; break;
-				    	case 18: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_PARTY; break;
-				    	case 19: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_GIVEHONOR; break;
-				    	case 20: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_NEWBIE; break;
-				    	case 21: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CHANNEL_NEWNEWBIE; break;
+				    	case 1: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_WORLD; break;
+				    	case 2: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE; break;
+				    	case 3: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE; break;
+				    	case 4: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_GROUP; break;
+				    	case 5: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP; break;
+				    	case 6: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER; break;
+				    	case 7: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR; break;
+				    	case 8: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE; break;
+				    	case 9: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR; break;
+				    	case 10: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR; break;
+				    	case 11: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR; break;
+				    	case 12: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR; break;
+				    	case 13: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR; break;
+				    	case 14: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP; break;
+				    	case 15: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER; break;
+				    	case 16: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE; break;
+				    	case 17: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA; break;
+				    	case 18: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP; break;
+				    	case 19: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP; break;
+				    	case 20: enum_channel = com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR; break;
+				    	case 21: enum_channel = com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR; break;
 				    	default:
 				    	    // A wire value outside 1..21 throws instead of being kept as an
 				    	    // unknown number, so a peer that knows more channels than this switch

@@ -271,19 +271,19 @@ namespace com.quareno.got.protocol {
       ArchivesEnum val0 = obj.type;
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       switch(val0){
-        case ArchivesEnum.RECENT: {
+        case ArchivesEnum.KILL_ARCHIVES: {
           pb::ProtoWriter.WriteInt32(1, dest);
           break;
         }
-        case ArchivesEnum.WEEK: {
+        case ArchivesEnum.LOST_ARCHIVES: {
           pb::ProtoWriter.WriteInt32(2, dest);
           break;
         }
-        case ArchivesEnum.MONTH: {
+        case ArchivesEnum.BOTH_LOST_ARCHIVES: {
           pb::ProtoWriter.WriteInt32(3, dest);
           break;
         }
-        case ArchivesEnum.ALL: {
+        case ArchivesEnum.HISTORY_ARCHIVES: {
           pb::ProtoWriter.WriteInt32(4, dest);
           break;
         }
@@ -305,19 +305,19 @@ namespace com.quareno.got.protocol {
               int val1 = source.ReadInt32();
             switch (val1){
               case 1: {
-                val0 = ArchivesEnum.RECENT;
+                val0 = ArchivesEnum.KILL_ARCHIVES;
                 break;
               }
               case 2: {
-                val0 = ArchivesEnum.WEEK;
+                val0 = ArchivesEnum.LOST_ARCHIVES;
                 break;
               }
               case 3: {
-                val0 = ArchivesEnum.MONTH;
+                val0 = ArchivesEnum.BOTH_LOST_ARCHIVES;
                 break;
               }
               case 4: {
-                val0 = ArchivesEnum.ALL;
+                val0 = ArchivesEnum.HISTORY_ARCHIVES;
                 break;
               }
               // A wire number outside 1 to 4 throws rather than being stored as an unnamed enum
@@ -345,19 +345,19 @@ namespace com.quareno.got.protocol {
       ArchivesEnum val0 = obj.type;
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       switch(val0){
-        case ArchivesEnum.RECENT: {
+        case ArchivesEnum.KILL_ARCHIVES: {
           pb::ProtoWriter.WriteInt32(1, dest);
           break;
         }
-        case ArchivesEnum.WEEK: {
+        case ArchivesEnum.LOST_ARCHIVES: {
           pb::ProtoWriter.WriteInt32(2, dest);
           break;
         }
-        case ArchivesEnum.MONTH: {
+        case ArchivesEnum.BOTH_LOST_ARCHIVES: {
           pb::ProtoWriter.WriteInt32(3, dest);
           break;
         }
-        case ArchivesEnum.ALL: {
+        case ArchivesEnum.HISTORY_ARCHIVES: {
           pb::ProtoWriter.WriteInt32(4, dest);
           break;
         }
@@ -400,19 +400,19 @@ namespace com.quareno.got.protocol {
               int val1 = source.ReadInt32();
             switch (val1){
               case 1: {
-                val0 = ArchivesEnum.RECENT;
+                val0 = ArchivesEnum.KILL_ARCHIVES;
                 break;
               }
               case 2: {
-                val0 = ArchivesEnum.WEEK;
+                val0 = ArchivesEnum.LOST_ARCHIVES;
                 break;
               }
               case 3: {
-                val0 = ArchivesEnum.MONTH;
+                val0 = ArchivesEnum.BOTH_LOST_ARCHIVES;
                 break;
               }
               case 4: {
-                val0 = ArchivesEnum.ALL;
+                val0 = ArchivesEnum.HISTORY_ARCHIVES;
                 break;
               }
               default: source.ThrowEnumException(typeof(ArchivesEnum), val1); break;

@@ -503,9 +503,9 @@ int val = source.ReadInt32();
                 // Each member is listed explicitly, so the number sent is always one of the three
                 // declared values.
                 switch(value) { 
-                    case NightKingReward.WIN: ProtoWriter.WriteInt32((int)NightKingReward.WIN, source); break;
-                    case NightKingReward.PERSONAL: ProtoWriter.WriteInt32((int)NightKingReward.PERSONAL, source); break;
-                    case NightKingReward.ALLIANCE: ProtoWriter.WriteInt32((int)NightKingReward.ALLIANCE, source); break;
+                    case NightKingReward.NK_PLAYER_KILL_RANK: ProtoWriter.WriteInt32((int)NightKingReward.NK_PLAYER_KILL_RANK, source); break;
+                    case NightKingReward.NK_KILL_NIGHT_KING_RANK: ProtoWriter.WriteInt32((int)NightKingReward.NK_KILL_NIGHT_KING_RANK, source); break;
+                    case NightKingReward.NK_KILL_GENERAL_RANK: ProtoWriter.WriteInt32((int)NightKingReward.NK_KILL_GENERAL_RANK, source); break;
                     // A value outside the three declared members throws instead of sending a
                     // number the peer cannot map.
                     default: ProtoWriter.ThrowEnumException(source, value); break;
@@ -520,9 +520,9 @@ int val = source.ReadInt32();
             int raw = source.ReadInt32();
             switch(raw)
             {
-                case (int)NightKingReward.WIN: return NightKingReward.WIN;
-                case (int)NightKingReward.PERSONAL: return NightKingReward.PERSONAL;
-                case (int)NightKingReward.ALLIANCE: return NightKingReward.ALLIANCE;
+                case (int)NightKingReward.NK_PLAYER_KILL_RANK: return NightKingReward.NK_PLAYER_KILL_RANK;
+                case (int)NightKingReward.NK_KILL_NIGHT_KING_RANK: return NightKingReward.NK_KILL_NIGHT_KING_RANK;
+                case (int)NightKingReward.NK_KILL_GENERAL_RANK: return NightKingReward.NK_KILL_GENERAL_RANK;
                 // An unknown number throws instead of being kept. Adding a member on one side
                 // therefore breaks reading on the other until both sides know it. The return after
                 // the call only gives the compiler a value on every path.
@@ -537,9 +537,9 @@ int val = source.ReadInt32();
         {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
                 switch(value) { 
-                    case NkAreaStatus.NORMAL: ProtoWriter.WriteInt32((int)NkAreaStatus.NORMAL, source); break;
-                    case NkAreaStatus.OCCUPIED: ProtoWriter.WriteInt32((int)NkAreaStatus.OCCUPIED, source); break;
-                    case NkAreaStatus.ENGAGED: ProtoWriter.WriteInt32((int)NkAreaStatus.ENGAGED, source); break;
+                    case NkAreaStatus.AREA_INIT: ProtoWriter.WriteInt32((int)NkAreaStatus.AREA_INIT, source); break;
+                    case NkAreaStatus.AREA_FIGHT: ProtoWriter.WriteInt32((int)NkAreaStatus.AREA_FIGHT, source); break;
+                    case NkAreaStatus.AREA_OCCUPIED: ProtoWriter.WriteInt32((int)NkAreaStatus.AREA_OCCUPIED, source); break;
                     default: ProtoWriter.ThrowEnumException(source, value); break;
                 }
         }
@@ -551,9 +551,9 @@ int val = source.ReadInt32();
             int raw = source.ReadInt32();
             switch(raw)
             {
-                case (int)NkAreaStatus.NORMAL: return NkAreaStatus.NORMAL;
-                case (int)NkAreaStatus.OCCUPIED: return NkAreaStatus.OCCUPIED;
-                case (int)NkAreaStatus.ENGAGED: return NkAreaStatus.ENGAGED;
+                case (int)NkAreaStatus.AREA_INIT: return NkAreaStatus.AREA_INIT;
+                case (int)NkAreaStatus.AREA_FIGHT: return NkAreaStatus.AREA_FIGHT;
+                case (int)NkAreaStatus.AREA_OCCUPIED: return NkAreaStatus.AREA_OCCUPIED;
                 default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NkAreaStatus), raw); return default(global::com.quareno.got.protocol.NkAreaStatus);
             }
         }
@@ -561,9 +561,9 @@ int val = source.ReadInt32();
         {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
                 switch(value) { 
-                    case NkHeroEnum.WATCH: ProtoWriter.WriteInt32((int)NkHeroEnum.WATCH, source); break;
-                    case NkHeroEnum.DIRE_WOLF: ProtoWriter.WriteInt32((int)NkHeroEnum.DIRE_WOLF, source); break;
-                    case NkHeroEnum.WITCH: ProtoWriter.WriteInt32((int)NkHeroEnum.WITCH, source); break;
+                    case NkHeroEnum.KILL_HERO: ProtoWriter.WriteInt32((int)NkHeroEnum.KILL_HERO, source); break;
+                    case NkHeroEnum.LOST_HERO: ProtoWriter.WriteInt32((int)NkHeroEnum.LOST_HERO, source); break;
+                    case NkHeroEnum.MEAT_GRINDER: ProtoWriter.WriteInt32((int)NkHeroEnum.MEAT_GRINDER, source); break;
                     default: ProtoWriter.ThrowEnumException(source, value); break;
                 }
         }
@@ -572,9 +572,9 @@ int val = source.ReadInt32();
             int raw = source.ReadInt32();
             switch(raw)
             {
-                case (int)NkHeroEnum.WATCH: return NkHeroEnum.WATCH;
-                case (int)NkHeroEnum.DIRE_WOLF: return NkHeroEnum.DIRE_WOLF;
-                case (int)NkHeroEnum.WITCH: return NkHeroEnum.WITCH;
+                case (int)NkHeroEnum.KILL_HERO: return NkHeroEnum.KILL_HERO;
+                case (int)NkHeroEnum.LOST_HERO: return NkHeroEnum.LOST_HERO;
+                case (int)NkHeroEnum.MEAT_GRINDER: return NkHeroEnum.MEAT_GRINDER;
                 default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NkHeroEnum), raw); return default(global::com.quareno.got.protocol.NkHeroEnum);
             }
         }

@@ -664,13 +664,13 @@ namespace com.quareno.got.protocol
 			// wire, but it must stay in step with the switch in Read.
 			switch (type)
 			{
-			case global::com.quareno.got.protocol.NkHeroEnum.TYPE_NIGHT_KING:
+			case global::com.quareno.got.protocol.NkHeroEnum.KILL_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case global::com.quareno.got.protocol.NkHeroEnum.TYPE_HOUND:
+			case global::com.quareno.got.protocol.NkHeroEnum.LOST_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case global::com.quareno.got.protocol.NkHeroEnum.TYPE_WOMEN:
+			case global::com.quareno.got.protocol.NkHeroEnum.MEAT_GRINDER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 				break;
 			default:
@@ -734,13 +734,13 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						type = global::com.quareno.got.protocol.NkHeroEnum.TYPE_NIGHT_KING;
+						type = global::com.quareno.got.protocol.NkHeroEnum.KILL_HERO;
 						break;
 					case 2:
-						type = global::com.quareno.got.protocol.NkHeroEnum.TYPE_HOUND;
+						type = global::com.quareno.got.protocol.NkHeroEnum.LOST_HERO;
 						break;
 					case 3:
-						type = global::com.quareno.got.protocol.NkHeroEnum.TYPE_WOMEN;
+						type = global::com.quareno.got.protocol.NkHeroEnum.MEAT_GRINDER;
 						break;
 					default:
 						// A wire value outside 1 to 3 throws, so an unknown hero type is never

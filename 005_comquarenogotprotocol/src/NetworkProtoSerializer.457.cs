@@ -238,13 +238,13 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (type)
       {
-        case global::com.quareno.got.protocol.ENkStudyDrop.ENSD_COST_TYPE_TIME:
+        case global::com.quareno.got.protocol.ENkStudyDrop.NK_SearchHero:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::com.quareno.got.protocol.ENkStudyDrop.ENSD_COST_TYPE_GRAIN:
+        case global::com.quareno.got.protocol.ENkStudyDrop.NK_SearchZiZhi:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::com.quareno.got.protocol.ENkStudyDrop.ENSD_COST_TYPE_UNION_CONTRIBUTION:
+        case global::com.quareno.got.protocol.ENkStudyDrop.NK_SkillEvent:
           ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -287,13 +287,13 @@ namespace com.quareno.got.protocol
             switch (num2)
             {
               case 1:
-                type = global::com.quareno.got.protocol.ENkStudyDrop.ENSD_COST_TYPE_TIME;
+                type = global::com.quareno.got.protocol.ENkStudyDrop.NK_SearchHero;
                 break;
               case 2:
-                type = global::com.quareno.got.protocol.ENkStudyDrop.ENSD_COST_TYPE_GRAIN;
+                type = global::com.quareno.got.protocol.ENkStudyDrop.NK_SearchZiZhi;
                 break;
               case 3:
-                type = global::com.quareno.got.protocol.ENkStudyDrop.ENSD_COST_TYPE_UNION_CONTRIBUTION;
+                type = global::com.quareno.got.protocol.ENkStudyDrop.NK_SkillEvent;
                 break;
               default:
                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ENkStudyDrop), num2);

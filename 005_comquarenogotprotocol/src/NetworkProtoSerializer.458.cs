@@ -135,11 +135,11 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(value)
       {
-        case global::com.quareno.got.protocol.NorthWarModeType.PEACE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NorthWarModeType.PEACE, writer);
+        case global::com.quareno.got.protocol.NorthWarModeType.NW_MODE_TYPE_ESCORT:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NorthWarModeType.NW_MODE_TYPE_ESCORT, writer);
           break;
-        case global::com.quareno.got.protocol.NorthWarModeType.BATTLE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NorthWarModeType.BATTLE, writer);
+        case global::com.quareno.got.protocol.NorthWarModeType.NW_MODE_TYPE_DOUBLE_DRAGON:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NorthWarModeType.NW_MODE_TYPE_DOUBLE_DRAGON, writer);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -156,8 +156,8 @@ namespace com.quareno.got.protocol
       int val = reader.ReadInt32();
       switch(val)
       {
-        case (int)global::com.quareno.got.protocol.NorthWarModeType.PEACE: return global::com.quareno.got.protocol.NorthWarModeType.PEACE;
-        case (int)global::com.quareno.got.protocol.NorthWarModeType.BATTLE: return global::com.quareno.got.protocol.NorthWarModeType.BATTLE;
+        case (int)global::com.quareno.got.protocol.NorthWarModeType.NW_MODE_TYPE_ESCORT: return global::com.quareno.got.protocol.NorthWarModeType.NW_MODE_TYPE_ESCORT;
+        case (int)global::com.quareno.got.protocol.NorthWarModeType.NW_MODE_TYPE_DOUBLE_DRAGON: return global::com.quareno.got.protocol.NorthWarModeType.NW_MODE_TYPE_DOUBLE_DRAGON;
         default:
           reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.NorthWarModeType), val);
           break;
@@ -758,89 +758,89 @@ namespace com.quareno.got.protocol
         // members throws with that header already in the writer.
         switch (val)
         {
-          case global::com.quareno.got.protocol.NPCType.HermitTop:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.HermitTop, writer);
+          case global::com.quareno.got.protocol.NPCType.Mine:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.Mine, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.HermitBottom:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.HermitBottom, writer);
+          case global::com.quareno.got.protocol.NPCType.Creature:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.Creature, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.HermitMiddle:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.HermitMiddle, writer);
+          case global::com.quareno.got.protocol.NPCType.Rebel:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.Rebel, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.HermitExcellence:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.HermitExcellence, writer);
+          case global::com.quareno.got.protocol.NPCType.RebelCamp:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.RebelCamp, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.FreeBoss:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.FreeBoss, writer);
+          case global::com.quareno.got.protocol.NPCType.DragonCamp:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.DragonCamp, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.Instance:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.Instance, writer);
+          case global::com.quareno.got.protocol.NPCType.AllianceMapFlag:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.AllianceMapFlag, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.Stage:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.Stage, writer);
+          case global::com.quareno.got.protocol.NPCType.AllianceMapFlagLandOccupation:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.AllianceMapFlagLandOccupation, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.RelicPass:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.RelicPass, writer);
+          case global::com.quareno.got.protocol.NPCType.LightKingBoss:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.LightKingBoss, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.WarPost:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.WarPost, writer);
+          case global::com.quareno.got.protocol.NPCType.MonsterNianCamp:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.MonsterNianCamp, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.AllianceBuilding:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.AllianceBuilding, writer);
+          case global::com.quareno.got.protocol.NPCType.NavalWarShipWreck:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.NavalWarShipWreck, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.NORTH_WAR_DRAGON:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.NORTH_WAR_DRAGON, writer);
+          case global::com.quareno.got.protocol.NPCType.WarriroRebelCamp:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.WarriroRebelCamp, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.NORTH_WAR_TREASURE:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.NORTH_WAR_TREASURE, writer);
+          case global::com.quareno.got.protocol.NPCType.ArmsRebelCamp:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.ArmsRebelCamp, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.NORTH_WAR_BOSS:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.NORTH_WAR_BOSS, writer);
+          case global::com.quareno.got.protocol.NPCType.ResourceDepository:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.ResourceDepository, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.NORTH_WAR_GATE:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.NORTH_WAR_GATE, writer);
+          case global::com.quareno.got.protocol.NPCType.AllianceGuard:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.AllianceGuard, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.FONTIER_RESOURCE:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.FONTIER_RESOURCE, writer);
+          case global::com.quareno.got.protocol.NPCType.AssemblyCampsite:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.AssemblyCampsite, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.ALLIANCE_FIGHT_BATTLEFIELD:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.ALLIANCE_FIGHT_BATTLEFIELD, writer);
+          case global::com.quareno.got.protocol.NPCType.AllianceCampBoss:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.AllianceCampBoss, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.ALLIANCE_FIGHT_GATE:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.ALLIANCE_FIGHT_GATE, writer);
+          case global::com.quareno.got.protocol.NPCType.KvkMiracleCamp:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.KvkMiracleCamp, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.ALLIANCE_FIGHT_RESOURCE:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.ALLIANCE_FIGHT_RESOURCE, writer);
+          case global::com.quareno.got.protocol.NPCType.BountyTask:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.BountyTask, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.ALLIANCE_BUILD:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.ALLIANCE_BUILD, writer);
+          case global::com.quareno.got.protocol.NPCType.PreciousDeposits:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.PreciousDeposits, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.STAR_WORLD_GATE:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.STAR_WORLD_GATE, writer);
+          case global::com.quareno.got.protocol.NPCType.SevenGodTrials:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.SevenGodTrials, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.COLLECT_POINT:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.COLLECT_POINT, writer);
+          case global::com.quareno.got.protocol.NPCType.WildMan:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.WildMan, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.HERO_CHALLENGE:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.HERO_CHALLENGE, writer);
+          case global::com.quareno.got.protocol.NPCType.BountyPlusEventCamp:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.BountyPlusEventCamp, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.SCORPIO_UNION_RESOURCE:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.SCORPIO_UNION_RESOURCE, writer);
+          case global::com.quareno.got.protocol.NPCType.BountyPlusEventRelief:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.BountyPlusEventRelief, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.SCENARIO_TROOP_BOX:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.SCENARIO_TROOP_BOX, writer);
+          case global::com.quareno.got.protocol.NPCType.DragonCamp_1:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.DragonCamp_1, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.WakeBattle_BATTLEFIELD:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.WakeBattle_BATTLEFIELD, writer);
+          case global::com.quareno.got.protocol.NPCType.TrialCamp:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.TrialCamp, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.WakeBattle_RESOURCE:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.WakeBattle_RESOURCE, writer);
+          case global::com.quareno.got.protocol.NPCType.TrialCampBoss:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.TrialCampBoss, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.DOMAINNORTHWAR:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.DOMAINNORTHWAR, writer);
+          case global::com.quareno.got.protocol.NPCType.AncientDragonCamp:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.AncientDragonCamp, writer);
             break;
-          case global::com.quareno.got.protocol.NPCType.DOMAINMARCHTILE:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.DOMAINMARCHTILE, writer);
+          case global::com.quareno.got.protocol.NPCType.MarchAltar:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.NPCType.MarchAltar, writer);
             break;
           default:
             // Values outside the listed NPCType members are rejected rather than written as raw

@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
 			// These locals only carry the mapped enum to the assignments below. Their starting
 			// values are never stored, because an unmapped wire value throws first.
 			NPCType type = NPCType.NPCTYPE_EMPTY;
-			AllianceWarTypeEnum warType = AllianceWarTypeEnum.AWTYPE_ALL;
+			AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
 			// ReadFieldHeader returns 0 at the end of this message, which ends the loop. Real
 			// field numbers are always positive.
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -38,88 +38,88 @@ namespace com.quareno.got.protocol
 					switch (typeValue)
 					{
 					case 1:
-						type = NPCType.NPC_CASTLE;
+						type = NPCType.Mine;
 						break;
 					case 2:
-						type = NPCType.NPC_FORT;
+						type = NPCType.Creature;
 						break;
 					case 3:
-						type = NPCType.NPC_TRAIN;
+						type = NPCType.Rebel;
 						break;
 					case 4:
-						type = NPCType.NPC_CRYSTAL;
+						type = NPCType.RebelCamp;
 						break;
 					case 5:
-						type = NPCType.NPC_ALTAR;
+						type = NPCType.DragonCamp;
 						break;
 					case 6:
-						type = NPCType.NPC_ALCHEMY;
+						type = NPCType.AllianceMapFlag;
 						break;
 					case 7:
-						type = NPCType.NPC_TREASURE;
+						type = NPCType.AllianceMapFlagLandOccupation;
 						break;
 					case 8:
-						type = NPCType.NPC_BATTLE;
+						type = NPCType.LightKingBoss;
 						break;
 					case 9:
-						type = NPCType.NPC_3WEEKDAY;
+						type = NPCType.MonsterNianCamp;
 						break;
 					case 10:
-						type = NPCType.NPC_BOX;
+						type = NPCType.NavalWarShipWreck;
 						break;
 					case 13:
-						type = NPCType.NPC_UNION_ALCHEMY;
+						type = NPCType.WarriroRebelCamp;
 						break;
 					case 14:
-						type = NPCType.NPC_TEXT_PIT;
+						type = NPCType.ArmsRebelCamp;
 						break;
 					case 15:
-						type = NPCType.NPC_REVOLT;
+						type = NPCType.ResourceDepository;
 						break;
 					case 16:
-						type = NPCType.NPC_DAILY_ACTIVATION;
+						type = NPCType.AllianceGuard;
 						break;
 					case 17:
-						type = NPCType.NPC_NECROMANCER_TOWER;
+						type = NPCType.AssemblyCampsite;
 						break;
 					case 18:
-						type = NPCType.NPC_NEW_YEAR_NIAN;
+						type = NPCType.AllianceCampBoss;
 						break;
 					case 19:
-						type = NPCType.NPC_NW_CASTLE;
+						type = NPCType.KvkMiracleCamp;
 						break;
 					case 20:
-						type = NPCType.NPC_HERO_MAP;
+						type = NPCType.BountyTask;
 						break;
 					case 21:
-						type = NPCType.NPC_ACCURSED_TOWER;
+						type = NPCType.PreciousDeposits;
 						break;
 					case 22:
-						type = NPCType.NPC_TENURE;
+						type = NPCType.SevenGodTrials;
 						break;
 					case 23:
-						type = NPCType.NPC_STUNT;
+						type = NPCType.WildMan;
 						break;
 					case 24:
-						type = NPCType.NPC_WAR_RESPAWN;
+						type = NPCType.BountyPlusEventCamp;
 						break;
 					case 25:
-						type = NPCType.NPC_NW_ALLIANCE_BUFF;
+						type = NPCType.BountyPlusEventRelief;
 						break;
 					case 26:
-						type = NPCType.NPC_ALLIANCE_WAR_SIGNUP;
+						type = NPCType.DragonCamp_1;
 						break;
 					case 27:
-						type = NPCType.NPC_ALLIANCE_WAR_MAP;
+						type = NPCType.TrialCamp;
 						break;
 					case 28:
-						type = NPCType.NPC_UNION_HERO_ASSEMBLE;
+						type = NPCType.TrialCampBoss;
 						break;
 					case 29:
-						type = NPCType.NPC_UNION_RANK;
+						type = NPCType.AncientDragonCamp;
 						break;
 					case 30:
-						type = NPCType.NPC_OCCUPATION_AREA;
+						type = NPCType.MarchAltar;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(NPCType), typeValue);
@@ -163,52 +163,52 @@ namespace com.quareno.got.protocol
 					switch (warTypeValue)
 					{
 					case 0:
-						warType = AllianceWarTypeEnum.AWTYPE_ALL;
+						warType = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						warType = AllianceWarTypeEnum.AWTYPE_OCCUPYING;
+						warType = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						warType = AllianceWarTypeEnum.AWTYPE_FIRE_WAR;
+						warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						warType = AllianceWarTypeEnum.AWTYPE_IRON_DEAST;
+						warType = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						warType = AllianceWarTypeEnum.AWTYPE_WINTERFELL;
+						warType = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						warType = AllianceWarTypeEnum.AWTYPE_HARDHOME;
+						warType = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						warType = AllianceWarTypeEnum.AWTYPE_KINGSMOOT;
+						warType = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						warType = AllianceWarTypeEnum.AWTYPE_TWINS;
+						warType = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						warType = AllianceWarTypeEnum.AWTYPE_HARRENHAL;
+						warType = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						warType = AllianceWarTypeEnum.AWTYPE_APEAK;
+						warType = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						warType = AllianceWarTypeEnum.AWTYPE_HARRENHALWAR;
+						warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						warType = AllianceWarTypeEnum.AWTYPE_ALLIANCE;
+						warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						warType = AllianceWarTypeEnum.AWTYPE_BONFIRE;
+						warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						warType = AllianceWarTypeEnum.AWTYPE_DRAGON;
+						warType = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						warType = AllianceWarTypeEnum.AWTYPE_TWBT;
+						warType = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						warType = AllianceWarTypeEnum.AWTYPE_TWBT_CROSS;
+						warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(AllianceWarTypeEnum), warTypeValue);
@@ -382,88 +382,88 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (instance)
 			{
-			case NPCType.NPC_CASTLE:
+			case NPCType.Mine:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case NPCType.NPC_FORT:
+			case NPCType.Creature:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case NPCType.NPC_TRAIN:
+			case NPCType.Rebel:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case NPCType.NPC_CRYSTAL:
+			case NPCType.RebelCamp:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case NPCType.NPC_ALTAR:
+			case NPCType.DragonCamp:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case NPCType.NPC_ALCHEMY:
+			case NPCType.AllianceMapFlag:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case NPCType.NPC_TREASURE:
+			case NPCType.AllianceMapFlagLandOccupation:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case NPCType.NPC_BATTLE:
+			case NPCType.LightKingBoss:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case NPCType.NPC_3WEEKDAY:
+			case NPCType.MonsterNianCamp:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case NPCType.NPC_BOX:
+			case NPCType.NavalWarShipWreck:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case NPCType.NPC_UNION_ALCHEMY:
+			case NPCType.WarriroRebelCamp:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case NPCType.NPC_TEXT_PIT:
+			case NPCType.ArmsRebelCamp:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case NPCType.NPC_REVOLT:
+			case NPCType.ResourceDepository:
 				ProtoWriter.WriteInt32(15, writer);
 				break;
-			case NPCType.NPC_DAILY_ACTIVATION:
+			case NPCType.AllianceGuard:
 				ProtoWriter.WriteInt32(16, writer);
 				break;
-			case NPCType.NPC_NECROMANCER_TOWER:
+			case NPCType.AssemblyCampsite:
 				ProtoWriter.WriteInt32(17, writer);
 				break;
-			case NPCType.NPC_NEW_YEAR_NIAN:
+			case NPCType.AllianceCampBoss:
 				ProtoWriter.WriteInt32(18, writer);
 				break;
-			case NPCType.NPC_NW_CASTLE:
+			case NPCType.KvkMiracleCamp:
 				ProtoWriter.WriteInt32(19, writer);
 				break;
-			case NPCType.NPC_HERO_MAP:
+			case NPCType.BountyTask:
 				ProtoWriter.WriteInt32(20, writer);
 				break;
-			case NPCType.NPC_ACCURSED_TOWER:
+			case NPCType.PreciousDeposits:
 				ProtoWriter.WriteInt32(21, writer);
 				break;
-			case NPCType.NPC_TENURE:
+			case NPCType.SevenGodTrials:
 				ProtoWriter.WriteInt32(22, writer);
 				break;
-			case NPCType.NPC_STUNT:
+			case NPCType.WildMan:
 				ProtoWriter.WriteInt32(23, writer);
 				break;
-			case NPCType.NPC_WAR_RESPAWN:
+			case NPCType.BountyPlusEventCamp:
 				ProtoWriter.WriteInt32(24, writer);
 				break;
-			case NPCType.NPC_NW_ALLIANCE_BUFF:
+			case NPCType.BountyPlusEventRelief:
 				ProtoWriter.WriteInt32(25, writer);
 				break;
-			case NPCType.NPC_ALLIANCE_WAR_SIGNUP:
+			case NPCType.DragonCamp_1:
 				ProtoWriter.WriteInt32(26, writer);
 				break;
-			case NPCType.NPC_ALLIANCE_WAR_MAP:
+			case NPCType.TrialCamp:
 				ProtoWriter.WriteInt32(27, writer);
 				break;
-			case NPCType.NPC_UNION_HERO_ASSEMBLE:
+			case NPCType.TrialCampBoss:
 				ProtoWriter.WriteInt32(28, writer);
 				break;
-			case NPCType.NPC_UNION_RANK:
+			case NPCType.AncientDragonCamp:
 				ProtoWriter.WriteInt32(29, writer);
 				break;
-			case NPCType.NPC_OCCUPATION_AREA:
+			case NPCType.MarchAltar:
 				ProtoWriter.WriteInt32(30, writer);
 				break;
 			default:
@@ -483,61 +483,61 @@ namespace com.quareno.got.protocol
 			switch (value)
 			{
 			case 1:
-				return NPCType.NPC_CASTLE;
+				return NPCType.Mine;
 			case 2:
-				return NPCType.NPC_FORT;
+				return NPCType.Creature;
 			case 3:
-				return NPCType.NPC_TRAIN;
+				return NPCType.Rebel;
 			case 4:
-				return NPCType.NPC_CRYSTAL;
+				return NPCType.RebelCamp;
 			case 5:
-				return NPCType.NPC_ALTAR;
+				return NPCType.DragonCamp;
 			case 6:
-				return NPCType.NPC_ALCHEMY;
+				return NPCType.AllianceMapFlag;
 			case 7:
-				return NPCType.NPC_TREASURE;
+				return NPCType.AllianceMapFlagLandOccupation;
 			case 8:
-				return NPCType.NPC_BATTLE;
+				return NPCType.LightKingBoss;
 			case 9:
-				return NPCType.NPC_3WEEKDAY;
+				return NPCType.MonsterNianCamp;
 			case 10:
-				return NPCType.NPC_BOX;
+				return NPCType.NavalWarShipWreck;
 			case 13:
-				return NPCType.NPC_UNION_ALCHEMY;
+				return NPCType.WarriroRebelCamp;
 			case 14:
-				return NPCType.NPC_TEXT_PIT;
+				return NPCType.ArmsRebelCamp;
 			case 15:
-				return NPCType.NPC_REVOLT;
+				return NPCType.ResourceDepository;
 			case 16:
-				return NPCType.NPC_DAILY_ACTIVATION;
+				return NPCType.AllianceGuard;
 			case 17:
-				return NPCType.NPC_NECROMANCER_TOWER;
+				return NPCType.AssemblyCampsite;
 			case 18:
-				return NPCType.NPC_NEW_YEAR_NIAN;
+				return NPCType.AllianceCampBoss;
 			case 19:
-				return NPCType.NPC_NW_CASTLE;
+				return NPCType.KvkMiracleCamp;
 			case 20:
-				return NPCType.NPC_HERO_MAP;
+				return NPCType.BountyTask;
 			case 21:
-				return NPCType.NPC_ACCURSED_TOWER;
+				return NPCType.PreciousDeposits;
 			case 22:
-				return NPCType.NPC_TENURE;
+				return NPCType.SevenGodTrials;
 			case 23:
-				return NPCType.NPC_STUNT;
+				return NPCType.WildMan;
 			case 24:
-				return NPCType.NPC_WAR_RESPAWN;
+				return NPCType.BountyPlusEventCamp;
 			case 25:
-				return NPCType.NPC_NW_ALLIANCE_BUFF;
+				return NPCType.BountyPlusEventRelief;
 			case 26:
-				return NPCType.NPC_ALLIANCE_WAR_SIGNUP;
+				return NPCType.DragonCamp_1;
 			case 27:
-				return NPCType.NPC_ALLIANCE_WAR_MAP;
+				return NPCType.TrialCamp;
 			case 28:
-				return NPCType.NPC_UNION_HERO_ASSEMBLE;
+				return NPCType.TrialCampBoss;
 			case 29:
-				return NPCType.NPC_UNION_RANK;
+				return NPCType.AncientDragonCamp;
 			case 30:
-				return NPCType.NPC_OCCUPATION_AREA;
+				return NPCType.MarchAltar;
 			default:
 				reader.ThrowEnumException(typeof(NPCType), value);
 				return NPCType.NPCTYPE_EMPTY;
@@ -637,13 +637,13 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch (value)
 			{
-			case NkAreaStatus.NK_AREA_UNOCCUPIED:
+			case NkAreaStatus.AREA_INIT:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case NkAreaStatus.NK_AREA_OCCUPIED:
+			case NkAreaStatus.AREA_FIGHT:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case NkAreaStatus.NK_AREA_OCCUPIED_BY_UNION:
+			case NkAreaStatus.AREA_OCCUPIED:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -659,208 +659,208 @@ namespace com.quareno.got.protocol
 				// reader of field 3 must use the same table.
 				switch (camp)
 				{
-				case InfluenceCamp.INFLUENCECAMP_EMPTY:
+				case InfluenceCamp.INVALIDCAMP:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_NW:
+				case InfluenceCamp.WEIQUANTIE:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_BRAAVOS:
+				case InfluenceCamp.SHUGUOTIE:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_BRAAVOS_ALLIANCE:
+				case InfluenceCamp.WUGUOTIE:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_IRONBANK:
+				case InfluenceCamp.WEIGUO:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_IRONBANK_ALLIANCE:
+				case InfluenceCamp.SHUGUO:
 					ProtoWriter.WriteInt32(5, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_ANTI:
+				case InfluenceCamp.WUGUO:
 					ProtoWriter.WriteInt32(6, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_ANTI_ALLIANCE:
+				case InfluenceCamp.ZHONGXING:
 					ProtoWriter.WriteInt32(7, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_LN:
+				case InfluenceCamp.QINGZHOU:
 					ProtoWriter.WriteInt32(8, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_LN_ALLIANCE:
+				case InfluenceCamp.YONGZHOU:
 					ProtoWriter.WriteInt32(9, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ANTI:
+				case InfluenceCamp.YUZHOU:
 					ProtoWriter.WriteInt32(10, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_LN:
+				case InfluenceCamp.LIANGZHOU:
 					ProtoWriter.WriteInt32(11, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_IRON:
+				case InfluenceCamp.JIZHOU:
 					ProtoWriter.WriteInt32(12, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_BEAR:
+				case InfluenceCamp.YANZHOU:
 					ProtoWriter.WriteInt32(13, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_BRAAVOS:
+				case InfluenceCamp.WEIZHOU:
 					ProtoWriter.WriteInt32(14, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_NW:
+				case InfluenceCamp.JINGZHOU:
 					ProtoWriter.WriteInt32(15, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_WALL:
+				case InfluenceCamp.XUZHOU:
 					ProtoWriter.WriteInt32(16, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_BLUEWARG:
+				case InfluenceCamp.YANGZHOU:
 					ProtoWriter.WriteInt32(17, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_MOLE_TOWN_OPEN:
+				case InfluenceCamp.YIZHOU:
 					ProtoWriter.WriteInt32(18, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_MOLE_TOWN_NW:
+				case InfluenceCamp.HANZHONG:
 					ProtoWriter.WriteInt32(19, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_CRYSTAL_OPEN:
+				case InfluenceCamp.QUANJUN:
 					ProtoWriter.WriteInt32(20, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_CRYSTAL_NW:
+				case InfluenceCamp.SHUZHONG:
 					ProtoWriter.WriteInt32(21, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_NIAN:
+				case InfluenceCamp.MENGLI:
 					ProtoWriter.WriteInt32(22, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_HERO_MAP_TITAN:
+				case InfluenceCamp.LIUHUANG:
 					ProtoWriter.WriteInt32(23, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ACCURSED:
+				case InfluenceCamp.ZHONGYUAN:
 					ProtoWriter.WriteInt32(24, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_TENURE:
+				case InfluenceCamp.KONGZHOU:
 					ProtoWriter.WriteInt32(25, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_END_WAR:
+				case InfluenceCamp.TAIHU:
 					ProtoWriter.WriteInt32(26, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_MID_WAR:
+				case InfluenceCamp.ZHUANGZHOU:
 					ProtoWriter.WriteInt32(27, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_FIRE_SIGN:
+				case InfluenceCamp.QUANLU:
 					ProtoWriter.WriteInt32(28, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_FIRE_REFINE:
+				case InfluenceCamp.HAIZHOU:
 					ProtoWriter.WriteInt32(29, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_IRON_BUILD:
+				case InfluenceCamp.HUAIBEI:
 					ProtoWriter.WriteInt32(30, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_IRON_TRACE:
+				case InfluenceCamp.YUZHANG:
 					ProtoWriter.WriteInt32(31, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_WINTERFELL_PREPARE:
+				case InfluenceCamp.YINGZHOU:
 					ProtoWriter.WriteInt32(32, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_WINTERFELL_BATTLE:
+				case InfluenceCamp.LUNAN:
 					ProtoWriter.WriteInt32(33, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_HORNHALL_SIGN:
+				case InfluenceCamp.YANBEI:
 					ProtoWriter.WriteInt32(34, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_HORNHALL_BATTLE:
+				case InfluenceCamp.LIZHOU:
 					ProtoWriter.WriteInt32(35, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_HASTING_SIGN:
+				case InfluenceCamp.NANYUAN:
 					ProtoWriter.WriteInt32(36, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_HASTING_BATTLE:
+				case InfluenceCamp.GUIYANG:
 					ProtoWriter.WriteInt32(37, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_TWINS_SIGN:
+				case InfluenceCamp.SHANGYONG:
 					ProtoWriter.WriteInt32(38, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_STUNT_TWINS_BATTLE:
+				case InfluenceCamp.JIAOWAILANGYA:
 					ProtoWriter.WriteInt32(39, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_WAR_RESPAWN_PR:
+				case InfluenceCamp.GAOLUZHONGYUAN:
 					ProtoWriter.WriteInt32(40, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_WAR_RESPAWN_SH:
+				case InfluenceCamp.JINGYU:
 					ProtoWriter.WriteInt32(41, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_ZA_DEF:
+				case InfluenceCamp.HENAN:
 					ProtoWriter.WriteInt32(42, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_HS_ATK:
+				case InfluenceCamp.LONGXI:
 					ProtoWriter.WriteInt32(43, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_LH_ATK:
+				case InfluenceCamp.SHU:
 					ProtoWriter.WriteInt32(44, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_TD_DEF:
+				case InfluenceCamp.DONGHAI:
 					ProtoWriter.WriteInt32(45, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_XD_ATK:
+				case InfluenceCamp.YANGXI:
 					ProtoWriter.WriteInt32(46, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_RX_ATK:
+				case InfluenceCamp.JIAOZHOU:
 					ProtoWriter.WriteInt32(47, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_YX_DEF:
+				case InfluenceCamp.YANCHUAN:
 					ProtoWriter.WriteInt32(48, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_DW_DEF:
+				case InfluenceCamp.BEININGJILANG:
 					ProtoWriter.WriteInt32(49, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_BONFIRE_BATTLE:
+				case InfluenceCamp.BINGZHOU:
 					ProtoWriter.WriteInt32(50, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_HA_ATK:
+				case InfluenceCamp.HEZHONG:
 					ProtoWriter.WriteInt32(51, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_ZS_POS:
+				case InfluenceCamp.HEINAN:
 					ProtoWriter.WriteInt32(52, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_DE_POS:
+				case InfluenceCamp.DAOWAILANGYA:
 					ProtoWriter.WriteInt32(53, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_HY_POS:
+				case InfluenceCamp.SHANGDANG:
 					ProtoWriter.WriteInt32(54, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_TY_POS:
+				case InfluenceCamp.NANHAIZHUYA:
 					ProtoWriter.WriteInt32(55, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_YD_POS:
+				case InfluenceCamp.YEZHIZHOU:
 					ProtoWriter.WriteInt32(56, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_ALLIANCE_HD_POS:
+				case InfluenceCamp.MIANDAIZHANADAO:
 					ProtoWriter.WriteInt32(57, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_DRAGON_BATTLE:
+				case InfluenceCamp.ANNANZHIXIA:
 					ProtoWriter.WriteInt32(58, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_FIRE_POS_ONE:
+				case InfluenceCamp.DONGNANZHIXIA:
 					ProtoWriter.WriteInt32(59, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_FIRE_POS_TWO:
+				case InfluenceCamp.MEISAGUODAO:
 					ProtoWriter.WriteInt32(60, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_IRON_POS_ONE:
+				case InfluenceCamp.HANZHONGPENDI:
 					ProtoWriter.WriteInt32(61, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_IRON_POS_TWO:
+				case InfluenceCamp.BEIZHONGGUO:
 					ProtoWriter.WriteInt32(62, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_WINTERFELL_POS_ONE:
+				case InfluenceCamp.NANYI:
 					ProtoWriter.WriteInt32(63, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_WINTERFELL_POS_TWO:
+				case InfluenceCamp.AIFUHANISITAN:
 					ProtoWriter.WriteInt32(64, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_HARDHOME_POS_ONE:
+				case InfluenceCamp.TIANZHULANGYA:
 					ProtoWriter.WriteInt32(65, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_HARDHOME_POS_TWO:
+				case InfluenceCamp.AIJIBULANGYA:
 					ProtoWriter.WriteInt32(66, writer);
 					break;
-				case InfluenceCamp.INFLUENCECAMP_INSTANCE_BONFIRE_UP:
+				case InfluenceCamp.CANGUANZHOU:
 					ProtoWriter.WriteInt32(67, writer);
 					break;
 				default:

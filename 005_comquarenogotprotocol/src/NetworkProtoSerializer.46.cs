@@ -32,52 +32,52 @@ using ProtoBuf.Meta;
             // renumbering enum members does not change the bytes. A new member needs a case here
             // and in the matching Read; otherwise writing it throws.
             switch (genEnum) {
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CASTLE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_HOLD_OUT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TOWER:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_KEY_TOWER:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_GROUND_HOLD_OUT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_STRONGHOLD:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_HOLDOUT_BOSS:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CLONE_ASSEMBLY:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ZOMBIE_DEEP:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_UNSPECIFIED:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PROTECT_TURRET:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PROTECT_BOSS:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_GROUND_STRONGHOLD:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_HELL_HOLD_OUT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EVENT_MAP:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_WINTER_FELL:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
                 default:
@@ -93,7 +93,7 @@ using ProtoBuf.Meta;
             int num;
             // The local starts at CASTLE but reaches P_0 only through field 2. When field 2 is
             // absent, P_0.warType keeps whatever value the instance already had.
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_CASTLE;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item
             // bound, which ends the loop.
             while ((num = P_1.ReadFieldHeader()) > 0) {
@@ -120,52 +120,52 @@ using ProtoBuf.Meta;
                         // a whole instead of keeping an unknown value.
                         switch (num2) {
                             case 0:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_CASTLE;
+                                warType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_HOLD_OUT;
+                                warType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TOWER;
+                                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_KEY_TOWER;
+                                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_GROUND_HOLD_OUT;
+                                warType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_STRONGHOLD;
+                                warType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_HOLDOUT_BOSS;
+                                warType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_CLONE_ASSEMBLY;
+                                warType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_ZOMBIE_DEEP;
+                                warType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_UNSPECIFIED;
+                                warType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_PROTECT_TURRET;
+                                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_PROTECT_BOSS;
+                                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_GROUND_STRONGHOLD;
+                                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_HELL_HOLD_OUT;
+                                warType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_EVENT_MAP;
+                                warType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_WINTER_FELL;
+                                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);
@@ -215,52 +215,52 @@ using ProtoBuf.Meta;
             global::com.quareno.got.protocol.AllianceWarTypeEnum genEnum = P_0.warType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
             switch (genEnum) {
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CASTLE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_HOLD_OUT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TOWER:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_KEY_TOWER:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_GROUND_HOLD_OUT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_STRONGHOLD:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_HOLDOUT_BOSS:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CLONE_ASSEMBLY:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ZOMBIE_DEEP:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_UNSPECIFIED:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PROTECT_TURRET:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PROTECT_BOSS:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_GROUND_STRONGHOLD:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_HELL_HOLD_OUT:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EVENT_MAP:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_WINTER_FELL:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
                 default:
@@ -277,7 +277,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static AllianceWarAssemblyMemberInfoResponse Read(AllianceWarAssemblyMemberInfoResponse P_0, global::ProtoBuf.ProtoReader P_1) {
             int num;
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_CASTLE;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             while ((num = P_1.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
@@ -306,52 +306,52 @@ using ProtoBuf.Meta;
                         int num2 = P_1.ReadInt32();
                         switch (num2) {
                             case 0:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_CASTLE;
+                                warType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_HOLD_OUT;
+                                warType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TOWER;
+                                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_KEY_TOWER;
+                                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_GROUND_HOLD_OUT;
+                                warType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_STRONGHOLD;
+                                warType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_HOLDOUT_BOSS;
+                                warType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_CLONE_ASSEMBLY;
+                                warType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_ZOMBIE_DEEP;
+                                warType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_UNSPECIFIED;
+                                warType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_PROTECT_TURRET;
+                                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_PROTECT_BOSS;
+                                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_GROUND_STRONGHOLD;
+                                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_HELL_HOLD_OUT;
+                                warType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_EVENT_MAP;
+                                warType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_WINTER_FELL;
+                                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);
@@ -464,44 +464,44 @@ using ProtoBuf.Meta;
             // Only GUEST_A is left off the wire; every other position writes field 15 with a
             // number from 4 to 14. A message with no field 15 therefore has to be read back as
             // GUEST_A for a round trip to return the same position.
-            if (genTmp12 != ALLIANCE_WAR_POSITION.ALLIANCE_WAR_GUEST_A) {
+            if (genTmp12 != ALLIANCE_WAR_POSITION.POS_UP) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, P_1);
                 global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION genTmpEnum = genTmp12;
                 switch (genTmpEnum) {
-                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.ALLIANCE_WAR_GUEST_A:
+                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.POS_UP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
-                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.ALLIANCE_WAR_GUEST_B:
+                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.POS_DOWN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                         break;
-                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.ALLIANCE_WAR_GUEST_C:
+                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.POS_ALLIANCE_3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                         break;
-                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.ALLIANCE_WAR_GUEST_D:
+                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.POS_CAMP_4:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                         break;
-                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.ALLIANCE_WAR_OWNER:
+                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.POS_CAMP_5:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                         break;
-                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.ALLIANCE_WAR_CHALLENGER:
+                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.POS_CAMP_6:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                         break;
-                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.ALLIANCE_WAR_OWNER_ATTACKING:
+                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.POS_CAMP_7:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                         break;
-                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.ALLIANCE_WAR_CHALLENGER_ATTACKING:
+                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.POS_CAMP_8:
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                         break;
-                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.ALLIANCE_WAR_OWNER_DEFENDING:
+                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.POS_CAMP_9:
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                         break;
-                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.ALLIANCE_WAR_CHALLENGER_DEFENDING:
+                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.POS_CAMP_10:
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                         break;
-                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.ALLIANCE_WAR_OWNER_FORT_ATTACKER:
+                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.POS_CAMP_11:
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                         break;
-                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.ALLIANCE_WAR_CHALLENGER_FORT_ATTACKER:
+                    case global::com.quareno.got.protocol.ALLIANCE_WAR_POSITION.POS_CAMP_12:
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                         break;
                     default:

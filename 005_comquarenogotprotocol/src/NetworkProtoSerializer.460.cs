@@ -59,13 +59,13 @@ namespace com.quareno.got.protocol {
               switch (rawStatus)
               {
                 case 0:
-                  occupyArea_status_ti = NkAreaStatus.AREA_NEUTRALITY;
+                  occupyArea_status_ti = NkAreaStatus.AREA_INIT;
                   break;
                 case 1:
-                  occupyArea_status_ti = NkAreaStatus.AREA_OCCUPY;
+                  occupyArea_status_ti = NkAreaStatus.AREA_FIGHT;
                   break;
                 case 2:
-                  occupyArea_status_ti = NkAreaStatus.AREA_OCCUPYING;
+                  occupyArea_status_ti = NkAreaStatus.AREA_OCCUPIED;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(NkAreaStatus), rawStatus);
@@ -89,208 +89,208 @@ namespace com.quareno.got.protocol {
               switch (rawCamp)
               {
                 case 0:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_NULL;
+                  occupyArea_camp_ti = InfluenceCamp.INVALIDCAMP;
                   break;
                 case 1:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_STARK;
+                  occupyArea_camp_ti = InfluenceCamp.WEIQUANTIE;
                   break;
                 case 2:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_BARATHEON;
+                  occupyArea_camp_ti = InfluenceCamp.SHUGUOTIE;
                   break;
                 case 3:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_LANNISTER;
+                  occupyArea_camp_ti = InfluenceCamp.WUGUOTIE;
                   break;
                 case 4:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_ARRYN;
+                  occupyArea_camp_ti = InfluenceCamp.WEIGUO;
                   break;
                 case 5:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_TULLY;
+                  occupyArea_camp_ti = InfluenceCamp.SHUGUO;
                   break;
                 case 6:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_GREYJOY;
+                  occupyArea_camp_ti = InfluenceCamp.WUGUO;
                   break;
                 case 7:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_MARTELL;
+                  occupyArea_camp_ti = InfluenceCamp.ZHONGXING;
                   break;
                 case 8:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_BOLTON;
+                  occupyArea_camp_ti = InfluenceCamp.QINGZHOU;
                   break;
                 case 9:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_FREY;
+                  occupyArea_camp_ti = InfluenceCamp.YONGZHOU;
                   break;
                 case 10:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_MORMONT;
+                  occupyArea_camp_ti = InfluenceCamp.YUZHOU;
                   break;
                 case 11:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_MANDERLY;
+                  occupyArea_camp_ti = InfluenceCamp.LIANGZHOU;
                   break;
                 case 12:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_GREATJON;
+                  occupyArea_camp_ti = InfluenceCamp.JIZHOU;
                   break;
                 case 13:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_OCHORE;
+                  occupyArea_camp_ti = InfluenceCamp.YANZHOU;
                   break;
                 case 14:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_BLK_WATCH;
+                  occupyArea_camp_ti = InfluenceCamp.WEIZHOU;
                   break;
                 case 15:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_KNIGHT_FAITH;
+                  occupyArea_camp_ti = InfluenceCamp.JINGZHOU;
                   break;
                 case 16:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_FLOWER_TOWER;
+                  occupyArea_camp_ti = InfluenceCamp.XUZHOU;
                   break;
                 case 17:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_SPICE_ALLIANCE;
+                  occupyArea_camp_ti = InfluenceCamp.YANGZHOU;
                   break;
                 case 18:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_NIGHTSWATCH_R;
+                  occupyArea_camp_ti = InfluenceCamp.YIZHOU;
                   break;
                 case 19:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_TYRELL;
+                  occupyArea_camp_ti = InfluenceCamp.HANZHONG;
                   break;
                 case 20:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_STONE_MEN;
+                  occupyArea_camp_ti = InfluenceCamp.QUANJUN;
                   break;
                 case 21:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_SLAVERS;
+                  occupyArea_camp_ti = InfluenceCamp.SHUZHONG;
                   break;
                 case 22:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_FRIENDSHIP;
+                  occupyArea_camp_ti = InfluenceCamp.MENGLI;
                   break;
                 case 23:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_MYRISH_BROS;
+                  occupyArea_camp_ti = InfluenceCamp.LIUHUANG;
                   break;
                 case 24:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_FOREST_BROS;
+                  occupyArea_camp_ti = InfluenceCamp.ZHONGYUAN;
                   break;
                 case 25:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_STORMLANDS;
+                  occupyArea_camp_ti = InfluenceCamp.KONGZHOU;
                   break;
                 case 26:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_REIVERS;
+                  occupyArea_camp_ti = InfluenceCamp.TAIHU;
                   break;
                 case 27:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_BATTLE_LAND;
+                  occupyArea_camp_ti = InfluenceCamp.ZHUANGZHOU;
                   break;
                 case 28:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_NORTHMEN;
+                  occupyArea_camp_ti = InfluenceCamp.QUANLU;
                   break;
                 case 29:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_HILL_PEOPLE;
+                  occupyArea_camp_ti = InfluenceCamp.HAIZHOU;
                   break;
                 case 30:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_PENTOS;
+                  occupyArea_camp_ti = InfluenceCamp.HUAIBEI;
                   break;
                 case 31:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_WINTERFELL;
+                  occupyArea_camp_ti = InfluenceCamp.YUZHANG;
                   break;
                 case 32:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_YUNKAI;
+                  occupyArea_camp_ti = InfluenceCamp.YINGZHOU;
                   break;
                 case 33:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_LYS;
+                  occupyArea_camp_ti = InfluenceCamp.LUNAN;
                   break;
                 case 34:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_JAIM;
+                  occupyArea_camp_ti = InfluenceCamp.YANBEI;
                   break;
                 case 35:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_GHOZAI;
+                  occupyArea_camp_ti = InfluenceCamp.LIZHOU;
                   break;
                 case 36:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_BRAAVOS;
+                  occupyArea_camp_ti = InfluenceCamp.NANYUAN;
                   break;
                 case 37:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_WHITE_HARBOR;
+                  occupyArea_camp_ti = InfluenceCamp.GUIYANG;
                   break;
                 case 38:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_IRONBORN;
+                  occupyArea_camp_ti = InfluenceCamp.SHANGYONG;
                   break;
                 case 39:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_OSTERMAN;
+                  occupyArea_camp_ti = InfluenceCamp.JIAOWAILANGYA;
                   break;
                 case 40:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_REMBOUL_PEOPLE;
+                  occupyArea_camp_ti = InfluenceCamp.GAOLUZHONGYUAN;
                   break;
                 case 41:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_WILDLINGS;
+                  occupyArea_camp_ti = InfluenceCamp.JINGYU;
                   break;
                 case 42:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_IRON_NA;
+                  occupyArea_camp_ti = InfluenceCamp.HENAN;
                   break;
                 case 43:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_BLACK_NA;
+                  occupyArea_camp_ti = InfluenceCamp.LONGXI;
                   break;
                 case 44:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_CELESTIAL;
+                  occupyArea_camp_ti = InfluenceCamp.SHU;
                   break;
                 case 45:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_ALL_PEOPLE;
+                  occupyArea_camp_ti = InfluenceCamp.DONGHAI;
                   break;
                 case 46:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_WESTERLANDS;
+                  occupyArea_camp_ti = InfluenceCamp.YANGXI;
                   break;
                 case 47:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_RUINS;
+                  occupyArea_camp_ti = InfluenceCamp.JIAOZHOU;
                   break;
                 case 48:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_IBBEN;
+                  occupyArea_camp_ti = InfluenceCamp.YANCHUAN;
                   break;
                 case 49:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_QARTH;
+                  occupyArea_camp_ti = InfluenceCamp.BEININGJILANG;
                   break;
                 case 50:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_VALYRIA;
+                  occupyArea_camp_ti = InfluenceCamp.BINGZHOU;
                   break;
                 case 51:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_RIVERRUN;
+                  occupyArea_camp_ti = InfluenceCamp.HEZHONG;
                   break;
                 case 52:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_WHITE_WALKERS;
+                  occupyArea_camp_ti = InfluenceCamp.HEINAN;
                   break;
                 case 53:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_GOLDEN_COMPANY;
+                  occupyArea_camp_ti = InfluenceCamp.DAOWAILANGYA;
                   break;
                 case 54:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_OROMAY;
+                  occupyArea_camp_ti = InfluenceCamp.SHANGDANG;
                   break;
                 case 55:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_ASSYRIA;
+                  occupyArea_camp_ti = InfluenceCamp.NANHAIZHUYA;
                   break;
                 case 56:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_NEIGHBORING;
+                  occupyArea_camp_ti = InfluenceCamp.YEZHIZHOU;
                   break;
                 case 57:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_GASTOYNE;
+                  occupyArea_camp_ti = InfluenceCamp.MIANDAIZHANADAO;
                   break;
                 case 58:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_KOUNYAN;
+                  occupyArea_camp_ti = InfluenceCamp.ANNANZHIXIA;
                   break;
                 case 59:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_STUDEN;
+                  occupyArea_camp_ti = InfluenceCamp.DONGNANZHIXIA;
                   break;
                 case 60:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_NORTH_RIVER;
+                  occupyArea_camp_ti = InfluenceCamp.MEISAGUODAO;
                   break;
                 case 61:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_LBUT;
+                  occupyArea_camp_ti = InfluenceCamp.HANZHONGPENDI;
                   break;
                 case 62:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_NEW_CITY;
+                  occupyArea_camp_ti = InfluenceCamp.BEIZHONGGUO;
                   break;
                 case 63:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_MERCHAN;
+                  occupyArea_camp_ti = InfluenceCamp.NANYI;
                   break;
                 case 64:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_AURON;
+                  occupyArea_camp_ti = InfluenceCamp.AIFUHANISITAN;
                   break;
                 case 65:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_GALE;
+                  occupyArea_camp_ti = InfluenceCamp.TIANZHULANGYA;
                   break;
                 case 66:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUANCE_ZHADA;
+                  occupyArea_camp_ti = InfluenceCamp.AIJIBULANGYA;
                   break;
                 case 67:
-                  occupyArea_camp_ti = InfluenceCamp.INFLUENCE_NOTHREN;
+                  occupyArea_camp_ti = InfluenceCamp.CANGUANZHOU;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(InfluenceCamp), rawCamp);
@@ -493,160 +493,160 @@ private static void Write(OccupyChangeSpeedInfo value, global::ProtoBuf.ProtoWri
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case OfficialPermission.OPERM_ALLIANCE_ADMIN:
+        case OfficialPermission.allianceGradeName:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case OfficialPermission.OPERM_RANK1_APPOINTMENT:
+        case OfficialPermission.allianceGradeCode:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case OfficialPermission.OPERM_RANK1_DEPOSE:
+        case OfficialPermission.allianceGradeBadge:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case OfficialPermission.OPERM_KNIGHT_ADMIN:
+        case OfficialPermission.allianceGradeSlogan:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case OfficialPermission.OPERM_KNIGHT_DISMISS:
+        case OfficialPermission.allianceGradeLangeuage:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
-        case OfficialPermission.OPERM_CULTURE_UPGRADE:
+        case OfficialPermission.allianceGradeChangeserver:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
-        case OfficialPermission.OPERM_TREASURY_EXCHANGE:
+        case OfficialPermission.allianceGradeAnnouncement:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_ARMY:
+        case OfficialPermission.allianceGradeDeclaration:
           global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
           break;
-        case OfficialPermission.OPERM_TREASURY_PRESENT:
+        case OfficialPermission.allianceGradeRecruitmethod:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
           break;
-        case OfficialPermission.OPERM_SMELT_RUNE:
+        case OfficialPermission.allianceGradeCandidates:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_RECRUIT:
+        case OfficialPermission.allianceGradeInvite:
           global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_BASE:
+        case OfficialPermission.allianceGradeChangeGrade:
           global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_KOPANG:
+        case OfficialPermission.allianceGradeOfficial:
           global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_AREA_CHANGE:
+        case OfficialPermission.allianceGradeDeleteBoard:
           global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_TASK_CHANGE:
+        case OfficialPermission.allianceGradeDeleteTask:
           global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
           break;
         // Wire value 16 has no member in either direction, so 15 is followed by 17 here and in
         // Read. Reading a 16 throws. When adding a member, change both switches together or round
         // trips break.
-        case OfficialPermission.OPERM_ALLIANCE_TITLE:
+        case OfficialPermission.allianceGradeSourceVisible:
           global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
           break;
-        case OfficialPermission.OPERM_KOPANG_MEMBER:
+        case OfficialPermission.allianceGradeJobDivision:
           global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
           break;
-        case OfficialPermission.OPERM_KOPANG_BASE:
+        case OfficialPermission.allianceGradeDissolution:
           global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
           break;
-        case OfficialPermission.OPERM_KOPANG_OFFICIAL:
+        case OfficialPermission.allianceGradeSeat:
           global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
           break;
-        case OfficialPermission.OPERM_KOPANG_MOVE_GRID:
+        case OfficialPermission.allianceGradeExpel:
           global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
           break;
-        case OfficialPermission.OPERM_KOPANG_ENEMY:
+        case OfficialPermission.allianceGradeExit:
           global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_WALL:
+        case OfficialPermission.allianceGradeRecall:
           global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_RELIC:
+        case OfficialPermission.allianceGradeSourceChangevisible:
           global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_DEFENSE:
+        case OfficialPermission.allianceGradeJobDelete:
           global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
           break;
-        case OfficialPermission.OPERM_MANORS_MANAGE:
+        case OfficialPermission.allianceGradeJobChange:
           global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
           break;
-        case OfficialPermission.OPERM_MEMBER_POINT:
+        case OfficialPermission.allianceGradeOfficalDepose:
           global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
           break;
-        case OfficialPermission.OPERM_WALL:
+        case OfficialPermission.allianceGradeReplyMessage:
           global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
           break;
-        case OfficialPermission.OPERM_DYNAMIC:
+        case OfficialPermission.allianceGradeJobCreate:
           global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
           break;
-        case OfficialPermission.OPERM_TREASURY:
+        case OfficialPermission.allianceGradeCustomizeClassname:
           global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
           break;
-        case OfficialPermission.OPERM_RECRUIT_DIREACTION:
+        case OfficialPermission.allianceGradeMail:
           global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
           break;
-        case OfficialPermission.OPERM_MEMBER:
+        case OfficialPermission.allianceGradeMemberlog:
           global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
           break;
-        case OfficialPermission.OPERM_BASE:
+        case OfficialPermission.allianceGradeBattlelog:
           global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
           break;
-        case OfficialPermission.OPERM_QUNXIONGZHU_ZHIDING:
+        case OfficialPermission.allianceGradeLeaderexpeditionlog:
           global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
           break;
-        case OfficialPermission.OPERM_QUNXIONGZHU_JIEPIN:
+        case OfficialPermission.allianceGradeTransportlog:
           global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_TASK_ZHIDING:
+        case OfficialPermission.allianceGradePromotion:
           global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_SETTING:
+        case OfficialPermission.allianceGradeLabel:
           global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
           break;
-        case OfficialPermission.OPERM_MONTH_CARD:
+        case OfficialPermission.allianceGradeDistributed:
           global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_LAYERS_APPOINTING:
+        case OfficialPermission.allianceMapFlag:
           global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_LAYERS_DEPOSING:
+        case OfficialPermission.allianceCampBoss:
           global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_LAYERS_SETTING:
+        case OfficialPermission.allianceSecretLabel:
           global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_GENERAL_ZHIDING:
+        case OfficialPermission.allianceSecretOpen:
           global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_GENERAL_JIEPIN:
+        case OfficialPermission.allianceWarAttendList:
           global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_TASK_WORLD_ZHIDING:
+        case OfficialPermission.allianceFreeFolkOpen:
           global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
           break;
-        case OfficialPermission.OPERM_ALLIANCE_TASK_FREE_ZHIDING:
+        case OfficialPermission.allianceBlackListOpen:
           global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
           break;
-        case OfficialPermission.OPERM_PERSONAL_SETTING:
+        case OfficialPermission.allianceAbandonMiracle:
           global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
           break;
-        case OfficialPermission.OPREM_BASE:
+        case OfficialPermission.allianceWarCanSetChampion:
           global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
           break;
-        case OfficialPermission.OPREM_MENG_DYNAMIC:
+        case OfficialPermission.allianceWarCanSetDifficulty:
           global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
           break;
-        case OfficialPermission.OPREM_KOPANG_MENG_ZHIDING:
+        case OfficialPermission.allianceSecretCanSetDisGift:
           global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
           break;
-        case OfficialPermission.OPREM_TREASURY_MENG_ZHIDING:
+        case OfficialPermission.allianceVoteCreate:
           global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
           break;
-        case OfficialPermission.OPREM_ALLIANCE_MENG_ZHIDING:
+        case OfficialPermission.allianceChatTop:
           global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
           break;
-        case OfficialPermission.OPREM_BAOZANG_MENG_ZHAIDING:
+        case OfficialPermission.winterfellTrialBossOpen:
           global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
           break;
         default:
@@ -662,107 +662,107 @@ private static void Write(OccupyChangeSpeedInfo value, global::ProtoBuf.ProtoWri
       switch (raw)
       {
         case 1:
-          return OfficialPermission.OPERM_ALLIANCE_ADMIN;
+          return OfficialPermission.allianceGradeName;
         case 2:
-          return OfficialPermission.OPERM_RANK1_APPOINTMENT;
+          return OfficialPermission.allianceGradeCode;
         case 3:
-          return OfficialPermission.OPERM_RANK1_DEPOSE;
+          return OfficialPermission.allianceGradeBadge;
         case 4:
-          return OfficialPermission.OPERM_KNIGHT_ADMIN;
+          return OfficialPermission.allianceGradeSlogan;
         case 5:
-          return OfficialPermission.OPERM_KNIGHT_DISMISS;
+          return OfficialPermission.allianceGradeLangeuage;
         case 6:
-          return OfficialPermission.OPERM_CULTURE_UPGRADE;
+          return OfficialPermission.allianceGradeChangeserver;
         case 7:
-          return OfficialPermission.OPERM_TREASURY_EXCHANGE;
+          return OfficialPermission.allianceGradeAnnouncement;
         case 8:
-          return OfficialPermission.OPERM_ALLIANCE_ARMY;
+          return OfficialPermission.allianceGradeDeclaration;
         case 9:
-          return OfficialPermission.OPERM_TREASURY_PRESENT;
+          return OfficialPermission.allianceGradeRecruitmethod;
         case 10:
-          return OfficialPermission.OPERM_SMELT_RUNE;
+          return OfficialPermission.allianceGradeCandidates;
         case 11:
-          return OfficialPermission.OPERM_ALLIANCE_RECRUIT;
+          return OfficialPermission.allianceGradeInvite;
         case 12:
-          return OfficialPermission.OPERM_ALLIANCE_BASE;
+          return OfficialPermission.allianceGradeChangeGrade;
         case 13:
-          return OfficialPermission.OPERM_ALLIANCE_KOPANG;
+          return OfficialPermission.allianceGradeOfficial;
         case 14:
-          return OfficialPermission.OPERM_ALLIANCE_AREA_CHANGE;
+          return OfficialPermission.allianceGradeDeleteBoard;
         case 15:
-          return OfficialPermission.OPERM_ALLIANCE_TASK_CHANGE;
+          return OfficialPermission.allianceGradeDeleteTask;
         case 17:
-          return OfficialPermission.OPERM_ALLIANCE_TITLE;
+          return OfficialPermission.allianceGradeSourceVisible;
         case 18:
-          return OfficialPermission.OPERM_KOPANG_MEMBER;
+          return OfficialPermission.allianceGradeJobDivision;
         case 19:
-          return OfficialPermission.OPERM_KOPANG_BASE;
+          return OfficialPermission.allianceGradeDissolution;
         case 20:
-          return OfficialPermission.OPERM_KOPANG_OFFICIAL;
+          return OfficialPermission.allianceGradeSeat;
         case 21:
-          return OfficialPermission.OPERM_KOPANG_MOVE_GRID;
+          return OfficialPermission.allianceGradeExpel;
         case 22:
-          return OfficialPermission.OPERM_KOPANG_ENEMY;
+          return OfficialPermission.allianceGradeExit;
         case 23:
-          return OfficialPermission.OPERM_ALLIANCE_WALL;
+          return OfficialPermission.allianceGradeRecall;
         case 24:
-          return OfficialPermission.OPERM_ALLIANCE_RELIC;
+          return OfficialPermission.allianceGradeSourceChangevisible;
         case 25:
-          return OfficialPermission.OPERM_ALLIANCE_DEFENSE;
+          return OfficialPermission.allianceGradeJobDelete;
         case 26:
-          return OfficialPermission.OPERM_MANORS_MANAGE;
+          return OfficialPermission.allianceGradeJobChange;
         case 27:
-          return OfficialPermission.OPERM_MEMBER_POINT;
+          return OfficialPermission.allianceGradeOfficalDepose;
         case 28:
-          return OfficialPermission.OPERM_WALL;
+          return OfficialPermission.allianceGradeReplyMessage;
         case 29:
-          return OfficialPermission.OPERM_DYNAMIC;
+          return OfficialPermission.allianceGradeJobCreate;
         case 30:
-          return OfficialPermission.OPERM_TREASURY;
+          return OfficialPermission.allianceGradeCustomizeClassname;
         case 31:
-          return OfficialPermission.OPERM_RECRUIT_DIREACTION;
+          return OfficialPermission.allianceGradeMail;
         case 32:
-          return OfficialPermission.OPERM_MEMBER;
+          return OfficialPermission.allianceGradeMemberlog;
         case 33:
-          return OfficialPermission.OPERM_BASE;
+          return OfficialPermission.allianceGradeBattlelog;
         case 34:
-          return OfficialPermission.OPERM_QUNXIONGZHU_ZHIDING;
+          return OfficialPermission.allianceGradeLeaderexpeditionlog;
         case 35:
-          return OfficialPermission.OPERM_QUNXIONGZHU_JIEPIN;
+          return OfficialPermission.allianceGradeTransportlog;
         case 36:
-          return OfficialPermission.OPERM_ALLIANCE_TASK_ZHIDING;
+          return OfficialPermission.allianceGradePromotion;
         case 37:
-          return OfficialPermission.OPERM_ALLIANCE_SETTING;
+          return OfficialPermission.allianceGradeLabel;
         case 38:
-          return OfficialPermission.OPERM_MONTH_CARD;
+          return OfficialPermission.allianceGradeDistributed;
         case 39:
-          return OfficialPermission.OPERM_ALLIANCE_LAYERS_APPOINTING;
+          return OfficialPermission.allianceMapFlag;
         case 40:
-          return OfficialPermission.OPERM_ALLIANCE_LAYERS_DEPOSING;
+          return OfficialPermission.allianceCampBoss;
         case 41:
-          return OfficialPermission.OPERM_ALLIANCE_LAYERS_SETTING;
+          return OfficialPermission.allianceSecretLabel;
         case 42:
-          return OfficialPermission.OPERM_ALLIANCE_GENERAL_ZHIDING;
+          return OfficialPermission.allianceSecretOpen;
         case 43:
-          return OfficialPermission.OPERM_ALLIANCE_GENERAL_JIEPIN;
+          return OfficialPermission.allianceWarAttendList;
         case 44:
-          return OfficialPermission.OPERM_ALLIANCE_TASK_WORLD_ZHIDING;
+          return OfficialPermission.allianceFreeFolkOpen;
         case 45:
-          return OfficialPermission.OPERM_ALLIANCE_TASK_FREE_ZHIDING;
+          return OfficialPermission.allianceBlackListOpen;
         case 46:
-          return OfficialPermission.OPERM_PERSONAL_SETTING;
+          return OfficialPermission.allianceAbandonMiracle;
         case 47:
-          return OfficialPermission.OPREM_BASE;
+          return OfficialPermission.allianceWarCanSetChampion;
         case 48:
-          return OfficialPermission.OPREM_MENG_DYNAMIC;
+          return OfficialPermission.allianceWarCanSetDifficulty;
         case 49:
-          return OfficialPermission.OPREM_KOPANG_MENG_ZHIDING;
+          return OfficialPermission.allianceSecretCanSetDisGift;
         case 50:
-          return OfficialPermission.OPREM_TREASURY_MENG_ZHIDING;
+          return OfficialPermission.allianceVoteCreate;
         case 51:
-          return OfficialPermission.OPREM_ALLIANCE_MENG_ZHIDING;
+          return OfficialPermission.allianceChatTop;
         case 52:
-          return OfficialPermission.OPREM_BAOZANG_MENG_ZHAIDING;
+          return OfficialPermission.winterfellTrialBossOpen;
         default:
           reader.ThrowEnumException(typeof(OfficialPermission), raw);
           break;
@@ -818,16 +818,16 @@ private static void Write(OccupyChangeSpeedInfo value, global::ProtoBuf.ProtoWri
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case OldPlayerActivityType.OLD_ACTIVITY_LOGIN:
+        case OldPlayerActivityType.ALIEN_DRAGON:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case OldPlayerActivityType.OLD_ACTIVITY_GET_DRAGON_EGG:
+        case OldPlayerActivityType.CATAPULT:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case OldPlayerActivityType.OLD_ACTIVITY_GET_DRAGON:
+        case OldPlayerActivityType.NORTH_CRISIS:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case OldPlayerActivityType.OLD_ACTIVITY_GET_VIPLEVEL:
+        case OldPlayerActivityType.NEW_NORTH_CRISIS:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
         default:
@@ -845,13 +845,13 @@ private static void Write(OccupyChangeSpeedInfo value, global::ProtoBuf.ProtoWri
       switch (raw)
       {
         case 1:
-          return OldPlayerActivityType.OLD_ACTIVITY_LOGIN;
+          return OldPlayerActivityType.ALIEN_DRAGON;
         case 2:
-          return OldPlayerActivityType.OLD_ACTIVITY_GET_DRAGON_EGG;
+          return OldPlayerActivityType.CATAPULT;
         case 3:
-          return OldPlayerActivityType.OLD_ACTIVITY_GET_DRAGON;
+          return OldPlayerActivityType.NORTH_CRISIS;
         case 4:
-          return OldPlayerActivityType.OLD_ACTIVITY_GET_VIPLEVEL;
+          return OldPlayerActivityType.NEW_NORTH_CRISIS;
         default:
           reader.ThrowEnumException(typeof(OldPlayerActivityType), raw);
           break;
@@ -868,16 +868,16 @@ private static void Write(OccupyChangeSpeedInfo value, global::ProtoBuf.ProtoWri
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case OldPlayerGiftType.OLD_GIFT_HONGBAO:
+        case OldPlayerGiftType.FREE_GIFT:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case OldPlayerGiftType.OLD_GIFT_DINGSHI:
+        case OldPlayerGiftType.RARE_PAY_GIFT:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case OldPlayerGiftType.OLD_GIFT_VIPLEVEL:
+        case OldPlayerGiftType.UNUSUAL_PAY_GIFT:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case OldPlayerGiftType.OLD_GIFT_PINGBI:
+        case OldPlayerGiftType.LEGEND_PAY_GIFT:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
         default:
@@ -895,13 +895,13 @@ private static void Write(OccupyChangeSpeedInfo value, global::ProtoBuf.ProtoWri
       switch (raw)
       {
         case 1:
-          return OldPlayerGiftType.OLD_GIFT_HONGBAO;
+          return OldPlayerGiftType.FREE_GIFT;
         case 2:
-          return OldPlayerGiftType.OLD_GIFT_DINGSHI;
+          return OldPlayerGiftType.RARE_PAY_GIFT;
         case 3:
-          return OldPlayerGiftType.OLD_GIFT_VIPLEVEL;
+          return OldPlayerGiftType.UNUSUAL_PAY_GIFT;
         case 4:
-          return OldPlayerGiftType.OLD_GIFT_PINGBI;
+          return OldPlayerGiftType.LEGEND_PAY_GIFT;
         default:
           reader.ThrowEnumException(typeof(OldPlayerGiftType), raw);
           break;

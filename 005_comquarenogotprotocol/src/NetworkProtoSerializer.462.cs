@@ -450,13 +450,13 @@ namespace com.quareno.got.protocol {
 			// it throws after the header is already in the output.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value) {
-				case global::com.quareno.got.protocol.OneYuanActivityRoundStatus.NotStarted:
+				case global::com.quareno.got.protocol.OneYuanActivityRoundStatus.ONE_YUAN_ROUND_STATUS_OPEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					return;
-				case global::com.quareno.got.protocol.OneYuanActivityRoundStatus.InProgress:
+				case global::com.quareno.got.protocol.OneYuanActivityRoundStatus.ONE_YUAN_ROUND_STATUS_SHOW:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					return;
-				case global::com.quareno.got.protocol.OneYuanActivityRoundStatus.Finished:
+				case global::com.quareno.got.protocol.OneYuanActivityRoundStatus.ONE_YUAN_ROUND_STATUS_END:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					return;
 			}
@@ -469,11 +469,11 @@ namespace com.quareno.got.protocol {
 			int number = reader.ReadInt32();
 			switch (number) {
 				case 1:
-					return global::com.quareno.got.protocol.OneYuanActivityRoundStatus.NotStarted;
+					return global::com.quareno.got.protocol.OneYuanActivityRoundStatus.ONE_YUAN_ROUND_STATUS_OPEN;
 				case 2:
-					return global::com.quareno.got.protocol.OneYuanActivityRoundStatus.InProgress;
+					return global::com.quareno.got.protocol.OneYuanActivityRoundStatus.ONE_YUAN_ROUND_STATUS_SHOW;
 				case 3:
-					return global::com.quareno.got.protocol.OneYuanActivityRoundStatus.Finished;
+					return global::com.quareno.got.protocol.OneYuanActivityRoundStatus.ONE_YUAN_ROUND_STATUS_END;
 			}
 			// ThrowEnumException throws, so the return below only satisfies the method's return
 			// type.
@@ -712,16 +712,16 @@ namespace com.quareno.got.protocol {
 			global::com.quareno.got.protocol.OneYuanItemStatus status = value.status;
 			// OnSale is never written. Only SoldOut (2) and Drawn (3) reach the wire, so Drawn
 			// becomes 28 03, where 0x28 is field 5 as a varint.
-			if ((status != global::com.quareno.got.protocol.OneYuanItemStatus.OnSale)) {
+			if ((status != global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_SALE)) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				switch (status) {
-					case global::com.quareno.got.protocol.OneYuanItemStatus.OnSale:
+					case global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_SALE:
 						global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 						break;
-					case global::com.quareno.got.protocol.OneYuanItemStatus.SoldOut:
+					case global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_HAS_LOTTERY:
 						global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 						break;
-					case global::com.quareno.got.protocol.OneYuanItemStatus.Drawn:
+					case global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_END:
 						global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 						break;
 					// Any status outside the three named values throws, after the field 5 header

@@ -42,9 +42,9 @@ namespace com.quareno.got.protocol {
       				if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.OneYuanItemInfo(), source);
       				int val = source.ReadInt32();
       				switch (val) {
-      					case (int) global::com.quareno.got.protocol.OneYuanItemStatus.UN_OPEN: oneofs = global::com.quareno.got.protocol.OneYuanItemStatus.UN_OPEN; break;
-      					case (int) global::com.quareno.got.protocol.OneYuanItemStatus.OPEN: oneofs = global::com.quareno.got.protocol.OneYuanItemStatus.OPEN; break;
-      					case (int) global::com.quareno.got.protocol.OneYuanItemStatus.ABANDONED: oneofs = global::com.quareno.got.protocol.OneYuanItemStatus.ABANDONED; break;
+      					case (int) global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_SALE: oneofs = global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_SALE; break;
+      					case (int) global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_HAS_LOTTERY: oneofs = global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_HAS_LOTTERY; break;
+      					case (int) global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_END: oneofs = global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_END; break;
       					// An unknown status number aborts the whole read; it is not kept as
       					// extension data the way unknown fields are.
       					default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.OneYuanItemStatus), val); break;
@@ -95,13 +95,13 @@ namespace com.quareno.got.protocol {
     	// written as 2 reads back as a different member or throws.
     	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     	switch(enumValue) {
-    		case global::com.quareno.got.protocol.OneYuanItemStatus.UN_OPEN:
+    		case global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_SALE:
     			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
     			break;
-    		case global::com.quareno.got.protocol.OneYuanItemStatus.OPEN:
+    		case global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_HAS_LOTTERY:
     			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
     			break;
-    		case global::com.quareno.got.protocol.OneYuanItemStatus.ABANDONED:
+    		case global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_END:
     			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
     			break;
     		default:
@@ -115,9 +115,9 @@ namespace com.quareno.got.protocol {
     private static global::com.quareno.got.protocol.OneYuanItemStatus Read(global::com.quareno.got.protocol.OneYuanItemStatus enumValue, global::ProtoBuf.ProtoReader source) {
     	int val = source.ReadInt32();
     	switch(val) {
-    		case (int)global::com.quareno.got.protocol.OneYuanItemStatus.UN_OPEN: return global::com.quareno.got.protocol.OneYuanItemStatus.UN_OPEN;
-    		case (int)global::com.quareno.got.protocol.OneYuanItemStatus.OPEN: return global::com.quareno.got.protocol.OneYuanItemStatus.OPEN;
-    		case (int)global::com.quareno.got.protocol.OneYuanItemStatus.ABANDONED: return global::com.quareno.got.protocol.OneYuanItemStatus.ABANDONED;
+    		case (int)global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_SALE: return global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_SALE;
+    		case (int)global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_HAS_LOTTERY: return global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_HAS_LOTTERY;
+    		case (int)global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_END: return global::com.quareno.got.protocol.OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_END;
     		default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.OneYuanItemStatus), val); break;
     	}
     	return default(global::com.quareno.got.protocol.OneYuanItemStatus);
@@ -133,19 +133,19 @@ namespace com.quareno.got.protocol {
     	// absent field.
     	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     	switch(oneofLogType) {
-    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.UN_KNOW:
+    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_BUY_CARD:
     			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
     			break;
-    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.BUY:
+    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_BUY_ITEM:
     			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
     			break;
-    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.GET_AWARD:
+    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_WIN:
     			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
     			break;
-    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.GET_BACK:
+    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_FAIL:
     			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
     			break;
-    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.SEND_BUCKS:
+    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_END:
     			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
     			break;
     		default:
@@ -185,13 +185,13 @@ namespace com.quareno.got.protocol {
       				if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.OneYuanPlayerBuyLog(), source);
       				int val = source.ReadInt32();
       				switch (val) {
-      					case (int) global::com.quareno.got.protocol.OneYuanPlayerLogType.UN_KNOW: oneofLogType = global::com.quareno.got.protocol.OneYuanPlayerLogType.UN_KNOW; break;
+      					case (int) global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_BUY_CARD: oneofLogType = global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_BUY_CARD; break;
       					// Each number maps to the member whose underlying value equals it, so the
       					// reader depends on the enum's values and not on the writer's literals.
-      					case (int) global::com.quareno.got.protocol.OneYuanPlayerLogType.BUY: oneofLogType = global::com.quareno.got.protocol.OneYuanPlayerLogType.BUY; break;
-      					case (int) global::com.quareno.got.protocol.OneYuanPlayerLogType.GET_AWARD: oneofLogType = global::com.quareno.got.protocol.OneYuanPlayerLogType.GET_AWARD; break;
-      					case (int) global::com.quareno.got.protocol.OneYuanPlayerLogType.GET_BACK: oneofLogType = global::com.quareno.got.protocol.OneYuanPlayerLogType.GET_BACK; break;
-      					case (int) global::com.quareno.got.protocol.OneYuanPlayerLogType.SEND_BUCKS: oneofLogType = global::com.quareno.got.protocol.OneYuanPlayerLogType.SEND_BUCKS; break;
+      					case (int) global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_BUY_ITEM: oneofLogType = global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_BUY_ITEM; break;
+      					case (int) global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_WIN: oneofLogType = global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_WIN; break;
+      					case (int) global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_FAIL: oneofLogType = global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_FAIL; break;
+      					case (int) global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_END: oneofLogType = global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_END; break;
       					default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.OneYuanPlayerLogType), val); break;
       				}
       				// logType is assigned only when field 1 is present; otherwise it keeps the new
@@ -241,19 +241,19 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.OneYuanPlayerLogType enumValue, global::ProtoBuf.ProtoWriter dest) {
     	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     	switch(enumValue) {
-    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.UN_KNOW:
+    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_BUY_CARD:
     			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
     			break;
-    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.BUY:
+    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_BUY_ITEM:
     			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
     			break;
-    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.GET_AWARD:
+    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_WIN:
     			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
     			break;
-    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.GET_BACK:
+    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_FAIL:
     			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
     			break;
-    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.SEND_BUCKS:
+    		case global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_END:
     			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
     			break;
     		default:
@@ -267,11 +267,11 @@ namespace com.quareno.got.protocol {
     private static global::com.quareno.got.protocol.OneYuanPlayerLogType Read(global::com.quareno.got.protocol.OneYuanPlayerLogType enumValue, global::ProtoBuf.ProtoReader source) {
     	int val = source.ReadInt32();
     	switch(val) {
-    		case (int)global::com.quareno.got.protocol.OneYuanPlayerLogType.UN_KNOW: return global::com.quareno.got.protocol.OneYuanPlayerLogType.UN_KNOW;
-    		case (int)global::com.quareno.got.protocol.OneYuanPlayerLogType.BUY: return global::com.quareno.got.protocol.OneYuanPlayerLogType.BUY;
-    		case (int)global::com.quareno.got.protocol.OneYuanPlayerLogType.GET_AWARD: return global::com.quareno.got.protocol.OneYuanPlayerLogType.GET_AWARD;
-    		case (int)global::com.quareno.got.protocol.OneYuanPlayerLogType.GET_BACK: return global::com.quareno.got.protocol.OneYuanPlayerLogType.GET_BACK;
-    		case (int)global::com.quareno.got.protocol.OneYuanPlayerLogType.SEND_BUCKS: return global::com.quareno.got.protocol.OneYuanPlayerLogType.SEND_BUCKS;
+    		case (int)global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_BUY_CARD: return global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_BUY_CARD;
+    		case (int)global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_BUY_ITEM: return global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_BUY_ITEM;
+    		case (int)global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_WIN: return global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_WIN;
+    		case (int)global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_FAIL: return global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_FAIL;
+    		case (int)global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_END: return global::com.quareno.got.protocol.OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_END;
     		default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.OneYuanPlayerLogType), val); break;
     	}
     	return default(global::com.quareno.got.protocol.OneYuanPlayerLogType);
@@ -472,52 +472,52 @@ namespace com.quareno.got.protocol {
     		switch(oneofWarType) {
     			// Wire numbers 0 to 15 must match the members' underlying values, since the reader
     			// matches (int) casts of the same members.
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
     				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.CORN_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
     				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOAR_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
     				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.DRAGON_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
     				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.KING_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
     				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.CLANSMAN_CUP:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
     				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
     				global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.HERO_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
     				global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.QUEEN_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
     				global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.CARD_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
     				global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RED_PACKET_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
     				global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOAR_ALLIANCE_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
     				global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.HORSE_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
     				global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ROOK_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
     				global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOTTERY_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
     				global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
     				break;
-    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.GUJIANLING_WAR:
+    			case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
     				global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
     				break;
     			default:
@@ -542,22 +542,22 @@ namespace com.quareno.got.protocol {
       				if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.OpenEmbassyRequest(), source);
       				int val = source.ReadInt32();
       				switch (val) {
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.CORN_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.CORN_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.BOAR_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOAR_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.DRAGON_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.DRAGON_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.KING_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.KING_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.CLANSMAN_CUP: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.CLANSMAN_CUP; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.HERO_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.HERO_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.QUEEN_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.QUEEN_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.CARD_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.CARD_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.RED_PACKET_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.RED_PACKET_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.BOAR_ALLIANCE_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOAR_ALLIANCE_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.HORSE_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.HORSE_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ROOK_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.ROOK_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.LOTTERY_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOTTERY_WAR; break;
-      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.GUJIANLING_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.GUJIANLING_WAR; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+      					case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: oneofs = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
       					// An unlisted number throws and aborts the whole message. A peer that
       					// sends a war type not listed here cannot be read until a case is added
       					// both here and in the writer.

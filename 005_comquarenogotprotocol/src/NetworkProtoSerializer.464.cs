@@ -32,7 +32,7 @@ namespace com.quareno.got.protocol
       // NORMAL encodes as 0, the wire default, and is left out entirely, so a reader must treat a
       // missing field 2 as NORMAL. For example, KING_DEFENCE goes out as the two bytes 0x10 0x01:
       // header (2 << 3) | 0, then the value.
-      if (warType != AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         AllianceWarTypeEnum key = warType;
@@ -41,52 +41,52 @@ namespace com.quareno.got.protocol
         // throws.
         switch (key)
         {
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_DEFENCE:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MASTER_SPRINGS:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CASTLE_BATTLE:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FRONTIER_CASTLE:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORGE:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICE_FIRE_GIANT:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SWAMP_MIST:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BURNING_VISTA:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PURIFY_MONSTER:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_STABLE_DREAM:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MON:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKY_HOST:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_REVIVAL_CASTLE:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WILD_BOAR:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_LUCIUS_LIBRARY:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, writer);
             break;
           default:
@@ -109,7 +109,7 @@ namespace com.quareno.got.protocol
     private static OpenEmbassyResponse Read(OpenEmbassyResponse instance, ProtoReader reader)
     {
       int fieldNumber;
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       // ReadFieldHeader returns 0 at the end of the stream or of the current sub-item, which ends
       // the loop.
       while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -144,52 +144,52 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 0:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+                warType = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_DEFENCE;
+                warType = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MASTER_SPRINGS;
+                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CASTLE_BATTLE;
+                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FRONTIER_CASTLE;
+                warType = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORGE;
+                warType = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICE_FIRE_GIANT;
+                warType = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SWAMP_MIST;
+                warType = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BURNING_VISTA;
+                warType = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PURIFY_MONSTER;
+                warType = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_STABLE_DREAM;
+                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MON;
+                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKY_HOST;
+                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_REVIVAL_CASTLE;
+                warType = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WILD_BOAR;
+                warType = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_LUCIUS_LIBRARY;
+                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 // A number outside 0 to 15 fails the whole message. It is not kept as extension
@@ -300,58 +300,58 @@ namespace com.quareno.got.protocol
       // The same member-to-number mapping as the warType field in OpenEmbassyResponse. It is again
       // omitted when NORMAL.
       AllianceWarTypeEnum warType = instance.warType;
-      if (warType != AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         AllianceWarTypeEnum key = warType;
         switch (key)
         {
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_DEFENCE:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MASTER_SPRINGS:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CASTLE_BATTLE:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FRONTIER_CASTLE:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORGE:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICE_FIRE_GIANT:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SWAMP_MIST:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BURNING_VISTA:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PURIFY_MONSTER:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_STABLE_DREAM:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MON:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKY_HOST:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_REVIVAL_CASTLE:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WILD_BOAR:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_LUCIUS_LIBRARY:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, writer);
             break;
           default:
@@ -367,7 +367,7 @@ namespace com.quareno.got.protocol
       int fieldNumber;
       // A missing field 2 leaves instance.warType untouched. This local only carries the value
       // decoded by the switch.
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
         switch (fieldNumber)
@@ -387,52 +387,52 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 0:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+                warType = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_DEFENCE;
+                warType = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MASTER_SPRINGS;
+                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CASTLE_BATTLE;
+                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FRONTIER_CASTLE;
+                warType = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORGE;
+                warType = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICE_FIRE_GIANT;
+                warType = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SWAMP_MIST;
+                warType = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BURNING_VISTA;
+                warType = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PURIFY_MONSTER;
+                warType = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_STABLE_DREAM;
+                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MON;
+                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKY_HOST;
+                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_REVIVAL_CASTLE;
+                warType = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WILD_BOAR;
+                warType = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_LUCIUS_LIBRARY;
+                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 reader.ThrowEnumException(typeof (AllianceWarTypeEnum), value);
@@ -465,59 +465,59 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(maxNum, writer);
       AllianceWarTypeEnum warType = instance.warType;
-      if (warType != AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
         // The header for field 3 as a varint is (3 << 3) | 0 = 0x18.
         ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         AllianceWarTypeEnum key = warType;
         switch (key)
         {
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_DEFENCE:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MASTER_SPRINGS:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CASTLE_BATTLE:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FRONTIER_CASTLE:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORGE:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICE_FIRE_GIANT:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SWAMP_MIST:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BURNING_VISTA:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PURIFY_MONSTER:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_STABLE_DREAM:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MON:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKY_HOST:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_REVIVAL_CASTLE:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WILD_BOAR:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_LUCIUS_LIBRARY:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, writer);
             break;
           default:
@@ -531,7 +531,7 @@ namespace com.quareno.got.protocol
     private static OpenReinforceResponse Read(OpenReinforceResponse instance, ProtoReader reader)
     {
       int fieldNumber;
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
         switch (fieldNumber)
@@ -557,52 +557,52 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 0:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+                warType = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_DEFENCE;
+                warType = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MASTER_SPRINGS;
+                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CASTLE_BATTLE;
+                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FRONTIER_CASTLE;
+                warType = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORGE;
+                warType = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICE_FIRE_GIANT;
+                warType = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SWAMP_MIST;
+                warType = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BURNING_VISTA;
+                warType = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PURIFY_MONSTER;
+                warType = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_STABLE_DREAM;
+                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MON;
+                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKY_HOST;
+                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_REVIVAL_CASTLE;
+                warType = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WILD_BOAR;
+                warType = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_LUCIUS_LIBRARY;
+                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 reader.ThrowEnumException(typeof (AllianceWarTypeEnum), value);

@@ -604,13 +604,13 @@ namespace com.quareno.got.protocol {
         private static void Write(OperateActivityStat P_0, ProtoWriter P_1) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
-                case OperateActivityStat.EAS_NONE:
+                case OperateActivityStat.OPERATE_ACTIVITY_UNOPEN:
                     ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case OperateActivityStat.EAS_CAN_GOT:
+                case OperateActivityStat.OPERATE_ACTIVITY_OPEN:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case OperateActivityStat.EAS_ALREADY_GOT:
+                case OperateActivityStat.OPERATE_ACTIVITY_OVER:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
                 default:
@@ -629,16 +629,16 @@ namespace com.quareno.got.protocol {
             int tmp = P_1.ReadInt32();
             switch (tmp) {
                 case 0:
-                    return OperateActivityStat.EAS_NONE;
+                    return OperateActivityStat.OPERATE_ACTIVITY_UNOPEN;
                 case 1:
-                    return OperateActivityStat.EAS_CAN_GOT;
+                    return OperateActivityStat.OPERATE_ACTIVITY_OPEN;
                 case 2:
-                    return OperateActivityStat.EAS_ALREADY_GOT;
+                    return OperateActivityStat.OPERATE_ACTIVITY_OVER;
             }
             // ThrowEnumException throws for unmapped values. The return after it exists only to
             // satisfy the compiler.
             P_1.ThrowEnumException(typeof(OperateActivityStat), tmp);
-            return OperateActivityStat.EAS_NONE;
+            return OperateActivityStat.OPERATE_ACTIVITY_OVER;
         }
         
         /// <summary>
@@ -650,59 +650,59 @@ namespace com.quareno.got.protocol {
             switch (P_0) {
                 // Numbers 1 to 16 follow the same order as the OperateActivity field numbers 1 to
                 // 16. For example, OAT_BLACK_FRIDAY is 16 and blackFridayActivity is field 16.
-                case OperateActivityType.OAT_EIGHT_DAYS:
+                case OperateActivityType.EIGHT_DAYS_ACTIVITY:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case OperateActivityType.OAT_DAILY:
+                case OperateActivityType.FIRST_CHARGE_ACTIVITY:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case OperateActivityType.OAT_GRAND_LORD_GIFT:
+                case OperateActivityType.SEVEN_ACTIVE_ACTIVITY:
                     ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case OperateActivityType.OAT_FREE_BUY:
+                case OperateActivityType.DAILY_TASK_ACTIVITY:
                     ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case OperateActivityType.OAT_WESTEROS:
+                case OperateActivityType.GRAND_LORD_ACTIVITY:
                     ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case OperateActivityType.OAT_ANNIVERSARY_FREE_BUY:
+                case OperateActivityType.FREE_BUY_ACTIVITY:
                     ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case OperateActivityType.OAT_FIRST_WEEK_COMMON:
+                case OperateActivityType.WESTEROS_ACTIVITY:
                     ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case OperateActivityType.OAT_EPIDEMIC:
+                case OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY:
                     ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case OperateActivityType.OAT_NEW_PVE:
+                case OperateActivityType.FIRST_WEEK_ACTIVITY:
                     ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case OperateActivityType.OAT_LUCK_REBATE:
+                case OperateActivityType.EPIDEMIC_ACTIVITY:
                     ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case OperateActivityType.OAT_RECHARGE_REBATE:
+                case OperateActivityType.NEW_PVE_ACTIVITY:
                     ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case OperateActivityType.OAT_GRAND_TOTAL_RECHARGE:
+                case OperateActivityType.LUCKY_ACTIVITY:
                     ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case OperateActivityType.OAT_LIGHT_KING:
+                case OperateActivityType.RECHARGE_ACTIVITY:
                     ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case OperateActivityType.OAT_NEW_LIGHT_KING:
+                case OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY:
                     ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case OperateActivityType.OAT_NEW_EIGHT_DAYS:
+                case OperateActivityType.LIGHT_KING_ACTIVITY:
                     ProtoWriter.WriteInt32(15, P_1);
                     break;
-                case OperateActivityType.OAT_BLACK_FRIDAY:
+                case OperateActivityType.NEW_LIGHT_KING:
                     ProtoWriter.WriteInt32(16, P_1);
                     break;
                 // Values 17 and 18 have no matching member field in OperateActivity.
-                case OperateActivityType.OAT_WINTERFELL_ACTIVE:
+                case OperateActivityType.NEW_EIGHT_DAYS:
                     ProtoWriter.WriteInt32(17, P_1);
                     break;
-                case OperateActivityType.OAT_GOT_YEAR:
+                case OperateActivityType.BLACK_FRIDAY:
                     ProtoWriter.WriteInt32(18, P_1);
                     break;
                 default:
@@ -718,41 +718,41 @@ namespace com.quareno.got.protocol {
             int tmp = P_1.ReadInt32();
             switch (tmp) {
                 case 1:
-                    return OperateActivityType.OAT_EIGHT_DAYS;
+                    return OperateActivityType.EIGHT_DAYS_ACTIVITY;
                 case 2:
-                    return OperateActivityType.OAT_DAILY;
+                    return OperateActivityType.FIRST_CHARGE_ACTIVITY;
                 case 3:
-                    return OperateActivityType.OAT_GRAND_LORD_GIFT;
+                    return OperateActivityType.SEVEN_ACTIVE_ACTIVITY;
                 case 4:
-                    return OperateActivityType.OAT_FREE_BUY;
+                    return OperateActivityType.DAILY_TASK_ACTIVITY;
                 case 5:
-                    return OperateActivityType.OAT_WESTEROS;
+                    return OperateActivityType.GRAND_LORD_ACTIVITY;
                 case 6:
-                    return OperateActivityType.OAT_ANNIVERSARY_FREE_BUY;
+                    return OperateActivityType.FREE_BUY_ACTIVITY;
                 case 7:
-                    return OperateActivityType.OAT_FIRST_WEEK_COMMON;
+                    return OperateActivityType.WESTEROS_ACTIVITY;
                 case 8:
-                    return OperateActivityType.OAT_EPIDEMIC;
+                    return OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY;
                 case 9:
-                    return OperateActivityType.OAT_NEW_PVE;
+                    return OperateActivityType.FIRST_WEEK_ACTIVITY;
                 case 10:
-                    return OperateActivityType.OAT_LUCK_REBATE;
+                    return OperateActivityType.EPIDEMIC_ACTIVITY;
                 case 11:
-                    return OperateActivityType.OAT_RECHARGE_REBATE;
+                    return OperateActivityType.NEW_PVE_ACTIVITY;
                 case 12:
-                    return OperateActivityType.OAT_GRAND_TOTAL_RECHARGE;
+                    return OperateActivityType.LUCKY_ACTIVITY;
                 case 13:
-                    return OperateActivityType.OAT_LIGHT_KING;
+                    return OperateActivityType.RECHARGE_ACTIVITY;
                 case 14:
-                    return OperateActivityType.OAT_NEW_LIGHT_KING;
+                    return OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY;
                 case 15:
-                    return OperateActivityType.OAT_NEW_EIGHT_DAYS;
+                    return OperateActivityType.LIGHT_KING_ACTIVITY;
                 case 16:
-                    return OperateActivityType.OAT_BLACK_FRIDAY;
+                    return OperateActivityType.NEW_LIGHT_KING;
                 case 17:
-                    return OperateActivityType.OAT_WINTERFELL_ACTIVE;
+                    return OperateActivityType.NEW_EIGHT_DAYS;
                 case 18:
-                    return OperateActivityType.OAT_GOT_YEAR;
+                    return OperateActivityType.BLACK_FRIDAY;
             }
             // Unmapped values throw. The default return exists only to satisfy the compiler.
             P_1.ThrowEnumException(typeof(OperateActivityType), tmp);

@@ -32,10 +32,10 @@ namespace com.quareno.got.protocol
       // the enum members must not change them, and any other value throws instead of being sent.
       switch (listType)
       {
-        case AlliancePlayerListType.SPECIFY:
+        case AlliancePlayerListType.ALLIANCE_PLAYER_LIST_BLACK:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case AlliancePlayerListType.CHAT:
+        case AlliancePlayerListType.ALLIANCE_PLAYER_LIST_WHITE:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -55,7 +55,7 @@ namespace com.quareno.got.protocol
       OperateAllianceBlackListRequest value,
       ProtoReader reader)
     {
-      AlliancePlayerListType alliancePlayerListType = AlliancePlayerListType.SPECIFY;
+      AlliancePlayerListType alliancePlayerListType = AlliancePlayerListType.ALLIANCE_PLAYER_LIST_BLACK;
       int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
       while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -83,10 +83,10 @@ namespace com.quareno.got.protocol
             switch (listTypeValue)
             {
               case 0:
-                alliancePlayerListType = AlliancePlayerListType.SPECIFY;
+                alliancePlayerListType = AlliancePlayerListType.ALLIANCE_PLAYER_LIST_BLACK;
                 break;
               case 1:
-                alliancePlayerListType = AlliancePlayerListType.CHAT;
+                alliancePlayerListType = AlliancePlayerListType.ALLIANCE_PLAYER_LIST_WHITE;
                 break;
               default:
                 reader.ThrowEnumException(typeof (AlliancePlayerListType), listTypeValue);
@@ -133,10 +133,10 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       switch (listType)
       {
-        case AlliancePlayerListType.SPECIFY:
+        case AlliancePlayerListType.ALLIANCE_PLAYER_LIST_BLACK:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case AlliancePlayerListType.CHAT:
+        case AlliancePlayerListType.ALLIANCE_PLAYER_LIST_WHITE:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -150,7 +150,7 @@ namespace com.quareno.got.protocol
       OperateAllianceBlackListResponse value,
       ProtoReader reader)
     {
-      AlliancePlayerListType alliancePlayerListType = AlliancePlayerListType.SPECIFY;
+      AlliancePlayerListType alliancePlayerListType = AlliancePlayerListType.ALLIANCE_PLAYER_LIST_BLACK;
       int fieldNumber;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
@@ -183,10 +183,10 @@ namespace com.quareno.got.protocol
             switch (listTypeValue)
             {
               case 0:
-                alliancePlayerListType = AlliancePlayerListType.SPECIFY;
+                alliancePlayerListType = AlliancePlayerListType.ALLIANCE_PLAYER_LIST_BLACK;
                 break;
               case 1:
-                alliancePlayerListType = AlliancePlayerListType.CHAT;
+                alliancePlayerListType = AlliancePlayerListType.ALLIANCE_PLAYER_LIST_WHITE;
                 break;
               default:
                 reader.ThrowEnumException(typeof (AlliancePlayerListType), listTypeValue);
@@ -215,13 +215,13 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
-        case OperateCityEventFailReason.GUILDER_NOT_ENOUGH:
+        case OperateCityEventFailReason.OPERATE_EVENT_SUCCESS:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case OperateCityEventFailReason.ITEM_NOT_ENOUGH:
+        case OperateCityEventFailReason.RESOURCE_NOT_ENOUGH:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case OperateCityEventFailReason.NATIVE_ERROR:
+        case OperateCityEventFailReason.EVENT_EXPIRE:
           ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -242,11 +242,11 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return OperateCityEventFailReason.GUILDER_NOT_ENOUGH;
+          return OperateCityEventFailReason.OPERATE_EVENT_SUCCESS;
         case 2:
-          return OperateCityEventFailReason.ITEM_NOT_ENOUGH;
+          return OperateCityEventFailReason.RESOURCE_NOT_ENOUGH;
         case 3:
-          return OperateCityEventFailReason.NATIVE_ERROR;
+          return OperateCityEventFailReason.EVENT_EXPIRE;
         default:
           reader.ThrowEnumException(typeof (OperateCityEventFailReason), num);
           return default (OperateCityEventFailReason);
@@ -309,13 +309,13 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (reason)
       {
-        case OperateCityEventFailReason.GUILDER_NOT_ENOUGH:
+        case OperateCityEventFailReason.OPERATE_EVENT_SUCCESS:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case OperateCityEventFailReason.ITEM_NOT_ENOUGH:
+        case OperateCityEventFailReason.RESOURCE_NOT_ENOUGH:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case OperateCityEventFailReason.NATIVE_ERROR:
+        case OperateCityEventFailReason.EVENT_EXPIRE:
           ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -359,13 +359,13 @@ namespace com.quareno.got.protocol
             switch (reasonValue)
             {
               case 1:
-                operateCityEventFailReason = OperateCityEventFailReason.GUILDER_NOT_ENOUGH;
+                operateCityEventFailReason = OperateCityEventFailReason.OPERATE_EVENT_SUCCESS;
                 break;
               case 2:
-                operateCityEventFailReason = OperateCityEventFailReason.ITEM_NOT_ENOUGH;
+                operateCityEventFailReason = OperateCityEventFailReason.RESOURCE_NOT_ENOUGH;
                 break;
               case 3:
-                operateCityEventFailReason = OperateCityEventFailReason.NATIVE_ERROR;
+                operateCityEventFailReason = OperateCityEventFailReason.EVENT_EXPIRE;
                 break;
               default:
                 reader.ThrowEnumException(typeof (OperateCityEventFailReason), reasonValue);
@@ -429,10 +429,10 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       switch (decorationOperateType)
       {
-        case DecorationOperateType.WEAR:
+        case DecorationOperateType.OPERATE_EFFECT:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case DecorationOperateType.UNWEAR:
+        case DecorationOperateType.OPERATE_COLOR_RENDERING:
           ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -443,10 +443,10 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       switch (decorationType)
       {
-        case DecorationType.CORNER_BLINKER_TYPE:
+        case DecorationType.DECORATION_BACKGROUND:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case DecorationType.FRAME_EFFECT_TYPE:
+        case DecorationType.DECORATION_FIGURE_FRAME:
           ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -482,10 +482,10 @@ namespace com.quareno.got.protocol
             switch (operateTypeValue)
             {
               case 1:
-                decorationOperateType = DecorationOperateType.WEAR;
+                decorationOperateType = DecorationOperateType.OPERATE_EFFECT;
                 break;
               case 2:
-                decorationOperateType = DecorationOperateType.UNWEAR;
+                decorationOperateType = DecorationOperateType.OPERATE_COLOR_RENDERING;
                 break;
               default:
                 reader.ThrowEnumException(typeof (DecorationOperateType), operateTypeValue);
@@ -500,10 +500,10 @@ namespace com.quareno.got.protocol
             switch (decorationTypeValue)
             {
               case 1:
-                decorationType = DecorationType.CORNER_BLINKER_TYPE;
+                decorationType = DecorationType.DECORATION_BACKGROUND;
                 break;
               case 2:
-                decorationType = DecorationType.FRAME_EFFECT_TYPE;
+                decorationType = DecorationType.DECORATION_FIGURE_FRAME;
                 break;
               default:
                 reader.ThrowEnumException(typeof (DecorationType), decorationTypeValue);
@@ -582,13 +582,13 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (operateType)
       {
-        case ItemOperateType.PIECE_SYNTHESIS:
+        case ItemOperateType.Add:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case ItemOperateType.COMPLETE_CHIP:
+        case ItemOperateType.Use:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case ItemOperateType.ITEM_OPEN_LOTTO:
+        case ItemOperateType.GM:
           ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -632,13 +632,13 @@ namespace com.quareno.got.protocol
             switch (operateTypeValue)
             {
               case 1:
-                itemOperateType = ItemOperateType.PIECE_SYNTHESIS;
+                itemOperateType = ItemOperateType.Add;
                 break;
               case 2:
-                itemOperateType = ItemOperateType.COMPLETE_CHIP;
+                itemOperateType = ItemOperateType.Use;
                 break;
               case 3:
-                itemOperateType = ItemOperateType.ITEM_OPEN_LOTTO;
+                itemOperateType = ItemOperateType.GM;
                 break;
               default:
                 reader.ThrowEnumException(typeof (ItemOperateType), operateTypeValue);

@@ -127,17 +127,17 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case OperateType.normal:
+                case OperateType.NORMALLY:
                     {
                         ProtoWriter.WriteInt32(0, dest);
                         break;
                     }
-                case OperateType.wreak:
+                case OperateType.IMMEDIATELY:
                     {
                         ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                case OperateType.confer:
+                case OperateType.IMMEDIATELY_NOT_GOLD:
                     {
                         ProtoWriter.WriteInt32(2, dest);
                         break;
@@ -162,22 +162,22 @@ namespace com.quareno.got.protocol
             {
                 case 0:
                     {
-                        return OperateType.normal;
+                        return OperateType.NORMALLY;
                     }
                 case 1:
                     {
-                        return OperateType.wreak;
+                        return OperateType.IMMEDIATELY;
                     }
                 case 2:
                     {
-                        return OperateType.confer;
+                        return OperateType.IMMEDIATELY_NOT_GOLD;
                     }
                 default:
                     {
                         source.ThrowEnumException(typeof(OperateType), num);
                         // ThrowEnumException raises an exception, so this return is never reached;
                         // it only gives every path a value.
-                        return OperateType.normal;
+                        return OperateType.NORMALLY;
                     }
             }
         }
@@ -486,64 +486,64 @@ namespace com.quareno.got.protocol
             BattleGamePlayType playType = instance.playType;
             // CHESS is treated as the default and is never written. A reader that sees no field 1
             // keeps the instance's own playType.
-            if (playType != BattleGamePlayType.CHESS)
+            if (playType != BattleGamePlayType.GAME_PLAY_DIG_TREASURE)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // Only CHESS through RELATION have wire numbers (1 to 11). Any other value, NORMAL
                 // included, goes to ThrowEnumException.
                 switch (playType)
                 {
-                    case BattleGamePlayType.CHESS:
+                    case BattleGamePlayType.GAME_PLAY_DIG_TREASURE:
                         {
                             ProtoWriter.WriteInt32(1, dest);
                             break;
                         }
-                    case BattleGamePlayType.REBEL:
+                    case BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION:
                         {
                             ProtoWriter.WriteInt32(2, dest);
                             break;
                         }
-                    case BattleGamePlayType.FREE_FIGHT:
+                    case BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE:
                         {
                             ProtoWriter.WriteInt32(3, dest);
                             break;
                         }
-                    case BattleGamePlayType.POWER:
+                    case BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE:
                         {
                             ProtoWriter.WriteInt32(4, dest);
                             break;
                         }
-                    case BattleGamePlayType.TREASURE:
+                    case BattleGamePlayType.GAME_PLAY_RING_ATTACK:
                         {
                             ProtoWriter.WriteInt32(5, dest);
                             break;
                         }
-                    case BattleGamePlayType.MARCHING:
+                    case BattleGamePlayType.GAME_PLAY_RING_DEFENSE:
                         {
                             ProtoWriter.WriteInt32(6, dest);
                             break;
                         }
-                    case BattleGamePlayType.ARENA:
+                    case BattleGamePlayType.GAME_PLAY_GLORY_WAR:
                         {
                             ProtoWriter.WriteInt32(7, dest);
                             break;
                         }
-                    case BattleGamePlayType.REBELTOLORD:
+                    case BattleGamePlayType.GAME_PLAY_OVERLORD_WAR:
                         {
                             ProtoWriter.WriteInt32(8, dest);
                             break;
                         }
-                    case BattleGamePlayType.STARMAP:
+                    case BattleGamePlayType.GAME_PLAY_NAVAL_WAR:
                         {
                             ProtoWriter.WriteInt32(9, dest);
                             break;
                         }
-                    case BattleGamePlayType.FORGE:
+                    case BattleGamePlayType.GAME_PLAY_ESSOS_WAR:
                         {
                             ProtoWriter.WriteInt32(10, dest);
                             break;
                         }
-                    case BattleGamePlayType.RELATION:
+                    case BattleGamePlayType.GAME_PLAY_CASTLE_WALL:
                         {
                             ProtoWriter.WriteInt32(11, dest);
                             break;
@@ -607,57 +607,57 @@ namespace com.quareno.got.protocol
                             {
                                 case 1:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.CHESS;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_DIG_TREASURE;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.REBEL;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.FREE_FIGHT;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.POWER;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.TREASURE;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_RING_ATTACK;
                                         break;
                                     }
                                 case 6:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.MARCHING;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_RING_DEFENSE;
                                         break;
                                     }
                                 case 7:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.ARENA;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_GLORY_WAR;
                                         break;
                                     }
                                 case 8:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.REBELTOLORD;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_OVERLORD_WAR;
                                         break;
                                     }
                                 case 9:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.STARMAP;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_NAVAL_WAR;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.FORGE;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_ESSOS_WAR;
                                         break;
                                     }
                                 case 11:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.RELATION;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_CASTLE_WALL;
                                         break;
                                     }
                                 default:

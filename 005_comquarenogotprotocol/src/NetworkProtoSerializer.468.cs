@@ -148,10 +148,10 @@ namespace com.quareno.got.protocol
           ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           switch (value)
           {
-            case OverloadType.ET_NORMAL:
+            case OverloadType.NOMARL_OVERLOAD:
               ProtoWriter.WriteInt32(1, writer);
               break;
-            case OverloadType.ET_HALF:
+            case OverloadType.REPUTATION_OVERLOAD:
               ProtoWriter.WriteInt32(2, writer);
               break;
             default:
@@ -171,9 +171,9 @@ namespace com.quareno.got.protocol
           switch (raw)
           {
             case 1:
-              return OverloadType.ET_NORMAL;
+              return OverloadType.NOMARL_OVERLOAD;
             case 2:
-              return OverloadType.ET_HALF;
+              return OverloadType.REPUTATION_OVERLOAD;
             default:
               reader.ThrowEnumException(typeof (OverloadType), raw);
               // ThrowEnumException throws, so this line is not reached. It only gives this path a
@@ -339,7 +339,7 @@ namespace com.quareno.got.protocol
             OverlordWarPhase phase = obj.phase;
             // WAR_NOT_OPEN is the default and is left off the wire. The reader then keeps the
             // instance's own initial phase.
-            if (phase != OverlordWarPhase.WAR_NOT_OPEN)
+            if (phase != OverlordWarPhase.OVERLORD_SEASON_IDLE)
             {
               ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
               OverlordWarPhase overlordWarPhase = phase;
@@ -347,13 +347,13 @@ namespace com.quareno.got.protocol
               // has already been written.
               switch (overlordWarPhase)
               {
-                case OverlordWarPhase.WAR_NOT_OPEN:
+                case OverlordWarPhase.OVERLORD_SEASON_IDLE:
                   ProtoWriter.WriteInt32(0, writer);
                   break;
-                case OverlordWarPhase.WAR_SEASON_PHASE:
+                case OverlordWarPhase.OVERLORD_READY:
                   ProtoWriter.WriteInt32(1, writer);
                   break;
-                case OverlordWarPhase.WAR_BATTLE_PHASE:
+                case OverlordWarPhase.OVERLORD_BATTLE:
                   ProtoWriter.WriteInt32(2, writer);
                   break;
                 default:
@@ -390,7 +390,7 @@ namespace com.quareno.got.protocol
             int field;
             // This local is assigned only when field 5 arrives. obj.phase is not touched when the
             // field is missing.
-            OverlordWarPhase overlordWarPhase = OverlordWarPhase.WAR_NOT_OPEN;
+            OverlordWarPhase overlordWarPhase = OverlordWarPhase.OVERLORD_SEASON_IDLE;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
               switch (field)
@@ -467,13 +467,13 @@ namespace com.quareno.got.protocol
                   switch (rawPhase)
                   {
                     case 0:
-                      overlordWarPhase = OverlordWarPhase.WAR_NOT_OPEN;
+                      overlordWarPhase = OverlordWarPhase.OVERLORD_SEASON_IDLE;
                       break;
                     case 1:
-                      overlordWarPhase = OverlordWarPhase.WAR_SEASON_PHASE;
+                      overlordWarPhase = OverlordWarPhase.OVERLORD_READY;
                       break;
                     case 2:
-                      overlordWarPhase = OverlordWarPhase.WAR_BATTLE_PHASE;
+                      overlordWarPhase = OverlordWarPhase.OVERLORD_BATTLE;
                       break;
                     default:
                       reader.ThrowEnumException(typeof (OverlordWarPhase), rawPhase);

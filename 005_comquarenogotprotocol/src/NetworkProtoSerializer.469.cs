@@ -145,14 +145,14 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case OverlordWarBigRank.NO_TITLE:
+                case OverlordWarBigRank.OVERLORD_RANK_PERSONAL:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 // For example, MY_TITLE goes out as field 1 with varint value 2.
-                case OverlordWarBigRank.MY_TITLE:
+                case OverlordWarBigRank.OVERLORD_RANK_LEAGUE:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case OverlordWarBigRank.OTHER_TITLE:
+                case OverlordWarBigRank.OVERLORD_RANK_KINGDOM:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -173,11 +173,11 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return OverlordWarBigRank.NO_TITLE;
+                    return OverlordWarBigRank.OVERLORD_RANK_PERSONAL;
                 case 2:
-                    return OverlordWarBigRank.MY_TITLE;
+                    return OverlordWarBigRank.OVERLORD_RANK_LEAGUE;
                 case 3:
-                    return OverlordWarBigRank.OTHER_TITLE;
+                    return OverlordWarBigRank.OVERLORD_RANK_KINGDOM;
                 default:
                     // ThrowEnumException throws, so the return below only satisfies the method
                     // signature.

@@ -194,51 +194,51 @@ namespace com.quareno.got.protocol
                         switch (num12)
                         {
                             case 3:
-                                pos = ALLIANCE_WAR_POSITION.POSITION_INITIATOR;
+                                pos = ALLIANCE_WAR_POSITION.POS_UP;
                                 break;
 
                             case 4:
-                                pos = ALLIANCE_WAR_POSITION.POSITION_INITIATOR_ANNX;
+                                pos = ALLIANCE_WAR_POSITION.POS_DOWN;
                                 break;
 
                             case 5:
-                                pos = ALLIANCE_WAR_POSITION.POSITION_INITIATOR_ASSIST;
+                                pos = ALLIANCE_WAR_POSITION.POS_ALLIANCE_3;
                                 break;
 
                             case 6:
-                                pos = ALLIANCE_WAR_POSITION.POSITION_INITIATOR_ASSIST_ANNX;
+                                pos = ALLIANCE_WAR_POSITION.POS_CAMP_4;
                                 break;
 
                             case 7:
-                                pos = ALLIANCE_WAR_POSITION.POSITION_DEFENDER;
+                                pos = ALLIANCE_WAR_POSITION.POS_CAMP_5;
                                 break;
 
                             case 8:
-                                pos = ALLIANCE_WAR_POSITION.POSITION_DEFENDER_ANNX;
+                                pos = ALLIANCE_WAR_POSITION.POS_CAMP_6;
                                 break;
 
                             case 9:
-                                pos = ALLIANCE_WAR_POSITION.POSITION_DEFENDER_ASSIST;
+                                pos = ALLIANCE_WAR_POSITION.POS_CAMP_7;
                                 break;
 
                             case 10:
-                                pos = ALLIANCE_WAR_POSITION.POSITION_DEFENDER_ASSIST_ANNX;
+                                pos = ALLIANCE_WAR_POSITION.POS_CAMP_8;
                                 break;
 
                             case 11:
-                                pos = ALLIANCE_WAR_POSITION.POSITION_DEFENCE_INITIATOR;
+                                pos = ALLIANCE_WAR_POSITION.POS_CAMP_9;
                                 break;
 
                             case 12:
-                                pos = ALLIANCE_WAR_POSITION.POSITION_DEFENCE_INITIATOR_ANNX;
+                                pos = ALLIANCE_WAR_POSITION.POS_CAMP_10;
                                 break;
 
                             case 13:
-                                pos = ALLIANCE_WAR_POSITION.POSITION_DEFENCE_INITIATOR_ASSIST;
+                                pos = ALLIANCE_WAR_POSITION.POS_CAMP_11;
                                 break;
 
                             case 14:
-                                pos = ALLIANCE_WAR_POSITION.POSITION_DEFENCE_INITIATOR_ASSIST_ANNX;
+                                pos = ALLIANCE_WAR_POSITION.POS_CAMP_12;
                                 break;
 
                             default:
@@ -474,39 +474,39 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0)
             {
-                case AllianceWarBattleInfoTemplate.BIT_INIT_JOIN:
+                case AllianceWarBattleInfoTemplate.AW_BATTLE_CAPTURE:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
 
-                case AllianceWarBattleInfoTemplate.BIT_INIT_TIMEOUT:
+                case AllianceWarBattleInfoTemplate.AW_BATTLE_SCORE:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
 
-                case AllianceWarBattleInfoTemplate.BIT_RE_INIT:
+                case AllianceWarBattleInfoTemplate.AW_BATTLE_BUILDING_OPEN:
                     ProtoWriter.WriteInt32(3, P_1);
                     break;
 
-                case AllianceWarBattleInfoTemplate.BIT_DEF_REINIT:
+                case AllianceWarBattleInfoTemplate.AW_BATTLE_BUILDING_FIERCE:
                     ProtoWriter.WriteInt32(4, P_1);
                     break;
 
-                case AllianceWarBattleInfoTemplate.BIT_IGNORE_ALL:
+                case AllianceWarBattleInfoTemplate.AW_BATTLE_STRATEGY_USE_BUILDING:
                     ProtoWriter.WriteInt32(5, P_1);
                     break;
 
-                case AllianceWarBattleInfoTemplate.BIT_DEF_TIMEOUT:
+                case AllianceWarBattleInfoTemplate.AW_BATTLE_STRATEGY_USE:
                     ProtoWriter.WriteInt32(6, P_1);
                     break;
 
-                case AllianceWarBattleInfoTemplate.BIT_DEF_UNAVAILABLE:
+                case AllianceWarBattleInfoTemplate.NW_BATTLE_MIRACLE_OCCUPY:
                     ProtoWriter.WriteInt32(7, P_1);
                     break;
 
-                case AllianceWarBattleInfoTemplate.BIT_NEW_TROOP_REACH:
+                case AllianceWarBattleInfoTemplate.NW_BATTLE_SCORE:
                     ProtoWriter.WriteInt32(8, P_1);
                     break;
 
-                case AllianceWarBattleInfoTemplate.BIT_DEF_TRAN_REACH:
+                case AllianceWarBattleInfoTemplate.NW_BATTLE_WINTER_FELL_ITEM:
                     ProtoWriter.WriteInt32(9, P_1);
                     break;
 
@@ -530,31 +530,31 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return AllianceWarBattleInfoTemplate.BIT_INIT_JOIN;
+                    return AllianceWarBattleInfoTemplate.AW_BATTLE_CAPTURE;
 
                 case 2:
-                    return AllianceWarBattleInfoTemplate.BIT_INIT_TIMEOUT;
+                    return AllianceWarBattleInfoTemplate.AW_BATTLE_SCORE;
 
                 case 3:
-                    return AllianceWarBattleInfoTemplate.BIT_RE_INIT;
+                    return AllianceWarBattleInfoTemplate.AW_BATTLE_BUILDING_OPEN;
 
                 case 4:
-                    return AllianceWarBattleInfoTemplate.BIT_DEF_REINIT;
+                    return AllianceWarBattleInfoTemplate.AW_BATTLE_BUILDING_FIERCE;
 
                 case 5:
-                    return AllianceWarBattleInfoTemplate.BIT_IGNORE_ALL;
+                    return AllianceWarBattleInfoTemplate.AW_BATTLE_STRATEGY_USE_BUILDING;
 
                 case 6:
-                    return AllianceWarBattleInfoTemplate.BIT_DEF_TIMEOUT;
+                    return AllianceWarBattleInfoTemplate.AW_BATTLE_STRATEGY_USE;
 
                 case 7:
-                    return AllianceWarBattleInfoTemplate.BIT_DEF_UNAVAILABLE;
+                    return AllianceWarBattleInfoTemplate.NW_BATTLE_MIRACLE_OCCUPY;
 
                 case 8:
-                    return AllianceWarBattleInfoTemplate.BIT_NEW_TROOP_REACH;
+                    return AllianceWarBattleInfoTemplate.NW_BATTLE_SCORE;
 
                 case 9:
-                    return AllianceWarBattleInfoTemplate.BIT_DEF_TRAN_REACH;
+                    return AllianceWarBattleInfoTemplate.NW_BATTLE_WINTER_FELL_ITEM;
             }
             P_1.ThrowEnumException(typeof(AllianceWarBattleInfoTemplate), num);
             // ThrowEnumException throws, so this return exists only because every path must return
@@ -570,15 +570,15 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0)
             {
-                case AllianceWarBattleState.BATTLE_STATUS_INIT:
+                case AllianceWarBattleState.A_WAR_NOT_START:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
 
-                case AllianceWarBattleState.BATTLE_STATUS_SOLDIER_FIGHT_ING:
+                case AllianceWarBattleState.A_WAR_IN_BATTLE:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
 
-                case AllianceWarBattleState.BATTLE_STATUS_END:
+                case AllianceWarBattleState.A_WAR_BATTLE_END:
                     ProtoWriter.WriteInt32(3, P_1);
                     break;
 
@@ -597,13 +597,13 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return AllianceWarBattleState.BATTLE_STATUS_INIT;
+                    return AllianceWarBattleState.A_WAR_NOT_START;
 
                 case 2:
-                    return AllianceWarBattleState.BATTLE_STATUS_SOLDIER_FIGHT_ING;
+                    return AllianceWarBattleState.A_WAR_IN_BATTLE;
 
                 case 3:
-                    return AllianceWarBattleState.BATTLE_STATUS_END;
+                    return AllianceWarBattleState.A_WAR_BATTLE_END;
             }
             P_1.ThrowEnumException(typeof(AllianceWarBattleState), num);
             return default(AllianceWarBattleState);
@@ -631,67 +631,67 @@ namespace com.quareno.got.protocol
             // Wire value 0 is ALLIANCE_WAR_LOGIC_SCENE.
             switch (warType)
             {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_SCENE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_WALL:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_TOWER:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_BASE:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_CANNON:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_ARROW_TOWNER:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_GATE_BATTLE:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_INNER_GATE:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_INNER_FAIR:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_KING_TOMB:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_TRAIN_GROUND:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_HERO_TOWER:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_GARDEN:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_PRISON:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_GRAVE:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_ARSENAL:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, P_1);
                     break;
 
@@ -713,7 +713,7 @@ namespace com.quareno.got.protocol
             int num3;
             // Starts at the member for wire value 0. It is copied onto P_0 only when field 2 is
             // read, so a missing field 2 leaves P_0.warType as it was.
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_SCENE;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             while ((num3 = P_1.ReadFieldHeader()) > 0)
             {
                 switch (num3)
@@ -740,67 +740,67 @@ namespace com.quareno.got.protocol
                         switch (num5)
                         {
                             case 0:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_SCENE;
+                                warType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
 
                             case 1:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_WALL;
+                                warType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
 
                             case 2:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_TOWER;
+                                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
 
                             case 3:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_BASE;
+                                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
 
                             case 4:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_CANNON;
+                                warType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
 
                             case 5:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_ARROW_TOWNER;
+                                warType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
 
                             case 6:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_GATE_BATTLE;
+                                warType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
 
                             case 7:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_INNER_GATE;
+                                warType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
 
                             case 8:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_INNER_FAIR;
+                                warType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
 
                             case 9:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_KING_TOMB;
+                                warType = AllianceWarTypeEnum.RING_WAR;
                                 break;
 
                             case 10:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_TRAIN_GROUND;
+                                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
 
                             case 11:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_HERO_TOWER;
+                                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
 
                             case 12:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_GARDEN;
+                                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
 
                             case 13:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_PRISON;
+                                warType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
 
                             case 14:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_GRAVE;
+                                warType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
 
                             case 15:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_ARSENAL;
+                                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
 
                             default:
@@ -845,67 +845,67 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             switch (warType)
             {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_SCENE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_WALL:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_TOWER:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_BASE:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_CANNON:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_ARROW_TOWNER:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_GATE_BATTLE:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_INNER_GATE:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_INNER_FAIR:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_KING_TOMB:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, P_1);
                     break;
 
-                case AllianceWarTypeEnum.CASTLE_WAR_LOGIC_TRAIN_GROUND:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_HERO_TOWER:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_GARDEN:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_PRISON:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_GRAVE:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, P_1);
                     break;
 
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_ARSENAL:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, P_1);
                     break;
 
@@ -923,7 +923,7 @@ namespace com.quareno.got.protocol
         private static AllianceWarBuildingCanAttackResponse Read(AllianceWarBuildingCanAttackResponse P_0, ProtoReader P_1)
         {
             int num3;
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_SCENE;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             while ((num3 = P_1.ReadFieldHeader()) > 0)
             {
                 switch (num3)
@@ -948,67 +948,67 @@ namespace com.quareno.got.protocol
                         switch (num5)
                         {
                             case 0:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_SCENE;
+                                warType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
 
                             case 1:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_WALL;
+                                warType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
 
                             case 2:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_TOWER;
+                                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
 
                             case 3:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_BASE;
+                                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
 
                             case 4:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_CANNON;
+                                warType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
 
                             case 5:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_ARROW_TOWNER;
+                                warType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
 
                             case 6:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_GATE_BATTLE;
+                                warType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
 
                             case 7:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_INNER_GATE;
+                                warType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
 
                             case 8:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_INNER_FAIR;
+                                warType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
 
                             case 9:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_KING_TOMB;
+                                warType = AllianceWarTypeEnum.RING_WAR;
                                 break;
 
                             case 10:
-                                warType = AllianceWarTypeEnum.CASTLE_WAR_LOGIC_TRAIN_GROUND;
+                                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
 
                             case 11:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_HERO_TOWER;
+                                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
 
                             case 12:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_GARDEN;
+                                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
 
                             case 13:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_PRISON;
+                                warType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
 
                             case 14:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_GRAVE;
+                                warType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
 
                             case 15:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_LOGIC_ARSENAL;
+                                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
 
                             default:

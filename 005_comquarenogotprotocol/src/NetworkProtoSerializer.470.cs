@@ -337,13 +337,13 @@ namespace com.quareno.got.protocol {
       // The header is written here, so this emits a complete field 1, not just a bare value.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (instance) {
-        case OverlordWarPhase.GAPPING:
+        case OverlordWarPhase.OVERLORD_SEASON_IDLE:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case OverlordWarPhase.PREPARE:
+        case OverlordWarPhase.OVERLORD_READY:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case OverlordWarPhase.OPEN:
+        case OverlordWarPhase.OVERLORD_BATTLE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -360,14 +360,14 @@ namespace com.quareno.got.protocol {
       // phase.
       int overlordWarPhase = reader.ReadInt32();
       switch (overlordWarPhase) {
-        case 0: return OverlordWarPhase.GAPPING;
-        case 1: return OverlordWarPhase.PREPARE;
-        case 2: return OverlordWarPhase.OPEN;
+        case 0: return OverlordWarPhase.OVERLORD_SEASON_IDLE;
+        case 1: return OverlordWarPhase.OVERLORD_READY;
+        case 2: return OverlordWarPhase.OVERLORD_BATTLE;
         default: reader.ThrowEnumException(typeof (OverlordWarPhase), overlordWarPhase); break;
       }
       // C# requires a value on every path. This line is reached only if ThrowEnumException
       // returns, and GAPPING is the member written as 0.
-      return OverlordWarPhase.GAPPING;
+      return OverlordWarPhase.OVERLORD_SEASON_IDLE;
     }
     /// <summary>
     /// overlordId, bigRank and smallRank are all written unconditionally. An overlordId of 0 is
@@ -386,13 +386,13 @@ namespace com.quareno.got.protocol {
       // A value outside the three known members throws here rather than sending an undefined
       // number.
       switch (overlordWarBigRank) {
-        case OverlordWarBigRank.ALLIANCE:
+        case OverlordWarBigRank.OVERLORD_RANK_PERSONAL:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case OverlordWarBigRank.PLAYER:
+        case OverlordWarBigRank.OVERLORD_RANK_LEAGUE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case OverlordWarBigRank.LADDER:
+        case OverlordWarBigRank.OVERLORD_RANK_KINGDOM:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -403,16 +403,16 @@ namespace com.quareno.got.protocol {
       OverlordWarSmallRank overlordWarSmallRank = instance.smallRank;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       switch (overlordWarSmallRank) {
-        case OverlordWarSmallRank.HISTORY_WIN:
+        case OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case OverlordWarSmallRank.HISTORY_OCCUPY:
+        case OverlordWarSmallRank.OVERLORD_RANK_HONOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case OverlordWarSmallRank.WEEK_STAR:
+        case OverlordWarSmallRank.OVERLORD_RANK_OCCUPY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case OverlordWarSmallRank.SEASON_STAR:
+        case OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
         default:
@@ -452,9 +452,9 @@ namespace com.quareno.got.protocol {
           // breaks decoding.
           OverlordWarBigRank overlordWarBigRank = (OverlordWarBigRank) reader.ReadInt32();
           switch (overlordWarBigRank) {
-            case OverlordWarBigRank.ALLIANCE: bigRank = OverlordWarBigRank.ALLIANCE; break;
-            case OverlordWarBigRank.PLAYER: bigRank = OverlordWarBigRank.PLAYER; break;
-            case OverlordWarBigRank.LADDER: bigRank = OverlordWarBigRank.LADDER; break;
+            case OverlordWarBigRank.OVERLORD_RANK_PERSONAL: bigRank = OverlordWarBigRank.OVERLORD_RANK_PERSONAL; break;
+            case OverlordWarBigRank.OVERLORD_RANK_LEAGUE: bigRank = OverlordWarBigRank.OVERLORD_RANK_LEAGUE; break;
+            case OverlordWarBigRank.OVERLORD_RANK_KINGDOM: bigRank = OverlordWarBigRank.OVERLORD_RANK_KINGDOM; break;
             default: reader.ThrowEnumException(typeof (OverlordWarBigRank), (int) overlordWarBigRank); break;
           }
           // The chained assignment keeps the local and the instance field equal. Only a known
@@ -470,10 +470,10 @@ namespace com.quareno.got.protocol {
           // SEASON_STAR must hold the numeric values 1 to 4 that Write sends.
           OverlordWarSmallRank overlordWarSmallRank = (OverlordWarSmallRank) reader.ReadInt32();
           switch (overlordWarSmallRank) {
-            case OverlordWarSmallRank.HISTORY_WIN: smallRank = OverlordWarSmallRank.HISTORY_WIN; break;
-            case OverlordWarSmallRank.HISTORY_OCCUPY: smallRank = OverlordWarSmallRank.HISTORY_OCCUPY; break;
-            case OverlordWarSmallRank.WEEK_STAR: smallRank = OverlordWarSmallRank.WEEK_STAR; break;
-            case OverlordWarSmallRank.SEASON_STAR: smallRank = OverlordWarSmallRank.SEASON_STAR; break;
+            case OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION: smallRank = OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION; break;
+            case OverlordWarSmallRank.OVERLORD_RANK_HONOR: smallRank = OverlordWarSmallRank.OVERLORD_RANK_HONOR; break;
+            case OverlordWarSmallRank.OVERLORD_RANK_OCCUPY: smallRank = OverlordWarSmallRank.OVERLORD_RANK_OCCUPY; break;
+            case OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE: smallRank = OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE; break;
             default: reader.ThrowEnumException(typeof (OverlordWarSmallRank), (int) overlordWarSmallRank); break;
           }
           smallRank = instance.smallRank = smallRank;
@@ -504,13 +504,13 @@ namespace com.quareno.got.protocol {
       OverlordWarBigRank overlordWarBigRank = instance.bigRank;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (overlordWarBigRank) {
-        case OverlordWarBigRank.ALLIANCE:
+        case OverlordWarBigRank.OVERLORD_RANK_PERSONAL:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case OverlordWarBigRank.PLAYER:
+        case OverlordWarBigRank.OVERLORD_RANK_LEAGUE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case OverlordWarBigRank.LADDER:
+        case OverlordWarBigRank.OVERLORD_RANK_KINGDOM:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -520,16 +520,16 @@ namespace com.quareno.got.protocol {
       OverlordWarSmallRank overlordWarSmallRank = instance.smallRank;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       switch (overlordWarSmallRank) {
-        case OverlordWarSmallRank.HISTORY_WIN:
+        case OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case OverlordWarSmallRank.HISTORY_OCCUPY:
+        case OverlordWarSmallRank.OVERLORD_RANK_HONOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case OverlordWarSmallRank.WEEK_STAR:
+        case OverlordWarSmallRank.OVERLORD_RANK_OCCUPY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case OverlordWarSmallRank.SEASON_STAR:
+        case OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
         default:
@@ -565,9 +565,9 @@ namespace com.quareno.got.protocol {
           }
           OverlordWarBigRank overlordWarBigRank = (OverlordWarBigRank) reader.ReadInt32();
           switch (overlordWarBigRank) {
-            case OverlordWarBigRank.ALLIANCE: bigRank = OverlordWarBigRank.ALLIANCE; break;
-            case OverlordWarBigRank.PLAYER: bigRank = OverlordWarBigRank.PLAYER; break;
-            case OverlordWarBigRank.LADDER: bigRank = OverlordWarBigRank.LADDER; break;
+            case OverlordWarBigRank.OVERLORD_RANK_PERSONAL: bigRank = OverlordWarBigRank.OVERLORD_RANK_PERSONAL; break;
+            case OverlordWarBigRank.OVERLORD_RANK_LEAGUE: bigRank = OverlordWarBigRank.OVERLORD_RANK_LEAGUE; break;
+            case OverlordWarBigRank.OVERLORD_RANK_KINGDOM: bigRank = OverlordWarBigRank.OVERLORD_RANK_KINGDOM; break;
             default: reader.ThrowEnumException(typeof (OverlordWarBigRank), (int) overlordWarBigRank); break;
           }
           bigRank = instance.bigRank = bigRank;
@@ -579,10 +579,10 @@ namespace com.quareno.got.protocol {
           }
           OverlordWarSmallRank overlordWarSmallRank = (OverlordWarSmallRank) reader.ReadInt32();
           switch (overlordWarSmallRank) {
-            case OverlordWarSmallRank.HISTORY_WIN: smallRank = OverlordWarSmallRank.HISTORY_WIN; break;
-            case OverlordWarSmallRank.HISTORY_OCCUPY: smallRank = OverlordWarSmallRank.HISTORY_OCCUPY; break;
-            case OverlordWarSmallRank.WEEK_STAR: smallRank = OverlordWarSmallRank.WEEK_STAR; break;
-            case OverlordWarSmallRank.SEASON_STAR: smallRank = OverlordWarSmallRank.SEASON_STAR; break;
+            case OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION: smallRank = OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION; break;
+            case OverlordWarSmallRank.OVERLORD_RANK_HONOR: smallRank = OverlordWarSmallRank.OVERLORD_RANK_HONOR; break;
+            case OverlordWarSmallRank.OVERLORD_RANK_OCCUPY: smallRank = OverlordWarSmallRank.OVERLORD_RANK_OCCUPY; break;
+            case OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE: smallRank = OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE; break;
             default: reader.ThrowEnumException(typeof (OverlordWarSmallRank), (int) overlordWarSmallRank); break;
           }
           smallRank = instance.smallRank = smallRank;
@@ -640,13 +640,13 @@ namespace com.quareno.got.protocol {
       OverlordWarBigRank overlordWarBigRank = instance.bigRank;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (overlordWarBigRank) {
-        case OverlordWarBigRank.ALLIANCE:
+        case OverlordWarBigRank.OVERLORD_RANK_PERSONAL:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case OverlordWarBigRank.PLAYER:
+        case OverlordWarBigRank.OVERLORD_RANK_LEAGUE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case OverlordWarBigRank.LADDER:
+        case OverlordWarBigRank.OVERLORD_RANK_KINGDOM:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -656,16 +656,16 @@ namespace com.quareno.got.protocol {
       OverlordWarSmallRank overlordWarSmallRank = instance.smallRank;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       switch (overlordWarSmallRank) {
-        case OverlordWarSmallRank.HISTORY_WIN:
+        case OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case OverlordWarSmallRank.HISTORY_OCCUPY:
+        case OverlordWarSmallRank.OVERLORD_RANK_HONOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case OverlordWarSmallRank.WEEK_STAR:
+        case OverlordWarSmallRank.OVERLORD_RANK_OCCUPY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case OverlordWarSmallRank.SEASON_STAR:
+        case OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
         default:
@@ -691,9 +691,9 @@ namespace com.quareno.got.protocol {
           // An unrecognised number throws, and the request is not built with a default rank.
           OverlordWarBigRank overlordWarBigRank = (OverlordWarBigRank) reader.ReadInt32();
           switch (overlordWarBigRank) {
-            case OverlordWarBigRank.ALLIANCE: bigRank = OverlordWarBigRank.ALLIANCE; break;
-            case OverlordWarBigRank.PLAYER: bigRank = OverlordWarBigRank.PLAYER; break;
-            case OverlordWarBigRank.LADDER: bigRank = OverlordWarBigRank.LADDER; break;
+            case OverlordWarBigRank.OVERLORD_RANK_PERSONAL: bigRank = OverlordWarBigRank.OVERLORD_RANK_PERSONAL; break;
+            case OverlordWarBigRank.OVERLORD_RANK_LEAGUE: bigRank = OverlordWarBigRank.OVERLORD_RANK_LEAGUE; break;
+            case OverlordWarBigRank.OVERLORD_RANK_KINGDOM: bigRank = OverlordWarBigRank.OVERLORD_RANK_KINGDOM; break;
             default: reader.ThrowEnumException(typeof (OverlordWarBigRank), (int) overlordWarBigRank); break;
           }
           bigRank = instance.bigRank = bigRank;
@@ -706,10 +706,10 @@ namespace com.quareno.got.protocol {
           }
           OverlordWarSmallRank overlordWarSmallRank = (OverlordWarSmallRank) reader.ReadInt32();
           switch (overlordWarSmallRank) {
-            case OverlordWarSmallRank.HISTORY_WIN: smallRank = OverlordWarSmallRank.HISTORY_WIN; break;
-            case OverlordWarSmallRank.HISTORY_OCCUPY: smallRank = OverlordWarSmallRank.HISTORY_OCCUPY; break;
-            case OverlordWarSmallRank.WEEK_STAR: smallRank = OverlordWarSmallRank.WEEK_STAR; break;
-            case OverlordWarSmallRank.SEASON_STAR: smallRank = OverlordWarSmallRank.SEASON_STAR; break;
+            case OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION: smallRank = OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION; break;
+            case OverlordWarSmallRank.OVERLORD_RANK_HONOR: smallRank = OverlordWarSmallRank.OVERLORD_RANK_HONOR; break;
+            case OverlordWarSmallRank.OVERLORD_RANK_OCCUPY: smallRank = OverlordWarSmallRank.OVERLORD_RANK_OCCUPY; break;
+            case OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE: smallRank = OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE; break;
             default: reader.ThrowEnumException(typeof (OverlordWarSmallRank), (int) overlordWarSmallRank); break;
           }
           smallRank = instance.smallRank = smallRank;

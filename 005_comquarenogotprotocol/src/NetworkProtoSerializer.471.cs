@@ -27,14 +27,14 @@ namespace com.quareno.got.protocol
       // value throws before anything reaches the wire.
       switch(bigRank)
       {
-        case OverlordWarBigRank.REAL_POINT_TOP:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarBigRank.REAL_POINT_TOP, writer);
+        case OverlordWarBigRank.OVERLORD_RANK_PERSONAL:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarBigRank.OVERLORD_RANK_PERSONAL, writer);
           break;
-        case OverlordWarBigRank.COMBAT_POINT_TOP:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarBigRank.COMBAT_POINT_TOP, writer);
+        case OverlordWarBigRank.OVERLORD_RANK_LEAGUE:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarBigRank.OVERLORD_RANK_LEAGUE, writer);
           break;
-        case OverlordWarBigRank.GROUP_POINT_TOP:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarBigRank.GROUP_POINT_TOP, writer);
+        case OverlordWarBigRank.OVERLORD_RANK_KINGDOM:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarBigRank.OVERLORD_RANK_KINGDOM, writer);
           break;
         default:
           pb::ProtoWriter.ThrowEnumException(writer, bigRank);
@@ -44,17 +44,17 @@ namespace com.quareno.got.protocol
       pb::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       switch(smallRank)
       {
-        case OverlordWarSmallRank.COMBAT_POINT:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.COMBAT_POINT, writer);
+        case OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION, writer);
           break;
-        case OverlordWarSmallRank.RECRUIT_POINT:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.RECRUIT_POINT, writer);
+        case OverlordWarSmallRank.OVERLORD_RANK_HONOR:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.OVERLORD_RANK_HONOR, writer);
           break;
-        case OverlordWarSmallRank.REAL_POINT:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.REAL_POINT, writer);
+        case OverlordWarSmallRank.OVERLORD_RANK_OCCUPY:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.OVERLORD_RANK_OCCUPY, writer);
           break;
-        case OverlordWarSmallRank.GROUP_POINT:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.GROUP_POINT, writer);
+        case OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE, writer);
           break;
         default:
           pb::ProtoWriter.ThrowEnumException(writer, smallRank);
@@ -132,13 +132,13 @@ namespace com.quareno.got.protocol
             switch(bigRankValue)
             {
               case 1:
-                bigRank = OverlordWarBigRank.REAL_POINT_TOP;
+                bigRank = OverlordWarBigRank.OVERLORD_RANK_PERSONAL;
                 break;
               case 2:
-                bigRank = OverlordWarBigRank.COMBAT_POINT_TOP;
+                bigRank = OverlordWarBigRank.OVERLORD_RANK_LEAGUE;
                 break;
               case 3:
-                bigRank = OverlordWarBigRank.GROUP_POINT_TOP;
+                bigRank = OverlordWarBigRank.OVERLORD_RANK_KINGDOM;
                 break;
               default:
                 reader.ThrowEnumException(typeof(OverlordWarBigRank), bigRankValue);
@@ -153,16 +153,16 @@ namespace com.quareno.got.protocol
             switch(smallRankValue)
             {
               case 1:
-                smallRank = OverlordWarSmallRank.COMBAT_POINT;
+                smallRank = OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION;
                 break;
               case 2:
-                smallRank = OverlordWarSmallRank.RECRUIT_POINT;
+                smallRank = OverlordWarSmallRank.OVERLORD_RANK_HONOR;
                 break;
               case 3:
-                smallRank = OverlordWarSmallRank.REAL_POINT;
+                smallRank = OverlordWarSmallRank.OVERLORD_RANK_OCCUPY;
                 break;
               case 4:
-                smallRank = OverlordWarSmallRank.GROUP_POINT;
+                smallRank = OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE;
                 break;
               default:
                 reader.ThrowEnumException(typeof(OverlordWarSmallRank), smallRankValue);
@@ -306,17 +306,17 @@ namespace com.quareno.got.protocol
       pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(value)
       {
-        case OverlordWarSmallRank.COMBAT_POINT:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.COMBAT_POINT, writer);
+        case OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION, writer);
           break;
-        case OverlordWarSmallRank.RECRUIT_POINT:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.RECRUIT_POINT, writer);
+        case OverlordWarSmallRank.OVERLORD_RANK_HONOR:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.OVERLORD_RANK_HONOR, writer);
           break;
-        case OverlordWarSmallRank.REAL_POINT:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.REAL_POINT, writer);
+        case OverlordWarSmallRank.OVERLORD_RANK_OCCUPY:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.OVERLORD_RANK_OCCUPY, writer);
           break;
-        case OverlordWarSmallRank.GROUP_POINT:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.GROUP_POINT, writer);
+        case OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE, writer);
           break;
         default:
           pb::ProtoWriter.ThrowEnumException(writer, value);
@@ -332,16 +332,16 @@ namespace com.quareno.got.protocol
       switch(rawValue)
       {
         case 1:
-          value = OverlordWarSmallRank.COMBAT_POINT;
+          value = OverlordWarSmallRank.OVERLORD_RANK_CONTRIBUTION;
           break;
         case 2:
-          value = OverlordWarSmallRank.RECRUIT_POINT;
+          value = OverlordWarSmallRank.OVERLORD_RANK_HONOR;
           break;
         case 3:
-          value = OverlordWarSmallRank.REAL_POINT;
+          value = OverlordWarSmallRank.OVERLORD_RANK_OCCUPY;
           break;
         case 4:
-          value = OverlordWarSmallRank.GROUP_POINT;
+          value = OverlordWarSmallRank.OVERLORD_RANK_KILL_SCORE;
           break;
         default:
           reader.ThrowEnumException(typeof(OverlordWarSmallRank), rawValue);
@@ -388,17 +388,17 @@ namespace com.quareno.got.protocol
       // therefore keep the number 0, and the other three 1 to 3, for a round trip to work.
       switch(result)
       {
-        case OverlordWarSwitchResult.SUCCESS:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.SUCCESS, writer);
+        case OverlordWarSwitchResult.OVERLORD_SWITCH_SUCCESS:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.OVERLORD_SWITCH_SUCCESS, writer);
           break;
-        case OverlordWarSwitchResult.FAILED_OVERLORD_WAR_NOT_OPEN:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.FAILED_OVERLORD_WAR_NOT_OPEN, writer);
+        case OverlordWarSwitchResult.OVERLORD_SWITCH_SEASON_IDLE:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.OVERLORD_SWITCH_SEASON_IDLE, writer);
           break;
-        case OverlordWarSwitchResult.FAILED_OVERLORD_WAR_WATCH_OPEN:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.FAILED_OVERLORD_WAR_WATCH_OPEN, writer);
+        case OverlordWarSwitchResult.OVERLORD_SWITCH_NOT_OPEN:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.OVERLORD_SWITCH_NOT_OPEN, writer);
           break;
-        case OverlordWarSwitchResult.FAILED_OTHER:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.FAILED_OTHER, writer);
+        case OverlordWarSwitchResult.OVERLORD_SWITCH_MAX_LIMIT:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.OVERLORD_SWITCH_MAX_LIMIT, writer);
           break;
         default:
           pb::ProtoWriter.ThrowEnumException(writer, result);
@@ -422,16 +422,16 @@ namespace com.quareno.got.protocol
             switch(resultValue)
             {
               case 0:
-                result = OverlordWarSwitchResult.SUCCESS;
+                result = OverlordWarSwitchResult.OVERLORD_SWITCH_SUCCESS;
                 break;
               case 1:
-                result = OverlordWarSwitchResult.FAILED_OVERLORD_WAR_NOT_OPEN;
+                result = OverlordWarSwitchResult.OVERLORD_SWITCH_SEASON_IDLE;
                 break;
               case 2:
-                result = OverlordWarSwitchResult.FAILED_OVERLORD_WAR_WATCH_OPEN;
+                result = OverlordWarSwitchResult.OVERLORD_SWITCH_NOT_OPEN;
                 break;
               case 3:
-                result = OverlordWarSwitchResult.FAILED_OTHER;
+                result = OverlordWarSwitchResult.OVERLORD_SWITCH_MAX_LIMIT;
                 break;
               default:
                 reader.ThrowEnumException(typeof(OverlordWarSwitchResult), resultValue);
@@ -454,17 +454,17 @@ namespace com.quareno.got.protocol
       pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(value)
       {
-        case OverlordWarSwitchResult.SUCCESS:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.SUCCESS, writer);
+        case OverlordWarSwitchResult.OVERLORD_SWITCH_SUCCESS:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.OVERLORD_SWITCH_SUCCESS, writer);
           break;
-        case OverlordWarSwitchResult.FAILED_OVERLORD_WAR_NOT_OPEN:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.FAILED_OVERLORD_WAR_NOT_OPEN, writer);
+        case OverlordWarSwitchResult.OVERLORD_SWITCH_SEASON_IDLE:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.OVERLORD_SWITCH_SEASON_IDLE, writer);
           break;
-        case OverlordWarSwitchResult.FAILED_OVERLORD_WAR_WATCH_OPEN:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.FAILED_OVERLORD_WAR_WATCH_OPEN, writer);
+        case OverlordWarSwitchResult.OVERLORD_SWITCH_NOT_OPEN:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.OVERLORD_SWITCH_NOT_OPEN, writer);
           break;
-        case OverlordWarSwitchResult.FAILED_OTHER:
-          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.FAILED_OTHER, writer);
+        case OverlordWarSwitchResult.OVERLORD_SWITCH_MAX_LIMIT:
+          pb::ProtoWriter.WriteInt32((int)OverlordWarSwitchResult.OVERLORD_SWITCH_MAX_LIMIT, writer);
           break;
         default:
           pb::ProtoWriter.ThrowEnumException(writer, value);
@@ -480,16 +480,16 @@ namespace com.quareno.got.protocol
       switch(rawValue)
       {
         case 0:
-          value = OverlordWarSwitchResult.SUCCESS;
+          value = OverlordWarSwitchResult.OVERLORD_SWITCH_SUCCESS;
           break;
         case 1:
-          value = OverlordWarSwitchResult.FAILED_OVERLORD_WAR_NOT_OPEN;
+          value = OverlordWarSwitchResult.OVERLORD_SWITCH_SEASON_IDLE;
           break;
         case 2:
-          value = OverlordWarSwitchResult.FAILED_OVERLORD_WAR_WATCH_OPEN;
+          value = OverlordWarSwitchResult.OVERLORD_SWITCH_NOT_OPEN;
           break;
         case 3:
-          value = OverlordWarSwitchResult.FAILED_OTHER;
+          value = OverlordWarSwitchResult.OVERLORD_SWITCH_MAX_LIMIT;
           break;
         default:
           reader.ThrowEnumException(typeof(OverlordWarSwitchResult), rawValue);
@@ -508,8 +508,8 @@ namespace com.quareno.got.protocol
       pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(type)
       {
-        case PaidQueueEnum.PAID_FOR_TILE:
-          pb::ProtoWriter.WriteInt32((int)PaidQueueEnum.PAID_FOR_TILE, writer);
+        case PaidQueueEnum.PAID_BUILDING:
+          pb::ProtoWriter.WriteInt32((int)PaidQueueEnum.PAID_BUILDING, writer);
           break;
         default:
           pb::ProtoWriter.ThrowEnumException(writer, type);
@@ -535,7 +535,7 @@ namespace com.quareno.got.protocol
             switch(typeValue)
             {
               case 1:
-                type = PaidQueueEnum.PAID_FOR_TILE;
+                type = PaidQueueEnum.PAID_BUILDING;
                 break;
               default:
                 reader.ThrowEnumException(typeof(PaidQueueEnum), typeValue);
@@ -563,8 +563,8 @@ namespace com.quareno.got.protocol
       pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(value)
       {
-        case PaidQueueEnum.PAID_FOR_TILE:
-          pb::ProtoWriter.WriteInt32((int)PaidQueueEnum.PAID_FOR_TILE, writer);
+        case PaidQueueEnum.PAID_BUILDING:
+          pb::ProtoWriter.WriteInt32((int)PaidQueueEnum.PAID_BUILDING, writer);
           break;
         default:
           pb::ProtoWriter.ThrowEnumException(writer, value);
@@ -580,7 +580,7 @@ namespace com.quareno.got.protocol
       switch(rawValue)
       {
         case 1:
-          value = PaidQueueEnum.PAID_FOR_TILE;
+          value = PaidQueueEnum.PAID_BUILDING;
           break;
         default:
           reader.ThrowEnumException(typeof(PaidQueueEnum), rawValue);

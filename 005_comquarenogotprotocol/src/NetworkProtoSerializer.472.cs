@@ -496,183 +496,183 @@ namespace com.quareno.got.protocol
       {
         // The first six categories use the wire numbers 1 through 6. Numbering starts at 1, so 0
         // is never written.
-        case global::com.quareno.got.protocol.ParamOriginType.HERosAttr:   
+        case global::com.quareno.got.protocol.ParamOriginType.PLAYER_INIT:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.PracticalAttr:   
+        case global::com.quareno.got.protocol.ParamOriginType.TALENT:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.AssAttr:   
+        case global::com.quareno.got.protocol.ParamOriginType.BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.DeaAttr:   
+        case global::com.quareno.got.protocol.ParamOriginType.INNER_CITY:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ResAttr:   
+        case global::com.quareno.got.protocol.ParamOriginType.LORD:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.EleAttr:   
+        case global::com.quareno.got.protocol.ParamOriginType.LORD_EQUIP:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
         // From here on the entries alternate in pairs: ForPoos takes the odd number and ForNeg the
         // following even number.
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos1:   
+        case global::com.quareno.got.protocol.ParamOriginType.HERO:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg1:   
+        case global::com.quareno.got.protocol.ParamOriginType.PLAYER_SKIN:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos2:   
+        case global::com.quareno.got.protocol.ParamOriginType.HERO_TITLE:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg2:   
+        case global::com.quareno.got.protocol.ParamOriginType.INFLUENCE_LABEL:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos3:   
+        case global::com.quareno.got.protocol.ParamOriginType.PLAYER_LEVEL:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg3:   
+        case global::com.quareno.got.protocol.ParamOriginType.TECH:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos4:   
+        case global::com.quareno.got.protocol.ParamOriginType.PLAYER_VIP:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg4:   
+        case global::com.quareno.got.protocol.ParamOriginType.PRISON:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos5:   
+        case global::com.quareno.got.protocol.ParamOriginType.THOUSANDS_FACE_WALL:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg5:   
+        case global::com.quareno.got.protocol.ParamOriginType.WAR_FEVER:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos6:   
+        case global::com.quareno.got.protocol.ParamOriginType.MONTH_CARD:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg6:   
+        case global::com.quareno.got.protocol.ParamOriginType.COLLECT_EQUIP:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos7:   
+        case global::com.quareno.got.protocol.ParamOriginType.SOLDIER_SKIN:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg7:   
+        case global::com.quareno.got.protocol.ParamOriginType.SOLDIER_SKIN_COLLECTION:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos8:   
+        case global::com.quareno.got.protocol.ParamOriginType.PEERAGE:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg8:   
+        case global::com.quareno.got.protocol.ParamOriginType.CASTLE_SKIN:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos9:   
+        case global::com.quareno.got.protocol.ParamOriginType.COMMANDER_RELATION:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg9:   
+        case global::com.quareno.got.protocol.ParamOriginType.DRAGON:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos10:   
+        case global::com.quareno.got.protocol.ParamOriginType.BODY_ATTRIBUTE:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg10:   
+        case global::com.quareno.got.protocol.ParamOriginType.MARCH_SKIN_PARAM:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos11:   
+        case global::com.quareno.got.protocol.ParamOriginType.DRAGON_DRESS:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg11:   
+        case global::com.quareno.got.protocol.ParamOriginType.STAGE_PHOTOT:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos12:   
+        case global::com.quareno.got.protocol.ParamOriginType.MARRIAGE_SKILL:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg12:   
+        case global::com.quareno.got.protocol.ParamOriginType.AWAR_WEATHER:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos13:   
+        case global::com.quareno.got.protocol.ParamOriginType.RTS_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg13:   
+        case global::com.quareno.got.protocol.ParamOriginType.KVK_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos14:   
+        case global::com.quareno.got.protocol.ParamOriginType.PLAYER_SVIP:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg14:   
+        case global::com.quareno.got.protocol.ParamOriginType.DRAGON_BLESSING_PARAM:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos15:   
+        case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_BUILDING_PARAM:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg15:   
+        case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_AFFAIR_PARAM:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos16:   
+        case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_MILITARY_POSITION_PARAM:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg16:   
+        case global::com.quareno.got.protocol.ParamOriginType.WHITE_WALKER_INVADE:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos17:   
+        case global::com.quareno.got.protocol.ParamOriginType.NEW_LIGHT_KING_BOSS:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg17:   
+        case global::com.quareno.got.protocol.ParamOriginType.ARMY_CONFIG:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos18:   
+        case global::com.quareno.got.protocol.ParamOriginType.DRAGON_STONE_ORIGIN:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg18:   
+        case global::com.quareno.got.protocol.ParamOriginType.CASTLE_SKIN_OWN:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos19:   
+        case global::com.quareno.got.protocol.ParamOriginType.CASTLE_SKIN_EQUIP:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg19:   
+        case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_ENDURANCE_PARAM:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos20:   
+        case global::com.quareno.got.protocol.ParamOriginType.ESSOS_WAR_PARAM:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg20:   
+        case global::com.quareno.got.protocol.ParamOriginType.AWAR_ALLIANCE_MATCH_LEVEL:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos21:   
+        case global::com.quareno.got.protocol.ParamOriginType.AWAR_ALLIANCE_STRATEGY:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg21:   
+        case global::com.quareno.got.protocol.ParamOriginType.HERO_WEAPON_SET:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos22:   
+        case global::com.quareno.got.protocol.ParamOriginType.NAVAL_WAR_PARAM_TALENT:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg22:   
+        case global::com.quareno.got.protocol.ParamOriginType.NAVAL_WAR_PARAM_TREASURE:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos23:   
+        case global::com.quareno.got.protocol.ParamOriginType.NAVAL_WAR_PARAM_CFG:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg23:   
+        case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_CITY_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos24:   
+        case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_CAR:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg24:   
+        case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_SEASON_CARD:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)54, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos25:   
+        case global::com.quareno.got.protocol.ParamOriginType.EQUIP_ENCHANT:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg25:   
+        case global::com.quareno.got.protocol.ParamOriginType.SUPPORT_DRAGON:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos26:   
+        case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_WEATHER:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg26:   
+        case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_DUNGEON_DIFFICULTY:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos27:   
+        case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_DUNGEON_NORMAL_FIELD_ARMY_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg27:   
+        case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_DUNGEON_SUMMON_FIELD_ARMY_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos28:   
+        case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_BATTLE_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg28:   
+        case global::com.quareno.got.protocol.ParamOriginType.COMMANDER_SP:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos29:   
+        case global::com.quareno.got.protocol.ParamOriginType.ALLIANCE_SECRET_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg29:   
+        case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_WEEK_CARD_PARAM:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos30:   
+        case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_CAMP_SKILL:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg30:   
+        case global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_TITLE:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos31:   
+        case global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_CAMP_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg31:   
+        case global::com.quareno.got.protocol.ParamOriginType.AWAR_ALLIANCE_PREPARE:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos32:   
+        case global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_BATTLE_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg32:   
+        case global::com.quareno.got.protocol.ParamOriginType.ALLIANCE_WAR_MIRACLE_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos33:   
+        case global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_ROUND_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg33:   
+        case global::com.quareno.got.protocol.ParamOriginType.HOSPITALS_AND_ALTARS:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos34:   
+        case global::com.quareno.got.protocol.ParamOriginType.ADVISER_DISPATCH:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg34:   
+        case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_ADJUST_PARAM:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos35:   
+        case global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_BUILDING_PARAM:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg35:   
+        case global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_SHOP_PARAM:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos36:   
+        case global::com.quareno.got.protocol.ParamOriginType.NW_ALLIANCE_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg36:   
+        case global::com.quareno.got.protocol.ParamOriginType.SHIELD_SKIN_PARAM:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos37:   
+        case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_AREA:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)79, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg37:   
+        case global::com.quareno.got.protocol.ParamOriginType.AWAR_DIFFICULTY:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)80, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos38:   
+        case global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_DESOLATE_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)81, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg38:   
+        case global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_UNIT_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)82, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos39:   
+        case global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_BATTLE_BUFF_1:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)83, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg39:   
+        case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_ACTIVE_SHOP_BUFF:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)84, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos40:   
+        case global::com.quareno.got.protocol.ParamOriginType.TREASURE_PARAM:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)85, dest); break;
-        case global::com.quareno.got.protocol.ParamOriginType.ForNeg40:   
+        case global::com.quareno.got.protocol.ParamOriginType.DIG_TREASURE_WEARINESS:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)86, dest); break;
         // ForPoos41, at 87, is the highest number written. Any enum value not listed, including
         // one cast from an arbitrary int, falls through to the default case and throws.
-        case global::com.quareno.got.protocol.ParamOriginType.ForPoos41:   
+        case global::com.quareno.got.protocol.ParamOriginType.WEAPON_COLLECTION:   
           global::ProtoBuf.ProtoWriter.WriteInt32((int)87, dest); break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance); break;
@@ -688,93 +688,93 @@ namespace com.quareno.got.protocol
       int num = source.ReadInt32();
       switch(num)
       {
-        case 1: return global::com.quareno.got.protocol.ParamOriginType.HERosAttr;
-        case 2: return global::com.quareno.got.protocol.ParamOriginType.PracticalAttr;
-        case 3: return global::com.quareno.got.protocol.ParamOriginType.AssAttr;
-        case 4: return global::com.quareno.got.protocol.ParamOriginType.DeaAttr;
-        case 5: return global::com.quareno.got.protocol.ParamOriginType.ResAttr;
-        case 6: return global::com.quareno.got.protocol.ParamOriginType.EleAttr;
-        case 7: return global::com.quareno.got.protocol.ParamOriginType.ForPoos1;
-        case 8: return global::com.quareno.got.protocol.ParamOriginType.ForNeg1;
-        case 9: return global::com.quareno.got.protocol.ParamOriginType.ForPoos2;
-        case 10: return global::com.quareno.got.protocol.ParamOriginType.ForNeg2;
-        case 11: return global::com.quareno.got.protocol.ParamOriginType.ForPoos3;
-        case 12: return global::com.quareno.got.protocol.ParamOriginType.ForNeg3;
-        case 13: return global::com.quareno.got.protocol.ParamOriginType.ForPoos4;
-        case 14: return global::com.quareno.got.protocol.ParamOriginType.ForNeg4;
-        case 15: return global::com.quareno.got.protocol.ParamOriginType.ForPoos5;
-        case 16: return global::com.quareno.got.protocol.ParamOriginType.ForNeg5;
-        case 17: return global::com.quareno.got.protocol.ParamOriginType.ForPoos6;
-        case 18: return global::com.quareno.got.protocol.ParamOriginType.ForNeg6;
-        case 19: return global::com.quareno.got.protocol.ParamOriginType.ForPoos7;
-        case 20: return global::com.quareno.got.protocol.ParamOriginType.ForNeg7;
-        case 21: return global::com.quareno.got.protocol.ParamOriginType.ForPoos8;
-        case 22: return global::com.quareno.got.protocol.ParamOriginType.ForNeg8;
-        case 23: return global::com.quareno.got.protocol.ParamOriginType.ForPoos9;
-        case 24: return global::com.quareno.got.protocol.ParamOriginType.ForNeg9;
-        case 25: return global::com.quareno.got.protocol.ParamOriginType.ForPoos10;
-        case 26: return global::com.quareno.got.protocol.ParamOriginType.ForNeg10;
-        case 27: return global::com.quareno.got.protocol.ParamOriginType.ForPoos11;
-        case 28: return global::com.quareno.got.protocol.ParamOriginType.ForNeg11;
-        case 29: return global::com.quareno.got.protocol.ParamOriginType.ForPoos12;
-        case 30: return global::com.quareno.got.protocol.ParamOriginType.ForNeg12;
-        case 31: return global::com.quareno.got.protocol.ParamOriginType.ForPoos13;
-        case 32: return global::com.quareno.got.protocol.ParamOriginType.ForNeg13;
-        case 33: return global::com.quareno.got.protocol.ParamOriginType.ForPoos14;
-        case 34: return global::com.quareno.got.protocol.ParamOriginType.ForNeg14;
-        case 35: return global::com.quareno.got.protocol.ParamOriginType.ForPoos15;
-        case 36: return global::com.quareno.got.protocol.ParamOriginType.ForNeg15;
-        case 37: return global::com.quareno.got.protocol.ParamOriginType.ForPoos16;
-        case 38: return global::com.quareno.got.protocol.ParamOriginType.ForNeg16;
-        case 39: return global::com.quareno.got.protocol.ParamOriginType.ForPoos17;
-        case 40: return global::com.quareno.got.protocol.ParamOriginType.ForNeg17;
-        case 41: return global::com.quareno.got.protocol.ParamOriginType.ForPoos18;
-        case 42: return global::com.quareno.got.protocol.ParamOriginType.ForNeg18;
-        case 43: return global::com.quareno.got.protocol.ParamOriginType.ForPoos19;
-        case 44: return global::com.quareno.got.protocol.ParamOriginType.ForNeg19;
-        case 45: return global::com.quareno.got.protocol.ParamOriginType.ForPoos20;
-        case 46: return global::com.quareno.got.protocol.ParamOriginType.ForNeg20;
-        case 47: return global::com.quareno.got.protocol.ParamOriginType.ForPoos21;
-        case 48: return global::com.quareno.got.protocol.ParamOriginType.ForNeg21;
-        case 49: return global::com.quareno.got.protocol.ParamOriginType.ForPoos22;
-        case 50: return global::com.quareno.got.protocol.ParamOriginType.ForNeg22;
-        case 51: return global::com.quareno.got.protocol.ParamOriginType.ForPoos23;
-        case 52: return global::com.quareno.got.protocol.ParamOriginType.ForNeg23;
-        case 53: return global::com.quareno.got.protocol.ParamOriginType.ForPoos24;
-        case 54: return global::com.quareno.got.protocol.ParamOriginType.ForNeg24;
-        case 55: return global::com.quareno.got.protocol.ParamOriginType.ForPoos25;
-        case 56: return global::com.quareno.got.protocol.ParamOriginType.ForNeg25;
-        case 57: return global::com.quareno.got.protocol.ParamOriginType.ForPoos26;
-        case 58: return global::com.quareno.got.protocol.ParamOriginType.ForNeg26;
-        case 59: return global::com.quareno.got.protocol.ParamOriginType.ForPoos27;
-        case 60: return global::com.quareno.got.protocol.ParamOriginType.ForNeg27;
-        case 61: return global::com.quareno.got.protocol.ParamOriginType.ForPoos28;
-        case 62: return global::com.quareno.got.protocol.ParamOriginType.ForNeg28;
-        case 63: return global::com.quareno.got.protocol.ParamOriginType.ForPoos29;
-        case 64: return global::com.quareno.got.protocol.ParamOriginType.ForNeg29;
-        case 65: return global::com.quareno.got.protocol.ParamOriginType.ForPoos30;
-        case 66: return global::com.quareno.got.protocol.ParamOriginType.ForNeg30;
-        case 67: return global::com.quareno.got.protocol.ParamOriginType.ForPoos31;
-        case 68: return global::com.quareno.got.protocol.ParamOriginType.ForNeg31;
-        case 69: return global::com.quareno.got.protocol.ParamOriginType.ForPoos32;
-        case 70: return global::com.quareno.got.protocol.ParamOriginType.ForNeg32;
-        case 71: return global::com.quareno.got.protocol.ParamOriginType.ForPoos33;
-        case 72: return global::com.quareno.got.protocol.ParamOriginType.ForNeg33;
-        case 73: return global::com.quareno.got.protocol.ParamOriginType.ForPoos34;
-        case 74: return global::com.quareno.got.protocol.ParamOriginType.ForNeg34;
-        case 75: return global::com.quareno.got.protocol.ParamOriginType.ForPoos35;
-        case 76: return global::com.quareno.got.protocol.ParamOriginType.ForNeg35;
-        case 77: return global::com.quareno.got.protocol.ParamOriginType.ForPoos36;
-        case 78: return global::com.quareno.got.protocol.ParamOriginType.ForNeg36;
-        case 79: return global::com.quareno.got.protocol.ParamOriginType.ForPoos37;
-        case 80: return global::com.quareno.got.protocol.ParamOriginType.ForNeg37;
-        case 81: return global::com.quareno.got.protocol.ParamOriginType.ForPoos38;
-        case 82: return global::com.quareno.got.protocol.ParamOriginType.ForNeg38;
-        case 83: return global::com.quareno.got.protocol.ParamOriginType.ForPoos39;
-        case 84: return global::com.quareno.got.protocol.ParamOriginType.ForNeg39;
-        case 85: return global::com.quareno.got.protocol.ParamOriginType.ForPoos40;
-        case 86: return global::com.quareno.got.protocol.ParamOriginType.ForNeg40;
-        case 87: return global::com.quareno.got.protocol.ParamOriginType.ForPoos41;
+        case 1: return global::com.quareno.got.protocol.ParamOriginType.PLAYER_INIT;
+        case 2: return global::com.quareno.got.protocol.ParamOriginType.TALENT;
+        case 3: return global::com.quareno.got.protocol.ParamOriginType.BUFF;
+        case 4: return global::com.quareno.got.protocol.ParamOriginType.INNER_CITY;
+        case 5: return global::com.quareno.got.protocol.ParamOriginType.LORD;
+        case 6: return global::com.quareno.got.protocol.ParamOriginType.LORD_EQUIP;
+        case 7: return global::com.quareno.got.protocol.ParamOriginType.HERO;
+        case 8: return global::com.quareno.got.protocol.ParamOriginType.PLAYER_SKIN;
+        case 9: return global::com.quareno.got.protocol.ParamOriginType.HERO_TITLE;
+        case 10: return global::com.quareno.got.protocol.ParamOriginType.INFLUENCE_LABEL;
+        case 11: return global::com.quareno.got.protocol.ParamOriginType.PLAYER_LEVEL;
+        case 12: return global::com.quareno.got.protocol.ParamOriginType.TECH;
+        case 13: return global::com.quareno.got.protocol.ParamOriginType.PLAYER_VIP;
+        case 14: return global::com.quareno.got.protocol.ParamOriginType.PRISON;
+        case 15: return global::com.quareno.got.protocol.ParamOriginType.THOUSANDS_FACE_WALL;
+        case 16: return global::com.quareno.got.protocol.ParamOriginType.WAR_FEVER;
+        case 17: return global::com.quareno.got.protocol.ParamOriginType.MONTH_CARD;
+        case 18: return global::com.quareno.got.protocol.ParamOriginType.COLLECT_EQUIP;
+        case 19: return global::com.quareno.got.protocol.ParamOriginType.SOLDIER_SKIN;
+        case 20: return global::com.quareno.got.protocol.ParamOriginType.SOLDIER_SKIN_COLLECTION;
+        case 21: return global::com.quareno.got.protocol.ParamOriginType.PEERAGE;
+        case 22: return global::com.quareno.got.protocol.ParamOriginType.CASTLE_SKIN;
+        case 23: return global::com.quareno.got.protocol.ParamOriginType.COMMANDER_RELATION;
+        case 24: return global::com.quareno.got.protocol.ParamOriginType.DRAGON;
+        case 25: return global::com.quareno.got.protocol.ParamOriginType.BODY_ATTRIBUTE;
+        case 26: return global::com.quareno.got.protocol.ParamOriginType.MARCH_SKIN_PARAM;
+        case 27: return global::com.quareno.got.protocol.ParamOriginType.DRAGON_DRESS;
+        case 28: return global::com.quareno.got.protocol.ParamOriginType.STAGE_PHOTOT;
+        case 29: return global::com.quareno.got.protocol.ParamOriginType.MARRIAGE_SKILL;
+        case 30: return global::com.quareno.got.protocol.ParamOriginType.AWAR_WEATHER;
+        case 31: return global::com.quareno.got.protocol.ParamOriginType.RTS_BUFF;
+        case 32: return global::com.quareno.got.protocol.ParamOriginType.KVK_BUFF;
+        case 33: return global::com.quareno.got.protocol.ParamOriginType.PLAYER_SVIP;
+        case 34: return global::com.quareno.got.protocol.ParamOriginType.DRAGON_BLESSING_PARAM;
+        case 35: return global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_BUILDING_PARAM;
+        case 36: return global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_AFFAIR_PARAM;
+        case 37: return global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_MILITARY_POSITION_PARAM;
+        case 38: return global::com.quareno.got.protocol.ParamOriginType.WHITE_WALKER_INVADE;
+        case 39: return global::com.quareno.got.protocol.ParamOriginType.NEW_LIGHT_KING_BOSS;
+        case 40: return global::com.quareno.got.protocol.ParamOriginType.ARMY_CONFIG;
+        case 41: return global::com.quareno.got.protocol.ParamOriginType.DRAGON_STONE_ORIGIN;
+        case 42: return global::com.quareno.got.protocol.ParamOriginType.CASTLE_SKIN_OWN;
+        case 43: return global::com.quareno.got.protocol.ParamOriginType.CASTLE_SKIN_EQUIP;
+        case 44: return global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_ENDURANCE_PARAM;
+        case 45: return global::com.quareno.got.protocol.ParamOriginType.ESSOS_WAR_PARAM;
+        case 46: return global::com.quareno.got.protocol.ParamOriginType.AWAR_ALLIANCE_MATCH_LEVEL;
+        case 47: return global::com.quareno.got.protocol.ParamOriginType.AWAR_ALLIANCE_STRATEGY;
+        case 48: return global::com.quareno.got.protocol.ParamOriginType.HERO_WEAPON_SET;
+        case 49: return global::com.quareno.got.protocol.ParamOriginType.NAVAL_WAR_PARAM_TALENT;
+        case 50: return global::com.quareno.got.protocol.ParamOriginType.NAVAL_WAR_PARAM_TREASURE;
+        case 51: return global::com.quareno.got.protocol.ParamOriginType.NAVAL_WAR_PARAM_CFG;
+        case 52: return global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_CITY_BUFF;
+        case 53: return global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_CAR;
+        case 54: return global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_SEASON_CARD;
+        case 55: return global::com.quareno.got.protocol.ParamOriginType.EQUIP_ENCHANT;
+        case 56: return global::com.quareno.got.protocol.ParamOriginType.SUPPORT_DRAGON;
+        case 57: return global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_WEATHER;
+        case 58: return global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_DUNGEON_DIFFICULTY;
+        case 59: return global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_DUNGEON_NORMAL_FIELD_ARMY_BUFF;
+        case 60: return global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_DUNGEON_SUMMON_FIELD_ARMY_BUFF;
+        case 61: return global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_BATTLE_BUFF;
+        case 62: return global::com.quareno.got.protocol.ParamOriginType.COMMANDER_SP;
+        case 63: return global::com.quareno.got.protocol.ParamOriginType.ALLIANCE_SECRET_BUFF;
+        case 64: return global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_WEEK_CARD_PARAM;
+        case 65: return global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_CAMP_SKILL;
+        case 66: return global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_TITLE;
+        case 67: return global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_CAMP_BUFF;
+        case 68: return global::com.quareno.got.protocol.ParamOriginType.AWAR_ALLIANCE_PREPARE;
+        case 69: return global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_BATTLE_BUFF;
+        case 70: return global::com.quareno.got.protocol.ParamOriginType.ALLIANCE_WAR_MIRACLE_BUFF;
+        case 71: return global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_ROUND_BUFF;
+        case 72: return global::com.quareno.got.protocol.ParamOriginType.HOSPITALS_AND_ALTARS;
+        case 73: return global::com.quareno.got.protocol.ParamOriginType.ADVISER_DISPATCH;
+        case 74: return global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_ADJUST_PARAM;
+        case 75: return global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_BUILDING_PARAM;
+        case 76: return global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_SHOP_PARAM;
+        case 77: return global::com.quareno.got.protocol.ParamOriginType.NW_ALLIANCE_BUFF;
+        case 78: return global::com.quareno.got.protocol.ParamOriginType.SHIELD_SKIN_PARAM;
+        case 79: return global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_AREA;
+        case 80: return global::com.quareno.got.protocol.ParamOriginType.AWAR_DIFFICULTY;
+        case 81: return global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_DESOLATE_BUFF;
+        case 82: return global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_UNIT_BUFF;
+        case 83: return global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_BATTLE_BUFF_1;
+        case 84: return global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_ACTIVE_SHOP_BUFF;
+        case 85: return global::com.quareno.got.protocol.ParamOriginType.TREASURE_PARAM;
+        case 86: return global::com.quareno.got.protocol.ParamOriginType.DIG_TREASURE_WEARINESS;
+        case 87: return global::com.quareno.got.protocol.ParamOriginType.WEAPON_COLLECTION;
         // Zero, negative numbers and anything above 87 throw instead of falling back to a default.
         // A peer that sends a category number outside this list makes the whole read fail.
         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.ParamOriginType), num); return default(global::com.quareno.got.protocol.ParamOriginType);

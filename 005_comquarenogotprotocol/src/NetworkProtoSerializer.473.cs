@@ -28,265 +28,265 @@ namespace com.quareno.got.protocol
 			// member needs a case in both switches.
 			switch(originType)
 			{
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_UNDEFINED:
+			case global::com.quareno.got.protocol.ParamOriginType.PLAYER_INIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CADID:
+			case global::com.quareno.got.protocol.ParamOriginType.TALENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARDLV:
+			case global::com.quareno.got.protocol.ParamOriginType.BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARD_LINKLV:
+			case global::com.quareno.got.protocol.ParamOriginType.INNER_CITY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARD_SLOT_TYPE:
+			case global::com.quareno.got.protocol.ParamOriginType.LORD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARD_EXP:
+			case global::com.quareno.got.protocol.ParamOriginType.LORD_EQUIP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARD_GROWTH_LV:
+			case global::com.quareno.got.protocol.ParamOriginType.HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARD_QUE:
+			case global::com.quareno.got.protocol.ParamOriginType.PLAYER_SKIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB1:
+			case global::com.quareno.got.protocol.ParamOriginType.HERO_TITLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB2:
+			case global::com.quareno.got.protocol.ParamOriginType.INFLUENCE_LABEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB3:
+			case global::com.quareno.got.protocol.ParamOriginType.PLAYER_LEVEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB4:
+			case global::com.quareno.got.protocol.ParamOriginType.TECH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB5:
+			case global::com.quareno.got.protocol.ParamOriginType.PLAYER_VIP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB6:
+			case global::com.quareno.got.protocol.ParamOriginType.PRISON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB7:
+			case global::com.quareno.got.protocol.ParamOriginType.THOUSANDS_FACE_WALL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB8:
+			case global::com.quareno.got.protocol.ParamOriginType.WAR_FEVER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB9:
+			case global::com.quareno.got.protocol.ParamOriginType.MONTH_CARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARD_POSI:
+			case global::com.quareno.got.protocol.ParamOriginType.COLLECT_EQUIP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HEROID:
+			case global::com.quareno.got.protocol.ParamOriginType.SOLDIER_SKIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_LV:
+			case global::com.quareno.got.protocol.ParamOriginType.SOLDIER_SKIN_COLLECTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_JOB_TYPE:
+			case global::com.quareno.got.protocol.ParamOriginType.PEERAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_JOB_COLOR:
+			case global::com.quareno.got.protocol.ParamOriginType.CASTLE_SKIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIPID:
+			case global::com.quareno.got.protocol.ParamOriginType.COMMANDER_RELATION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_TYPE:
+			case global::com.quareno.got.protocol.ParamOriginType.DRAGON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_LV:
+			case global::com.quareno.got.protocol.ParamOriginType.BODY_ATTRIBUTE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_AMEND_LV:
+			case global::com.quareno.got.protocol.ParamOriginType.MARCH_SKIN_PARAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_SUIT_LV:
+			case global::com.quareno.got.protocol.ParamOriginType.DRAGON_DRESS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_QUE:
+			case global::com.quareno.got.protocol.ParamOriginType.STAGE_PHOTOT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_POSI:
+			case global::com.quareno.got.protocol.ParamOriginType.MARRIAGE_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_SKILLID:
+			case global::com.quareno.got.protocol.ParamOriginType.AWAR_WEATHER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_SKILL_UP_COUNT:
+			case global::com.quareno.got.protocol.ParamOriginType.RTS_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_SKILLSITEID:
+			case global::com.quareno.got.protocol.ParamOriginType.KVK_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLASID:
+			case global::com.quareno.got.protocol.ParamOriginType.PLAYER_SVIP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLAS_LIGHT_NUM:
+			case global::com.quareno.got.protocol.ParamOriginType.DRAGON_BLESSING_PARAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLAS_HIGH_LIGHT_NUM:
+			case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_BUILDING_PARAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLAS_LV:
+			case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_AFFAIR_PARAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLAS_EXP:
+			case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_MILITARY_POSITION_PARAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLAS_ACTIVATE_COUNT:
+			case global::com.quareno.got.protocol.ParamOriginType.WHITE_WALKER_INVADE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLAS_COMPLE_COUNT:
+			case global::com.quareno.got.protocol.ParamOriginType.NEW_LIGHT_KING_BOSS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ITEMID:
+			case global::com.quareno.got.protocol.ParamOriginType.ARMY_CONFIG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_GIFTID:
+			case global::com.quareno.got.protocol.ParamOriginType.DRAGON_STONE_ORIGIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_GIFT_TYPE:
+			case global::com.quareno.got.protocol.ParamOriginType.CASTLE_SKIN_OWN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_GIFT_REWARD_ID:
+			case global::com.quareno.got.protocol.ParamOriginType.CASTLE_SKIN_EQUIP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_GIFT_PURCHASE_COUNT:
+			case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_ENDURANCE_PARAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_GIFT_PACK_COUNT:
+			case global::com.quareno.got.protocol.ParamOriginType.ESSOS_WAR_PARAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TASKID:
+			case global::com.quareno.got.protocol.ParamOriginType.AWAR_ALLIANCE_MATCH_LEVEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TASK_ORDER:
+			case global::com.quareno.got.protocol.ParamOriginType.AWAR_ALLIANCE_STRATEGY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TASK_USE_TIMES:
+			case global::com.quareno.got.protocol.ParamOriginType.HERO_WEAPON_SET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FORMATION_POS:
+			case global::com.quareno.got.protocol.ParamOriginType.NAVAL_WAR_PARAM_TALENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TEAM_FIGHT:
+			case global::com.quareno.got.protocol.ParamOriginType.NAVAL_WAR_PARAM_TREASURE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TEAM_CREATE:
+			case global::com.quareno.got.protocol.ParamOriginType.NAVAL_WAR_PARAM_CFG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TEAM_FIGHT_TURN:
+			case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_CITY_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHTID:
+			case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_CAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHT_TYPE:
+			case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_SEASON_CARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHT_TIME:
+			case global::com.quareno.got.protocol.ParamOriginType.EQUIP_ENCHANT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHT_RIVAL_TYPE:
+			case global::com.quareno.got.protocol.ParamOriginType.SUPPORT_DRAGON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(56, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHT_TURN:
+			case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_WEATHER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(57, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHT_RESULT:
+			case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_DUNGEON_DIFFICULTY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(58, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHT_POSITION:
+			case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_DUNGEON_NORMAL_FIELD_ARMY_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(59, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_PARAM1:
+			case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_DUNGEON_SUMMON_FIELD_ARMY_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(60, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_PARAM2:
+			case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_BATTLE_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(61, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_MISSIONID:
+			case global::com.quareno.got.protocol.ParamOriginType.COMMANDER_SP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_MISSION_TIME:
+			case global::com.quareno.got.protocol.ParamOriginType.ALLIANCE_SECRET_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(63, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_BUILDING_ID:
+			case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_WEEK_CARD_PARAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_BUILDING_LV:
+			case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_CAMP_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_BUILDING_NEIGHBOUR_SLOT:
+			case global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_TITLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(66, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TECHID:
+			case global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_CAMP_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TECH_CAMP_ID:
+			case global::com.quareno.got.protocol.ParamOriginType.AWAR_ALLIANCE_PREPARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TECH_CATE_ID:
+			case global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_BATTLE_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TECH_LV:
+			case global::com.quareno.got.protocol.ParamOriginType.ALLIANCE_WAR_MIRACLE_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_MILITARY_LIBID:
+			case global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_ROUND_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_MILITARY_TRIGGERID:
+			case global::com.quareno.got.protocol.ParamOriginType.HOSPITALS_AND_ALTARS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_MILITARY_INDEX:
+			case global::com.quareno.got.protocol.ParamOriginType.ADVISER_DISPATCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_QUALITY:
+			case global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_ADJUST_PARAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_CAMP:
+			case global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_BUILDING_PARAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(75, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_GROWTH_LV:
+			case global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_SHOP_PARAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_BLUEPRINT_QUALITY:
+			case global::com.quareno.got.protocol.ParamOriginType.NW_ALLIANCE_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_CAMP:
+			case global::com.quareno.got.protocol.ParamOriginType.SHIELD_SKIN_PARAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(78, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_QUALITY:
+			case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_AREA:
 				global::ProtoBuf.ProtoWriter.WriteInt32(79, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_LINK_IDX:
+			case global::com.quareno.got.protocol.ParamOriginType.AWAR_DIFFICULTY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(80, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_BUILDING_NAME:
+			case global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_DESOLATE_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(81, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CAMP_TYPE:
+			case global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_UNIT_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(82, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_START_INDEX:
+			case global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_BATTLE_BUFF_1:
 				global::ProtoBuf.ProtoWriter.WriteInt32(83, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_INDEX_NUM:
+			case global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_ACTIVE_SHOP_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(84, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_SLOT:
+			case global::com.quareno.got.protocol.ParamOriginType.TREASURE_PARAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(85, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_BUILDING_TYPE:
+			case global::com.quareno.got.protocol.ParamOriginType.DIG_TREASURE_WEARINESS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(86, writer);
 				break;
-			case global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_UNLOCK_INDEX:
+			case global::com.quareno.got.protocol.ParamOriginType.WEAPON_COLLECTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(87, writer);
 				break;
 			// Any value outside the listed members, such as an arbitrary integer cast to the enum,
@@ -332,265 +332,265 @@ namespace com.quareno.got.protocol
 					switch(rawType)
 					{
 					case 1:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_UNDEFINED;
+						originType = global::com.quareno.got.protocol.ParamOriginType.PLAYER_INIT;
 						break;
 					case 2:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CADID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.TALENT;
 						break;
 					case 3:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARDLV;
+						originType = global::com.quareno.got.protocol.ParamOriginType.BUFF;
 						break;
 					case 4:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARD_LINKLV;
+						originType = global::com.quareno.got.protocol.ParamOriginType.INNER_CITY;
 						break;
 					case 5:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARD_SLOT_TYPE;
+						originType = global::com.quareno.got.protocol.ParamOriginType.LORD;
 						break;
 					case 6:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARD_EXP;
+						originType = global::com.quareno.got.protocol.ParamOriginType.LORD_EQUIP;
 						break;
 					case 7:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARD_GROWTH_LV;
+						originType = global::com.quareno.got.protocol.ParamOriginType.HERO;
 						break;
 					case 8:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARD_QUE;
+						originType = global::com.quareno.got.protocol.ParamOriginType.PLAYER_SKIN;
 						break;
 					case 9:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB1;
+						originType = global::com.quareno.got.protocol.ParamOriginType.HERO_TITLE;
 						break;
 					case 10:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB2;
+						originType = global::com.quareno.got.protocol.ParamOriginType.INFLUENCE_LABEL;
 						break;
 					case 11:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB3;
+						originType = global::com.quareno.got.protocol.ParamOriginType.PLAYER_LEVEL;
 						break;
 					case 12:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB4;
+						originType = global::com.quareno.got.protocol.ParamOriginType.TECH;
 						break;
 					case 13:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB5;
+						originType = global::com.quareno.got.protocol.ParamOriginType.PLAYER_VIP;
 						break;
 					case 14:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB6;
+						originType = global::com.quareno.got.protocol.ParamOriginType.PRISON;
 						break;
 					case 15:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB7;
+						originType = global::com.quareno.got.protocol.ParamOriginType.THOUSANDS_FACE_WALL;
 						break;
 					case 16:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB8;
+						originType = global::com.quareno.got.protocol.ParamOriginType.WAR_FEVER;
 						break;
 					case 17:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EMB9;
+						originType = global::com.quareno.got.protocol.ParamOriginType.MONTH_CARD;
 						break;
 					case 18:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CARD_POSI;
+						originType = global::com.quareno.got.protocol.ParamOriginType.COLLECT_EQUIP;
 						break;
 					case 19:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HEROID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.SOLDIER_SKIN;
 						break;
 					case 20:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_LV;
+						originType = global::com.quareno.got.protocol.ParamOriginType.SOLDIER_SKIN_COLLECTION;
 						break;
 					case 21:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_JOB_TYPE;
+						originType = global::com.quareno.got.protocol.ParamOriginType.PEERAGE;
 						break;
 					case 22:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_JOB_COLOR;
+						originType = global::com.quareno.got.protocol.ParamOriginType.CASTLE_SKIN;
 						break;
 					case 23:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIPID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.COMMANDER_RELATION;
 						break;
 					case 24:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_TYPE;
+						originType = global::com.quareno.got.protocol.ParamOriginType.DRAGON;
 						break;
 					case 25:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_LV;
+						originType = global::com.quareno.got.protocol.ParamOriginType.BODY_ATTRIBUTE;
 						break;
 					case 26:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_AMEND_LV;
+						originType = global::com.quareno.got.protocol.ParamOriginType.MARCH_SKIN_PARAM;
 						break;
 					case 27:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_SUIT_LV;
+						originType = global::com.quareno.got.protocol.ParamOriginType.DRAGON_DRESS;
 						break;
 					case 28:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_QUE;
+						originType = global::com.quareno.got.protocol.ParamOriginType.STAGE_PHOTOT;
 						break;
 					case 29:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_POSI;
+						originType = global::com.quareno.got.protocol.ParamOriginType.MARRIAGE_SKILL;
 						break;
 					case 30:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_SKILLID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.AWAR_WEATHER;
 						break;
 					case 31:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_SKILL_UP_COUNT;
+						originType = global::com.quareno.got.protocol.ParamOriginType.RTS_BUFF;
 						break;
 					case 32:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_SKILLSITEID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.KVK_BUFF;
 						break;
 					case 33:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLASID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.PLAYER_SVIP;
 						break;
 					case 34:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLAS_LIGHT_NUM;
+						originType = global::com.quareno.got.protocol.ParamOriginType.DRAGON_BLESSING_PARAM;
 						break;
 					case 35:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLAS_HIGH_LIGHT_NUM;
+						originType = global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_BUILDING_PARAM;
 						break;
 					case 36:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLAS_LV;
+						originType = global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_AFFAIR_PARAM;
 						break;
 					case 37:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLAS_EXP;
+						originType = global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_MILITARY_POSITION_PARAM;
 						break;
 					case 38:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLAS_ACTIVATE_COUNT;
+						originType = global::com.quareno.got.protocol.ParamOriginType.WHITE_WALKER_INVADE;
 						break;
 					case 39:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ATLAS_COMPLE_COUNT;
+						originType = global::com.quareno.got.protocol.ParamOriginType.NEW_LIGHT_KING_BOSS;
 						break;
 					case 40:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_ITEMID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.ARMY_CONFIG;
 						break;
 					case 41:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_GIFTID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.DRAGON_STONE_ORIGIN;
 						break;
 					case 42:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_GIFT_TYPE;
+						originType = global::com.quareno.got.protocol.ParamOriginType.CASTLE_SKIN_OWN;
 						break;
 					case 43:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_GIFT_REWARD_ID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.CASTLE_SKIN_EQUIP;
 						break;
 					case 44:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_GIFT_PURCHASE_COUNT;
+						originType = global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_ENDURANCE_PARAM;
 						break;
 					case 45:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_GIFT_PACK_COUNT;
+						originType = global::com.quareno.got.protocol.ParamOriginType.ESSOS_WAR_PARAM;
 						break;
 					case 46:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TASKID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.AWAR_ALLIANCE_MATCH_LEVEL;
 						break;
 					case 47:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TASK_ORDER;
+						originType = global::com.quareno.got.protocol.ParamOriginType.AWAR_ALLIANCE_STRATEGY;
 						break;
 					case 48:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TASK_USE_TIMES;
+						originType = global::com.quareno.got.protocol.ParamOriginType.HERO_WEAPON_SET;
 						break;
 					case 49:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FORMATION_POS;
+						originType = global::com.quareno.got.protocol.ParamOriginType.NAVAL_WAR_PARAM_TALENT;
 						break;
 					case 50:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TEAM_FIGHT;
+						originType = global::com.quareno.got.protocol.ParamOriginType.NAVAL_WAR_PARAM_TREASURE;
 						break;
 					case 51:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TEAM_CREATE;
+						originType = global::com.quareno.got.protocol.ParamOriginType.NAVAL_WAR_PARAM_CFG;
 						break;
 					case 52:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TEAM_FIGHT_TURN;
+						originType = global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_CITY_BUFF;
 						break;
 					case 53:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHTID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_CAR;
 						break;
 					case 54:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHT_TYPE;
+						originType = global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_SEASON_CARD;
 						break;
 					case 55:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHT_TIME;
+						originType = global::com.quareno.got.protocol.ParamOriginType.EQUIP_ENCHANT;
 						break;
 					case 56:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHT_RIVAL_TYPE;
+						originType = global::com.quareno.got.protocol.ParamOriginType.SUPPORT_DRAGON;
 						break;
 					case 57:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHT_TURN;
+						originType = global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_WEATHER;
 						break;
 					case 58:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHT_RESULT;
+						originType = global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_DUNGEON_DIFFICULTY;
 						break;
 					case 59:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_FIGHT_POSITION;
+						originType = global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_DUNGEON_NORMAL_FIELD_ARMY_BUFF;
 						break;
 					case 60:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_PARAM1;
+						originType = global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_DUNGEON_SUMMON_FIELD_ARMY_BUFF;
 						break;
 					case 61:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_PARAM2;
+						originType = global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_BATTLE_BUFF;
 						break;
 					case 62:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_MISSIONID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.COMMANDER_SP;
 						break;
 					case 63:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_MISSION_TIME;
+						originType = global::com.quareno.got.protocol.ParamOriginType.ALLIANCE_SECRET_BUFF;
 						break;
 					case 64:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_BUILDING_ID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_WEEK_CARD_PARAM;
 						break;
 					case 65:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_BUILDING_LV;
+						originType = global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_CAMP_SKILL;
 						break;
 					case 66:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_BUILDING_NEIGHBOUR_SLOT;
+						originType = global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_TITLE;
 						break;
 					case 67:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TECHID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_CAMP_BUFF;
 						break;
 					case 68:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TECH_CAMP_ID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.AWAR_ALLIANCE_PREPARE;
 						break;
 					case 69:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TECH_CATE_ID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_BATTLE_BUFF;
 						break;
 					case 70:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_TECH_LV;
+						originType = global::com.quareno.got.protocol.ParamOriginType.ALLIANCE_WAR_MIRACLE_BUFF;
 						break;
 					case 71:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_MILITARY_LIBID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_ROUND_BUFF;
 						break;
 					case 72:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_MILITARY_TRIGGERID;
+						originType = global::com.quareno.got.protocol.ParamOriginType.HOSPITALS_AND_ALTARS;
 						break;
 					case 73:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_MILITARY_INDEX;
+						originType = global::com.quareno.got.protocol.ParamOriginType.ADVISER_DISPATCH;
 						break;
 					case 74:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_QUALITY;
+						originType = global::com.quareno.got.protocol.ParamOriginType.GLORY_WAR_ADJUST_PARAM;
 						break;
 					case 75:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_CAMP;
+						originType = global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_BUILDING_PARAM;
 						break;
 					case 76:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_GROWTH_LV;
+						originType = global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_SHOP_PARAM;
 						break;
 					case 77:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_BLUEPRINT_QUALITY;
+						originType = global::com.quareno.got.protocol.ParamOriginType.NW_ALLIANCE_BUFF;
 						break;
 					case 78:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_CAMP;
+						originType = global::com.quareno.got.protocol.ParamOriginType.SHIELD_SKIN_PARAM;
 						break;
 					case 79:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_EQUIP_QUALITY;
+						originType = global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_AREA;
 						break;
 					case 80:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_HERO_LINK_IDX;
+						originType = global::com.quareno.got.protocol.ParamOriginType.AWAR_DIFFICULTY;
 						break;
 					case 81:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_BUILDING_NAME;
+						originType = global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_DESOLATE_BUFF;
 						break;
 					case 82:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_CAMP_TYPE;
+						originType = global::com.quareno.got.protocol.ParamOriginType.RUIN_GUARD_UNIT_BUFF;
 						break;
 					case 83:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_START_INDEX;
+						originType = global::com.quareno.got.protocol.ParamOriginType.GLORY_ARENA_BATTLE_BUFF_1;
 						break;
 					case 84:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_INDEX_NUM;
+						originType = global::com.quareno.got.protocol.ParamOriginType.LOST_PLACE_ACTIVE_SHOP_BUFF;
 						break;
 					case 85:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_SLOT;
+						originType = global::com.quareno.got.protocol.ParamOriginType.TREASURE_PARAM;
 						break;
 					case 86:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_PREFIX_BUILDING_TYPE;
+						originType = global::com.quareno.got.protocol.ParamOriginType.DIG_TREASURE_WEARINESS;
 						break;
 					case 87:
-						originType = global::com.quareno.got.protocol.ParamOriginType.PARAM_TYPE_UNLOCK_INDEX;
+						originType = global::com.quareno.got.protocol.ParamOriginType.WEAPON_COLLECTION;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ParamOriginType), rawType);
@@ -699,10 +699,10 @@ namespace com.quareno.got.protocol
 			// PREPARE_WEEK_TEAM is therefore the wire zero, yet it is still written explicitly.
 			switch(teamType)
 			{
-			case global::com.quareno.got.protocol.TeamTypeEnum.PREPARE_WEEK_TEAM:
+			case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::com.quareno.got.protocol.TeamTypeEnum.NEW_WEEK_TEAM:
+			case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
 			default:
@@ -738,10 +738,10 @@ namespace com.quareno.got.protocol
 					switch(rawTeamType)
 					{
 					case 0:
-						teamType = global::com.quareno.got.protocol.TeamTypeEnum.PREPARE_WEEK_TEAM;
+						teamType = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 						break;
 					case 1:
-						teamType = global::com.quareno.got.protocol.TeamTypeEnum.NEW_WEEK_TEAM;
+						teamType = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), rawTeamType);
@@ -783,10 +783,10 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			switch(teamType)
 			{
-			case global::com.quareno.got.protocol.TeamTypeEnum.PREPARE_WEEK_TEAM:
+			case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::com.quareno.got.protocol.TeamTypeEnum.NEW_WEEK_TEAM:
+			case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
 			default:
@@ -828,10 +828,10 @@ namespace com.quareno.got.protocol
 					switch(rawTeamType)
 					{
 					case 0:
-						teamType = global::com.quareno.got.protocol.TeamTypeEnum.PREPARE_WEEK_TEAM;
+						teamType = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 						break;
 					case 1:
-						teamType = global::com.quareno.got.protocol.TeamTypeEnum.NEW_WEEK_TEAM;
+						teamType = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), rawTeamType);

@@ -36,52 +36,52 @@ namespace com.quareno.got.protocol
           // is left incomplete.
           ProtoBuf.ProtoWriter.ThrowEnumException(P_1, val2);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)0, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GARRISON_PK:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_WAR_PVE:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)3, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
           ProtoBuf.ProtoWriter.WriteInt32((int)4, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR_MAIL:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)5, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR_WIPE:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
           ProtoBuf.ProtoWriter.WriteInt32((int)6, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR_WIPE_MAIL:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)7, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BATTLE_ROYAL:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)8, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)9, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_KNOCKOUT:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)10, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.CITY_PAY_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)11, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BARBARIAN_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoBuf.ProtoWriter.WriteInt32((int)12, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BARBARIAN_WAR_KNOCKOUT:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
           ProtoBuf.ProtoWriter.WriteInt32((int)13, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LAQU_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
           ProtoBuf.ProtoWriter.WriteInt32((int)14, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_WAR_KNOCKOUT:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoBuf.ProtoWriter.WriteInt32((int)15, P_1);
           break;
       }
@@ -219,52 +219,52 @@ namespace com.quareno.got.protocol
         default:
           ProtoBuf.ProtoWriter.ThrowEnumException(P_1, val);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)0, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GARRISON_PK:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_WAR_PVE:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)3, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
           ProtoBuf.ProtoWriter.WriteInt32((int)4, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR_MAIL:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)5, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR_WIPE:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
           ProtoBuf.ProtoWriter.WriteInt32((int)6, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR_WIPE_MAIL:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)7, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BATTLE_ROYAL:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)8, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)9, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_KNOCKOUT:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)10, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.CITY_PAY_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)11, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BARBARIAN_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoBuf.ProtoWriter.WriteInt32((int)12, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BARBARIAN_WAR_KNOCKOUT:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
           ProtoBuf.ProtoWriter.WriteInt32((int)13, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LAQU_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
           ProtoBuf.ProtoWriter.WriteInt32((int)14, P_1);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_WAR_KNOCKOUT:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoBuf.ProtoWriter.WriteInt32((int)15, P_1);
           break;
       }
@@ -463,52 +463,52 @@ namespace com.quareno.got.protocol
           default:
             ProtoBuf.ProtoWriter.ThrowEnumException(P_1, val3);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GARRISON_PK:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_WAR_PVE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)3, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             ProtoBuf.ProtoWriter.WriteInt32((int)4, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR_MAIL:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)5, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR_WIPE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             ProtoBuf.ProtoWriter.WriteInt32((int)6, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR_WIPE_MAIL:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)7, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BATTLE_ROYAL:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)8, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)9, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_KNOCKOUT:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)10, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CITY_PAY_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)11, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BARBARIAN_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoBuf.ProtoWriter.WriteInt32((int)12, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BARBARIAN_WAR_KNOCKOUT:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             ProtoBuf.ProtoWriter.WriteInt32((int)13, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LAQU_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)14, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_WAR_KNOCKOUT:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoBuf.ProtoWriter.WriteInt32((int)15, P_1);
           break;
         }
@@ -668,52 +668,52 @@ namespace com.quareno.got.protocol
           default:
             ProtoBuf.ProtoWriter.ThrowEnumException(P_1, val3);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GARRISON_PK:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_WAR_PVE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)3, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             ProtoBuf.ProtoWriter.WriteInt32((int)4, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR_MAIL:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)5, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR_WIPE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             ProtoBuf.ProtoWriter.WriteInt32((int)6, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OCCUPATION_WAR_WIPE_MAIL:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)7, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BATTLE_ROYAL:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)8, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)9, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_KNOCKOUT:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)10, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CITY_PAY_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)11, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BARBARIAN_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoBuf.ProtoWriter.WriteInt32((int)12, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BARBARIAN_WAR_KNOCKOUT:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             ProtoBuf.ProtoWriter.WriteInt32((int)13, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LAQU_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)14, P_1);
           break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERRITORY_WAR_KNOCKOUT:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoBuf.ProtoWriter.WriteInt32((int)15, P_1);
           break;
         }

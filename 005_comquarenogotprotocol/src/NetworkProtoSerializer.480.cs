@@ -972,13 +972,13 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             switch (attackType)
             {
-                case FightType.MELEE:
+                case FightType.NORMAL_ATTACK:
                 {
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
                 }
 
-                case FightType.REMOTE:
+                case FightType.PINCER_ATTACK:
                 {
                     ProtoWriter.WriteInt32(2, P_1);
                     break;

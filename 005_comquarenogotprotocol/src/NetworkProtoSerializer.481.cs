@@ -18,7 +18,7 @@ namespace com.quareno.got.protocol
             int field;
             // Only a holder for the decoded enum; the value that matters is the one stored on obj
             // in case 3.
-            FightType type = FightType.FIGHT_TYPE_ATTACK;
+            FightType type = FightType.NORMAL_ATTACK;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -78,11 +78,11 @@ namespace com.quareno.got.protocol
                         switch (rawType)
                         {
                             case 1:
-                                type = FightType.FIGHT_TYPE_ATTACK;
+                                type = FightType.NORMAL_ATTACK;
                                 break;
 
                             case 2:
-                                type = FightType.FIGHT_TYPE_GARRISON;
+                                type = FightType.PINCER_ATTACK;
                                 break;
 
                             default:
@@ -468,7 +468,7 @@ namespace com.quareno.got.protocol
             // other enum value throws.
             switch (type)
             {
-                case PeerageType.PEERAGE_KING:
+                case PeerageType.PEERAGE_NORMAL:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
 
@@ -476,7 +476,7 @@ namespace com.quareno.got.protocol
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
 
-                case PeerageType.PEERAGE_GOVERNOR:
+                case PeerageType.PEERAGE_PRINCE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
 
@@ -528,7 +528,7 @@ namespace com.quareno.got.protocol
         private static PeerageInfo Read(PeerageInfo obj, ProtoBuf.ProtoReader reader)
         {
             int field;
-            PeerageType type = PeerageType.PEERAGE_KING;
+            PeerageType type = PeerageType.PEERAGE_NORMAL;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -557,7 +557,7 @@ namespace com.quareno.got.protocol
                         switch (rawType)
                         {
                             case 0:
-                                type = PeerageType.PEERAGE_KING;
+                                type = PeerageType.PEERAGE_NORMAL;
                                 break;
 
                             case 1:
@@ -565,7 +565,7 @@ namespace com.quareno.got.protocol
                                 break;
 
                             case 2:
-                                type = PeerageType.PEERAGE_GOVERNOR;
+                                type = PeerageType.PEERAGE_PRINCE;
                                 break;
 
                             default:

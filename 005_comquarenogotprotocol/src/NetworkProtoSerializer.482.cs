@@ -25,13 +25,13 @@ namespace com.quareno.got.protocol
                     // An undefined member throws after the header byte has already been emitted.
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                     break;
-                case PeerageType.PeerageWhite:
+                case PeerageType.PEERAGE_NORMAL:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case PeerageType.PeerageGreen:
+                case PeerageType.PEERAGE_ELITE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case PeerageType.PeeragePurple:
+                case PeerageType.PEERAGE_PRINCE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
             }
@@ -50,13 +50,13 @@ namespace com.quareno.got.protocol
                     reader.ThrowEnumException(typeof(PeerageType), number);
                     // ThrowEnumException throws. This return exists only because the compiler
                     // cannot see that the call never returns.
-                    return PeerageType.PeerageWhite;
+                    return PeerageType.PEERAGE_NORMAL;
                 case 0:
-                    return PeerageType.PeerageWhite;
+                    return PeerageType.PEERAGE_NORMAL;
                 case 1:
-                    return PeerageType.PeerageGreen;
+                    return PeerageType.PEERAGE_ELITE;
                 case 2:
-                    return PeerageType.PeeragePurple;
+                    return PeerageType.PEERAGE_PRINCE;
             }
         }
 
@@ -477,7 +477,7 @@ namespace com.quareno.got.protocol
             // status at its default. The Normal case in the switch below cannot be reached from
             // this branch, but it keeps the mapping complete. Any member not listed throws after
             // the field header has already been written.
-            if (status != PersonalCarriageStatus.PersonalCarriageStatusNormal)
+            if (status != PersonalCarriageStatus.PCS_IDLE)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 switch (status)
@@ -486,13 +486,13 @@ namespace com.quareno.got.protocol
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(writer, status);
                         break;
-                    case PersonalCarriageStatus.PersonalCarriageStatusNormal:
+                    case PersonalCarriageStatus.PCS_IDLE:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case PersonalCarriageStatus.PersonalCarriageStatusMarching:
+                    case PersonalCarriageStatus.PCS_MARCH:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case PersonalCarriageStatus.PersonalCarriageStatusWaitRefresh:
+                    case PersonalCarriageStatus.PCS_REWARD:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                 }
@@ -547,7 +547,7 @@ namespace com.quareno.got.protocol
             // The status is decoded into this local, which starts at Normal (wire 0), and only
             // then copied into value.status. ThrowEnumException throws for an unknown number, so
             // value.status is never set from a number that failed to decode.
-            PersonalCarriageStatus status = PersonalCarriageStatus.PersonalCarriageStatusNormal;
+            PersonalCarriageStatus status = PersonalCarriageStatus.PCS_REWARD;
             for (int field = reader.ReadFieldHeader(); field > 0; field = reader.ReadFieldHeader())
             {
                 switch (field)
@@ -585,13 +585,13 @@ namespace com.quareno.got.protocol
                                 reader.ThrowEnumException(typeof(PersonalCarriageStatus), number);
                                 break;
                             case 0:
-                                status = PersonalCarriageStatus.PersonalCarriageStatusNormal;
+                                status = PersonalCarriageStatus.PCS_IDLE;
                                 break;
                             case 1:
-                                status = PersonalCarriageStatus.PersonalCarriageStatusMarching;
+                                status = PersonalCarriageStatus.PCS_MARCH;
                                 break;
                             case 2:
-                                status = PersonalCarriageStatus.PersonalCarriageStatusWaitRefresh;
+                                status = PersonalCarriageStatus.PCS_REWARD;
                                 break;
                         }
                         // This chained assignment updates both the instance and the local. The

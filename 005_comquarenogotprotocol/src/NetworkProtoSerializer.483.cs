@@ -83,13 +83,13 @@ namespace com.quareno.got.protocol {
 		private static void Write(com.quareno.got.protocol.PersonalCarriageStatus value, ProtoBuf.ProtoWriter dest) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (value) {
-				case com.quareno.got.protocol.PersonalCarriageStatus.PERSON_CARRIAGE_NONE:
+				case com.quareno.got.protocol.PersonalCarriageStatus.PCS_IDLE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 					break;
-				case com.quareno.got.protocol.PersonalCarriageStatus.PERSONAL_CARRIAGE_DEPARTURE:
+				case com.quareno.got.protocol.PersonalCarriageStatus.PCS_MARCH:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case com.quareno.got.protocol.PersonalCarriageStatus.PERSONAL_CARRIAGE_ALREADY_ARRIVED:
+				case com.quareno.got.protocol.PersonalCarriageStatus.PCS_REWARD:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
 				// Any value outside the three named members throws instead of being sent as a raw
@@ -106,9 +106,9 @@ namespace com.quareno.got.protocol {
 		private static com.quareno.got.protocol.PersonalCarriageStatus Read(com.quareno.got.protocol.PersonalCarriageStatus value, ProtoBuf.ProtoReader source) {
 			int num = source.ReadInt32();
 			switch (num) {
-				case (int)0: return com.quareno.got.protocol.PersonalCarriageStatus.PERSON_CARRIAGE_NONE;
-				case (int)1: return com.quareno.got.protocol.PersonalCarriageStatus.PERSONAL_CARRIAGE_DEPARTURE;
-				case (int)2: return com.quareno.got.protocol.PersonalCarriageStatus.PERSONAL_CARRIAGE_ALREADY_ARRIVED;
+				case (int)0: return com.quareno.got.protocol.PersonalCarriageStatus.PCS_IDLE;
+				case (int)1: return com.quareno.got.protocol.PersonalCarriageStatus.PCS_MARCH;
+				case (int)2: return com.quareno.got.protocol.PersonalCarriageStatus.PCS_REWARD;
 			}
 			source.ThrowEnumException(typeof(com.quareno.got.protocol.PersonalCarriageStatus), num);
 			return value;
@@ -461,28 +461,28 @@ namespace com.quareno.got.protocol {
 			// member's own numeric value. The two sides agree only while CodeEnum's members keep
 			// the values 0 to 7 in this order.
 			switch (__valueCode) {
-				case com.quareno.got.protocol.CodeEnum.CODE_SUCCESS:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_SUCCESS:
 					ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_INVALID_ARGUMENTS:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_NO_PRIVILEGE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_SERVICE_ERROR:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_PARAMETER_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_PHONE_AUTH_GAP_ERROR:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_SYS_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_SMS_CODE_INVALID:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_NEWEST:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_PHONE_AUTH_BIND_ERROR:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_ALREADY_GET_PRIZE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_BIND_LIMIT_ERROR:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_UNLIGIBLE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_REGION_NOT_MATCH_ERROR:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_NO_MONEY:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 					break;
 				default:
@@ -498,7 +498,7 @@ namespace com.quareno.got.protocol {
 		/// </summary>
 		private static com.quareno.got.protocol.PhoneAuthBindResponse Read(com.quareno.got.protocol.PhoneAuthBindResponse ___instance, ProtoBuf.ProtoReader reader) {
 			int num;
-			com.quareno.got.protocol.CodeEnum nval_code_ = (com.quareno.got.protocol.CodeEnum)(int)com.quareno.got.protocol.CodeEnum.CODE_SUCCESS;
+			com.quareno.got.protocol.CodeEnum nval_code_ = (com.quareno.got.protocol.CodeEnum)(int)com.quareno.got.protocol.CodeEnum.RET_CODE_SUCCESS;
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 					case 1: {
@@ -509,14 +509,14 @@ namespace com.quareno.got.protocol {
 						}
 						int val = reader.ReadInt32();
 						switch (val) {
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_SUCCESS: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_SUCCESS; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_INVALID_ARGUMENTS: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_INVALID_ARGUMENTS; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_SERVICE_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_SERVICE_ERROR; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_PHONE_AUTH_GAP_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_PHONE_AUTH_GAP_ERROR; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_SMS_CODE_INVALID: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_SMS_CODE_INVALID; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_PHONE_AUTH_BIND_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_PHONE_AUTH_BIND_ERROR; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_BIND_LIMIT_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_BIND_LIMIT_ERROR; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_REGION_NOT_MATCH_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_REGION_NOT_MATCH_ERROR; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_SUCCESS: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_SUCCESS; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_NO_PRIVILEGE: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_NO_PRIVILEGE; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_PARAMETER_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_PARAMETER_ERROR; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_SYS_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_SYS_ERROR; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_NEWEST: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_NEWEST; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_ALREADY_GET_PRIZE: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_ALREADY_GET_PRIZE; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_UNLIGIBLE: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_UNLIGIBLE; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_NO_MONEY: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_NO_MONEY; break;
 							// An unrecognised code number throws instead of being stored as an
 							// unnamed enum value.
 							default: reader.ThrowEnumException(typeof(com.quareno.got.protocol.CodeEnum), val); break;
@@ -596,28 +596,28 @@ namespace com.quareno.got.protocol {
 			com.quareno.got.protocol.CodeEnum __valueCode = (com.quareno.got.protocol.CodeEnum)___instance.code;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (__valueCode) {
-				case com.quareno.got.protocol.CodeEnum.CODE_SUCCESS:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_SUCCESS:
 					ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_INVALID_ARGUMENTS:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_NO_PRIVILEGE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_SERVICE_ERROR:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_PARAMETER_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_PHONE_AUTH_GAP_ERROR:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_SYS_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_SMS_CODE_INVALID:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_NEWEST:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_PHONE_AUTH_BIND_ERROR:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_ALREADY_GET_PRIZE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_BIND_LIMIT_ERROR:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_UNLIGIBLE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 					break;
-				case com.quareno.got.protocol.CodeEnum.CODE_REGION_NOT_MATCH_ERROR:
+				case com.quareno.got.protocol.CodeEnum.RET_CODE_NO_MONEY:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 					break;
 				default:
@@ -632,7 +632,7 @@ namespace com.quareno.got.protocol {
 		/// </summary>
 		private static com.quareno.got.protocol.PhoneAuthSendSmsCodeResponse Read(com.quareno.got.protocol.PhoneAuthSendSmsCodeResponse ___instance, ProtoBuf.ProtoReader reader) {
 			int num;
-			com.quareno.got.protocol.CodeEnum nval_code_ = (com.quareno.got.protocol.CodeEnum)(int)com.quareno.got.protocol.CodeEnum.CODE_SUCCESS;
+			com.quareno.got.protocol.CodeEnum nval_code_ = (com.quareno.got.protocol.CodeEnum)(int)com.quareno.got.protocol.CodeEnum.RET_CODE_SUCCESS;
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 					case 1: {
@@ -643,14 +643,14 @@ namespace com.quareno.got.protocol {
 						}
 						int val = reader.ReadInt32();
 						switch (val) {
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_SUCCESS: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_SUCCESS; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_INVALID_ARGUMENTS: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_INVALID_ARGUMENTS; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_SERVICE_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_SERVICE_ERROR; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_PHONE_AUTH_GAP_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_PHONE_AUTH_GAP_ERROR; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_SMS_CODE_INVALID: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_SMS_CODE_INVALID; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_PHONE_AUTH_BIND_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_PHONE_AUTH_BIND_ERROR; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_BIND_LIMIT_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_BIND_LIMIT_ERROR; break;
-							case (int)com.quareno.got.protocol.CodeEnum.CODE_REGION_NOT_MATCH_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.CODE_REGION_NOT_MATCH_ERROR; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_SUCCESS: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_SUCCESS; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_NO_PRIVILEGE: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_NO_PRIVILEGE; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_PARAMETER_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_PARAMETER_ERROR; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_SYS_ERROR: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_SYS_ERROR; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_NEWEST: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_NEWEST; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_ALREADY_GET_PRIZE: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_ALREADY_GET_PRIZE; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_UNLIGIBLE: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_UNLIGIBLE; break;
+							case (int)com.quareno.got.protocol.CodeEnum.RET_CODE_NO_MONEY: nval_code_ = com.quareno.got.protocol.CodeEnum.RET_CODE_NO_MONEY; break;
 							default: reader.ThrowEnumException(typeof(com.quareno.got.protocol.CodeEnum), val); break;
 						}
 						nval_code_ = ___instance.code = (com.quareno.got.protocol.CodeEnum)nval_code_;
@@ -679,13 +679,13 @@ namespace com.quareno.got.protocol {
 		private static void Write(com.quareno.got.protocol.PhotoChangeResultEnum value, ProtoBuf.ProtoWriter dest) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (value) {
-				case com.quareno.got.protocol.PhotoChangeResultEnum.PHOTO_CHANGE_SUCCESS:
+				case com.quareno.got.protocol.PhotoChangeResultEnum.CHECK_REVIEW_REJECT:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case com.quareno.got.protocol.PhotoChangeResultEnum.PHOTO_CHANGE_TIME_LIMIT:
+				case com.quareno.got.protocol.PhotoChangeResultEnum.CHECK_SUCCESS:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case com.quareno.got.protocol.PhotoChangeResultEnum.PHOTO_CHANGE_ERROR:
+				case com.quareno.got.protocol.PhotoChangeResultEnum.CHECK_ERROR:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
 				default:
@@ -699,9 +699,9 @@ namespace com.quareno.got.protocol {
 		private static com.quareno.got.protocol.PhotoChangeResultEnum Read(com.quareno.got.protocol.PhotoChangeResultEnum value, ProtoBuf.ProtoReader source) {
 			int num = source.ReadInt32();
 			switch (num) {
-				case (int)1: return com.quareno.got.protocol.PhotoChangeResultEnum.PHOTO_CHANGE_SUCCESS;
-				case (int)2: return com.quareno.got.protocol.PhotoChangeResultEnum.PHOTO_CHANGE_TIME_LIMIT;
-				case (int)3: return com.quareno.got.protocol.PhotoChangeResultEnum.PHOTO_CHANGE_ERROR;
+				case (int)1: return com.quareno.got.protocol.PhotoChangeResultEnum.CHECK_REVIEW_REJECT;
+				case (int)2: return com.quareno.got.protocol.PhotoChangeResultEnum.CHECK_SUCCESS;
+				case (int)3: return com.quareno.got.protocol.PhotoChangeResultEnum.CHECK_ERROR;
 			}
 			source.ThrowEnumException(typeof(com.quareno.got.protocol.PhotoChangeResultEnum), num);
 			return value;
@@ -770,13 +770,13 @@ namespace com.quareno.got.protocol {
 		private static void Write(com.quareno.got.protocol.PhotoEnum value, ProtoBuf.ProtoWriter dest) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (value) {
-				case com.quareno.got.protocol.PhotoEnum.VIP_PHOTO:
+				case com.quareno.got.protocol.PhotoEnum.CHECKED:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case com.quareno.got.protocol.PhotoEnum.COMMON_PHOTO_1:
+				case com.quareno.got.protocol.PhotoEnum.UNCHECKED:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case com.quareno.got.protocol.PhotoEnum.COMMON_PHOTO_2:
+				case com.quareno.got.protocol.PhotoEnum.DEFAULT:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
 				default:
@@ -790,9 +790,9 @@ namespace com.quareno.got.protocol {
 		private static com.quareno.got.protocol.PhotoEnum Read(com.quareno.got.protocol.PhotoEnum value, ProtoBuf.ProtoReader source) {
 			int num = source.ReadInt32();
 			switch (num) {
-				case (int)1: return com.quareno.got.protocol.PhotoEnum.VIP_PHOTO;
-				case (int)2: return com.quareno.got.protocol.PhotoEnum.COMMON_PHOTO_1;
-				case (int)3: return com.quareno.got.protocol.PhotoEnum.COMMON_PHOTO_2;
+				case (int)1: return com.quareno.got.protocol.PhotoEnum.CHECKED;
+				case (int)2: return com.quareno.got.protocol.PhotoEnum.UNCHECKED;
+				case (int)3: return com.quareno.got.protocol.PhotoEnum.DEFAULT;
 			}
 			source.ThrowEnumException(typeof(com.quareno.got.protocol.PhotoEnum), num);
 			return value;

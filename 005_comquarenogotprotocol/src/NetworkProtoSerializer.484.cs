@@ -81,13 +81,13 @@ namespace com.quareno.got.protocol{
         // enum does not change the wire format. Adding a member needs a new case here and in the
         // matching Read, or writing it throws.
         switch (__val0) {
-          case global::com.quareno.got.protocol.HorseIdEnum.HORSE_NONE:
+          case global::com.quareno.got.protocol.HorseIdEnum.HIGH_HORSE:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case global::com.quareno.got.protocol.HorseIdEnum.HORSE_NORMAL:
+          case global::com.quareno.got.protocol.HorseIdEnum.MIDDLE_HORSE:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case global::com.quareno.got.protocol.HorseIdEnum.HORSE_SUPER:
+          case global::com.quareno.got.protocol.HorseIdEnum.LOW_HORSE:
             ProtoWriter.WriteInt32(3, dest);
             break;
           default:
@@ -116,11 +116,11 @@ namespace com.quareno.got.protocol{
           // including 0, is rejected with an enum exception instead of producing an undefined enum
           // value.
           switch (__val) {
-            case 1: __val0 = global::com.quareno.got.protocol.HorseIdEnum.HORSE_NONE;
+            case 1: __val0 = global::com.quareno.got.protocol.HorseIdEnum.HIGH_HORSE;
               break;
-            case 2: __val0 = global::com.quareno.got.protocol.HorseIdEnum.HORSE_NORMAL;
+            case 2: __val0 = global::com.quareno.got.protocol.HorseIdEnum.MIDDLE_HORSE;
               break;
-            case 3: __val0 = global::com.quareno.got.protocol.HorseIdEnum.HORSE_SUPER;
+            case 3: __val0 = global::com.quareno.got.protocol.HorseIdEnum.LOW_HORSE;
               break;
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.HorseIdEnum), __val); break;
           }
@@ -153,13 +153,13 @@ namespace com.quareno.got.protocol{
         global::com.quareno.got.protocol.HorseIdEnum __val0 = instance.horseId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (__val0) {
-          case global::com.quareno.got.protocol.HorseIdEnum.HORSE_NONE:
+          case global::com.quareno.got.protocol.HorseIdEnum.HIGH_HORSE:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case global::com.quareno.got.protocol.HorseIdEnum.HORSE_NORMAL:
+          case global::com.quareno.got.protocol.HorseIdEnum.MIDDLE_HORSE:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case global::com.quareno.got.protocol.HorseIdEnum.HORSE_SUPER:
+          case global::com.quareno.got.protocol.HorseIdEnum.LOW_HORSE:
             ProtoWriter.WriteInt32(3, dest);
             break;
           default:
@@ -182,11 +182,11 @@ namespace com.quareno.got.protocol{
           var __val = source.ReadInt32();
           // Same mapping as the request: wire values outside 1 to 3, including 0, throw.
           switch (__val) {
-            case 1: __val0 = global::com.quareno.got.protocol.HorseIdEnum.HORSE_NONE;
+            case 1: __val0 = global::com.quareno.got.protocol.HorseIdEnum.HIGH_HORSE;
               break;
-            case 2: __val0 = global::com.quareno.got.protocol.HorseIdEnum.HORSE_NORMAL;
+            case 2: __val0 = global::com.quareno.got.protocol.HorseIdEnum.MIDDLE_HORSE;
               break;
-            case 3: __val0 = global::com.quareno.got.protocol.HorseIdEnum.HORSE_SUPER;
+            case 3: __val0 = global::com.quareno.got.protocol.HorseIdEnum.LOW_HORSE;
               break;
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.HorseIdEnum), __val); break;
           }
@@ -355,28 +355,28 @@ namespace com.quareno.got.protocol{
         // the enum's own numbers are not used. Keep this table identical to the one in Read, or a
         // plan written here will read back as a different plan or throw.
         switch (__val0) {
-          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_ATK:
+          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_HP:
+          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_PROTECT:
+          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3:
             ProtoWriter.WriteInt32(3, dest);
             break;
-          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_ANGER:
+          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4:
             ProtoWriter.WriteInt32(4, dest);
             break;
-          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_HIT:
+          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5:
             ProtoWriter.WriteInt32(5, dest);
             break;
-          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_DODGE:
+          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6:
             ProtoWriter.WriteInt32(6, dest);
             break;
-          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_CRIT:
+          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7:
             ProtoWriter.WriteInt32(7, dest);
             break;
-          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_IMMUNE:
+          case global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8:
             ProtoWriter.WriteInt32(8, dest);
             break;
           default:
@@ -419,21 +419,21 @@ namespace com.quareno.got.protocol{
               // Any wire value outside 1 to 8, including 0, throws instead of yielding an
               // undefined plan.
               switch (__val) {
-                case 1: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_ATK;
+                case 1: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                   break;
-                case 2: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_HP;
+                case 2: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                   break;
-                case 3: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_PROTECT;
+                case 3: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                   break;
-                case 4: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_ANGER;
+                case 4: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                   break;
-                case 5: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_HIT;
+                case 5: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                   break;
-                case 6: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_DODGE;
+                case 6: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                   break;
-                case 7: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_CRIT;
+                case 7: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                   break;
-                case 8: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.PLAN_IMMUNE;
+                case 8: __val0 = global::com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                   break;
                 default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.EquipSlotRefinePlanId), __val); break;
               }

@@ -336,22 +336,22 @@ namespace com.quareno.got.protocol {
       PlayerCommonActivitySubType type = value.type;
       // PCAPay is never written here. A reader then leaves type at whatever a new instance holds,
       // so the two must agree for PCAPay to survive a round trip.
-      if (type != PlayerCommonActivitySubType.PCAPay)
+      if (type != PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_TASK)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         // Kinds outside the listed members throw, rather than emitting a number the reader would
         // reject.
         switch (type)
         {
-          case PlayerCommonActivitySubType.PCAPay:
-          case PlayerCommonActivitySubType.PCATask:
-          case PlayerCommonActivitySubType.PCADrop:
-          case PlayerCommonActivitySubType.PCAExchange:
-          case PlayerCommonActivitySubType.PCASpecial:
-          case PlayerCommonActivitySubType.PCAShare:
-          case PlayerCommonActivitySubType.PCAShare_WeChat_APP:
-          case PlayerCommonActivitySubType.PCAShare_WeChat_Friend:
-          case PlayerCommonActivitySubType.PCAShowFacebook:
+          case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_TASK:
+          case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_EXCHANGE:
+          case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_TREASURY:
+          case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_SINGLE_MEMORY_GALLERY:
+          case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_DROP:
+          case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_WISH:
+          case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_TREASURE_HUNT:
+          case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_FIREWORKS:
+          case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_LOGIN:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)type, writer);
             break;
           default:
@@ -531,15 +531,15 @@ namespace com.quareno.got.protocol {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case PlayerCommonActivitySubType.PCAPay:
-        case PlayerCommonActivitySubType.PCATask:
-        case PlayerCommonActivitySubType.PCADrop:
-        case PlayerCommonActivitySubType.PCAExchange:
-        case PlayerCommonActivitySubType.PCASpecial:
-        case PlayerCommonActivitySubType.PCAShare:
-        case PlayerCommonActivitySubType.PCAShare_WeChat_APP:
-        case PlayerCommonActivitySubType.PCAShare_WeChat_Friend:
-        case PlayerCommonActivitySubType.PCAShowFacebook:
+        case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_TASK:
+        case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_EXCHANGE:
+        case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_TREASURY:
+        case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_SINGLE_MEMORY_GALLERY:
+        case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_DROP:
+        case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_WISH:
+        case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_TREASURE_HUNT:
+        case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_FIREWORKS:
+        case PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_LOGIN:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)value, writer);
           return;
         default:
@@ -558,23 +558,23 @@ namespace com.quareno.got.protocol {
       switch (number)
       {
         case 1:
-          return PlayerCommonActivitySubType.PCAPay;
+          return PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_TASK;
         case 2:
-          return PlayerCommonActivitySubType.PCATask;
+          return PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_EXCHANGE;
         case 3:
-          return PlayerCommonActivitySubType.PCADrop;
+          return PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_TREASURY;
         case 4:
-          return PlayerCommonActivitySubType.PCAExchange;
+          return PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_SINGLE_MEMORY_GALLERY;
         case 5:
-          return PlayerCommonActivitySubType.PCASpecial;
+          return PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_DROP;
         case 6:
-          return PlayerCommonActivitySubType.PCAShare;
+          return PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_WISH;
         case 7:
-          return PlayerCommonActivitySubType.PCAShare_WeChat_APP;
+          return PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_TREASURE_HUNT;
         case 8:
-          return PlayerCommonActivitySubType.PCAShare_WeChat_Friend;
+          return PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_FIREWORKS;
         case 9:
-          return PlayerCommonActivitySubType.PCAShowFacebook;
+          return PlayerCommonActivitySubType.PLAYER_COMMON_ACTIVITY_LOGIN;
         default:
           reader.ThrowEnumException(typeof(PlayerCommonActivitySubType), number);
           return default(PlayerCommonActivitySubType);

@@ -72,32 +72,32 @@ namespace com.quareno.got.protocol
             com.quareno.got.protocol.PlayerMark V_8 = (com.quareno.got.protocol.PlayerMark)(P_0.mark);
             // normal is omitted from the stream. A reader that sees no field 9 keeps whatever mark
             // the object already had.
-            if(V_8 != com.quareno.got.protocol.PlayerMark.normal)
+            if(V_8 != com.quareno.got.protocol.PlayerMark.NORMAL_PLAYER)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
                 switch(V_8)
                 {
-                    case com.quareno.got.protocol.PlayerMark.normal:
+                    case com.quareno.got.protocol.PlayerMark.NORMAL_PLAYER:
                         ProtoWriter.WriteInt32((Int32)1, P_1);
                         break;
                     
-                    case com.quareno.got.protocol.PlayerMark.friend:
+                    case com.quareno.got.protocol.PlayerMark.GUIDE_PLAYER:
                         ProtoWriter.WriteInt32((Int32)2, P_1);
                         break;
                     
-                    case com.quareno.got.protocol.PlayerMark.blacklist:
+                    case com.quareno.got.protocol.PlayerMark.GM:
                         ProtoWriter.WriteInt32((Int32)3, P_1);
                         break;
                     
-                    case com.quareno.got.protocol.PlayerMark.recentcontacts:
+                    case com.quareno.got.protocol.PlayerMark.TEST_PLAYER:
                         ProtoWriter.WriteInt32((Int32)4, P_1);
                         break;
                     
-                    case com.quareno.got.protocol.PlayerMark.recentlyLeft:
+                    case com.quareno.got.protocol.PlayerMark.WELFARE_PLAYER:
                         ProtoWriter.WriteInt32((Int32)5, P_1);
                         break;
                     
-                    case com.quareno.got.protocol.PlayerMark.lord:
+                    case com.quareno.got.protocol.PlayerMark.GUEST:
                         ProtoWriter.WriteInt32((Int32)6, P_1);
                         break;
                     default:
@@ -223,27 +223,27 @@ namespace com.quareno.got.protocol
                         switch(V_10)
                         {
                             case 1:
-                                V_1 = com.quareno.got.protocol.PlayerMark.normal;
+                                V_1 = com.quareno.got.protocol.PlayerMark.NORMAL_PLAYER;
                                 break;
                             
                             case 2:
-                                V_1 = com.quareno.got.protocol.PlayerMark.friend;
+                                V_1 = com.quareno.got.protocol.PlayerMark.GUIDE_PLAYER;
                                 break;
                             
                             case 3:
-                                V_1 = com.quareno.got.protocol.PlayerMark.blacklist;
+                                V_1 = com.quareno.got.protocol.PlayerMark.GM;
                                 break;
                             
                             case 4:
-                                V_1 = com.quareno.got.protocol.PlayerMark.recentcontacts;
+                                V_1 = com.quareno.got.protocol.PlayerMark.TEST_PLAYER;
                                 break;
                             
                             case 5:
-                                V_1 = com.quareno.got.protocol.PlayerMark.recentlyLeft;
+                                V_1 = com.quareno.got.protocol.PlayerMark.WELFARE_PLAYER;
                                 break;
                             
                             case 6:
-                                V_1 = com.quareno.got.protocol.PlayerMark.lord;
+                                V_1 = com.quareno.got.protocol.PlayerMark.GUEST;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(com.quareno.got.protocol.PlayerMark), V_10);
@@ -637,11 +637,11 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch(P_0)
             {
-                case com.quareno.got.protocol.PlayerFormationType.formationTypeNodeJSON:
+                case com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION:
                     ProtoWriter.WriteInt32((Int32)1, P_1);
                     break;
                 
-                case com.quareno.got.protocol.PlayerFormationType.formationTypeNodeProtoBuff:
+                case com.quareno.got.protocol.PlayerFormationType.DEFENSE_FORMATION:
                     ProtoWriter.WriteInt32((Int32)2, P_1);
                     break;
                 default:
@@ -659,10 +659,10 @@ namespace com.quareno.got.protocol
             switch(V_0)
             {
                 case 1:
-                    return com.quareno.got.protocol.PlayerFormationType.formationTypeNodeJSON;
+                    return com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION;
                 
                 case 2:
-                    return com.quareno.got.protocol.PlayerFormationType.formationTypeNodeProtoBuff;
+                    return com.quareno.got.protocol.PlayerFormationType.DEFENSE_FORMATION;
                 default:
                     P_1.ThrowEnumException(typeof(com.quareno.got.protocol.PlayerFormationType), V_0);
                     break;
@@ -680,11 +680,11 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch(P_0)
             {
-                case com.quareno.got.protocol.PlayerIdentityEnum.Player:
+                case com.quareno.got.protocol.PlayerIdentityEnum.LOST_PLAYER:
                     ProtoWriter.WriteInt32((Int32)2, P_1);
                     break;
                 
-                case com.quareno.got.protocol.PlayerIdentityEnum.Robot:
+                case com.quareno.got.protocol.PlayerIdentityEnum.ACTIVE_PLAYER:
                     ProtoWriter.WriteInt32((Int32)3, P_1);
                     break;
                 default:
@@ -703,10 +703,10 @@ namespace com.quareno.got.protocol
             switch(V_0)
             {
                 case 2:
-                    return com.quareno.got.protocol.PlayerIdentityEnum.Player;
+                    return com.quareno.got.protocol.PlayerIdentityEnum.LOST_PLAYER;
                 
                 case 3:
-                    return com.quareno.got.protocol.PlayerIdentityEnum.Robot;
+                    return com.quareno.got.protocol.PlayerIdentityEnum.ACTIVE_PLAYER;
                 default:
                     P_1.ThrowEnumException(typeof(com.quareno.got.protocol.PlayerIdentityEnum), V_0);
                     break;

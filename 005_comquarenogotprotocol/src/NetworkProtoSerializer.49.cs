@@ -45,52 +45,52 @@ namespace com.quareno.got.protocol
         // write throw.
         switch (prop)
         {
-            case AllianceWarTypeEnum.ATTACK:
+            case AllianceWarTypeEnum.NONE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 0, P_1 );
                 break;
-            case AllianceWarTypeEnum.DEFEND:
+            case AllianceWarTypeEnum.AVA_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 1, P_1 );
                 break;
-            case AllianceWarTypeEnum.ASSEMBLE_ATTACK:
+            case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 2, P_1 );
                 break;
-            case AllianceWarTypeEnum.ASSEMBLE_ATTACK_JIONER:
+            case AllianceWarTypeEnum.OVERLORD_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 3, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_ATTACK:
+            case AllianceWarTypeEnum.RTS_WORLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 4, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_ATTACK_JIONER:
+            case AllianceWarTypeEnum.ESSOS_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 5, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_DEFEND:
+            case AllianceWarTypeEnum.LOST_PLACE:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 6, P_1 );
                 break;
-            case AllianceWarTypeEnum.PALACE_FORCE_WAR_ATTACK:
+            case AllianceWarTypeEnum.NAVAL_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 7, P_1 );
                 break;
-            case AllianceWarTypeEnum.PALACE_FORCE_WAR_DEFEND:
+            case AllianceWarTypeEnum.GLORYWAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 8, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK:
+            case AllianceWarTypeEnum.RING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 9, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFEND:
+            case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 10, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_MATCH_DEFEND:
+            case AllianceWarTypeEnum.LIGHT_KING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 11, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_FORT_CITY:
+            case AllianceWarTypeEnum.ALLIANCE_SECRET:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 12, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_PLAYER_CITY:
+            case AllianceWarTypeEnum.GLORY_ARENA:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 13, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_FORT_CITY:
+            case AllianceWarTypeEnum.RUIN_GUARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 14, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_PLAYER_CITY:
+            case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 15, P_1 );
                 break;
             default:
@@ -163,52 +163,52 @@ value3 = P_1.ReadInt32();
             switch (value3)
             {
                 case 0: // ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                     break;
                 case 1: // DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                     break;
                 case 2: // ASSEMBLE_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ASSEMBLE_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                 case 3: // ASSEMBLE_ATTACK_JIONER
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ASSEMBLE_ATTACK_JIONER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                 case 4: // CROSS_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                     break;
                 case 5: // CROSS_WAR_ATTACK_JIONER
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_ATTACK_JIONER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                 case 6: // CROSS_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                     break;
                 case 7: // PALACE_FORCE_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.PALACE_FORCE_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                 case 8: // PALACE_FORCE_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.PALACE_FORCE_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                     break;
                 case 9: // COUNTRY_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                     break;
                 case 10: // COUNTRY_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                 case 11: // CROSS_WAR_MATCH_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_MATCH_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                 case 12: // COUNTRY_WAR_DEFENSE_FORT_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_FORT_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                 case 13: // COUNTRY_WAR_DEFENSE_PLAYER_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_PLAYER_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                 case 14: // COUNTRY_WAR_ATTACK_FORT_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_FORT_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                 case 15: // COUNTRY_WAR_ATTACK_PLAYER_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_PLAYER_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                 default:
                     P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), value3);
@@ -265,52 +265,52 @@ value3 = P_1.ReadInt32();
         global::ProtoBuf.ProtoWriter.WriteFieldHeader( 2, global::ProtoBuf.WireType.Variant, P_1 );
         switch (prop)
         {
-            case AllianceWarTypeEnum.ATTACK:
+            case AllianceWarTypeEnum.NONE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 0, P_1 );
                 break;
-            case AllianceWarTypeEnum.DEFEND:
+            case AllianceWarTypeEnum.AVA_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 1, P_1 );
                 break;
-            case AllianceWarTypeEnum.ASSEMBLE_ATTACK:
+            case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 2, P_1 );
                 break;
-            case AllianceWarTypeEnum.ASSEMBLE_ATTACK_JIONER:
+            case AllianceWarTypeEnum.OVERLORD_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 3, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_ATTACK:
+            case AllianceWarTypeEnum.RTS_WORLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 4, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_ATTACK_JIONER:
+            case AllianceWarTypeEnum.ESSOS_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 5, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_DEFEND:
+            case AllianceWarTypeEnum.LOST_PLACE:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 6, P_1 );
                 break;
-            case AllianceWarTypeEnum.PALACE_FORCE_WAR_ATTACK:
+            case AllianceWarTypeEnum.NAVAL_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 7, P_1 );
                 break;
-            case AllianceWarTypeEnum.PALACE_FORCE_WAR_DEFEND:
+            case AllianceWarTypeEnum.GLORYWAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 8, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK:
+            case AllianceWarTypeEnum.RING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 9, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFEND:
+            case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 10, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_MATCH_DEFEND:
+            case AllianceWarTypeEnum.LIGHT_KING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 11, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_FORT_CITY:
+            case AllianceWarTypeEnum.ALLIANCE_SECRET:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 12, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_PLAYER_CITY:
+            case AllianceWarTypeEnum.GLORY_ARENA:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 13, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_FORT_CITY:
+            case AllianceWarTypeEnum.RUIN_GUARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 14, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_PLAYER_CITY:
+            case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 15, P_1 );
                 break;
             default:
@@ -366,52 +366,52 @@ value3 = P_1.ReadInt32();
             switch (value3)
             {
                 case 0: // ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                     break;
                 case 1: // DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                     break;
                 case 2: // ASSEMBLE_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ASSEMBLE_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                 case 3: // ASSEMBLE_ATTACK_JIONER
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ASSEMBLE_ATTACK_JIONER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                 case 4: // CROSS_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                     break;
                 case 5: // CROSS_WAR_ATTACK_JIONER
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_ATTACK_JIONER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                 case 6: // CROSS_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                     break;
                 case 7: // PALACE_FORCE_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.PALACE_FORCE_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                 case 8: // PALACE_FORCE_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.PALACE_FORCE_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                     break;
                 case 9: // COUNTRY_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                     break;
                 case 10: // COUNTRY_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                 case 11: // CROSS_WAR_MATCH_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_MATCH_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                 case 12: // COUNTRY_WAR_DEFENSE_FORT_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_FORT_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                 case 13: // COUNTRY_WAR_DEFENSE_PLAYER_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_PLAYER_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                 case 14: // COUNTRY_WAR_ATTACK_FORT_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_FORT_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                 case 15: // COUNTRY_WAR_ATTACK_PLAYER_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_PLAYER_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                 default:
                     P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), value3);
@@ -622,52 +622,52 @@ value3 = P_1.ReadInt32();
         global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Variant, P_1 );
         switch (prop)
         {
-            case AllianceWarTypeEnum.ATTACK:
+            case AllianceWarTypeEnum.NONE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 0, P_1 );
                 break;
-            case AllianceWarTypeEnum.DEFEND:
+            case AllianceWarTypeEnum.AVA_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 1, P_1 );
                 break;
-            case AllianceWarTypeEnum.ASSEMBLE_ATTACK:
+            case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 2, P_1 );
                 break;
-            case AllianceWarTypeEnum.ASSEMBLE_ATTACK_JIONER:
+            case AllianceWarTypeEnum.OVERLORD_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 3, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_ATTACK:
+            case AllianceWarTypeEnum.RTS_WORLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 4, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_ATTACK_JIONER:
+            case AllianceWarTypeEnum.ESSOS_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 5, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_DEFEND:
+            case AllianceWarTypeEnum.LOST_PLACE:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 6, P_1 );
                 break;
-            case AllianceWarTypeEnum.PALACE_FORCE_WAR_ATTACK:
+            case AllianceWarTypeEnum.NAVAL_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 7, P_1 );
                 break;
-            case AllianceWarTypeEnum.PALACE_FORCE_WAR_DEFEND:
+            case AllianceWarTypeEnum.GLORYWAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 8, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK:
+            case AllianceWarTypeEnum.RING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 9, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFEND:
+            case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 10, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_MATCH_DEFEND:
+            case AllianceWarTypeEnum.LIGHT_KING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 11, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_FORT_CITY:
+            case AllianceWarTypeEnum.ALLIANCE_SECRET:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 12, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_PLAYER_CITY:
+            case AllianceWarTypeEnum.GLORY_ARENA:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 13, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_FORT_CITY:
+            case AllianceWarTypeEnum.RUIN_GUARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 14, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_PLAYER_CITY:
+            case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 15, P_1 );
                 break;
             default:
@@ -724,52 +724,52 @@ value3 = P_1.ReadInt32();
             switch (value3)
             {
                 case 0: // ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                     break;
                 case 1: // DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                     break;
                 case 2: // ASSEMBLE_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ASSEMBLE_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                 case 3: // ASSEMBLE_ATTACK_JIONER
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ASSEMBLE_ATTACK_JIONER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                 case 4: // CROSS_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                     break;
                 case 5: // CROSS_WAR_ATTACK_JIONER
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_ATTACK_JIONER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                 case 6: // CROSS_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                     break;
                 case 7: // PALACE_FORCE_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.PALACE_FORCE_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                 case 8: // PALACE_FORCE_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.PALACE_FORCE_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                     break;
                 case 9: // COUNTRY_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                     break;
                 case 10: // COUNTRY_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                 case 11: // CROSS_WAR_MATCH_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_MATCH_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                 case 12: // COUNTRY_WAR_DEFENSE_FORT_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_FORT_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                 case 13: // COUNTRY_WAR_DEFENSE_PLAYER_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_PLAYER_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                 case 14: // COUNTRY_WAR_ATTACK_FORT_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_FORT_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                 case 15: // COUNTRY_WAR_ATTACK_PLAYER_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_PLAYER_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                 default:
                     P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), value3);

@@ -160,12 +160,12 @@ namespace com.quareno.got.protocol {
                   ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
                   switch (mark)
                   {
-                      case global::com.quareno.got.protocol.PlayerMark.PlayerMark_Mod:
-                      case global::com.quareno.got.protocol.PlayerMark.PlayerMark_Gm:
-                      case global::com.quareno.got.protocol.PlayerMark.PlayerMark_Dev:
-                      case global::com.quareno.got.protocol.PlayerMark.PlayerMark_Robot:
-                      case global::com.quareno.got.protocol.PlayerMark.PlayerMark_Lost:
-                      case global::com.quareno.got.protocol.PlayerMark.PlayerMark_Historical:
+                      case global::com.quareno.got.protocol.PlayerMark.NORMAL_PLAYER:
+                      case global::com.quareno.got.protocol.PlayerMark.GUIDE_PLAYER:
+                      case global::com.quareno.got.protocol.PlayerMark.GM:
+                      case global::com.quareno.got.protocol.PlayerMark.TEST_PLAYER:
+                      case global::com.quareno.got.protocol.PlayerMark.WELFARE_PLAYER:
+                      case global::com.quareno.got.protocol.PlayerMark.GUEST:
                           // The enum is sent as its underlying integer through the same int32
                           // varint path as the plain int fields.
                           ProtoBuf.ProtoWriter.WriteInt32((int)mark, writer);
@@ -480,10 +480,10 @@ namespace com.quareno.got.protocol {
                       ProtoBuf.ProtoWriter.WriteFieldHeader(69, ProtoBuf.WireType.Variant, writer);
                       switch (secondaryPassStatus)
                       {
-                          case global::com.quareno.got.protocol.SecondaryPasswordStatus.SECONDARY_PASS_NOT_OPEN:
-                          case global::com.quareno.got.protocol.SecondaryPasswordStatus.SECONDARY_PASS_NOT_LOGINDEVICE:
-                          case global::com.quareno.got.protocol.SecondaryPasswordStatus.SECONDARY_PASS_LOGINDEVICE:
-                          case global::com.quareno.got.protocol.SecondaryPasswordStatus.SECONDARY_PASS_LOGIN:
+                          case global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_UNSET:
+                          case global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_NOT_VERIFY:
+                          case global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_VERIFIED:
+                          case global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_RESET_VERIFIED:
                               ProtoBuf.ProtoWriter.WriteInt32((int)secondaryPassStatus, writer);
                               break;
                           default:

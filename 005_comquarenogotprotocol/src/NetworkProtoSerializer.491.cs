@@ -397,23 +397,23 @@ namespace com.quareno.got.protocol
 							// be added here as well as to the enum.
 							switch (__enum_mark)
 							{
-								case (int)(com.quareno.got.protocol.PlayerMark.DEVELOPER):
-									markValue = com.quareno.got.protocol.PlayerMark.DEVELOPER;
+								case (int)(com.quareno.got.protocol.PlayerMark.NORMAL_PLAYER):
+									markValue = com.quareno.got.protocol.PlayerMark.NORMAL_PLAYER;
 									break;
-								case (int)(com.quareno.got.protocol.PlayerMark.TESTER):
-									markValue = com.quareno.got.protocol.PlayerMark.TESTER;
+								case (int)(com.quareno.got.protocol.PlayerMark.GUIDE_PLAYER):
+									markValue = com.quareno.got.protocol.PlayerMark.GUIDE_PLAYER;
 									break;
-								case (int)(com.quareno.got.protocol.PlayerMark.COMPANY):
-									markValue = com.quareno.got.protocol.PlayerMark.COMPANY;
+								case (int)(com.quareno.got.protocol.PlayerMark.GM):
+									markValue = com.quareno.got.protocol.PlayerMark.GM;
 									break;
-								case (int)(com.quareno.got.protocol.PlayerMark.CAST):
-									markValue = com.quareno.got.protocol.PlayerMark.CAST;
+								case (int)(com.quareno.got.protocol.PlayerMark.TEST_PLAYER):
+									markValue = com.quareno.got.protocol.PlayerMark.TEST_PLAYER;
 									break;
-								case (int)(com.quareno.got.protocol.PlayerMark.VIP_CUSTOMER):
-									markValue = com.quareno.got.protocol.PlayerMark.VIP_CUSTOMER;
+								case (int)(com.quareno.got.protocol.PlayerMark.WELFARE_PLAYER):
+									markValue = com.quareno.got.protocol.PlayerMark.WELFARE_PLAYER;
 									break;
-								case (int)(com.quareno.got.protocol.PlayerMark.SUB_COMPANY):
-									markValue = com.quareno.got.protocol.PlayerMark.SUB_COMPANY;
+								case (int)(com.quareno.got.protocol.PlayerMark.GUEST):
+									markValue = com.quareno.got.protocol.PlayerMark.GUEST;
 									break;
 								default:
 									source.ThrowEnumException(typeof(com.quareno.got.protocol.PlayerMark), __enum_mark);
@@ -1100,17 +1100,17 @@ namespace com.quareno.got.protocol
 							// number throws and aborts the read.
 							switch (__enum_secondaryPassStatus)
 							{
-								case (int)(com.quareno.got.protocol.SecondaryPasswordStatus.None):
-									secondaryPassStatusValue = com.quareno.got.protocol.SecondaryPasswordStatus.None;
+								case (int)(com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_UNSET):
+									secondaryPassStatusValue = com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_UNSET;
 									break;
-								case (int)(com.quareno.got.protocol.SecondaryPasswordStatus.Active):
-									secondaryPassStatusValue = com.quareno.got.protocol.SecondaryPasswordStatus.Active;
+								case (int)(com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_NOT_VERIFY):
+									secondaryPassStatusValue = com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_NOT_VERIFY;
 									break;
-								case (int)(com.quareno.got.protocol.SecondaryPasswordStatus.Forgot):
-									secondaryPassStatusValue = com.quareno.got.protocol.SecondaryPasswordStatus.Forgot;
+								case (int)(com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_VERIFIED):
+									secondaryPassStatusValue = com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_VERIFIED;
 									break;
-								case (int)(com.quareno.got.protocol.SecondaryPasswordStatus.Change):
-									secondaryPassStatusValue = com.quareno.got.protocol.SecondaryPasswordStatus.Change;
+								case (int)(com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_RESET_VERIFIED):
+									secondaryPassStatusValue = com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_RESET_VERIFIED;
 									break;
 								default:
 									source.ThrowEnumException(typeof(com.quareno.got.protocol.SecondaryPasswordStatus), __enum_secondaryPassStatus);

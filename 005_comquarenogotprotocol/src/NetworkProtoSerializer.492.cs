@@ -334,20 +334,20 @@ namespace com.quareno.got.protocol
             // notAccept is never written, so a reader sees no field 5 and status keeps whatever
             // value the new PlayerKnightTask starts with. Write and Read agree on this case only
             // if that starting value is notAccept.
-            if (h != PlayerKnightTaskStatus.notAccept)
+            if (h != PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_PROCESSING)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)0, P_1);
                 PlayerKnightTaskStatus i = h;
                 switch (i)
                 {
-                case PlayerKnightTaskStatus.notAccept:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)PlayerKnightTaskStatus.notAccept, P_1);
+                case PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_PROCESSING:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_PROCESSING, P_1);
                     break;
-                case PlayerKnightTaskStatus.inProcess:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)PlayerKnightTaskStatus.inProcess, P_1);
+                case PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_FINISH, P_1);
                     break;
-                case global::com.quareno.got.protocol.PlayerKnightTaskStatus.finish:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)PlayerKnightTaskStatus.finish, P_1);
+                case global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_AWARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_AWARD, P_1);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(P_1, i);
@@ -419,13 +419,13 @@ namespace com.quareno.got.protocol
                     switch (l)
                     {
                     case 1:
-                        g = PlayerKnightTaskStatus.notAccept;
+                        g = PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_PROCESSING;
                         break;
                     case 2:
-                        g = PlayerKnightTaskStatus.inProcess;
+                        g = PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_FINISH;
                         break;
                     case 3:
-                        g = global::com.quareno.got.protocol.PlayerKnightTaskStatus.finish;
+                        g = global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_AWARD;
                         break;
                     default:
                         P_1.ThrowEnumException(typeof(PlayerKnightTaskStatus), l);
@@ -626,14 +626,14 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
             switch (P_0)
             {
-            case PlayerKnightTaskStatus.notAccept:
-                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerKnightTaskStatus.notAccept, P_1);
+            case PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_PROCESSING:
+                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_PROCESSING, P_1);
                 break;
-            case PlayerKnightTaskStatus.inProcess:
-                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerKnightTaskStatus.inProcess, P_1);
+            case PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_FINISH:
+                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_FINISH, P_1);
                 break;
-            case global::com.quareno.got.protocol.PlayerKnightTaskStatus.finish:
-                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerKnightTaskStatus.finish, P_1);
+            case global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_AWARD:
+                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_AWARD, P_1);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
@@ -652,11 +652,11 @@ namespace com.quareno.got.protocol
             switch (f)
             {
             case 1:
-                return PlayerKnightTaskStatus.notAccept;
+                return PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_PROCESSING;
             case 2:
-                return PlayerKnightTaskStatus.inProcess;
+                return PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_FINISH;
             case 3:
-                return global::com.quareno.got.protocol.PlayerKnightTaskStatus.finish;
+                return global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_AWARD;
             default:
                 P_1.ThrowEnumException(typeof(PlayerKnightTaskStatus), f);
                 return default(PlayerKnightTaskStatus);
@@ -749,23 +749,23 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
             switch (P_0)
             {
-            case PlayerMark.normal:
-                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerMark.normal, P_1);
+            case PlayerMark.NORMAL_PLAYER:
+                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerMark.NORMAL_PLAYER, P_1);
                 break;
-            case PlayerMark.rename:
-                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerMark.rename, P_1);
+            case PlayerMark.GUIDE_PLAYER:
+                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerMark.GUIDE_PLAYER, P_1);
                 break;
-            case PlayerMark.forbidden:
-                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerMark.forbidden, P_1);
+            case PlayerMark.GM:
+                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerMark.GM, P_1);
                 break;
-            case PlayerMark.forbiddenAndRename:
-                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerMark.forbiddenAndRename, P_1);
+            case PlayerMark.TEST_PLAYER:
+                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerMark.TEST_PLAYER, P_1);
                 break;
-            case PlayerMark.silenced:
-                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerMark.silenced, P_1);
+            case PlayerMark.WELFARE_PLAYER:
+                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerMark.WELFARE_PLAYER, P_1);
                 break;
-            case PlayerMark.silencedAndRename:
-                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerMark.silencedAndRename, P_1);
+            case PlayerMark.GUEST:
+                ProtoBuf.ProtoWriter.WriteInt32((int)PlayerMark.GUEST, P_1);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
@@ -784,17 +784,17 @@ namespace com.quareno.got.protocol
             switch (f)
             {
             case 1:
-                return PlayerMark.normal;
+                return PlayerMark.NORMAL_PLAYER;
             case 2:
-                return PlayerMark.rename;
+                return PlayerMark.GUIDE_PLAYER;
             case 3:
-                return PlayerMark.forbidden;
+                return PlayerMark.GM;
             case 4:
-                return PlayerMark.forbiddenAndRename;
+                return PlayerMark.TEST_PLAYER;
             case 5:
-                return PlayerMark.silenced;
+                return PlayerMark.WELFARE_PLAYER;
             case 6:
-                return PlayerMark.silencedAndRename;
+                return PlayerMark.GUEST;
             default:
                 P_1.ThrowEnumException(typeof(PlayerMark), f);
                 return default(PlayerMark);

@@ -622,9 +622,9 @@ namespace com.quareno.got.protocol {
             switch (obj) {
                 // Each case writes the member's own integer value, so renumbering a member changes
                 // what goes over the wire.
-                case PlayerSkinType.Attack: global::ProtoBuf.ProtoWriter.WriteInt32((int)PlayerSkinType.Attack, writer); break;
-                case PlayerSkinType.Main_City: global::ProtoBuf.ProtoWriter.WriteInt32((int)PlayerSkinType.Main_City, writer); break;
-                case PlayerSkinType.Main_City_Upgrade: global::ProtoBuf.ProtoWriter.WriteInt32((int)PlayerSkinType.Main_City_Upgrade, writer); break;
+                case PlayerSkinType.CASTLE_SKIN_ID: global::ProtoBuf.ProtoWriter.WriteInt32((int)PlayerSkinType.CASTLE_SKIN_ID, writer); break;
+                case PlayerSkinType.MARCH_SKIN_ID: global::ProtoBuf.ProtoWriter.WriteInt32((int)PlayerSkinType.MARCH_SKIN_ID, writer); break;
+                case PlayerSkinType.SHIELD_SKIN_ID: global::ProtoBuf.ProtoWriter.WriteInt32((int)PlayerSkinType.SHIELD_SKIN_ID, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
             }
     
@@ -637,9 +637,9 @@ namespace com.quareno.got.protocol {
         private static PlayerSkinType Read(PlayerSkinType obj, global::ProtoBuf.ProtoReader reader) {
                 var __value__ = reader.ReadInt32();
                 switch (__value__) {
-                    case (int)PlayerSkinType.Attack: return PlayerSkinType.Attack;
-                    case (int)PlayerSkinType.Main_City: return PlayerSkinType.Main_City;
-                    case (int)PlayerSkinType.Main_City_Upgrade: return PlayerSkinType.Main_City_Upgrade;
+                    case (int)PlayerSkinType.CASTLE_SKIN_ID: return PlayerSkinType.CASTLE_SKIN_ID;
+                    case (int)PlayerSkinType.MARCH_SKIN_ID: return PlayerSkinType.MARCH_SKIN_ID;
+                    case (int)PlayerSkinType.SHIELD_SKIN_ID: return PlayerSkinType.SHIELD_SKIN_ID;
                     default:
                         reader.ThrowEnumException(typeof(PlayerSkinType), __value__);
                     // The compiler requires a value on every path after the throw call.

@@ -328,163 +328,163 @@ namespace com.quareno.got.protocol
             // what peers receive.
             switch (P_0)
             {
-                case PowerChangedReason.None:
+                case PowerChangedReason.UNKNOWABLE:
                     ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case PowerChangedReason.Post:
+                case PowerChangedReason.BUILDING_LEVEL_UP:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case PowerChangedReason.BuyScroll:
+                case PowerChangedReason.TECH_STUDY:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case PowerChangedReason.Scout:
+                case PowerChangedReason.TRAINING_SOLDIERS:
                     ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case PowerChangedReason.Draw:
+                case PowerChangedReason.CURING_SOLDIERS:
                     ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case PowerChangedReason.Shop:
+                case PowerChangedReason.HERO_RANK_UP:
                     ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case PowerChangedReason.Weapon:
+                case PowerChangedReason.HERO_LEVEL_UP:
                     ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case PowerChangedReason.Talent:
+                case PowerChangedReason.HERO_STAR_UP:
                     ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case PowerChangedReason.Freedom:
+                case PowerChangedReason.HERO_PUT_ON_EQUIPMENT:
                     ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case PowerChangedReason.Command:
+                case PowerChangedReason.APPARATUS_BUILD:
                     ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case PowerChangedReason.Start:
+                case PowerChangedReason.APPARATUS_REPAIR:
                     ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case PowerChangedReason.CampaignStart:
+                case PowerChangedReason.HERO_UNLOCK:
                     ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case PowerChangedReason.CampaignPass:
+                case PowerChangedReason.VIP_LEVEL_UP:
                     ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case PowerChangedReason.CampaignEnd:
+                case PowerChangedReason.PLAYER_BATTLE:
                     ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case PowerChangedReason.BossStart:
+                case PowerChangedReason.SOLDIERS_ADD:
                     ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case PowerChangedReason.BossAppear:
+                case PowerChangedReason.SOLDIERS_CONSUME:
                     ProtoWriter.WriteInt32(15, P_1);
                     break;
-                case PowerChangedReason.BossPass:
+                case PowerChangedReason.BUILDING_DESTROY:
                     ProtoWriter.WriteInt32(16, P_1);
                     break;
-                case PowerChangedReason.BossDamage:
+                case PowerChangedReason.APPARATUS_DESTROY:
                     ProtoWriter.WriteInt32(17, P_1);
                     break;
-                case PowerChangedReason.BossAward:
+                case PowerChangedReason.PLAYER_LEVEL_UP:
                     ProtoWriter.WriteInt32(18, P_1);
                     break;
-                case PowerChangedReason.BossReportBanner:
+                case PowerChangedReason.SOLDIER_SKIN_UP:
                     ProtoWriter.WriteInt32(19, P_1);
                     break;
-                case PowerChangedReason.BossBuyReborn:
+                case PowerChangedReason.SOLDIER_SKIN_COLLECTION_UP:
                     ProtoWriter.WriteInt32(20, P_1);
                     break;
-                case PowerChangedReason.BossMonthCardShop:
+                case PowerChangedReason.DRAGON_UNLOCK:
                     ProtoWriter.WriteInt32(21, P_1);
                     break;
-                case PowerChangedReason.BossShop:
+                case PowerChangedReason.DRAGON_RANK_UP:
                     ProtoWriter.WriteInt32(22, P_1);
                     break;
-                case PowerChangedReason.BossConfirmExplore:
+                case PowerChangedReason.DRAGON_LEVEL_UP:
                     ProtoWriter.WriteInt32(23, P_1);
                     break;
-                case PowerChangedReason.Recruit:
+                case PowerChangedReason.DRAGON_STONE_IMPLANTED:
                     ProtoWriter.WriteInt32(24, P_1);
                     break;
-                case PowerChangedReason.Ranking:
+                case PowerChangedReason.DRAGON_STONE_REMOVED:
                     ProtoWriter.WriteInt32(25, P_1);
                     break;
-                case PowerChangedReason.TalentFresh:
+                case PowerChangedReason.DRAGON_STONE_LEVEL_UP:
                     ProtoWriter.WriteInt32(26, P_1);
                     break;
-                case PowerChangedReason.BaseBuildLevelChanged:
+                case PowerChangedReason.BUILDING_HONOR_LEVEL_UP:
                     ProtoWriter.WriteInt32(27, P_1);
                     break;
-                case PowerChangedReason.ReqOrder:
+                case PowerChangedReason.POWER_GEM_SYNTHESIS:
                     ProtoWriter.WriteInt32(28, P_1);
                     break;
-                case PowerChangedReason.AskFriend:
+                case PowerChangedReason.POWER_GEM_SEPARATE:
                     ProtoWriter.WriteInt32(29, P_1);
                     break;
-                case PowerChangedReason.ReqSupply:
+                case PowerChangedReason.POWER_MATERIAL_SYNTHESIS:
                     ProtoWriter.WriteInt32(30, P_1);
                     break;
-                case PowerChangedReason.UpgradeSentinel:
+                case PowerChangedReason.POWER_MATERIAL_SEPARATE:
                     ProtoWriter.WriteInt32(31, P_1);
                     break;
-                case PowerChangedReason.UpgradePower:
+                case PowerChangedReason.POWER_FORGE_EQUIP:
                     ProtoWriter.WriteInt32(32, P_1);
                     break;
-                case PowerChangedReason.ResourceWeapon:
+                case PowerChangedReason.POWER_MARK_EQUIP:
                     ProtoWriter.WriteInt32(33, P_1);
                     break;
-                case PowerChangedReason.VitalPoint:
+                case PowerChangedReason.STAGE_PHOTO:
                     ProtoWriter.WriteInt32(34, P_1);
                     break;
-                case PowerChangedReason.Office:
+                case PowerChangedReason.KVK_UNDEAD_SOLDIER_RETURN:
                     ProtoWriter.WriteInt32(35, P_1);
                     break;
-                case PowerChangedReason.SoldierChange:
+                case PowerChangedReason.HERO_AWAKE_LEVEL_UP:
                     ProtoWriter.WriteInt32(36, P_1);
                     break;
-                case PowerChangedReason.Tower:
+                case PowerChangedReason.HERO_AWAKE_ACTIVE_POTENTIAL:
                     ProtoWriter.WriteInt32(37, P_1);
                     break;
-                case PowerChangedReason.Gem:
+                case PowerChangedReason.HERO_RESET_OLD_AWAKE:
                     ProtoWriter.WriteInt32(38, P_1);
                     break;
-                case PowerChangedReason.God:
+                case PowerChangedReason.DRAGON_BLESSING_POWER:
                     ProtoWriter.WriteInt32(39, P_1);
                     break;
-                case PowerChangedReason.Card:
+                case PowerChangedReason.CAST_VALYRIAN_WEAPONS:
                     ProtoWriter.WriteInt32(40, P_1);
                     break;
-                case PowerChangedReason.Slg:
+                case PowerChangedReason.TECH_STUDY_USE_SECRET_SCROLL:
                     ProtoWriter.WriteInt32(41, P_1);
                     break;
-                case PowerChangedReason.ExploreGap:
+                case PowerChangedReason.CASTLE_SKIN_UPGRADE:
                     ProtoWriter.WriteInt32(42, P_1);
                     break;
-                case PowerChangedReason.Skill:
+                case PowerChangedReason.WEAPON_UPGRADE:
                     ProtoWriter.WriteInt32(43, P_1);
                     break;
-                case PowerChangedReason.ShootTimes:
+                case PowerChangedReason.WEAPON_REFINE:
                     ProtoWriter.WriteInt32(44, P_1);
                     break;
-                case PowerChangedReason.Adventure:
+                case PowerChangedReason.EQUIP_ENCHANT_UP:
                     ProtoWriter.WriteInt32(45, P_1);
                     break;
-                case PowerChangedReason.FlopLocalCard:
+                case PowerChangedReason.DRAGON_TALENT_LEVEL_UP:
                     ProtoWriter.WriteInt32(46, P_1);
                     break;
-                case PowerChangedReason.ExchangeLocalCard:
+                case PowerChangedReason.DRAGON_TALENT_RESET:
                     ProtoWriter.WriteInt32(47, P_1);
                     break;
-                case PowerChangedReason.BossCrush:
+                case PowerChangedReason.HERO_PROMOTION_UP:
                     ProtoWriter.WriteInt32(48, P_1);
                     break;
-                case PowerChangedReason.RushAdventureTree:
+                case PowerChangedReason.DRAGON_EVOLUTION:
                     ProtoWriter.WriteInt32(49, P_1);
                     break;
-                case PowerChangedReason.BossTeamFullMember:
+                case PowerChangedReason.ADVISER_STAR_UP:
                     ProtoWriter.WriteInt32(50, P_1);
                     break;
-                case PowerChangedReason.MonthBalancePowerCheck:
+                case PowerChangedReason.ADVISER_UNLOCK:
                     ProtoWriter.WriteInt32(51, P_1);
                     break;
-                case PowerChangedReason.TrueHeart:
+                case PowerChangedReason.TREASURE_EQUIP:
                     ProtoWriter.WriteInt32(52, P_1);
                     break;
                 default:
@@ -503,116 +503,116 @@ namespace com.quareno.got.protocol
             switch (D_0)
             {
                 case 0:
-                    return PowerChangedReason.None;
+                    return PowerChangedReason.UNKNOWABLE;
                 case 1:
-                    return PowerChangedReason.Post;
+                    return PowerChangedReason.BUILDING_LEVEL_UP;
                 case 2:
-                    return PowerChangedReason.BuyScroll;
+                    return PowerChangedReason.TECH_STUDY;
                 case 3:
-                    return PowerChangedReason.Scout;
+                    return PowerChangedReason.TRAINING_SOLDIERS;
                 case 4:
-                    return PowerChangedReason.Draw;
+                    return PowerChangedReason.CURING_SOLDIERS;
                 case 5:
-                    return PowerChangedReason.Shop;
+                    return PowerChangedReason.HERO_RANK_UP;
                 case 6:
-                    return PowerChangedReason.Weapon;
+                    return PowerChangedReason.HERO_LEVEL_UP;
                 case 7:
-                    return PowerChangedReason.Talent;
+                    return PowerChangedReason.HERO_STAR_UP;
                 case 8:
-                    return PowerChangedReason.Freedom;
+                    return PowerChangedReason.HERO_PUT_ON_EQUIPMENT;
                 case 9:
-                    return PowerChangedReason.Command;
+                    return PowerChangedReason.APPARATUS_BUILD;
                 case 10:
-                    return PowerChangedReason.Start;
+                    return PowerChangedReason.APPARATUS_REPAIR;
                 case 11:
-                    return PowerChangedReason.CampaignStart;
+                    return PowerChangedReason.HERO_UNLOCK;
                 case 12:
-                    return PowerChangedReason.CampaignPass;
+                    return PowerChangedReason.VIP_LEVEL_UP;
                 case 13:
-                    return PowerChangedReason.CampaignEnd;
+                    return PowerChangedReason.PLAYER_BATTLE;
                 case 14:
-                    return PowerChangedReason.BossStart;
+                    return PowerChangedReason.SOLDIERS_ADD;
                 case 15:
-                    return PowerChangedReason.BossAppear;
+                    return PowerChangedReason.SOLDIERS_CONSUME;
                 case 16:
-                    return PowerChangedReason.BossPass;
+                    return PowerChangedReason.BUILDING_DESTROY;
                 case 17:
-                    return PowerChangedReason.BossDamage;
+                    return PowerChangedReason.APPARATUS_DESTROY;
                 case 18:
-                    return PowerChangedReason.BossAward;
+                    return PowerChangedReason.PLAYER_LEVEL_UP;
                 case 19:
-                    return PowerChangedReason.BossReportBanner;
+                    return PowerChangedReason.SOLDIER_SKIN_UP;
                 case 20:
-                    return PowerChangedReason.BossBuyReborn;
+                    return PowerChangedReason.SOLDIER_SKIN_COLLECTION_UP;
                 case 21:
-                    return PowerChangedReason.BossMonthCardShop;
+                    return PowerChangedReason.DRAGON_UNLOCK;
                 case 22:
-                    return PowerChangedReason.BossShop;
+                    return PowerChangedReason.DRAGON_RANK_UP;
                 case 23:
-                    return PowerChangedReason.BossConfirmExplore;
+                    return PowerChangedReason.DRAGON_LEVEL_UP;
                 case 24:
-                    return PowerChangedReason.Recruit;
+                    return PowerChangedReason.DRAGON_STONE_IMPLANTED;
                 case 25:
-                    return PowerChangedReason.Ranking;
+                    return PowerChangedReason.DRAGON_STONE_REMOVED;
                 case 26:
-                    return PowerChangedReason.TalentFresh;
+                    return PowerChangedReason.DRAGON_STONE_LEVEL_UP;
                 case 27:
-                    return PowerChangedReason.BaseBuildLevelChanged;
+                    return PowerChangedReason.BUILDING_HONOR_LEVEL_UP;
                 case 28:
-                    return PowerChangedReason.ReqOrder;
+                    return PowerChangedReason.POWER_GEM_SYNTHESIS;
                 case 29:
-                    return PowerChangedReason.AskFriend;
+                    return PowerChangedReason.POWER_GEM_SEPARATE;
                 case 30:
-                    return PowerChangedReason.ReqSupply;
+                    return PowerChangedReason.POWER_MATERIAL_SYNTHESIS;
                 case 31:
-                    return PowerChangedReason.UpgradeSentinel;
+                    return PowerChangedReason.POWER_MATERIAL_SEPARATE;
                 case 32:
-                    return PowerChangedReason.UpgradePower;
+                    return PowerChangedReason.POWER_FORGE_EQUIP;
                 case 33:
-                    return PowerChangedReason.ResourceWeapon;
+                    return PowerChangedReason.POWER_MARK_EQUIP;
                 case 34:
-                    return PowerChangedReason.VitalPoint;
+                    return PowerChangedReason.STAGE_PHOTO;
                 case 35:
-                    return PowerChangedReason.Office;
+                    return PowerChangedReason.KVK_UNDEAD_SOLDIER_RETURN;
                 case 36:
-                    return PowerChangedReason.SoldierChange;
+                    return PowerChangedReason.HERO_AWAKE_LEVEL_UP;
                 case 37:
-                    return PowerChangedReason.Tower;
+                    return PowerChangedReason.HERO_AWAKE_ACTIVE_POTENTIAL;
                 case 38:
-                    return PowerChangedReason.Gem;
+                    return PowerChangedReason.HERO_RESET_OLD_AWAKE;
                 case 39:
-                    return PowerChangedReason.God;
+                    return PowerChangedReason.DRAGON_BLESSING_POWER;
                 case 40:
-                    return PowerChangedReason.Card;
+                    return PowerChangedReason.CAST_VALYRIAN_WEAPONS;
                 case 41:
-                    return PowerChangedReason.Slg;
+                    return PowerChangedReason.TECH_STUDY_USE_SECRET_SCROLL;
                 case 42:
-                    return PowerChangedReason.ExploreGap;
+                    return PowerChangedReason.CASTLE_SKIN_UPGRADE;
                 case 43:
-                    return PowerChangedReason.Skill;
+                    return PowerChangedReason.WEAPON_UPGRADE;
                 case 44:
-                    return PowerChangedReason.ShootTimes;
+                    return PowerChangedReason.WEAPON_REFINE;
                 case 45:
-                    return PowerChangedReason.Adventure;
+                    return PowerChangedReason.EQUIP_ENCHANT_UP;
                 case 46:
-                    return PowerChangedReason.FlopLocalCard;
+                    return PowerChangedReason.DRAGON_TALENT_LEVEL_UP;
                 case 47:
-                    return PowerChangedReason.ExchangeLocalCard;
+                    return PowerChangedReason.DRAGON_TALENT_RESET;
                 case 48:
-                    return PowerChangedReason.BossCrush;
+                    return PowerChangedReason.HERO_PROMOTION_UP;
                 case 49:
-                    return PowerChangedReason.RushAdventureTree;
+                    return PowerChangedReason.DRAGON_EVOLUTION;
                 case 50:
-                    return PowerChangedReason.BossTeamFullMember;
+                    return PowerChangedReason.ADVISER_STAR_UP;
                 case 51:
-                    return PowerChangedReason.MonthBalancePowerCheck;
+                    return PowerChangedReason.ADVISER_UNLOCK;
                 case 52:
-                    return PowerChangedReason.TrueHeart;
+                    return PowerChangedReason.TREASURE_EQUIP;
                 // An unlisted number, such as one added by a newer peer, raises an enum error
                 // instead of mapping to None. The return below only satisfies the compiler.
                 default:
                     P_1.ThrowEnumException(typeof(PowerChangedReason), D_0);
-                    return PowerChangedReason.None;
+                    return PowerChangedReason.UNKNOWABLE;
             }
         }
 

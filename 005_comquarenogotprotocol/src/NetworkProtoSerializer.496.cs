@@ -341,7 +341,7 @@ namespace com.quareno.got.protocol {
           // Nothing is written when the type is SORT_BY_POWER. A reader gets SORT_BY_POWER back
           // only if the PresetSort it builds already holds that value when field 1 is missing.
           // Every other member goes out as field 1.
-          if(type != PresetSortEnum.SORT_BY_POWER)
+          if(type != PresetSortEnum.PRESET_DRAGON_STONE)
           {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The wire numbers come from this table and not from the enum's own values, so
@@ -350,25 +350,25 @@ namespace com.quareno.got.protocol {
             // not listed here throws instead of being sent.
             switch(type)
             {
-              case PresetSortEnum.SORT_BY_POWER:
+              case PresetSortEnum.PRESET_DRAGON_STONE:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-              case PresetSortEnum.SORT_BY_COST:
+              case PresetSortEnum.PRESET_EQUIP_ASSEMBLE:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-              case PresetSortEnum.SORT_BY_TYPE:
+              case PresetSortEnum.PRESET_GEM_ASSEMBLE:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-              case PresetSortEnum.SORT_BY_LEVEL:
+              case PresetSortEnum.PRESET_TALENT:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-              case PresetSortEnum.SORT_BY_HERO:
+              case PresetSortEnum.PRESET_CASTLE_MARCH_SKIN:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-              case PresetSortEnum.SORT_BY_RANK:
+              case PresetSortEnum.PRESET_CITY_DEFENCE:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-              case PresetSortEnum.SORT_BY_SKILL_LEVEL:
+              case PresetSortEnum.PRESET_TREASURE_EQUIPMENT:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
               default:
@@ -410,25 +410,25 @@ namespace com.quareno.got.protocol {
                 switch(rawType)
                 {
                   case 1:
-                    presetSortEnum = PresetSortEnum.SORT_BY_POWER;
+                    presetSortEnum = PresetSortEnum.PRESET_DRAGON_STONE;
                     break;
                   case 2:
-                    presetSortEnum = PresetSortEnum.SORT_BY_COST;
+                    presetSortEnum = PresetSortEnum.PRESET_EQUIP_ASSEMBLE;
                     break;
                   case 3:
-                    presetSortEnum = PresetSortEnum.SORT_BY_TYPE;
+                    presetSortEnum = PresetSortEnum.PRESET_GEM_ASSEMBLE;
                     break;
                   case 4:
-                    presetSortEnum = PresetSortEnum.SORT_BY_LEVEL;
+                    presetSortEnum = PresetSortEnum.PRESET_TALENT;
                     break;
                   case 5:
-                    presetSortEnum = PresetSortEnum.SORT_BY_HERO;
+                    presetSortEnum = PresetSortEnum.PRESET_CASTLE_MARCH_SKIN;
                     break;
                   case 6:
-                    presetSortEnum = PresetSortEnum.SORT_BY_RANK;
+                    presetSortEnum = PresetSortEnum.PRESET_CITY_DEFENCE;
                     break;
                   case 7:
-                    presetSortEnum = PresetSortEnum.SORT_BY_SKILL_LEVEL;
+                    presetSortEnum = PresetSortEnum.PRESET_TREASURE_EQUIPMENT;
                     break;
                   default:
                     reader.ThrowEnumException(typeof (PresetSortEnum), rawType);
@@ -494,25 +494,25 @@ namespace com.quareno.got.protocol {
           ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           switch(value)
           {
-            case PresetSortEnum.SORT_BY_POWER:
+            case PresetSortEnum.PRESET_DRAGON_STONE:
               ProtoWriter.WriteInt32(1, writer);
               break;
-            case PresetSortEnum.SORT_BY_COST:
+            case PresetSortEnum.PRESET_EQUIP_ASSEMBLE:
               ProtoWriter.WriteInt32(2, writer);
               break;
-            case PresetSortEnum.SORT_BY_TYPE:
+            case PresetSortEnum.PRESET_GEM_ASSEMBLE:
               ProtoWriter.WriteInt32(3, writer);
               break;
-            case PresetSortEnum.SORT_BY_LEVEL:
+            case PresetSortEnum.PRESET_TALENT:
               ProtoWriter.WriteInt32(4, writer);
               break;
-            case PresetSortEnum.SORT_BY_HERO:
+            case PresetSortEnum.PRESET_CASTLE_MARCH_SKIN:
               ProtoWriter.WriteInt32(5, writer);
               break;
-            case PresetSortEnum.SORT_BY_RANK:
+            case PresetSortEnum.PRESET_CITY_DEFENCE:
               ProtoWriter.WriteInt32(6, writer);
               break;
-            case PresetSortEnum.SORT_BY_SKILL_LEVEL:
+            case PresetSortEnum.PRESET_TREASURE_EQUIPMENT:
               ProtoWriter.WriteInt32(7, writer);
               break;
             default:
@@ -531,19 +531,19 @@ namespace com.quareno.got.protocol {
           switch(rawValue)
           {
             case 1:
-              return PresetSortEnum.SORT_BY_POWER;
+              return PresetSortEnum.PRESET_DRAGON_STONE;
             case 2:
-              return PresetSortEnum.SORT_BY_COST;
+              return PresetSortEnum.PRESET_EQUIP_ASSEMBLE;
             case 3:
-              return PresetSortEnum.SORT_BY_TYPE;
+              return PresetSortEnum.PRESET_GEM_ASSEMBLE;
             case 4:
-              return PresetSortEnum.SORT_BY_LEVEL;
+              return PresetSortEnum.PRESET_TALENT;
             case 5:
-              return PresetSortEnum.SORT_BY_HERO;
+              return PresetSortEnum.PRESET_CASTLE_MARCH_SKIN;
             case 6:
-              return PresetSortEnum.SORT_BY_RANK;
+              return PresetSortEnum.PRESET_CITY_DEFENCE;
             case 7:
-              return PresetSortEnum.SORT_BY_SKILL_LEVEL;
+              return PresetSortEnum.PRESET_TREASURE_EQUIPMENT;
             default:
               reader.ThrowEnumException(typeof (PresetSortEnum), rawValue);
               // ThrowEnumException throws, so this return is never reached. It only satisfies the
@@ -753,13 +753,13 @@ namespace com.quareno.got.protocol {
           // so such a record cannot be serialized.
           switch(state)
           {
-            case PrisonState.P_IN_PRISON:
+            case PrisonState.CAPTIVITY:
               ProtoWriter.WriteInt32(1, writer);
               break;
-            case PrisonState.P_BEG_RELEASE:
+            case PrisonState.EXECUTE:
               ProtoWriter.WriteInt32(2, writer);
               break;
-            case PrisonState.P_RELEASE:
+            case PrisonState.POISONING:
               ProtoWriter.WriteInt32(3, writer);
               break;
             default:

@@ -85,13 +85,13 @@ namespace com.quareno.got.protocol
                         switch (num5)
                         {
                             case 1:
-                                prisonState = global::com.quareno.got.protocol.PrisonState.IN_PRISON;
+                                prisonState = global::com.quareno.got.protocol.PrisonState.CAPTIVITY;
                                 break;
                             case 2:
-                                prisonState = global::com.quareno.got.protocol.PrisonState.AT_LARGE;
+                                prisonState = global::com.quareno.got.protocol.PrisonState.EXECUTE;
                                 break;
                             case 3:
-                                prisonState = global::com.quareno.got.protocol.PrisonState.EXECUTED;
+                                prisonState = global::com.quareno.got.protocol.PrisonState.POISONING;
                                 break;
                             default:
                                 // Any wire value other than 1, 2 or 3 throws here, including 0.
@@ -363,13 +363,13 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.PrisonState.IN_PRISON:
+                case global::com.quareno.got.protocol.PrisonState.CAPTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     return;
-                case global::com.quareno.got.protocol.PrisonState.AT_LARGE:
+                case global::com.quareno.got.protocol.PrisonState.EXECUTE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     return;
-                case global::com.quareno.got.protocol.PrisonState.EXECUTED:
+                case global::com.quareno.got.protocol.PrisonState.POISONING:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     return;
                 default:
@@ -388,11 +388,11 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return global::com.quareno.got.protocol.PrisonState.IN_PRISON;
+                    return global::com.quareno.got.protocol.PrisonState.CAPTIVITY;
                 case 2:
-                    return global::com.quareno.got.protocol.PrisonState.AT_LARGE;
+                    return global::com.quareno.got.protocol.PrisonState.EXECUTE;
                 case 3:
-                    return global::com.quareno.got.protocol.PrisonState.EXECUTED;
+                    return global::com.quareno.got.protocol.PrisonState.POISONING;
                 default:
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.PrisonState), num);
                     // ThrowEnumException throws, so UNKNOWN is never actually returned. The value
@@ -411,28 +411,28 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_SELFTITLE_LEVEL:
+                case global::com.quareno.got.protocol.PrivilegeUnlockType.WORLD_TEAM_AMOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     return;
-                case global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_HONOR_LEVEL:
+                case global::com.quareno.got.protocol.PrivilegeUnlockType.TERRITORY_MAX_AMOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     return;
-                case global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_FLOWERS_COLLECTED:
+                case global::com.quareno.got.protocol.PrivilegeUnlockType.COUNTRY_VOTE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     return;
-                case global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_ALLIANCE_CONTRI_LEVEL:
+                case global::com.quareno.got.protocol.PrivilegeUnlockType.TERRITORY_PRODUCE_TIMES:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     return;
-                case global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_ADVISER_LEVEL:
+                case global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_FARM_HOUSE_ADD:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     return;
-                case global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_EXPLORE:
+                case global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_SMELTERY_ADD:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     return;
-                case global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_SILVER:
+                case global::com.quareno.got.protocol.PrivilegeUnlockType.TAVERN_SILVER_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     return;
-                case global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_GOLD:
+                case global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_BUILDING_FREE_CD:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     return;
                 default:
@@ -452,26 +452,26 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_SELFTITLE_LEVEL;
+                    return global::com.quareno.got.protocol.PrivilegeUnlockType.WORLD_TEAM_AMOUNT;
                 case 2:
-                    return global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_HONOR_LEVEL;
+                    return global::com.quareno.got.protocol.PrivilegeUnlockType.TERRITORY_MAX_AMOUNT;
                 case 3:
-                    return global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_FLOWERS_COLLECTED;
+                    return global::com.quareno.got.protocol.PrivilegeUnlockType.COUNTRY_VOTE;
                 // Wire values 4 to 8 have no member. They fall through the nested switch to the
                 // throw, just like any value above 13 or below 1.
                 default:
                     switch (num)
                     {
                         case 9:
-                            return global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_ALLIANCE_CONTRI_LEVEL;
+                            return global::com.quareno.got.protocol.PrivilegeUnlockType.TERRITORY_PRODUCE_TIMES;
                         case 10:
-                            return global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_ADVISER_LEVEL;
+                            return global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_FARM_HOUSE_ADD;
                         case 11:
-                            return global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_EXPLORE;
+                            return global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_SMELTERY_ADD;
                         case 12:
-                            return global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_SILVER;
+                            return global::com.quareno.got.protocol.PrivilegeUnlockType.TAVERN_SILVER_LEVEL;
                         case 13:
-                            return global::com.quareno.got.protocol.PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_GOLD;
+                            return global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_BUILDING_FREE_CD;
                         default:
                             P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.PrivilegeUnlockType), num);
                             // ThrowEnumException throws, so this return is never reached. It only
@@ -741,10 +741,10 @@ namespace com.quareno.got.protocol
             {
                 // NA is a real wire code, 0, unlike PrisonState and PrivilegeUnlockType, which
                 // have no code for their unknown member.
-                case global::com.quareno.got.protocol.PromptStyle.NA:
+                case global::com.quareno.got.protocol.PromptStyle.BLOCK:
                     ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     return;
-                case global::com.quareno.got.protocol.PromptStyle.TOAST:
+                case global::com.quareno.got.protocol.PromptStyle.ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     return;
                 default:
@@ -763,12 +763,12 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 0:
-                    return global::com.quareno.got.protocol.PromptStyle.NA;
+                    return global::com.quareno.got.protocol.PromptStyle.BLOCK;
                 case 1:
-                    return global::com.quareno.got.protocol.PromptStyle.TOAST;
+                    return global::com.quareno.got.protocol.PromptStyle.ERROR;
                 default:
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.PromptStyle), num);
-                    return global::com.quareno.got.protocol.PromptStyle.NA;
+                    return global::com.quareno.got.protocol.PromptStyle.BLOCK;
             }
         }
 

@@ -17,17 +17,17 @@ namespace com.quareno.got.protocol {
 			// throws, so the instance must hold one of these three before it is written.
 			global::com.quareno.got.protocol.StatusType tmpEnum4 = instance.status;
 			switch ((int)tmpEnum4) {
-			case (int)(global::com.quareno.got.protocol.StatusType.Undelivered):
+			case (int)(global::com.quareno.got.protocol.StatusType.UN_OPENED):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				}
-			case (int)(global::com.quareno.got.protocol.StatusType.Blackfocused):
+			case (int)(global::com.quareno.got.protocol.StatusType.UNLOCKED):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				}
-			case (int)(global::com.quareno.got.protocol.StatusType.Normal):
+			case (int)(global::com.quareno.got.protocol.StatusType.OPENED):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
@@ -70,19 +70,19 @@ namespace com.quareno.got.protocol {
 						// aborts the read.
 						int value = source.ReadInt32();
 						switch ((int)value) {
-						case (int)(global::com.quareno.got.protocol.StatusType.Undelivered):
+						case (int)(global::com.quareno.got.protocol.StatusType.UN_OPENED):
 							{
-								status = ((global::com.quareno.got.protocol.StatusType.Undelivered));
+								status = ((global::com.quareno.got.protocol.StatusType.UN_OPENED));
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.StatusType.Blackfocused):
+						case (int)(global::com.quareno.got.protocol.StatusType.UNLOCKED):
 							{
-								status = ((global::com.quareno.got.protocol.StatusType.Blackfocused));
+								status = ((global::com.quareno.got.protocol.StatusType.UNLOCKED));
 								break;
 							}
-						case (int)(global::com.quareno.got.protocol.StatusType.Normal):
+						case (int)(global::com.quareno.got.protocol.StatusType.OPENED):
 							{
-								status = ((global::com.quareno.got.protocol.StatusType.Normal));
+								status = ((global::com.quareno.got.protocol.StatusType.OPENED));
 								break;
 							}
 						default:

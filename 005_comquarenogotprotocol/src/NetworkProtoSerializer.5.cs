@@ -790,13 +790,13 @@ namespace com.quareno.got.protocol
       // incomplete.
       ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       switch (redPointType) {
-          case RedPointTypeEnum.ACTIVITY:
+          case RedPointTypeEnum.ACTIVITY_RED_POINT_CALENDAR:
               // The wire numbers are written as literals, not taken from the enum's own values.
               // Reordering or renumbering the enum members does not change what goes on the wire.
               ProtoWriter.WriteInt32(1, writer);
               break;
 
-          case RedPointTypeEnum.DISCOUNT_GIFT:
+          case RedPointTypeEnum.ACTIVITY_RED_POINT_ANNIVERSARY:
               ProtoWriter.WriteInt32(2, writer);
               break;
 

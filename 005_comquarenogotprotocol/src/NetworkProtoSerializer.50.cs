@@ -38,37 +38,37 @@ namespace com.quareno.got.protocol {
         // peer decodes by number.
         switch(val__warType)
         {
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COMMON:
+            case AllianceWarTypeEnum.NONE_WAR:
                 ProtoWriter.WriteInt32(0, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GOLD:
+            case AllianceWarTypeEnum.AVA_WAR:
                 ProtoWriter.WriteInt32(1, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORTRESS:
+            case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                 ProtoWriter.WriteInt32(2, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_HighTemperature:
+            case AllianceWarTypeEnum.OVERLORD_WAR:
                 ProtoWriter.WriteInt32(3, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_Storage:
+            case AllianceWarTypeEnum.RTS_WORLD:
                 ProtoWriter.WriteInt32(4, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BlackWall:
+            case AllianceWarTypeEnum.ESSOS_WAR:
                 ProtoWriter.WriteInt32(5, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ORDOS:
+            case AllianceWarTypeEnum.LOST_PLACE:
                 ProtoWriter.WriteInt32(6, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FalseEmpire_ACROSS:
+            case AllianceWarTypeEnum.NAVAL_WAR:
                 ProtoWriter.WriteInt32(7, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DecisiveBattle_ACROSS:
+            case AllianceWarTypeEnum.GLORYWAR:
                 ProtoWriter.WriteInt32(8, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS:
+            case AllianceWarTypeEnum.RING_WAR:
                 ProtoWriter.WriteInt32(9, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_TEST:
+            case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                 ProtoWriter.WriteInt32(10, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMP:
+            case AllianceWarTypeEnum.LIGHT_KING_WAR:
                 ProtoWriter.WriteInt32(11, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKYFALL:
+            case AllianceWarTypeEnum.ALLIANCE_SECRET:
                 ProtoWriter.WriteInt32(12, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICEBREAKER:
+            case AllianceWarTypeEnum.GLORY_ARENA:
                 ProtoWriter.WriteInt32(13, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GEMCRAWFLER:
+            case AllianceWarTypeEnum.RUIN_GUARD:
                 ProtoWriter.WriteInt32(14, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SAVECITY:
+            case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                 ProtoWriter.WriteInt32(15, dest); break;
             default:
                 // A value with no listed member, such as an out-of-range cast, stops the write
@@ -108,22 +108,22 @@ namespace com.quareno.got.protocol {
                     int val__RAW_warType = source.ReadInt32(); 
                     switch(val__RAW_warType)
                     {
-                        case 0: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COMMON; break;
-                        case 1: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GOLD; break;
-                        case 2: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORTRESS; break;
-                        case 3: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_HighTemperature; break;
-                        case 4: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_Storage; break;
-                        case 5: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BlackWall; break;
-                        case 6: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ORDOS; break;
-                        case 7: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FalseEmpire_ACROSS; break;
-                        case 8: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DecisiveBattle_ACROSS; break;
-                        case 9: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS; break;
-                        case 10: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_TEST; break;
-                        case 11: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMP; break;
-                        case 12: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKYFALL; break;
-                        case 13: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICEBREAKER; break;
-                        case 14: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GEMCRAWFLER; break;
-                        case 15: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SAVECITY; break;
+                        case 0: warTypeTemp = AllianceWarTypeEnum.NONE_WAR; break;
+                        case 1: warTypeTemp = AllianceWarTypeEnum.AVA_WAR; break;
+                        case 2: warTypeTemp = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                        case 3: warTypeTemp = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                        case 4: warTypeTemp = AllianceWarTypeEnum.RTS_WORLD; break;
+                        case 5: warTypeTemp = AllianceWarTypeEnum.ESSOS_WAR; break;
+                        case 6: warTypeTemp = AllianceWarTypeEnum.LOST_PLACE; break;
+                        case 7: warTypeTemp = AllianceWarTypeEnum.NAVAL_WAR; break;
+                        case 8: warTypeTemp = AllianceWarTypeEnum.GLORYWAR; break;
+                        case 9: warTypeTemp = AllianceWarTypeEnum.RING_WAR; break;
+                        case 10: warTypeTemp = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                        case 11: warTypeTemp = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                        case 12: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                        case 13: warTypeTemp = AllianceWarTypeEnum.GLORY_ARENA; break;
+                        case 14: warTypeTemp = AllianceWarTypeEnum.RUIN_GUARD; break;
+                        case 15: warTypeTemp = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                         // Any number outside 0..15 raises an error here, so obj.warType only ever
                         // holds a listed member.
                         default: source.ThrowEnumException(typeof(AllianceWarTypeEnum), val__RAW_warType); break;
@@ -158,37 +158,37 @@ namespace com.quareno.got.protocol {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         switch(val__warType)
         {
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COMMON:
+            case AllianceWarTypeEnum.NONE_WAR:
                 ProtoWriter.WriteInt32(0, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GOLD:
+            case AllianceWarTypeEnum.AVA_WAR:
                 ProtoWriter.WriteInt32(1, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORTRESS:
+            case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                 ProtoWriter.WriteInt32(2, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_HighTemperature:
+            case AllianceWarTypeEnum.OVERLORD_WAR:
                 ProtoWriter.WriteInt32(3, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_Storage:
+            case AllianceWarTypeEnum.RTS_WORLD:
                 ProtoWriter.WriteInt32(4, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BlackWall:
+            case AllianceWarTypeEnum.ESSOS_WAR:
                 ProtoWriter.WriteInt32(5, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ORDOS:
+            case AllianceWarTypeEnum.LOST_PLACE:
                 ProtoWriter.WriteInt32(6, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FalseEmpire_ACROSS:
+            case AllianceWarTypeEnum.NAVAL_WAR:
                 ProtoWriter.WriteInt32(7, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DecisiveBattle_ACROSS:
+            case AllianceWarTypeEnum.GLORYWAR:
                 ProtoWriter.WriteInt32(8, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS:
+            case AllianceWarTypeEnum.RING_WAR:
                 ProtoWriter.WriteInt32(9, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_TEST:
+            case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                 ProtoWriter.WriteInt32(10, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMP:
+            case AllianceWarTypeEnum.LIGHT_KING_WAR:
                 ProtoWriter.WriteInt32(11, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKYFALL:
+            case AllianceWarTypeEnum.ALLIANCE_SECRET:
                 ProtoWriter.WriteInt32(12, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICEBREAKER:
+            case AllianceWarTypeEnum.GLORY_ARENA:
                 ProtoWriter.WriteInt32(13, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GEMCRAWFLER:
+            case AllianceWarTypeEnum.RUIN_GUARD:
                 ProtoWriter.WriteInt32(14, dest); break;
-            case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SAVECITY:
+            case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                 ProtoWriter.WriteInt32(15, dest); break;
             default:
                 ProtoWriter.ThrowEnumException(dest, val__warType); break;
@@ -215,22 +215,22 @@ namespace com.quareno.got.protocol {
                     int val__RAW_warType = source.ReadInt32(); 
                     switch(val__RAW_warType)
                     {
-                        case 0: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COMMON; break;
-                        case 1: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GOLD; break;
-                        case 2: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORTRESS; break;
-                        case 3: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_HighTemperature; break;
-                        case 4: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_Storage; break;
-                        case 5: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BlackWall; break;
-                        case 6: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ORDOS; break;
-                        case 7: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FalseEmpire_ACROSS; break;
-                        case 8: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DecisiveBattle_ACROSS; break;
-                        case 9: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS; break;
-                        case 10: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_TEST; break;
-                        case 11: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMP; break;
-                        case 12: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKYFALL; break;
-                        case 13: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICEBREAKER; break;
-                        case 14: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GEMCRAWFLER; break;
-                        case 15: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SAVECITY; break;
+                        case 0: warTypeTemp = AllianceWarTypeEnum.NONE_WAR; break;
+                        case 1: warTypeTemp = AllianceWarTypeEnum.AVA_WAR; break;
+                        case 2: warTypeTemp = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                        case 3: warTypeTemp = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                        case 4: warTypeTemp = AllianceWarTypeEnum.RTS_WORLD; break;
+                        case 5: warTypeTemp = AllianceWarTypeEnum.ESSOS_WAR; break;
+                        case 6: warTypeTemp = AllianceWarTypeEnum.LOST_PLACE; break;
+                        case 7: warTypeTemp = AllianceWarTypeEnum.NAVAL_WAR; break;
+                        case 8: warTypeTemp = AllianceWarTypeEnum.GLORYWAR; break;
+                        case 9: warTypeTemp = AllianceWarTypeEnum.RING_WAR; break;
+                        case 10: warTypeTemp = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                        case 11: warTypeTemp = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                        case 12: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                        case 13: warTypeTemp = AllianceWarTypeEnum.GLORY_ARENA; break;
+                        case 14: warTypeTemp = AllianceWarTypeEnum.RUIN_GUARD; break;
+                        case 15: warTypeTemp = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                         default: source.ThrowEnumException(typeof(AllianceWarTypeEnum), val__RAW_warType); break;
                     }
                     warTypeTemp = obj.warType = warTypeTemp;
@@ -260,37 +260,37 @@ namespace com.quareno.got.protocol {
         {    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch(val__warType)
             {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COMMON:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GOLD:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORTRESS:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_HighTemperature:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_Storage:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BlackWall:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ORDOS:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FalseEmpire_ACROSS:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DecisiveBattle_ACROSS:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_TEST:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMP:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKYFALL:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICEBREAKER:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GEMCRAWFLER:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SAVECITY:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, dest); break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, val__warType); break;
@@ -313,22 +313,22 @@ namespace com.quareno.got.protocol {
                     int val__RAW_warType = source.ReadInt32(); 
                     switch(val__RAW_warType)
                     {
-                        case 0: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COMMON; break;
-                        case 1: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GOLD; break;
-                        case 2: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORTRESS; break;
-                        case 3: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_HighTemperature; break;
-                        case 4: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_Storage; break;
-                        case 5: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BlackWall; break;
-                        case 6: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ORDOS; break;
-                        case 7: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FalseEmpire_ACROSS; break;
-                        case 8: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DecisiveBattle_ACROSS; break;
-                        case 9: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS; break;
-                        case 10: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_TEST; break;
-                        case 11: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMP; break;
-                        case 12: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKYFALL; break;
-                        case 13: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICEBREAKER; break;
-                        case 14: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GEMCRAWFLER; break;
-                        case 15: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SAVECITY; break;
+                        case 0: warTypeTemp = AllianceWarTypeEnum.NONE_WAR; break;
+                        case 1: warTypeTemp = AllianceWarTypeEnum.AVA_WAR; break;
+                        case 2: warTypeTemp = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                        case 3: warTypeTemp = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                        case 4: warTypeTemp = AllianceWarTypeEnum.RTS_WORLD; break;
+                        case 5: warTypeTemp = AllianceWarTypeEnum.ESSOS_WAR; break;
+                        case 6: warTypeTemp = AllianceWarTypeEnum.LOST_PLACE; break;
+                        case 7: warTypeTemp = AllianceWarTypeEnum.NAVAL_WAR; break;
+                        case 8: warTypeTemp = AllianceWarTypeEnum.GLORYWAR; break;
+                        case 9: warTypeTemp = AllianceWarTypeEnum.RING_WAR; break;
+                        case 10: warTypeTemp = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                        case 11: warTypeTemp = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                        case 12: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                        case 13: warTypeTemp = AllianceWarTypeEnum.GLORY_ARENA; break;
+                        case 14: warTypeTemp = AllianceWarTypeEnum.RUIN_GUARD; break;
+                        case 15: warTypeTemp = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                         default: source.ThrowEnumException(typeof(AllianceWarTypeEnum), val__RAW_warType); break;
                     }
                     warTypeTemp = obj.warType = warTypeTemp;
@@ -354,37 +354,37 @@ namespace com.quareno.got.protocol {
         {    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(val__warType)
             {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COMMON:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GOLD:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORTRESS:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_HighTemperature:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_Storage:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BlackWall:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ORDOS:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FalseEmpire_ACROSS:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DecisiveBattle_ACROSS:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_TEST:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMP:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKYFALL:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICEBREAKER:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GEMCRAWFLER:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SAVECITY:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, dest); break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, val__warType); break;
@@ -407,22 +407,22 @@ namespace com.quareno.got.protocol {
                 int val__RAW_warType = source.ReadInt32(); 
                     switch(val__RAW_warType)
                     {
-                        case 0: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COMMON; break;
-                        case 1: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GOLD; break;
-                        case 2: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORTRESS; break;
-                        case 3: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_HighTemperature; break;
-                        case 4: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_Storage; break;
-                        case 5: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BlackWall; break;
-                        case 6: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ORDOS; break;
-                        case 7: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FalseEmpire_ACROSS; break;
-                        case 8: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DecisiveBattle_ACROSS; break;
-                        case 9: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS; break;
-                        case 10: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_TEST; break;
-                        case 11: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMP; break;
-                        case 12: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKYFALL; break;
-                        case 13: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICEBREAKER; break;
-                        case 14: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GEMCRAWFLER; break;
-                        case 15: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SAVECITY; break;
+                        case 0: warTypeTemp = AllianceWarTypeEnum.NONE_WAR; break;
+                        case 1: warTypeTemp = AllianceWarTypeEnum.AVA_WAR; break;
+                        case 2: warTypeTemp = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                        case 3: warTypeTemp = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                        case 4: warTypeTemp = AllianceWarTypeEnum.RTS_WORLD; break;
+                        case 5: warTypeTemp = AllianceWarTypeEnum.ESSOS_WAR; break;
+                        case 6: warTypeTemp = AllianceWarTypeEnum.LOST_PLACE; break;
+                        case 7: warTypeTemp = AllianceWarTypeEnum.NAVAL_WAR; break;
+                        case 8: warTypeTemp = AllianceWarTypeEnum.GLORYWAR; break;
+                        case 9: warTypeTemp = AllianceWarTypeEnum.RING_WAR; break;
+                        case 10: warTypeTemp = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                        case 11: warTypeTemp = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                        case 12: warTypeTemp = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                        case 13: warTypeTemp = AllianceWarTypeEnum.GLORY_ARENA; break;
+                        case 14: warTypeTemp = AllianceWarTypeEnum.RUIN_GUARD; break;
+                        case 15: warTypeTemp = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                         default: source.ThrowEnumException(typeof(AllianceWarTypeEnum), val__RAW_warType); break;
                     }
                     // The last field 1 in the stream decides the stored value.
@@ -460,27 +460,27 @@ namespace com.quareno.got.protocol {
         // Phase is skipped when it is COMMON, not when it is the enum default. COMMON's wire
         // number is 1, not 0, so a missing field 3 stands for COMMON and the COMMON arm below is
         // never reached through this guard.
-        if(val__phase != AllianceWarPhase.ALLIANCE_WAR_PHASE_COMMON)
+        if(val__phase != AllianceWarPhase.ALLIANCE_SEASON_IDLE)
         {    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             // Phase wire numbers start at 1. For example, 16_TO_8 goes out as 2 and
             // CROSSCHAMPIONSHIP as 8.
             switch(val__phase)
             {
-                case AllianceWarPhase.ALLIANCE_WAR_PHASE_COMMON:
+                case AllianceWarPhase.ALLIANCE_SEASON_IDLE:
                     ProtoWriter.WriteInt32(1, dest); break;
-                case AllianceWarPhase.ALLIANCE_WAR_PHASE_16_TO_8:
+                case AllianceWarPhase.ALLIANCE_WAR_APPLY:
                     ProtoWriter.WriteInt32(2, dest); break;
-                case AllianceWarPhase.ALLIANCE_WAR_PHASE_8_TO_4:
+                case AllianceWarPhase.ALLIANCE_WAR_READY:
                     ProtoWriter.WriteInt32(3, dest); break;
-                case AllianceWarPhase.ALLIANCE_WAR_PHASE_4_TO_2:
+                case AllianceWarPhase.ALLIANCE_WAR_ENTER:
                     ProtoWriter.WriteInt32(4, dest); break;
-                case AllianceWarPhase.ALLIANCE_WAR_PHASE_2_TO_1:
+                case AllianceWarPhase.ALLIANCE_WAR_BATTLE:
                     ProtoWriter.WriteInt32(5, dest); break;
-                case AllianceWarPhase.ALLIANCE_WAR_PHASE_FINAL:
+                case AllianceWarPhase.ALLIANCE_ROUND_IDLE:
                     ProtoWriter.WriteInt32(6, dest); break;
-                case AllianceWarPhase.ALLIANCE_WAR_PHASE_CROSSINGINSATE:
+                case AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END:
                     ProtoWriter.WriteInt32(7, dest); break;
-                case AllianceWarPhase.ALLIANCE_WAR_PHASE_CROSSCHAMPIONSHIP:
+                case AllianceWarPhase.ALLIANCE_WAR_CHAMPION:
                     ProtoWriter.WriteInt32(8, dest); break;
                 default:
                     // An unlisted phase value stops the write.
@@ -517,37 +517,37 @@ namespace com.quareno.got.protocol {
         {    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             switch(val__warType)
             {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COMMON:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GOLD:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORTRESS:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_HighTemperature:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_Storage:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BlackWall:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ORDOS:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FalseEmpire_ACROSS:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DecisiveBattle_ACROSS:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_TEST:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CAMP:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKYFALL:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICEBREAKER:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GEMCRAWFLER:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, dest); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SAVECITY:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, dest); break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, val__warType); break;

@@ -702,13 +702,13 @@ namespace com.quareno.got.protocol {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       global::com.quareno.got.protocol.KnightTypeEnum leOut_memberBuild_type_switch = leOut_memberBuild_type;
       switch (leOut_memberBuild_type_switch) {
-        case global::com.quareno.got.protocol.KnightTypeEnum.Public:
+        case global::com.quareno.got.protocol.KnightTypeEnum.NONE_KNIGHT:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, P_1);
           break;
-        case global::com.quareno.got.protocol.KnightTypeEnum.Pub:
+        case global::com.quareno.got.protocol.KnightTypeEnum.SUPERIOR_KNIGHT:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
           break;
-        case global::com.quareno.got.protocol.KnightTypeEnum.Pri:
+        case global::com.quareno.got.protocol.KnightTypeEnum.PRIMARY_KNIGHT:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
           break;
         default:

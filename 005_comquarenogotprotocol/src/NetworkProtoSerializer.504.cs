@@ -18,7 +18,7 @@ namespace com.quareno.got.protocol
 			int num;
 			// Holds the value decoded last. Each hit on field 1 overwrites P_0.type, so if field 1
 			// repeats, the last one wins.
-			KnightTypeEnum knightTypeEnum = KnightTypeEnum.POWER;
+			KnightTypeEnum knightTypeEnum = KnightTypeEnum.NONE_KNIGHT;
 			// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item,
 			// which ends the loop.
 			while ((num = P_1.ReadFieldHeader()) > 0)
@@ -43,13 +43,13 @@ namespace com.quareno.got.protocol
 					switch (enumValue)
 					{
 					case 0:
-						knightTypeEnum = KnightTypeEnum.POWER;
+						knightTypeEnum = KnightTypeEnum.NONE_KNIGHT;
 						break;
 					case 1:
-						knightTypeEnum = KnightTypeEnum.DEF;
+						knightTypeEnum = KnightTypeEnum.SUPERIOR_KNIGHT;
 						break;
 					case 2:
-						knightTypeEnum = KnightTypeEnum.PHY;
+						knightTypeEnum = KnightTypeEnum.PRIMARY_KNIGHT;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(KnightTypeEnum), enumValue);
@@ -102,13 +102,13 @@ namespace com.quareno.got.protocol
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, knightTypeEnum);
 				break;
-			case KnightTypeEnum.POWER:
+			case KnightTypeEnum.NONE_KNIGHT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 				break;
-			case KnightTypeEnum.DEF:
+			case KnightTypeEnum.SUPERIOR_KNIGHT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case KnightTypeEnum.PHY:
+			case KnightTypeEnum.PRIMARY_KNIGHT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				break;
 			}
@@ -123,7 +123,7 @@ namespace com.quareno.got.protocol
 		private static PublishKnightResponse Read(PublishKnightResponse P_0, global::ProtoBuf.ProtoReader P_1)
 		{
 			int num;
-			KnightTypeEnum knightTypeEnum = KnightTypeEnum.POWER;
+			KnightTypeEnum knightTypeEnum = KnightTypeEnum.PRIMARY_KNIGHT;
 			while ((num = P_1.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -140,13 +140,13 @@ namespace com.quareno.got.protocol
 					switch (enumValue)
 					{
 					case 0:
-						knightTypeEnum = KnightTypeEnum.POWER;
+						knightTypeEnum = KnightTypeEnum.NONE_KNIGHT;
 						break;
 					case 1:
-						knightTypeEnum = KnightTypeEnum.DEF;
+						knightTypeEnum = KnightTypeEnum.SUPERIOR_KNIGHT;
 						break;
 					case 2:
-						knightTypeEnum = KnightTypeEnum.PHY;
+						knightTypeEnum = KnightTypeEnum.PRIMARY_KNIGHT;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(KnightTypeEnum), enumValue);
@@ -777,31 +777,31 @@ namespace com.quareno.got.protocol
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, slot);
 				break;
-			case EqupSlot.EQUIP_WEAPON:
+			case EqupSlot.WEAPON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case EqupSlot.EQUIP_ARMOR:
+			case EqupSlot.HELMET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case EqupSlot.EQUIP_POTION:
+			case EqupSlot.ARMOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 				break;
-			case EqupSlot.EQUIP_BRACELET:
+			case EqupSlot.LEG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 				break;
-			case EqupSlot.EQUIP_HELMET:
+			case EqupSlot.ASSISTANT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
 				break;
-			case EqupSlot.EQUIP_BOOTS:
+			case EqupSlot.JEWELRY1:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
 				break;
-			case EqupSlot.EQUIP_ROPE:
+			case EqupSlot.JEWELRY2:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
 				break;
-			case EqupSlot.EQUIP_SHIELD:
+			case EqupSlot.JEWELRY3:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
 				break;
-			case EqupSlot.EQUIP_TREASURE:
+			case EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
 				break;
 			}
@@ -840,31 +840,31 @@ namespace com.quareno.got.protocol
 					switch (enumValue)
 					{
 					case 1:
-						equpSlot = EqupSlot.EQUIP_WEAPON;
+						equpSlot = EqupSlot.WEAPON;
 						break;
 					case 2:
-						equpSlot = EqupSlot.EQUIP_ARMOR;
+						equpSlot = EqupSlot.HELMET;
 						break;
 					case 3:
-						equpSlot = EqupSlot.EQUIP_POTION;
+						equpSlot = EqupSlot.ARMOR;
 						break;
 					case 4:
-						equpSlot = EqupSlot.EQUIP_BRACELET;
+						equpSlot = EqupSlot.LEG;
 						break;
 					case 5:
-						equpSlot = EqupSlot.EQUIP_HELMET;
+						equpSlot = EqupSlot.ASSISTANT;
 						break;
 					case 6:
-						equpSlot = EqupSlot.EQUIP_BOOTS;
+						equpSlot = EqupSlot.JEWELRY1;
 						break;
 					case 7:
-						equpSlot = EqupSlot.EQUIP_ROPE;
+						equpSlot = EqupSlot.JEWELRY2;
 						break;
 					case 8:
-						equpSlot = EqupSlot.EQUIP_SHIELD;
+						equpSlot = EqupSlot.JEWELRY3;
 						break;
 					case 9:
-						equpSlot = EqupSlot.EQUIP_TREASURE;
+						equpSlot = EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(EqupSlot), enumValue);
@@ -900,31 +900,31 @@ namespace com.quareno.got.protocol
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, slot);
 				break;
-			case EqupSlot.EQUIP_WEAPON:
+			case EqupSlot.WEAPON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case EqupSlot.EQUIP_ARMOR:
+			case EqupSlot.HELMET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case EqupSlot.EQUIP_POTION:
+			case EqupSlot.ARMOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 				break;
-			case EqupSlot.EQUIP_BRACELET:
+			case EqupSlot.LEG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 				break;
-			case EqupSlot.EQUIP_HELMET:
+			case EqupSlot.ASSISTANT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
 				break;
-			case EqupSlot.EQUIP_BOOTS:
+			case EqupSlot.JEWELRY1:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
 				break;
-			case EqupSlot.EQUIP_ROPE:
+			case EqupSlot.JEWELRY2:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
 				break;
-			case EqupSlot.EQUIP_SHIELD:
+			case EqupSlot.JEWELRY3:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
 				break;
-			case EqupSlot.EQUIP_TREASURE:
+			case EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
 				break;
 			}

@@ -17,15 +17,15 @@ private static PutDownEquipResponse Read(PutDownEquipResponse panamax_this, Prot
 				int vri1a = r.ReadInt32();
 				switch(vri1a)
 				{
-					case 1: _slot_01 = EqupSlot.EQUP_HEAD; break;
-					case 2: _slot_01 = EqupSlot.EQUP_GUANGHUAN; break;
-					case 3: _slot_01 = EqupSlot.EQUP_JIEZHI; break;
-					case 4: _slot_01 = EqupSlot.EQUP_ARMOR; break;
-					case 5: _slot_01 = EqupSlot.EQUP_SAPARATOR; break;
-					case 6: _slot_01 = EqupSlot.EQUP_COAT; break;
-					case 7: _slot_01 = EqupSlot.EQUP_JEWEL; break;
-					case 8: _slot_01 = EqupSlot.EQUP_BOOK; break;
-					case 9: _slot_01 = EqupSlot.EQUP_BAG; break;
+					case 1: _slot_01 = EqupSlot.WEAPON; break;
+					case 2: _slot_01 = EqupSlot.HELMET; break;
+					case 3: _slot_01 = EqupSlot.ARMOR; break;
+					case 4: _slot_01 = EqupSlot.LEG; break;
+					case 5: _slot_01 = EqupSlot.ASSISTANT; break;
+					case 6: _slot_01 = EqupSlot.JEWELRY1; break;
+					case 7: _slot_01 = EqupSlot.JEWELRY2; break;
+					case 8: _slot_01 = EqupSlot.JEWELRY3; break;
+					case 9: _slot_01 = EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS; break;
 					// Only wire values 1 to 9 are accepted, and 0 is not among them. Any other
 					// value throws instead of being kept as extension data, so a peer sending a
 					// newer slot number fails the whole message. This table must stay the mirror
@@ -56,15 +56,15 @@ private static void Write(PutOnEquipRequest panamax_this, ProtoBuf.ProtoWriter w
 	// enum value not listed here throws before anything else of this message is written.
 	switch(_slot_01)
 	{
-		case EqupSlot.EQUP_HEAD: ProtoBuf.ProtoWriter.WriteInt32(1, w); break;
-		case EqupSlot.EQUP_GUANGHUAN: ProtoBuf.ProtoWriter.WriteInt32(2, w); break;
-		case EqupSlot.EQUP_JIEZHI: ProtoBuf.ProtoWriter.WriteInt32(3, w); break;
-		case EqupSlot.EQUP_ARMOR: ProtoBuf.ProtoWriter.WriteInt32(4, w); break;
-		case EqupSlot.EQUP_SAPARATOR: ProtoBuf.ProtoWriter.WriteInt32(5, w); break;
-		case EqupSlot.EQUP_COAT: ProtoBuf.ProtoWriter.WriteInt32(6, w); break;
-		case EqupSlot.EQUP_JEWEL: ProtoBuf.ProtoWriter.WriteInt32(7, w); break;
-		case EqupSlot.EQUP_BOOK: ProtoBuf.ProtoWriter.WriteInt32(8, w); break;
-		case EqupSlot.EQUP_BAG: ProtoBuf.ProtoWriter.WriteInt32(9, w); break;
+		case EqupSlot.WEAPON: ProtoBuf.ProtoWriter.WriteInt32(1, w); break;
+		case EqupSlot.HELMET: ProtoBuf.ProtoWriter.WriteInt32(2, w); break;
+		case EqupSlot.ARMOR: ProtoBuf.ProtoWriter.WriteInt32(3, w); break;
+		case EqupSlot.LEG: ProtoBuf.ProtoWriter.WriteInt32(4, w); break;
+		case EqupSlot.ASSISTANT: ProtoBuf.ProtoWriter.WriteInt32(5, w); break;
+		case EqupSlot.JEWELRY1: ProtoBuf.ProtoWriter.WriteInt32(6, w); break;
+		case EqupSlot.JEWELRY2: ProtoBuf.ProtoWriter.WriteInt32(7, w); break;
+		case EqupSlot.JEWELRY3: ProtoBuf.ProtoWriter.WriteInt32(8, w); break;
+		case EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS: ProtoBuf.ProtoWriter.WriteInt32(9, w); break;
 		default: ProtoBuf.ProtoWriter.ThrowEnumException(w, _slot_01); break;
 	}
 	int _equipUid_02 = panamax_this.equipUid;
@@ -86,15 +86,15 @@ private static PutOnEquipRequest Read(PutOnEquipRequest panamax_this, ProtoBuf.P
 				int vri1a = r.ReadInt32();
 				switch(vri1a)
 				{
-					case 1: _slot_01 = EqupSlot.EQUP_HEAD; break;
-					case 2: _slot_01 = EqupSlot.EQUP_GUANGHUAN; break;
-					case 3: _slot_01 = EqupSlot.EQUP_JIEZHI; break;
-					case 4: _slot_01 = EqupSlot.EQUP_ARMOR; break;
-					case 5: _slot_01 = EqupSlot.EQUP_SAPARATOR; break;
-					case 6: _slot_01 = EqupSlot.EQUP_COAT; break;
-					case 7: _slot_01 = EqupSlot.EQUP_JEWEL; break;
-					case 8: _slot_01 = EqupSlot.EQUP_BOOK; break;
-					case 9: _slot_01 = EqupSlot.EQUP_BAG; break;
+					case 1: _slot_01 = EqupSlot.WEAPON; break;
+					case 2: _slot_01 = EqupSlot.HELMET; break;
+					case 3: _slot_01 = EqupSlot.ARMOR; break;
+					case 4: _slot_01 = EqupSlot.LEG; break;
+					case 5: _slot_01 = EqupSlot.ASSISTANT; break;
+					case 6: _slot_01 = EqupSlot.JEWELRY1; break;
+					case 7: _slot_01 = EqupSlot.JEWELRY2; break;
+					case 8: _slot_01 = EqupSlot.JEWELRY3; break;
+					case 9: _slot_01 = EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS; break;
 					default: r.ThrowEnumException(typeof(EqupSlot), vri1a); break;
 				}
 				panamax_this.slot = _slot_01;

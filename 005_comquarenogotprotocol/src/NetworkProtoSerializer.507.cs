@@ -383,25 +383,25 @@ namespace com.quareno.got.protocol {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       switch (P_0) {
         #line hidden
-        case global::com.quareno.got.protocol.PveRecommendType.RECOMMEND_LIST_ALL: {
+        case global::com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_1: {
           ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
         }
         
         #line hidden
-        case global::com.quareno.got.protocol.PveRecommendType.RECOMMEND_LIST_MIX: {
+        case global::com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_2: {
           ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
           break;
         }
         
         #line hidden
-        case global::com.quareno.got.protocol.PveRecommendType.RECOMMEND_LIST_FRIEND: {
+        case global::com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_3: {
           ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
           break;
         }
         
         #line hidden
-        case global::com.quareno.got.protocol.PveRecommendType.RECOMMEND_LIST_GREAT_ID: {
+        case global::com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_4: {
           ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
           break;
         }
@@ -423,22 +423,22 @@ namespace com.quareno.got.protocol {
       switch (num) {
         #line hidden
         case 1: {
-          return global::com.quareno.got.protocol.PveRecommendType.RECOMMEND_LIST_ALL;
+          return global::com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_1;
         }
         
         #line hidden
         case 2: {
-          return global::com.quareno.got.protocol.PveRecommendType.RECOMMEND_LIST_MIX;
+          return global::com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_2;
         }
         
         #line hidden
         case 3: {
-          return global::com.quareno.got.protocol.PveRecommendType.RECOMMEND_LIST_FRIEND;
+          return global::com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_3;
         }
         
         #line hidden
         case 4: {
-          return global::com.quareno.got.protocol.PveRecommendType.RECOMMEND_LIST_GREAT_ID;
+          return global::com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_4;
         }
         
         #line hidden

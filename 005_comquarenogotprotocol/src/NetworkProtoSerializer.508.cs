@@ -207,7 +207,7 @@ namespace com.quareno.got.protocol{
             PvpWarStage stage = value.stage;
             // PwsUnknow is left off the wire. A reader that sees no field 1 keeps the instance's
             // existing stage.
-            if(stage != PvpWarStage.PwsUnknow)
+            if(stage != PvpWarStage.PVP_WAR_STAGE_OFF_SEASON)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 PvpWarStage stageToWrite = stage;
@@ -216,17 +216,17 @@ namespace com.quareno.got.protocol{
                 // (PvpWarStage)7 throws.
                 switch(stageToWrite)
                 {
-                    case PvpWarStage.PwsUnknow:
+                    case PvpWarStage.PVP_WAR_STAGE_OFF_SEASON:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                    case PvpWarStage.PwsUnlock:
+                    case PvpWarStage.PVP_WAR_STAGE_BATTLE:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                    case PvpWarStage.PwsOpen:
+                    case PvpWarStage.PVP_WAR_STAGE_SHOW:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
@@ -310,7 +310,7 @@ namespace com.quareno.got.protocol{
         /// </summary>
         static PvpWarActivityInfo Read(PvpWarActivityInfo value, ProtoBuf.ProtoReader reader){
             int field;
-            PvpWarStage stage = PvpWarStage.PwsUnknow;
+            PvpWarStage stage = PvpWarStage.PVP_WAR_STAGE_OFF_SEASON;
             while((field = reader.ReadFieldHeader()) > 0)
             {
                 switch(field)
@@ -330,17 +330,17 @@ namespace com.quareno.got.protocol{
                         {
                             case 0:
                             {
-                                stage = PvpWarStage.PwsUnknow;
+                                stage = PvpWarStage.PVP_WAR_STAGE_OFF_SEASON;
                                 break;
                             }
                             case 1:
                             {
-                                stage = PvpWarStage.PwsUnlock;
+                                stage = PvpWarStage.PVP_WAR_STAGE_BATTLE;
                                 break;
                             }
                             case 2:
                             {
-                                stage = PvpWarStage.PwsOpen;
+                                stage = PvpWarStage.PVP_WAR_STAGE_SHOW;
                                 break;
                             }
                             default:
@@ -899,17 +899,17 @@ namespace com.quareno.got.protocol{
             PvpWarServerStatus status = value;
             switch(status)
             {
-                case PvpWarServerStatus.PwssUnActivity:
+                case PvpWarServerStatus.PVP_WAR_SERVER_STATUS_SMOOTH:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case PvpWarServerStatus.PwssActivity:
+                case PvpWarServerStatus.PVP_WAR_SERVER_STATUS_CONGESTION:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-                case PvpWarServerStatus.PwssClose:
+                case PvpWarServerStatus.PVP_WAR_SERVER_STATUS_FULL:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
@@ -931,15 +931,15 @@ namespace com.quareno.got.protocol{
             {
                 case 1:
                 {
-                    return PvpWarServerStatus.PwssUnActivity;
+                    return PvpWarServerStatus.PVP_WAR_SERVER_STATUS_SMOOTH;
                 }
                 case 2:
                 {
-                    return PvpWarServerStatus.PwssActivity;
+                    return PvpWarServerStatus.PVP_WAR_SERVER_STATUS_CONGESTION;
                 }
                 case 3:
                 {
-                    return PvpWarServerStatus.PwssClose;
+                    return PvpWarServerStatus.PVP_WAR_SERVER_STATUS_FULL;
                 }
                 default:
                 {
@@ -959,17 +959,17 @@ namespace com.quareno.got.protocol{
             PvpWarStage stage = value;
             switch(stage)
             {
-                case PvpWarStage.PwsUnknow:
+                case PvpWarStage.PVP_WAR_STAGE_OFF_SEASON:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-                case PvpWarStage.PwsUnlock:
+                case PvpWarStage.PVP_WAR_STAGE_BATTLE:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case PvpWarStage.PwsOpen:
+                case PvpWarStage.PVP_WAR_STAGE_SHOW:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
@@ -988,22 +988,22 @@ namespace com.quareno.got.protocol{
             {
                 case 0:
                 {
-                    return PvpWarStage.PwsUnknow;
+                    return PvpWarStage.PVP_WAR_STAGE_OFF_SEASON;
                 }
                 case 1:
                 {
-                    return PvpWarStage.PwsUnlock;
+                    return PvpWarStage.PVP_WAR_STAGE_BATTLE;
                 }
                 case 2:
                 {
-                    return PvpWarStage.PwsOpen;
+                    return PvpWarStage.PVP_WAR_STAGE_SHOW;
                 }
                 default:
                 {
                     // Wire values above 2, or negative ones, throw. The return only satisfies the
                     // compiler.
                     reader.ThrowEnumException(typeof(PvpWarStage), rawStage);
-                    return PvpWarStage.PwsUnknow;
+                    return PvpWarStage.PVP_WAR_STAGE_OFF_SEASON;
                 }
             }
         }
@@ -1022,27 +1022,27 @@ namespace com.quareno.got.protocol{
             // the enum. Any member without a case throws.
             switch(typeToWrite)
             {
-                case QqGameGotRewardType.QggrtGrowth:
+                case QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_EXCLUSIVE:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case QqGameGotRewardType.QggrtNewbie:
+                case QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_WEEKLY:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-                case QqGameGotRewardType.QggrtTask:
+                case QqGameGotRewardType.QQ_GAME_NEW_PLAYER_GIFT:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-                case QqGameGotRewardType.QggrtActivity:
+                case QqGameGotRewardType.QQ_GAME_EVERYDAY_GIFT:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
-                case QqGameGotRewardType.QggrtGuideUpgrade:
+                case QqGameGotRewardType.QQ_GAME_LEVEL_GIFT:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;

@@ -32,15 +32,15 @@ namespace com.quareno.got.protocol
 						switch (E)
 						{
 							case 1:
-								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.GOT_WEEKLY_ALLIANCE; break;
+								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_EXCLUSIVE; break;
 							case 2:
-								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.GOT_FIRST_GIFT; break;
+								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_WEEKLY; break;
 							case 3:
-								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.GOT_WEEKLY_VIP_FREE; break;
+								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_NEW_PLAYER_GIFT; break;
 							case 4:
-								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.GOT_EXCLUSIVE; break;
+								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_EVERYDAY_GIFT; break;
 							case 5:
-								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.GOT_LEVEL_GIFT; break;
+								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_LEVEL_GIFT; break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.QqGameGotRewardType), E); break;
 						}
@@ -91,21 +91,21 @@ namespace com.quareno.got.protocol
 			// Field 1 is left out when type is GOT_WEEKLY_ALLIANCE, not when it is the enum's zero
 			// value. A reader that then finds no field 1 keeps whatever type the target object
 			// already holds.
-			if(gotRewardType != global::com.quareno.got.protocol.QqGameGotRewardType.GOT_WEEKLY_ALLIANCE)
+			if(gotRewardType != global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_EXCLUSIVE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 				global::com.quareno.got.protocol.QqGameGotRewardType ENUMVAL = gotRewardType;
 				switch (ENUMVAL)
 				{
-					case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_WEEKLY_ALLIANCE:
+					case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_EXCLUSIVE:
 						global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1); break;
-					case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_FIRST_GIFT:
+					case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_WEEKLY:
 						global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1); break;
-					case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_WEEKLY_VIP_FREE:
+					case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_NEW_PLAYER_GIFT:
 						global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1); break;
-					case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_EXCLUSIVE:
+					case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_EVERYDAY_GIFT:
 						global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1); break;
-					case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_LEVEL_GIFT:
+					case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_LEVEL_GIFT:
 						global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1); break;
 					default:
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, ENUMVAL); break;
@@ -146,15 +146,15 @@ namespace com.quareno.got.protocol
 						switch (E)
 						{
 							case 1:
-								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.GOT_WEEKLY_ALLIANCE; break;
+								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_EXCLUSIVE; break;
 							case 2:
-								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.GOT_FIRST_GIFT; break;
+								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_WEEKLY; break;
 							case 3:
-								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.GOT_WEEKLY_VIP_FREE; break;
+								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_NEW_PLAYER_GIFT; break;
 							case 4:
-								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.GOT_EXCLUSIVE; break;
+								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_EVERYDAY_GIFT; break;
 							case 5:
-								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.GOT_LEVEL_GIFT; break;
+								variant_type = global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_LEVEL_GIFT; break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.QqGameGotRewardType), E); break;
 						}
@@ -201,15 +201,15 @@ namespace com.quareno.got.protocol
 			global::com.quareno.got.protocol.QqGameGotRewardType ENUMVAL = P_0;
 			switch (ENUMVAL)
 			{
-				case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_WEEKLY_ALLIANCE:
+				case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_EXCLUSIVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1); return;
-				case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_FIRST_GIFT:
+				case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_WEEKLY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1); return;
-				case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_WEEKLY_VIP_FREE:
+				case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_NEW_PLAYER_GIFT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1); return;
-				case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_EXCLUSIVE:
+				case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_EVERYDAY_GIFT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1); return;
-				case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_LEVEL_GIFT:
+				case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_LEVEL_GIFT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1); return;
 			}
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, ENUMVAL);
@@ -222,11 +222,11 @@ namespace com.quareno.got.protocol
 			global::com.quareno.got.protocol.QqGameGotRewardType E = (global::com.quareno.got.protocol.QqGameGotRewardType)P_1.ReadInt32();
 			switch (E)
 			{
-				case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_WEEKLY_ALLIANCE:
-				case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_FIRST_GIFT:
-				case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_WEEKLY_VIP_FREE:
-				case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_EXCLUSIVE:
-				case global::com.quareno.got.protocol.QqGameGotRewardType.GOT_LEVEL_GIFT:
+				case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_EXCLUSIVE:
+				case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_WEEKLY:
+				case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_NEW_PLAYER_GIFT:
+				case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_EVERYDAY_GIFT:
+				case global::com.quareno.got.protocol.QqGameGotRewardType.QQ_GAME_LEVEL_GIFT:
 					return E;
 				default:
 					P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.QqGameGotRewardType), (int)E);
@@ -521,15 +521,15 @@ namespace com.quareno.got.protocol
 			global::com.quareno.got.protocol.QqGameLevel ENUMVAL = P_0;
 			switch (ENUMVAL)
 			{
-				case global::com.quareno.got.protocol.QqGameLevel.NONE:
+				case global::com.quareno.got.protocol.QqGameLevel.QQ_GAME_LEVEL_NONE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1); return;
-				case global::com.quareno.got.protocol.QqGameLevel.WHITE:
+				case global::com.quareno.got.protocol.QqGameLevel.QQ_GAME_LEVEL_QL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1); return;
-				case global::com.quareno.got.protocol.QqGameLevel.YELLOW:
+				case global::com.quareno.got.protocol.QqGameLevel.QQ_GAME_LEVEL_ZW:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1); return;
-				case global::com.quareno.got.protocol.QqGameLevel.BLUE:
+				case global::com.quareno.got.protocol.QqGameLevel.QQ_GAME_LEVEL_DW:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1); return;
-				case global::com.quareno.got.protocol.QqGameLevel.RICH:
+				case global::com.quareno.got.protocol.QqGameLevel.QQ_GAME_LEVEL_CJDW:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1); return;
 			}
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, ENUMVAL);
@@ -540,17 +540,17 @@ namespace com.quareno.got.protocol
 			global::com.quareno.got.protocol.QqGameLevel E = (global::com.quareno.got.protocol.QqGameLevel)P_1.ReadInt32();
 			switch (E)
 			{
-				case global::com.quareno.got.protocol.QqGameLevel.NONE:
-				case global::com.quareno.got.protocol.QqGameLevel.WHITE:
-				case global::com.quareno.got.protocol.QqGameLevel.YELLOW:
-				case global::com.quareno.got.protocol.QqGameLevel.BLUE:
-				case global::com.quareno.got.protocol.QqGameLevel.RICH:
+				case global::com.quareno.got.protocol.QqGameLevel.QQ_GAME_LEVEL_NONE:
+				case global::com.quareno.got.protocol.QqGameLevel.QQ_GAME_LEVEL_QL:
+				case global::com.quareno.got.protocol.QqGameLevel.QQ_GAME_LEVEL_ZW:
+				case global::com.quareno.got.protocol.QqGameLevel.QQ_GAME_LEVEL_DW:
+				case global::com.quareno.got.protocol.QqGameLevel.QQ_GAME_LEVEL_CJDW:
 					return E;
 				default:
 					P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.QqGameLevel), (int)E);
 					// NONE is returned only to satisfy the compiler, since ThrowEnumException
 					// throws before this line.
-					return global::com.quareno.got.protocol.QqGameLevel.NONE;
+					return global::com.quareno.got.protocol.QqGameLevel.QQ_GAME_LEVEL_NONE;
 			}
 		}
 		
@@ -661,11 +661,11 @@ namespace com.quareno.got.protocol
 			global::com.quareno.got.protocol.QqGiftStatus ENUMVAL = P_0;
 			switch (ENUMVAL)
 			{
-				case global::com.quareno.got.protocol.QqGiftStatus.STATUS_NONE:
+				case global::com.quareno.got.protocol.QqGiftStatus.QQ_CAN_NOT_RECEIVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1); return;
-				case global::com.quareno.got.protocol.QqGiftStatus.STATUS_RECIVE:
+				case global::com.quareno.got.protocol.QqGiftStatus.QQ_CAN_RECEIVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1); return;
-				case global::com.quareno.got.protocol.QqGiftStatus.STATUS_COMPLETE:
+				case global::com.quareno.got.protocol.QqGiftStatus.QQ_HAVE_RECEIVED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1); return;
 			}
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, ENUMVAL);
@@ -676,15 +676,15 @@ namespace com.quareno.got.protocol
 			global::com.quareno.got.protocol.QqGiftStatus E = (global::com.quareno.got.protocol.QqGiftStatus)P_1.ReadInt32();
 			switch (E)
 			{
-				case global::com.quareno.got.protocol.QqGiftStatus.STATUS_NONE:
-				case global::com.quareno.got.protocol.QqGiftStatus.STATUS_RECIVE:
-				case global::com.quareno.got.protocol.QqGiftStatus.STATUS_COMPLETE:
+				case global::com.quareno.got.protocol.QqGiftStatus.QQ_CAN_NOT_RECEIVE:
+				case global::com.quareno.got.protocol.QqGiftStatus.QQ_CAN_RECEIVE:
+				case global::com.quareno.got.protocol.QqGiftStatus.QQ_HAVE_RECEIVED:
 					return E;
 				default:
 					P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.QqGiftStatus), (int)E);
 					// This fallback is there for the compiler only, since ThrowEnumException
 					// throws first.
-					return global::com.quareno.got.protocol.QqGiftStatus.STATUS_NONE;
+					return global::com.quareno.got.protocol.QqGiftStatus.QQ_CAN_NOT_RECEIVE;
 			}
 		}
 		
@@ -709,11 +709,11 @@ namespace com.quareno.got.protocol
 				global::com.quareno.got.protocol.QqGiftStatus ENUMVAL = giftStatus;
 				switch (ENUMVAL)
 				{
-					case global::com.quareno.got.protocol.QqGiftStatus.STATUS_NONE:
+					case global::com.quareno.got.protocol.QqGiftStatus.QQ_CAN_NOT_RECEIVE:
 						global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1); break;
-					case global::com.quareno.got.protocol.QqGiftStatus.STATUS_RECIVE:
+					case global::com.quareno.got.protocol.QqGiftStatus.QQ_CAN_RECEIVE:
 						global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1); break;
-					case global::com.quareno.got.protocol.QqGiftStatus.STATUS_COMPLETE:
+					case global::com.quareno.got.protocol.QqGiftStatus.QQ_HAVE_RECEIVED:
 						global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1); break;
 					default:
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, ENUMVAL); break;
@@ -755,11 +755,11 @@ namespace com.quareno.got.protocol
 						switch (E2)
 						{
 							case 0:
-								variant_type = global::com.quareno.got.protocol.QqGiftStatus.STATUS_NONE; break;
+								variant_type = global::com.quareno.got.protocol.QqGiftStatus.QQ_CAN_NOT_RECEIVE; break;
 							case 1:
-								variant_type = global::com.quareno.got.protocol.QqGiftStatus.STATUS_RECIVE; break;
+								variant_type = global::com.quareno.got.protocol.QqGiftStatus.QQ_CAN_RECEIVE; break;
 							case 2:
-								variant_type = global::com.quareno.got.protocol.QqGiftStatus.STATUS_COMPLETE; break;
+								variant_type = global::com.quareno.got.protocol.QqGiftStatus.QQ_HAVE_RECEIVED; break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.QqGiftStatus), E2); break;
 						}

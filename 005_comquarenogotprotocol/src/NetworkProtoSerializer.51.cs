@@ -19,7 +19,7 @@ namespace com.quareno.got.protocol
 		{
 			int num;
 			AllianceWarPhase allianceWarPhase = default(AllianceWarPhase);
-			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.Prepared;
+			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -63,28 +63,28 @@ namespace com.quareno.got.protocol
 					switch (num4)
 					{
 					case 1:
-						allianceWarPhase = AllianceWarPhase.EnrollPreparation;
+						allianceWarPhase = AllianceWarPhase.ALLIANCE_SEASON_IDLE;
 						break;
 					case 2:
-						allianceWarPhase = AllianceWarPhase.EnrollBegin;
+						allianceWarPhase = AllianceWarPhase.ALLIANCE_WAR_APPLY;
 						break;
 					case 3:
-						allianceWarPhase = AllianceWarPhase.EnrollEnd;
+						allianceWarPhase = AllianceWarPhase.ALLIANCE_WAR_READY;
 						break;
 					case 4:
-						allianceWarPhase = AllianceWarPhase.MatchingPreparation;
+						allianceWarPhase = AllianceWarPhase.ALLIANCE_WAR_ENTER;
 						break;
 					case 5:
-						allianceWarPhase = AllianceWarPhase.MatchingEnd;
+						allianceWarPhase = AllianceWarPhase.ALLIANCE_WAR_BATTLE;
 						break;
 					case 6:
-						allianceWarPhase = AllianceWarPhase.GroupingBeforeFight;
+						allianceWarPhase = AllianceWarPhase.ALLIANCE_ROUND_IDLE;
 						break;
 					case 7:
-						allianceWarPhase = AllianceWarPhase.StrongholdFight;
+						allianceWarPhase = AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END;
 						break;
 					case 8:
-						allianceWarPhase = AllianceWarPhase.Playoffs;
+						allianceWarPhase = AllianceWarPhase.ALLIANCE_WAR_CHAMPION;
 						break;
 					default:
 						source.ThrowEnumException(typeof(AllianceWarPhase), num4);
@@ -163,52 +163,52 @@ namespace com.quareno.got.protocol
 					switch (num5)
 					{
 					case 0:
-						allianceWarTypeEnum = AllianceWarTypeEnum.Prepared;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ApplyingFight;
+						allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ApplyFailed;
+						allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						allianceWarTypeEnum = AllianceWarTypeEnum.StrongholdFightOver;
+						allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						allianceWarTypeEnum = AllianceWarTypeEnum.StrongholdFight;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsA;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsB;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsC;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsD;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsFinals;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NoPossibility;
+						allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NoAllianceWar;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NotAttend;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						allianceWarTypeEnum = AllianceWarTypeEnum.WaitForAllianceOpen;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						allianceWarTypeEnum = AllianceWarTypeEnum.Promote;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						allianceWarTypeEnum = AllianceWarTypeEnum.AWarOver;
+						allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						source.ThrowEnumException(typeof(AllianceWarTypeEnum), num5);
@@ -249,57 +249,57 @@ namespace com.quareno.got.protocol
 			AllianceWarTypeEnum allianceWarTypeEnum = message.warType;
 			// Prepared is wire value 0 and is left out. When field 1 is absent, the receiving side
 			// keeps the warType its object already had.
-			if (allianceWarTypeEnum != AllianceWarTypeEnum.Prepared)
+			if (allianceWarTypeEnum != AllianceWarTypeEnum.NONE_WAR)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				switch (allianceWarTypeEnum)
 				{
-				case AllianceWarTypeEnum.Prepared:
+				case AllianceWarTypeEnum.NONE_WAR:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case AllianceWarTypeEnum.ApplyingFight:
+				case AllianceWarTypeEnum.AVA_WAR:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case AllianceWarTypeEnum.ApplyFailed:
+				case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case AllianceWarTypeEnum.StrongholdFightOver:
+				case AllianceWarTypeEnum.OVERLORD_WAR:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case AllianceWarTypeEnum.StrongholdFight:
+				case AllianceWarTypeEnum.RTS_WORLD:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case AllianceWarTypeEnum.PlayoffsA:
+				case AllianceWarTypeEnum.ESSOS_WAR:
 					ProtoWriter.WriteInt32(5, dest);
 					break;
-				case AllianceWarTypeEnum.PlayoffsB:
+				case AllianceWarTypeEnum.LOST_PLACE:
 					ProtoWriter.WriteInt32(6, dest);
 					break;
-				case AllianceWarTypeEnum.PlayoffsC:
+				case AllianceWarTypeEnum.NAVAL_WAR:
 					ProtoWriter.WriteInt32(7, dest);
 					break;
-				case AllianceWarTypeEnum.PlayoffsD:
+				case AllianceWarTypeEnum.GLORYWAR:
 					ProtoWriter.WriteInt32(8, dest);
 					break;
-				case AllianceWarTypeEnum.PlayoffsFinals:
+				case AllianceWarTypeEnum.RING_WAR:
 					ProtoWriter.WriteInt32(9, dest);
 					break;
-				case AllianceWarTypeEnum.NoPossibility:
+				case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					ProtoWriter.WriteInt32(10, dest);
 					break;
-				case AllianceWarTypeEnum.NoAllianceWar:
+				case AllianceWarTypeEnum.LIGHT_KING_WAR:
 					ProtoWriter.WriteInt32(11, dest);
 					break;
-				case AllianceWarTypeEnum.NotAttend:
+				case AllianceWarTypeEnum.ALLIANCE_SECRET:
 					ProtoWriter.WriteInt32(12, dest);
 					break;
-				case AllianceWarTypeEnum.WaitForAllianceOpen:
+				case AllianceWarTypeEnum.GLORY_ARENA:
 					ProtoWriter.WriteInt32(13, dest);
 					break;
-				case AllianceWarTypeEnum.Promote:
+				case AllianceWarTypeEnum.RUIN_GUARD:
 					ProtoWriter.WriteInt32(14, dest);
 					break;
-				case AllianceWarTypeEnum.AWarOver:
+				case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					ProtoWriter.WriteInt32(15, dest);
 					break;
 				default:
@@ -315,7 +315,7 @@ namespace com.quareno.got.protocol
 		private static AllianceWarHistoryPointRequest Read(AllianceWarHistoryPointRequest instance, ProtoReader source)
 		{
 			int num;
-			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.Prepared;
+			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				// Every field number other than 1 goes to extension data, so this message accepts
@@ -342,52 +342,52 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						allianceWarTypeEnum = AllianceWarTypeEnum.Prepared;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ApplyingFight;
+						allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ApplyFailed;
+						allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						allianceWarTypeEnum = AllianceWarTypeEnum.StrongholdFightOver;
+						allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						allianceWarTypeEnum = AllianceWarTypeEnum.StrongholdFight;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsA;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsB;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsC;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsD;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsFinals;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NoPossibility;
+						allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NoAllianceWar;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NotAttend;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						allianceWarTypeEnum = AllianceWarTypeEnum.WaitForAllianceOpen;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						allianceWarTypeEnum = AllianceWarTypeEnum.Promote;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						allianceWarTypeEnum = AllianceWarTypeEnum.AWarOver;
+						allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						source.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);
@@ -432,57 +432,57 @@ namespace com.quareno.got.protocol
 			// Field 2 follows the same rule as the request writer: Prepared (wire value 0) is
 			// omitted, and unknown members throw.
 			AllianceWarTypeEnum allianceWarTypeEnum = message.warType;
-			if (allianceWarTypeEnum != AllianceWarTypeEnum.Prepared)
+			if (allianceWarTypeEnum != AllianceWarTypeEnum.NONE_WAR)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				switch (allianceWarTypeEnum)
 				{
-				case AllianceWarTypeEnum.Prepared:
+				case AllianceWarTypeEnum.NONE_WAR:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case AllianceWarTypeEnum.ApplyingFight:
+				case AllianceWarTypeEnum.AVA_WAR:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case AllianceWarTypeEnum.ApplyFailed:
+				case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case AllianceWarTypeEnum.StrongholdFightOver:
+				case AllianceWarTypeEnum.OVERLORD_WAR:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case AllianceWarTypeEnum.StrongholdFight:
+				case AllianceWarTypeEnum.RTS_WORLD:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case AllianceWarTypeEnum.PlayoffsA:
+				case AllianceWarTypeEnum.ESSOS_WAR:
 					ProtoWriter.WriteInt32(5, dest);
 					break;
-				case AllianceWarTypeEnum.PlayoffsB:
+				case AllianceWarTypeEnum.LOST_PLACE:
 					ProtoWriter.WriteInt32(6, dest);
 					break;
-				case AllianceWarTypeEnum.PlayoffsC:
+				case AllianceWarTypeEnum.NAVAL_WAR:
 					ProtoWriter.WriteInt32(7, dest);
 					break;
-				case AllianceWarTypeEnum.PlayoffsD:
+				case AllianceWarTypeEnum.GLORYWAR:
 					ProtoWriter.WriteInt32(8, dest);
 					break;
-				case AllianceWarTypeEnum.PlayoffsFinals:
+				case AllianceWarTypeEnum.RING_WAR:
 					ProtoWriter.WriteInt32(9, dest);
 					break;
-				case AllianceWarTypeEnum.NoPossibility:
+				case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					ProtoWriter.WriteInt32(10, dest);
 					break;
-				case AllianceWarTypeEnum.NoAllianceWar:
+				case AllianceWarTypeEnum.LIGHT_KING_WAR:
 					ProtoWriter.WriteInt32(11, dest);
 					break;
-				case AllianceWarTypeEnum.NotAttend:
+				case AllianceWarTypeEnum.ALLIANCE_SECRET:
 					ProtoWriter.WriteInt32(12, dest);
 					break;
-				case AllianceWarTypeEnum.WaitForAllianceOpen:
+				case AllianceWarTypeEnum.GLORY_ARENA:
 					ProtoWriter.WriteInt32(13, dest);
 					break;
-				case AllianceWarTypeEnum.Promote:
+				case AllianceWarTypeEnum.RUIN_GUARD:
 					ProtoWriter.WriteInt32(14, dest);
 					break;
-				case AllianceWarTypeEnum.AWarOver:
+				case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					ProtoWriter.WriteInt32(15, dest);
 					break;
 				default:
@@ -500,7 +500,7 @@ namespace com.quareno.got.protocol
 		private static AllianceWarHistoryPointResponse Read(AllianceWarHistoryPointResponse instance, ProtoReader source)
 		{
 			int num;
-			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.Prepared;
+			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -542,52 +542,52 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						allianceWarTypeEnum = AllianceWarTypeEnum.Prepared;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ApplyingFight;
+						allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ApplyFailed;
+						allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						allianceWarTypeEnum = AllianceWarTypeEnum.StrongholdFightOver;
+						allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						allianceWarTypeEnum = AllianceWarTypeEnum.StrongholdFight;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsA;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsB;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsC;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsD;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						allianceWarTypeEnum = AllianceWarTypeEnum.PlayoffsFinals;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NoPossibility;
+						allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NoAllianceWar;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						allianceWarTypeEnum = AllianceWarTypeEnum.NotAttend;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						allianceWarTypeEnum = AllianceWarTypeEnum.WaitForAllianceOpen;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						allianceWarTypeEnum = AllianceWarTypeEnum.Promote;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						allianceWarTypeEnum = AllianceWarTypeEnum.AWarOver;
+						allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						source.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);
@@ -858,13 +858,13 @@ namespace com.quareno.got.protocol
 			// 3; anything else throws.
 			switch (value)
 			{
-			case AllianceWarMatchLevelEnum.LowLevel:
+			case AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE:
 				ProtoWriter.WriteInt32(1, dest);
 				return;
-			case AllianceWarMatchLevelEnum.MatchUpLevel:
+			case AllianceWarMatchLevelEnum.A_WAR_LEVEL_JIA_LEAGUE:
 				ProtoWriter.WriteInt32(2, dest);
 				return;
-			case AllianceWarMatchLevelEnum.HighLevel:
+			case AllianceWarMatchLevelEnum.A_WAR_LEVEL_YI_LEAGUE:
 				ProtoWriter.WriteInt32(3, dest);
 				return;
 			}
@@ -879,11 +879,11 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return AllianceWarMatchLevelEnum.LowLevel;
+				return AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE;
 			case 2:
-				return AllianceWarMatchLevelEnum.MatchUpLevel;
+				return AllianceWarMatchLevelEnum.A_WAR_LEVEL_JIA_LEAGUE;
 			case 3:
-				return AllianceWarMatchLevelEnum.HighLevel;
+				return AllianceWarMatchLevelEnum.A_WAR_LEVEL_YI_LEAGUE;
 			default:
 				source.ThrowEnumException(typeof(AllianceWarMatchLevelEnum), num);
 				return default(AllianceWarMatchLevelEnum);
@@ -901,18 +901,18 @@ namespace com.quareno.got.protocol
 			// is absent, the receiving side sets nothing and keeps whatever its object already
 			// held. An unset match level is therefore not the same as an explicit LowLevel on the
 			// wire.
-			if (allianceWarMatchLevelEnum != AllianceWarMatchLevelEnum.LowLevel)
+			if (allianceWarMatchLevelEnum != AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				switch (allianceWarMatchLevelEnum)
 				{
-				case AllianceWarMatchLevelEnum.LowLevel:
+				case AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case AllianceWarMatchLevelEnum.MatchUpLevel:
+				case AllianceWarMatchLevelEnum.A_WAR_LEVEL_JIA_LEAGUE:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case AllianceWarMatchLevelEnum.HighLevel:
+				case AllianceWarMatchLevelEnum.A_WAR_LEVEL_YI_LEAGUE:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
 				default:
@@ -923,18 +923,18 @@ namespace com.quareno.got.protocol
 			AllianceWarStageEnum allianceWarStageEnum = message.aWarStage;
 			// The same rule applies to the stage. Unknow is wire value 1 and is never written, so
 			// it comes back only as whatever the receiving object already holds.
-			if (allianceWarStageEnum != AllianceWarStageEnum.Unknow)
+			if (allianceWarStageEnum != AllianceWarStageEnum.A_WAR_STAGE_REGULAR)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				switch (allianceWarStageEnum)
 				{
-				case AllianceWarStageEnum.Unknow:
+				case AllianceWarStageEnum.A_WAR_STAGE_REGULAR:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case AllianceWarStageEnum.Winning:
+				case AllianceWarStageEnum.A_WAR_STAGE_PLAYOFFS:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case AllianceWarStageEnum.Loser:
+				case AllianceWarStageEnum.RTS_WAR_STAGE_REGULAR:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
 				default:
@@ -944,15 +944,15 @@ namespace com.quareno.got.protocol
 			}
 			AllianceWarPlayoffsWinOrLoseEnum allianceWarPlayoffsWinOrLoseEnum = message.group;
 			// Winner, wire value 1, is left out on the same terms as LowLevel and Unknow above.
-			if (allianceWarPlayoffsWinOrLoseEnum != AllianceWarPlayoffsWinOrLoseEnum.Winner)
+			if (allianceWarPlayoffsWinOrLoseEnum != AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				switch (allianceWarPlayoffsWinOrLoseEnum)
 				{
-				case AllianceWarPlayoffsWinOrLoseEnum.Winner:
+				case AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case AllianceWarPlayoffsWinOrLoseEnum.Loser:
+				case AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_LOSE_GROUP:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:

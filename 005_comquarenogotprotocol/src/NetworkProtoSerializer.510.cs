@@ -496,17 +496,17 @@ namespace com.quareno.got.protocol
             // cast to the enum, throws instead of sending a number the reader would reject.
             switch (type)
             {
-                case KnightTypeEnum.NONE:
+                case KnightTypeEnum.NONE_KNIGHT:
                     {
                         ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                case KnightTypeEnum.LORD:
+                case KnightTypeEnum.SUPERIOR_KNIGHT:
                     {
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case KnightTypeEnum.KNIGHT:
+                case KnightTypeEnum.PRIMARY_KNIGHT:
                     {
                         ProtoWriter.WriteInt32(2, writer);
                         break;
@@ -525,7 +525,7 @@ namespace com.quareno.got.protocol
             int field;
             // Holds the last decoded value. The NONE default is never written to the message by
             // itself; an assignment happens only after field 1 is decoded.
-            KnightTypeEnum knightType = KnightTypeEnum.NONE;
+            KnightTypeEnum knightType = KnightTypeEnum.NONE_KNIGHT;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -546,17 +546,17 @@ namespace com.quareno.got.protocol
                             {
                                 case 0:
                                     {
-                                        knightType = KnightTypeEnum.NONE;
+                                        knightType = KnightTypeEnum.NONE_KNIGHT;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        knightType = KnightTypeEnum.LORD;
+                                        knightType = KnightTypeEnum.SUPERIOR_KNIGHT;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        knightType = KnightTypeEnum.KNIGHT;
+                                        knightType = KnightTypeEnum.PRIMARY_KNIGHT;
                                         break;
                                     }
                                 default:
@@ -607,17 +607,17 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (type)
             {
-                case KnightTypeEnum.NONE:
+                case KnightTypeEnum.NONE_KNIGHT:
                     {
                         ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                case KnightTypeEnum.LORD:
+                case KnightTypeEnum.SUPERIOR_KNIGHT:
                     {
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case KnightTypeEnum.KNIGHT:
+                case KnightTypeEnum.PRIMARY_KNIGHT:
                     {
                         ProtoWriter.WriteInt32(2, writer);
                         break;
@@ -652,7 +652,7 @@ namespace com.quareno.got.protocol
         private static QueryKnightPoolResponse Read(QueryKnightPoolResponse message, ProtoReader reader)
         {
             int field;
-            KnightTypeEnum knightType = KnightTypeEnum.NONE;
+            KnightTypeEnum knightType = KnightTypeEnum.NONE_KNIGHT;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -670,17 +670,17 @@ namespace com.quareno.got.protocol
                             {
                                 case 0:
                                     {
-                                        knightType = KnightTypeEnum.NONE;
+                                        knightType = KnightTypeEnum.NONE_KNIGHT;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        knightType = KnightTypeEnum.LORD;
+                                        knightType = KnightTypeEnum.SUPERIOR_KNIGHT;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        knightType = KnightTypeEnum.KNIGHT;
+                                        knightType = KnightTypeEnum.PRIMARY_KNIGHT;
                                         break;
                                     }
                                 default:
@@ -954,17 +954,17 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (myPublishType)
             {
-                case KnightTypeEnum.NONE:
+                case KnightTypeEnum.NONE_KNIGHT:
                     {
                         ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                case KnightTypeEnum.LORD:
+                case KnightTypeEnum.SUPERIOR_KNIGHT:
                     {
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case KnightTypeEnum.KNIGHT:
+                case KnightTypeEnum.PRIMARY_KNIGHT:
                     {
                         ProtoWriter.WriteInt32(2, writer);
                         break;
@@ -999,7 +999,7 @@ namespace com.quareno.got.protocol
         private static QueryMySelfKnightInfoResponse Read(QueryMySelfKnightInfoResponse message, ProtoReader reader)
         {
             int field;
-            KnightTypeEnum knightType = KnightTypeEnum.NONE;
+            KnightTypeEnum knightType = KnightTypeEnum.NONE_KNIGHT;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -1017,17 +1017,17 @@ namespace com.quareno.got.protocol
                             {
                                 case 0:
                                     {
-                                        knightType = KnightTypeEnum.NONE;
+                                        knightType = KnightTypeEnum.NONE_KNIGHT;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        knightType = KnightTypeEnum.LORD;
+                                        knightType = KnightTypeEnum.SUPERIOR_KNIGHT;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        knightType = KnightTypeEnum.KNIGHT;
+                                        knightType = KnightTypeEnum.PRIMARY_KNIGHT;
                                         break;
                                     }
                                 default:

@@ -18,18 +18,18 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.KnightQueryEnum current = queryEnum;
             switch (current)
             {
-            case com.quareno.got.protocol.KnightQueryEnum.__ATTACK:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_APPLY:
                 // Wire numbers 1 to 4 are fixed here, separately from the C# enum's own values.
                 // Read must map them back through the same table.
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case com.quareno.got.protocol.KnightQueryEnum.__DEFEND:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_INVITE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case com.quareno.got.protocol.KnightQueryEnum.__AIDE:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_SUPERIOR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case com.quareno.got.protocol.KnightQueryEnum.__FORT:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_PRIMARY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
             default:
@@ -83,16 +83,16 @@ namespace com.quareno.got.protocol
                     switch (raw)
                     {
                     case 1:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__ATTACK);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_APPLY);
                         break;
                     case 2:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__DEFEND);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_INVITE);
                         break;
                     case 3:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__AIDE);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_SUPERIOR);
                         break;
                     case 4:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__FORT);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_PRIMARY);
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.KnightQueryEnum), raw);
@@ -135,16 +135,16 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.KnightQueryEnum current = queryEnum;
             switch (current)
             {
-            case com.quareno.got.protocol.KnightQueryEnum.__ATTACK:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_APPLY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case com.quareno.got.protocol.KnightQueryEnum.__DEFEND:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_INVITE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case com.quareno.got.protocol.KnightQueryEnum.__AIDE:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_SUPERIOR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case com.quareno.got.protocol.KnightQueryEnum.__FORT:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_PRIMARY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
             default:
@@ -201,16 +201,16 @@ namespace com.quareno.got.protocol
                     switch (raw)
                     {
                     case 1:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__ATTACK);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_APPLY);
                         break;
                     case 2:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__DEFEND);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_INVITE);
                         break;
                     case 3:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__AIDE);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_SUPERIOR);
                         break;
                     case 4:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__FORT);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_PRIMARY);
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.KnightQueryEnum), raw);
@@ -270,13 +270,13 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-            case com.quareno.got.protocol.QueryRankType.__NAME:
+            case com.quareno.got.protocol.QueryRankType.LOCAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case com.quareno.got.protocol.QueryRankType.__HEROREIGN:
+            case com.quareno.got.protocol.QueryRankType.GLOBAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case com.quareno.got.protocol.QueryRankType.__CPOWER:
+            case com.quareno.got.protocol.QueryRankType.CROSS_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
             default:
@@ -295,11 +295,11 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
             case 1:
-                return com.quareno.got.protocol.QueryRankType.__NAME;
+                return com.quareno.got.protocol.QueryRankType.LOCAL;
             case 2:
-                return com.quareno.got.protocol.QueryRankType.__HEROREIGN;
+                return com.quareno.got.protocol.QueryRankType.GLOBAL;
             case 3:
-                return com.quareno.got.protocol.QueryRankType.__CPOWER;
+                return com.quareno.got.protocol.QueryRankType.CROSS_ACTIVITY;
             default:
                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.QueryRankType), raw);
                 break;
@@ -827,52 +827,52 @@ namespace com.quareno.got.protocol
                 // field 13 as a varint is (13 << 3) | 0 = 0x68.
                 switch (current)
                 {
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__UNKNOWN:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARPATROL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARINSPIRE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARATTACK:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARHELP:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARPLAYERIDSEEKALLIANCE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARPLAYERSETDEEPPATROL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__STARTWAR:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__ENDWAR:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARPLAYERMARCHTOEND:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARPACKUP:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARPICKLACERESOURCE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARGLORYRANKING:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARKILLRANKING:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARGLORYGETWHOLEALLIANCERANK:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARGLORYGETWHOLEPLAYERRANK:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                     break;
                 default:

@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
     {
       int field;
       // TECH is the starting value because the writers never send TECH, which is wire value 0.
-      global::com.quareno.got.protocol.AllianceWarTypeEnum warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_TYPE_TECH;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((field = source.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1:
@@ -91,22 +91,22 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.AllianceWarTypeEnum parsedWarType = warTypeVal;
             switch (tmp)
             {
-                case 0: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_TYPE_TECH;break;
-                case 1: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_MONSTER_FRD;break;
-                case 2: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_MONSTER_NOT_FRD;break;
-                case 3: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_ALIIANCE_FRD;break;
-                case 4: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_ALLIIANCE_NOT_FRD;break;
-                case 5: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_PVE_FRD;break;
-                case 6: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_PVE_NOT_FRD;break;
-                case 7: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_BUILD_HUT;break;
-                case 8: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_GARRISON;break;
-                case 9: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_REINFORCE_FRD;break;
-                case 10: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_REINFORCE_NOT_FRD;break;
-                case 11: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_GIFT_ARMY;break;
-                case 12: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_RETURN;break;
-                case 13: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_PEACE_TIME;break;
-                case 14: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_WORLD_TASK;break;
-                case 15: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_GIFT_GIFT;break;
+                case 0: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;break;
+                case 1: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;break;
+                case 2: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;break;
+                case 3: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;break;
+                case 4: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;break;
+                case 5: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;break;
+                case 6: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;break;
+                case 7: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;break;
+                case 8: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;break;
+                case 9: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;break;
+                case 10: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;break;
+                case 11: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;break;
+                case 12: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;break;
+                case 13: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;break;
+                case 14: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;break;
+                case 15: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;break;
                 // Only wire values 0–15 are accepted. Anything else raises an enum error instead
                 // of being stored, so both sides must extend this table together.
                 default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), tmp); break;
@@ -242,14 +242,14 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.MarchQueueStatus val11 = instance.queueStatus;
       // STARTNEW is not sent. Otherwise STARTNEW goes out as 1 and REDIRECETNEW as 2, matching the
       // reader's table.
-      if (val11 != global::com.quareno.got.protocol.MarchQueueStatus.STARTNEW)
+      if (val11 != global::com.quareno.got.protocol.MarchQueueStatus.MARCH_QUEUE_STATUS_NONE)
       {
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
         global::com.quareno.got.protocol.MarchQueueStatus status = val11;
         switch (status)
         {
-            case global::com.quareno.got.protocol.MarchQueueStatus.STARTNEW: ProtoWriter.WriteInt32(1, dest); break;
-            case global::com.quareno.got.protocol.MarchQueueStatus.REDIRECETNEW: ProtoWriter.WriteInt32(2, dest); break;
+            case global::com.quareno.got.protocol.MarchQueueStatus.MARCH_QUEUE_STATUS_NONE: ProtoWriter.WriteInt32(1, dest); break;
+            case global::com.quareno.got.protocol.MarchQueueStatus.MARCH_QUEUE_STATUS_BATTLE: ProtoWriter.WriteInt32(2, dest); break;
             // Any status other than the two mapped members raises an enum error during the write.
             default: ProtoWriter.ThrowEnumException(dest, status); break;
         }
@@ -356,8 +356,8 @@ namespace com.quareno.got.protocol
             switch (tmp)
             {
                 // Wire values are 1 and 2, not 0 and 1. Any other value raises an enum error.
-                case 1: parsedStatus = global::com.quareno.got.protocol.MarchQueueStatus.STARTNEW;break;
-                case 2: parsedStatus = global::com.quareno.got.protocol.MarchQueueStatus.REDIRECETNEW;break;
+                case 1: parsedStatus = global::com.quareno.got.protocol.MarchQueueStatus.MARCH_QUEUE_STATUS_NONE;break;
+                case 2: parsedStatus = global::com.quareno.got.protocol.MarchQueueStatus.MARCH_QUEUE_STATUS_BATTLE;break;
                 default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.MarchQueueStatus), tmp); break;
             }
             queueStatusVal = _.queueStatus = parsedStatus;
@@ -404,7 +404,7 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.AllianceWarTypeEnum val2 = instance.warType;
       // TECH is the default and is not sent. A reader that never sees field 2 therefore keeps
       // TECH, as the reader's initial value assumes.
-      if (val2 != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_TYPE_TECH)
+      if (val2 != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         global::com.quareno.got.protocol.AllianceWarTypeEnum warType = val2;
@@ -412,22 +412,22 @@ namespace com.quareno.got.protocol
         // member missing from it raises an enum error during the write.
         switch (warType)
         {
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_TYPE_TECH: ProtoWriter.WriteInt32(0, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_MONSTER_FRD: ProtoWriter.WriteInt32(1, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_MONSTER_NOT_FRD: ProtoWriter.WriteInt32(2, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_ALIIANCE_FRD: ProtoWriter.WriteInt32(3, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_ALLIIANCE_NOT_FRD: ProtoWriter.WriteInt32(4, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_PVE_FRD: ProtoWriter.WriteInt32(5, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_PVE_NOT_FRD: ProtoWriter.WriteInt32(6, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_BUILD_HUT: ProtoWriter.WriteInt32(7, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_GARRISON: ProtoWriter.WriteInt32(8, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_REINFORCE_FRD: ProtoWriter.WriteInt32(9, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_REINFORCE_NOT_FRD: ProtoWriter.WriteInt32(10, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_GIFT_ARMY: ProtoWriter.WriteInt32(11, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_RETURN: ProtoWriter.WriteInt32(12, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_PEACE_TIME: ProtoWriter.WriteInt32(13, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_WORLD_TASK: ProtoWriter.WriteInt32(14, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_GIFT_GIFT: ProtoWriter.WriteInt32(15, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32(0, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32(1, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32(2, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32(3, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32(4, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32(5, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32(6, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32(7, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32(8, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32(9, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32(10, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32(11, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32(12, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32(13, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32(14, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32(15, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, warType); break;
         }
       }
@@ -438,7 +438,7 @@ namespace com.quareno.got.protocol
     {
       int field;
       // The starting value matches the writer's rule of skipping TECH.
-      global::com.quareno.got.protocol.AllianceWarTypeEnum val = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_TYPE_TECH;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum val = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((field = source.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1:
@@ -477,22 +477,22 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.AllianceWarTypeEnum parsedWarType = val;
             switch (tmp)
             {
-                case 0: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_TYPE_TECH;break;
-                case 1: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_MONSTER_FRD;break;
-                case 2: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_MONSTER_NOT_FRD;break;
-                case 3: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_ALIIANCE_FRD;break;
-                case 4: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_ALLIIANCE_NOT_FRD;break;
-                case 5: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_PVE_FRD;break;
-                case 6: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_PVE_NOT_FRD;break;
-                case 7: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_BUILD_HUT;break;
-                case 8: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_GARRISON;break;
-                case 9: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_REINFORCE_FRD;break;
-                case 10: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_REINFORCE_NOT_FRD;break;
-                case 11: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_GIFT_ARMY;break;
-                case 12: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_RETURN;break;
-                case 13: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_PEACE_TIME;break;
-                case 14: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_WORLD_TASK;break;
-                case 15: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_GIFT_GIFT;break;
+                case 0: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;break;
+                case 1: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;break;
+                case 2: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;break;
+                case 3: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;break;
+                case 4: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;break;
+                case 5: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;break;
+                case 6: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;break;
+                case 7: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;break;
+                case 8: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;break;
+                case 9: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;break;
+                case 10: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;break;
+                case 11: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;break;
+                case 12: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;break;
+                case 13: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;break;
+                case 14: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;break;
+                case 15: parsedWarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;break;
                 default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), tmp); break;
             }
             val = _.warType = parsedWarType;
@@ -535,28 +535,28 @@ namespace com.quareno.got.protocol
       }
       global::com.quareno.got.protocol.AllianceWarTypeEnum val2 = instance.warType;
       // As in the request, TECH is not sent, and both messages share the same 0–15 mapping.
-      if (val2 != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_TYPE_TECH)
+      if (val2 != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         global::com.quareno.got.protocol.AllianceWarTypeEnum warType = val2;
         switch (warType)
         {
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_TYPE_TECH: ProtoWriter.WriteInt32(0, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_MONSTER_FRD: ProtoWriter.WriteInt32(1, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_MONSTER_NOT_FRD: ProtoWriter.WriteInt32(2, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_ALIIANCE_FRD: ProtoWriter.WriteInt32(3, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_ALLIIANCE_NOT_FRD: ProtoWriter.WriteInt32(4, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_PVE_FRD: ProtoWriter.WriteInt32(5, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_PVE_NOT_FRD: ProtoWriter.WriteInt32(6, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_BUILD_HUT: ProtoWriter.WriteInt32(7, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_GARRISON: ProtoWriter.WriteInt32(8, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_REINFORCE_FRD: ProtoWriter.WriteInt32(9, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_REINFORCE_NOT_FRD: ProtoWriter.WriteInt32(10, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_GIFT_ARMY: ProtoWriter.WriteInt32(11, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_RETURN: ProtoWriter.WriteInt32(12, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_PEACE_TIME: ProtoWriter.WriteInt32(13, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_WORLD_TASK: ProtoWriter.WriteInt32(14, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAREFFECT_GIFT_GIFT: ProtoWriter.WriteInt32(15, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32(0, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32(1, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32(2, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32(3, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32(4, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32(5, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32(6, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32(7, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32(8, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32(9, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32(10, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32(11, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32(12, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32(13, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32(14, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32(15, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, warType); break;
         }
       }

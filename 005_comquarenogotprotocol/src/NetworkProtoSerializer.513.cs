@@ -595,67 +595,67 @@ namespace com.quareno.got.protocol
             // listed throws, so type must hold one of these 21 members before writing.
             switch (value)
             {
-                case global::com.quareno.got.protocol.QuickFunctionType.USER_MAIL:
+                case global::com.quareno.got.protocol.QuickFunctionType.QUICK_ALLIANCE_BOSS:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.MAIL_REPORT:
+                case global::com.quareno.got.protocol.QuickFunctionType.QUICK_ALLIANCE_GIFT:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.MAIL_RESOURCE:
+                case global::com.quareno.got.protocol.QuickFunctionType.QUICK_ARENA:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.MAIL_MONSTER:
+                case global::com.quareno.got.protocol.QuickFunctionType.QUICK_AUCTION:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.MAIL_WATCHTOWER:
+                case global::com.quareno.got.protocol.QuickFunctionType.QUICK_DAY_WAGE:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.MAIL_ALLIANCE:
+                case global::com.quareno.got.protocol.QuickFunctionType.QUICK_TAVREN_GIFT:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.MAIL_SYSTEM:
+                case global::com.quareno.got.protocol.QuickFunctionType.QUICK_ALLIANCE_TASK:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.MAIL_RECALL:
+                case global::com.quareno.got.protocol.QuickFunctionType.QUICK_TREE_RUSH:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.MAIL_GIFT:
+                case global::com.quareno.got.protocol.QuickFunctionType.REBEL_CAMP_RUSH:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.ACTIVITY_REWARD:
+                case global::com.quareno.got.protocol.QuickFunctionType.RELATION_OPERATE:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.FRIEND_OPERATION:
+                case global::com.quareno.got.protocol.QuickFunctionType.DRAGON_TRAVEL:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.FRIEND_MAIL:
+                case global::com.quareno.got.protocol.QuickFunctionType.VIP_STORE:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.FRIEND_OFFLINE_MAIL:
+                case global::com.quareno.got.protocol.QuickFunctionType.SKILL_EXTRACT:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.ALLIANCE_GROW_UP:
+                case global::com.quareno.got.protocol.QuickFunctionType.RANGER_EXPEDITION:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.ALLIANCE_WAR:
+                case global::com.quareno.got.protocol.QuickFunctionType.ARMS_REBEL_CAMP:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.ALLIANCE_PRETREATMENT:
+                case global::com.quareno.got.protocol.QuickFunctionType.QUICK_PVE_PLUS_HANG:
                     ProtoWriter.WriteInt32(16, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.ALLIANCE_SUMMARY:
+                case global::com.quareno.got.protocol.QuickFunctionType.QUICK_ADVISER:
                     ProtoWriter.WriteInt32(17, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.ALLIANCE_RESOURCE_STATUS:
+                case global::com.quareno.got.protocol.QuickFunctionType.QUICK_ADVISER_REPLY:
                     ProtoWriter.WriteInt32(18, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.ALLIANCE_MAIL:
+                case global::com.quareno.got.protocol.QuickFunctionType.ONE_KEY_HARVEST:
                     ProtoWriter.WriteInt32(19, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.DAILY_REWARD:
+                case global::com.quareno.got.protocol.QuickFunctionType.QUICK_BOUNTY_ASSIST:
                     ProtoWriter.WriteInt32(20, dest);
                     break;
-                case global::com.quareno.got.protocol.QuickFunctionType.FIRST_CHARGE:
+                case global::com.quareno.got.protocol.QuickFunctionType.QUICK_BOUNTY_DISPATCH:
                     ProtoWriter.WriteInt32(21, dest);
                     break;
                 default:
@@ -706,68 +706,68 @@ namespace com.quareno.got.protocol
                             global::com.quareno.got.protocol.QuickFunctionType value = (global::com.quareno.got.protocol.QuickFunctionType)rawType;
                             switch (value)
                             {
-                                case QuickFunctionType.USER_MAIL:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.USER_MAIL;
+                                case QuickFunctionType.QUICK_ALLIANCE_BOSS:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.QUICK_ALLIANCE_BOSS;
                                     break;
-                                case QuickFunctionType.MAIL_REPORT:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.MAIL_REPORT;
+                                case QuickFunctionType.QUICK_ALLIANCE_GIFT:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.QUICK_ALLIANCE_GIFT;
                                     break;
-                                case QuickFunctionType.MAIL_RESOURCE:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.MAIL_RESOURCE;
+                                case QuickFunctionType.QUICK_ARENA:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.QUICK_ARENA;
                                     break;
-                                case QuickFunctionType.MAIL_MONSTER:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.MAIL_MONSTER;
+                                case QuickFunctionType.QUICK_AUCTION:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.QUICK_AUCTION;
                                     break;
-                                case QuickFunctionType.MAIL_WATCHTOWER:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.MAIL_WATCHTOWER;
+                                case QuickFunctionType.QUICK_DAY_WAGE:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.QUICK_DAY_WAGE;
                                     break;
-                                case QuickFunctionType.MAIL_ALLIANCE:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.MAIL_ALLIANCE;
+                                case QuickFunctionType.QUICK_TAVREN_GIFT:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.QUICK_TAVREN_GIFT;
                                     break;
-                                case QuickFunctionType.MAIL_SYSTEM:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.MAIL_SYSTEM;
+                                case QuickFunctionType.QUICK_ALLIANCE_TASK:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.QUICK_ALLIANCE_TASK;
                                     break;
-                                case QuickFunctionType.MAIL_RECALL:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.MAIL_RECALL;
+                                case QuickFunctionType.QUICK_TREE_RUSH:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.QUICK_TREE_RUSH;
                                     break;
-                                case QuickFunctionType.MAIL_GIFT:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.MAIL_GIFT;
+                                case QuickFunctionType.REBEL_CAMP_RUSH:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.REBEL_CAMP_RUSH;
                                     break;
-                                case QuickFunctionType.ACTIVITY_REWARD:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.ACTIVITY_REWARD;
+                                case QuickFunctionType.RELATION_OPERATE:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.RELATION_OPERATE;
                                     break;
-                                case QuickFunctionType.FRIEND_OPERATION:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.FRIEND_OPERATION;
+                                case QuickFunctionType.DRAGON_TRAVEL:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.DRAGON_TRAVEL;
                                     break;
-                                case QuickFunctionType.FRIEND_MAIL:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.FRIEND_MAIL;
+                                case QuickFunctionType.VIP_STORE:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.VIP_STORE;
                                     break;
-                                case QuickFunctionType.FRIEND_OFFLINE_MAIL:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.FRIEND_OFFLINE_MAIL;
+                                case QuickFunctionType.SKILL_EXTRACT:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.SKILL_EXTRACT;
                                     break;
-                                case QuickFunctionType.ALLIANCE_GROW_UP:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.ALLIANCE_GROW_UP;
+                                case QuickFunctionType.RANGER_EXPEDITION:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.RANGER_EXPEDITION;
                                     break;
-                                case QuickFunctionType.ALLIANCE_WAR:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.ALLIANCE_WAR;
+                                case QuickFunctionType.ARMS_REBEL_CAMP:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.ARMS_REBEL_CAMP;
                                     break;
-                                case QuickFunctionType.ALLIANCE_PRETREATMENT:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.ALLIANCE_PRETREATMENT;
+                                case QuickFunctionType.QUICK_PVE_PLUS_HANG:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.QUICK_PVE_PLUS_HANG;
                                     break;
-                                case QuickFunctionType.ALLIANCE_SUMMARY:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.ALLIANCE_SUMMARY;
+                                case QuickFunctionType.QUICK_ADVISER:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.QUICK_ADVISER;
                                     break;
-                                case QuickFunctionType.ALLIANCE_RESOURCE_STATUS:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.ALLIANCE_RESOURCE_STATUS;
+                                case QuickFunctionType.QUICK_ADVISER_REPLY:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.QUICK_ADVISER_REPLY;
                                     break;
-                                case QuickFunctionType.ALLIANCE_MAIL:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.ALLIANCE_MAIL;
+                                case QuickFunctionType.ONE_KEY_HARVEST:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.ONE_KEY_HARVEST;
                                     break;
-                                case QuickFunctionType.DAILY_REWARD:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.DAILY_REWARD;
+                                case QuickFunctionType.QUICK_BOUNTY_ASSIST:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.QUICK_BOUNTY_ASSIST;
                                     break;
-                                case QuickFunctionType.FIRST_CHARGE:
-                                    type = global::com.quareno.got.protocol.QuickFunctionType.FIRST_CHARGE;
+                                case QuickFunctionType.QUICK_BOUNTY_DISPATCH:
+                                    type = global::com.quareno.got.protocol.QuickFunctionType.QUICK_BOUNTY_DISPATCH;
                                     break;
                                 default:
                                     // Numbers outside the listed members throw here, so type is

@@ -22,70 +22,70 @@ namespace com.quareno.got.protocol {
             // zero-skipping fields of RacingHorseInfo.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (type) {
-                case QuickFunctionType.QUICK_FUNCTION_BARTER:
+                case QuickFunctionType.QUICK_ALLIANCE_BOSS:
                     // Each case writes the member's own integer rather than a fixed number, so the
                     // value on the wire follows the enum definition.
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_BARTER)), writer);
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_ALLIANCE_BOSS)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_VIP:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_VIP)), writer);
+                case QuickFunctionType.QUICK_ALLIANCE_GIFT:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_ALLIANCE_GIFT)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_SUMMON:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_SUMMON)), writer);
+                case QuickFunctionType.QUICK_ARENA:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_ARENA)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_UNIT_UPDATE:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_UNIT_UPDATE)), writer);
+                case QuickFunctionType.QUICK_AUCTION:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_AUCTION)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_LEAVE_TROOP:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_LEAVE_TROOP)), writer);
+                case QuickFunctionType.QUICK_DAY_WAGE:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_DAY_WAGE)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_BATTLE:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_BATTLE)), writer);
+                case QuickFunctionType.QUICK_TAVREN_GIFT:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_TAVREN_GIFT)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_QUICK_ARENA:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_QUICK_ARENA)), writer);
+                case QuickFunctionType.QUICK_ALLIANCE_TASK:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_ALLIANCE_TASK)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_INVITE_PLAYER_QQ:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_INVITE_PLAYER_QQ)), writer);
+                case QuickFunctionType.QUICK_TREE_RUSH:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_TREE_RUSH)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_INVITE_PLAYER_WECHAT:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_INVITE_PLAYER_WECHAT)), writer);
+                case QuickFunctionType.REBEL_CAMP_RUSH:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.REBEL_CAMP_RUSH)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_0:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_0)), writer);
+                case QuickFunctionType.RELATION_OPERATE:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.RELATION_OPERATE)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_1:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_1)), writer);
+                case QuickFunctionType.DRAGON_TRAVEL:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.DRAGON_TRAVEL)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_2:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_2)), writer);
+                case QuickFunctionType.VIP_STORE:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.VIP_STORE)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_3:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_3)), writer);
+                case QuickFunctionType.SKILL_EXTRACT:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.SKILL_EXTRACT)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_4:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_4)), writer);
+                case QuickFunctionType.RANGER_EXPEDITION:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.RANGER_EXPEDITION)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_5:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_5)), writer);
+                case QuickFunctionType.ARMS_REBEL_CAMP:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.ARMS_REBEL_CAMP)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_6:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_6)), writer);
+                case QuickFunctionType.QUICK_PVE_PLUS_HANG:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_PVE_PLUS_HANG)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_7:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_7)), writer);
+                case QuickFunctionType.QUICK_ADVISER:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_ADVISER)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_8:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_8)), writer);
+                case QuickFunctionType.QUICK_ADVISER_REPLY:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_ADVISER_REPLY)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_9:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_9)), writer);
+                case QuickFunctionType.ONE_KEY_HARVEST:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.ONE_KEY_HARVEST)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_10:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_10)), writer);
+                case QuickFunctionType.QUICK_BOUNTY_ASSIST:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_BOUNTY_ASSIST)), writer);
                     break;
-                case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_11:
-                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_11)), writer);
+                case QuickFunctionType.QUICK_BOUNTY_DISPATCH:
+                    ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_BOUNTY_DISPATCH)), writer);
                     break;
                 default:
                     // An unknown value throws after the field-1 header is already written, leaving
@@ -122,67 +122,67 @@ namespace com.quareno.got.protocol {
                         // means changing both switches together.
                         switch (rawValue = (reader.ReadInt32())) {
                             case 1:
-                                type = QuickFunctionType.QUICK_FUNCTION_BARTER;
+                                type = QuickFunctionType.QUICK_ALLIANCE_BOSS;
                                 break;
                             case 2:
-                                type = QuickFunctionType.QUICK_FUNCTION_VIP;
+                                type = QuickFunctionType.QUICK_ALLIANCE_GIFT;
                                 break;
                             case 3:
-                                type = QuickFunctionType.QUICK_FUNCTION_SUMMON;
+                                type = QuickFunctionType.QUICK_ARENA;
                                 break;
                             case 4:
-                                type = QuickFunctionType.QUICK_FUNCTION_UNIT_UPDATE;
+                                type = QuickFunctionType.QUICK_AUCTION;
                                 break;
                             case 5:
-                                type = QuickFunctionType.QUICK_FUNCTION_LEAVE_TROOP;
+                                type = QuickFunctionType.QUICK_DAY_WAGE;
                                 break;
                             case 6:
-                                type = QuickFunctionType.QUICK_FUNCTION_BATTLE;
+                                type = QuickFunctionType.QUICK_TAVREN_GIFT;
                                 break;
                             case 7:
-                                type = QuickFunctionType.QUICK_FUNCTION_QUICK_ARENA;
+                                type = QuickFunctionType.QUICK_ALLIANCE_TASK;
                                 break;
                             case 8:
-                                type = QuickFunctionType.QUICK_FUNCTION_INVITE_PLAYER_QQ;
+                                type = QuickFunctionType.QUICK_TREE_RUSH;
                                 break;
                             case 9:
-                                type = QuickFunctionType.QUICK_FUNCTION_INVITE_PLAYER_WECHAT;
+                                type = QuickFunctionType.REBEL_CAMP_RUSH;
                                 break;
                             case 10:
-                                type = QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_0;
+                                type = QuickFunctionType.RELATION_OPERATE;
                                 break;
                             case 11:
-                                type = QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_1;
+                                type = QuickFunctionType.DRAGON_TRAVEL;
                                 break;
                             case 12:
-                                type = QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_2;
+                                type = QuickFunctionType.VIP_STORE;
                                 break;
                             case 13:
-                                type = QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_3;
+                                type = QuickFunctionType.SKILL_EXTRACT;
                                 break;
                             case 14:
-                                type = QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_4;
+                                type = QuickFunctionType.RANGER_EXPEDITION;
                                 break;
                             case 15:
-                                type = QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_5;
+                                type = QuickFunctionType.ARMS_REBEL_CAMP;
                                 break;
                             case 16:
-                                type = QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_6;
+                                type = QuickFunctionType.QUICK_PVE_PLUS_HANG;
                                 break;
                             case 17:
-                                type = QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_7;
+                                type = QuickFunctionType.QUICK_ADVISER;
                                 break;
                             case 18:
-                                type = QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_8;
+                                type = QuickFunctionType.QUICK_ADVISER_REPLY;
                                 break;
                             case 19:
-                                type = QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_9;
+                                type = QuickFunctionType.ONE_KEY_HARVEST;
                                 break;
                             case 20:
-                                type = QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_10;
+                                type = QuickFunctionType.QUICK_BOUNTY_ASSIST;
                                 break;
                             case 21:
-                                type = QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_11;
+                                type = QuickFunctionType.QUICK_BOUNTY_DISPATCH;
                                 break;
                             default:
                                 // A wire value outside 1 to 21 throws. A peer that sends a member
@@ -219,68 +219,68 @@ namespace com.quareno.got.protocol {
                 // not write one as well.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (value) {
-                    case QuickFunctionType.QUICK_FUNCTION_BARTER:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_BARTER)), writer);
+                    case QuickFunctionType.QUICK_ALLIANCE_BOSS:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_ALLIANCE_BOSS)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_VIP:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_VIP)), writer);
+                    case QuickFunctionType.QUICK_ALLIANCE_GIFT:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_ALLIANCE_GIFT)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_SUMMON:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_SUMMON)), writer);
+                    case QuickFunctionType.QUICK_ARENA:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_ARENA)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_UNIT_UPDATE:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_UNIT_UPDATE)), writer);
+                    case QuickFunctionType.QUICK_AUCTION:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_AUCTION)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_LEAVE_TROOP:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_LEAVE_TROOP)), writer);
+                    case QuickFunctionType.QUICK_DAY_WAGE:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_DAY_WAGE)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_BATTLE:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_BATTLE)), writer);
+                    case QuickFunctionType.QUICK_TAVREN_GIFT:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_TAVREN_GIFT)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_QUICK_ARENA:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_QUICK_ARENA)), writer);
+                    case QuickFunctionType.QUICK_ALLIANCE_TASK:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_ALLIANCE_TASK)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_INVITE_PLAYER_QQ:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_INVITE_PLAYER_QQ)), writer);
+                    case QuickFunctionType.QUICK_TREE_RUSH:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_TREE_RUSH)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_INVITE_PLAYER_WECHAT:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_INVITE_PLAYER_WECHAT)), writer);
+                    case QuickFunctionType.REBEL_CAMP_RUSH:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.REBEL_CAMP_RUSH)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_0:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_0)), writer);
+                    case QuickFunctionType.RELATION_OPERATE:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.RELATION_OPERATE)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_1:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_1)), writer);
+                    case QuickFunctionType.DRAGON_TRAVEL:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.DRAGON_TRAVEL)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_2:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_2)), writer);
+                    case QuickFunctionType.VIP_STORE:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.VIP_STORE)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_3:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_3)), writer);
+                    case QuickFunctionType.SKILL_EXTRACT:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.SKILL_EXTRACT)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_4:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_4)), writer);
+                    case QuickFunctionType.RANGER_EXPEDITION:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.RANGER_EXPEDITION)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_5:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_5)), writer);
+                    case QuickFunctionType.ARMS_REBEL_CAMP:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.ARMS_REBEL_CAMP)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_6:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_6)), writer);
+                    case QuickFunctionType.QUICK_PVE_PLUS_HANG:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_PVE_PLUS_HANG)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_7:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_7)), writer);
+                    case QuickFunctionType.QUICK_ADVISER:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_ADVISER)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_8:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_8)), writer);
+                    case QuickFunctionType.QUICK_ADVISER_REPLY:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_ADVISER_REPLY)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_9:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_9)), writer);
+                    case QuickFunctionType.ONE_KEY_HARVEST:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.ONE_KEY_HARVEST)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_10:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_10)), writer);
+                    case QuickFunctionType.QUICK_BOUNTY_ASSIST:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_BOUNTY_ASSIST)), writer);
                         return;
-                    case QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_11:
-                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_11)), writer);
+                    case QuickFunctionType.QUICK_BOUNTY_DISPATCH:
+                        ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_BOUNTY_DISPATCH)), writer);
                         return;
                     default:
                         // As in the message writer, an unknown value throws after the field-1
@@ -299,47 +299,47 @@ namespace com.quareno.got.protocol {
                 int rawValue;
                 switch (rawValue = (reader.ReadInt32())) {
                     case 1:
-                        return QuickFunctionType.QUICK_FUNCTION_BARTER;
+                        return QuickFunctionType.QUICK_ALLIANCE_BOSS;
                     case 2:
-                        return QuickFunctionType.QUICK_FUNCTION_VIP;
+                        return QuickFunctionType.QUICK_ALLIANCE_GIFT;
                     case 3:
-                        return QuickFunctionType.QUICK_FUNCTION_SUMMON;
+                        return QuickFunctionType.QUICK_ARENA;
                     case 4:
-                        return QuickFunctionType.QUICK_FUNCTION_UNIT_UPDATE;
+                        return QuickFunctionType.QUICK_AUCTION;
                     case 5:
-                        return QuickFunctionType.QUICK_FUNCTION_LEAVE_TROOP;
+                        return QuickFunctionType.QUICK_DAY_WAGE;
                     case 6:
-                        return QuickFunctionType.QUICK_FUNCTION_BATTLE;
+                        return QuickFunctionType.QUICK_TAVREN_GIFT;
                     case 7:
-                        return QuickFunctionType.QUICK_FUNCTION_QUICK_ARENA;
+                        return QuickFunctionType.QUICK_ALLIANCE_TASK;
                     case 8:
-                        return QuickFunctionType.QUICK_FUNCTION_INVITE_PLAYER_QQ;
+                        return QuickFunctionType.QUICK_TREE_RUSH;
                     case 9:
-                        return QuickFunctionType.QUICK_FUNCTION_INVITE_PLAYER_WECHAT;
+                        return QuickFunctionType.REBEL_CAMP_RUSH;
                     case 10:
-                        return QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_0;
+                        return QuickFunctionType.RELATION_OPERATE;
                     case 11:
-                        return QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_1;
+                        return QuickFunctionType.DRAGON_TRAVEL;
                     case 12:
-                        return QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_2;
+                        return QuickFunctionType.VIP_STORE;
                     case 13:
-                        return QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_3;
+                        return QuickFunctionType.SKILL_EXTRACT;
                     case 14:
-                        return QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_4;
+                        return QuickFunctionType.RANGER_EXPEDITION;
                     case 15:
-                        return QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_5;
+                        return QuickFunctionType.ARMS_REBEL_CAMP;
                     case 16:
-                        return QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_6;
+                        return QuickFunctionType.QUICK_PVE_PLUS_HANG;
                     case 17:
-                        return QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_7;
+                        return QuickFunctionType.QUICK_ADVISER;
                     case 18:
-                        return QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_8;
+                        return QuickFunctionType.QUICK_ADVISER_REPLY;
                     case 19:
-                        return QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_9;
+                        return QuickFunctionType.ONE_KEY_HARVEST;
                     case 20:
-                        return QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_10;
+                        return QuickFunctionType.QUICK_BOUNTY_ASSIST;
                     case 21:
-                        return QuickFunctionType.QUICK_FUNCTION_ADD_BUILDING_11;
+                        return QuickFunctionType.QUICK_BOUNTY_DISPATCH;
                     default:
                         reader.ThrowEnumException(typeof(QuickFunctionType), rawValue);
                         break;
@@ -703,20 +703,20 @@ namespace com.quareno.got.protocol {
             HorseIdEnum horseId = obj.horseId;
             // HorseId_BackHorse is treated as the default and is never written. A reader that sees
             // no field 4 must take the horse as HorseId_BackHorse.
-            if ((horseId != HorseIdEnum.HorseId_BackHorse)) {
+            if ((horseId != HorseIdEnum.HIGH_HORSE)) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 // An unknown horseId reaches the throw after the field-4 header is already
                 // written. The writer then holds a header with no value, so output from a writer
                 // that threw here cannot be used.
                 switch (horseId) {
-                    case HorseIdEnum.HorseId_BackHorse:
-                        ProtoWriter.WriteInt32(((int)(HorseIdEnum.HorseId_BackHorse)), writer);
+                    case HorseIdEnum.HIGH_HORSE:
+                        ProtoWriter.WriteInt32(((int)(HorseIdEnum.HIGH_HORSE)), writer);
                         break;
-                    case HorseIdEnum.HorseId_SpeedHorse:
-                        ProtoWriter.WriteInt32(((int)(HorseIdEnum.HorseId_SpeedHorse)), writer);
+                    case HorseIdEnum.MIDDLE_HORSE:
+                        ProtoWriter.WriteInt32(((int)(HorseIdEnum.MIDDLE_HORSE)), writer);
                         break;
-                    case HorseIdEnum.HorseId_WildHorse:
-                        ProtoWriter.WriteInt32(((int)(HorseIdEnum.HorseId_WildHorse)), writer);
+                    case HorseIdEnum.LOW_HORSE:
+                        ProtoWriter.WriteInt32(((int)(HorseIdEnum.LOW_HORSE)), writer);
                         break;
                     default:
                         ProtoWriter.ThrowEnumException(writer, horseId);

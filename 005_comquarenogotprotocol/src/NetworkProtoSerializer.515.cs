@@ -53,13 +53,13 @@ namespace com.quareno.got.protocol
                         switch (tmp5)
                         {
                             case 1:
-                                tmp4 = global::com.quareno.got.protocol.HorseIdEnum.HORSE_1;
+                                tmp4 = global::com.quareno.got.protocol.HorseIdEnum.HIGH_HORSE;
                                 break;
                             case 2:
-                                tmp4 = global::com.quareno.got.protocol.HorseIdEnum.HORSE_2;
+                                tmp4 = global::com.quareno.got.protocol.HorseIdEnum.MIDDLE_HORSE;
                                 break;
                             case 3:
-                                tmp4 = global::com.quareno.got.protocol.HorseIdEnum.HORSE_3;
+                                tmp4 = global::com.quareno.got.protocol.HorseIdEnum.LOW_HORSE;
                                 break;
                             default:
                                 // A wire value outside 1..3 throws instead of going to extension
@@ -143,7 +143,7 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.HorseIdEnum tmp5 = instance.horseId;
             switch (tmp5)
             {
-                case global::com.quareno.got.protocol.HorseIdEnum.HORSE_1:
+                case global::com.quareno.got.protocol.HorseIdEnum.HIGH_HORSE:
                     break;
                 default:
                     // Only a horse other than HORSE_1 reaches here, so HORSE_1 goes out as a
@@ -153,13 +153,13 @@ namespace com.quareno.got.protocol
                     global::com.quareno.got.protocol.HorseIdEnum tmp9 = tmp5;
                     switch (tmp9)
                     {
-                        case global::com.quareno.got.protocol.HorseIdEnum.HORSE_1:
+                        case global::com.quareno.got.protocol.HorseIdEnum.HIGH_HORSE:
                             ProtoWriter.WriteInt32(1, dest);
                             break;
-                        case global::com.quareno.got.protocol.HorseIdEnum.HORSE_2:
+                        case global::com.quareno.got.protocol.HorseIdEnum.MIDDLE_HORSE:
                             ProtoWriter.WriteInt32(2, dest);
                             break;
-                        case global::com.quareno.got.protocol.HorseIdEnum.HORSE_3:
+                        case global::com.quareno.got.protocol.HorseIdEnum.LOW_HORSE:
                             ProtoWriter.WriteInt32(3, dest);
                             break;
                         default:
@@ -218,13 +218,13 @@ namespace com.quareno.got.protocol
                         switch (tmp7)
                         {
                             case 1:
-                                tmp6 = global::com.quareno.got.protocol.HorseIdEnum.HORSE_1;
+                                tmp6 = global::com.quareno.got.protocol.HorseIdEnum.HIGH_HORSE;
                                 break;
                             case 2:
-                                tmp6 = global::com.quareno.got.protocol.HorseIdEnum.HORSE_2;
+                                tmp6 = global::com.quareno.got.protocol.HorseIdEnum.MIDDLE_HORSE;
                                 break;
                             case 3:
-                                tmp6 = global::com.quareno.got.protocol.HorseIdEnum.HORSE_3;
+                                tmp6 = global::com.quareno.got.protocol.HorseIdEnum.LOW_HORSE;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.HorseIdEnum), tmp7);
@@ -257,16 +257,16 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (instance)
             {
-                case global::com.quareno.got.protocol.RacingLevelEnum.LEVEL_1:
+                case global::com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_LOW:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::com.quareno.got.protocol.RacingLevelEnum.LEVEL_2:
+                case global::com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_MID:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::com.quareno.got.protocol.RacingLevelEnum.LEVEL_3:
+                case global::com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_HIGH:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::com.quareno.got.protocol.RacingLevelEnum.LEVEL_4:
+                case global::com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_CHAMPION:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
@@ -283,13 +283,13 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return global::com.quareno.got.protocol.RacingLevelEnum.LEVEL_1;
+                    return global::com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_LOW;
                 case 2:
-                    return global::com.quareno.got.protocol.RacingLevelEnum.LEVEL_2;
+                    return global::com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_MID;
                 case 3:
-                    return global::com.quareno.got.protocol.RacingLevelEnum.LEVEL_3;
+                    return global::com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_HIGH;
                 case 4:
-                    return global::com.quareno.got.protocol.RacingLevelEnum.LEVEL_4;
+                    return global::com.quareno.got.protocol.RacingLevelEnum.RACING_LEVEL_CHAMPION;
                 default:
                     source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RacingLevelEnum), num);
                     // ThrowEnumException throws, so this return only gives every path a value for
@@ -384,22 +384,22 @@ namespace com.quareno.got.protocol
             // the same pairs.
             switch (tmp1)
             {
-                case global::com.quareno.got.protocol.MemberGrade.GRADE_LEADER:
+                case global::com.quareno.got.protocol.MemberGrade.R5:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::com.quareno.got.protocol.MemberGrade.GRADE_ADMINISTRATOR:
+                case global::com.quareno.got.protocol.MemberGrade.R4:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::com.quareno.got.protocol.MemberGrade.GRADE_OFFICER:
+                case global::com.quareno.got.protocol.MemberGrade.R3:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::com.quareno.got.protocol.MemberGrade.GRADE_ELITE:
+                case global::com.quareno.got.protocol.MemberGrade.R2:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::com.quareno.got.protocol.MemberGrade.GRADE_MEMBER:
+                case global::com.quareno.got.protocol.MemberGrade.R1:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::com.quareno.got.protocol.MemberGrade.GRADE_NONE:
+                case global::com.quareno.got.protocol.MemberGrade.R0:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
                 default:
@@ -432,22 +432,22 @@ namespace com.quareno.got.protocol
                         switch (tmp4)
                         {
                             case 5:
-                                tmp3 = global::com.quareno.got.protocol.MemberGrade.GRADE_LEADER;
+                                tmp3 = global::com.quareno.got.protocol.MemberGrade.R5;
                                 break;
                             case 4:
-                                tmp3 = global::com.quareno.got.protocol.MemberGrade.GRADE_ADMINISTRATOR;
+                                tmp3 = global::com.quareno.got.protocol.MemberGrade.R4;
                                 break;
                             case 3:
-                                tmp3 = global::com.quareno.got.protocol.MemberGrade.GRADE_OFFICER;
+                                tmp3 = global::com.quareno.got.protocol.MemberGrade.R3;
                                 break;
                             case 2:
-                                tmp3 = global::com.quareno.got.protocol.MemberGrade.GRADE_ELITE;
+                                tmp3 = global::com.quareno.got.protocol.MemberGrade.R2;
                                 break;
                             case 1:
-                                tmp3 = global::com.quareno.got.protocol.MemberGrade.GRADE_MEMBER;
+                                tmp3 = global::com.quareno.got.protocol.MemberGrade.R1;
                                 break;
                             case 0:
-                                tmp3 = global::com.quareno.got.protocol.MemberGrade.GRADE_NONE;
+                                tmp3 = global::com.quareno.got.protocol.MemberGrade.R0;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.MemberGrade), tmp4);

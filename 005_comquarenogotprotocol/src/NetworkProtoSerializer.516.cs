@@ -333,7 +333,7 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.RankType rankType = value.rankType;
       // Country is never written as field 3. A response whose rankType is Country carries no field
       // 3 at all, so the receiver's own default for a missing field decides what it reads back.
-      if (rankType != global::com.quareno.got.protocol.RankType.Country)
+      if (rankType != global::com.quareno.got.protocol.RankType.PLAYER_POWER)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         // Each RankType's wire number is fixed here and must stay the same once peers depend on
@@ -345,373 +345,373 @@ namespace com.quareno.got.protocol
         // byte.
         switch (rankType)
         {
-          case global::com.quareno.got.protocol.RankType.Country:
+          case global::com.quareno.got.protocol.RankType.PLAYER_POWER:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.Power:
+          case global::com.quareno.got.protocol.RankType.LEGION_POWER:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BestHero:
+          case global::com.quareno.got.protocol.RankType.PLAYER_KILL:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.Gate:
+          case global::com.quareno.got.protocol.RankType.LEGION_KILL:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.Pve:
+          case global::com.quareno.got.protocol.RankType.ACTIVITY_SINGLE_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.Gg:
+          case global::com.quareno.got.protocol.RankType.ACTIVITY_HELL_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.Vip:
+          case global::com.quareno.got.protocol.RankType.ACTIVITY_DAILY_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PeerageScore:
+          case global::com.quareno.got.protocol.RankType.GUARD_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ArcPower:
+          case global::com.quareno.got.protocol.RankType.PEERAGE_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.CruPower:
+          case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE1:
             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PowerScore:
+          case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE2:
             global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ArcAlli:
+          case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE3:
             global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.AllianceVs:
+          case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE4:
             global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.KillCount:
+          case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE5:
             global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.CatchHero:
+          case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE6:
             global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.DropHero:
+          case global::com.quareno.got.protocol.RankType.GRAND_LORD_TOTAL_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.Cure:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL:
             global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.AcceptTask:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.CompleteTask:
+          case global::com.quareno.got.protocol.RankType.COUNTRY_WAR_KILL:
             global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ArmsRebelGuardScoreRank:
+          case global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_HONOR:
             global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.WorldDevelopRank:
+          case global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_ROSE:
             global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.CavalryStripsScore:
+          case global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_HONOR:
             global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.Type23:
+          case global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_ROSE:
             global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.Type24:
+          case global::com.quareno.got.protocol.RankType.OVERLORD_WAR_KILL:
             global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.Friend:
+          case global::com.quareno.got.protocol.RankType.OVERLORD_WAR_LOSE:
             global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.OtherPlayer:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_YI:
             global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ArmsRebelSword:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_JIA:
             global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.Defend:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_SUPER:
             global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.CollectInvad:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_YI:
             global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.CollectDays:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_JIA:
             global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LeiTai:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_SUPER:
             global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.KeySuper:
+          case global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_YI:
             global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.KeyLegend:
+          case global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_JIA:
             global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.FiflLegend:
+          case global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_SUPER:
             global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BranchWinStreak:
+          case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_YI:
             global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ThrPhaBorTop:
+          case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_JIA:
             global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ThrPhaBorCoup:
+          case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_SUPER:
             global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ThrPhaBorSpee:
+          case global::com.quareno.got.protocol.RankType.LIGHT_KING_TRIAL:
             global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ArcWindomSelectNumber:
+          case global::com.quareno.got.protocol.RankType.NEW_LIGHT_KING_TRIAL:
             global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ZmeiGorynych:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_POWER_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.Jorg:
+          case global::com.quareno.got.protocol.RankType.PLAYER_POWER_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.Kali:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_YI:
             global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.Gorynich:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_JIA:
             global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ThrPhaBoss:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_SUPER:
             global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ThrPhaBossN:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_YI:
             global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BranchBossFirstKill:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_JIA:
             global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BlitzPlayerRankType:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_SUPER:
             global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BlitzKingdomRankType:
+          case global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_INFANTRYMAN:
             global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.WorldRankType:
+          case global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_CAVALRY:
             global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ThraWindomPassLevel:
+          case global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_PIKEMAN:
             global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ArcDefen:
+          case global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_ALL:
             global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BranchBossRank:
+          case global::com.quareno.got.protocol.RankType.TOTAL_PEERAGE_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(56, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BranchBossSubJie:
+          case global::com.quareno.got.protocol.RankType.PRINCE_PEERAGE_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(57, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BranchASDefence:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_CHARM:
             global::ProtoBuf.ProtoWriter.WriteInt32(58, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BranchASAttack:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_HISTORY_CHARM:
             global::ProtoBuf.ProtoWriter.WriteInt32(59, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.VipLevelRank:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_1:
             global::ProtoBuf.ProtoWriter.WriteInt32(60, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalRank:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_2:
             global::ProtoBuf.ProtoWriter.WriteInt32(61, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalLeader:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_3:
             global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.KingdomHeroLv:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_1:
             global::ProtoBuf.ProtoWriter.WriteInt32(63, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalLeaderStarRank:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_2:
             global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalRealStarRank:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_3:
             global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalRankWinStreakRank:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_1:
             global::ProtoBuf.ProtoWriter.WriteInt32(66, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersudalRankDanRank:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_2:
             global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LeaderMostFightPower:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_3:
             global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LeaderMostVipLv:
+          case global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_PLAYER:
             global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LeaderMostVipLvDis:
+          case global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_ALLIANCE:
             global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LeaderMostVipLvSup:
+          case global::com.quareno.got.protocol.RankType.PLAYER_LEVEL_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LeaderMostVipLvLong:
+          case global::com.quareno.got.protocol.RankType.PLAYER_CASTLE_LEVEL_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LeaderMostHeroLv:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_ENDLESS_MODE:
             global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LeaderMostOnlyHeroLv:
+          case global::com.quareno.got.protocol.RankType.FISHING_SCORE_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LeaderMostHeroStar:
+          case global::com.quareno.got.protocol.RankType.FISHING_FISH_1_WEIGHT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(75, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LeaderMostOnlyHeroStar:
+          case global::com.quareno.got.protocol.RankType.FISHING_FISH_2_WEIGHT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LeaderMostHeroRank:
+          case global::com.quareno.got.protocol.RankType.FISHING_FISH_3_WEIGHT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LeaderMostOnlyHeroRank:
+          case global::com.quareno.got.protocol.RankType.FISHING_FISH_4_WEIGHT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(78, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LeaderMostCostNum:
+          case global::com.quareno.got.protocol.RankType.FISHING_FISH_5_WEIGHT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(79, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalKingName:
+          case global::com.quareno.got.protocol.RankType.FISHING_FISH_6_WEIGHT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(80, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalKingPower:
+          case global::com.quareno.got.protocol.RankType.FISHING_FISH_7_WEIGHT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(81, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalKingHeroLv:
+          case global::com.quareno.got.protocol.RankType.FISHING_FISH_8_WEIGHT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(82, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalKingHeroStar:
+          case global::com.quareno.got.protocol.RankType.FISHING_FISH_9_WEIGHT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(83, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalKingHeroRank:
+          case global::com.quareno.got.protocol.RankType.GLORY_ARENA_PLAYER_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(84, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalKingLegendaryLv:
+          case global::com.quareno.got.protocol.RankType.WORLD_PVP_WAR_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(85, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalKingRecAllianceId:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_RECEIVE_GIFT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(86, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalKingRecNpc:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_DONATE_GIFT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(87, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalKingRecBeatNum:
+          case global::com.quareno.got.protocol.RankType.WILDING_ATTACK_ALLIANCE_POINT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(88, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalKingRecLevel:
+          case global::com.quareno.got.protocol.RankType.WORLD_AVA_JOIN_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(89, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalRankPvpSeasonLeader:
+          case global::com.quareno.got.protocol.RankType.WORLD_KVK_JOIN_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(90, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalRankPvpSeasonRank:
+          case global::com.quareno.got.protocol.RankType.WORLD_RTS_JOIN_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(91, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalRankPvpSeasonOutStarOne:
+          case global::com.quareno.got.protocol.RankType.WORLD_GLORY_JOIN_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(92, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalRankPvpSeasonOutStarTwo:
+          case global::com.quareno.got.protocol.RankType.WORLD_99_POWER_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(93, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalRankPvpSeasonOutStarThree:
+          case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_YI:
             global::ProtoBuf.ProtoWriter.WriteInt32(94, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalRankPvpSeasonInStarOne:
+          case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_JIA:
             global::ProtoBuf.ProtoWriter.WriteInt32(95, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalRankPvpSeasonInStarTwo:
+          case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_SUPER:
             global::ProtoBuf.ProtoWriter.WriteInt32(96, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PersonalRankPvpSeasonInStarThree:
+          case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND1:
             global::ProtoBuf.ProtoWriter.WriteInt32(97, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.TitleAchieveRank:
+          case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND2:
             global::ProtoBuf.ProtoWriter.WriteInt32(98, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.SiegeFlagPointRank:
+          case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND3:
             global::ProtoBuf.ProtoWriter.WriteInt32(99, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BossDmg:
+          case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND4:
             global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BossKillScoreJackpot:
+          case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND5:
             global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BossKillScorePlayer:
+          case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND6:
             global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BountyBossMost:
+          case global::com.quareno.got.protocol.RankType.WORLD_GLORY_ARENA_JOIN_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BountyBossSpeed:
+          case global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TODAY_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.BountyBossDmg:
+          case global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TOTAL_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(105, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.PvpSeasonRankOld:
+          case global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_PLAYER:
             global::ProtoBuf.ProtoWriter.WriteInt32(106, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.KingdomArchivesStrengthen:
+          case global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_ALLIANCE:
             global::ProtoBuf.ProtoWriter.WriteInt32(107, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.KingdomArchivesUpStar:
+          case global::com.quareno.got.protocol.RankType.ALLIANCE_OVERALL_POWER_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(108, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.KingdomArchivesPromt:
+          case global::com.quareno.got.protocol.RankType.GAME_STACKING_DAILY_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(109, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.KingdomArchivesBreak:
+          case global::com.quareno.got.protocol.RankType.GAME_STACKING_TOTAL_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(110, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.KingdomArchivesSkillUp:
+          case global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_TOTAL_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(111, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.KingdomArchivesSkillStore:
+          case global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_WORLD_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(112, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.KingdomArchivesLegendUnlock:
+          case global::com.quareno.got.protocol.RankType.HEART_TREE_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(113, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.KingdomArchivesLegendSkillUp:
+          case global::com.quareno.got.protocol.RankType.FISHING_FISH_10_WEIGHT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(114, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ActThree:
+          case global::com.quareno.got.protocol.RankType.FISHING_FISH_11_WEIGHT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(115, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ActFourteen:
+          case global::com.quareno.got.protocol.RankType.FISHING_FISH_12_WEIGHT_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(116, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ActSixteen:
+          case global::com.quareno.got.protocol.RankType.FULL_CART_DAILY_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(117, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ActionActFirstMediterranean:
+          case global::com.quareno.got.protocol.RankType.FULL_CART_TOTAL_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(118, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ActionActSecondMediterranean:
+          case global::com.quareno.got.protocol.RankType.SIENCE_GAMBLE_BOUNTY_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(119, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ActionActThreeMediterranean:
+          case global::com.quareno.got.protocol.RankType.HORSE_SEASON_TOTAL_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(120, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ActionActSTopupRank:
+          case global::com.quareno.got.protocol.RankType.HORSE_CHAMPION_TOTAL_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(121, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ActionActSTopupSdg:
+          case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_1:
             global::ProtoBuf.ProtoWriter.WriteInt32(122, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ActionActSTopupGzl:
+          case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_2:
             global::ProtoBuf.ProtoWriter.WriteInt32(123, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.ActionActSTopupJg:
+          case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_3:
             global::ProtoBuf.ProtoWriter.WriteInt32(124, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.LymWinStreak:
+          case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_4:
             global::ProtoBuf.ProtoWriter.WriteInt32(125, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.OmSiegeTask:
+          case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_5:
             global::ProtoBuf.ProtoWriter.WriteInt32(126, writer);
             break;
-          case global::com.quareno.got.protocol.RankType.OmSiegeKill:
+          case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE:
             global::ProtoBuf.ProtoWriter.WriteInt32(127, writer);
             break;
           default:

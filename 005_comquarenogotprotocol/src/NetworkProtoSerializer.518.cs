@@ -509,19 +509,19 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
             // name to the fixed wire numbers 1, 2 and 3, so the enum's own numeric values have no
             // effect on the format. For example, MAIL_WAR_STATISTICS in field 2 is sent as the
             // bytes 0x10 0x02.
-            if(tmp1 != MailWarType.MAIL_WAR_DETAIL)
+            if(tmp1 != MailWarType.NORAML)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 global::com.quareno.got.protocol.MailWarType tmp2 = tmp1;
                 switch(tmp2)
                 {
-                    case MailWarType.MAIL_WAR_DETAIL:
+                    case MailWarType.NORAML:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case MailWarType.MAIL_WAR_STATISTICS:
+                    case MailWarType.DIGTREASURE:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case MailWarType.MAIL_WAR_BATTLE:
+                    case MailWarType.RINGWAR:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
@@ -564,13 +564,13 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                         switch(tmp2)
                         {
                             case 1:
-                                tmp1 = MailWarType.MAIL_WAR_DETAIL;
+                                tmp1 = MailWarType.NORAML;
                                 break;
                             case 2:
-                                tmp1 = MailWarType.MAIL_WAR_STATISTICS;
+                                tmp1 = MailWarType.DIGTREASURE;
                                 break;
                             case 3:
-                                tmp1 = MailWarType.MAIL_WAR_BATTLE;
+                                tmp1 = MailWarType.RINGWAR;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(MailWarType), tmp2);
@@ -626,19 +626,19 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
             // This enum is field 3 in the response but field 2 in the request, so the two layouts
             // cannot share a numbering. As in the request, MAIL_WAR_DETAIL is omitted and only
             // 1..3 are valid on the wire.
-            if(tmp2 != MailWarType.MAIL_WAR_DETAIL)
+            if(tmp2 != MailWarType.NORAML)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 global::com.quareno.got.protocol.MailWarType tmp3 = tmp2;
                 switch(tmp3)
                 {
-                    case MailWarType.MAIL_WAR_DETAIL:
+                    case MailWarType.NORAML:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case MailWarType.MAIL_WAR_STATISTICS:
+                    case MailWarType.DIGTREASURE:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case MailWarType.MAIL_WAR_BATTLE:
+                    case MailWarType.RINGWAR:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
@@ -696,13 +696,13 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                         switch(tmp9)
                         {
                             case 1:
-                                tmp2 = MailWarType.MAIL_WAR_DETAIL;
+                                tmp2 = MailWarType.NORAML;
                                 break;
                             case 2:
-                                tmp2 = MailWarType.MAIL_WAR_STATISTICS;
+                                tmp2 = MailWarType.DIGTREASURE;
                                 break;
                             case 3:
-                                tmp2 = MailWarType.MAIL_WAR_BATTLE;
+                                tmp2 = MailWarType.RINGWAR;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(MailWarType), tmp9);

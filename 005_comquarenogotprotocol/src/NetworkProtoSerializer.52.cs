@@ -37,9 +37,9 @@ namespace com.quareno.got.protocol
                     // unknown value. For example, 2 decodes to Silver and 4 throws.
                     switch (tmp0)
                     {
-                    case 1: matchLevel = AllianceWarMatchLevelEnum.Bronze; break;
-                    case 2: matchLevel = AllianceWarMatchLevelEnum.Silver; break;
-                    case 3: matchLevel = AllianceWarMatchLevelEnum.Gold; break;
+                    case 1: matchLevel = AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE; break;
+                    case 2: matchLevel = AllianceWarMatchLevelEnum.A_WAR_LEVEL_JIA_LEAGUE; break;
+                    case 3: matchLevel = AllianceWarMatchLevelEnum.A_WAR_LEVEL_YI_LEAGUE; break;
                     // ThrowEnumException raises, so the break is not reached and an unknown value
                     // never reaches the instance.
                     default:
@@ -60,9 +60,9 @@ namespace com.quareno.got.protocol
                     // The wire number, not the enum's own numeric value, picks the member.
                     // Renumbering the C# enum leaves the wire format unchanged, but changing these
                     // numbers breaks the peer.
-                    case 1: aWarStage = AllianceWarStageEnum.Elimination; break;
-                    case 2: aWarStage = AllianceWarStageEnum.Final; break;
-                    case 3: aWarStage = AllianceWarStageEnum.Playoffs; break;
+                    case 1: aWarStage = AllianceWarStageEnum.A_WAR_STAGE_REGULAR; break;
+                    case 2: aWarStage = AllianceWarStageEnum.A_WAR_STAGE_PLAYOFFS; break;
+                    case 3: aWarStage = AllianceWarStageEnum.RTS_WAR_STAGE_REGULAR; break;
                     default:
                         { reader.ThrowEnumException(typeof(AllianceWarStageEnum), tmp1); break; }
                     }
@@ -78,8 +78,8 @@ namespace com.quareno.got.protocol
                     switch (tmp2)
                     {
                     // Only 1 (Win) and 2 (Lose) are accepted; 0 throws.
-                    case 1: group = AllianceWarPlayoffsWinOrLoseEnum.Win; break;
-                    case 2: group = AllianceWarPlayoffsWinOrLoseEnum.Lose; break;
+                    case 1: group = AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP; break;
+                    case 2: group = AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_LOSE_GROUP; break;
                     default:
                         { reader.ThrowEnumException(typeof(AllianceWarPlayoffsWinOrLoseEnum), tmp2); break; }
                     }
@@ -126,22 +126,22 @@ namespace com.quareno.got.protocol
             // not listed here throws instead of being written.
             switch (tmp2)
             {
-            case AllianceWarTypeEnum.Alliance_Building: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case AllianceWarTypeEnum.Alliance_Heropoint: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case AllianceWarTypeEnum.Alliance_Resourcepoint: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case AllianceWarTypeEnum.Alliance_Laboratory: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case AllianceWarTypeEnum.Alliance_Stronghold: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-            case AllianceWarTypeEnum.Alliance_Throne: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-            case AllianceWarTypeEnum.Alliance_Relics: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-            case AllianceWarTypeEnum.Alliance_Caravan: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-            case AllianceWarTypeEnum.Peace_HOF: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-            case AllianceWarTypeEnum.Peace_ARENA: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-            case AllianceWarTypeEnum.Peace_ARENA1: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-            case AllianceWarTypeEnum.Peace_ARENA2: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION1: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION2: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION3: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+            case AllianceWarTypeEnum.NONE_WAR: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case AllianceWarTypeEnum.AVA_WAR: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case AllianceWarTypeEnum.OVERLORD_WAR: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case AllianceWarTypeEnum.RTS_WORLD: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case AllianceWarTypeEnum.ESSOS_WAR: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case AllianceWarTypeEnum.LOST_PLACE: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case AllianceWarTypeEnum.NAVAL_WAR: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+            case AllianceWarTypeEnum.GLORYWAR: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+            case AllianceWarTypeEnum.RING_WAR: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+            case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+            case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+            case AllianceWarTypeEnum.GLORY_ARENA: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+            case AllianceWarTypeEnum.RUIN_GUARD: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+            case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp2); break;
             }
             // Extension data is appended after the known fields, so unknown fields kept by Read
@@ -180,22 +180,22 @@ namespace com.quareno.got.protocol
                     // Negative values or values above 15 throw.
                     switch (tmp1)
                     {
-                    case 0: warType = AllianceWarTypeEnum.Alliance_Building; break;
-                    case 1: warType = AllianceWarTypeEnum.Alliance_Heropoint; break;
-                    case 2: warType = AllianceWarTypeEnum.Alliance_Resourcepoint; break;
-                    case 3: warType = AllianceWarTypeEnum.Alliance_Laboratory; break;
-                    case 4: warType = AllianceWarTypeEnum.Alliance_Stronghold; break;
-                    case 5: warType = AllianceWarTypeEnum.Alliance_Throne; break;
-                    case 6: warType = AllianceWarTypeEnum.Alliance_Relics; break;
-                    case 7: warType = AllianceWarTypeEnum.Alliance_Caravan; break;
-                    case 8: warType = AllianceWarTypeEnum.Peace_HOF; break;
-                    case 9: warType = AllianceWarTypeEnum.Peace_ARENA; break;
-                    case 10: warType = AllianceWarTypeEnum.Peace_ARENA1; break;
-                    case 11: warType = AllianceWarTypeEnum.Peace_ARENA2; break;
-                    case 12: warType = AllianceWarTypeEnum.Peace_EXPEDITION; break;
-                    case 13: warType = AllianceWarTypeEnum.Peace_EXPEDITION1; break;
-                    case 14: warType = AllianceWarTypeEnum.Peace_EXPEDITION2; break;
-                    case 15: warType = AllianceWarTypeEnum.Peace_EXPEDITION3; break;
+                    case 0: warType = AllianceWarTypeEnum.NONE_WAR; break;
+                    case 1: warType = AllianceWarTypeEnum.AVA_WAR; break;
+                    case 2: warType = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                    case 3: warType = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                    case 4: warType = AllianceWarTypeEnum.RTS_WORLD; break;
+                    case 5: warType = AllianceWarTypeEnum.ESSOS_WAR; break;
+                    case 6: warType = AllianceWarTypeEnum.LOST_PLACE; break;
+                    case 7: warType = AllianceWarTypeEnum.NAVAL_WAR; break;
+                    case 8: warType = AllianceWarTypeEnum.GLORYWAR; break;
+                    case 9: warType = AllianceWarTypeEnum.RING_WAR; break;
+                    case 10: warType = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                    case 11: warType = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                    case 12: warType = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                    case 13: warType = AllianceWarTypeEnum.GLORY_ARENA; break;
+                    case 14: warType = AllianceWarTypeEnum.RUIN_GUARD; break;
+                    case 15: warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                     default:
                         { reader.ThrowEnumException(typeof(AllianceWarTypeEnum), tmp1); break; }
                     }
@@ -312,22 +312,22 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum tmp3 = tmp2;
             switch (tmp3)
             {
-            case AllianceWarTypeEnum.Alliance_Building: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case AllianceWarTypeEnum.Alliance_Heropoint: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case AllianceWarTypeEnum.Alliance_Resourcepoint: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case AllianceWarTypeEnum.Alliance_Laboratory: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case AllianceWarTypeEnum.Alliance_Stronghold: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-            case AllianceWarTypeEnum.Alliance_Throne: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-            case AllianceWarTypeEnum.Alliance_Relics: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-            case AllianceWarTypeEnum.Alliance_Caravan: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-            case AllianceWarTypeEnum.Peace_HOF: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-            case AllianceWarTypeEnum.Peace_ARENA: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-            case AllianceWarTypeEnum.Peace_ARENA1: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-            case AllianceWarTypeEnum.Peace_ARENA2: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION1: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION2: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION3: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+            case AllianceWarTypeEnum.NONE_WAR: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case AllianceWarTypeEnum.AVA_WAR: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case AllianceWarTypeEnum.OVERLORD_WAR: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case AllianceWarTypeEnum.RTS_WORLD: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case AllianceWarTypeEnum.ESSOS_WAR: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case AllianceWarTypeEnum.LOST_PLACE: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case AllianceWarTypeEnum.NAVAL_WAR: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+            case AllianceWarTypeEnum.GLORYWAR: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+            case AllianceWarTypeEnum.RING_WAR: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+            case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+            case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+            case AllianceWarTypeEnum.GLORY_ARENA: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+            case AllianceWarTypeEnum.RUIN_GUARD: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+            case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp3); break;
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -372,22 +372,22 @@ namespace com.quareno.got.protocol
                     int tmp2 = reader.ReadInt32();
                     switch (tmp2)
                     {
-                    case 0: warType = AllianceWarTypeEnum.Alliance_Building; break;
-                    case 1: warType = AllianceWarTypeEnum.Alliance_Heropoint; break;
-                    case 2: warType = AllianceWarTypeEnum.Alliance_Resourcepoint; break;
-                    case 3: warType = AllianceWarTypeEnum.Alliance_Laboratory; break;
-                    case 4: warType = AllianceWarTypeEnum.Alliance_Stronghold; break;
-                    case 5: warType = AllianceWarTypeEnum.Alliance_Throne; break;
-                    case 6: warType = AllianceWarTypeEnum.Alliance_Relics; break;
-                    case 7: warType = AllianceWarTypeEnum.Alliance_Caravan; break;
-                    case 8: warType = AllianceWarTypeEnum.Peace_HOF; break;
-                    case 9: warType = AllianceWarTypeEnum.Peace_ARENA; break;
-                    case 10: warType = AllianceWarTypeEnum.Peace_ARENA1; break;
-                    case 11: warType = AllianceWarTypeEnum.Peace_ARENA2; break;
-                    case 12: warType = AllianceWarTypeEnum.Peace_EXPEDITION; break;
-                    case 13: warType = AllianceWarTypeEnum.Peace_EXPEDITION1; break;
-                    case 14: warType = AllianceWarTypeEnum.Peace_EXPEDITION2; break;
-                    case 15: warType = AllianceWarTypeEnum.Peace_EXPEDITION3; break;
+                    case 0: warType = AllianceWarTypeEnum.NONE_WAR; break;
+                    case 1: warType = AllianceWarTypeEnum.AVA_WAR; break;
+                    case 2: warType = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                    case 3: warType = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                    case 4: warType = AllianceWarTypeEnum.RTS_WORLD; break;
+                    case 5: warType = AllianceWarTypeEnum.ESSOS_WAR; break;
+                    case 6: warType = AllianceWarTypeEnum.LOST_PLACE; break;
+                    case 7: warType = AllianceWarTypeEnum.NAVAL_WAR; break;
+                    case 8: warType = AllianceWarTypeEnum.GLORYWAR; break;
+                    case 9: warType = AllianceWarTypeEnum.RING_WAR; break;
+                    case 10: warType = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                    case 11: warType = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                    case 12: warType = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                    case 13: warType = AllianceWarTypeEnum.GLORY_ARENA; break;
+                    case 14: warType = AllianceWarTypeEnum.RUIN_GUARD; break;
+                    case 15: warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                     default:
                         { reader.ThrowEnumException(typeof(AllianceWarTypeEnum), tmp2); break; }
                     }
@@ -425,22 +425,22 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum tmp2 = tmp1;
             switch (tmp2)
             {
-            case AllianceWarTypeEnum.Alliance_Building: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case AllianceWarTypeEnum.Alliance_Heropoint: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case AllianceWarTypeEnum.Alliance_Resourcepoint: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case AllianceWarTypeEnum.Alliance_Laboratory: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case AllianceWarTypeEnum.Alliance_Stronghold: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-            case AllianceWarTypeEnum.Alliance_Throne: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-            case AllianceWarTypeEnum.Alliance_Relics: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-            case AllianceWarTypeEnum.Alliance_Caravan: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-            case AllianceWarTypeEnum.Peace_HOF: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-            case AllianceWarTypeEnum.Peace_ARENA: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-            case AllianceWarTypeEnum.Peace_ARENA1: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-            case AllianceWarTypeEnum.Peace_ARENA2: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION1: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION2: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION3: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+            case AllianceWarTypeEnum.NONE_WAR: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case AllianceWarTypeEnum.AVA_WAR: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case AllianceWarTypeEnum.OVERLORD_WAR: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case AllianceWarTypeEnum.RTS_WORLD: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case AllianceWarTypeEnum.ESSOS_WAR: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case AllianceWarTypeEnum.LOST_PLACE: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case AllianceWarTypeEnum.NAVAL_WAR: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+            case AllianceWarTypeEnum.GLORYWAR: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+            case AllianceWarTypeEnum.RING_WAR: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+            case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+            case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+            case AllianceWarTypeEnum.GLORY_ARENA: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+            case AllianceWarTypeEnum.RUIN_GUARD: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+            case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp2); break;
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -475,22 +475,22 @@ namespace com.quareno.got.protocol
                     int tmp1 = reader.ReadInt32();
                     switch (tmp1)
                     {
-                    case 0: warType = AllianceWarTypeEnum.Alliance_Building; break;
-                    case 1: warType = AllianceWarTypeEnum.Alliance_Heropoint; break;
-                    case 2: warType = AllianceWarTypeEnum.Alliance_Resourcepoint; break;
-                    case 3: warType = AllianceWarTypeEnum.Alliance_Laboratory; break;
-                    case 4: warType = AllianceWarTypeEnum.Alliance_Stronghold; break;
-                    case 5: warType = AllianceWarTypeEnum.Alliance_Throne; break;
-                    case 6: warType = AllianceWarTypeEnum.Alliance_Relics; break;
-                    case 7: warType = AllianceWarTypeEnum.Alliance_Caravan; break;
-                    case 8: warType = AllianceWarTypeEnum.Peace_HOF; break;
-                    case 9: warType = AllianceWarTypeEnum.Peace_ARENA; break;
-                    case 10: warType = AllianceWarTypeEnum.Peace_ARENA1; break;
-                    case 11: warType = AllianceWarTypeEnum.Peace_ARENA2; break;
-                    case 12: warType = AllianceWarTypeEnum.Peace_EXPEDITION; break;
-                    case 13: warType = AllianceWarTypeEnum.Peace_EXPEDITION1; break;
-                    case 14: warType = AllianceWarTypeEnum.Peace_EXPEDITION2; break;
-                    case 15: warType = AllianceWarTypeEnum.Peace_EXPEDITION3; break;
+                    case 0: warType = AllianceWarTypeEnum.NONE_WAR; break;
+                    case 1: warType = AllianceWarTypeEnum.AVA_WAR; break;
+                    case 2: warType = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                    case 3: warType = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                    case 4: warType = AllianceWarTypeEnum.RTS_WORLD; break;
+                    case 5: warType = AllianceWarTypeEnum.ESSOS_WAR; break;
+                    case 6: warType = AllianceWarTypeEnum.LOST_PLACE; break;
+                    case 7: warType = AllianceWarTypeEnum.NAVAL_WAR; break;
+                    case 8: warType = AllianceWarTypeEnum.GLORYWAR; break;
+                    case 9: warType = AllianceWarTypeEnum.RING_WAR; break;
+                    case 10: warType = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                    case 11: warType = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                    case 12: warType = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                    case 13: warType = AllianceWarTypeEnum.GLORY_ARENA; break;
+                    case 14: warType = AllianceWarTypeEnum.RUIN_GUARD; break;
+                    case 15: warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                     default:
                         { reader.ThrowEnumException(typeof(AllianceWarTypeEnum), tmp1); break; }
                     }
@@ -528,22 +528,22 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum tmp2 = tmp1;
             switch (tmp2)
             {
-            case AllianceWarTypeEnum.Alliance_Building: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case AllianceWarTypeEnum.Alliance_Heropoint: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case AllianceWarTypeEnum.Alliance_Resourcepoint: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case AllianceWarTypeEnum.Alliance_Laboratory: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case AllianceWarTypeEnum.Alliance_Stronghold: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-            case AllianceWarTypeEnum.Alliance_Throne: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-            case AllianceWarTypeEnum.Alliance_Relics: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-            case AllianceWarTypeEnum.Alliance_Caravan: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-            case AllianceWarTypeEnum.Peace_HOF: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-            case AllianceWarTypeEnum.Peace_ARENA: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-            case AllianceWarTypeEnum.Peace_ARENA1: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-            case AllianceWarTypeEnum.Peace_ARENA2: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION1: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION2: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-            case AllianceWarTypeEnum.Peace_EXPEDITION3: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+            case AllianceWarTypeEnum.NONE_WAR: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case AllianceWarTypeEnum.AVA_WAR: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case AllianceWarTypeEnum.OVERLORD_WAR: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case AllianceWarTypeEnum.RTS_WORLD: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case AllianceWarTypeEnum.ESSOS_WAR: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case AllianceWarTypeEnum.LOST_PLACE: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case AllianceWarTypeEnum.NAVAL_WAR: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+            case AllianceWarTypeEnum.GLORYWAR: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+            case AllianceWarTypeEnum.RING_WAR: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+            case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+            case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+            case AllianceWarTypeEnum.GLORY_ARENA: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+            case AllianceWarTypeEnum.RUIN_GUARD: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+            case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp2); break;
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -578,22 +578,22 @@ namespace com.quareno.got.protocol
                     int tmp1 = reader.ReadInt32();
                     switch (tmp1)
                     {
-                    case 0: warType = AllianceWarTypeEnum.Alliance_Building; break;
-                    case 1: warType = AllianceWarTypeEnum.Alliance_Heropoint; break;
-                    case 2: warType = AllianceWarTypeEnum.Alliance_Resourcepoint; break;
-                    case 3: warType = AllianceWarTypeEnum.Alliance_Laboratory; break;
-                    case 4: warType = AllianceWarTypeEnum.Alliance_Stronghold; break;
-                    case 5: warType = AllianceWarTypeEnum.Alliance_Throne; break;
-                    case 6: warType = AllianceWarTypeEnum.Alliance_Relics; break;
-                    case 7: warType = AllianceWarTypeEnum.Alliance_Caravan; break;
-                    case 8: warType = AllianceWarTypeEnum.Peace_HOF; break;
-                    case 9: warType = AllianceWarTypeEnum.Peace_ARENA; break;
-                    case 10: warType = AllianceWarTypeEnum.Peace_ARENA1; break;
-                    case 11: warType = AllianceWarTypeEnum.Peace_ARENA2; break;
-                    case 12: warType = AllianceWarTypeEnum.Peace_EXPEDITION; break;
-                    case 13: warType = AllianceWarTypeEnum.Peace_EXPEDITION1; break;
-                    case 14: warType = AllianceWarTypeEnum.Peace_EXPEDITION2; break;
-                    case 15: warType = AllianceWarTypeEnum.Peace_EXPEDITION3; break;
+                    case 0: warType = AllianceWarTypeEnum.NONE_WAR; break;
+                    case 1: warType = AllianceWarTypeEnum.AVA_WAR; break;
+                    case 2: warType = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                    case 3: warType = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                    case 4: warType = AllianceWarTypeEnum.RTS_WORLD; break;
+                    case 5: warType = AllianceWarTypeEnum.ESSOS_WAR; break;
+                    case 6: warType = AllianceWarTypeEnum.LOST_PLACE; break;
+                    case 7: warType = AllianceWarTypeEnum.NAVAL_WAR; break;
+                    case 8: warType = AllianceWarTypeEnum.GLORYWAR; break;
+                    case 9: warType = AllianceWarTypeEnum.RING_WAR; break;
+                    case 10: warType = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                    case 11: warType = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                    case 12: warType = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                    case 13: warType = AllianceWarTypeEnum.GLORY_ARENA; break;
+                    case 14: warType = AllianceWarTypeEnum.RUIN_GUARD; break;
+                    case 15: warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                     default:
                         { reader.ThrowEnumException(typeof(AllianceWarTypeEnum), tmp1); break; }
                     }

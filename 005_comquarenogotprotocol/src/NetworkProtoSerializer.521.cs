@@ -331,10 +331,10 @@ namespace com.quareno.got.protocol {
         // A value other than Invite or ReturnPlayer throws here instead of producing bytes the
         // reader would reject.
         switch (identity) {
-        case PlayerIdentityEnum.Invite:
+        case PlayerIdentityEnum.LOST_PLAYER:
             ProtoWriter.WriteInt32(((int)(2)), writer);
             break;
-        case PlayerIdentityEnum.ReturnPlayer:
+        case PlayerIdentityEnum.ACTIVE_PLAYER:
             ProtoWriter.WriteInt32(((int)(3)), writer);
             break;
         default:
@@ -429,10 +429,10 @@ namespace com.quareno.got.protocol {
                     // instead of leaving a default.
                     switch (tmp) {
                     case 2:
-                        identity = PlayerIdentityEnum.Invite;
+                        identity = PlayerIdentityEnum.LOST_PLAYER;
                         break;
                     case 3:
-                        identity = PlayerIdentityEnum.ReturnPlayer;
+                        identity = PlayerIdentityEnum.ACTIVE_PLAYER;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(PlayerIdentityEnum), tmp);
@@ -610,10 +610,10 @@ namespace com.quareno.got.protocol {
         // and 3.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (identity) {
-        case PlayerIdentityEnum.Invite:
+        case PlayerIdentityEnum.LOST_PLAYER:
             ProtoWriter.WriteInt32(((int)(2)), writer);
             break;
-        case PlayerIdentityEnum.ReturnPlayer:
+        case PlayerIdentityEnum.ACTIVE_PLAYER:
             ProtoWriter.WriteInt32(((int)(3)), writer);
             break;
         default:
@@ -627,67 +627,67 @@ namespace com.quareno.got.protocol {
         // WILD_ELITE_GET_REWARD as 21. The Read switch must keep exactly this mapping, or messages
         // decode to the wrong sub-type.
         switch (subType) {
-        case RecallActivitySubType.TIP:
+        case RecallActivitySubType.RECALL_SUB_TYPE_ZJYQ:
             ProtoWriter.WriteInt32(((int)(1)), writer);
             break;
-        case RecallActivitySubType.GET_MONTH_SENDING:
+        case RecallActivitySubType.RECALL_SUB_TYPE_ZYSC:
             ProtoWriter.WriteInt32(((int)(2)), writer);
             break;
-        case RecallActivitySubType.GET_SEASON_SENDING:
+        case RecallActivitySubType.RECALL_SUB_TYPE_FYHZ:
             ProtoWriter.WriteInt32(((int)(3)), writer);
             break;
-        case RecallActivitySubType.GET_HEART_GIFT:
+        case RecallActivitySubType.RECALL_SUB_TYPE_HGJH:
             ProtoWriter.WriteInt32(((int)(4)), writer);
             break;
-        case RecallActivitySubType.ACH_EAT_WELL:
+        case RecallActivitySubType.RECALL_SUB_TYPE_HGYM:
             ProtoWriter.WriteInt32(((int)(5)), writer);
             break;
-        case RecallActivitySubType.CHIEF_CITADEL:
+        case RecallActivitySubType.RECALL_SUB_TYPE_QRDL:
             ProtoWriter.WriteInt32(((int)(6)), writer);
             break;
-        case RecallActivitySubType.NORTHLAND_FIRST:
+        case RecallActivitySubType.RECALL_SUB_TYPE_QRHD:
             ProtoWriter.WriteInt32(((int)(7)), writer);
             break;
-        case RecallActivitySubType.CITY_BUILD_SCORE:
+        case RecallActivitySubType.RECALL_SUB_TYPE_HGSC:
             ProtoWriter.WriteInt32(((int)(8)), writer);
             break;
-        case RecallActivitySubType.EVERY_BETRAY_SHOP:
+        case RecallActivitySubType.RECALL_SUB_TYPE_CFZY:
             ProtoWriter.WriteInt32(((int)(9)), writer);
             break;
-        case RecallActivitySubType.EVERY_DAY_BUY_CARD:
+        case RecallActivitySubType.RECALL_SUB_TYPE_JCHD:
             ProtoWriter.WriteInt32(((int)(10)), writer);
             break;
-        case RecallActivitySubType.MONTH_DISCOUNT:
+        case RecallActivitySubType.RECALL_SUB_TYPE_HGQY:
             ProtoWriter.WriteInt32(((int)(11)), writer);
             break;
-        case RecallActivitySubType.EVERYDAY_SEARCH:
+        case RecallActivitySubType.RECALL_SUB_TYPE_ZXLB:
             ProtoWriter.WriteInt32(((int)(12)), writer);
             break;
-        case RecallActivitySubType.VIP_EXCHANGE:
+        case RecallActivitySubType.RECALL_SUB_TYPE_ZXLQ:
             ProtoWriter.WriteInt32(((int)(13)), writer);
             break;
-        case RecallActivitySubType.CHALLENGE_BOSS:
+        case RecallActivitySubType.RECALL_SUB_TYPE_QSDL:
             ProtoWriter.WriteInt32(((int)(14)), writer);
             break;
-        case RecallActivitySubType.CHIEF_RANK:
+        case RecallActivitySubType.RECALL_SUB_TYPE_LJCZ:
             ProtoWriter.WriteInt32(((int)(15)), writer);
             break;
-        case RecallActivitySubType.GOLD_MILESTONE:
+        case RecallActivitySubType.RECALL_SUB_TYPE_ACTIVE_CQGL:
             ProtoWriter.WriteInt32(((int)(16)), writer);
             break;
-        case RecallActivitySubType.ABYSS_MILESTONE:
+        case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_CQGL:
             ProtoWriter.WriteInt32(((int)(17)), writer);
             break;
-        case RecallActivitySubType.CAMP_BOX_REWARD:
+        case RecallActivitySubType.RECALL_SUB_TYPE_LSXZ:
             ProtoWriter.WriteInt32(((int)(18)), writer);
             break;
-        case RecallActivitySubType.CAMP_GET_BOSS_REWARD:
+        case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_NUM_AWARD:
             ProtoWriter.WriteInt32(((int)(19)), writer);
             break;
-        case RecallActivitySubType.WILD_RESOURCE_GET_REWARD:
+        case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_PASS:
             ProtoWriter.WriteInt32(((int)(20)), writer);
             break;
-        case RecallActivitySubType.WILD_ELITE_GET_REWARD:
+        case RecallActivitySubType.RECALL_SUB_TYPE_QSHK:
             ProtoWriter.WriteInt32(((int)(21)), writer);
             break;
         default:
@@ -717,10 +717,10 @@ namespace com.quareno.got.protocol {
                     // This must mirror the mapping in Write: 2 is Invite and 3 is ReturnPlayer.
                     switch (tmp) {
                     case 2:
-                        identity = PlayerIdentityEnum.Invite;
+                        identity = PlayerIdentityEnum.LOST_PLAYER;
                         break;
                     case 3:
-                        identity = PlayerIdentityEnum.ReturnPlayer;
+                        identity = PlayerIdentityEnum.ACTIVE_PLAYER;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(PlayerIdentityEnum), tmp);
@@ -741,67 +741,67 @@ namespace com.quareno.got.protocol {
                     // update both switches together, or the new value throws on one side.
                     switch (tmp) {
                     case 1:
-                        subType = RecallActivitySubType.TIP;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_ZJYQ;
                         break;
                     case 2:
-                        subType = RecallActivitySubType.GET_MONTH_SENDING;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_ZYSC;
                         break;
                     case 3:
-                        subType = RecallActivitySubType.GET_SEASON_SENDING;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_FYHZ;
                         break;
                     case 4:
-                        subType = RecallActivitySubType.GET_HEART_GIFT;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_HGJH;
                         break;
                     case 5:
-                        subType = RecallActivitySubType.ACH_EAT_WELL;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_HGYM;
                         break;
                     case 6:
-                        subType = RecallActivitySubType.CHIEF_CITADEL;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_QRDL;
                         break;
                     case 7:
-                        subType = RecallActivitySubType.NORTHLAND_FIRST;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_QRHD;
                         break;
                     case 8:
-                        subType = RecallActivitySubType.CITY_BUILD_SCORE;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_HGSC;
                         break;
                     case 9:
-                        subType = RecallActivitySubType.EVERY_BETRAY_SHOP;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_CFZY;
                         break;
                     case 10:
-                        subType = RecallActivitySubType.EVERY_DAY_BUY_CARD;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_JCHD;
                         break;
                     case 11:
-                        subType = RecallActivitySubType.MONTH_DISCOUNT;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_HGQY;
                         break;
                     case 12:
-                        subType = RecallActivitySubType.EVERYDAY_SEARCH;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_ZXLB;
                         break;
                     case 13:
-                        subType = RecallActivitySubType.VIP_EXCHANGE;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_ZXLQ;
                         break;
                     case 14:
-                        subType = RecallActivitySubType.CHALLENGE_BOSS;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_QSDL;
                         break;
                     case 15:
-                        subType = RecallActivitySubType.CHIEF_RANK;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_LJCZ;
                         break;
                     case 16:
-                        subType = RecallActivitySubType.GOLD_MILESTONE;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_ACTIVE_CQGL;
                         break;
                     case 17:
-                        subType = RecallActivitySubType.ABYSS_MILESTONE;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_CQGL;
                         break;
                     case 18:
-                        subType = RecallActivitySubType.CAMP_BOX_REWARD;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_LSXZ;
                         break;
                     case 19:
-                        subType = RecallActivitySubType.CAMP_GET_BOSS_REWARD;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_NUM_AWARD;
                         break;
                     case 20:
-                        subType = RecallActivitySubType.WILD_RESOURCE_GET_REWARD;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_PASS;
                         break;
                     case 21:
-                        subType = RecallActivitySubType.WILD_ELITE_GET_REWARD;
+                        subType = RecallActivitySubType.RECALL_SUB_TYPE_QSHK;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(RecallActivitySubType), tmp);

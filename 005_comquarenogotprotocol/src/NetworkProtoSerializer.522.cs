@@ -22,8 +22,8 @@ namespace com.quareno.got.protocol{
 			{
 				// Only these two members have wire numbers, 2 and 3. Any other value, including
 				// the enum default, throws.
-				case PlayerIdentityEnum.Player_Old: ProtoWriter.WriteInt32((int)2, dest); break;
-				case PlayerIdentityEnum.Player_Returned: ProtoWriter.WriteInt32((int)3, dest); break;
+				case PlayerIdentityEnum.LOST_PLAYER: ProtoWriter.WriteInt32((int)2, dest); break;
+				case PlayerIdentityEnum.ACTIVE_PLAYER: ProtoWriter.WriteInt32((int)3, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, val0); break;
 			}
 			RecallActivitySubType val1 = instance.subType;
@@ -33,27 +33,27 @@ namespace com.quareno.got.protocol{
 			// place and throws in another.
 			switch (val1)
 			{
-				case RecallActivitySubType.Sub_SevenDaySign: ProtoWriter.WriteInt32((int)1, dest); break;
-				case RecallActivitySubType.Sub_DragonVally: ProtoWriter.WriteInt32((int)2, dest); break;
-				case RecallActivitySubType.Sub_MonthlyCardAll: ProtoWriter.WriteInt32((int)3, dest); break;
-				case RecallActivitySubType.Sub_LittlePacket: ProtoWriter.WriteInt32((int)4, dest); break;
-				case RecallActivitySubType.Sub_SoldierLevelUp: ProtoWriter.WriteInt32((int)5, dest); break;
-				case RecallActivitySubType.Sub_RoleStarUp: ProtoWriter.WriteInt32((int)6, dest); break;
-				case RecallActivitySubType.Sub_RecallShop: ProtoWriter.WriteInt32((int)7, dest); break;
-				case RecallActivitySubType.Sub_CampRaids: ProtoWriter.WriteInt32((int)8, dest); break;
-				case RecallActivitySubType.Sub_GuildBossMax: ProtoWriter.WriteInt32((int)9, dest); break;
-				case RecallActivitySubType.Sub_GuildDormitory: ProtoWriter.WriteInt32((int)10, dest); break;
-				case RecallActivitySubType.Sub_GuildDonate: ProtoWriter.WriteInt32((int)11, dest); break;
-				case RecallActivitySubType.Sub_GrowFund: ProtoWriter.WriteInt32((int)12, dest); break;
-				case RecallActivitySubType.Sub_Need: ProtoWriter.WriteInt32((int)13, dest); break;
-				case RecallActivitySubType.Sub_Gift: ProtoWriter.WriteInt32((int)14, dest); break;
-				case RecallActivitySubType.Sub_Trial: ProtoWriter.WriteInt32((int)15, dest); break;
-				case RecallActivitySubType.Sub_QshkBuyForce: ProtoWriter.WriteInt32((int)16, dest); break;
-				case RecallActivitySubType.Sub_RecallWish: ProtoWriter.WriteInt32((int)17, dest); break;
-				case RecallActivitySubType.Sub_VipRebate: ProtoWriter.WriteInt32((int)18, dest); break;
-				case RecallActivitySubType.Sub_ActiveSoldier: ProtoWriter.WriteInt32((int)19, dest); break;
-				case RecallActivitySubType.Sub_TaskActive: ProtoWriter.WriteInt32((int)20, dest); break;
-				case RecallActivitySubType.Sub_SoliderSupply: ProtoWriter.WriteInt32((int)21, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ZJYQ: ProtoWriter.WriteInt32((int)1, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ZYSC: ProtoWriter.WriteInt32((int)2, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_FYHZ: ProtoWriter.WriteInt32((int)3, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_HGJH: ProtoWriter.WriteInt32((int)4, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_HGYM: ProtoWriter.WriteInt32((int)5, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_QRDL: ProtoWriter.WriteInt32((int)6, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_QRHD: ProtoWriter.WriteInt32((int)7, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_HGSC: ProtoWriter.WriteInt32((int)8, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_CFZY: ProtoWriter.WriteInt32((int)9, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_JCHD: ProtoWriter.WriteInt32((int)10, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_HGQY: ProtoWriter.WriteInt32((int)11, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ZXLB: ProtoWriter.WriteInt32((int)12, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ZXLQ: ProtoWriter.WriteInt32((int)13, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_QSDL: ProtoWriter.WriteInt32((int)14, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_LJCZ: ProtoWriter.WriteInt32((int)15, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ACTIVE_CQGL: ProtoWriter.WriteInt32((int)16, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_CQGL: ProtoWriter.WriteInt32((int)17, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_LSXZ: ProtoWriter.WriteInt32((int)18, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_NUM_AWARD: ProtoWriter.WriteInt32((int)19, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_PASS: ProtoWriter.WriteInt32((int)20, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_QSHK: ProtoWriter.WriteInt32((int)21, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, val1); break;
 			}
 			List<global::com.quareno.got.protocol.ForceItem> list = instance.items;
@@ -96,8 +96,8 @@ namespace com.quareno.got.protocol{
 					int num2 = source.ReadInt32();
 					switch (num2)
 					{
-						case 2: val0 = PlayerIdentityEnum.Player_Old; break;
-						case 3: val0 = PlayerIdentityEnum.Player_Returned; break;
+						case 2: val0 = PlayerIdentityEnum.LOST_PLAYER; break;
+						case 3: val0 = PlayerIdentityEnum.ACTIVE_PLAYER; break;
 						default: source.ThrowEnumException(typeof(PlayerIdentityEnum), num2); break;
 					}
 					// The member is set only after the number has been mapped. A throw leaves the
@@ -111,27 +111,27 @@ namespace com.quareno.got.protocol{
 					int num11 = source.ReadInt32();
 					switch (num11)
 					{
-						case 1: val1 = RecallActivitySubType.Sub_SevenDaySign; break;
-						case 2: val1 = RecallActivitySubType.Sub_DragonVally; break;
-						case 3: val1 = RecallActivitySubType.Sub_MonthlyCardAll; break;
-						case 4: val1 = RecallActivitySubType.Sub_LittlePacket; break;
-						case 5: val1 = RecallActivitySubType.Sub_SoldierLevelUp; break;
-						case 6: val1 = RecallActivitySubType.Sub_RoleStarUp; break;
-						case 7: val1 = RecallActivitySubType.Sub_RecallShop; break;
-						case 8: val1 = RecallActivitySubType.Sub_CampRaids; break;
-						case 9: val1 = RecallActivitySubType.Sub_GuildBossMax; break;
-						case 10: val1 = RecallActivitySubType.Sub_GuildDormitory; break;
-						case 11: val1 = RecallActivitySubType.Sub_GuildDonate; break;
-						case 12: val1 = RecallActivitySubType.Sub_GrowFund; break;
-						case 13: val1 = RecallActivitySubType.Sub_Need; break;
-						case 14: val1 = RecallActivitySubType.Sub_Gift; break;
-						case 15: val1 = RecallActivitySubType.Sub_Trial; break;
-						case 16: val1 = RecallActivitySubType.Sub_QshkBuyForce; break;
-						case 17: val1 = RecallActivitySubType.Sub_RecallWish; break;
-						case 18: val1 = RecallActivitySubType.Sub_VipRebate; break;
-						case 19: val1 = RecallActivitySubType.Sub_ActiveSoldier; break;
-						case 20: val1 = RecallActivitySubType.Sub_TaskActive; break;
-						case 21: val1 = RecallActivitySubType.Sub_SoliderSupply; break;
+						case 1: val1 = RecallActivitySubType.RECALL_SUB_TYPE_ZJYQ; break;
+						case 2: val1 = RecallActivitySubType.RECALL_SUB_TYPE_ZYSC; break;
+						case 3: val1 = RecallActivitySubType.RECALL_SUB_TYPE_FYHZ; break;
+						case 4: val1 = RecallActivitySubType.RECALL_SUB_TYPE_HGJH; break;
+						case 5: val1 = RecallActivitySubType.RECALL_SUB_TYPE_HGYM; break;
+						case 6: val1 = RecallActivitySubType.RECALL_SUB_TYPE_QRDL; break;
+						case 7: val1 = RecallActivitySubType.RECALL_SUB_TYPE_QRHD; break;
+						case 8: val1 = RecallActivitySubType.RECALL_SUB_TYPE_HGSC; break;
+						case 9: val1 = RecallActivitySubType.RECALL_SUB_TYPE_CFZY; break;
+						case 10: val1 = RecallActivitySubType.RECALL_SUB_TYPE_JCHD; break;
+						case 11: val1 = RecallActivitySubType.RECALL_SUB_TYPE_HGQY; break;
+						case 12: val1 = RecallActivitySubType.RECALL_SUB_TYPE_ZXLB; break;
+						case 13: val1 = RecallActivitySubType.RECALL_SUB_TYPE_ZXLQ; break;
+						case 14: val1 = RecallActivitySubType.RECALL_SUB_TYPE_QSDL; break;
+						case 15: val1 = RecallActivitySubType.RECALL_SUB_TYPE_LJCZ; break;
+						case 16: val1 = RecallActivitySubType.RECALL_SUB_TYPE_ACTIVE_CQGL; break;
+						case 17: val1 = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_CQGL; break;
+						case 18: val1 = RecallActivitySubType.RECALL_SUB_TYPE_LSXZ; break;
+						case 19: val1 = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_NUM_AWARD; break;
+						case 20: val1 = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_PASS; break;
+						case 21: val1 = RecallActivitySubType.RECALL_SUB_TYPE_QSHK; break;
 						default: source.ThrowEnumException(typeof(RecallActivitySubType), num11); break;
 					}
 					val1 = instance.subType = val1;
@@ -192,27 +192,27 @@ namespace com.quareno.got.protocol{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (val0)
 			{
-				case RecallActivitySubType.Sub_SevenDaySign: ProtoWriter.WriteInt32((int)1, dest); break;
-				case RecallActivitySubType.Sub_DragonVally: ProtoWriter.WriteInt32((int)2, dest); break;
-				case RecallActivitySubType.Sub_MonthlyCardAll: ProtoWriter.WriteInt32((int)3, dest); break;
-				case RecallActivitySubType.Sub_LittlePacket: ProtoWriter.WriteInt32((int)4, dest); break;
-				case RecallActivitySubType.Sub_SoldierLevelUp: ProtoWriter.WriteInt32((int)5, dest); break;
-				case RecallActivitySubType.Sub_RoleStarUp: ProtoWriter.WriteInt32((int)6, dest); break;
-				case RecallActivitySubType.Sub_RecallShop: ProtoWriter.WriteInt32((int)7, dest); break;
-				case RecallActivitySubType.Sub_CampRaids: ProtoWriter.WriteInt32((int)8, dest); break;
-				case RecallActivitySubType.Sub_GuildBossMax: ProtoWriter.WriteInt32((int)9, dest); break;
-				case RecallActivitySubType.Sub_GuildDormitory: ProtoWriter.WriteInt32((int)10, dest); break;
-				case RecallActivitySubType.Sub_GuildDonate: ProtoWriter.WriteInt32((int)11, dest); break;
-				case RecallActivitySubType.Sub_GrowFund: ProtoWriter.WriteInt32((int)12, dest); break;
-				case RecallActivitySubType.Sub_Need: ProtoWriter.WriteInt32((int)13, dest); break;
-				case RecallActivitySubType.Sub_Gift: ProtoWriter.WriteInt32((int)14, dest); break;
-				case RecallActivitySubType.Sub_Trial: ProtoWriter.WriteInt32((int)15, dest); break;
-				case RecallActivitySubType.Sub_QshkBuyForce: ProtoWriter.WriteInt32((int)16, dest); break;
-				case RecallActivitySubType.Sub_RecallWish: ProtoWriter.WriteInt32((int)17, dest); break;
-				case RecallActivitySubType.Sub_VipRebate: ProtoWriter.WriteInt32((int)18, dest); break;
-				case RecallActivitySubType.Sub_ActiveSoldier: ProtoWriter.WriteInt32((int)19, dest); break;
-				case RecallActivitySubType.Sub_TaskActive: ProtoWriter.WriteInt32((int)20, dest); break;
-				case RecallActivitySubType.Sub_SoliderSupply: ProtoWriter.WriteInt32((int)21, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ZJYQ: ProtoWriter.WriteInt32((int)1, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ZYSC: ProtoWriter.WriteInt32((int)2, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_FYHZ: ProtoWriter.WriteInt32((int)3, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_HGJH: ProtoWriter.WriteInt32((int)4, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_HGYM: ProtoWriter.WriteInt32((int)5, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_QRDL: ProtoWriter.WriteInt32((int)6, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_QRHD: ProtoWriter.WriteInt32((int)7, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_HGSC: ProtoWriter.WriteInt32((int)8, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_CFZY: ProtoWriter.WriteInt32((int)9, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_JCHD: ProtoWriter.WriteInt32((int)10, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_HGQY: ProtoWriter.WriteInt32((int)11, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ZXLB: ProtoWriter.WriteInt32((int)12, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ZXLQ: ProtoWriter.WriteInt32((int)13, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_QSDL: ProtoWriter.WriteInt32((int)14, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_LJCZ: ProtoWriter.WriteInt32((int)15, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ACTIVE_CQGL: ProtoWriter.WriteInt32((int)16, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_CQGL: ProtoWriter.WriteInt32((int)17, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_LSXZ: ProtoWriter.WriteInt32((int)18, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_NUM_AWARD: ProtoWriter.WriteInt32((int)19, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_PASS: ProtoWriter.WriteInt32((int)20, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_QSHK: ProtoWriter.WriteInt32((int)21, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, val0); break;
 			}
 		}
@@ -224,27 +224,27 @@ namespace com.quareno.got.protocol{
 			int num2 = source.ReadInt32();
 			switch (num2)
 			{
-				case 1: return RecallActivitySubType.Sub_SevenDaySign;
-				case 2: return RecallActivitySubType.Sub_DragonVally;
-				case 3: return RecallActivitySubType.Sub_MonthlyCardAll;
-				case 4: return RecallActivitySubType.Sub_LittlePacket;
-				case 5: return RecallActivitySubType.Sub_SoldierLevelUp;
-				case 6: return RecallActivitySubType.Sub_RoleStarUp;
-				case 7: return RecallActivitySubType.Sub_RecallShop;
-				case 8: return RecallActivitySubType.Sub_CampRaids;
-				case 9: return RecallActivitySubType.Sub_GuildBossMax;
-				case 10: return RecallActivitySubType.Sub_GuildDormitory;
-				case 11: return RecallActivitySubType.Sub_GuildDonate;
-				case 12: return RecallActivitySubType.Sub_GrowFund;
-				case 13: return RecallActivitySubType.Sub_Need;
-				case 14: return RecallActivitySubType.Sub_Gift;
-				case 15: return RecallActivitySubType.Sub_Trial;
-				case 16: return RecallActivitySubType.Sub_QshkBuyForce;
-				case 17: return RecallActivitySubType.Sub_RecallWish;
-				case 18: return RecallActivitySubType.Sub_VipRebate;
-				case 19: return RecallActivitySubType.Sub_ActiveSoldier;
-				case 20: return RecallActivitySubType.Sub_TaskActive;
-				case 21: return RecallActivitySubType.Sub_SoliderSupply;
+				case 1: return RecallActivitySubType.RECALL_SUB_TYPE_ZJYQ;
+				case 2: return RecallActivitySubType.RECALL_SUB_TYPE_ZYSC;
+				case 3: return RecallActivitySubType.RECALL_SUB_TYPE_FYHZ;
+				case 4: return RecallActivitySubType.RECALL_SUB_TYPE_HGJH;
+				case 5: return RecallActivitySubType.RECALL_SUB_TYPE_HGYM;
+				case 6: return RecallActivitySubType.RECALL_SUB_TYPE_QRDL;
+				case 7: return RecallActivitySubType.RECALL_SUB_TYPE_QRHD;
+				case 8: return RecallActivitySubType.RECALL_SUB_TYPE_HGSC;
+				case 9: return RecallActivitySubType.RECALL_SUB_TYPE_CFZY;
+				case 10: return RecallActivitySubType.RECALL_SUB_TYPE_JCHD;
+				case 11: return RecallActivitySubType.RECALL_SUB_TYPE_HGQY;
+				case 12: return RecallActivitySubType.RECALL_SUB_TYPE_ZXLB;
+				case 13: return RecallActivitySubType.RECALL_SUB_TYPE_ZXLQ;
+				case 14: return RecallActivitySubType.RECALL_SUB_TYPE_QSDL;
+				case 15: return RecallActivitySubType.RECALL_SUB_TYPE_LJCZ;
+				case 16: return RecallActivitySubType.RECALL_SUB_TYPE_ACTIVE_CQGL;
+				case 17: return RecallActivitySubType.RECALL_SUB_TYPE_RECALL_CQGL;
+				case 18: return RecallActivitySubType.RECALL_SUB_TYPE_LSXZ;
+				case 19: return RecallActivitySubType.RECALL_SUB_TYPE_RECALL_NUM_AWARD;
+				case 20: return RecallActivitySubType.RECALL_SUB_TYPE_RECALL_PASS;
+				case 21: return RecallActivitySubType.RECALL_SUB_TYPE_QSHK;
 				default: source.ThrowEnumException(typeof(RecallActivitySubType), num2); return default(RecallActivitySubType);
 			}
 		}
@@ -254,27 +254,27 @@ namespace com.quareno.got.protocol{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (val1)
 			{
-				case RecallActivitySubType.Sub_SevenDaySign: ProtoWriter.WriteInt32((int)1, dest); break;
-				case RecallActivitySubType.Sub_DragonVally: ProtoWriter.WriteInt32((int)2, dest); break;
-				case RecallActivitySubType.Sub_MonthlyCardAll: ProtoWriter.WriteInt32((int)3, dest); break;
-				case RecallActivitySubType.Sub_LittlePacket: ProtoWriter.WriteInt32((int)4, dest); break;
-				case RecallActivitySubType.Sub_SoldierLevelUp: ProtoWriter.WriteInt32((int)5, dest); break;
-				case RecallActivitySubType.Sub_RoleStarUp: ProtoWriter.WriteInt32((int)6, dest); break;
-				case RecallActivitySubType.Sub_RecallShop: ProtoWriter.WriteInt32((int)7, dest); break;
-				case RecallActivitySubType.Sub_CampRaids: ProtoWriter.WriteInt32((int)8, dest); break;
-				case RecallActivitySubType.Sub_GuildBossMax: ProtoWriter.WriteInt32((int)9, dest); break;
-				case RecallActivitySubType.Sub_GuildDormitory: ProtoWriter.WriteInt32((int)10, dest); break;
-				case RecallActivitySubType.Sub_GuildDonate: ProtoWriter.WriteInt32((int)11, dest); break;
-				case RecallActivitySubType.Sub_GrowFund: ProtoWriter.WriteInt32((int)12, dest); break;
-				case RecallActivitySubType.Sub_Need: ProtoWriter.WriteInt32((int)13, dest); break;
-				case RecallActivitySubType.Sub_Gift: ProtoWriter.WriteInt32((int)14, dest); break;
-				case RecallActivitySubType.Sub_Trial: ProtoWriter.WriteInt32((int)15, dest); break;
-				case RecallActivitySubType.Sub_QshkBuyForce: ProtoWriter.WriteInt32((int)16, dest); break;
-				case RecallActivitySubType.Sub_RecallWish: ProtoWriter.WriteInt32((int)17, dest); break;
-				case RecallActivitySubType.Sub_VipRebate: ProtoWriter.WriteInt32((int)18, dest); break;
-				case RecallActivitySubType.Sub_ActiveSoldier: ProtoWriter.WriteInt32((int)19, dest); break;
-				case RecallActivitySubType.Sub_TaskActive: ProtoWriter.WriteInt32((int)20, dest); break;
-				case RecallActivitySubType.Sub_SoliderSupply: ProtoWriter.WriteInt32((int)21, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ZJYQ: ProtoWriter.WriteInt32((int)1, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ZYSC: ProtoWriter.WriteInt32((int)2, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_FYHZ: ProtoWriter.WriteInt32((int)3, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_HGJH: ProtoWriter.WriteInt32((int)4, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_HGYM: ProtoWriter.WriteInt32((int)5, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_QRDL: ProtoWriter.WriteInt32((int)6, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_QRHD: ProtoWriter.WriteInt32((int)7, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_HGSC: ProtoWriter.WriteInt32((int)8, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_CFZY: ProtoWriter.WriteInt32((int)9, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_JCHD: ProtoWriter.WriteInt32((int)10, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_HGQY: ProtoWriter.WriteInt32((int)11, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ZXLB: ProtoWriter.WriteInt32((int)12, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ZXLQ: ProtoWriter.WriteInt32((int)13, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_QSDL: ProtoWriter.WriteInt32((int)14, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_LJCZ: ProtoWriter.WriteInt32((int)15, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_ACTIVE_CQGL: ProtoWriter.WriteInt32((int)16, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_CQGL: ProtoWriter.WriteInt32((int)17, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_LSXZ: ProtoWriter.WriteInt32((int)18, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_NUM_AWARD: ProtoWriter.WriteInt32((int)19, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_RECALL_PASS: ProtoWriter.WriteInt32((int)20, dest); break;
+				case RecallActivitySubType.RECALL_SUB_TYPE_QSHK: ProtoWriter.WriteInt32((int)21, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, val1); break;
 			}
 			// startTime is always written, even at 0: two bytes, the header and a zero varint.
@@ -303,27 +303,27 @@ namespace com.quareno.got.protocol{
 					int num4 = source.ReadInt32();
 					switch (num4)
 					{
-						case 1: val1 = RecallActivitySubType.Sub_SevenDaySign; break;
-						case 2: val1 = RecallActivitySubType.Sub_DragonVally; break;
-						case 3: val1 = RecallActivitySubType.Sub_MonthlyCardAll; break;
-						case 4: val1 = RecallActivitySubType.Sub_LittlePacket; break;
-						case 5: val1 = RecallActivitySubType.Sub_SoldierLevelUp; break;
-						case 6: val1 = RecallActivitySubType.Sub_RoleStarUp; break;
-						case 7: val1 = RecallActivitySubType.Sub_RecallShop; break;
-						case 8: val1 = RecallActivitySubType.Sub_CampRaids; break;
-						case 9: val1 = RecallActivitySubType.Sub_GuildBossMax; break;
-						case 10: val1 = RecallActivitySubType.Sub_GuildDormitory; break;
-						case 11: val1 = RecallActivitySubType.Sub_GuildDonate; break;
-						case 12: val1 = RecallActivitySubType.Sub_GrowFund; break;
-						case 13: val1 = RecallActivitySubType.Sub_Need; break;
-						case 14: val1 = RecallActivitySubType.Sub_Gift; break;
-						case 15: val1 = RecallActivitySubType.Sub_Trial; break;
-						case 16: val1 = RecallActivitySubType.Sub_QshkBuyForce; break;
-						case 17: val1 = RecallActivitySubType.Sub_RecallWish; break;
-						case 18: val1 = RecallActivitySubType.Sub_VipRebate; break;
-						case 19: val1 = RecallActivitySubType.Sub_ActiveSoldier; break;
-						case 20: val1 = RecallActivitySubType.Sub_TaskActive; break;
-						case 21: val1 = RecallActivitySubType.Sub_SoliderSupply; break;
+						case 1: val1 = RecallActivitySubType.RECALL_SUB_TYPE_ZJYQ; break;
+						case 2: val1 = RecallActivitySubType.RECALL_SUB_TYPE_ZYSC; break;
+						case 3: val1 = RecallActivitySubType.RECALL_SUB_TYPE_FYHZ; break;
+						case 4: val1 = RecallActivitySubType.RECALL_SUB_TYPE_HGJH; break;
+						case 5: val1 = RecallActivitySubType.RECALL_SUB_TYPE_HGYM; break;
+						case 6: val1 = RecallActivitySubType.RECALL_SUB_TYPE_QRDL; break;
+						case 7: val1 = RecallActivitySubType.RECALL_SUB_TYPE_QRHD; break;
+						case 8: val1 = RecallActivitySubType.RECALL_SUB_TYPE_HGSC; break;
+						case 9: val1 = RecallActivitySubType.RECALL_SUB_TYPE_CFZY; break;
+						case 10: val1 = RecallActivitySubType.RECALL_SUB_TYPE_JCHD; break;
+						case 11: val1 = RecallActivitySubType.RECALL_SUB_TYPE_HGQY; break;
+						case 12: val1 = RecallActivitySubType.RECALL_SUB_TYPE_ZXLB; break;
+						case 13: val1 = RecallActivitySubType.RECALL_SUB_TYPE_ZXLQ; break;
+						case 14: val1 = RecallActivitySubType.RECALL_SUB_TYPE_QSDL; break;
+						case 15: val1 = RecallActivitySubType.RECALL_SUB_TYPE_LJCZ; break;
+						case 16: val1 = RecallActivitySubType.RECALL_SUB_TYPE_ACTIVE_CQGL; break;
+						case 17: val1 = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_CQGL; break;
+						case 18: val1 = RecallActivitySubType.RECALL_SUB_TYPE_LSXZ; break;
+						case 19: val1 = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_NUM_AWARD; break;
+						case 20: val1 = RecallActivitySubType.RECALL_SUB_TYPE_RECALL_PASS; break;
+						case 21: val1 = RecallActivitySubType.RECALL_SUB_TYPE_QSHK; break;
 						default: source.ThrowEnumException(typeof(RecallActivitySubType), num4); break;
 					}
 					val1 = instance.subType = val1;
@@ -527,11 +527,11 @@ namespace com.quareno.got.protocol{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (val0)
 			{
-				case RecallRewardEnum.Soldier: ProtoWriter.WriteInt32((int)1, dest); break;
-				case RecallRewardEnum.Res: ProtoWriter.WriteInt32((int)2, dest); break;
-				case RecallRewardEnum.Equip: ProtoWriter.WriteInt32((int)3, dest); break;
-				case RecallRewardEnum.Item: ProtoWriter.WriteInt32((int)4, dest); break;
-				case RecallRewardEnum.Other: ProtoWriter.WriteInt32((int)5, dest); break;
+				case RecallRewardEnum.LOST_PLAYER_RECALL_REWARD: ProtoWriter.WriteInt32((int)1, dest); break;
+				case RecallRewardEnum.LOST_PLAYER_ACTIVE_REWARD: ProtoWriter.WriteInt32((int)2, dest); break;
+				case RecallRewardEnum.LOST_PLAYER_EVERY_REWARD: ProtoWriter.WriteInt32((int)3, dest); break;
+				case RecallRewardEnum.ACTIVE_PLAYER_EVERY_REWARD: ProtoWriter.WriteInt32((int)4, dest); break;
+				case RecallRewardEnum.INVITE_STAGE_REWARD: ProtoWriter.WriteInt32((int)5, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, val0); break;
 			}
 		}

@@ -11,11 +11,11 @@ namespace com.quareno.got.protocol {
             int raw;
             raw = reader.ReadInt32();
             switch (raw) {
-                case 1: return RecallRewardEnum.Default;
-                case 2: return RecallRewardEnum.Score;
-                case 3: return RecallRewardEnum.Item;
-                case 4: return RecallRewardEnum.DoubleScore;
-                case 5: return RecallRewardEnum.CostDiamond;
+                case 1: return RecallRewardEnum.LOST_PLAYER_RECALL_REWARD;
+                case 2: return RecallRewardEnum.LOST_PLAYER_ACTIVE_REWARD;
+                case 3: return RecallRewardEnum.LOST_PLAYER_EVERY_REWARD;
+                case 4: return RecallRewardEnum.ACTIVE_PLAYER_EVERY_REWARD;
+                case 5: return RecallRewardEnum.INVITE_STAGE_REWARD;
                 // An unmatched number, including 0, throws a protocol exception that names the
                 // enum type and the raw value.
                 default: reader.ThrowEnumException(typeof (RecallRewardEnum), raw);

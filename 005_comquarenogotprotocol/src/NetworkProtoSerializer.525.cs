@@ -192,10 +192,10 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (identity)
 			{
-			case PlayerIdentityEnum.InviteTask:
+			case PlayerIdentityEnum.LOST_PLAYER:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case PlayerIdentityEnum.ReturnTask:
+			case PlayerIdentityEnum.ACTIVE_PLAYER:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -226,10 +226,10 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 2:
-						identity = PlayerIdentityEnum.InviteTask;
+						identity = PlayerIdentityEnum.LOST_PLAYER;
 						break;
 					case 3:
-						identity = PlayerIdentityEnum.ReturnTask;
+						identity = PlayerIdentityEnum.ACTIVE_PLAYER;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(PlayerIdentityEnum), num);
@@ -273,10 +273,10 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (identity)
 			{
-			case PlayerIdentityEnum.InviteTask:
+			case PlayerIdentityEnum.LOST_PLAYER:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case PlayerIdentityEnum.ReturnTask:
+			case PlayerIdentityEnum.ACTIVE_PLAYER:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -317,10 +317,10 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 2:
-						identity = PlayerIdentityEnum.InviteTask;
+						identity = PlayerIdentityEnum.LOST_PLAYER;
 						break;
 					case 3:
-						identity = PlayerIdentityEnum.ReturnTask;
+						identity = PlayerIdentityEnum.ACTIVE_PLAYER;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(PlayerIdentityEnum), num);

@@ -465,10 +465,10 @@ namespace com.quareno.got.protocol
 			default:
 				ProtoWriter.ThrowEnumException(P_1, type);
 				break;
-			case HorseType.HORSE_DAY_ROTATION:
+			case HorseType.TYPE_SEASON:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case HorseType.HORSE_WAR_ROTATION:
+			case HorseType.TYPE_TOURNAMENT:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
 			}
@@ -501,10 +501,10 @@ namespace com.quareno.got.protocol
 						P_1.ThrowEnumException(typeof(HorseType), value);
 						break;
 					case 1:
-						type = HorseType.HORSE_DAY_ROTATION;
+						type = HorseType.TYPE_SEASON;
 						break;
 					case 2:
-						type = HorseType.HORSE_WAR_ROTATION;
+						type = HorseType.TYPE_TOURNAMENT;
 						break;
 					}
 					// If field 1 appears more than once, the last occurrence wins.

@@ -25,212 +25,212 @@ namespace com.quareno.got.protocol
             // and in Read, or it throws in both directions.
             switch (activityGroup)
             {
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SYN_MATRIX_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.IGOT_PASS_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.PORTRAIT_STATUE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.GET_THE_CENTER_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CARD_UPGRADE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.ZHANSHU7_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_SERVER_CENTER_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.VILLAGE_DEMON_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SEND_COMRADE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.BULIDING_PLUGIN_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CARD_GROWTH_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.HONG_BAO_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SHARE_GIFT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.KLZ_FIRE_CANDLE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.USE_INGOT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.BUY_BOX_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2:
                     ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.TREE_DROP_SNOW_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3:
                     ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CONTINUE_LOG_IN_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4:
                     ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CONTINUE_ONLINE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5:
                     ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_RECHARGE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW:
                     ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_COST_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6:
                     ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_GIFT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7:
                     ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_HIT_EGG_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSART_DEMON_ACTIVITTY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.WISH_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11:
                     ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.BOX_WISH_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12:
                     ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.EXPLORE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13:
                     ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.EXPLORE_SERVER_ANNIVERSAR_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14:
                     ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_LAI_FU_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15:
                     ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_FU_SHENG_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8:
                     ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_RECHARGE_GIFT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_DEMON_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10:
                     ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.GIFT_VIP_SIGN_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_WATER_IGOT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1:
                     ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.REAL_CROSS_YEAR_EXTERM_INATE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2:
                     ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_ADD_UP_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3:
                     ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSART_RANDOM_LIMIT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4:
                     ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_LIGHT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_DAILY_RECHARGE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5:
                     ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_USER_WEALTH_PET_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6:
                     ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_SUPER_RICH_GIFT:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7:
                     ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_INV_INM_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8:
                     ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_WATER_ANIMATED_SHOW_GIFT:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9:
                     ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                     break;
 
                 // This member is sent as 1000, outside the 1..50 run. A varint takes two bytes for
                 // it (0xE8 0x07), where 1..50 fit in one byte. Case order does not matter in a
                 // switch; only the number does.
-                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_RECHARGE:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY:
                     ProtoBuf.ProtoWriter.WriteInt32(1000, writer);
                     break;
 
                 // The sequence resumes at 44 after the 1000 entry. The next free number for a new
                 // member is 51, not 1001.
-                case com.quareno.got.protocol.IceFestivalActivityGroup.EXPLORE_NOT_ENOUGH_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10:
                     ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.PET_BULID_REFRESH_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE:
                     ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.PET_BULID_FREE_PET_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16:
                     ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.KB_DAILY_RECHARGE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17:
                     ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.GOLDEN_FOX_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18:
                     ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.KB_WIN_DRAW_RELIC_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19:
                     ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                     break;
 
-                case com.quareno.got.protocol.IceFestivalActivityGroup.HOUR_CONTINUE_RECHARGE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20:
                     ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                     break;
 
@@ -286,208 +286,208 @@ namespace com.quareno.got.protocol
                         switch (rawGroup)
                         {
                             case 1:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SYN_MATRIX_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE;
                                 break;
 
                             case 2:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.IGOT_PASS_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY;
                                 break;
 
                             case 3:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.PORTRAIT_STATUE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER;
                                 break;
 
                             case 4:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.GET_THE_CENTER_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER;
                                 break;
 
                             case 5:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CARD_UPGRADE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN;
                                 break;
 
                             case 6:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ZHANSHU7_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER;
                                 break;
 
                             case 7:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_SERVER_CENTER_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE;
                                 break;
 
                             case 8:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.VILLAGE_DEMON_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY;
                                 break;
 
                             case 9:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SEND_COMRADE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE;
                                 break;
 
                             case 10:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.BULIDING_PLUGIN_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1;
                                 break;
 
                             case 11:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CARD_GROWTH_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2;
                                 break;
 
                             case 12:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.HONG_BAO_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3;
                                 break;
 
                             case 13:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SHARE_GIFT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4;
                                 break;
 
                             case 14:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.KLZ_FIRE_CANDLE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5;
                                 break;
 
                             case 15:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.USE_INGOT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6;
                                 break;
 
                             case 16:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.BUY_BOX_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2;
                                 break;
 
                             case 17:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.TREE_DROP_SNOW_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3;
                                 break;
 
                             case 18:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CONTINUE_LOG_IN_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4;
                                 break;
 
                             case 19:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CONTINUE_ONLINE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5;
                                 break;
 
                             case 20:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_RECHARGE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW;
                                 break;
 
                             case 21:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_COST_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6;
                                 break;
 
                             case 22:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_GIFT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7;
                                 break;
 
                             case 23:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_HIT_EGG_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY;
                                 break;
 
                             case 24:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSART_DEMON_ACTIVITTY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY;
                                 break;
 
                             case 25:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.WISH_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11;
                                 break;
 
                             case 26:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.BOX_WISH_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12;
                                 break;
 
                             case 27:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.EXPLORE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13;
                                 break;
 
                             case 28:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.EXPLORE_SERVER_ANNIVERSAR_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14;
                                 break;
 
                             case 29:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_LAI_FU_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15;
                                 break;
 
                             case 30:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_FU_SHENG_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8;
                                 break;
 
                             case 31:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_RECHARGE_GIFT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY;
                                 break;
 
                             case 32:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_DEMON_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10;
                                 break;
 
                             case 33:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.GIFT_VIP_SIGN_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY;
                                 break;
 
                             case 34:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_WATER_IGOT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1;
                                 break;
 
                             case 35:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.REAL_CROSS_YEAR_EXTERM_INATE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2;
                                 break;
 
                             case 36:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_ADD_UP_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3;
                                 break;
 
                             case 37:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSART_RANDOM_LIMIT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4;
                                 break;
 
                             case 38:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_LIGHT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY;
                                 break;
 
                             case 39:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_DAILY_RECHARGE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5;
                                 break;
 
                             case 40:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_USER_WEALTH_PET_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6;
                                 break;
 
                             case 41:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_SUPER_RICH_GIFT;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7;
                                 break;
 
                             case 42:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_INV_INM_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8;
                                 break;
 
                             case 43:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_WATER_ANIMATED_SHOW_GIFT;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9;
                                 break;
 
                             // The two-byte wire value sent for ICE_FESTIVAL_RECHARGE.
                             case 1000:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_RECHARGE;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY;
                                 break;
 
                             case 44:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.EXPLORE_NOT_ENOUGH_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10;
                                 break;
 
                             case 45:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.PET_BULID_REFRESH_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE;
                                 break;
 
                             case 46:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.PET_BULID_FREE_PET_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16;
                                 break;
 
                             case 47:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.KB_DAILY_RECHARGE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17;
                                 break;
 
                             case 48:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.GOLDEN_FOX_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18;
                                 break;
 
                             case 49:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.KB_WIN_DRAW_RELIC_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19;
                                 break;
 
                             case 50:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.HOUR_CONTINUE_RECHARGE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20;
                                 break;
 
                             // An unknown number from the peer throws here. The instance may
@@ -541,159 +541,159 @@ namespace com.quareno.got.protocol
             // Same member-to-number table as the request writer. The two must not drift apart.
             switch (activityGroup)
             {
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SYN_MATRIX_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.IGOT_PASS_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.PORTRAIT_STATUE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.GET_THE_CENTER_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CARD_UPGRADE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.ZHANSHU7_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_SERVER_CENTER_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.VILLAGE_DEMON_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SEND_COMRADE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.BULIDING_PLUGIN_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CARD_GROWTH_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.HONG_BAO_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SHARE_GIFT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.KLZ_FIRE_CANDLE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.USE_INGOT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.BUY_BOX_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2:
                     ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.TREE_DROP_SNOW_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3:
                     ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CONTINUE_LOG_IN_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4:
                     ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CONTINUE_ONLINE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5:
                     ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_RECHARGE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW:
                     ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_COST_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6:
                     ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_GIFT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7:
                     ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_HIT_EGG_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSART_DEMON_ACTIVITTY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.WISH_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11:
                     ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.BOX_WISH_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12:
                     ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.EXPLORE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13:
                     ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.EXPLORE_SERVER_ANNIVERSAR_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14:
                     ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_LAI_FU_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15:
                     ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_FU_SHENG_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8:
                     ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_RECHARGE_GIFT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_DEMON_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10:
                     ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.GIFT_VIP_SIGN_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_WATER_IGOT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1:
                     ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.REAL_CROSS_YEAR_EXTERM_INATE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2:
                     ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_ADD_UP_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3:
                     ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSART_RANDOM_LIMIT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4:
                     ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_LIGHT_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY:
                     ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_DAILY_RECHARGE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5:
                     ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_USER_WEALTH_PET_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6:
                     ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_SUPER_RICH_GIFT:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7:
                     ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_INV_INM_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8:
                     ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_WATER_ANIMATED_SHOW_GIFT:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9:
                     ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                     break;
                 // Sent as 1000, a two-byte varint (0xE8 0x07). It stays out of sequence with the
                 // 1..50 run.
-                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_RECHARGE:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY:
                     ProtoBuf.ProtoWriter.WriteInt32(1000, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.EXPLORE_NOT_ENOUGH_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10:
                     ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.PET_BULID_REFRESH_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE:
                     ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.PET_BULID_FREE_PET_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16:
                     ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.KB_DAILY_RECHARGE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17:
                     ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.GOLDEN_FOX_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18:
                     ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.KB_WIN_DRAW_RELIC_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19:
                     ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                     break;
-                case com.quareno.got.protocol.IceFestivalActivityGroup.HOUR_CONTINUE_RECHARGE_ACTIVITY:
+                case com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20:
                     ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                     break;
                 // Unlisted values throw after the field 1 header has been written.
@@ -738,158 +738,158 @@ namespace com.quareno.got.protocol
                         switch (rawGroup)
                         {
                             case 1:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SYN_MATRIX_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE;
                                 break;
                             case 2:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.IGOT_PASS_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY;
                                 break;
                             case 3:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.PORTRAIT_STATUE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER;
                                 break;
                             case 4:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.GET_THE_CENTER_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER;
                                 break;
                             case 5:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CARD_UPGRADE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN;
                                 break;
                             case 6:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ZHANSHU7_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER;
                                 break;
                             case 7:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_SERVER_CENTER_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE;
                                 break;
                             case 8:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.VILLAGE_DEMON_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY;
                                 break;
                             case 9:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SEND_COMRADE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE;
                                 break;
                             case 10:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.BULIDING_PLUGIN_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1;
                                 break;
                             case 11:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CARD_GROWTH_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2;
                                 break;
                             case 12:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.HONG_BAO_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3;
                                 break;
                             case 13:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SHARE_GIFT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4;
                                 break;
                             case 14:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.KLZ_FIRE_CANDLE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5;
                                 break;
                             case 15:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.USE_INGOT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6;
                                 break;
                             case 16:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.BUY_BOX_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2;
                                 break;
                             case 17:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.TREE_DROP_SNOW_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3;
                                 break;
                             case 18:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CONTINUE_LOG_IN_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4;
                                 break;
                             case 19:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CONTINUE_ONLINE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5;
                                 break;
                             case 20:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_RECHARGE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW;
                                 break;
                             case 21:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_COST_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6;
                                 break;
                             case 22:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_GIFT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7;
                                 break;
                             case 23:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSARY_HIT_EGG_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY;
                                 break;
                             case 24:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSART_DEMON_ACTIVITTY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY;
                                 break;
                             case 25:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.WISH_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11;
                                 break;
                             case 26:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.BOX_WISH_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12;
                                 break;
                             case 27:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.EXPLORE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13;
                                 break;
                             case 28:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.EXPLORE_SERVER_ANNIVERSAR_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14;
                                 break;
                             case 29:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_LAI_FU_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15;
                                 break;
                             case 30:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_FU_SHENG_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8;
                                 break;
                             case 31:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_RECHARGE_GIFT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY;
                                 break;
                             case 32:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_DEMON_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10;
                                 break;
                             case 33:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.GIFT_VIP_SIGN_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY;
                                 break;
                             case 34:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_WATER_IGOT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1;
                                 break;
                             case 35:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.REAL_CROSS_YEAR_EXTERM_INATE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2;
                                 break;
                             case 36:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_ADD_UP_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3;
                                 break;
                             case 37:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.SERVER_ANNIVERSART_RANDOM_LIMIT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4;
                                 break;
                             case 38:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_LIGHT_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY;
                                 break;
                             case 39:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_DAILY_RECHARGE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5;
                                 break;
                             case 40:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_USER_WEALTH_PET_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6;
                                 break;
                             case 41:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_SUPER_RICH_GIFT;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7;
                                 break;
                             case 42:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_YEAR_INV_INM_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8;
                                 break;
                             case 43:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.CROSS_WATER_ANIMATED_SHOW_GIFT;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9;
                                 break;
                             // The two-byte wire value for ICE_FESTIVAL_RECHARGE.
                             case 1000:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_RECHARGE;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY;
                                 break;
                             case 44:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.EXPLORE_NOT_ENOUGH_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10;
                                 break;
                             case 45:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.PET_BULID_REFRESH_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE;
                                 break;
                             case 46:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.PET_BULID_FREE_PET_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16;
                                 break;
                             case 47:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.KB_DAILY_RECHARGE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17;
                                 break;
                             case 48:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.GOLDEN_FOX_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18;
                                 break;
                             case 49:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.KB_WIN_DRAW_RELIC_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19;
                                 break;
                             case 50:
-                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.HOUR_CONTINUE_RECHARGE_ACTIVITY;
+                                activityGroup = com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20;
                                 break;
                             // Unknown group numbers throw. The instance's activityGroup is left as
                             // it was.

@@ -29,259 +29,259 @@ namespace com.quareno.got.protocol
 			// switch and in both readers; otherwise it reaches the default branch and throws.
 			switch ((int)groupValue)
 			{
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPvM:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPvR:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupTrial:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFruit:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFourSeal:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupArchery:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupChariotRace:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupArgument:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupDragonGlassBox:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupChariotBuild:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupRelicsGavelkind:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupSoupKiller:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFire:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFirePvM:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSeal:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireDragonGlassBox:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireRelices:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroCombatWin:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroLevel:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroTalent:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireCastleLvl:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFirePvR:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireResearch:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireTrial:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireExclusiveGift:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementMilitary:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementCivil:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementHero:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireCountryLvl:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementCrux:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSoupKiller:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireChariotRace:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFruit:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFourSeal:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireArchery:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireRelicsGavelkind:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireChariotBuild:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireIceDragonFire:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFloorPayBar:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireBoss:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireBigPayBar:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSmallPayBar:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSpecialPayBar:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
 					break;
 				}
 				// MckGuest is written as 1000, outside the 1..50 run the other members use. As a
 				// varint it takes two bytes, E8 07.
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireMckGuest:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)1000, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceLoginDaysNoDeath:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceRuleReward:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceTrial:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireLava:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireLimitSkin:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireDailyMark:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSoulMine:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
 					break;
@@ -335,261 +335,261 @@ namespace com.quareno.got.protocol
 						// throws, so a group number with no member here stops the whole read.
 						switch (rawValue)
 						{
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPvM:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPvM;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPvR:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPvR;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupTrial:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupTrial;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFruit:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFruit;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFourSeal:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFourSeal;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupArchery:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupArchery;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupChariotRace:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupChariotRace;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupArgument:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupArgument;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupDragonGlassBox:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupDragonGlassBox;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupChariotBuild:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupChariotBuild;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupRelicsGavelkind:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupRelicsGavelkind;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupSoupKiller:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupSoupKiller;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFire:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFire;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFirePvM:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFirePvM;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSeal:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSeal;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireDragonGlassBox:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireDragonGlassBox;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireRelices:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireRelices;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroCombatWin:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroCombatWin;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroLevel:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroLevel;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroTalent:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroTalent;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireCastleLvl:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireCastleLvl;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFirePvR:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFirePvR;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireResearch:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireResearch;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireTrial:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireTrial;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireExclusiveGift:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireExclusiveGift;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementMilitary:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementMilitary;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementCivil:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementCivil;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementHero:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementHero;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireCountryLvl:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireCountryLvl;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementCrux:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementCrux;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSoupKiller:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSoupKiller;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireChariotRace:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireChariotRace;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFruit:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFruit;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFourSeal:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFourSeal;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireArchery:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireArchery;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireRelicsGavelkind:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireRelicsGavelkind;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireChariotBuild:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireChariotBuild;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireIceDragonFire:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireIceDragonFire;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFloorPayBar:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFloorPayBar;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireBoss:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireBoss;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireBigPayBar:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireBigPayBar;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSmallPayBar:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSmallPayBar;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSpecialPayBar:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSpecialPayBar;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9;
 								break;
 							}
 							// This case matches the 1000 the writer emits only if MckGuest's own
 							// value is 1000.
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireMckGuest:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireMckGuest;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceLoginDaysNoDeath:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceLoginDaysNoDeath;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceRuleReward:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceRuleReward;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceTrial:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceTrial;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireLava:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireLava;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireLimitSkin:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireLimitSkin;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireDailyMark:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireDailyMark;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSoulMine:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSoulMine;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY;
 								break;
 							}
 							default:
@@ -654,258 +654,258 @@ namespace com.quareno.got.protocol
 			// group written by one message will not match when read back in the other.
 			switch ((int)groupValue)
 			{
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPvM:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPvR:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupTrial:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFruit:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFourSeal:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupArchery:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupChariotRace:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupArgument:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupDragonGlassBox:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupChariotBuild:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupRelicsGavelkind:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupSoupKiller:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFire:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFirePvM:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSeal:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireDragonGlassBox:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireRelices:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroCombatWin:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroLevel:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroTalent:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireCastleLvl:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFirePvR:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireResearch:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireTrial:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireExclusiveGift:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementMilitary:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementCivil:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementHero:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireCountryLvl:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementCrux:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSoupKiller:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireChariotRace:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFruit:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFourSeal:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireArchery:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireRelicsGavelkind:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireChariotBuild:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireIceDragonFire:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFloorPayBar:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireBoss:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireBigPayBar:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSmallPayBar:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSpecialPayBar:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
 					break;
 				}
 				// MckGuest goes out as 1000 here too, matching the request writer.
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireMckGuest:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)1000, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceLoginDaysNoDeath:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceRuleReward:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceTrial:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireLava:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireLimitSkin:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireDailyMark:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
 					break;
 				}
-				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSoulMine:
+				case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY:
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
 					break;
@@ -963,260 +963,260 @@ namespace com.quareno.got.protocol
 						// and ends the read.
 						switch (rawValue)
 						{
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPvM:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPvM;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPvR:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupPvR;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupTrial:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupTrial;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFruit:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFruit;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFourSeal:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupFourSeal;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupArchery:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupArchery;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupChariotRace:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupChariotRace;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupArgument:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupArgument;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupDragonGlassBox:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupDragonGlassBox;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupChariotBuild:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupChariotBuild;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupRelicsGavelkind:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupRelicsGavelkind;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupSoupKiller:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupSoupKiller;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFire:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFire;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFirePvM:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFirePvM;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSeal:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSeal;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireDragonGlassBox:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireDragonGlassBox;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireRelices:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireRelices;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroCombatWin:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroCombatWin;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroLevel:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroLevel;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroTalent:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireHeroTalent;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_DRAGON_KW;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireCastleLvl:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireCastleLvl;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFirePvR:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFirePvR;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireResearch:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireResearch;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireTrial:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireTrial;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireExclusiveGift:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireExclusiveGift;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementMilitary:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementMilitary;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementCivil:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementCivil;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementHero:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementHero;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireCountryLvl:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireCountryLvl;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementCrux:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireAchievementCrux;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSoupKiller:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSoupKiller;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireChariotRace:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireChariotRace;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFruit:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFruit;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFourSeal:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFourSeal;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireArchery:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireArchery;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireRelicsGavelkind:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireRelicsGavelkind;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireChariotBuild:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireChariotBuild;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireIceDragonFire:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireIceDragonFire;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFloorPayBar:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireFloorPayBar;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireBoss:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireBoss;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireBigPayBar:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireBigPayBar;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSmallPayBar:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSmallPayBar;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSpecialPayBar:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSpecialPayBar;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9;
 								break;
 							}
 							// Matches the writer's 1000 only if MckGuest's own value is 1000.
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireMckGuest:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireMckGuest;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceLoginDaysNoDeath:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceLoginDaysNoDeath;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceRuleReward:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceRuleReward;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceTrial:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceTrial;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireLava:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireLava;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireLimitSkin:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireLimitSkin;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireDailyMark:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireDailyMark;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20;
 								break;
 							}
-							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSoulMine:
+							case (int)global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY:
 							{
-								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.IceFestivalActivityGroupIceFireSoulMine;
+								activityGroup = global::com.quareno.got.protocol.IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY;
 								break;
 							}
 							// A number with no member throws here. Fields that came earlier in the

@@ -139,54 +139,54 @@ namespace com.quareno.got.protocol
             // member must be added here and in every Read and Write method below, or it throws.
             switch (vWarType)
             {
-                case AllianceWarTypeEnum.GOT_VS_LIGHTCHASERS:
+                case AllianceWarTypeEnum.NONE_WAR:
                     // GOT_VS_LIGHTCHASERS is written as 0 rather than omitted, so warType =
                     // AIRPORT encodes as 18 0F and GOT_VS_LIGHTCHASERS as 18 00.
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.BLACKCROW_VS_STORM:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.FARMER_VS_IRONBORN:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.SHOWDOWN_ONE:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.SHOWDOWN_TWO:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.OCCUPATION_BIG:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.OCCUPATION_SMALL:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.OCCUPATION_RIVER:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.ADVANCED_BASE:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.PLAYBACK_HELP:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_WALL:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_COLD:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_SHALLOW:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_RIVER:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.PREFECTURE:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.AIRPORT:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -234,52 +234,52 @@ namespace com.quareno.got.protocol
                         switch (vWarTypeValue)
                         {
                             case 0:
-                                vWarType = AllianceWarTypeEnum.GOT_VS_LIGHTCHASERS;
+                                vWarType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                vWarType = AllianceWarTypeEnum.BLACKCROW_VS_STORM;
+                                vWarType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                vWarType = AllianceWarTypeEnum.FARMER_VS_IRONBORN;
+                                vWarType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                vWarType = AllianceWarTypeEnum.SHOWDOWN_ONE;
+                                vWarType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                vWarType = AllianceWarTypeEnum.SHOWDOWN_TWO;
+                                vWarType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                vWarType = AllianceWarTypeEnum.OCCUPATION_BIG;
+                                vWarType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                vWarType = AllianceWarTypeEnum.OCCUPATION_SMALL;
+                                vWarType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                vWarType = AllianceWarTypeEnum.OCCUPATION_RIVER;
+                                vWarType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                vWarType = AllianceWarTypeEnum.ADVANCED_BASE;
+                                vWarType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                vWarType = AllianceWarTypeEnum.PLAYBACK_HELP;
+                                vWarType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_WALL;
+                                vWarType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_COLD;
+                                vWarType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_SHALLOW;
+                                vWarType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_RIVER;
+                                vWarType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                vWarType = AllianceWarTypeEnum.PREFECTURE;
+                                vWarType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                vWarType = AllianceWarTypeEnum.AIRPORT;
+                                vWarType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             // An unknown war type number throws, unlike unknown field numbers,
                             // which are kept. A peer that sends a war type missing from this table
@@ -324,52 +324,52 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (vWarType)
             {
-                case AllianceWarTypeEnum.GOT_VS_LIGHTCHASERS:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.BLACKCROW_VS_STORM:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.FARMER_VS_IRONBORN:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.SHOWDOWN_ONE:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.SHOWDOWN_TWO:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.OCCUPATION_BIG:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.OCCUPATION_SMALL:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.OCCUPATION_RIVER:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.ADVANCED_BASE:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.PLAYBACK_HELP:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_WALL:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_COLD:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_SHALLOW:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_RIVER:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.PREFECTURE:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.AIRPORT:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -406,52 +406,52 @@ namespace com.quareno.got.protocol
                         switch (vWarTypeValue)
                         {
                             case 0:
-                                vWarType = AllianceWarTypeEnum.GOT_VS_LIGHTCHASERS;
+                                vWarType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                vWarType = AllianceWarTypeEnum.BLACKCROW_VS_STORM;
+                                vWarType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                vWarType = AllianceWarTypeEnum.FARMER_VS_IRONBORN;
+                                vWarType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                vWarType = AllianceWarTypeEnum.SHOWDOWN_ONE;
+                                vWarType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                vWarType = AllianceWarTypeEnum.SHOWDOWN_TWO;
+                                vWarType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                vWarType = AllianceWarTypeEnum.OCCUPATION_BIG;
+                                vWarType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                vWarType = AllianceWarTypeEnum.OCCUPATION_SMALL;
+                                vWarType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                vWarType = AllianceWarTypeEnum.OCCUPATION_RIVER;
+                                vWarType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                vWarType = AllianceWarTypeEnum.ADVANCED_BASE;
+                                vWarType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                vWarType = AllianceWarTypeEnum.PLAYBACK_HELP;
+                                vWarType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_WALL;
+                                vWarType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_COLD;
+                                vWarType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_SHALLOW;
+                                vWarType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_RIVER;
+                                vWarType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                vWarType = AllianceWarTypeEnum.PREFECTURE;
+                                vWarType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                vWarType = AllianceWarTypeEnum.AIRPORT;
+                                vWarType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(AllianceWarTypeEnum), vWarTypeValue);
@@ -490,52 +490,52 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (vWarType)
             {
-                case AllianceWarTypeEnum.GOT_VS_LIGHTCHASERS:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.BLACKCROW_VS_STORM:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.FARMER_VS_IRONBORN:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.SHOWDOWN_ONE:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.SHOWDOWN_TWO:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.OCCUPATION_BIG:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.OCCUPATION_SMALL:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.OCCUPATION_RIVER:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.ADVANCED_BASE:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.PLAYBACK_HELP:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_WALL:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_COLD:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_SHALLOW:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_RIVER:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.PREFECTURE:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.AIRPORT:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -572,52 +572,52 @@ namespace com.quareno.got.protocol
                         switch (vWarTypeValue)
                         {
                             case 0:
-                                vWarType = AllianceWarTypeEnum.GOT_VS_LIGHTCHASERS;
+                                vWarType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                vWarType = AllianceWarTypeEnum.BLACKCROW_VS_STORM;
+                                vWarType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                vWarType = AllianceWarTypeEnum.FARMER_VS_IRONBORN;
+                                vWarType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                vWarType = AllianceWarTypeEnum.SHOWDOWN_ONE;
+                                vWarType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                vWarType = AllianceWarTypeEnum.SHOWDOWN_TWO;
+                                vWarType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                vWarType = AllianceWarTypeEnum.OCCUPATION_BIG;
+                                vWarType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                vWarType = AllianceWarTypeEnum.OCCUPATION_SMALL;
+                                vWarType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                vWarType = AllianceWarTypeEnum.OCCUPATION_RIVER;
+                                vWarType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                vWarType = AllianceWarTypeEnum.ADVANCED_BASE;
+                                vWarType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                vWarType = AllianceWarTypeEnum.PLAYBACK_HELP;
+                                vWarType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_WALL;
+                                vWarType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_COLD;
+                                vWarType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_SHALLOW;
+                                vWarType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_RIVER;
+                                vWarType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                vWarType = AllianceWarTypeEnum.PREFECTURE;
+                                vWarType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                vWarType = AllianceWarTypeEnum.AIRPORT;
+                                vWarType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(AllianceWarTypeEnum), vWarTypeValue);
@@ -660,52 +660,52 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (vWarType)
             {
-                case AllianceWarTypeEnum.GOT_VS_LIGHTCHASERS:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.BLACKCROW_VS_STORM:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.FARMER_VS_IRONBORN:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.SHOWDOWN_ONE:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.SHOWDOWN_TWO:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.OCCUPATION_BIG:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.OCCUPATION_SMALL:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.OCCUPATION_RIVER:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.ADVANCED_BASE:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.PLAYBACK_HELP:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_WALL:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_COLD:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_SHALLOW:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.CAMP_WAR_RIVER:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.PREFECTURE:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.AIRPORT:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -749,52 +749,52 @@ namespace com.quareno.got.protocol
                         switch (vWarTypeValue)
                         {
                             case 0:
-                                vWarType = AllianceWarTypeEnum.GOT_VS_LIGHTCHASERS;
+                                vWarType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                vWarType = AllianceWarTypeEnum.BLACKCROW_VS_STORM;
+                                vWarType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                vWarType = AllianceWarTypeEnum.FARMER_VS_IRONBORN;
+                                vWarType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                vWarType = AllianceWarTypeEnum.SHOWDOWN_ONE;
+                                vWarType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                vWarType = AllianceWarTypeEnum.SHOWDOWN_TWO;
+                                vWarType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                vWarType = AllianceWarTypeEnum.OCCUPATION_BIG;
+                                vWarType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                vWarType = AllianceWarTypeEnum.OCCUPATION_SMALL;
+                                vWarType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                vWarType = AllianceWarTypeEnum.OCCUPATION_RIVER;
+                                vWarType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                vWarType = AllianceWarTypeEnum.ADVANCED_BASE;
+                                vWarType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                vWarType = AllianceWarTypeEnum.PLAYBACK_HELP;
+                                vWarType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_WALL;
+                                vWarType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_COLD;
+                                vWarType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_SHALLOW;
+                                vWarType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                vWarType = AllianceWarTypeEnum.CAMP_WAR_RIVER;
+                                vWarType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                vWarType = AllianceWarTypeEnum.PREFECTURE;
+                                vWarType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                vWarType = AllianceWarTypeEnum.AIRPORT;
+                                vWarType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(AllianceWarTypeEnum), vWarTypeValue);

@@ -689,19 +689,19 @@ namespace com.quareno.got.protocol
             // the switch in Read, and a member with no case here cannot be written.
             switch (type1)
             {
-                case com.quareno.got.protocol.PveRecommendType.PVE_FIGHT:
+                case com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_1:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
 
-                case com.quareno.got.protocol.PveRecommendType.PVE_CAPTAIN:
+                case com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_2:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
 
-                case com.quareno.got.protocol.PveRecommendType.PVE_LEVEL_UP:
+                case com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_3:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
 
-                case com.quareno.got.protocol.PveRecommendType.PVE_DRAGON_LEVEL:
+                case com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_4:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
 
@@ -776,19 +776,19 @@ namespace com.quareno.got.protocol
                         switch (num)
                         {
                             case 1:
-                                recommendType = com.quareno.got.protocol.PveRecommendType.PVE_FIGHT;
+                                recommendType = com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_1;
                                 break;
 
                             case 2:
-                                recommendType = com.quareno.got.protocol.PveRecommendType.PVE_CAPTAIN;
+                                recommendType = com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_2;
                                 break;
 
                             case 3:
-                                recommendType = com.quareno.got.protocol.PveRecommendType.PVE_LEVEL_UP;
+                                recommendType = com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_3;
                                 break;
 
                             case 4:
-                                recommendType = com.quareno.got.protocol.PveRecommendType.PVE_DRAGON_LEVEL;
+                                recommendType = com.quareno.got.protocol.PveRecommendType.PVE_RECOMMEND_TYPE_4;
                                 break;
 
                             default:

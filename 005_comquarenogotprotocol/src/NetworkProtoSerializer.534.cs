@@ -391,28 +391,28 @@ namespace com.quareno.got.protocol {
             // stay in step with the one in Read.
             switch (message.result)
             {
-                case global::com.quareno.got.protocol.LoginResult.SUCCESS:
+                case global::com.quareno.got.protocol.LoginResult.LOGIN_SUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::com.quareno.got.protocol.LoginResult.FAIL:
+                case global::com.quareno.got.protocol.LoginResult.TOKEN_EXPIRED:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.quareno.got.protocol.LoginResult.FORBID:
+                case global::com.quareno.got.protocol.LoginResult.WORLD_CLOSE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::com.quareno.got.protocol.LoginResult.SERVERMAINTAINED:
+                case global::com.quareno.got.protocol.LoginResult.TIMESTAMP_VALID:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case global::com.quareno.got.protocol.LoginResult.ACCOUNT_ERROR:
+                case global::com.quareno.got.protocol.LoginResult.UAS_ADDICTION:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case global::com.quareno.got.protocol.LoginResult.SERVER_UPDATE:
+                case global::com.quareno.got.protocol.LoginResult.ROLE_COUNT_MAX:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case global::com.quareno.got.protocol.LoginResult.PLAYER_KING:
+                case global::com.quareno.got.protocol.LoginResult.ROLE_NOT_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case global::com.quareno.got.protocol.LoginResult.BANNED:
+                case global::com.quareno.got.protocol.LoginResult.SERVER_ID_NOT_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
                 default:
@@ -460,7 +460,7 @@ namespace com.quareno.got.protocol {
             // This is declared outside the loop and is used only by case 1. Every wire value
             // either assigns it or throws, so the SUCCESS start value is stored only when the wire
             // value is 0.
-            var loginResult = global::com.quareno.got.protocol.LoginResult.SUCCESS;
+            var loginResult = global::com.quareno.got.protocol.LoginResult.LOGIN_SUCCESS;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -477,28 +477,28 @@ namespace com.quareno.got.protocol {
                         switch (rawResult)
                         {
                             case 0:
-                                loginResult = global::com.quareno.got.protocol.LoginResult.SUCCESS;
+                                loginResult = global::com.quareno.got.protocol.LoginResult.LOGIN_SUCCESS;
                                 break;
                             case 1:
-                                loginResult = global::com.quareno.got.protocol.LoginResult.FAIL;
+                                loginResult = global::com.quareno.got.protocol.LoginResult.TOKEN_EXPIRED;
                                 break;
                             case 2:
-                                loginResult = global::com.quareno.got.protocol.LoginResult.FORBID;
+                                loginResult = global::com.quareno.got.protocol.LoginResult.WORLD_CLOSE;
                                 break;
                             case 3:
-                                loginResult = global::com.quareno.got.protocol.LoginResult.SERVERMAINTAINED;
+                                loginResult = global::com.quareno.got.protocol.LoginResult.TIMESTAMP_VALID;
                                 break;
                             case 4:
-                                loginResult = global::com.quareno.got.protocol.LoginResult.ACCOUNT_ERROR;
+                                loginResult = global::com.quareno.got.protocol.LoginResult.UAS_ADDICTION;
                                 break;
                             case 5:
-                                loginResult = global::com.quareno.got.protocol.LoginResult.SERVER_UPDATE;
+                                loginResult = global::com.quareno.got.protocol.LoginResult.ROLE_COUNT_MAX;
                                 break;
                             case 6:
-                                loginResult = global::com.quareno.got.protocol.LoginResult.PLAYER_KING;
+                                loginResult = global::com.quareno.got.protocol.LoginResult.ROLE_NOT_EXISTS;
                                 break;
                             case 7:
-                                loginResult = global::com.quareno.got.protocol.LoginResult.BANNED;
+                                loginResult = global::com.quareno.got.protocol.LoginResult.SERVER_ID_NOT_EXISTS;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.LoginResult), rawResult);

@@ -541,19 +541,19 @@ namespace com.quareno.got.protocol
 			// Wire numbers 1–5 are given explicitly for each member rather than taken from the
 			// enum's underlying values. Reordering the C# members therefore does not change the
 			// bytes.
-			case global::com.quareno.got.protocol.RedPoint.ACTIVITY:
+			case global::com.quareno.got.protocol.RedPoint.LEGION_APPLY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				return;
-			case global::com.quareno.got.protocol.RedPoint.ACTIVITY_DONE:
+			case global::com.quareno.got.protocol.RedPoint.LEGION_MERGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				return;
-			case global::com.quareno.got.protocol.RedPoint.CAMPAIGN_REFRESH_FREE:
+			case global::com.quareno.got.protocol.RedPoint.LEGION_MY_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				return;
-			case global::com.quareno.got.protocol.RedPoint.EVERYDAY_PANEL_DONE:
+			case global::com.quareno.got.protocol.RedPoint.DAILY_TASK_FINISHED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				return;
-			case global::com.quareno.got.protocol.RedPoint.EVERYDAY_TASK:
+			case global::com.quareno.got.protocol.RedPoint.NPCWAR_MESSAGE_CHANGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				return;
 			}
@@ -572,15 +572,15 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return global::com.quareno.got.protocol.RedPoint.ACTIVITY;
+				return global::com.quareno.got.protocol.RedPoint.LEGION_APPLY;
 			case 2:
-				return global::com.quareno.got.protocol.RedPoint.ACTIVITY_DONE;
+				return global::com.quareno.got.protocol.RedPoint.LEGION_MERGE;
 			case 3:
-				return global::com.quareno.got.protocol.RedPoint.CAMPAIGN_REFRESH_FREE;
+				return global::com.quareno.got.protocol.RedPoint.LEGION_MY_REWARD;
 			case 4:
-				return global::com.quareno.got.protocol.RedPoint.EVERYDAY_PANEL_DONE;
+				return global::com.quareno.got.protocol.RedPoint.DAILY_TASK_FINISHED;
 			case 5:
-				return global::com.quareno.got.protocol.RedPoint.EVERYDAY_TASK;
+				return global::com.quareno.got.protocol.RedPoint.NPCWAR_MESSAGE_CHANGE;
 			}
 			// Numbers other than 1–5 throw. The return after the throw call only satisfies the
 			// compiler.
@@ -643,19 +643,19 @@ namespace com.quareno.got.protocol
 						global::com.quareno.got.protocol.RedPoint redPoint2 = redPoint;
 						switch (redPoint2)
 						{
-						case global::com.quareno.got.protocol.RedPoint.ACTIVITY:
+						case global::com.quareno.got.protocol.RedPoint.LEGION_APPLY:
 							global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 							break;
-						case global::com.quareno.got.protocol.RedPoint.ACTIVITY_DONE:
+						case global::com.quareno.got.protocol.RedPoint.LEGION_MERGE:
 							global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 							break;
-						case global::com.quareno.got.protocol.RedPoint.CAMPAIGN_REFRESH_FREE:
+						case global::com.quareno.got.protocol.RedPoint.LEGION_MY_REWARD:
 							global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 							break;
-						case global::com.quareno.got.protocol.RedPoint.EVERYDAY_PANEL_DONE:
+						case global::com.quareno.got.protocol.RedPoint.DAILY_TASK_FINISHED:
 							global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 							break;
-						case global::com.quareno.got.protocol.RedPoint.EVERYDAY_TASK:
+						case global::com.quareno.got.protocol.RedPoint.NPCWAR_MESSAGE_CHANGE:
 							global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 							break;
 						// An unmapped value throws mid-list. By then the earlier elements and this
@@ -717,19 +717,19 @@ namespace com.quareno.got.protocol
 							switch (num3)
 							{
 							case 1:
-								redPoint = com.quareno.got.protocol.RedPoint.ACTIVITY;
+								redPoint = com.quareno.got.protocol.RedPoint.LEGION_APPLY;
 								break;
 							case 2:
-								redPoint = com.quareno.got.protocol.RedPoint.ACTIVITY_DONE;
+								redPoint = com.quareno.got.protocol.RedPoint.LEGION_MERGE;
 								break;
 							case 3:
-								redPoint = com.quareno.got.protocol.RedPoint.CAMPAIGN_REFRESH_FREE;
+								redPoint = com.quareno.got.protocol.RedPoint.LEGION_MY_REWARD;
 								break;
 							case 4:
-								redPoint = com.quareno.got.protocol.RedPoint.EVERYDAY_PANEL_DONE;
+								redPoint = com.quareno.got.protocol.RedPoint.DAILY_TASK_FINISHED;
 								break;
 							case 5:
-								redPoint = com.quareno.got.protocol.RedPoint.EVERYDAY_TASK;
+								redPoint = com.quareno.got.protocol.RedPoint.NPCWAR_MESSAGE_CHANGE;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.RedPoint), num3);
@@ -752,19 +752,19 @@ namespace com.quareno.got.protocol
 							switch (num4)
 							{
 							case 1:
-								redPoint = com.quareno.got.protocol.RedPoint.ACTIVITY;
+								redPoint = com.quareno.got.protocol.RedPoint.LEGION_APPLY;
 								break;
 							case 2:
-								redPoint = com.quareno.got.protocol.RedPoint.ACTIVITY_DONE;
+								redPoint = com.quareno.got.protocol.RedPoint.LEGION_MERGE;
 								break;
 							case 3:
-								redPoint = com.quareno.got.protocol.RedPoint.CAMPAIGN_REFRESH_FREE;
+								redPoint = com.quareno.got.protocol.RedPoint.LEGION_MY_REWARD;
 								break;
 							case 4:
-								redPoint = com.quareno.got.protocol.RedPoint.EVERYDAY_PANEL_DONE;
+								redPoint = com.quareno.got.protocol.RedPoint.DAILY_TASK_FINISHED;
 								break;
 							case 5:
-								redPoint = com.quareno.got.protocol.RedPoint.EVERYDAY_TASK;
+								redPoint = com.quareno.got.protocol.RedPoint.NPCWAR_MESSAGE_CHANGE;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.RedPoint), num4);
@@ -802,10 +802,10 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-			case global::com.quareno.got.protocol.RedPointTypeEnum.ACTIVITY:
+			case global::com.quareno.got.protocol.RedPointTypeEnum.ACTIVITY_RED_POINT_CALENDAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				return;
-			case global::com.quareno.got.protocol.RedPointTypeEnum.EVERYDAY_TASK:
+			case global::com.quareno.got.protocol.RedPointTypeEnum.ACTIVITY_RED_POINT_ANNIVERSARY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
@@ -821,7 +821,7 @@ namespace com.quareno.got.protocol
 			int num = reader.ReadInt32();
 			if (num == 1)
 			{
-				return global::com.quareno.got.protocol.RedPointTypeEnum.ACTIVITY;
+				return global::com.quareno.got.protocol.RedPointTypeEnum.ACTIVITY_RED_POINT_ANNIVERSARY;
 			}
 			// Anything other than 1 or 2 throws, and the default return only satisfies the
 			// compiler.
@@ -830,7 +830,7 @@ namespace com.quareno.got.protocol
 				reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.RedPointTypeEnum), num);
 				return default(global::com.quareno.got.protocol.RedPointTypeEnum);
 			}
-			return global::com.quareno.got.protocol.RedPointTypeEnum.EVERYDAY_TASK;
+			return global::com.quareno.got.protocol.RedPointTypeEnum.ACTIVITY_RED_POINT_ANNIVERSARY;
 		}
 
 		private static void Write(global::com.quareno.got.protocol.RefreshEveryDayTaskRequest value, global::ProtoBuf.ProtoWriter writer)

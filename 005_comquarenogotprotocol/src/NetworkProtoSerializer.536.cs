@@ -755,7 +755,7 @@ namespace com.quareno.got.protocol
 				}
             }
 			//warType
-			if(instance.warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NONE)
+			if(instance.warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
 			{
 			// The header is written only after the NONE check passes, so NONE leaves field 4 off
 			// the wire entirely.
@@ -766,52 +766,52 @@ namespace com.quareno.got.protocol
 			// bytes 20 02, which is tag (4<<3)|0 = 32 followed by 2.
 			switch (instance.warType)
 				{
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NONE:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 					ProtoWriter.WriteInt32((int)0,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BOSS:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 					ProtoWriter.WriteInt32((int)1,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_GOLD:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					ProtoWriter.WriteInt32((int)2,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TREASURE:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 					ProtoWriter.WriteInt32((int)3,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BUILDING:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 					ProtoWriter.WriteInt32((int)4,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_VILLAGE:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 					ProtoWriter.WriteInt32((int)5,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TOTEM:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 					ProtoWriter.WriteInt32((int)6,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PVP:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 					ProtoWriter.WriteInt32((int)7,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RESOURCES_1:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 					ProtoWriter.WriteInt32((int)8,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RESOURCES_2:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 					ProtoWriter.WriteInt32((int)9,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RESOURCES_3:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					ProtoWriter.WriteInt32((int)10,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RESOURCES_4:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 					ProtoWriter.WriteInt32((int)11,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BROKEN_LEGION:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 					ProtoWriter.WriteInt32((int)12,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RAID:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 					ProtoWriter.WriteInt32((int)13,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_QUARRY:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 					ProtoWriter.WriteInt32((int)14,dest);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BLOOD_DRAGONS:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					ProtoWriter.WriteInt32((int)15,dest);
 					break;
 			default:
@@ -903,22 +903,22 @@ namespace com.quareno.got.protocol
 						int rawValue = source.ReadInt32();
 						switch (rawValue)
 						{
-							case 0: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NONE; break;
-							case 1: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BOSS; break;
-							case 2: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_GOLD; break;
-							case 3: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TREASURE; break;
-							case 4: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BUILDING; break;
-							case 5: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_VILLAGE; break;
-							case 6: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TOTEM; break;
-							case 7: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PVP; break;
-							case 8: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RESOURCES_1; break;
-							case 9: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RESOURCES_2; break;
-							case 10: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RESOURCES_3; break;
-							case 11: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RESOURCES_4; break;
-							case 12: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BROKEN_LEGION; break;
-							case 13: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RAID; break;
-							case 14: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_QUARRY; break;
-							case 15: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BLOOD_DRAGONS; break;
+							case 0: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+							case 1: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+							case 2: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+							case 3: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+							case 4: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+							case 5: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+							case 6: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+							case 7: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+							case 8: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+							case 9: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+							case 10: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+							case 11: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+							case 12: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+							case 13: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+							case 14: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+							case 15: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
 							default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), rawValue); break;
 						}
 						// A value that threw above is never stored.

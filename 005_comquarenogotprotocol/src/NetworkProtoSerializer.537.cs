@@ -39,8 +39,8 @@ namespace com.quareno.got.protocol
                         }
                         field = source.ReadInt32();
                         switch (field) {
-                            case 1: type = global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianById; break;
-                            case 2: type = global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianSubReply; break;
+                            case 1: type = global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_SUB_REPLY; break;
+                            case 2: type = global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_POST; break;
                             // Any number other than 1 or 2 throws instead of being stored, so
                             // after reading, obj.type only ever holds a defined member.
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RemoveHistorianNewMsgType), field); break;
@@ -130,11 +130,11 @@ namespace com.quareno.got.protocol
             // Only types other than RemoveHistorianById go on the wire. A message whose type is
             // RemoveHistorianById carries no field 1, and the reader then never assigns obj.type,
             // so it keeps whatever the constructor set.
-            if (type != global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianById) {
+            if (type != global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_SUB_REPLY) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (type) {
-                    case global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianById: ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianById, dest); break;
-                    case global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianSubReply: ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianSubReply, dest); break;
+                    case global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_SUB_REPLY: ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_SUB_REPLY, dest); break;
+                    case global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_POST: ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_POST, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, type); break;
                 }
             }
@@ -190,8 +190,8 @@ namespace com.quareno.got.protocol
                         }
                         field = source.ReadInt32();
                         switch (field) {
-                            case 1: type = global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianById; break;
-                            case 2: type = global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianSubReply; break;
+                            case 1: type = global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_SUB_REPLY; break;
+                            case 2: type = global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_POST; break;
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RemoveHistorianNewMsgType), field); break;
                         }
                         type = obj.type = type;
@@ -262,8 +262,8 @@ namespace com.quareno.got.protocol
         private static void Write(global::com.quareno.got.protocol.RemoveHistorianNewMsgType obj, ProtoBuf.ProtoWriter dest){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (obj) {
-                case global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianById: ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianById, dest); break;
-                case global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianSubReply: ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianSubReply, dest); break;
+                case global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_SUB_REPLY: ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_SUB_REPLY, dest); break;
+                case global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_POST: ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_POST, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
             }
         }
@@ -275,8 +275,8 @@ namespace com.quareno.got.protocol
         private static global::com.quareno.got.protocol.RemoveHistorianNewMsgType Read(global::com.quareno.got.protocol.RemoveHistorianNewMsgType x, ProtoBuf.ProtoReader source){
             int field = source.ReadInt32();
             switch (field) {
-                case 1: return global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianById;
-                case 2: return global::com.quareno.got.protocol.RemoveHistorianNewMsgType.RemoveHistorianSubReply;
+                case 1: return global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_SUB_REPLY;
+                case 2: return global::com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_POST;
                 default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RemoveHistorianNewMsgType), field); break;
             }
             // This is reached only if ThrowEnumException returns. It exists so the method yields a
@@ -690,22 +690,22 @@ namespace com.quareno.got.protocol
             if (warType != default(global::com.quareno.got.protocol.AllianceWarTypeEnum)){
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (warType) {
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.invalidWarLevel: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.notifyFriends: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeNoAllianceWar: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeDefenceCity: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeAttackCity: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeAllianceWarFee: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeSuccessDeclareWar: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeMobilize: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeAlreadyApplyOrganize: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeFightForfeit: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeFight: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeFightWinTitle: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeFightLostTitle: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeAttackTitle: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeContributionSum: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeMemberChange: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, warType); break;
                 }
             }
@@ -727,22 +727,22 @@ namespace com.quareno.got.protocol
                     // type fails the whole message.
                     int field = source.ReadInt32();
                     switch (field) {
-                        case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.invalidWarLevel; break;
-                        case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.notifyFriends; break;
-                        case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeNoAllianceWar; break;
-                        case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeDefenceCity; break;
-                        case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeAttackCity; break;
-                        case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeAllianceWarFee; break;
-                        case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeSuccessDeclareWar; break;
-                        case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeMobilize; break;
-                        case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeAlreadyApplyOrganize; break;
-                        case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeFightForfeit; break;
-                        case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeFight; break;
-                        case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeFightWinTitle; break;
-                        case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeFightLostTitle; break;
-                        case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeAttackTitle; break;
-                        case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeContributionSum; break;
-                        case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.noticeMemberChange; break;
+                        case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                        case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+                        case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                        case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+                        case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+                        case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+                        case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+                        case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+                        case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+                        case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+                        case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                        case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                        case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                        case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+                        case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+                        case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), field); break;
                     }
                     // The local only mirrors the field. What the caller sees is obj.warType, and

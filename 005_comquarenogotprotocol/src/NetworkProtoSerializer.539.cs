@@ -21,69 +21,69 @@ namespace com.quareno.got.protocol
 			// reusing a number for a new member, changes what peers decode without any error on
 			// either side.
 			switch (val) {
-				case global::com.quareno.got.protocol.ChatChannel.WorldMessage:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.AllianceMessage:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.RoomMessage:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				// Values run 1 through 21 in declaration order. A new channel needs the same
 				// number added here and in Read's channel switch.
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.ApplyAlliance:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.FollowPlayer:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.TiWo:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.HuGb:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.PkGb:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.GuildCampaign:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.BeginPk:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.GuildElection:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.GuildApply:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.SaveBag:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.TestMessage:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.GuildCampaignWaiting:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.TreeOfHeart:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.Mail:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA:
 				global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.SlvsDuilu:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.GuildUpdate:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.ApplyBatJoinGuildChannel:
+				case global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 				break;
-				case global::com.quareno.got.protocol.ChatChannel.ApplyBatJoinGuild:
+				case global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 				break;
 				default:
@@ -98,16 +98,16 @@ namespace com.quareno.got.protocol
 			global::com.quareno.got.protocol.ApplyStatus val3 = instance.result;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			switch (val3) {
-				case global::com.quareno.got.protocol.ApplyStatus.IsDispose:
+				case global::com.quareno.got.protocol.ApplyStatus.APPLY_NULL:
 				// IsDispose goes out as 0 and, unlike updateType, is still written. Result is the
 				// only enum in this message whose wire range includes 0; channel and type start at
 				// 1.
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-				case global::com.quareno.got.protocol.ApplyStatus.Refuse:
+				case global::com.quareno.got.protocol.ApplyStatus.APPLY_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-				case global::com.quareno.got.protocol.ApplyStatus.Agree:
+				case global::com.quareno.got.protocol.ApplyStatus.APPLY_REJECT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 				default:
@@ -119,241 +119,241 @@ namespace com.quareno.got.protocol
 			// the value is always one byte. For example, Alliance_Rename is 0x20 0x4F.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			switch (val4) {
-				case global::com.quareno.got.protocol.MessageType.Login:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_NORMAL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Chat:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_EMOJI:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_BuildingState:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_ProcessState:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_SPECIAL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_HeroFateState:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_SYSTEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_NoticeFateState:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_GUARD_APPLY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Friend:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_INVITATION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_War:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_FRIEND_APPLY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_LealtyAward:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_ALLIANCE_SPREAD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_Alliance:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_ASSEMBLY_SYSTEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_MemberLeaveAlliance:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_MEMBER_ATTACKED_SYSTEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_AllianceMember:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_MEMBER_LABEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_ApplyAlliance:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_FRIEND_GIFT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_ApplyAllianceMember:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_FRIEND_GIFT_GIVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_InviteAlliance:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_DRAGON_INFO_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_HaveInviteAlliance:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_ALLIANCE_WAR_REPORT_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_PublishJobEndorse:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_NEWS_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_EndorseJob:
+				case global::com.quareno.got.protocol.MessageType.WHITE_WALKER_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_ConAndDisCondEmp:
+				case global::com.quareno.got.protocol.MessageType.CARD_EXCHANGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_FireMember:
+				case global::com.quareno.got.protocol.MessageType.TEAM_INVITE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_AllianceWinterWin:
+				case global::com.quareno.got.protocol.MessageType.STAGE_PHOTO_EXCHANGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_PublishMemberJob:
+				case global::com.quareno.got.protocol.MessageType.MARRIAGE_INVITE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.LettersMessage_inviteAlliance:
+				case global::com.quareno.got.protocol.MessageType.MESSAGE_AT_SOMEONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_IDsWaitAccept:
+				case global::com.quareno.got.protocol.MessageType.MARRIAGE_PROPOSAL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.War_BattleState:
+				case global::com.quareno.got.protocol.MessageType.MARRIAGE_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Tokenisapp:
+				case global::com.quareno.got.protocol.MessageType.MARRIAGE_RED_ENVELOPE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_PassDueUpdateResource:
+				case global::com.quareno.got.protocol.MessageType.HERO_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_AllianceFixation:
+				case global::com.quareno.got.protocol.MessageType.ALLIANCE_MAP_FLAG_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_MemberHitWinter:
+				case global::com.quareno.got.protocol.MessageType.RECALL_PLAYER_GREET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_PublishAllianceClosed:
+				case global::com.quareno.got.protocol.MessageType.SUMMON_CRYSTAL_MINE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_Announcement:
+				case global::com.quareno.got.protocol.MessageType.STRATEGY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_Order:
+				case global::com.quareno.got.protocol.MessageType.GLORY_WAR_DECLARE_SYS_MSG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_NewMember:
+				case global::com.quareno.got.protocol.MessageType.GLORY_WAR_CMD_SYS_MSG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_VipState:
+				case global::com.quareno.got.protocol.MessageType.GLORY_WAR_BATTLE_SYS_MSG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Grid:
+				case global::com.quareno.got.protocol.MessageType.GLORY_WAR_BUILDING_BATTLE_START_SYS_MSG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.MoveCity:
+				case global::com.quareno.got.protocol.MessageType.GLORY_WAR_WINNING_NUM_SYS_MSG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_HeartTree:
+				case global::com.quareno.got.protocol.MessageType.GLORY_WAR_BUILDING_GIFT_MSG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_HeartTreeLog:
+				case global::com.quareno.got.protocol.MessageType.RING_WAR_DIAMOND_LEAGUE_MSG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Buy:
+				case global::com.quareno.got.protocol.MessageType.RING_WAR_REPORT_SHARE_MSG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_LogStreamingNotify:
+				case global::com.quareno.got.protocol.MessageType.DIG_TREASURE_WAR_REPORT_SHARE_MSG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Chapter:
+				case global::com.quareno.got.protocol.MessageType.WEAPON_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_GuildCampaignChapter:
+				case global::com.quareno.got.protocol.MessageType.NAVAL_TREASURE_MAP_PUSH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Bag:
+				case global::com.quareno.got.protocol.MessageType.LOST_PLACE_MARCH_KILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Task:
+				case global::com.quareno.got.protocol.MessageType.RTS_MARCH_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Production_FashionableState:
+				case global::com.quareno.got.protocol.MessageType.RTS_ACTIVELY_PROPERTIES_SKILL_MSG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Chat_Letter:
+				case global::com.quareno.got.protocol.MessageType.LOST_PLACE_BUILDING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Illustrations:
+				case global::com.quareno.got.protocol.MessageType.LOST_PLACE_CITY_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Hero:
+				case global::com.quareno.got.protocol.MessageType.LOST_PLACE_CREATE_ASSEMBLY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Task_DayTask:
+				case global::com.quareno.got.protocol.MessageType.NIGHT_KING_INVADE_ROBOT_CHAT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Production_TypesettingState:
+				case global::com.quareno.got.protocol.MessageType.LOST_PLACE_FIELD_ARMY_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.WorldMap_ViewBlock:
+				case global::com.quareno.got.protocol.MessageType.ALLIANCE_ASSISTANT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_PropsNotify:
+				case global::com.quareno.got.protocol.MessageType.LOST_PLACE_LABEL_MSG_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_AchievementNotify:
+				case global::com.quareno.got.protocol.MessageType.ALLIANCE_ASSISTANT_GM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_GuildCampaignNotice:
+				case global::com.quareno.got.protocol.MessageType.ALLIANCE_WAR_DONATE_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_GuildCampaign:
+				case global::com.quareno.got.protocol.MessageType.ALLIANCE_SECRET_LABEL_MSG_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Chat_BeginTimer:
+				case global::com.quareno.got.protocol.MessageType.ALLIANCE_SECRET_RTS_MARCH_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Resources:
+				case global::com.quareno.got.protocol.MessageType.GLORY_WAR_CAMP_SKILL_SYS_MSG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Campaign:
+				case global::com.quareno.got.protocol.MessageType.GLOARY_ARENA_INVITE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_DayDialog:
+				case global::com.quareno.got.protocol.MessageType.GLORY_ARENA_HISTORY_REPORT_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Updatetime:
+				case global::com.quareno.got.protocol.MessageType.GLORY_ARENA_CASTLE_CAMP_BATTLE_REPORT_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Season_Election:
+				case global::com.quareno.got.protocol.MessageType.BOUNTY_TASK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Building_AuctionState:
+				case global::com.quareno.got.protocol.MessageType.ESCORT_FUNCTION_MARCH_SHARED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Member_Story:
+				case global::com.quareno.got.protocol.MessageType.PRECIOUS_DEPOSITS_EXCAVATE_SHARED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Tile_RemoveBarricade:
+				case global::com.quareno.got.protocol.MessageType.PRECIOUS_DEPOSITS_RED_BAG_SHARED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Guide_TreasureHunter:
+				case global::com.quareno.got.protocol.MessageType.PRECIOUS_DEPOSITS_RED_BAG_DOUBLE_SHARED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(65, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Day_Task_Has_New:
+				case global::com.quareno.got.protocol.MessageType.GLORY_WAR_CAMP_MATCH_SHARED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(66, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Task_EventAct:
+				case global::com.quareno.got.protocol.MessageType.ADVISER_EXPLORE_INVITE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_Expeditionary:
+				case global::com.quareno.got.protocol.MessageType.ADVISER_EXPLORE_EVENT_LOG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(68, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Production_Field:
+				case global::com.quareno.got.protocol.MessageType.SEVEN_GOD_EXCHANGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(69, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Guide_GetNewHero:
+				case global::com.quareno.got.protocol.MessageType.ALLIANCE_VOTE_SHARED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_LastLoginIp:
+				case global::com.quareno.got.protocol.MessageType.ALLIANCE_NOTICE_SHARED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(71, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Trigger_Guide:
+				case global::com.quareno.got.protocol.MessageType.GAME_STACKING_SHARED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(72, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_LogStreamingN:
+				case global::com.quareno.got.protocol.MessageType.ANNIVERSARY_MEMORY_SHARED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(73, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Core_WorldTreeLog:
+				case global::com.quareno.got.protocol.MessageType.FULL_CART_SHARED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(74, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Con_Operat_System:
+				case global::com.quareno.got.protocol.MessageType.RUIN_GUARD_ALLIANCE_SKILL_USE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(75, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Alliance_CallForHelp:
+				case global::com.quareno.got.protocol.MessageType.TREASURE_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(76, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Alliance_Flag:
+				case global::com.quareno.got.protocol.MessageType.HORSE_WAR_SHARED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(77, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Chronicle_Task_AlertAchievement:
+				case global::com.quareno.got.protocol.MessageType.WINTERFELL_TRIAL_ASSIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(78, dest);
 				break;
-				case global::com.quareno.got.protocol.MessageType.Alliance_Rename:
+				case global::com.quareno.got.protocol.MessageType.ANCIENT_RUINS_COORDINATE_SHARE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(79, dest);
 				break;
 				default:
@@ -397,67 +397,67 @@ namespace com.quareno.got.protocol
 					// rather than keeping the raw number.
 					switch (val4) {
 						case 1:
-						val = global::com.quareno.got.protocol.ChatChannel.WorldMessage;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
 						break;
 						case 2:
-						val = global::com.quareno.got.protocol.ChatChannel.AllianceMessage;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
 						break;
 						case 3:
-						val = global::com.quareno.got.protocol.ChatChannel.RoomMessage;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
 						break;
 						case 4:
-						val = global::com.quareno.got.protocol.ChatChannel.ApplyAlliance;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
 						break;
 						case 5:
-						val = global::com.quareno.got.protocol.ChatChannel.FollowPlayer;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
 						break;
 						case 6:
-						val = global::com.quareno.got.protocol.ChatChannel.TiWo;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
 						break;
 						case 7:
-						val = global::com.quareno.got.protocol.ChatChannel.HuGb;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
 						break;
 						case 8:
-						val = global::com.quareno.got.protocol.ChatChannel.PkGb;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
 						break;
 						case 9:
-						val = global::com.quareno.got.protocol.ChatChannel.GuildCampaign;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
 						break;
 						case 10:
-						val = global::com.quareno.got.protocol.ChatChannel.BeginPk;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
 						break;
 						case 11:
-						val = global::com.quareno.got.protocol.ChatChannel.GuildElection;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
 						break;
 						case 12:
-						val = global::com.quareno.got.protocol.ChatChannel.GuildApply;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
 						break;
 						case 13:
-						val = global::com.quareno.got.protocol.ChatChannel.SaveBag;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
 						break;
 						case 14:
-						val = global::com.quareno.got.protocol.ChatChannel.TestMessage;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
 						break;
 						case 15:
-						val = global::com.quareno.got.protocol.ChatChannel.GuildCampaignWaiting;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
 						break;
 						case 16:
-						val = global::com.quareno.got.protocol.ChatChannel.TreeOfHeart;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE;
 						break;
 						case 17:
-						val = global::com.quareno.got.protocol.ChatChannel.Mail;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA;
 						break;
 						case 18:
-						val = global::com.quareno.got.protocol.ChatChannel.SlvsDuilu;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP;
 						break;
 						case 19:
-						val = global::com.quareno.got.protocol.ChatChannel.GuildUpdate;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP;
 						break;
 						case 20:
-						val = global::com.quareno.got.protocol.ChatChannel.ApplyBatJoinGuildChannel;
+						val = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
 						break;
 						case 21:
-						val = global::com.quareno.got.protocol.ChatChannel.ApplyBatJoinGuild;
+						val = global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR;
 						break;
 						default:
 						// Throws for an unmapped channel number, so the default ChatChannel stored
@@ -481,13 +481,13 @@ namespace com.quareno.got.protocol
 					// sending side cannot be read here until a case is added.
 					switch (val6) {
 						case 0:
-						val2 = global::com.quareno.got.protocol.ApplyStatus.IsDispose;
+						val2 = global::com.quareno.got.protocol.ApplyStatus.APPLY_NULL;
 						break;
 						case 1:
-						val2 = global::com.quareno.got.protocol.ApplyStatus.Refuse;
+						val2 = global::com.quareno.got.protocol.ApplyStatus.APPLY_ACCEPT;
 						break;
 						case 2:
-						val2 = global::com.quareno.got.protocol.ApplyStatus.Agree;
+						val2 = global::com.quareno.got.protocol.ApplyStatus.APPLY_REJECT;
 						break;
 						default:
 						source.ThrowEnumException(typeof(global::com.quareno.got.protocol.ApplyStatus), val6);
@@ -502,241 +502,241 @@ namespace com.quareno.got.protocol
 					// and 79 maps to Alliance_Rename. A number outside 1..79 throws.
 					switch (val7) {
 						case 1:
-						val3 = global::com.quareno.got.protocol.MessageType.Login;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_NORMAL;
 						break;
 						case 2:
-						val3 = global::com.quareno.got.protocol.MessageType.Chat;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_EMOJI;
 						break;
 						case 3:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_BuildingState;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_SHARE;
 						break;
 						case 4:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_ProcessState;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_SPECIAL;
 						break;
 						case 5:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_HeroFateState;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_SYSTEM;
 						break;
 						case 6:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_NoticeFateState;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_GUARD_APPLY;
 						break;
 						case 7:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Friend;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_INVITATION;
 						break;
 						case 8:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_War;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_FRIEND_APPLY;
 						break;
 						case 9:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_LealtyAward;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_ALLIANCE_SPREAD;
 						break;
 						case 10:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_Alliance;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_ASSEMBLY_SYSTEM;
 						break;
 						case 11:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_MemberLeaveAlliance;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_MEMBER_ATTACKED_SYSTEM;
 						break;
 						case 12:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_AllianceMember;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_MEMBER_LABEL;
 						break;
 						case 13:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_ApplyAlliance;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_FRIEND_GIFT;
 						break;
 						case 14:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_ApplyAllianceMember;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_FRIEND_GIFT_GIVE;
 						break;
 						case 15:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_InviteAlliance;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_DRAGON_INFO_SHARE;
 						break;
 						case 16:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_HaveInviteAlliance;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_ALLIANCE_WAR_REPORT_SHARE;
 						break;
 						case 17:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_PublishJobEndorse;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_NEWS_SHARE;
 						break;
 						case 18:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_EndorseJob;
+						val3 = global::com.quareno.got.protocol.MessageType.WHITE_WALKER_SHARE;
 						break;
 						case 19:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_ConAndDisCondEmp;
+						val3 = global::com.quareno.got.protocol.MessageType.CARD_EXCHANGE;
 						break;
 						case 20:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_FireMember;
+						val3 = global::com.quareno.got.protocol.MessageType.TEAM_INVITE;
 						break;
 						case 21:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_AllianceWinterWin;
+						val3 = global::com.quareno.got.protocol.MessageType.STAGE_PHOTO_EXCHANGE;
 						break;
 						case 22:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_PublishMemberJob;
+						val3 = global::com.quareno.got.protocol.MessageType.MARRIAGE_INVITE;
 						break;
 						case 23:
-						val3 = global::com.quareno.got.protocol.MessageType.LettersMessage_inviteAlliance;
+						val3 = global::com.quareno.got.protocol.MessageType.MESSAGE_AT_SOMEONE;
 						break;
 						case 24:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_IDsWaitAccept;
+						val3 = global::com.quareno.got.protocol.MessageType.MARRIAGE_PROPOSAL;
 						break;
 						case 25:
-						val3 = global::com.quareno.got.protocol.MessageType.War_BattleState;
+						val3 = global::com.quareno.got.protocol.MessageType.MARRIAGE_END;
 						break;
 						case 26:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Tokenisapp;
+						val3 = global::com.quareno.got.protocol.MessageType.MARRIAGE_RED_ENVELOPE;
 						break;
 						case 27:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_PassDueUpdateResource;
+						val3 = global::com.quareno.got.protocol.MessageType.HERO_SHARE;
 						break;
 						case 28:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_AllianceFixation;
+						val3 = global::com.quareno.got.protocol.MessageType.ALLIANCE_MAP_FLAG_SHARE;
 						break;
 						case 29:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_MemberHitWinter;
+						val3 = global::com.quareno.got.protocol.MessageType.RECALL_PLAYER_GREET;
 						break;
 						case 30:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_PublishAllianceClosed;
+						val3 = global::com.quareno.got.protocol.MessageType.SUMMON_CRYSTAL_MINE;
 						break;
 						case 31:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_Announcement;
+						val3 = global::com.quareno.got.protocol.MessageType.STRATEGY;
 						break;
 						case 32:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_Order;
+						val3 = global::com.quareno.got.protocol.MessageType.GLORY_WAR_DECLARE_SYS_MSG;
 						break;
 						case 33:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_NewMember;
+						val3 = global::com.quareno.got.protocol.MessageType.GLORY_WAR_CMD_SYS_MSG;
 						break;
 						case 34:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_VipState;
+						val3 = global::com.quareno.got.protocol.MessageType.GLORY_WAR_BATTLE_SYS_MSG;
 						break;
 						case 35:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Grid;
+						val3 = global::com.quareno.got.protocol.MessageType.GLORY_WAR_BUILDING_BATTLE_START_SYS_MSG;
 						break;
 						case 36:
-						val3 = global::com.quareno.got.protocol.MessageType.MoveCity;
+						val3 = global::com.quareno.got.protocol.MessageType.GLORY_WAR_WINNING_NUM_SYS_MSG;
 						break;
 						case 37:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_HeartTree;
+						val3 = global::com.quareno.got.protocol.MessageType.GLORY_WAR_BUILDING_GIFT_MSG;
 						break;
 						case 38:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_HeartTreeLog;
+						val3 = global::com.quareno.got.protocol.MessageType.RING_WAR_DIAMOND_LEAGUE_MSG;
 						break;
 						case 39:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Buy;
+						val3 = global::com.quareno.got.protocol.MessageType.RING_WAR_REPORT_SHARE_MSG;
 						break;
 						case 40:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_LogStreamingNotify;
+						val3 = global::com.quareno.got.protocol.MessageType.DIG_TREASURE_WAR_REPORT_SHARE_MSG;
 						break;
 						case 41:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Chapter;
+						val3 = global::com.quareno.got.protocol.MessageType.WEAPON_SHARE;
 						break;
 						case 42:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_GuildCampaignChapter;
+						val3 = global::com.quareno.got.protocol.MessageType.NAVAL_TREASURE_MAP_PUSH;
 						break;
 						case 43:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Bag;
+						val3 = global::com.quareno.got.protocol.MessageType.LOST_PLACE_MARCH_KILL;
 						break;
 						case 44:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Task;
+						val3 = global::com.quareno.got.protocol.MessageType.RTS_MARCH_SHARE;
 						break;
 						case 45:
-						val3 = global::com.quareno.got.protocol.MessageType.Production_FashionableState;
+						val3 = global::com.quareno.got.protocol.MessageType.RTS_ACTIVELY_PROPERTIES_SKILL_MSG;
 						break;
 						case 46:
-						val3 = global::com.quareno.got.protocol.MessageType.Chat_Letter;
+						val3 = global::com.quareno.got.protocol.MessageType.LOST_PLACE_BUILDING;
 						break;
 						case 47:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Illustrations;
+						val3 = global::com.quareno.got.protocol.MessageType.LOST_PLACE_CITY_BATTLE;
 						break;
 						case 48:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Hero;
+						val3 = global::com.quareno.got.protocol.MessageType.LOST_PLACE_CREATE_ASSEMBLY;
 						break;
 						case 49:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Task_DayTask;
+						val3 = global::com.quareno.got.protocol.MessageType.NIGHT_KING_INVADE_ROBOT_CHAT;
 						break;
 						case 50:
-						val3 = global::com.quareno.got.protocol.MessageType.Production_TypesettingState;
+						val3 = global::com.quareno.got.protocol.MessageType.LOST_PLACE_FIELD_ARMY_SHARE;
 						break;
 						case 51:
-						val3 = global::com.quareno.got.protocol.MessageType.WorldMap_ViewBlock;
+						val3 = global::com.quareno.got.protocol.MessageType.ALLIANCE_ASSISTANT;
 						break;
 						case 52:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_PropsNotify;
+						val3 = global::com.quareno.got.protocol.MessageType.LOST_PLACE_LABEL_MSG_SHARE;
 						break;
 						case 53:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_AchievementNotify;
+						val3 = global::com.quareno.got.protocol.MessageType.ALLIANCE_ASSISTANT_GM;
 						break;
 						case 54:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_GuildCampaignNotice;
+						val3 = global::com.quareno.got.protocol.MessageType.ALLIANCE_WAR_DONATE_REWARD;
 						break;
 						case 55:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_GuildCampaign;
+						val3 = global::com.quareno.got.protocol.MessageType.ALLIANCE_SECRET_LABEL_MSG_SHARE;
 						break;
 						case 56:
-						val3 = global::com.quareno.got.protocol.MessageType.Chat_BeginTimer;
+						val3 = global::com.quareno.got.protocol.MessageType.ALLIANCE_SECRET_RTS_MARCH_SHARE;
 						break;
 						case 57:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Resources;
+						val3 = global::com.quareno.got.protocol.MessageType.GLORY_WAR_CAMP_SKILL_SYS_MSG;
 						break;
 						case 58:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Campaign;
+						val3 = global::com.quareno.got.protocol.MessageType.GLOARY_ARENA_INVITE;
 						break;
 						case 59:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_DayDialog;
+						val3 = global::com.quareno.got.protocol.MessageType.GLORY_ARENA_HISTORY_REPORT_SHARE;
 						break;
 						case 60:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Updatetime;
+						val3 = global::com.quareno.got.protocol.MessageType.GLORY_ARENA_CASTLE_CAMP_BATTLE_REPORT_SHARE;
 						break;
 						case 61:
-						val3 = global::com.quareno.got.protocol.MessageType.Season_Election;
+						val3 = global::com.quareno.got.protocol.MessageType.BOUNTY_TASK;
 						break;
 						case 62:
-						val3 = global::com.quareno.got.protocol.MessageType.Building_AuctionState;
+						val3 = global::com.quareno.got.protocol.MessageType.ESCORT_FUNCTION_MARCH_SHARED;
 						break;
 						case 63:
-						val3 = global::com.quareno.got.protocol.MessageType.Member_Story;
+						val3 = global::com.quareno.got.protocol.MessageType.PRECIOUS_DEPOSITS_EXCAVATE_SHARED;
 						break;
 						case 64:
-						val3 = global::com.quareno.got.protocol.MessageType.Tile_RemoveBarricade;
+						val3 = global::com.quareno.got.protocol.MessageType.PRECIOUS_DEPOSITS_RED_BAG_SHARED;
 						break;
 						case 65:
-						val3 = global::com.quareno.got.protocol.MessageType.Guide_TreasureHunter;
+						val3 = global::com.quareno.got.protocol.MessageType.PRECIOUS_DEPOSITS_RED_BAG_DOUBLE_SHARED;
 						break;
 						case 66:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Day_Task_Has_New;
+						val3 = global::com.quareno.got.protocol.MessageType.GLORY_WAR_CAMP_MATCH_SHARED;
 						break;
 						case 67:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Task_EventAct;
+						val3 = global::com.quareno.got.protocol.MessageType.ADVISER_EXPLORE_INVITE;
 						break;
 						case 68:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_Expeditionary;
+						val3 = global::com.quareno.got.protocol.MessageType.ADVISER_EXPLORE_EVENT_LOG;
 						break;
 						case 69:
-						val3 = global::com.quareno.got.protocol.MessageType.Production_Field;
+						val3 = global::com.quareno.got.protocol.MessageType.SEVEN_GOD_EXCHANGE;
 						break;
 						case 70:
-						val3 = global::com.quareno.got.protocol.MessageType.Guide_GetNewHero;
+						val3 = global::com.quareno.got.protocol.MessageType.ALLIANCE_VOTE_SHARED;
 						break;
 						case 71:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_LastLoginIp;
+						val3 = global::com.quareno.got.protocol.MessageType.ALLIANCE_NOTICE_SHARED;
 						break;
 						case 72:
-						val3 = global::com.quareno.got.protocol.MessageType.Trigger_Guide;
+						val3 = global::com.quareno.got.protocol.MessageType.GAME_STACKING_SHARED;
 						break;
 						case 73:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_LogStreamingN;
+						val3 = global::com.quareno.got.protocol.MessageType.ANNIVERSARY_MEMORY_SHARED;
 						break;
 						case 74:
-						val3 = global::com.quareno.got.protocol.MessageType.Core_WorldTreeLog;
+						val3 = global::com.quareno.got.protocol.MessageType.FULL_CART_SHARED;
 						break;
 						case 75:
-						val3 = global::com.quareno.got.protocol.MessageType.Con_Operat_System;
+						val3 = global::com.quareno.got.protocol.MessageType.RUIN_GUARD_ALLIANCE_SKILL_USE;
 						break;
 						case 76:
-						val3 = global::com.quareno.got.protocol.MessageType.Alliance_CallForHelp;
+						val3 = global::com.quareno.got.protocol.MessageType.TREASURE_SHARE;
 						break;
 						case 77:
-						val3 = global::com.quareno.got.protocol.MessageType.Alliance_Flag;
+						val3 = global::com.quareno.got.protocol.MessageType.HORSE_WAR_SHARED;
 						break;
 						case 78:
-						val3 = global::com.quareno.got.protocol.MessageType.Chronicle_Task_AlertAchievement;
+						val3 = global::com.quareno.got.protocol.MessageType.WINTERFELL_TRIAL_ASSIST;
 						break;
 						case 79:
-						val3 = global::com.quareno.got.protocol.MessageType.Alliance_Rename;
+						val3 = global::com.quareno.got.protocol.MessageType.ANCIENT_RUINS_COORDINATE_SHARE;
 						break;
 						default:
 						// Throws for an unmapped type number, so no ReplyApplyNotify is returned
@@ -872,10 +872,10 @@ namespace com.quareno.got.protocol
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (val) {
-				case global::com.quareno.got.protocol.ReportType.RT_Fight:
+				case global::com.quareno.got.protocol.ReportType.ATTACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-				case global::com.quareno.got.protocol.ReportType.RT_Spy:
+				case global::com.quareno.got.protocol.ReportType.DEFEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 				default:
@@ -894,9 +894,9 @@ namespace com.quareno.got.protocol
 			// enum would most likely carry.
 			switch (num) {
 				case 1:
-				return global::com.quareno.got.protocol.ReportType.RT_Fight;
+				return global::com.quareno.got.protocol.ReportType.ATTACK;
 				case 2:
-				return global::com.quareno.got.protocol.ReportType.RT_Spy;
+				return global::com.quareno.got.protocol.ReportType.DEFEND;
 				default:
 				source.ThrowEnumException(typeof(global::com.quareno.got.protocol.ReportType), num);
 				// ThrowEnumException throws, so this return only satisfies the compiler and never

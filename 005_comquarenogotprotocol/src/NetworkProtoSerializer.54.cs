@@ -164,28 +164,28 @@ namespace com.quareno.got.protocol {
       switch (value) {
         // Wire numbers run 1 to 8 in declared order and no phase uses 0, so Think goes out as 1,
         // not 0.
-        case AllianceWarPhase.Think:
+        case AllianceWarPhase.ALLIANCE_SEASON_IDLE:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case AllianceWarPhase.Reserve:
+        case AllianceWarPhase.ALLIANCE_WAR_APPLY:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case AllianceWarPhase.Detect:
+        case AllianceWarPhase.ALLIANCE_WAR_READY:
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case AllianceWarPhase.Night:
+        case AllianceWarPhase.ALLIANCE_WAR_ENTER:
           ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case AllianceWarPhase.Attack:
+        case AllianceWarPhase.ALLIANCE_WAR_BATTLE:
           ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
-        case AllianceWarPhase.Result:
+        case AllianceWarPhase.ALLIANCE_ROUND_IDLE:
           ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
-        case AllianceWarPhase.Finish:
+        case AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END:
           ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
-        case AllianceWarPhase.Close:
+        case AllianceWarPhase.ALLIANCE_WAR_CHAMPION:
           ProtoBuf.ProtoWriter.WriteInt32(8, writer);
           break;
         default:
@@ -200,21 +200,21 @@ namespace com.quareno.got.protocol {
       int num = reader.ReadInt32();
       switch (num) {
         case 1:
-          return AllianceWarPhase.Think;
+          return AllianceWarPhase.ALLIANCE_SEASON_IDLE;
         case 2:
-          return AllianceWarPhase.Reserve;
+          return AllianceWarPhase.ALLIANCE_WAR_APPLY;
         case 3:
-          return AllianceWarPhase.Detect;
+          return AllianceWarPhase.ALLIANCE_WAR_READY;
         case 4:
-          return AllianceWarPhase.Night;
+          return AllianceWarPhase.ALLIANCE_WAR_ENTER;
         case 5:
-          return AllianceWarPhase.Attack;
+          return AllianceWarPhase.ALLIANCE_WAR_BATTLE;
         case 6:
-          return AllianceWarPhase.Result;
+          return AllianceWarPhase.ALLIANCE_ROUND_IDLE;
         case 7:
-          return AllianceWarPhase.Finish;
+          return AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END;
         case 8:
-          return AllianceWarPhase.Close;
+          return AllianceWarPhase.ALLIANCE_WAR_CHAMPION;
         default:
           reader.ThrowEnumException(typeof (AllianceWarPhase), num);
           return default(AllianceWarPhase);
@@ -231,56 +231,56 @@ namespace com.quareno.got.protocol {
       AllianceWarTypeEnum warType = value.warType;
       // FIVE_POINT is the default and is never sent. It comes back only if a new request already
       // holds FIVE_POINT, because Read assigns warType only when field 2 is present.
-      if (warType != AllianceWarTypeEnum.FIVE_POINT) {
+      if (warType != AllianceWarTypeEnum.NONE_WAR) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         AllianceWarTypeEnum allianceWarTypeEnum = warType;
         switch (allianceWarTypeEnum) {
-          case AllianceWarTypeEnum.FIVE_POINT:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.ATTACK_EVENT_ROTATION:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.WORLD_EVENT_ALLIANCE_CALL:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.WORLD_EVENT_EIGHT_POINT:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.EVENT_ALLIANCE_SNIPE:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.CITY_3V3_ATTACK_EVENT_ROTATION:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.CITY_3V3_WORLD_EVENT_ALLIANCE_CALL:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.CITY_3V3_WORLD_EVENT_EIGHT_POINT:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.CITY_3V3_EVENT_ALLIANCE_SNIPE:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.guildFight:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.STARTING_POINT:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.STARTING_POINT_AUTO:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.SEASON:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.AREA_BOSS_FIGHT:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.HOMELAND:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.SEASON_KILL_RANK:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
           default:
@@ -297,7 +297,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static AllianceWarPlayerMapInfoRequest Read(AllianceWarPlayerMapInfoRequest value, ProtoBuf.ProtoReader reader) {
       int fieldNumber;
-      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.FIVE_POINT;
+      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
         if (fieldNumber == 2) {
           if ((object) value == null) {
@@ -310,52 +310,52 @@ namespace com.quareno.got.protocol {
           int num = reader.ReadInt32();
           switch (num) {
             case 0:
-              allianceWarTypeEnum = AllianceWarTypeEnum.FIVE_POINT;
+              allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
               break;
             case 1:
-              allianceWarTypeEnum = AllianceWarTypeEnum.ATTACK_EVENT_ROTATION;
+              allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
               break;
             case 2:
-              allianceWarTypeEnum = AllianceWarTypeEnum.WORLD_EVENT_ALLIANCE_CALL;
+              allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
               break;
             case 3:
-              allianceWarTypeEnum = AllianceWarTypeEnum.WORLD_EVENT_EIGHT_POINT;
+              allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
               break;
             case 4:
-              allianceWarTypeEnum = AllianceWarTypeEnum.EVENT_ALLIANCE_SNIPE;
+              allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
               break;
             case 5:
-              allianceWarTypeEnum = AllianceWarTypeEnum.CITY_3V3_ATTACK_EVENT_ROTATION;
+              allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
               break;
             case 6:
-              allianceWarTypeEnum = AllianceWarTypeEnum.CITY_3V3_WORLD_EVENT_ALLIANCE_CALL;
+              allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
               break;
             case 7:
-              allianceWarTypeEnum = AllianceWarTypeEnum.CITY_3V3_WORLD_EVENT_EIGHT_POINT;
+              allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
               break;
             case 8:
-              allianceWarTypeEnum = AllianceWarTypeEnum.CITY_3V3_EVENT_ALLIANCE_SNIPE;
+              allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
               break;
             case 9:
-              allianceWarTypeEnum = AllianceWarTypeEnum.guildFight;
+              allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
               break;
             case 10:
-              allianceWarTypeEnum = AllianceWarTypeEnum.STARTING_POINT;
+              allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
               break;
             case 11:
-              allianceWarTypeEnum = AllianceWarTypeEnum.STARTING_POINT_AUTO;
+              allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
               break;
             case 12:
-              allianceWarTypeEnum = AllianceWarTypeEnum.SEASON;
+              allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
               break;
             case 13:
-              allianceWarTypeEnum = AllianceWarTypeEnum.AREA_BOSS_FIGHT;
+              allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
               break;
             case 14:
-              allianceWarTypeEnum = AllianceWarTypeEnum.HOMELAND;
+              allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
               break;
             case 15:
-              allianceWarTypeEnum = AllianceWarTypeEnum.SEASON_KILL_RANK;
+              allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
               break;
             default:
               reader.ThrowEnumException(typeof (AllianceWarTypeEnum), num);
@@ -445,46 +445,46 @@ namespace com.quareno.got.protocol {
       // GRID_5X3 counts as the default and is never sent. A reader gets it back only if a new
       // response already holds GRID_5X3, because Read assigns position only when field 7 is
       // present.
-      if (position != ALLIANCE_WAR_POSITION.GRID_5X3) {
+      if (position != ALLIANCE_WAR_POSITION.POS_UP) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         // This member-to-number table is the inverse of the one in Read. Change both together, or
         // a position will decode as a different grid or throw.
         ALLIANCE_WAR_POSITION allianceWarPosition1 = position;
         switch (allianceWarPosition1) {
-          case ALLIANCE_WAR_POSITION.GRID_5X3:
+          case ALLIANCE_WAR_POSITION.POS_UP:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case ALLIANCE_WAR_POSITION.GRID_5X4:
+          case ALLIANCE_WAR_POSITION.POS_DOWN:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case ALLIANCE_WAR_POSITION.GRID_5X5:
+          case ALLIANCE_WAR_POSITION.POS_ALLIANCE_3:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case ALLIANCE_WAR_POSITION.GRID_5X6:
+          case ALLIANCE_WAR_POSITION.POS_CAMP_4:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case ALLIANCE_WAR_POSITION.GRID_5X7:
+          case ALLIANCE_WAR_POSITION.POS_CAMP_5:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case ALLIANCE_WAR_POSITION.GRID_5X8:
+          case ALLIANCE_WAR_POSITION.POS_CAMP_6:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case ALLIANCE_WAR_POSITION.GRID_5X9:
+          case ALLIANCE_WAR_POSITION.POS_CAMP_7:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case ALLIANCE_WAR_POSITION.GRID_5X10:
+          case ALLIANCE_WAR_POSITION.POS_CAMP_8:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case ALLIANCE_WAR_POSITION.GRID_5X11:
+          case ALLIANCE_WAR_POSITION.POS_CAMP_9:
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case ALLIANCE_WAR_POSITION.GRID_5X12:
+          case ALLIANCE_WAR_POSITION.POS_CAMP_10:
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case ALLIANCE_WAR_POSITION.GRID_5X13:
+          case ALLIANCE_WAR_POSITION.POS_CAMP_11:
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case ALLIANCE_WAR_POSITION.GRID_5X14:
+          case ALLIANCE_WAR_POSITION.POS_CAMP_12:
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
           default:
@@ -495,58 +495,58 @@ namespace com.quareno.got.protocol {
       // FIVE_POINT is skipped under the same rule as position. The round trip returns FIVE_POINT
       // only if a new response starts with it.
       AllianceWarTypeEnum warType = value.warType;
-      if (warType != AllianceWarTypeEnum.FIVE_POINT) {
+      if (warType != AllianceWarTypeEnum.NONE_WAR) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         // This table matches the request writer's: FIVE_POINT is 0 and SEASON_KILL_RANK is 15.
         // Keep it in step with both Read methods.
         AllianceWarTypeEnum allianceWarTypeEnum = warType;
         switch (allianceWarTypeEnum) {
-          case AllianceWarTypeEnum.FIVE_POINT:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.ATTACK_EVENT_ROTATION:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.WORLD_EVENT_ALLIANCE_CALL:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.WORLD_EVENT_EIGHT_POINT:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.EVENT_ALLIANCE_SNIPE:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.CITY_3V3_ATTACK_EVENT_ROTATION:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.CITY_3V3_WORLD_EVENT_ALLIANCE_CALL:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.CITY_3V3_WORLD_EVENT_EIGHT_POINT:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.CITY_3V3_EVENT_ALLIANCE_SNIPE:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.guildFight:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.STARTING_POINT:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.STARTING_POINT_AUTO:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.SEASON:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.AREA_BOSS_FIGHT:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.HOMELAND:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.SEASON_KILL_RANK:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
           default:
@@ -567,7 +567,7 @@ namespace com.quareno.got.protocol {
       // This local only holds the decoded number. value.position is set only when field 7 arrives,
       // so the starting value here never reaches the object.
       ALLIANCE_WAR_POSITION allianceWarPosition = default(ALLIANCE_WAR_POSITION);
-      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.FIVE_POINT;
+      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1:
@@ -695,40 +695,40 @@ namespace com.quareno.got.protocol {
             // throw.
             switch (num2) {
               case 3:
-                allianceWarPosition = ALLIANCE_WAR_POSITION.GRID_5X3;
+                allianceWarPosition = ALLIANCE_WAR_POSITION.POS_UP;
                 break;
               case 4:
-                allianceWarPosition = ALLIANCE_WAR_POSITION.GRID_5X4;
+                allianceWarPosition = ALLIANCE_WAR_POSITION.POS_DOWN;
                 break;
               case 5:
-                allianceWarPosition = ALLIANCE_WAR_POSITION.GRID_5X5;
+                allianceWarPosition = ALLIANCE_WAR_POSITION.POS_ALLIANCE_3;
                 break;
               case 6:
-                allianceWarPosition = ALLIANCE_WAR_POSITION.GRID_5X6;
+                allianceWarPosition = ALLIANCE_WAR_POSITION.POS_CAMP_4;
                 break;
               case 7:
-                allianceWarPosition = ALLIANCE_WAR_POSITION.GRID_5X7;
+                allianceWarPosition = ALLIANCE_WAR_POSITION.POS_CAMP_5;
                 break;
               case 8:
-                allianceWarPosition = ALLIANCE_WAR_POSITION.GRID_5X8;
+                allianceWarPosition = ALLIANCE_WAR_POSITION.POS_CAMP_6;
                 break;
               case 9:
-                allianceWarPosition = ALLIANCE_WAR_POSITION.GRID_5X9;
+                allianceWarPosition = ALLIANCE_WAR_POSITION.POS_CAMP_7;
                 break;
               case 10:
-                allianceWarPosition = ALLIANCE_WAR_POSITION.GRID_5X10;
+                allianceWarPosition = ALLIANCE_WAR_POSITION.POS_CAMP_8;
                 break;
               case 11:
-                allianceWarPosition = ALLIANCE_WAR_POSITION.GRID_5X11;
+                allianceWarPosition = ALLIANCE_WAR_POSITION.POS_CAMP_9;
                 break;
               case 12:
-                allianceWarPosition = ALLIANCE_WAR_POSITION.GRID_5X12;
+                allianceWarPosition = ALLIANCE_WAR_POSITION.POS_CAMP_10;
                 break;
               case 13:
-                allianceWarPosition = ALLIANCE_WAR_POSITION.GRID_5X13;
+                allianceWarPosition = ALLIANCE_WAR_POSITION.POS_CAMP_11;
                 break;
               case 14:
-                allianceWarPosition = ALLIANCE_WAR_POSITION.GRID_5X14;
+                allianceWarPosition = ALLIANCE_WAR_POSITION.POS_CAMP_12;
                 break;
               default:
                 reader.ThrowEnumException(typeof (ALLIANCE_WAR_POSITION), num2);
@@ -749,52 +749,52 @@ namespace com.quareno.got.protocol {
             int num3 = reader.ReadInt32();
             switch (num3) {
               case 0:
-                allianceWarTypeEnum = AllianceWarTypeEnum.FIVE_POINT;
+                allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                allianceWarTypeEnum = AllianceWarTypeEnum.ATTACK_EVENT_ROTATION;
+                allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                allianceWarTypeEnum = AllianceWarTypeEnum.WORLD_EVENT_ALLIANCE_CALL;
+                allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                allianceWarTypeEnum = AllianceWarTypeEnum.WORLD_EVENT_EIGHT_POINT;
+                allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                allianceWarTypeEnum = AllianceWarTypeEnum.EVENT_ALLIANCE_SNIPE;
+                allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                allianceWarTypeEnum = AllianceWarTypeEnum.CITY_3V3_ATTACK_EVENT_ROTATION;
+                allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                allianceWarTypeEnum = AllianceWarTypeEnum.CITY_3V3_WORLD_EVENT_ALLIANCE_CALL;
+                allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                allianceWarTypeEnum = AllianceWarTypeEnum.CITY_3V3_WORLD_EVENT_EIGHT_POINT;
+                allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                allianceWarTypeEnum = AllianceWarTypeEnum.CITY_3V3_EVENT_ALLIANCE_SNIPE;
+                allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                allianceWarTypeEnum = AllianceWarTypeEnum.guildFight;
+                allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                allianceWarTypeEnum = AllianceWarTypeEnum.STARTING_POINT;
+                allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                allianceWarTypeEnum = AllianceWarTypeEnum.STARTING_POINT_AUTO;
+                allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                allianceWarTypeEnum = AllianceWarTypeEnum.SEASON;
+                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                allianceWarTypeEnum = AllianceWarTypeEnum.AREA_BOSS_FIGHT;
+                allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                allianceWarTypeEnum = AllianceWarTypeEnum.HOMELAND;
+                allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                allianceWarTypeEnum = AllianceWarTypeEnum.SEASON_KILL_RANK;
+                allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 reader.ThrowEnumException(typeof (AllianceWarTypeEnum), num3);

@@ -12,14 +12,14 @@ namespace com.quareno.got.protocol
 	    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	    switch (item)
 	    {
-	      case global::com.quareno.got.protocol.rewardStatusEnum.HAVE_NOT_GOT:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.rewardStatusEnum.HAVE_NOT_GOT, dest);
+	      case global::com.quareno.got.protocol.rewardStatusEnum.UN_CLAIMABLE:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.rewardStatusEnum.UN_CLAIMABLE, dest);
 		break;
-	      case global::com.quareno.got.protocol.rewardStatusEnum.HAVE_GOT:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.rewardStatusEnum.HAVE_GOT, dest);
+	      case global::com.quareno.got.protocol.rewardStatusEnum.CLAIMABLE:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.rewardStatusEnum.CLAIMABLE, dest);
 		break;
-	      case global::com.quareno.got.protocol.rewardStatusEnum.CANNOT_GET:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.rewardStatusEnum.CANNOT_GET, dest);
+	      case global::com.quareno.got.protocol.rewardStatusEnum.CLAIMED:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.rewardStatusEnum.CLAIMED, dest);
 		break;
 	      default:
                 // The field-1 header is already on the stream when this throws, so the partial
@@ -33,12 +33,12 @@ namespace com.quareno.got.protocol
 	  int num = source.ReadInt32();
 	  switch (num)
 	  {
-	    case (int)global::com.quareno.got.protocol.rewardStatusEnum.HAVE_NOT_GOT:
-	      return global::com.quareno.got.protocol.rewardStatusEnum.HAVE_NOT_GOT;
-	    case (int)global::com.quareno.got.protocol.rewardStatusEnum.HAVE_GOT:
-	      return global::com.quareno.got.protocol.rewardStatusEnum.HAVE_GOT;
-	    case (int)global::com.quareno.got.protocol.rewardStatusEnum.CANNOT_GET:
-	      return global::com.quareno.got.protocol.rewardStatusEnum.CANNOT_GET;
+	    case (int)global::com.quareno.got.protocol.rewardStatusEnum.UN_CLAIMABLE:
+	      return global::com.quareno.got.protocol.rewardStatusEnum.UN_CLAIMABLE;
+	    case (int)global::com.quareno.got.protocol.rewardStatusEnum.CLAIMABLE:
+	      return global::com.quareno.got.protocol.rewardStatusEnum.CLAIMABLE;
+	    case (int)global::com.quareno.got.protocol.rewardStatusEnum.CLAIMED:
+	      return global::com.quareno.got.protocol.rewardStatusEnum.CLAIMED;
 	    default:
 	      source.ThrowEnumException(typeof(global::com.quareno.got.protocol.rewardStatusEnum), num);
 	     break;
@@ -59,17 +59,17 @@ namespace com.quareno.got.protocol
 	    global::com.quareno.got.protocol.RingWarLeague typeVal = val;
 	    switch (typeVal)
 	    {
-	      case global::com.quareno.got.protocol.RingWarLeague.RING1:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING1, dest);
+	      case global::com.quareno.got.protocol.RingWarLeague.RING_WAR_BRONZE:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_BRONZE, dest);
 		break;
-	      case global::com.quareno.got.protocol.RingWarLeague.RING2:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING2, dest);
+	      case global::com.quareno.got.protocol.RingWarLeague.RING_WAR_SILVER:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_SILVER, dest);
 		break;
-	      case global::com.quareno.got.protocol.RingWarLeague.RING3:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING3, dest);
+	      case global::com.quareno.got.protocol.RingWarLeague.RING_WAR_GOLD:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_GOLD, dest);
 		break;
-	      case global::com.quareno.got.protocol.RingWarLeague.CITADEL:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.CITADEL, dest);
+	      case global::com.quareno.got.protocol.RingWarLeague.RING_WAR_DIAMOND:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_DIAMOND, dest);
 		break;
 	      default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, typeVal);
@@ -96,17 +96,17 @@ namespace com.quareno.got.protocol
                 int typeVal = source.ReadInt32();
                 switch (typeVal)
                 {
-                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING1:
-                        val = global::com.quareno.got.protocol.RingWarLeague.RING1;
+                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_BRONZE:
+                        val = global::com.quareno.got.protocol.RingWarLeague.RING_WAR_BRONZE;
                         break;
-                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING2:
-                        val = global::com.quareno.got.protocol.RingWarLeague.RING2;
+                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_SILVER:
+                        val = global::com.quareno.got.protocol.RingWarLeague.RING_WAR_SILVER;
                         break;
-                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING3:
-                        val = global::com.quareno.got.protocol.RingWarLeague.RING3;
+                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_GOLD:
+                        val = global::com.quareno.got.protocol.RingWarLeague.RING_WAR_GOLD;
                         break;
-                    case (int)global::com.quareno.got.protocol.RingWarLeague.CITADEL:
-                        val = global::com.quareno.got.protocol.RingWarLeague.CITADEL;
+                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_DIAMOND:
+                        val = global::com.quareno.got.protocol.RingWarLeague.RING_WAR_DIAMOND;
                         break;
                     default:
                         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RingWarLeague), typeVal);
@@ -137,17 +137,17 @@ namespace com.quareno.got.protocol
 	    global::com.quareno.got.protocol.RingWarLeague typeVal = val;
 	    switch (typeVal)
 	    {
-	      case global::com.quareno.got.protocol.RingWarLeague.RING1:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING1, dest);
+	      case global::com.quareno.got.protocol.RingWarLeague.RING_WAR_BRONZE:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_BRONZE, dest);
 		break;
-	      case global::com.quareno.got.protocol.RingWarLeague.RING2:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING2, dest);
+	      case global::com.quareno.got.protocol.RingWarLeague.RING_WAR_SILVER:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_SILVER, dest);
 		break;
-	      case global::com.quareno.got.protocol.RingWarLeague.RING3:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING3, dest);
+	      case global::com.quareno.got.protocol.RingWarLeague.RING_WAR_GOLD:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_GOLD, dest);
 		break;
-	      case global::com.quareno.got.protocol.RingWarLeague.CITADEL:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.CITADEL, dest);
+	      case global::com.quareno.got.protocol.RingWarLeague.RING_WAR_DIAMOND:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_DIAMOND, dest);
 		break;
 	      default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, typeVal);
@@ -179,17 +179,17 @@ namespace com.quareno.got.protocol
                 int typeVal = source.ReadInt32();
                 switch (typeVal)
                 {
-                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING1:
-                        val = global::com.quareno.got.protocol.RingWarLeague.RING1;
+                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_BRONZE:
+                        val = global::com.quareno.got.protocol.RingWarLeague.RING_WAR_BRONZE;
                         break;
-                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING2:
-                        val = global::com.quareno.got.protocol.RingWarLeague.RING2;
+                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_SILVER:
+                        val = global::com.quareno.got.protocol.RingWarLeague.RING_WAR_SILVER;
                         break;
-                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING3:
-                        val = global::com.quareno.got.protocol.RingWarLeague.RING3;
+                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_GOLD:
+                        val = global::com.quareno.got.protocol.RingWarLeague.RING_WAR_GOLD;
                         break;
-                    case (int)global::com.quareno.got.protocol.RingWarLeague.CITADEL:
-                        val = global::com.quareno.got.protocol.RingWarLeague.CITADEL;
+                    case (int)global::com.quareno.got.protocol.RingWarLeague.RING_WAR_DIAMOND:
+                        val = global::com.quareno.got.protocol.RingWarLeague.RING_WAR_DIAMOND;
                         break;
                     default:
                         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RingWarLeague), typeVal);
@@ -219,14 +219,14 @@ namespace com.quareno.got.protocol
 	    global::com.quareno.got.protocol.RingWarArmyPos typeVal = val;
 	    switch (typeVal)
 	    {
-	      case global::com.quareno.got.protocol.RingWarArmyPos.POS_LEFT:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.POS_LEFT, dest);
+	      case global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD, dest);
 		break;
-	      case global::com.quareno.got.protocol.RingWarArmyPos.POS_MIDDLE:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.POS_MIDDLE, dest);
+	      case global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING, dest);
 		break;
-	      case global::com.quareno.got.protocol.RingWarArmyPos.POS_RIGHT:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.POS_RIGHT, dest);
+	      case global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD, dest);
 		break;
 	      default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, typeVal);
@@ -284,14 +284,14 @@ namespace com.quareno.got.protocol
                 int typeVal = source.ReadInt32();
                 switch (typeVal)
                 {
-                    case (int)global::com.quareno.got.protocol.RingWarArmyPos.POS_LEFT:
-                        val = global::com.quareno.got.protocol.RingWarArmyPos.POS_LEFT;
+                    case (int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
+                        val = global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD;
                         break;
-                    case (int)global::com.quareno.got.protocol.RingWarArmyPos.POS_MIDDLE:
-                        val = global::com.quareno.got.protocol.RingWarArmyPos.POS_MIDDLE;
+                    case (int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
+                        val = global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING;
                         break;
-                    case (int)global::com.quareno.got.protocol.RingWarArmyPos.POS_RIGHT:
-                        val = global::com.quareno.got.protocol.RingWarArmyPos.POS_RIGHT;
+                    case (int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
+                        val = global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD;
                         break;
                     default:
                         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RingWarArmyPos), typeVal);
@@ -355,14 +355,14 @@ namespace com.quareno.got.protocol
 	    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	    switch (item)
 	    {
-	      case global::com.quareno.got.protocol.RingWarArmyPos.POS_LEFT:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.POS_LEFT, dest);
+	      case global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD, dest);
 		break;
-	      case global::com.quareno.got.protocol.RingWarArmyPos.POS_MIDDLE:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.POS_MIDDLE, dest);
+	      case global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING, dest);
 		break;
-	      case global::com.quareno.got.protocol.RingWarArmyPos.POS_RIGHT:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.POS_RIGHT, dest);
+	      case global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD, dest);
 		break;
 	      default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, item);
@@ -374,12 +374,12 @@ namespace com.quareno.got.protocol
 	  int num = source.ReadInt32();
 	  switch (num)
 	  {
-	    case (int)global::com.quareno.got.protocol.RingWarArmyPos.POS_LEFT:
-	      return global::com.quareno.got.protocol.RingWarArmyPos.POS_LEFT;
-	    case (int)global::com.quareno.got.protocol.RingWarArmyPos.POS_MIDDLE:
-	      return global::com.quareno.got.protocol.RingWarArmyPos.POS_MIDDLE;
-	    case (int)global::com.quareno.got.protocol.RingWarArmyPos.POS_RIGHT:
-	      return global::com.quareno.got.protocol.RingWarArmyPos.POS_RIGHT;
+	    case (int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
+	      return global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD;
+	    case (int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
+	      return global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING;
+	    case (int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
+	      return global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD;
 	    default:
 	      source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RingWarArmyPos), num);
 	     break;
@@ -394,11 +394,11 @@ namespace com.quareno.got.protocol
 	    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	    switch (item)
 	    {
-	      case global::com.quareno.got.protocol.RingWarArmyType.LEAGUE_ARMY:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyType.LEAGUE_ARMY, dest);
+	      case global::com.quareno.got.protocol.RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK, dest);
 		break;
-	      case global::com.quareno.got.protocol.RingWarArmyType.PERSONAL_ARMY:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyType.PERSONAL_ARMY, dest);
+	      case global::com.quareno.got.protocol.RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE, dest);
 		break;
 	      default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, item);
@@ -411,10 +411,10 @@ namespace com.quareno.got.protocol
 	  int num = source.ReadInt32();
 	  switch (num)
 	  {
-	    case (int)global::com.quareno.got.protocol.RingWarArmyType.LEAGUE_ARMY:
-	      return global::com.quareno.got.protocol.RingWarArmyType.LEAGUE_ARMY;
-	    case (int)global::com.quareno.got.protocol.RingWarArmyType.PERSONAL_ARMY:
-	      return global::com.quareno.got.protocol.RingWarArmyType.PERSONAL_ARMY;
+	    case (int)global::com.quareno.got.protocol.RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK:
+	      return global::com.quareno.got.protocol.RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK;
+	    case (int)global::com.quareno.got.protocol.RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE:
+	      return global::com.quareno.got.protocol.RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE;
 	    default:
 	      source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RingWarArmyType), num);
 	     break;
@@ -546,14 +546,14 @@ namespace com.quareno.got.protocol
 	    global::com.quareno.got.protocol.RingWarArmyPos typeVal = val;
 	    switch (typeVal)
 	    {
-	      case global::com.quareno.got.protocol.RingWarArmyPos.POS_LEFT:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.POS_LEFT, dest);
+	      case global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD, dest);
 		break;
-	      case global::com.quareno.got.protocol.RingWarArmyPos.POS_MIDDLE:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.POS_MIDDLE, dest);
+	      case global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING, dest);
 		break;
-	      case global::com.quareno.got.protocol.RingWarArmyPos.POS_RIGHT:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.POS_RIGHT, dest);
+	      case global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD, dest);
 		break;
 	      default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, typeVal);
@@ -605,14 +605,14 @@ namespace com.quareno.got.protocol
                 int typeVal = source.ReadInt32();
                 switch (typeVal)
                 {
-                    case (int)global::com.quareno.got.protocol.RingWarArmyPos.POS_LEFT:
-                        val = global::com.quareno.got.protocol.RingWarArmyPos.POS_LEFT;
+                    case (int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
+                        val = global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD;
                         break;
-                    case (int)global::com.quareno.got.protocol.RingWarArmyPos.POS_MIDDLE:
-                        val = global::com.quareno.got.protocol.RingWarArmyPos.POS_MIDDLE;
+                    case (int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
+                        val = global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING;
                         break;
-                    case (int)global::com.quareno.got.protocol.RingWarArmyPos.POS_RIGHT:
-                        val = global::com.quareno.got.protocol.RingWarArmyPos.POS_RIGHT;
+                    case (int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
+                        val = global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD;
                         break;
                     default:
                         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RingWarArmyPos), typeVal);

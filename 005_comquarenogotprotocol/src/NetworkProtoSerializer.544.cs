@@ -46,10 +46,10 @@ namespace com.quareno.got.protocol
             // kept in step with this one.
             switch (type)
             {
-                case RingWarArmyType.RINGWAR_ARMY_ATTACK:
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK:
                     ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case RingWarArmyType.RINGWAR_ARMY_DEFEND:
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
                 default:
@@ -107,7 +107,7 @@ namespace com.quareno.got.protocol
         private static RingWarBattleLog Read(RingWarBattleLog P_0, ProtoReader P_1)
         {
             int field;
-            RingWarArmyType li = RingWarArmyType.RINGWAR_ARMY_ATTACK;
+            RingWarArmyType li = RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK;
 
             // ReadFieldHeader returns 0 at the end of the message or the current sub-item, which
             // ends the loop.
@@ -176,10 +176,10 @@ namespace com.quareno.got.protocol
                                 switch (ki)
                                 {
                                     case 0:
-                                        li = RingWarArmyType.RINGWAR_ARMY_ATTACK;
+                                        li = RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK;
                                         break;
                                     case 1:
-                                        li = RingWarArmyType.RINGWAR_ARMY_DEFEND;
+                                        li = RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE;
                                         break;
                                     default:
                                         P_1.ThrowEnumException(typeof(RingWarArmyType), ki);

@@ -342,10 +342,10 @@ namespace com.quareno.got.protocol {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Army types map to wire values Inf=0 and Cav=1. Any other enum value stops the write.
             switch (type) {
-                case RingWarArmyType.Inf:
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case RingWarArmyType.Cav:
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -359,13 +359,13 @@ namespace com.quareno.got.protocol {
             // Positions are numbered from 1 on the wire (WarMaster=1, WarManOne=2, WarManTwo=3).
             // No position is written as 0.
             switch (pos) {
-                case RingWarArmyPos.WarMaster:
+                case RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case RingWarArmyPos.WarManOne:
+                case RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case RingWarArmyPos.WarManTwo:
+                case RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -376,13 +376,13 @@ namespace com.quareno.got.protocol {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // Uses the same position mapping as field 2.
             switch (changePos) {
-                case RingWarArmyPos.WarMaster:
+                case RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case RingWarArmyPos.WarManOne:
+                case RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case RingWarArmyPos.WarManTwo:
+                case RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -398,7 +398,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static RingWarFormationChangeRequest Read(RingWarFormationChangeRequest instance, ProtoReader reader) {
             int field;
-            RingWarArmyType type = RingWarArmyType.Inf;
+            RingWarArmyType type = RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK;
             RingWarArmyPos armyPos = default(RingWarArmyPos);
             while (((field = reader.ReadFieldHeader()) > 0)) {
                 switch (field) {
@@ -412,10 +412,10 @@ namespace com.quareno.got.protocol {
                         // Only wire values 0 and 1 are accepted for the army type.
                         switch (rawType) {
                             case 0:
-                                type = RingWarArmyType.Inf;
+                                type = RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK;
                                 break;
                             case 1:
-                                type = RingWarArmyType.Cav;
+                                type = RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE;
                                 break;
                             default:
                                 // This throws, so the assignment that follows is never reached
@@ -435,13 +435,13 @@ namespace com.quareno.got.protocol {
                         // Wire value 0 is not a position here and is rejected.
                         switch (rawPos) {
                             case 1:
-                                armyPos = RingWarArmyPos.WarMaster;
+                                armyPos = RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD;
                                 break;
                             case 2:
-                                armyPos = RingWarArmyPos.WarManOne;
+                                armyPos = RingWarArmyPos.RING_WAR_ARMY_POS_DAYING;
                                 break;
                             case 3:
-                                armyPos = RingWarArmyPos.WarManTwo;
+                                armyPos = RingWarArmyPos.RING_WAR_ARMY_POS_GUARD;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(RingWarArmyPos), rawPos);
@@ -461,13 +461,13 @@ namespace com.quareno.got.protocol {
                         // Uses the same mapping as field 2. The result goes to changePos, not pos.
                         switch (rawChangePos) {
                             case 1:
-                                armyPos = RingWarArmyPos.WarMaster;
+                                armyPos = RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD;
                                 break;
                             case 2:
-                                armyPos = RingWarArmyPos.WarManOne;
+                                armyPos = RingWarArmyPos.RING_WAR_ARMY_POS_DAYING;
                                 break;
                             case 3:
-                                armyPos = RingWarArmyPos.WarManTwo;
+                                armyPos = RingWarArmyPos.RING_WAR_ARMY_POS_GUARD;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(RingWarArmyPos), rawChangePos);
@@ -503,10 +503,10 @@ namespace com.quareno.got.protocol {
             // Inf is written as 0 even though the field is always present.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (type) {
-                case RingWarArmyType.Inf:
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case RingWarArmyType.Cav:
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -517,13 +517,13 @@ namespace com.quareno.got.protocol {
             // Positions start at 1, as in the request.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (pos) {
-                case RingWarArmyPos.WarMaster:
+                case RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case RingWarArmyPos.WarManOne:
+                case RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case RingWarArmyPos.WarManTwo:
+                case RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -533,13 +533,13 @@ namespace com.quareno.got.protocol {
             RingWarArmyPos changePos = instance.changePos;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (changePos) {
-                case RingWarArmyPos.WarMaster:
+                case RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case RingWarArmyPos.WarManOne:
+                case RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case RingWarArmyPos.WarManTwo:
+                case RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -555,7 +555,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static RingWarFormationChangeResponse Read(RingWarFormationChangeResponse instance, ProtoReader reader) {
             int field;
-            RingWarArmyType type = RingWarArmyType.Inf;
+            RingWarArmyType type = RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK;
             RingWarArmyPos armyPos = default(RingWarArmyPos);
             while (((field = reader.ReadFieldHeader()) > 0)) {
                 switch (field) {
@@ -568,10 +568,10 @@ namespace com.quareno.got.protocol {
                         int rawType = reader.ReadInt32();
                         switch (rawType) {
                             case 0:
-                                type = RingWarArmyType.Inf;
+                                type = RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK;
                                 break;
                             case 1:
-                                type = RingWarArmyType.Cav;
+                                type = RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(RingWarArmyType), rawType);
@@ -589,13 +589,13 @@ namespace com.quareno.got.protocol {
                         // Wire value 0 is rejected for positions.
                         switch (rawPos) {
                             case 1:
-                                armyPos = RingWarArmyPos.WarMaster;
+                                armyPos = RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD;
                                 break;
                             case 2:
-                                armyPos = RingWarArmyPos.WarManOne;
+                                armyPos = RingWarArmyPos.RING_WAR_ARMY_POS_DAYING;
                                 break;
                             case 3:
-                                armyPos = RingWarArmyPos.WarManTwo;
+                                armyPos = RingWarArmyPos.RING_WAR_ARMY_POS_GUARD;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(RingWarArmyPos), rawPos);
@@ -614,13 +614,13 @@ namespace com.quareno.got.protocol {
                         int rawChangePos = reader.ReadInt32();
                         switch (rawChangePos) {
                             case 1:
-                                armyPos = RingWarArmyPos.WarMaster;
+                                armyPos = RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD;
                                 break;
                             case 2:
-                                armyPos = RingWarArmyPos.WarManOne;
+                                armyPos = RingWarArmyPos.RING_WAR_ARMY_POS_DAYING;
                                 break;
                             case 3:
-                                armyPos = RingWarArmyPos.WarManTwo;
+                                armyPos = RingWarArmyPos.RING_WAR_ARMY_POS_GUARD;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(RingWarArmyPos), rawChangePos);
@@ -663,10 +663,10 @@ namespace com.quareno.got.protocol {
             // Uses the same army type mapping as the other messages: Inf=0, Cav=1. Anything else
             // throws.
             switch (type) {
-                case RingWarArmyType.Inf:
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case RingWarArmyType.Cav:
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -682,7 +682,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static RingWarGetArmyFormationRequest Read(RingWarGetArmyFormationRequest instance, ProtoReader reader) {
             int field;
-            RingWarArmyType type = RingWarArmyType.Inf;
+            RingWarArmyType type = RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK;
             while (((field = reader.ReadFieldHeader()) > 0)) {
                 switch (field) {
                     case 1:
@@ -713,10 +713,10 @@ namespace com.quareno.got.protocol {
                         // Only 0 and 1 are accepted.
                         switch (rawType) {
                             case 0:
-                                type = RingWarArmyType.Inf;
+                                type = RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK;
                                 break;
                             case 1:
-                                type = RingWarArmyType.Cav;
+                                type = RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(RingWarArmyType), rawType);
@@ -754,10 +754,10 @@ namespace com.quareno.got.protocol {
             RingWarArmyType type = instance.type;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (type) {
-                case RingWarArmyType.Inf:
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case RingWarArmyType.Cav:
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -792,7 +792,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static RingWarGetArmyFormationResponse Read(RingWarGetArmyFormationResponse instance, ProtoReader reader) {
             int field;
-            RingWarArmyType type = RingWarArmyType.Inf;
+            RingWarArmyType type = RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK;
             while (((field = reader.ReadFieldHeader()) > 0)) {
                 switch (field) {
                     case 1:
@@ -814,10 +814,10 @@ namespace com.quareno.got.protocol {
                         // Only 0 and 1 are valid army types.
                         switch (rawType) {
                             case 0:
-                                type = RingWarArmyType.Inf;
+                                type = RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK;
                                 break;
                             case 1:
-                                type = RingWarArmyType.Cav;
+                                type = RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(RingWarArmyType), rawType);

@@ -21,7 +21,7 @@ namespace com.quareno.got.protocol
 			RingWarLeague _type = obj.type;
 			// MAIN is never put on the wire. A reader that finds no field 2 leaves type as the
 			// target already holds it, so both sides must treat that value as MAIN.
-			if(_type != RingWarLeague.MAIN)
+			if(_type != RingWarLeague.RING_WAR_BRONZE)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				// Enum members map to fixed wire numbers 1 to 4, not to their own numeric values.
@@ -29,16 +29,16 @@ namespace com.quareno.got.protocol
 				// instead of writing a number.
 				switch(_type)
 				{
-				case RingWarLeague.MAIN:
+				case RingWarLeague.RING_WAR_BRONZE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case RingWarLeague.FAST:
+				case RingWarLeague.RING_WAR_SILVER:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case RingWarLeague.HIGH:
+				case RingWarLeague.RING_WAR_GOLD:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
-				case RingWarLeague.HERO:
+				case RingWarLeague.RING_WAR_DIAMOND:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 					break;
 				default:
@@ -97,16 +97,16 @@ namespace com.quareno.got.protocol
 					switch(_type_)
 					{
 					case (int)1:
-						_type = RingWarLeague.MAIN;
+						_type = RingWarLeague.RING_WAR_BRONZE;
 						break;
 					case (int)2:
-						_type = RingWarLeague.FAST;
+						_type = RingWarLeague.RING_WAR_SILVER;
 						break;
 					case (int)3:
-						_type = RingWarLeague.HIGH;
+						_type = RingWarLeague.RING_WAR_GOLD;
 						break;
 					case (int)4:
-						_type = RingWarLeague.HERO;
+						_type = RingWarLeague.RING_WAR_DIAMOND;
 						break;
 					default:
 						source.ThrowEnumException(typeof(RingWarLeague), _type_);
@@ -163,21 +163,21 @@ namespace com.quareno.got.protocol
 				ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
 			}
 			RingWarLeague _type = obj.type;
-			if(_type != RingWarLeague.MAIN)
+			if(_type != RingWarLeague.RING_WAR_BRONZE)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				switch(_type)
 				{
-				case RingWarLeague.MAIN:
+				case RingWarLeague.RING_WAR_BRONZE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case RingWarLeague.FAST:
+				case RingWarLeague.RING_WAR_SILVER:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case RingWarLeague.HIGH:
+				case RingWarLeague.RING_WAR_GOLD:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
-				case RingWarLeague.HERO:
+				case RingWarLeague.RING_WAR_DIAMOND:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 					break;
 				default:
@@ -244,16 +244,16 @@ namespace com.quareno.got.protocol
 					switch(_type_)
 					{
 					case (int)1:
-						_type = RingWarLeague.MAIN;
+						_type = RingWarLeague.RING_WAR_BRONZE;
 						break;
 					case (int)2:
-						_type = RingWarLeague.FAST;
+						_type = RingWarLeague.RING_WAR_SILVER;
 						break;
 					case (int)3:
-						_type = RingWarLeague.HIGH;
+						_type = RingWarLeague.RING_WAR_GOLD;
 						break;
 					case (int)4:
-						_type = RingWarLeague.HERO;
+						_type = RingWarLeague.RING_WAR_DIAMOND;
 						break;
 					default:
 						source.ThrowEnumException(typeof(RingWarLeague), _type_);
@@ -742,19 +742,19 @@ namespace com.quareno.got.protocol
             // as 5.
             switch(_phase)
 			{
-			case RingWarPhase.REGISTER:
+			case RingWarPhase.RING_WAR_IDLE:
 				ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 				break;
-			case RingWarPhase.ELIMINATE:
+			case RingWarPhase.RING_WAR_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 				break;
-			case RingWarPhase.PROMOTE:
+			case RingWarPhase.RING_WAR_PLAYOFFS_IDLE:
 				ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 				break;
-			case RingWarPhase.REWARD:
+			case RingWarPhase.RING_WAR_PLAYOFFS_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 				break;
-			case RingWarPhase.END:
+			case RingWarPhase.RING_WAR_CHAMPION:
 				ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 				break;
 			default:

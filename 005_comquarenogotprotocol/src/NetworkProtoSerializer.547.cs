@@ -88,19 +88,19 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                phase = RingWarPhase.SIGN;
+                phase = RingWarPhase.RING_WAR_IDLE;
                 break;
               case 2:
-                phase = RingWarPhase.ADJUST;
+                phase = RingWarPhase.RING_WAR_BATTLE;
                 break;
               case 3:
-                phase = RingWarPhase.BATTLE_ALIVE;
+                phase = RingWarPhase.RING_WAR_PLAYOFFS_IDLE;
                 break;
               case 4:
-                phase = RingWarPhase.BATTLE_31;
+                phase = RingWarPhase.RING_WAR_PLAYOFFS_BATTLE;
                 break;
               case 5:
-                phase = RingWarPhase.END;
+                phase = RingWarPhase.RING_WAR_CHAMPION;
                 break;
               default:
                 reader.ThrowEnumException(typeof(RingWarPhase), value);
@@ -146,16 +146,16 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case RingWarLeague.BRONZE:
+        case RingWarLeague.RING_WAR_BRONZE:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           return;
-        case RingWarLeague.SILVER:
+        case RingWarLeague.RING_WAR_SILVER:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           return;
-        case RingWarLeague.GOLD:
+        case RingWarLeague.RING_WAR_GOLD:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           return;
-        case RingWarLeague.DIAMOND:
+        case RingWarLeague.RING_WAR_DIAMOND:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           return;
         default:
@@ -174,13 +174,13 @@ namespace com.quareno.got.protocol
       switch (value)
       {
         case 1:
-          return RingWarLeague.BRONZE;
+          return RingWarLeague.RING_WAR_BRONZE;
         case 2:
-          return RingWarLeague.SILVER;
+          return RingWarLeague.RING_WAR_SILVER;
         case 3:
-          return RingWarLeague.GOLD;
+          return RingWarLeague.RING_WAR_GOLD;
         case 4:
-          return RingWarLeague.DIAMOND;
+          return RingWarLeague.RING_WAR_DIAMOND;
         default:
           reader.ThrowEnumException(typeof(RingWarLeague), value);
           return default(RingWarLeague);
@@ -196,19 +196,19 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case RingWarPhase.SIGN:
+        case RingWarPhase.RING_WAR_IDLE:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           return;
-        case RingWarPhase.ADJUST:
+        case RingWarPhase.RING_WAR_BATTLE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           return;
-        case RingWarPhase.BATTLE_ALIVE:
+        case RingWarPhase.RING_WAR_PLAYOFFS_IDLE:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           return;
-        case RingWarPhase.BATTLE_31:
+        case RingWarPhase.RING_WAR_PLAYOFFS_BATTLE:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           return;
-        case RingWarPhase.END:
+        case RingWarPhase.RING_WAR_CHAMPION:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           return;
         default:
@@ -223,15 +223,15 @@ namespace com.quareno.got.protocol
       switch (value)
       {
         case 1:
-          return RingWarPhase.SIGN;
+          return RingWarPhase.RING_WAR_IDLE;
         case 2:
-          return RingWarPhase.ADJUST;
+          return RingWarPhase.RING_WAR_BATTLE;
         case 3:
-          return RingWarPhase.BATTLE_ALIVE;
+          return RingWarPhase.RING_WAR_PLAYOFFS_IDLE;
         case 4:
-          return RingWarPhase.BATTLE_31;
+          return RingWarPhase.RING_WAR_PLAYOFFS_BATTLE;
         case 5:
-          return RingWarPhase.END;
+          return RingWarPhase.RING_WAR_CHAMPION;
         default:
           reader.ThrowEnumException(typeof(RingWarPhase), value);
           return default(RingWarPhase);
@@ -383,13 +383,13 @@ namespace com.quareno.got.protocol
       // has already been written.
       switch (pos)
       {
-        case RingWarArmyPos.ATT:
+        case RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case RingWarArmyPos.DEF:
+        case RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case RingWarArmyPos.MID:
+        case RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -462,13 +462,13 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                pos = RingWarArmyPos.ATT;
+                pos = RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD;
                 break;
               case 2:
-                pos = RingWarArmyPos.DEF;
+                pos = RingWarArmyPos.RING_WAR_ARMY_POS_DAYING;
                 break;
               case 3:
-                pos = RingWarArmyPos.MID;
+                pos = RingWarArmyPos.RING_WAR_ARMY_POS_GUARD;
                 break;
               default:
                 reader.ThrowEnumException(typeof(RingWarArmyPos), value);

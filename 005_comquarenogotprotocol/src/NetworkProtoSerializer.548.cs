@@ -310,22 +310,22 @@ namespace com.quareno.got.protocol
             // every reader, or writing it throws.
             switch (((RingWarLeague)value))
             {
-                case RingWarLeague.LEAGUE_GLADIATOR:
+                case RingWarLeague.RING_WAR_BRONZE:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case RingWarLeague.LEAGUE_KNIGHT:
+                case RingWarLeague.RING_WAR_SILVER:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
-                case RingWarLeague.LEAGUE_BARON:
+                case RingWarLeague.RING_WAR_GOLD:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
-                case RingWarLeague.LEAGUE_COUNT:
+                case RingWarLeague.RING_WAR_DIAMOND:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
@@ -365,16 +365,16 @@ namespace com.quareno.got.protocol
                             switch (((int)num2))
                             {
                                 case 1:
-                                    typedValue = RingWarLeague.LEAGUE_GLADIATOR;
+                                    typedValue = RingWarLeague.RING_WAR_BRONZE;
                                     break;
                                 case 2:
-                                    typedValue = RingWarLeague.LEAGUE_KNIGHT;
+                                    typedValue = RingWarLeague.RING_WAR_SILVER;
                                     break;
                                 case 3:
-                                    typedValue = RingWarLeague.LEAGUE_BARON;
+                                    typedValue = RingWarLeague.RING_WAR_GOLD;
                                     break;
                                 case 4:
-                                    typedValue = RingWarLeague.LEAGUE_COUNT;
+                                    typedValue = RingWarLeague.RING_WAR_DIAMOND;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(RingWarLeague), num2);
@@ -418,22 +418,22 @@ namespace com.quareno.got.protocol
             // with an exception for anything else.
             switch (((RingWarLeague)value))
             {
-                case RingWarLeague.LEAGUE_GLADIATOR:
+                case RingWarLeague.RING_WAR_BRONZE:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case RingWarLeague.LEAGUE_KNIGHT:
+                case RingWarLeague.RING_WAR_SILVER:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
-                case RingWarLeague.LEAGUE_BARON:
+                case RingWarLeague.RING_WAR_GOLD:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
-                case RingWarLeague.LEAGUE_COUNT:
+                case RingWarLeague.RING_WAR_DIAMOND:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
@@ -482,16 +482,16 @@ namespace com.quareno.got.protocol
                             switch (((int)num2))
                             {
                                 case 1:
-                                    typedValue = RingWarLeague.LEAGUE_GLADIATOR;
+                                    typedValue = RingWarLeague.RING_WAR_BRONZE;
                                     break;
                                 case 2:
-                                    typedValue = RingWarLeague.LEAGUE_KNIGHT;
+                                    typedValue = RingWarLeague.RING_WAR_SILVER;
                                     break;
                                 case 3:
-                                    typedValue = RingWarLeague.LEAGUE_BARON;
+                                    typedValue = RingWarLeague.RING_WAR_GOLD;
                                     break;
                                 case 4:
-                                    typedValue = RingWarLeague.LEAGUE_COUNT;
+                                    typedValue = RingWarLeague.RING_WAR_DIAMOND;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(RingWarLeague), num2);
@@ -677,29 +677,29 @@ namespace com.quareno.got.protocol
             // untouched when field 2 is absent, so a GLADIATOR request decodes to whatever the
             // receiving instance already held. For example, BARON goes out as 10 03, and GLADIATOR
             // produces no bytes.
-            if (value0 != RingWarLeague.LEAGUE_GLADIATOR)
+            if (value0 != RingWarLeague.RING_WAR_BRONZE)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 switch (((RingWarLeague)value0))
                 {
                     // This case cannot be reached through the check above. The switch keeps the
                     // same mapping as the other league writers.
-                    case RingWarLeague.LEAGUE_GLADIATOR:
+                    case RingWarLeague.RING_WAR_BRONZE:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                             break;
                         }
-                    case RingWarLeague.LEAGUE_KNIGHT:
+                    case RingWarLeague.RING_WAR_SILVER:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                             break;
                         }
-                    case RingWarLeague.LEAGUE_BARON:
+                    case RingWarLeague.RING_WAR_GOLD:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                             break;
                         }
-                    case RingWarLeague.LEAGUE_COUNT:
+                    case RingWarLeague.RING_WAR_DIAMOND:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             break;
@@ -755,16 +755,16 @@ namespace com.quareno.got.protocol
                             switch (((int)num2))
                             {
                                 case 1:
-                                    typedValue = RingWarLeague.LEAGUE_GLADIATOR;
+                                    typedValue = RingWarLeague.RING_WAR_BRONZE;
                                     break;
                                 case 2:
-                                    typedValue = RingWarLeague.LEAGUE_KNIGHT;
+                                    typedValue = RingWarLeague.RING_WAR_SILVER;
                                     break;
                                 case 3:
-                                    typedValue = RingWarLeague.LEAGUE_BARON;
+                                    typedValue = RingWarLeague.RING_WAR_GOLD;
                                     break;
                                 case 4:
-                                    typedValue = RingWarLeague.LEAGUE_COUNT;
+                                    typedValue = RingWarLeague.RING_WAR_DIAMOND;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(RingWarLeague), num2);
@@ -847,27 +847,27 @@ namespace com.quareno.got.protocol
             // As in the request, LEAGUE_GLADIATOR is omitted, here in field 5. A receiver sees
             // GLADIATOR only through its own initial value of type. For example, KNIGHT goes out
             // as 28 02.
-            if (value2 != RingWarLeague.LEAGUE_GLADIATOR)
+            if (value2 != RingWarLeague.RING_WAR_BRONZE)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 switch (((RingWarLeague)value2))
                 {
-                    case RingWarLeague.LEAGUE_GLADIATOR:
+                    case RingWarLeague.RING_WAR_BRONZE:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                             break;
                         }
-                    case RingWarLeague.LEAGUE_KNIGHT:
+                    case RingWarLeague.RING_WAR_SILVER:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                             break;
                         }
-                    case RingWarLeague.LEAGUE_BARON:
+                    case RingWarLeague.RING_WAR_GOLD:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                             break;
                         }
-                    case RingWarLeague.LEAGUE_COUNT:
+                    case RingWarLeague.RING_WAR_DIAMOND:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             break;
@@ -973,16 +973,16 @@ namespace com.quareno.got.protocol
                             switch (((int)num2))
                             {
                                 case 1:
-                                    typedValue = RingWarLeague.LEAGUE_GLADIATOR;
+                                    typedValue = RingWarLeague.RING_WAR_BRONZE;
                                     break;
                                 case 2:
-                                    typedValue = RingWarLeague.LEAGUE_KNIGHT;
+                                    typedValue = RingWarLeague.RING_WAR_SILVER;
                                     break;
                                 case 3:
-                                    typedValue = RingWarLeague.LEAGUE_BARON;
+                                    typedValue = RingWarLeague.RING_WAR_GOLD;
                                     break;
                                 case 4:
-                                    typedValue = RingWarLeague.LEAGUE_COUNT;
+                                    typedValue = RingWarLeague.RING_WAR_DIAMOND;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(RingWarLeague), num2);

@@ -151,27 +151,27 @@ namespace com.quareno.got.protocol
             {
                 // Wire numbers for channels start at 1 and must stay identical to the mapping in
                 // the reader. For example, ALLIANCE is written as 3 and read back from 3.
-                case ChatChannel.WORLD: ProtoWriter.WriteInt32(1, writer);break;
-                case ChatChannel.KINGDOM: ProtoWriter.WriteInt32(2, writer);break;
-                case ChatChannel.ALLIANCE: ProtoWriter.WriteInt32(3, writer);break;
-                case ChatChannel.PRIVATE: ProtoWriter.WriteInt32(4, writer);break;
-                case ChatChannel.REPORT: ProtoWriter.WriteInt32(5, writer);break;
-                case ChatChannel.SCOUT: ProtoWriter.WriteInt32(6, writer);break;
-                case ChatChannel.MAIL: ProtoWriter.WriteInt32(7, writer);break;
-                case ChatChannel.SYSTEM: ProtoWriter.WriteInt32(8, writer);break;
-                case ChatChannel.CENTER: ProtoWriter.WriteInt32(9, writer);break;
-                case ChatChannel.RANK: ProtoWriter.WriteInt32(10, writer);break;
-                case ChatChannel.DRAGON: ProtoWriter.WriteInt32(11, writer);break;
-                case ChatChannel.MARK: ProtoWriter.WriteInt32(12, writer);break;
-                case ChatChannel.MARK_ALLIANCE: ProtoWriter.WriteInt32(13, writer);break;
-                case ChatChannel.MARK_KINGDOM: ProtoWriter.WriteInt32(14, writer);break;
-                case ChatChannel.CITY: ProtoWriter.WriteInt32(15, writer);break;
-                case ChatChannel.ARROGANCE: ProtoWriter.WriteInt32(16, writer);break;
-                case ChatChannel.KING_BATTLE: ProtoWriter.WriteInt32(17, writer);break;
-                case ChatChannel.VIP: ProtoWriter.WriteInt32(18, writer);break;
-                case ChatChannel.RISE: ProtoWriter.WriteInt32(19, writer);break;
-                case ChatChannel.FORTRESS: ProtoWriter.WriteInt32(20, writer);break;
-                case ChatChannel.CLAN_LEADER_ELECTION: ProtoWriter.WriteInt32(21, writer);break;
+                case ChatChannel.CHAT_WORLD: ProtoWriter.WriteInt32(1, writer);break;
+                case ChatChannel.CHAT_ALLIANCE: ProtoWriter.WriteInt32(2, writer);break;
+                case ChatChannel.CHAT_PRIVATE: ProtoWriter.WriteInt32(3, writer);break;
+                case ChatChannel.CHAT_GROUP: ProtoWriter.WriteInt32(4, writer);break;
+                case ChatChannel.CHAT_CROSS_GROUP: ProtoWriter.WriteInt32(5, writer);break;
+                case ChatChannel.CHAT_WHITE_WALKER: ProtoWriter.WriteInt32(6, writer);break;
+                case ChatChannel.CHAT_OVERLORD_WAR: ProtoWriter.WriteInt32(7, writer);break;
+                case ChatChannel.CHAT_MY_LANGUAGE: ProtoWriter.WriteInt32(8, writer);break;
+                case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR: ProtoWriter.WriteInt32(9, writer);break;
+                case ChatChannel.CHAT_GLORY_WAR: ProtoWriter.WriteInt32(10, writer);break;
+                case ChatChannel.CHAT_ESSOS_WAR: ProtoWriter.WriteInt32(11, writer);break;
+                case ChatChannel.CHAT_NAVAL_WAR: ProtoWriter.WriteInt32(12, writer);break;
+                case ChatChannel.CHAT_LOST_PLACE_WAR: ProtoWriter.WriteInt32(13, writer);break;
+                case ChatChannel.CHAT_LOST_PLACE_CAMP: ProtoWriter.WriteInt32(14, writer);break;
+                case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER: ProtoWriter.WriteInt32(15, writer);break;
+                case ChatChannel.CHAT_MORE_ALLIANCE: ProtoWriter.WriteInt32(16, writer);break;
+                case ChatChannel.CHAT_GLOARY_ARENA: ProtoWriter.WriteInt32(17, writer);break;
+                case ChatChannel.CHAT_GLOARY_ARENA_CAMP: ProtoWriter.WriteInt32(18, writer);break;
+                case ChatChannel.CHAT_RG_CAMP: ProtoWriter.WriteInt32(19, writer);break;
+                case ChatChannel.CHAT_RG_WAR_SPECTATOR: ProtoWriter.WriteInt32(20, writer);break;
+                case ChatChannel.NORTH_WAR_SPECTATOR: ProtoWriter.WriteInt32(21, writer);break;
                 default: ProtoWriter.ThrowEnumException(writer, objSubValue2); break;
             }
 
@@ -204,27 +204,27 @@ namespace com.quareno.got.protocol
                         var val2 = reader.ReadInt32();
                         switch (val2)
                         {
-                            case 1: nextValue2 = ChatChannel.WORLD; break;
-                            case 2: nextValue2 = ChatChannel.KINGDOM; break;
-                            case 3: nextValue2 = ChatChannel.ALLIANCE; break;
-                            case 4: nextValue2 = ChatChannel.PRIVATE; break;
-                            case 5: nextValue2 = ChatChannel.REPORT; break;
-                            case 6: nextValue2 = ChatChannel.SCOUT; break;
-                            case 7: nextValue2 = ChatChannel.MAIL; break;
-                            case 8: nextValue2 = ChatChannel.SYSTEM; break;
-                            case 9: nextValue2 = ChatChannel.CENTER; break;
-                            case 10: nextValue2 = ChatChannel.RANK; break;
-                            case 11: nextValue2 = ChatChannel.DRAGON; break;
-                            case 12: nextValue2 = ChatChannel.MARK; break;
-                            case 13: nextValue2 = ChatChannel.MARK_ALLIANCE; break;
-                            case 14: nextValue2 = ChatChannel.MARK_KINGDOM; break;
-                            case 15: nextValue2 = ChatChannel.CITY; break;
-                            case 16: nextValue2 = ChatChannel.ARROGANCE; break;
-                            case 17: nextValue2 = ChatChannel.KING_BATTLE; break;
-                            case 18: nextValue2 = ChatChannel.VIP; break;
-                            case 19: nextValue2 = ChatChannel.RISE; break;
-                            case 20: nextValue2 = ChatChannel.FORTRESS; break;
-                            case 21: nextValue2 = ChatChannel.CLAN_LEADER_ELECTION; break;
+                            case 1: nextValue2 = ChatChannel.CHAT_WORLD; break;
+                            case 2: nextValue2 = ChatChannel.CHAT_ALLIANCE; break;
+                            case 3: nextValue2 = ChatChannel.CHAT_PRIVATE; break;
+                            case 4: nextValue2 = ChatChannel.CHAT_GROUP; break;
+                            case 5: nextValue2 = ChatChannel.CHAT_CROSS_GROUP; break;
+                            case 6: nextValue2 = ChatChannel.CHAT_WHITE_WALKER; break;
+                            case 7: nextValue2 = ChatChannel.CHAT_OVERLORD_WAR; break;
+                            case 8: nextValue2 = ChatChannel.CHAT_MY_LANGUAGE; break;
+                            case 9: nextValue2 = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR; break;
+                            case 10: nextValue2 = ChatChannel.CHAT_GLORY_WAR; break;
+                            case 11: nextValue2 = ChatChannel.CHAT_ESSOS_WAR; break;
+                            case 12: nextValue2 = ChatChannel.CHAT_NAVAL_WAR; break;
+                            case 13: nextValue2 = ChatChannel.CHAT_LOST_PLACE_WAR; break;
+                            case 14: nextValue2 = ChatChannel.CHAT_LOST_PLACE_CAMP; break;
+                            case 15: nextValue2 = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER; break;
+                            case 16: nextValue2 = ChatChannel.CHAT_MORE_ALLIANCE; break;
+                            case 17: nextValue2 = ChatChannel.CHAT_GLOARY_ARENA; break;
+                            case 18: nextValue2 = ChatChannel.CHAT_GLOARY_ARENA_CAMP; break;
+                            case 19: nextValue2 = ChatChannel.CHAT_RG_CAMP; break;
+                            case 20: nextValue2 = ChatChannel.CHAT_RG_WAR_SPECTATOR; break;
+                            case 21: nextValue2 = ChatChannel.NORTH_WAR_SPECTATOR; break;
                             // A wire number outside 1 to 21 throws, so a message from a peer with
                             // a newer channel list fails to read instead of picking a wrong
                             // channel.
@@ -466,8 +466,8 @@ namespace com.quareno.got.protocol
             {
                 // Army type numbering starts at 0 while army position starts at 1. The reader must
                 // use the same numbers. For example, ARMT_SEA travels as 1 and ARMP_SEA as 2.
-                case RingWarArmyType.ARMT_LAND: ProtoWriter.WriteInt32(0, writer);break;
-                case RingWarArmyType.ARMT_SEA: ProtoWriter.WriteInt32(1, writer);break;
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK: ProtoWriter.WriteInt32(0, writer);break;
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE: ProtoWriter.WriteInt32(1, writer);break;
                 default: ProtoWriter.ThrowEnumException(writer, objSubValue1); break;
             }
 
@@ -475,9 +475,9 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch(objSubValue2)
             {
-                case RingWarArmyPos.ARMP_FOREST: ProtoWriter.WriteInt32(1, writer);break;
-                case RingWarArmyPos.ARMP_SEA: ProtoWriter.WriteInt32(2, writer);break;
-                case RingWarArmyPos.ARMP_ORDNANCE: ProtoWriter.WriteInt32(3, writer);break;
+                case RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD: ProtoWriter.WriteInt32(1, writer);break;
+                case RingWarArmyPos.RING_WAR_ARMY_POS_DAYING: ProtoWriter.WriteInt32(2, writer);break;
+                case RingWarArmyPos.RING_WAR_ARMY_POS_GUARD: ProtoWriter.WriteInt32(3, writer);break;
                 default: ProtoWriter.ThrowEnumException(writer, objSubValue2); break;
             }
 
@@ -534,8 +534,8 @@ namespace com.quareno.got.protocol
                         var val2 = reader.ReadInt32();
                         switch (val2)
                         {
-                            case 0: nextValue2 = RingWarArmyType.ARMT_LAND; break;
-                            case 1: nextValue2 = RingWarArmyType.ARMT_SEA; break;
+                            case 0: nextValue2 = RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK; break;
+                            case 1: nextValue2 = RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE; break;
                             // Only 0 and 1 are accepted for the army type. Any other number throws
                             // instead of being stored.
                             default: reader.ThrowEnumException(typeof(RingWarArmyType), val2); break;
@@ -548,9 +548,9 @@ namespace com.quareno.got.protocol
                         var val3 = reader.ReadInt32();
                         switch (val3)
                         {
-                            case 1: nextValue3 = RingWarArmyPos.ARMP_FOREST; break;
-                            case 2: nextValue3 = RingWarArmyPos.ARMP_SEA; break;
-                            case 3: nextValue3 = RingWarArmyPos.ARMP_ORDNANCE; break;
+                            case 1: nextValue3 = RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD; break;
+                            case 2: nextValue3 = RingWarArmyPos.RING_WAR_ARMY_POS_DAYING; break;
+                            case 3: nextValue3 = RingWarArmyPos.RING_WAR_ARMY_POS_GUARD; break;
                             // Zero is not a valid wire value for the position, so a peer that
                             // sends 0 gets an enum exception.
                             default: reader.ThrowEnumException(typeof(RingWarArmyPos), val3); break;
@@ -616,8 +616,8 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(objSubValue1)
             {
-                case RingWarArmyType.ARMT_LAND: ProtoWriter.WriteInt32(0, writer);break;
-                case RingWarArmyType.ARMT_SEA: ProtoWriter.WriteInt32(1, writer);break;
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK: ProtoWriter.WriteInt32(0, writer);break;
+                case RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE: ProtoWriter.WriteInt32(1, writer);break;
                 default: ProtoWriter.ThrowEnumException(writer, objSubValue1); break;
             }
 
@@ -625,9 +625,9 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch(objSubValue2)
             {
-                case RingWarArmyPos.ARMP_FOREST: ProtoWriter.WriteInt32(1, writer);break;
-                case RingWarArmyPos.ARMP_SEA: ProtoWriter.WriteInt32(2, writer);break;
-                case RingWarArmyPos.ARMP_ORDNANCE: ProtoWriter.WriteInt32(3, writer);break;
+                case RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD: ProtoWriter.WriteInt32(1, writer);break;
+                case RingWarArmyPos.RING_WAR_ARMY_POS_DAYING: ProtoWriter.WriteInt32(2, writer);break;
+                case RingWarArmyPos.RING_WAR_ARMY_POS_GUARD: ProtoWriter.WriteInt32(3, writer);break;
                 default: ProtoWriter.ThrowEnumException(writer, objSubValue2); break;
             }
 

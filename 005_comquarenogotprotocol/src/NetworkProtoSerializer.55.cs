@@ -25,13 +25,13 @@ namespace com.quareno.got.protocol
       // Read, or it throws.
       switch (matchLevel)
       {
-        case AllianceWarMatchLevelEnum.AllianceWarMatchLevel1:
+        case AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case AllianceWarMatchLevelEnum.AllianceWarMatchLevel2:
+        case AllianceWarMatchLevelEnum.A_WAR_LEVEL_JIA_LEAGUE:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case AllianceWarMatchLevelEnum.AllianceWarMatchLevel3:
+        case AllianceWarMatchLevelEnum.A_WAR_LEVEL_YI_LEAGUE:
           ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -46,52 +46,52 @@ namespace com.quareno.got.protocol
       // the switch in every Read that decodes this field.
       switch (warType)
       {
-        case AllianceWarTypeEnum.AWT_beginPublic:
+        case AllianceWarTypeEnum.NONE_WAR:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case AllianceWarTypeEnum.AWT_endPublic:
+        case AllianceWarTypeEnum.AVA_WAR:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case AllianceWarTypeEnum.AWT_beginStart:
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case AllianceWarTypeEnum.AWT_endStart:
+        case AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case AllianceWarTypeEnum.AWT_beginSubmit:
+        case AllianceWarTypeEnum.RTS_WORLD:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case AllianceWarTypeEnum.AWT_endSubmit:
+        case AllianceWarTypeEnum.ESSOS_WAR:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case AllianceWarTypeEnum.AWT_beginOpen:
+        case AllianceWarTypeEnum.LOST_PLACE:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case AllianceWarTypeEnum.AWT_endOpen:
+        case AllianceWarTypeEnum.NAVAL_WAR:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4beginPublic:
+        case AllianceWarTypeEnum.GLORYWAR:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4endPublic:
+        case AllianceWarTypeEnum.RING_WAR:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4beginStart:
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoWriter.WriteInt32(10, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4endStart:
+        case AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4beginSubmit:
+        case AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoWriter.WriteInt32(12, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4endSubmit:
+        case AllianceWarTypeEnum.GLORY_ARENA:
           ProtoWriter.WriteInt32(13, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4beginOpen:
+        case AllianceWarTypeEnum.RUIN_GUARD:
           ProtoWriter.WriteInt32(14, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4endOpen:
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoWriter.WriteInt32(15, writer);
           break;
         default:
@@ -111,7 +111,7 @@ namespace com.quareno.got.protocol
     {
       int num;
       AllianceWarMatchLevelEnum warMatchLevelEnum1 = default (AllianceWarMatchLevelEnum);
-      AllianceWarTypeEnum warTypeEnum1 = AllianceWarTypeEnum.AWT_beginPublic;
+      AllianceWarTypeEnum warTypeEnum1 = AllianceWarTypeEnum.NONE_WAR;
       // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
       // Fields may arrive in any order, and a repeated field overwrites the earlier value.
       while ((num = reader.ReadFieldHeader()) > 0)
@@ -135,13 +135,13 @@ namespace com.quareno.got.protocol
               // Only 1, 2 and 3 are accepted for match level; a wire 0 is rejected like any other
               // unlisted number.
               case 1:
-                warMatchLevelEnum2 = AllianceWarMatchLevelEnum.AllianceWarMatchLevel1;
+                warMatchLevelEnum2 = AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE;
                 break;
               case 2:
-                warMatchLevelEnum2 = AllianceWarMatchLevelEnum.AllianceWarMatchLevel2;
+                warMatchLevelEnum2 = AllianceWarMatchLevelEnum.A_WAR_LEVEL_JIA_LEAGUE;
                 break;
               case 3:
-                warMatchLevelEnum2 = AllianceWarMatchLevelEnum.AllianceWarMatchLevel3;
+                warMatchLevelEnum2 = AllianceWarMatchLevelEnum.A_WAR_LEVEL_YI_LEAGUE;
                 break;
               default:
                 // An unknown wire number is rejected instead of being cast into the enum. The
@@ -164,52 +164,52 @@ namespace com.quareno.got.protocol
             switch (field2)
             {
               case 0:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginStart;
+                warTypeEnum2 = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endStart;
+                warTypeEnum2 = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginStart;
+                warTypeEnum2 = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endStart;
+                warTypeEnum2 = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 // Unlisted war type numbers, including 16 and above or negatives, are rejected
@@ -256,13 +256,13 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (matchLevel)
       {
-        case AllianceWarMatchLevelEnum.AllianceWarMatchLevel1:
+        case AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case AllianceWarMatchLevelEnum.AllianceWarMatchLevel2:
+        case AllianceWarMatchLevelEnum.A_WAR_LEVEL_JIA_LEAGUE:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case AllianceWarMatchLevelEnum.AllianceWarMatchLevel3:
+        case AllianceWarMatchLevelEnum.A_WAR_LEVEL_YI_LEAGUE:
           ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -286,57 +286,57 @@ namespace com.quareno.got.protocol
       // assigns warType when field 3 is absent, so a reader sees AWT_beginPublic only if the
       // message's own default is that value. Unlike the request, the field number here is 3,
       // because field 2 carries the champion.
-      if (warType != AllianceWarTypeEnum.AWT_beginPublic)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         switch (warType)
         {
-          case AllianceWarTypeEnum.AWT_beginPublic:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.AWT_endPublic:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.AWT_beginStart:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.AWT_endStart:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.AWT_beginSubmit:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.AWT_endSubmit:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.AWT_beginOpen:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.AWT_endOpen:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4beginPublic:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4endPublic:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4beginStart:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4endStart:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4beginSubmit:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4endSubmit:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4beginOpen:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4endOpen:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, writer);
             break;
           default:
@@ -354,7 +354,7 @@ namespace com.quareno.got.protocol
     {
       int num;
       AllianceWarMatchLevelEnum warMatchLevelEnum1 = default (AllianceWarMatchLevelEnum);
-      AllianceWarTypeEnum warTypeEnum1 = AllianceWarTypeEnum.AWT_beginPublic;
+      AllianceWarTypeEnum warTypeEnum1 = AllianceWarTypeEnum.NONE_WAR;
       while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
@@ -371,13 +371,13 @@ namespace com.quareno.got.protocol
             switch (field1)
             {
               case 1:
-                warMatchLevelEnum2 = AllianceWarMatchLevelEnum.AllianceWarMatchLevel1;
+                warMatchLevelEnum2 = AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE;
                 break;
               case 2:
-                warMatchLevelEnum2 = AllianceWarMatchLevelEnum.AllianceWarMatchLevel2;
+                warMatchLevelEnum2 = AllianceWarMatchLevelEnum.A_WAR_LEVEL_JIA_LEAGUE;
                 break;
               case 3:
-                warMatchLevelEnum2 = AllianceWarMatchLevelEnum.AllianceWarMatchLevel3;
+                warMatchLevelEnum2 = AllianceWarMatchLevelEnum.A_WAR_LEVEL_YI_LEAGUE;
                 break;
               default:
                 reader.ThrowEnumException(typeof (AllianceWarMatchLevelEnum), field1);
@@ -425,52 +425,52 @@ namespace com.quareno.got.protocol
             switch (field2)
             {
               case 0:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginStart;
+                warTypeEnum2 = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endStart;
+                warTypeEnum2 = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginStart;
+                warTypeEnum2 = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endStart;
+                warTypeEnum2 = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 reader.ThrowEnumException(typeof (AllianceWarTypeEnum), field2);
@@ -515,52 +515,52 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       switch (warType)
       {
-        case AllianceWarTypeEnum.AWT_beginPublic:
+        case AllianceWarTypeEnum.NONE_WAR:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case AllianceWarTypeEnum.AWT_endPublic:
+        case AllianceWarTypeEnum.AVA_WAR:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case AllianceWarTypeEnum.AWT_beginStart:
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case AllianceWarTypeEnum.AWT_endStart:
+        case AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case AllianceWarTypeEnum.AWT_beginSubmit:
+        case AllianceWarTypeEnum.RTS_WORLD:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case AllianceWarTypeEnum.AWT_endSubmit:
+        case AllianceWarTypeEnum.ESSOS_WAR:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case AllianceWarTypeEnum.AWT_beginOpen:
+        case AllianceWarTypeEnum.LOST_PLACE:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case AllianceWarTypeEnum.AWT_endOpen:
+        case AllianceWarTypeEnum.NAVAL_WAR:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4beginPublic:
+        case AllianceWarTypeEnum.GLORYWAR:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4endPublic:
+        case AllianceWarTypeEnum.RING_WAR:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4beginStart:
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoWriter.WriteInt32(10, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4endStart:
+        case AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4beginSubmit:
+        case AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoWriter.WriteInt32(12, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4endSubmit:
+        case AllianceWarTypeEnum.GLORY_ARENA:
           ProtoWriter.WriteInt32(13, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4beginOpen:
+        case AllianceWarTypeEnum.RUIN_GUARD:
           ProtoWriter.WriteInt32(14, writer);
           break;
-        case AllianceWarTypeEnum.AWT_G4endOpen:
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoWriter.WriteInt32(15, writer);
           break;
         default:
@@ -577,7 +577,7 @@ namespace com.quareno.got.protocol
     private static AllianceWarPlayoffsEnterOBRequest Read(AllianceWarPlayoffsEnterOBRequest message, ProtoReader reader)
     {
       int num;
-      AllianceWarTypeEnum warTypeEnum1 = AllianceWarTypeEnum.AWT_beginPublic;
+      AllianceWarTypeEnum warTypeEnum1 = AllianceWarTypeEnum.NONE_WAR;
       while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
@@ -605,52 +605,52 @@ namespace com.quareno.got.protocol
             switch (field)
             {
               case 0:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginStart;
+                warTypeEnum2 = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endStart;
+                warTypeEnum2 = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginStart;
+                warTypeEnum2 = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endStart;
+                warTypeEnum2 = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 reader.ThrowEnumException(typeof (AllianceWarTypeEnum), field);
@@ -701,57 +701,57 @@ namespace com.quareno.got.protocol
       AllianceWarTypeEnum warType = message.warType;
       // warType is skipped when it equals AWT_beginPublic, like in the champion response. An
       // absent field 3 leaves whatever warType the new object already holds.
-      if (warType != AllianceWarTypeEnum.AWT_beginPublic)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         switch (warType)
         {
-          case AllianceWarTypeEnum.AWT_beginPublic:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.AWT_endPublic:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.AWT_beginStart:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.AWT_endStart:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.AWT_beginSubmit:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.AWT_endSubmit:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.AWT_beginOpen:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.AWT_endOpen:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4beginPublic:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4endPublic:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4beginStart:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4endStart:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4beginSubmit:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4endSubmit:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4beginOpen:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.AWT_G4endOpen:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, writer);
             break;
           default:
@@ -769,7 +769,7 @@ namespace com.quareno.got.protocol
     private static AllianceWarPlayoffsEnterOBResponse Read(AllianceWarPlayoffsEnterOBResponse message, ProtoReader reader)
     {
       int num;
-      AllianceWarTypeEnum warTypeEnum1 = AllianceWarTypeEnum.AWT_beginPublic;
+      AllianceWarTypeEnum warTypeEnum1 = AllianceWarTypeEnum.NONE_WAR;
       while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
@@ -808,52 +808,52 @@ namespace com.quareno.got.protocol
             switch (field)
             {
               case 0:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginStart;
+                warTypeEnum2 = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endStart;
+                warTypeEnum2 = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_beginOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_endOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endPublic;
+                warTypeEnum2 = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginStart;
+                warTypeEnum2 = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endStart;
+                warTypeEnum2 = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endSubmit;
+                warTypeEnum2 = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4beginOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warTypeEnum2 = AllianceWarTypeEnum.AWT_G4endOpen;
+                warTypeEnum2 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 reader.ThrowEnumException(typeof (AllianceWarTypeEnum), field);

@@ -30,11 +30,11 @@ namespace com.quareno.got.protocol
 						int _enumVal = reader.ReadInt32();
 						switch (_enumVal)
 						{
-							case (int)global::com.quareno.got.protocol.RingWarArmyType.ATK:
-								_type = global::com.quareno.got.protocol.RingWarArmyType.ATK;
+							case (int)global::com.quareno.got.protocol.RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK:
+								_type = global::com.quareno.got.protocol.RingWarArmyType.RING_WAR_ARMY_TYPE_ATTACK;
 								break;
-							case (int)global::com.quareno.got.protocol.RingWarArmyType.DEF:
-								_type = global::com.quareno.got.protocol.RingWarArmyType.DEF;
+							case (int)global::com.quareno.got.protocol.RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE:
+								_type = global::com.quareno.got.protocol.RingWarArmyType.RING_WAR_ARMY_TYPE_DEFENSE;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.RingWarArmyType), _enumVal);
@@ -55,14 +55,14 @@ namespace com.quareno.got.protocol
 						int _enumVal2 = reader.ReadInt32();
 						switch (_enumVal2)
 						{
-							case (int)global::com.quareno.got.protocol.RingWarArmyPos.P1:
-								_pos = global::com.quareno.got.protocol.RingWarArmyPos.P1;
+							case (int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD:
+								_pos = global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_FORWARD;
 								break;
-							case (int)global::com.quareno.got.protocol.RingWarArmyPos.P2:
-								_pos = global::com.quareno.got.protocol.RingWarArmyPos.P2;
+							case (int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING:
+								_pos = global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_DAYING;
 								break;
-							case (int)global::com.quareno.got.protocol.RingWarArmyPos.P3:
-								_pos = global::com.quareno.got.protocol.RingWarArmyPos.P3;
+							case (int)global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD:
+								_pos = global::com.quareno.got.protocol.RingWarArmyPos.RING_WAR_ARMY_POS_GUARD;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.RingWarArmyPos), _enumVal2);

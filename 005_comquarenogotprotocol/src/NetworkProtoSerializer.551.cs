@@ -415,22 +415,22 @@ namespace com.quareno.got.protocol {
       // switch, and the two tables in the response must all stay mirror images of each other, or
       // values will decode as the wrong member.
       switch(__val_warType) {
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_KING_STONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_BUILDING: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_FORTRESS: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_FLAG: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_TRIDENT: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_GROUND: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_CRYSTAL: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_STONE: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_ICE: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_WOOD: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_SULFUR: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_SILVER: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_GRAIN: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_MONSTER: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_RAID: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_HELL: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+        case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
         // Any warType outside these 16 members throws instead of sending an unmapped number. For
         // example, (AllianceWarTypeEnum)16 fails here. The header for field 1 has already been
         // written at that point.
@@ -457,22 +457,22 @@ namespace com.quareno.got.protocol {
             }
             int __read_warType = source.ReadInt32();
             switch(__read_warType) {
-              case 0: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_KING_STONE; break;
-              case 1: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_BUILDING; break;
-              case 2: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_FORTRESS; break;
-              case 3: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_FLAG; break;
-              case 4: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_TRIDENT; break;
-              case 5: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_GROUND; break;
-              case 6: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_CRYSTAL; break;
-              case 7: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_STONE; break;
-              case 8: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_ICE; break;
-              case 9: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_WOOD; break;
-              case 10: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_SULFUR; break;
-              case 11: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_SILVER; break;
-              case 12: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_GRAIN; break;
-              case 13: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_MONSTER; break;
-              case 14: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_RAID; break;
-              case 15: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_HELL; break;
+              case 0: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               // An unmapped wire number, for example 16, throws, and the whole message fails to
               // read. It is not stored as a raw value.
               default:
@@ -506,27 +506,27 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.AllianceWarTypeEnum __val_warType = instance.warType;
       // TYPE_KING_STONE, wire value 0, is skipped. A reader that sees no field 1 does not assign
       // warType, so this member and "absent" are the same on the wire.
-      if (__val_warType != com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_KING_STONE)
+      if (__val_warType != com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Same mapping as in the request. It must stay identical.
         switch(__val_warType) {
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_KING_STONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_BUILDING: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_FORTRESS: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_FLAG: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_TRIDENT: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_GROUND: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_CRYSTAL: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_STONE: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_ICE: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_WOOD: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_SULFUR: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_SILVER: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_GRAIN: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_MONSTER: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_RAID: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-          case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_HELL: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+          case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
           default:
             ProtoBuf.ProtoWriter.ThrowEnumException(dest, __val_warType);
             break;
@@ -565,22 +565,22 @@ namespace com.quareno.got.protocol {
             // this serializer, because Write omits it.
             int __read_warType = source.ReadInt32();
             switch(__read_warType) {
-              case 0: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_KING_STONE; break;
-              case 1: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_BUILDING; break;
-              case 2: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_FORTRESS; break;
-              case 3: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_FLAG; break;
-              case 4: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_TRIDENT; break;
-              case 5: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_GROUND; break;
-              case 6: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_CRYSTAL; break;
-              case 7: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_STONE; break;
-              case 8: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_ICE; break;
-              case 9: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_WOOD; break;
-              case 10: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_SULFUR; break;
-              case 11: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_SILVER; break;
-              case 12: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_GRAIN; break;
-              case 13: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_MONSTER; break;
-              case 14: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_RAID; break;
-              case 15: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_HELL; break;
+              case 0: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: __type_warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               default:
                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), __read_warType);
                 break;

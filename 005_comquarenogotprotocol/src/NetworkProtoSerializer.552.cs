@@ -51,52 +51,52 @@ namespace com.quareno.got.protocol
               // matching Read switch.
               switch(((global::com.quareno.got.protocol.AllianceWarTypeEnum)(tmpC_3)))
               {
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTNone:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTPlot:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTElite:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTBreakthough:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTMonster:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                       ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTTower:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTYard:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                       ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTSilver:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTIron:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                       ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTFood:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTBoss:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTPit:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTSeat:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                       ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTLibrary:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                       ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTColony:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                       ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTCamp:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                       ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                   	break;
               	default:
@@ -147,52 +147,52 @@ namespace com.quareno.got.protocol
                       switch(tmpV_3)
                       {
                       	case 0:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTNone;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                           	break;
                       	case 1:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTPlot;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                           	break;
                       	case 2:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTElite;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                           	break;
                       	case 3:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTBreakthough;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                           	break;
                       	case 4:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTMonster;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                           	break;
                       	case 5:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTTower;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                           	break;
                       	case 6:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTYard;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                           	break;
                       	case 7:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTSilver;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                           	break;
                       	case 8:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTIron;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                           	break;
                       	case 9:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTFood;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                           	break;
                       	case 10:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTBoss;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                           	break;
                       	case 11:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTPit;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                           	break;
                       	case 12:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTSeat;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                           	break;
                       	case 13:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTLibrary;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                           	break;
                       	case 14:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTColony;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                           	break;
                       	case 15:
-                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTCamp;
+                              tmpC_3 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                           	break;
                       	default:
                               source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), tmpV_3);
@@ -223,52 +223,52 @@ namespace com.quareno.got.protocol
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
           switch(((global::com.quareno.got.protocol.AllianceWarTypeEnum)(obj.warType)))
           {
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTNone:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                   ProtoBuf.ProtoWriter.WriteInt32(0, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTPlot:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                   ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTElite:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                   ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTBreakthough:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                   ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTMonster:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                   ProtoBuf.ProtoWriter.WriteInt32(4, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTTower:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                   ProtoBuf.ProtoWriter.WriteInt32(5, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTYard:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                   ProtoBuf.ProtoWriter.WriteInt32(6, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTSilver:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                   ProtoBuf.ProtoWriter.WriteInt32(7, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTIron:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                   ProtoBuf.ProtoWriter.WriteInt32(8, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTFood:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                   ProtoBuf.ProtoWriter.WriteInt32(9, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTBoss:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                   ProtoBuf.ProtoWriter.WriteInt32(10, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTPit:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                   ProtoBuf.ProtoWriter.WriteInt32(11, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTSeat:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                   ProtoBuf.ProtoWriter.WriteInt32(12, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTLibrary:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                   ProtoBuf.ProtoWriter.WriteInt32(13, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTColony:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                   ProtoBuf.ProtoWriter.WriteInt32(14, dest);
               	break;
-          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTCamp:
+          	case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                   ProtoBuf.ProtoWriter.WriteInt32(15, dest);
               	break;
           	default:
@@ -292,10 +292,10 @@ namespace com.quareno.got.protocol
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
           switch(((global::com.quareno.got.protocol.RtsAPSkillReqType)(obj.reqType)))
           {
-          	case global::com.quareno.got.protocol.RtsAPSkillReqType.RAPSRT_CityWall4ZeroSoldier:
+          	case global::com.quareno.got.protocol.RtsAPSkillReqType.RTS_AP_SKILL_REQ_USE:
                   ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               	break;
-          	case global::com.quareno.got.protocol.RtsAPSkillReqType.RAPSRT_WallFire:
+          	case global::com.quareno.got.protocol.RtsAPSkillReqType.RTS_AP_SKILL_REQ_CHECK:
                   ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               	break;
           	default:
@@ -325,52 +325,52 @@ namespace com.quareno.got.protocol
                       switch(tmpV_1)
                       {
                       	case 0:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTNone;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                           	break;
                       	case 1:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTPlot;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                           	break;
                       	case 2:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTElite;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                           	break;
                       	case 3:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTBreakthough;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                           	break;
                       	case 4:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTMonster;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                           	break;
                       	case 5:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTTower;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                           	break;
                       	case 6:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTYard;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                           	break;
                       	case 7:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTSilver;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                           	break;
                       	case 8:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTIron;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                           	break;
                       	case 9:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTFood;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                           	break;
                       	case 10:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTBoss;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                           	break;
                       	case 11:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTPit;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                           	break;
                       	case 12:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTSeat;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                           	break;
                       	case 13:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTLibrary;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                           	break;
                       	case 14:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTColony;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                           	break;
                       	case 15:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTCamp;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                           	break;
                       	default:
                               source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), tmpV_1);
@@ -400,10 +400,10 @@ namespace com.quareno.got.protocol
                       switch(tmpV_2)
                       {
                       	case 1:
-                              tmpC_2 = global::com.quareno.got.protocol.RtsAPSkillReqType.RAPSRT_CityWall4ZeroSoldier;
+                              tmpC_2 = global::com.quareno.got.protocol.RtsAPSkillReqType.RTS_AP_SKILL_REQ_USE;
                           	break;
                       	case 2:
-                              tmpC_2 = global::com.quareno.got.protocol.RtsAPSkillReqType.RAPSRT_WallFire;
+                              tmpC_2 = global::com.quareno.got.protocol.RtsAPSkillReqType.RTS_AP_SKILL_REQ_CHECK;
                           	break;
                       	default:
                               source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RtsAPSkillReqType), tmpV_2);
@@ -433,52 +433,52 @@ namespace com.quareno.got.protocol
               ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
               switch(((global::com.quareno.got.protocol.AllianceWarTypeEnum)(tmpC_1)))
               {
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTNone:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTPlot:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTElite:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTBreakthough:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTMonster:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                       ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTTower:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTYard:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                       ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTSilver:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTIron:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                       ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTFood:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTBoss:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTPit:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                       ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTSeat:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                       ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTLibrary:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                       ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTColony:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                       ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                   	break;
-              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTCamp:
+              	case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                       ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                   	break;
               	default:
@@ -504,15 +504,15 @@ namespace com.quareno.got.protocol
           // Omitted when it equals RAPSRT_CityWall4ZeroSoldier rather than
           // default(RtsAPSkillReqType), so a missing field 4 stands for that value. The Read below
           // leaves obj.reqType as it was when field 4 is absent.
-          if(tmpC_4 != global::com.quareno.got.protocol.RtsAPSkillReqType.RAPSRT_CityWall4ZeroSoldier)
+          if(tmpC_4 != global::com.quareno.got.protocol.RtsAPSkillReqType.RTS_AP_SKILL_REQ_USE)
           {
               ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
               switch(((global::com.quareno.got.protocol.RtsAPSkillReqType)(tmpC_4)))
               {
-              	case global::com.quareno.got.protocol.RtsAPSkillReqType.RAPSRT_CityWall4ZeroSoldier:
+              	case global::com.quareno.got.protocol.RtsAPSkillReqType.RTS_AP_SKILL_REQ_USE:
                       ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                   	break;
-              	case global::com.quareno.got.protocol.RtsAPSkillReqType.RAPSRT_WallFire:
+              	case global::com.quareno.got.protocol.RtsAPSkillReqType.RTS_AP_SKILL_REQ_CHECK:
                       ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                   	break;
               	default:
@@ -545,52 +545,52 @@ namespace com.quareno.got.protocol
                       switch(tmpV_1)
                       {
                       	case 0:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTNone;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                           	break;
                       	case 1:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTPlot;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                           	break;
                       	case 2:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTElite;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                           	break;
                       	case 3:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTBreakthough;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                           	break;
                       	case 4:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTMonster;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                           	break;
                       	case 5:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTTower;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                           	break;
                       	case 6:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTYard;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                           	break;
                       	case 7:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTSilver;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                           	break;
                       	case 8:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTIron;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                           	break;
                       	case 9:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTFood;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                           	break;
                       	case 10:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTBoss;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                           	break;
                       	case 11:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTPit;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                           	break;
                       	case 12:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTSeat;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                           	break;
                       	case 13:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTLibrary;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                           	break;
                       	case 14:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTColony;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                           	break;
                       	case 15:
-                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWTCamp;
+                              tmpC_1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                           	break;
                       	default:
                               source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), tmpV_1);
@@ -616,10 +616,10 @@ namespace com.quareno.got.protocol
                       switch(tmpV_4)
                       {
                       	case 1:
-                              tmpC_4 = global::com.quareno.got.protocol.RtsAPSkillReqType.RAPSRT_CityWall4ZeroSoldier;
+                              tmpC_4 = global::com.quareno.got.protocol.RtsAPSkillReqType.RTS_AP_SKILL_REQ_USE;
                           	break;
                       	case 2:
-                              tmpC_4 = global::com.quareno.got.protocol.RtsAPSkillReqType.RAPSRT_WallFire;
+                              tmpC_4 = global::com.quareno.got.protocol.RtsAPSkillReqType.RTS_AP_SKILL_REQ_CHECK;
                           	break;
                       	default:
                               source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RtsAPSkillReqType), tmpV_4);
@@ -650,10 +650,10 @@ namespace com.quareno.got.protocol
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
           switch(((global::com.quareno.got.protocol.RtsAPSkillReqType)(obj)))
           {
-          	case global::com.quareno.got.protocol.RtsAPSkillReqType.RAPSRT_CityWall4ZeroSoldier:
+          	case global::com.quareno.got.protocol.RtsAPSkillReqType.RTS_AP_SKILL_REQ_USE:
                   ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               	break;
-          	case global::com.quareno.got.protocol.RtsAPSkillReqType.RAPSRT_WallFire:
+          	case global::com.quareno.got.protocol.RtsAPSkillReqType.RTS_AP_SKILL_REQ_CHECK:
                   ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               	break;
           	default:
@@ -671,9 +671,9 @@ namespace com.quareno.got.protocol
           switch(tmpValue)
           {
           	case 1:
-                  return global::com.quareno.got.protocol.RtsAPSkillReqType.RAPSRT_CityWall4ZeroSoldier;
+                  return global::com.quareno.got.protocol.RtsAPSkillReqType.RTS_AP_SKILL_REQ_USE;
           	case 2:
-                  return global::com.quareno.got.protocol.RtsAPSkillReqType.RAPSRT_WallFire;
+                  return global::com.quareno.got.protocol.RtsAPSkillReqType.RTS_AP_SKILL_REQ_CHECK;
           	default:
                   source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RtsAPSkillReqType), tmpValue);
               	break;

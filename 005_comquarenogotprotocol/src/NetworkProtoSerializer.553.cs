@@ -197,12 +197,12 @@ namespace com.quareno.got.protocol
             // throws.
             switch (rtsAssemblyStatu1)
             {
-                case RtsAssemblyStatus.Waiting:
+                case RtsAssemblyStatus.PREPARING_1:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                case RtsAssemblyStatus.ReserveTroops:
+                case RtsAssemblyStatus.DONE_2:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
@@ -304,7 +304,7 @@ namespace com.quareno.got.protocol
                             int num2 = source.ReadInt32();
                             if (num2 == 1)
                             {
-                                rtsAssemblyStatu = RtsAssemblyStatus.Waiting;
+                                rtsAssemblyStatu = RtsAssemblyStatus.DONE_2;
                             }
                             else if (num2 != 2)
                             {
@@ -312,7 +312,7 @@ namespace com.quareno.got.protocol
                             }
                             else
                             {
-                                rtsAssemblyStatu = RtsAssemblyStatus.ReserveTroops;
+                                rtsAssemblyStatu = RtsAssemblyStatus.DONE_2;
                             }
                             // Only 1 and 2 reach this assignment, because ThrowEnumException
                             // throws for any other number. So instance.status is never set to an
@@ -849,12 +849,12 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case RtsAssemblyStatus.Waiting:
+                case RtsAssemblyStatus.PREPARING_1:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         return;
                     }
-                case RtsAssemblyStatus.ReserveTroops:
+                case RtsAssemblyStatus.DONE_2:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         return;
@@ -878,7 +878,7 @@ namespace com.quareno.got.protocol
             int num = source.ReadInt32();
             if (num == 1)
             {
-                return RtsAssemblyStatus.Waiting;
+                return RtsAssemblyStatus.PREPARING_1;
             }
             // Any number other than 1 or 2 is passed to ThrowEnumException.
             if (num != 2)
@@ -888,7 +888,7 @@ namespace com.quareno.got.protocol
             }
             else
             {
-                return RtsAssemblyStatus.ReserveTroops;
+                return RtsAssemblyStatus.DONE_2;
             }
         }
 

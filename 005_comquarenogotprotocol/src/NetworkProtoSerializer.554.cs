@@ -85,59 +85,59 @@ namespace com.quareno.got.protocol {
             // UndefinedType is never written, so a camp with no war type costs no bytes and reads
             // back as UndefinedType. Example: SituCity3 goes out as header byte 64, which is (8 <<
             // 3) | 0, followed by value byte 4, two bytes in all.
-            if (warType != AllianceWarTypeEnum.UndefinedType) {
+            if (warType != AllianceWarTypeEnum.NONE_WAR) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 // The wire numbers come from this switch and the one in Read, not from the enum's
                 // own values. Reordering members of AllianceWarTypeEnum leaves the wire unchanged,
                 // but a new member with no case here reaches the default and throws. Keep both
                 // switches in step.
                 switch (warType) {
-                case AllianceWarTypeEnum.UndefinedType:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.SituDefend:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.SituCity1:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.SituCity2:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.SituCity3:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.SituCity4:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.SituCenterCity:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.MapPointCheckpoint:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.AllianceSquare:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.GVEMonster:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.AllianceResPlan:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.RtsPVP:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.KillCity:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.ArenaPVP:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.CharacterBattle:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.StaffPractice:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -157,7 +157,7 @@ namespace com.quareno.got.protocol {
         private static RtsBattleCamp Read(RtsBattleCamp obj, ProtoBuf.ProtoReader reader) {
             int field;
             AllianceWarTypeEnum warType;
-            warType = AllianceWarTypeEnum.UndefinedType;
+            warType = AllianceWarTypeEnum.NONE_WAR;
             // ReadFieldHeader returns 0 at the end of the message or of the current sub-item,
             // which ends the loop. Fields may arrive in any order and may repeat. For scalar
             // fields the last value read wins.
@@ -316,52 +316,52 @@ namespace com.quareno.got.protocol {
                     // sending side must be added here before it is sent.
                     switch (warTypeValue) {
                     case 0:
-                        warType = AllianceWarTypeEnum.UndefinedType;
+                        warType = AllianceWarTypeEnum.NONE_WAR;
                         break;
                     case 1:
-                        warType = AllianceWarTypeEnum.SituDefend;
+                        warType = AllianceWarTypeEnum.AVA_WAR;
                         break;
                     case 2:
-                        warType = AllianceWarTypeEnum.SituCity1;
+                        warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                         break;
                     case 3:
-                        warType = AllianceWarTypeEnum.SituCity2;
+                        warType = AllianceWarTypeEnum.OVERLORD_WAR;
                         break;
                     case 4:
-                        warType = AllianceWarTypeEnum.SituCity3;
+                        warType = AllianceWarTypeEnum.RTS_WORLD;
                         break;
                     case 5:
-                        warType = AllianceWarTypeEnum.SituCity4;
+                        warType = AllianceWarTypeEnum.ESSOS_WAR;
                         break;
                     case 6:
-                        warType = AllianceWarTypeEnum.SituCenterCity;
+                        warType = AllianceWarTypeEnum.LOST_PLACE;
                         break;
                     case 7:
-                        warType = AllianceWarTypeEnum.MapPointCheckpoint;
+                        warType = AllianceWarTypeEnum.NAVAL_WAR;
                         break;
                     case 8:
-                        warType = AllianceWarTypeEnum.AllianceSquare;
+                        warType = AllianceWarTypeEnum.GLORYWAR;
                         break;
                     case 9:
-                        warType = AllianceWarTypeEnum.GVEMonster;
+                        warType = AllianceWarTypeEnum.RING_WAR;
                         break;
                     case 10:
-                        warType = AllianceWarTypeEnum.AllianceResPlan;
+                        warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                         break;
                     case 11:
-                        warType = AllianceWarTypeEnum.RtsPVP;
+                        warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                         break;
                     case 12:
-                        warType = AllianceWarTypeEnum.KillCity;
+                        warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                         break;
                     case 13:
-                        warType = AllianceWarTypeEnum.ArenaPVP;
+                        warType = AllianceWarTypeEnum.GLORY_ARENA;
                         break;
                     case 14:
-                        warType = AllianceWarTypeEnum.CharacterBattle;
+                        warType = AllianceWarTypeEnum.RUIN_GUARD;
                         break;
                     case 15:
-                        warType = AllianceWarTypeEnum.StaffPractice;
+                        warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                         break;
                     default:
                     reader.ThrowEnumException(typeof(AllianceWarTypeEnum), warTypeValue);

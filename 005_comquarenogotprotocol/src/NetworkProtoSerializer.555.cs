@@ -155,52 +155,52 @@ namespace com.quareno.got.protocol
       // and reading its number throws.
       switch (warType)
       {
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_LONGJING_PIT_TO_CASTLE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PIT_TO_INTERNAL_COUNTY:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE_TO_THUNDER_PIT:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE_TO_ONCE_PIT:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DRAGON_BOSS_TO_CASTLE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_REMOTE_PIT_ATK:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEE_TO_CASTLE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL_COUNTY_TO_I:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL_COUNTY_TO_II:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoWriter.WriteInt32(10, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL_COUNTY_TO_III:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ARTIFACT_PALACE_TO_TEMPLE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoWriter.WriteInt32(12, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WORLD_BOSS:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
           ProtoWriter.WriteInt32(13, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_RESCUE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
           ProtoWriter.WriteInt32(14, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FLEE_PRE_CASTLE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoWriter.WriteInt32(15, writer);
           break;
         default:
@@ -219,7 +219,7 @@ namespace com.quareno.got.protocol
     {
       int field;
       // Holds the last war type read and serves only as the fallback in the default case.
-      com.quareno.got.protocol.AllianceWarTypeEnum warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE;
+      com.quareno.got.protocol.AllianceWarTypeEnum warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         switch (field)
@@ -249,52 +249,52 @@ namespace com.quareno.got.protocol
             switch (warTypeValue)
             {
               case 0:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_LONGJING_PIT_TO_CASTLE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PIT_TO_INTERNAL_COUNTY;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE_TO_THUNDER_PIT;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE_TO_ONCE_PIT;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DRAGON_BOSS_TO_CASTLE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_REMOTE_PIT_ATK;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEE_TO_CASTLE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL_COUNTY_TO_I;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL_COUNTY_TO_II;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL_COUNTY_TO_III;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ARTIFACT_PALACE_TO_TEMPLE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WORLD_BOSS;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_RESCUE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FLEE_PRE_CASTLE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 // A number outside 0 to 15 stops the read with an exception; for example, a peer
@@ -421,67 +421,67 @@ namespace com.quareno.got.protocol
       // write, and a 0 on the wire throws on read.
       switch (rtsMarchType)
       {
-        case com.quareno.got.protocol.RtsMarchType.RMT_PVE:
+        case com.quareno.got.protocol.RtsMarchType.ATTACK_1:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_FORGOT_SEARCH:
+        case com.quareno.got.protocol.RtsMarchType.GARRISON_2:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_ATTACK:
+        case com.quareno.got.protocol.RtsMarchType.COLLECT_3:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_COLLECT:
+        case com.quareno.got.protocol.RtsMarchType.RETURN_4:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_HISTORY_PVE:
+        case com.quareno.got.protocol.RtsMarchType.DIE_5:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_WORLD_BOSS:
+        case com.quareno.got.protocol.RtsMarchType.PICKUP_6:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_ALLIANCE_WAR:
+        case com.quareno.got.protocol.RtsMarchType.TP_7:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_EXPLORE:
+        case com.quareno.got.protocol.RtsMarchType.BUILD_8:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_EXPLORE_ASSIST:
+        case com.quareno.got.protocol.RtsMarchType.UPGRADE_9:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_COUNTRY_WAR:
+        case com.quareno.got.protocol.RtsMarchType.UNLOAD_10:
           ProtoWriter.WriteInt32(10, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_ALLIANCE_TERRITORY:
+        case com.quareno.got.protocol.RtsMarchType.JOIN_ASSEMBLY_11:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_SCENE:
+        case com.quareno.got.protocol.RtsMarchType.ASSEMBLY_12:
           ProtoWriter.WriteInt32(12, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_FLAG_WAR:
+        case com.quareno.got.protocol.RtsMarchType.TREAT_13:
           ProtoWriter.WriteInt32(13, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_COUNTRY_CITY:
+        case com.quareno.got.protocol.RtsMarchType.SUPPLY_14:
           ProtoWriter.WriteInt32(14, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_ALLIANCE_CAMP_WAR:
+        case com.quareno.got.protocol.RtsMarchType.GUARD_15:
           ProtoWriter.WriteInt32(15, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_ALLIANCE_CAMP_TWIN_WAR:
+        case com.quareno.got.protocol.RtsMarchType.FORCE_TP_16:
           ProtoWriter.WriteInt32(16, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_REPATRIATION:
+        case com.quareno.got.protocol.RtsMarchType.TRANSPORT_17:
           ProtoWriter.WriteInt32(17, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_JUJUE_REWARD:
+        case com.quareno.got.protocol.RtsMarchType.TRANSPORT_BACK_18:
           ProtoWriter.WriteInt32(18, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_ARENA_WAR:
+        case com.quareno.got.protocol.RtsMarchType.Dismiss_19:
           ProtoWriter.WriteInt32(19, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_CLOSE_REWARD:
+        case com.quareno.got.protocol.RtsMarchType.VIRTUAL_TRANSPORT_20:
           ProtoWriter.WriteInt32(20, writer);
           break;
-        case com.quareno.got.protocol.RtsMarchType.RMT_FLEE:
+        case com.quareno.got.protocol.RtsMarchType.DRAGON_21:
           ProtoWriter.WriteInt32(21, writer);
           break;
         default:
@@ -510,52 +510,52 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       switch (warType)
       {
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_LONGJING_PIT_TO_CASTLE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PIT_TO_INTERNAL_COUNTY:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE_TO_THUNDER_PIT:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE_TO_ONCE_PIT:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DRAGON_BOSS_TO_CASTLE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_REMOTE_PIT_ATK:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEE_TO_CASTLE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL_COUNTY_TO_I:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL_COUNTY_TO_II:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoWriter.WriteInt32(10, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL_COUNTY_TO_III:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ARTIFACT_PALACE_TO_TEMPLE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoWriter.WriteInt32(12, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WORLD_BOSS:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
           ProtoWriter.WriteInt32(13, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_RESCUE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
           ProtoWriter.WriteInt32(14, writer);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FLEE_PRE_CASTLE:
+        case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoWriter.WriteInt32(15, writer);
           break;
         default:
@@ -602,7 +602,7 @@ namespace com.quareno.got.protocol
     {
       int field;
       com.quareno.got.protocol.RtsMarchType marchType = default (com.quareno.got.protocol.RtsMarchType);
-      com.quareno.got.protocol.AllianceWarTypeEnum warType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE;
+      com.quareno.got.protocol.AllianceWarTypeEnum warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         switch (field)
@@ -674,67 +674,67 @@ namespace com.quareno.got.protocol
             switch (marchTypeValue)
             {
               case 1:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_PVE;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.ATTACK_1;
                 break;
               case 2:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_FORGOT_SEARCH;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.GARRISON_2;
                 break;
               case 3:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_ATTACK;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.COLLECT_3;
                 break;
               case 4:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_COLLECT;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.RETURN_4;
                 break;
               case 5:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_HISTORY_PVE;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.DIE_5;
                 break;
               case 6:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_WORLD_BOSS;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.PICKUP_6;
                 break;
               case 7:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_ALLIANCE_WAR;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.TP_7;
                 break;
               case 8:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_EXPLORE;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.BUILD_8;
                 break;
               case 9:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_EXPLORE_ASSIST;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.UPGRADE_9;
                 break;
               case 10:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_COUNTRY_WAR;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.UNLOAD_10;
                 break;
               case 11:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_ALLIANCE_TERRITORY;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.JOIN_ASSEMBLY_11;
                 break;
               case 12:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_SCENE;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.ASSEMBLY_12;
                 break;
               case 13:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_FLAG_WAR;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.TREAT_13;
                 break;
               case 14:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_COUNTRY_CITY;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.SUPPLY_14;
                 break;
               case 15:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_ALLIANCE_CAMP_WAR;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.GUARD_15;
                 break;
               case 16:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_ALLIANCE_CAMP_TWIN_WAR;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.FORCE_TP_16;
                 break;
               case 17:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_REPATRIATION;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.TRANSPORT_17;
                 break;
               case 18:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_JUJUE_REWARD;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.TRANSPORT_BACK_18;
                 break;
               case 19:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_ARENA_WAR;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.Dismiss_19;
                 break;
               case 20:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_CLOSE_REWARD;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.VIRTUAL_TRANSPORT_20;
                 break;
               case 21:
-                readMarchType = com.quareno.got.protocol.RtsMarchType.RMT_FLEE;
+                readMarchType = com.quareno.got.protocol.RtsMarchType.DRAGON_21;
                 break;
               default:
                 reader.ThrowEnumException(typeof (com.quareno.got.protocol.RtsMarchType), marchTypeValue);
@@ -771,52 +771,52 @@ namespace com.quareno.got.protocol
             switch (warTypeValue)
             {
               case 0:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_LONGJING_PIT_TO_CASTLE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PIT_TO_INTERNAL_COUNTY;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE_TO_THUNDER_PIT;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE_TO_ONCE_PIT;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_DRAGON_BOSS_TO_CASTLE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_REMOTE_PIT_ATK;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEE_TO_CASTLE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL_COUNTY_TO_I;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL_COUNTY_TO_II;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL_COUNTY_TO_III;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ARTIFACT_PALACE_TO_TEMPLE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WORLD_BOSS;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_RESCUE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FLEE_PRE_CASTLE;
+                readWarType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 reader.ThrowEnumException(typeof (com.quareno.got.protocol.AllianceWarTypeEnum), warTypeValue);

@@ -93,82 +93,82 @@ namespace com.quareno.got.protocol
             // the table throws instead of being written.
             switch (allianceWarTypeEnum)
             {
-                case AllianceWarTypeEnum.ALL_SERVER:
+                case AllianceWarTypeEnum.NONE_WAR:
                     {
                         ProtoWriter.WriteInt32(0, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.KING_CROSS_WAR:
+                case AllianceWarTypeEnum.AVA_WAR:
                     {
                         ProtoWriter.WriteInt32(1, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.INTER_SERVER:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     {
                         ProtoWriter.WriteInt32(2, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.NATION:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     {
                         ProtoWriter.WriteInt32(3, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.KING_ARENA:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     {
                         ProtoWriter.WriteInt32(4, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.NEW_WORLD:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     {
                         ProtoWriter.WriteInt32(5, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.NATION_BATTLE:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     {
                         ProtoWriter.WriteInt32(6, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.SCAN:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     {
                         ProtoWriter.WriteInt32(7, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.VISIT:
+                case AllianceWarTypeEnum.GLORYWAR:
                     {
                         ProtoWriter.WriteInt32(8, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.PRACTICE:
+                case AllianceWarTypeEnum.RING_WAR:
                     {
                         ProtoWriter.WriteInt32(9, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.HydraHunt:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     {
                         ProtoWriter.WriteInt32(10, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.StormFortress:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     {
                         ProtoWriter.WriteInt32(11, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.USURP:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     {
                         ProtoWriter.WriteInt32(12, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.SAND_DIGG:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     {
                         ProtoWriter.WriteInt32(13, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.AncientBattle:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     {
                         ProtoWriter.WriteInt32(14, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.ADVANCED_PRACTICE:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     {
                         ProtoWriter.WriteInt32(15, P_1);
                         break;
@@ -199,7 +199,7 @@ namespace com.quareno.got.protocol
             // The local only stages field 2. It is copied to P_0.warType after mapping, so if
             // field 2 never arrives the property keeps the value the instance was created or
             // passed in with.
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALL_SERVER;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = P_1.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -243,82 +243,82 @@ namespace com.quareno.got.protocol
                             {
                                 case 0:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.ALL_SERVER;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.KING_CROSS_WAR;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.INTER_SERVER;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.NATION;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.KING_ARENA;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.NEW_WORLD;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                         break;
                                     }
                                 case 6:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.NATION_BATTLE;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                         break;
                                     }
                                 case 7:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.SCAN;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                         break;
                                     }
                                 case 8:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.VISIT;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                         break;
                                     }
                                 case 9:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.PRACTICE;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.HydraHunt;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                         break;
                                     }
                                 case 11:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.StormFortress;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                         break;
                                     }
                                 case 12:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.USURP;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                         break;
                                     }
                                 case 13:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.SAND_DIGG;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                         break;
                                     }
                                 case 14:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.AncientBattle;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                         break;
                                     }
                                 case 15:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.ADVANCED_PRACTICE;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                         break;
                                     }
                                 default:
@@ -377,87 +377,87 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum allianceWarTypeEnum = P_0.warType;
             // ALL_SERVER is treated as the default and omitted. The decoding side recovers it only
             // if its instance already starts as ALL_SERVER.
-            if (allianceWarTypeEnum != AllianceWarTypeEnum.ALL_SERVER)
+            if (allianceWarTypeEnum != AllianceWarTypeEnum.NONE_WAR)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 switch (allianceWarTypeEnum)
                 {
-                    case AllianceWarTypeEnum.ALL_SERVER:
+                    case AllianceWarTypeEnum.NONE_WAR:
                         {
                             ProtoWriter.WriteInt32(0, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.KING_CROSS_WAR:
+                    case AllianceWarTypeEnum.AVA_WAR:
                         {
                             ProtoWriter.WriteInt32(1, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.INTER_SERVER:
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         {
                             ProtoWriter.WriteInt32(2, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.NATION:
+                    case AllianceWarTypeEnum.OVERLORD_WAR:
                         {
                             ProtoWriter.WriteInt32(3, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.KING_ARENA:
+                    case AllianceWarTypeEnum.RTS_WORLD:
                         {
                             ProtoWriter.WriteInt32(4, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.NEW_WORLD:
+                    case AllianceWarTypeEnum.ESSOS_WAR:
                         {
                             ProtoWriter.WriteInt32(5, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.NATION_BATTLE:
+                    case AllianceWarTypeEnum.LOST_PLACE:
                         {
                             ProtoWriter.WriteInt32(6, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.SCAN:
+                    case AllianceWarTypeEnum.NAVAL_WAR:
                         {
                             ProtoWriter.WriteInt32(7, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.VISIT:
+                    case AllianceWarTypeEnum.GLORYWAR:
                         {
                             ProtoWriter.WriteInt32(8, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.PRACTICE:
+                    case AllianceWarTypeEnum.RING_WAR:
                         {
                             ProtoWriter.WriteInt32(9, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.HydraHunt:
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         {
                             ProtoWriter.WriteInt32(10, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.StormFortress:
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR:
                         {
                             ProtoWriter.WriteInt32(11, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.USURP:
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET:
                         {
                             ProtoWriter.WriteInt32(12, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.SAND_DIGG:
+                    case AllianceWarTypeEnum.GLORY_ARENA:
                         {
                             ProtoWriter.WriteInt32(13, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.AncientBattle:
+                    case AllianceWarTypeEnum.RUIN_GUARD:
                         {
                             ProtoWriter.WriteInt32(14, P_1);
                             break;
                         }
-                    case AllianceWarTypeEnum.ADVANCED_PRACTICE:
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         {
                             ProtoWriter.WriteInt32(15, P_1);
                             break;
@@ -483,7 +483,7 @@ namespace com.quareno.got.protocol
             int num;
             // Same staging as in the request reader: warType on the instance changes only when
             // field 2 is present and maps.
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALL_SERVER;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = P_1.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -526,82 +526,82 @@ namespace com.quareno.got.protocol
                             {
                                 case 0:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.ALL_SERVER;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.KING_CROSS_WAR;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.INTER_SERVER;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.NATION;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.KING_ARENA;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.NEW_WORLD;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                         break;
                                     }
                                 case 6:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.NATION_BATTLE;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                         break;
                                     }
                                 case 7:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.SCAN;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                         break;
                                     }
                                 case 8:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.VISIT;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                         break;
                                     }
                                 case 9:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.PRACTICE;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.HydraHunt;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                         break;
                                     }
                                 case 11:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.StormFortress;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                         break;
                                     }
                                 case 12:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.USURP;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                         break;
                                     }
                                 case 13:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.SAND_DIGG;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                         break;
                                     }
                                 case 14:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.AncientBattle;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                         break;
                                     }
                                 case 15:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.ADVANCED_PRACTICE;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                         break;
                                     }
                                 default:
@@ -693,107 +693,107 @@ namespace com.quareno.got.protocol
                 // RmtGloryCity as 21. This table, not the enum's underlying values, is the
                 // contract with the peer. Renumbering a case breaks decoding on the other side
                 // even when both enums still match by name.
-                case RtsMarchType.RmtNone:
+                case RtsMarchType.ATTACK_1:
                     {
                         ProtoWriter.WriteInt32(1, P_1);
                         break;
                     }
-                case RtsMarchType.RmtNormal:
+                case RtsMarchType.GARRISON_2:
                     {
                         ProtoWriter.WriteInt32(2, P_1);
                         break;
                     }
-                case RtsMarchType.RmtFollow:
+                case RtsMarchType.COLLECT_3:
                     {
                         ProtoWriter.WriteInt32(3, P_1);
                         break;
                     }
-                case RtsMarchType.RmtSurround:
+                case RtsMarchType.RETURN_4:
                     {
                         ProtoWriter.WriteInt32(4, P_1);
                         break;
                     }
-                case RtsMarchType.RmtCamp:
+                case RtsMarchType.DIE_5:
                     {
                         ProtoWriter.WriteInt32(5, P_1);
                         break;
                     }
-                case RtsMarchType.RmtBack:
+                case RtsMarchType.PICKUP_6:
                     {
                         ProtoWriter.WriteInt32(6, P_1);
                         break;
                     }
-                case RtsMarchType.RmtReinforce:
+                case RtsMarchType.TP_7:
                     {
                         ProtoWriter.WriteInt32(7, P_1);
                         break;
                     }
-                case RtsMarchType.RmtReinforceBack:
+                case RtsMarchType.BUILD_8:
                     {
                         ProtoWriter.WriteInt32(8, P_1);
                         break;
                     }
-                case RtsMarchType.RmtAssemble:
+                case RtsMarchType.UPGRADE_9:
                     {
                         ProtoWriter.WriteInt32(9, P_1);
                         break;
                     }
-                case RtsMarchType.RmtAssembleBack:
+                case RtsMarchType.UNLOAD_10:
                     {
                         ProtoWriter.WriteInt32(10, P_1);
                         break;
                     }
-                case RtsMarchType.RmtMultiFollow:
+                case RtsMarchType.JOIN_ASSEMBLY_11:
                     {
                         ProtoWriter.WriteInt32(11, P_1);
                         break;
                     }
-                case RtsMarchType.RmtScan:
+                case RtsMarchType.ASSEMBLY_12:
                     {
                         ProtoWriter.WriteInt32(12, P_1);
                         break;
                     }
-                case RtsMarchType.RmtRepatriate:
+                case RtsMarchType.TREAT_13:
                     {
                         ProtoWriter.WriteInt32(13, P_1);
                         break;
                     }
-                case RtsMarchType.RmtKing1v1:
+                case RtsMarchType.SUPPLY_14:
                     {
                         ProtoWriter.WriteInt32(14, P_1);
                         break;
                     }
-                case RtsMarchType.RmtMultiReinForce:
+                case RtsMarchType.GUARD_15:
                     {
                         ProtoWriter.WriteInt32(15, P_1);
                         break;
                     }
-                case RtsMarchType.RmtMonsterCity:
+                case RtsMarchType.FORCE_TP_16:
                     {
                         ProtoWriter.WriteInt32(16, P_1);
                         break;
                     }
-                case RtsMarchType.RmtExp:
+                case RtsMarchType.TRANSPORT_17:
                     {
                         ProtoWriter.WriteInt32(17, P_1);
                         break;
                     }
-                case RtsMarchType.RmtMonster:
+                case RtsMarchType.TRANSPORT_BACK_18:
                     {
                         ProtoWriter.WriteInt32(18, P_1);
                         break;
                     }
-                case RtsMarchType.RmtTower:
+                case RtsMarchType.Dismiss_19:
                     {
                         ProtoWriter.WriteInt32(19, P_1);
                         break;
                     }
-                case RtsMarchType.RmtFoundfort:
+                case RtsMarchType.VIRTUAL_TRANSPORT_20:
                     {
                         ProtoWriter.WriteInt32(20, P_1);
                         break;
                     }
-                case RtsMarchType.RmtGloryCity:
+                case RtsMarchType.DRAGON_21:
                     {
                         ProtoWriter.WriteInt32(21, P_1);
                         break;
@@ -810,82 +810,82 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
             switch (allianceWarTypeEnum)
             {
-                case AllianceWarTypeEnum.ALL_SERVER:
+                case AllianceWarTypeEnum.NONE_WAR:
                     {
                         ProtoWriter.WriteInt32(0, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.KING_CROSS_WAR:
+                case AllianceWarTypeEnum.AVA_WAR:
                     {
                         ProtoWriter.WriteInt32(1, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.INTER_SERVER:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     {
                         ProtoWriter.WriteInt32(2, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.NATION:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     {
                         ProtoWriter.WriteInt32(3, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.KING_ARENA:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     {
                         ProtoWriter.WriteInt32(4, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.NEW_WORLD:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     {
                         ProtoWriter.WriteInt32(5, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.NATION_BATTLE:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     {
                         ProtoWriter.WriteInt32(6, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.SCAN:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     {
                         ProtoWriter.WriteInt32(7, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.VISIT:
+                case AllianceWarTypeEnum.GLORYWAR:
                     {
                         ProtoWriter.WriteInt32(8, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.PRACTICE:
+                case AllianceWarTypeEnum.RING_WAR:
                     {
                         ProtoWriter.WriteInt32(9, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.HydraHunt:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     {
                         ProtoWriter.WriteInt32(10, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.StormFortress:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     {
                         ProtoWriter.WriteInt32(11, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.USURP:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     {
                         ProtoWriter.WriteInt32(12, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.SAND_DIGG:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     {
                         ProtoWriter.WriteInt32(13, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.AncientBattle:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     {
                         ProtoWriter.WriteInt32(14, P_1);
                         break;
                     }
-                case AllianceWarTypeEnum.ADVANCED_PRACTICE:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     {
                         ProtoWriter.WriteInt32(15, P_1);
                         break;
@@ -910,7 +910,7 @@ namespace com.quareno.got.protocol
             // successful mapping in case 3. If field 3 is absent, marchType keeps whatever the
             // instance started with.
             RtsMarchType rtsMarchType = default(RtsMarchType);
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALL_SERVER;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = P_1.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -990,107 +990,107 @@ namespace com.quareno.got.protocol
                                 // whole message. It is not kept as extension data.
                                 case 1:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtNone;
+                                        rtsMarchType = RtsMarchType.ATTACK_1;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtNormal;
+                                        rtsMarchType = RtsMarchType.GARRISON_2;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtFollow;
+                                        rtsMarchType = RtsMarchType.COLLECT_3;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtSurround;
+                                        rtsMarchType = RtsMarchType.RETURN_4;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtCamp;
+                                        rtsMarchType = RtsMarchType.DIE_5;
                                         break;
                                     }
                                 case 6:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtBack;
+                                        rtsMarchType = RtsMarchType.PICKUP_6;
                                         break;
                                     }
                                 case 7:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtReinforce;
+                                        rtsMarchType = RtsMarchType.TP_7;
                                         break;
                                     }
                                 case 8:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtReinforceBack;
+                                        rtsMarchType = RtsMarchType.BUILD_8;
                                         break;
                                     }
                                 case 9:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtAssemble;
+                                        rtsMarchType = RtsMarchType.UPGRADE_9;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtAssembleBack;
+                                        rtsMarchType = RtsMarchType.UNLOAD_10;
                                         break;
                                     }
                                 case 11:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtMultiFollow;
+                                        rtsMarchType = RtsMarchType.JOIN_ASSEMBLY_11;
                                         break;
                                     }
                                 case 12:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtScan;
+                                        rtsMarchType = RtsMarchType.ASSEMBLY_12;
                                         break;
                                     }
                                 case 13:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtRepatriate;
+                                        rtsMarchType = RtsMarchType.TREAT_13;
                                         break;
                                     }
                                 case 14:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtKing1v1;
+                                        rtsMarchType = RtsMarchType.SUPPLY_14;
                                         break;
                                     }
                                 case 15:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtMultiReinForce;
+                                        rtsMarchType = RtsMarchType.GUARD_15;
                                         break;
                                     }
                                 case 16:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtMonsterCity;
+                                        rtsMarchType = RtsMarchType.FORCE_TP_16;
                                         break;
                                     }
                                 case 17:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtExp;
+                                        rtsMarchType = RtsMarchType.TRANSPORT_17;
                                         break;
                                     }
                                 case 18:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtMonster;
+                                        rtsMarchType = RtsMarchType.TRANSPORT_BACK_18;
                                         break;
                                     }
                                 case 19:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtTower;
+                                        rtsMarchType = RtsMarchType.Dismiss_19;
                                         break;
                                     }
                                 case 20:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtFoundfort;
+                                        rtsMarchType = RtsMarchType.VIRTUAL_TRANSPORT_20;
                                         break;
                                     }
                                 case 21:
                                     {
-                                        rtsMarchType = RtsMarchType.RmtGloryCity;
+                                        rtsMarchType = RtsMarchType.DRAGON_21;
                                         break;
                                     }
                                 default:
@@ -1119,82 +1119,82 @@ namespace com.quareno.got.protocol
                             {
                                 case 0:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.ALL_SERVER;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.KING_CROSS_WAR;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.INTER_SERVER;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.NATION;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.KING_ARENA;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.NEW_WORLD;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                         break;
                                     }
                                 case 6:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.NATION_BATTLE;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                         break;
                                     }
                                 case 7:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.SCAN;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                         break;
                                     }
                                 case 8:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.VISIT;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                         break;
                                     }
                                 case 9:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.PRACTICE;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.HydraHunt;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                         break;
                                     }
                                 case 11:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.StormFortress;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                         break;
                                     }
                                 case 12:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.USURP;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                         break;
                                     }
                                 case 13:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.SAND_DIGG;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                         break;
                                     }
                                 case 14:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.AncientBattle;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                         break;
                                     }
                                 case 15:
                                     {
-                                        allianceWarTypeEnum = AllianceWarTypeEnum.ADVANCED_PRACTICE;
+                                        allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                         break;
                                     }
                                 default:

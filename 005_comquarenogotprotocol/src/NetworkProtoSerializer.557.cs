@@ -298,59 +298,59 @@ namespace com.quareno.got.protocol {
       AllianceWarTypeEnum warType = obj.warType;
       // ALLIANCE_WAR_DISCOVER is the default and is never written. A reader that sees no field 3
       // leaves warType at its own default.
-      if (warType != AllianceWarTypeEnum.ALLIANCE_WAR_DISCOVER) {
+      if (warType != AllianceWarTypeEnum.NONE_WAR) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         // Only named enum members are written. Any other numeric value cast into the enum throws
         // instead of being sent as a raw number.
         switch (warType)
         {
-          case AllianceWarTypeEnum.ALLIANCE_WAR_DISCOVER:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_DISCOVER, writer);
+          case AllianceWarTypeEnum.NONE_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.NONE_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_EXTINCTION:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_EXTINCTION, writer);
+          case AllianceWarTypeEnum.AVA_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.AVA_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_GUILD:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_GUILD, writer);
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.WHITE_WALKER_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_FIRST:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_FIRST, writer);
+          case AllianceWarTypeEnum.OVERLORD_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.OVERLORD_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE, writer);
+          case AllianceWarTypeEnum.RTS_WORLD:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.RTS_WORLD, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_CAMP:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_CAMP, writer);
+          case AllianceWarTypeEnum.ESSOS_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ESSOS_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_MOB_NEST:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_MOB_NEST, writer);
+          case AllianceWarTypeEnum.LOST_PLACE:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.LOST_PLACE, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_GUILD:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_GUILD, writer);
+          case AllianceWarTypeEnum.NAVAL_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.NAVAL_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_BOSS:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_BOSS, writer);
+          case AllianceWarTypeEnum.GLORYWAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.GLORYWAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_TRIAL:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_TRIAL, writer);
+          case AllianceWarTypeEnum.RING_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.RING_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_RTS_GATE:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_RTS_GATE, writer);
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.DIG_TREASURE_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_RTS_FORTRESS:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_RTS_FORTRESS, writer);
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.LIGHT_KING_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_RTS_IDOL:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_RTS_IDOL, writer);
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_SECRET, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLY_LINE:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLY_LINE, writer);
+          case AllianceWarTypeEnum.GLORY_ARENA:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.GLORY_ARENA, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_ZOMBIE_BOSS:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_ZOMBIE_BOSS, writer);
+          case AllianceWarTypeEnum.RUIN_GUARD:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.RUIN_GUARD, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_RTS_WINTERFELL:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_RTS_WINTERFELL, writer);
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer);
             break;
           default:
             // Reached only for values outside the listed members. It aborts the whole write.
@@ -371,7 +371,7 @@ namespace com.quareno.got.protocol {
     private static RtsGameJoinRequest Read(RtsGameJoinRequest obj, global::ProtoBuf.ProtoReader reader) {
       // This local is used only as scratch for field 3. obj.warType is assigned only when field 3
       // is present.
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_DISCOVER;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
       switch (field) {
@@ -414,52 +414,52 @@ namespace com.quareno.got.protocol {
           int rawWarType = reader.ReadInt32();
           switch (rawWarType) {
             case 0:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_DISCOVER;
+              warType = AllianceWarTypeEnum.NONE_WAR;
               break;
             case 1:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_EXTINCTION;
+              warType = AllianceWarTypeEnum.AVA_WAR;
               break;
             case 2:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_GUILD;
+              warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
               break;
             case 3:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_FIRST;
+              warType = AllianceWarTypeEnum.OVERLORD_WAR;
               break;
             case 4:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE;
+              warType = AllianceWarTypeEnum.RTS_WORLD;
               break;
             case 5:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_CAMP;
+              warType = AllianceWarTypeEnum.ESSOS_WAR;
               break;
             case 6:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_MOB_NEST;
+              warType = AllianceWarTypeEnum.LOST_PLACE;
               break;
             case 7:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_GUILD;
+              warType = AllianceWarTypeEnum.NAVAL_WAR;
               break;
             case 8:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_BOSS;
+              warType = AllianceWarTypeEnum.GLORYWAR;
               break;
             case 9:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_TRIAL;
+              warType = AllianceWarTypeEnum.RING_WAR;
               break;
             case 10:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_RTS_GATE;
+              warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
               break;
             case 11:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_RTS_FORTRESS;
+              warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
               break;
             case 12:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_RTS_IDOL;
+              warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
               break;
             case 13:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLY_LINE;
+              warType = AllianceWarTypeEnum.GLORY_ARENA;
               break;
             case 14:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_ZOMBIE_BOSS;
+              warType = AllianceWarTypeEnum.RUIN_GUARD;
               break;
             case 15:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_RTS_WINTERFELL;
+              warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
               break;
             default:
               reader.ThrowEnumException(typeof (AllianceWarTypeEnum), rawWarType);
@@ -515,57 +515,57 @@ namespace com.quareno.got.protocol {
       AllianceWarTypeEnum warType = obj.warType;
       // DISCOVER is omitted as in the request. Other members map one to one, and unlisted values
       // throw.
-      if (warType != AllianceWarTypeEnum.ALLIANCE_WAR_DISCOVER) {
+      if (warType != AllianceWarTypeEnum.NONE_WAR) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         switch (warType)
         {
-          case AllianceWarTypeEnum.ALLIANCE_WAR_DISCOVER:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_DISCOVER, writer);
+          case AllianceWarTypeEnum.NONE_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.NONE_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_EXTINCTION:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_EXTINCTION, writer);
+          case AllianceWarTypeEnum.AVA_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.AVA_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_GUILD:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_GUILD, writer);
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.WHITE_WALKER_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_FIRST:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_FIRST, writer);
+          case AllianceWarTypeEnum.OVERLORD_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.OVERLORD_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE, writer);
+          case AllianceWarTypeEnum.RTS_WORLD:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.RTS_WORLD, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_CAMP:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_CAMP, writer);
+          case AllianceWarTypeEnum.ESSOS_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ESSOS_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_MOB_NEST:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_MOB_NEST, writer);
+          case AllianceWarTypeEnum.LOST_PLACE:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.LOST_PLACE, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_GUILD:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_GUILD, writer);
+          case AllianceWarTypeEnum.NAVAL_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.NAVAL_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_BOSS:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_BOSS, writer);
+          case AllianceWarTypeEnum.GLORYWAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.GLORYWAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_TRIAL:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_TRIAL, writer);
+          case AllianceWarTypeEnum.RING_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.RING_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_RTS_GATE:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_RTS_GATE, writer);
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.DIG_TREASURE_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_RTS_FORTRESS:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_RTS_FORTRESS, writer);
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.LIGHT_KING_WAR, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_RTS_IDOL:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_RTS_IDOL, writer);
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_SECRET, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLY_LINE:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLY_LINE, writer);
+          case AllianceWarTypeEnum.GLORY_ARENA:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.GLORY_ARENA, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_ZOMBIE_BOSS:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_ZOMBIE_BOSS, writer);
+          case AllianceWarTypeEnum.RUIN_GUARD:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.RUIN_GUARD, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_RTS_WINTERFELL:
-            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.ALLIANCE_WAR_RTS_WINTERFELL, writer);
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+            ProtoWriter.WriteInt32((int) AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer);
             break;
           default:
             ProtoWriter.ThrowEnumException(writer, (object) warType);
@@ -577,7 +577,7 @@ namespace com.quareno.got.protocol {
 
     private static RtsGameJoinResponse Read(RtsGameJoinResponse obj, global::ProtoBuf.ProtoReader reader) {
       // Scratch local for field 3. When field 3 is absent, obj.warType is left untouched.
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_DISCOVER;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
       switch (field) {
@@ -609,52 +609,52 @@ namespace com.quareno.got.protocol {
           // The mapping must match the write switch. Numbers outside 0 to 15 throw.
           switch (rawWarType) {
             case 0:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_DISCOVER;
+              warType = AllianceWarTypeEnum.NONE_WAR;
               break;
             case 1:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_EXTINCTION;
+              warType = AllianceWarTypeEnum.AVA_WAR;
               break;
             case 2:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_GUILD;
+              warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
               break;
             case 3:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_FIRST;
+              warType = AllianceWarTypeEnum.OVERLORD_WAR;
               break;
             case 4:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE;
+              warType = AllianceWarTypeEnum.RTS_WORLD;
               break;
             case 5:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_CAMP;
+              warType = AllianceWarTypeEnum.ESSOS_WAR;
               break;
             case 6:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_MOB_NEST;
+              warType = AllianceWarTypeEnum.LOST_PLACE;
               break;
             case 7:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_GUILD;
+              warType = AllianceWarTypeEnum.NAVAL_WAR;
               break;
             case 8:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_BOSS;
+              warType = AllianceWarTypeEnum.GLORYWAR;
               break;
             case 9:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_TRIAL;
+              warType = AllianceWarTypeEnum.RING_WAR;
               break;
             case 10:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_RTS_GATE;
+              warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
               break;
             case 11:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_RTS_FORTRESS;
+              warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
               break;
             case 12:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_RTS_IDOL;
+              warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
               break;
             case 13:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLY_LINE;
+              warType = AllianceWarTypeEnum.GLORY_ARENA;
               break;
             case 14:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_ZOMBIE_BOSS;
+              warType = AllianceWarTypeEnum.RUIN_GUARD;
               break;
             case 15:
-              warType = AllianceWarTypeEnum.ALLIANCE_WAR_RTS_WINTERFELL;
+              warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
               break;
             default:
               reader.ThrowEnumException(typeof (AllianceWarTypeEnum), rawWarType);

@@ -497,21 +497,21 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.RtsWarWinterFellStatus tmp5 = instance.winterFellStatus;
       // The noaccess value is skipped on write, so a reader of this message sees no field 12 and
       // keeps whatever status it already had.
-      if(tmp5 != global::com.quareno.got.protocol.RtsWarWinterFellStatus.noaccess) {
+      if(tmp5 != global::com.quareno.got.protocol.RtsWarWinterFellStatus.RTS_WINTER_FELL_REFRESH) {
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
         // Enum members map to wire values 1, 2 and 3 through this explicit switch, not through the
         // enum's underlying numbers. This mapping must match the read switch in the Read method
         // for RtsMapMiracle.
         switch (tmp5) {
-          case global::com.quareno.got.protocol.RtsWarWinterFellStatus.noaccess: {
+          case global::com.quareno.got.protocol.RtsWarWinterFellStatus.RTS_WINTER_FELL_REFRESH: {
             ProtoWriter.WriteInt32(1, dest);
             break;
           }
-          case global::com.quareno.got.protocol.RtsWarWinterFellStatus.normal: {
+          case global::com.quareno.got.protocol.RtsWarWinterFellStatus.RTS_WINTER_FELL_EXIST_ITEM: {
             ProtoWriter.WriteInt32(2, dest);
             break;
           }
-          case global::com.quareno.got.protocol.RtsWarWinterFellStatus.done: {
+          case global::com.quareno.got.protocol.RtsWarWinterFellStatus.RTS_WINTER_FELL_NOT_EXIST_ITEM: {
             ProtoWriter.WriteInt32(3, dest);
             break;
           }
@@ -646,15 +646,15 @@ namespace com.quareno.got.protocol {
             // mapping in Write.
             switch (num2) {
               case 1: {
-                tmp15 = global::com.quareno.got.protocol.RtsWarWinterFellStatus.noaccess;
+                tmp15 = global::com.quareno.got.protocol.RtsWarWinterFellStatus.RTS_WINTER_FELL_REFRESH;
                 break;
               }
               case 2: {
-                tmp15 = global::com.quareno.got.protocol.RtsWarWinterFellStatus.normal;
+                tmp15 = global::com.quareno.got.protocol.RtsWarWinterFellStatus.RTS_WINTER_FELL_EXIST_ITEM;
                 break;
               }
               case 3: {
-                tmp15 = global::com.quareno.got.protocol.RtsWarWinterFellStatus.done;
+                tmp15 = global::com.quareno.got.protocol.RtsWarWinterFellStatus.RTS_WINTER_FELL_NOT_EXIST_ITEM;
                 break;
               }
               default: {

@@ -675,82 +675,82 @@ namespace com.quareno.got.protocol
 			// a case here and in Read.
 			switch (typeToWrite)
 			{
-			case AllianceWarTypeEnum._0_Invalid:
+			case AllianceWarTypeEnum.NONE_WAR:
 			{
 				ProtoWriter.WriteInt32(0, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._1_Downtown:
+			case AllianceWarTypeEnum.AVA_WAR:
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._2_RuinsCd:
+			case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 			{
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._3_Mining:
+			case AllianceWarTypeEnum.OVERLORD_WAR:
 			{
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._4_ViewChange:
+			case AllianceWarTypeEnum.RTS_WORLD:
 			{
 				ProtoWriter.WriteInt32(4, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._5_Think:
+			case AllianceWarTypeEnum.ESSOS_WAR:
 			{
 				ProtoWriter.WriteInt32(5, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._6_CollectItem:
+			case AllianceWarTypeEnum.LOST_PLACE:
 			{
 				ProtoWriter.WriteInt32(6, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._7_LostPlaceDrop:
+			case AllianceWarTypeEnum.NAVAL_WAR:
 			{
 				ProtoWriter.WriteInt32(7, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._8_Treasure:
+			case AllianceWarTypeEnum.GLORYWAR:
 			{
 				ProtoWriter.WriteInt32(8, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._9_ViewOwn:
+			case AllianceWarTypeEnum.RING_WAR:
 			{
 				ProtoWriter.WriteInt32(9, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._10_Group:
+			case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 			{
 				ProtoWriter.WriteInt32(10, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._11_AllianceMissile:
+			case AllianceWarTypeEnum.LIGHT_KING_WAR:
 			{
 				ProtoWriter.WriteInt32(11, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._12_AreaMissile:
+			case AllianceWarTypeEnum.ALLIANCE_SECRET:
 			{
 				ProtoWriter.WriteInt32(12, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._13_GuideWord:
+			case AllianceWarTypeEnum.GLORY_ARENA:
 			{
 				ProtoWriter.WriteInt32(13, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._14_Marching:
+			case AllianceWarTypeEnum.RUIN_GUARD:
 			{
 				ProtoWriter.WriteInt32(14, writer);
 				break;
 			}
-			case AllianceWarTypeEnum._15_Idol:
+			case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 			{
 				ProtoWriter.WriteInt32(15, writer);
 				break;
@@ -813,88 +813,88 @@ namespace com.quareno.got.protocol
 					// the one in Write. The two must stay in sync or values will decode as a
 					// different member.
 					int rawType = reader.ReadInt32();
-					AllianceWarTypeEnum type = AllianceWarTypeEnum._0_Invalid;
+					AllianceWarTypeEnum type = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 
 					switch (rawType)
 					{
 					case 0:
 					{
-						type = AllianceWarTypeEnum._0_Invalid;
+						type = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					}
 					case 1:
 					{
-						type = AllianceWarTypeEnum._1_Downtown;
+						type = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					}
 					case 2:
 					{
-						type = AllianceWarTypeEnum._2_RuinsCd;
+						type = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					}
 					case 3:
 					{
-						type = AllianceWarTypeEnum._3_Mining;
+						type = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					}
 					case 4:
 					{
-						type = AllianceWarTypeEnum._4_ViewChange;
+						type = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					}
 					case 5:
 					{
-						type = AllianceWarTypeEnum._5_Think;
+						type = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					}
 					case 6:
 					{
-						type = AllianceWarTypeEnum._6_CollectItem;
+						type = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					}
 					case 7:
 					{
-						type = AllianceWarTypeEnum._7_LostPlaceDrop;
+						type = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					}
 					case 8:
 					{
-						type = AllianceWarTypeEnum._8_Treasure;
+						type = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					}
 					case 9:
 					{
-						type = AllianceWarTypeEnum._9_ViewOwn;
+						type = AllianceWarTypeEnum.RING_WAR;
 						break;
 					}
 					case 10:
 					{
-						type = AllianceWarTypeEnum._10_Group;
+						type = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					}
 					case 11:
 					{
-						type = AllianceWarTypeEnum._11_AllianceMissile;
+						type = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					}
 					case 12:
 					{
-						type = AllianceWarTypeEnum._12_AreaMissile;
+						type = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					}
 					case 13:
 					{
-						type = AllianceWarTypeEnum._13_GuideWord;
+						type = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					}
 					case 14:
 					{
-						type = AllianceWarTypeEnum._14_Marching;
+						type = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					}
 					case 15:
 					{
-						type = AllianceWarTypeEnum._15_Idol;
+						type = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					}
 					default:

@@ -40,18 +40,18 @@ namespace com.quareno.got.protocol {
 			AllianceWarBattleState battleState = P_0.battleState;
 			// Omission here is tied to NOT_STARTED, which goes on the wire as 1, not 0. The reader
 			// assigns battleState only when field 4 is present.
-			if ((battleState != AllianceWarBattleState.ALLIANCE_WAR_BATTLE_STATE_NOT_STARTED)) {
+			if ((battleState != AllianceWarBattleState.A_WAR_NOT_START)) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
 				// Wire numbers for this enum run 1 to 3 and must match the reader's case 4
 				// mapping. Changing either side alone breaks decoding.
 				switch (battleState) {
-					case AllianceWarBattleState.ALLIANCE_WAR_BATTLE_STATE_NOT_STARTED:
+					case AllianceWarBattleState.A_WAR_NOT_START:
 						ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 						break;
-					case AllianceWarBattleState.ALLIANCE_WAR_BATTLE_STATE_ING:
+					case AllianceWarBattleState.A_WAR_IN_BATTLE:
 						ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 						break;
-					case AllianceWarBattleState.ALLIANCE_WAR_BATTLE_STATE_FINISH:
+					case AllianceWarBattleState.A_WAR_BATTLE_END:
 						ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 						break;
 					default:
@@ -72,19 +72,19 @@ namespace com.quareno.got.protocol {
 			AllianceWarPlayoffsGuessingTypeEnum type = P_0.type;
 			// WILL_ATTACK maps to wire 0 and is the omitted value. The reader's local2 starts at
 			// the same member, so an absent field 7 and an explicit 0 decode alike.
-			if ((type != AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_WILL_ATTACK)) {
+			if ((type != AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_WIN_OR_LOSE)) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
 				switch (type) {
-					case AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_WILL_ATTACK:
+					case AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_WIN_OR_LOSE:
 						ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 						break;
-					case AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_WILL_DEFENCE:
+					case AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_SCORE:
 						ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 						break;
-					case AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_GUANLING_WILL_ATTACK:
+					case AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_KILL_FIRST:
 						ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 						break;
-					case AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_GUANLING_WILL_DEFENCE:
+					case AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_KILL_FIRST_FIVE:
 						ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 						break;
 					default:
@@ -111,7 +111,7 @@ namespace com.quareno.got.protocol {
 			// These hold the last decoded enum values. Each enum case sets them before assigning
 			// to the object, and the throw path never reaches that assignment.
 			AllianceWarBattleState local = default(AllianceWarBattleState);
-			AllianceWarPlayoffsGuessingTypeEnum local2 = AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_WILL_ATTACK;
+			AllianceWarPlayoffsGuessingTypeEnum local2 = AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_WIN_OR_LOSE;
 			while ((num = P_1.ReadFieldHeader()) > 0) {
 				switch (num) {
 					case 1:
@@ -161,13 +161,13 @@ namespace com.quareno.got.protocol {
 						// code does not know fails the whole message.
 						switch (num2) {
 							case 1:
-								local = AllianceWarBattleState.ALLIANCE_WAR_BATTLE_STATE_NOT_STARTED;
+								local = AllianceWarBattleState.A_WAR_NOT_START;
 								break;
 							case 2:
-								local = AllianceWarBattleState.ALLIANCE_WAR_BATTLE_STATE_ING;
+								local = AllianceWarBattleState.A_WAR_IN_BATTLE;
 								break;
 							case 3:
-								local = AllianceWarBattleState.ALLIANCE_WAR_BATTLE_STATE_FINISH;
+								local = AllianceWarBattleState.A_WAR_BATTLE_END;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(AllianceWarBattleState), num2);
@@ -200,16 +200,16 @@ namespace com.quareno.got.protocol {
 						int num3 = P_1.ReadInt32();
 						switch (num3) {
 							case 0:
-								local2 = AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_WILL_ATTACK;
+								local2 = AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_WIN_OR_LOSE;
 								break;
 							case 1:
-								local2 = AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_WILL_DEFENCE;
+								local2 = AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_SCORE;
 								break;
 							case 2:
-								local2 = AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_GUANLING_WILL_ATTACK;
+								local2 = AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_KILL_FIRST;
 								break;
 							case 3:
-								local2 = AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_GUANLING_WILL_DEFENCE;
+								local2 = AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_KILL_FIRST_FIVE;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(AllianceWarPlayoffsGuessingTypeEnum), num3);
@@ -268,52 +268,52 @@ namespace com.quareno.got.protocol {
 			// request, and in their readers. Every copy must change together, and reordering enum
 			// members does not change what goes on the wire.
 			switch (warType) {
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL:
+				case AllianceWarTypeEnum.NONE_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUANLING:
+				case AllianceWarTypeEnum.AVA_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BAIZHAN_FINAL:
+				case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ZHIBA:
+				case AllianceWarTypeEnum.OVERLORD_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_V3:
+				case AllianceWarTypeEnum.RTS_WORLD:
 					ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHANGBAN:
+				case AllianceWarTypeEnum.ESSOS_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_MEDIUM:
+				case AllianceWarTypeEnum.LOST_PLACE:
 					ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_FINAL:
+				case AllianceWarTypeEnum.NAVAL_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHANGBAN_GUANLING:
+				case AllianceWarTypeEnum.GLORYWAR:
 					ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_RECON_QUESTION:
+				case AllianceWarTypeEnum.RING_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TEST:
+				case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_MEDIUM_70:
+				case AllianceWarTypeEnum.LIGHT_KING_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_FINAL_70:
+				case AllianceWarTypeEnum.ALLIANCE_SECRET:
 					ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BATTLE_SPECIAL:
+				case AllianceWarTypeEnum.GLORY_ARENA:
 					ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRIVIAL:
+				case AllianceWarTypeEnum.RUIN_GUARD:
 					ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEALTH:
+				case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
 					break;
 				default:
@@ -327,7 +327,7 @@ namespace com.quareno.got.protocol {
 		private static AllianceWarPlayoffsGuessingHistoryRequest Read(AllianceWarPlayoffsGuessingHistoryRequest P_0, ProtoBuf.ProtoReader P_1) {
 			int num;
 			// Starts at NORMAL, the member for wire value 0.
-			AllianceWarTypeEnum local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+			AllianceWarTypeEnum local = AllianceWarTypeEnum.NONE_WAR;
 			while ((num = P_1.ReadFieldHeader()) > 0) {
 				if ((num == 1)) {
 					if ((P_0 == null)) {
@@ -338,52 +338,52 @@ namespace com.quareno.got.protocol {
 					int num2 = P_1.ReadInt32();
 					switch (num2) {
 						case 0:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+							local = AllianceWarTypeEnum.NONE_WAR;
 							break;
 						case 1:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUANLING;
+							local = AllianceWarTypeEnum.AVA_WAR;
 							break;
 						case 2:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BAIZHAN_FINAL;
+							local = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 							break;
 						case 3:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ZHIBA;
+							local = AllianceWarTypeEnum.OVERLORD_WAR;
 							break;
 						case 4:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_V3;
+							local = AllianceWarTypeEnum.RTS_WORLD;
 							break;
 						case 5:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHANGBAN;
+							local = AllianceWarTypeEnum.ESSOS_WAR;
 							break;
 						case 6:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_MEDIUM;
+							local = AllianceWarTypeEnum.LOST_PLACE;
 							break;
 						case 7:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_FINAL;
+							local = AllianceWarTypeEnum.NAVAL_WAR;
 							break;
 						case 8:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHANGBAN_GUANLING;
+							local = AllianceWarTypeEnum.GLORYWAR;
 							break;
 						case 9:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_RECON_QUESTION;
+							local = AllianceWarTypeEnum.RING_WAR;
 							break;
 						case 10:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TEST;
+							local = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 							break;
 						case 11:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_MEDIUM_70;
+							local = AllianceWarTypeEnum.LIGHT_KING_WAR;
 							break;
 						case 12:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_FINAL_70;
+							local = AllianceWarTypeEnum.ALLIANCE_SECRET;
 							break;
 						case 13:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BATTLE_SPECIAL;
+							local = AllianceWarTypeEnum.GLORY_ARENA;
 							break;
 						case 14:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRIVIAL;
+							local = AllianceWarTypeEnum.RUIN_GUARD;
 							break;
 						case 15:
-							local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEALTH;
+							local = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 							break;
 						default:
 							// An unknown war type throws rather than falling back to NORMAL.
@@ -430,52 +430,52 @@ namespace com.quareno.got.protocol {
 			AllianceWarTypeEnum warType = P_0.warType;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
 			switch (warType) {
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL:
+				case AllianceWarTypeEnum.NONE_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUANLING:
+				case AllianceWarTypeEnum.AVA_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BAIZHAN_FINAL:
+				case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ZHIBA:
+				case AllianceWarTypeEnum.OVERLORD_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_V3:
+				case AllianceWarTypeEnum.RTS_WORLD:
 					ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHANGBAN:
+				case AllianceWarTypeEnum.ESSOS_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_MEDIUM:
+				case AllianceWarTypeEnum.LOST_PLACE:
 					ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_FINAL:
+				case AllianceWarTypeEnum.NAVAL_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHANGBAN_GUANLING:
+				case AllianceWarTypeEnum.GLORYWAR:
 					ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_RECON_QUESTION:
+				case AllianceWarTypeEnum.RING_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TEST:
+				case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_MEDIUM_70:
+				case AllianceWarTypeEnum.LIGHT_KING_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_FINAL_70:
+				case AllianceWarTypeEnum.ALLIANCE_SECRET:
 					ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BATTLE_SPECIAL:
+				case AllianceWarTypeEnum.GLORY_ARENA:
 					ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRIVIAL:
+				case AllianceWarTypeEnum.RUIN_GUARD:
 					ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEALTH:
+				case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
 					break;
 				default:
@@ -487,7 +487,7 @@ namespace com.quareno.got.protocol {
         
 		private static AllianceWarPlayoffsGuessingHistoryResponse Read(AllianceWarPlayoffsGuessingHistoryResponse P_0, ProtoBuf.ProtoReader P_1) {
 			int num;
-			AllianceWarTypeEnum local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+			AllianceWarTypeEnum local = AllianceWarTypeEnum.NONE_WAR;
 			while ((num = P_1.ReadFieldHeader()) > 0) {
 				switch (num) {
 					case 1:
@@ -523,52 +523,52 @@ namespace com.quareno.got.protocol {
 						int num2 = P_1.ReadInt32();
 						switch (num2) {
 							case 0:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+								local = AllianceWarTypeEnum.NONE_WAR;
 								break;
 							case 1:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUANLING;
+								local = AllianceWarTypeEnum.AVA_WAR;
 								break;
 							case 2:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BAIZHAN_FINAL;
+								local = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 								break;
 							case 3:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ZHIBA;
+								local = AllianceWarTypeEnum.OVERLORD_WAR;
 								break;
 							case 4:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_V3;
+								local = AllianceWarTypeEnum.RTS_WORLD;
 								break;
 							case 5:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHANGBAN;
+								local = AllianceWarTypeEnum.ESSOS_WAR;
 								break;
 							case 6:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_MEDIUM;
+								local = AllianceWarTypeEnum.LOST_PLACE;
 								break;
 							case 7:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_FINAL;
+								local = AllianceWarTypeEnum.NAVAL_WAR;
 								break;
 							case 8:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHANGBAN_GUANLING;
+								local = AllianceWarTypeEnum.GLORYWAR;
 								break;
 							case 9:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_RECON_QUESTION;
+								local = AllianceWarTypeEnum.RING_WAR;
 								break;
 							case 10:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TEST;
+								local = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 								break;
 							case 11:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_MEDIUM_70;
+								local = AllianceWarTypeEnum.LIGHT_KING_WAR;
 								break;
 							case 12:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_FINAL_70;
+								local = AllianceWarTypeEnum.ALLIANCE_SECRET;
 								break;
 							case 13:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BATTLE_SPECIAL;
+								local = AllianceWarTypeEnum.GLORY_ARENA;
 								break;
 							case 14:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRIVIAL;
+								local = AllianceWarTypeEnum.RUIN_GUARD;
 								break;
 							case 15:
-								local = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEALTH;
+								local = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);
@@ -610,10 +610,10 @@ namespace com.quareno.got.protocol {
 			// The win/lose group uses only wire values 1 and 2, and no member maps to 0. Any other
 			// value throws before the message is finished, leaving the writer mid-message.
 			switch (group) {
-				case AllianceWarPlayoffsWinOrLoseEnum.ALLIANCE_WAR_PLAYOFFS_WIN_GROUP:
+				case AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP:
 					ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case AllianceWarPlayoffsWinOrLoseEnum.ALLIANCE_WAR_PLAYOFFS_LOSE_GROUP:
+				case AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_LOSE_GROUP:
 					ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
 				default:
@@ -636,52 +636,52 @@ namespace com.quareno.got.protocol {
 			AllianceWarTypeEnum warType = P_0.warType;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
 			switch (warType) {
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL:
+				case AllianceWarTypeEnum.NONE_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUANLING:
+				case AllianceWarTypeEnum.AVA_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BAIZHAN_FINAL:
+				case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ZHIBA:
+				case AllianceWarTypeEnum.OVERLORD_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_V3:
+				case AllianceWarTypeEnum.RTS_WORLD:
 					ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHANGBAN:
+				case AllianceWarTypeEnum.ESSOS_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_MEDIUM:
+				case AllianceWarTypeEnum.LOST_PLACE:
 					ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_FINAL:
+				case AllianceWarTypeEnum.NAVAL_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHANGBAN_GUANLING:
+				case AllianceWarTypeEnum.GLORYWAR:
 					ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_RECON_QUESTION:
+				case AllianceWarTypeEnum.RING_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TEST:
+				case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_MEDIUM_70:
+				case AllianceWarTypeEnum.LIGHT_KING_WAR:
 					ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS_FINAL_70:
+				case AllianceWarTypeEnum.ALLIANCE_SECRET:
 					ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BATTLE_SPECIAL:
+				case AllianceWarTypeEnum.GLORY_ARENA:
 					ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRIVIAL:
+				case AllianceWarTypeEnum.RUIN_GUARD:
 					ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEALTH:
+				case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
 					break;
 				default:
@@ -691,19 +691,19 @@ namespace com.quareno.got.protocol {
 			AllianceWarPlayoffsGuessingTypeEnum type = P_0.type;
 			// The same omission rule as in the info message applies. WILL_ATTACK is never written,
 			// and the other three types go out as 1 to 3.
-			if ((type != AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_WILL_ATTACK)) {
+			if ((type != AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_WIN_OR_LOSE)) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
 				switch (type) {
-					case AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_WILL_ATTACK:
+					case AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_WIN_OR_LOSE:
 						ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 						break;
-					case AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_WILL_DEFENCE:
+					case AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_SCORE:
 						ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 						break;
-					case AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_GUANLING_WILL_ATTACK:
+					case AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_KILL_FIRST:
 						ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 						break;
-					case AllianceWarPlayoffsGuessingTypeEnum.ALLIANCE_WAR_PLAYOFFS_GUESSING_TYPE_GUANLING_WILL_DEFENCE:
+					case AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_KILL_FIRST_FIVE:
 						ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 						break;
 					default:

@@ -532,43 +532,43 @@ namespace com.quareno.got.protocol
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
             switch (obj)
             {
-                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_NONE:
+                case global::com.quareno.got.protocol.RtsMarchStatus.INIT_0:
                     pb::ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RT_PREPARE_STATUS:
+                case global::com.quareno.got.protocol.RtsMarchStatus.WALK_1:
                     pb::ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_MARCH:
+                case global::com.quareno.got.protocol.RtsMarchStatus.FIGHT_2:
                     pb::ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_COLLECTION:
+                case global::com.quareno.got.protocol.RtsMarchStatus.GARRISON_3:
                     pb::ProtoWriter.WriteInt32(3, writer);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_STATION:
+                case global::com.quareno.got.protocol.RtsMarchStatus.REMOVE_4:
                     pb::ProtoWriter.WriteInt32(4, writer);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_DIEING:
+                case global::com.quareno.got.protocol.RtsMarchStatus.DEAD_5:
                     pb::ProtoWriter.WriteInt32(5, writer);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_RETREAT:
+                case global::com.quareno.got.protocol.RtsMarchStatus.TP_PROCESS_6:
                     pb::ProtoWriter.WriteInt32(6, writer);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_FORCE:
+                case global::com.quareno.got.protocol.RtsMarchStatus.TP_COMPLETE_7:
                     pb::ProtoWriter.WriteInt32(7, writer);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_WAR:
+                case global::com.quareno.got.protocol.RtsMarchStatus.BUILDING_8:
                     pb::ProtoWriter.WriteInt32(8, writer);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_RETURN:
+                case global::com.quareno.got.protocol.RtsMarchStatus.COLLECT_9:
                     pb::ProtoWriter.WriteInt32(9, writer);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_DESTROYED:
+                case global::com.quareno.got.protocol.RtsMarchStatus.SUPPLY_10:
                     pb::ProtoWriter.WriteInt32(10, writer);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_STATION_MOVE:
+                case global::com.quareno.got.protocol.RtsMarchStatus.ASSEMBLY_11:
                     pb::ProtoWriter.WriteInt32(11, writer);
                     break;
-                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_GARRISON:
+                case global::com.quareno.got.protocol.RtsMarchStatus.ASSEMBLY_DONE_12:
                     pb::ProtoWriter.WriteInt32(12, writer);
                     break;
                 default:
@@ -586,26 +586,26 @@ namespace com.quareno.got.protocol
             int value = reader.ReadInt32();
             switch (value)
             {
-                case 0: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_NONE;
-                case 1: return global::com.quareno.got.protocol.RtsMarchStatus.RT_PREPARE_STATUS;
-                case 2: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_MARCH;
-                case 3: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_COLLECTION;
-                case 4: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_STATION;
-                case 5: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_DIEING;
-                case 6: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_RETREAT;
-                case 7: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_FORCE;
-                case 8: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_WAR;
-                case 9: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_RETURN;
-                case 10: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_DESTROYED;
-                case 11: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_STATION_MOVE;
-                case 12: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_GARRISON;
+                case 0: return global::com.quareno.got.protocol.RtsMarchStatus.INIT_0;
+                case 1: return global::com.quareno.got.protocol.RtsMarchStatus.WALK_1;
+                case 2: return global::com.quareno.got.protocol.RtsMarchStatus.FIGHT_2;
+                case 3: return global::com.quareno.got.protocol.RtsMarchStatus.GARRISON_3;
+                case 4: return global::com.quareno.got.protocol.RtsMarchStatus.REMOVE_4;
+                case 5: return global::com.quareno.got.protocol.RtsMarchStatus.DEAD_5;
+                case 6: return global::com.quareno.got.protocol.RtsMarchStatus.TP_PROCESS_6;
+                case 7: return global::com.quareno.got.protocol.RtsMarchStatus.TP_COMPLETE_7;
+                case 8: return global::com.quareno.got.protocol.RtsMarchStatus.BUILDING_8;
+                case 9: return global::com.quareno.got.protocol.RtsMarchStatus.COLLECT_9;
+                case 10: return global::com.quareno.got.protocol.RtsMarchStatus.SUPPLY_10;
+                case 11: return global::com.quareno.got.protocol.RtsMarchStatus.ASSEMBLY_11;
+                case 12: return global::com.quareno.got.protocol.RtsMarchStatus.ASSEMBLY_DONE_12;
                 default:
                     // Wire values outside 0 to 12 throw instead of producing an undefined enum
                     // value.
                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.RtsMarchStatus), value);
                     // This return only satisfies C#'s rule that every path returns a value.
                     // ThrowEnumException is the path actually taken.
-                    return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_NONE;
+                    return global::com.quareno.got.protocol.RtsMarchStatus.INIT_0;
             }
         }
     }

@@ -18,67 +18,67 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0)
             {
-                case RtsMarchType.STORE_GATHER:
+                case RtsMarchType.ATTACK_1:
                     ProtoWriter.WriteInt32(1, P_1);
                     return;
-                case RtsMarchType.MINE_GATHER:
+                case RtsMarchType.GARRISON_2:
                     ProtoWriter.WriteInt32(2, P_1);
                     return;
-                case RtsMarchType.PEARL_COLLECT:
+                case RtsMarchType.COLLECT_3:
                     ProtoWriter.WriteInt32(3, P_1);
                     return;
-                case RtsMarchType.TERRITORY_TEAM:
+                case RtsMarchType.RETURN_4:
                     ProtoWriter.WriteInt32(4, P_1);
                     return;
-                case RtsMarchType.TEAM_GUARD:
+                case RtsMarchType.DIE_5:
                     ProtoWriter.WriteInt32(5, P_1);
                     return;
-                case RtsMarchType.NPC_TEAM:
+                case RtsMarchType.PICKUP_6:
                     ProtoWriter.WriteInt32(6, P_1);
                     return;
-                case RtsMarchType.TEMP_OBSERVE:
+                case RtsMarchType.TP_7:
                     ProtoWriter.WriteInt32(7, P_1);
                     return;
-                case RtsMarchType.CITADEL:
+                case RtsMarchType.BUILD_8:
                     ProtoWriter.WriteInt32(8, P_1);
                     return;
-                case RtsMarchType.MIRACLE_GATHER:
+                case RtsMarchType.UPGRADE_9:
                     ProtoWriter.WriteInt32(9, P_1);
                     return;
-                case RtsMarchType.PVP_BATTLE:
+                case RtsMarchType.UNLOAD_10:
                     ProtoWriter.WriteInt32(10, P_1);
                     return;
-                case RtsMarchType.BOSS_ATTACK:
+                case RtsMarchType.JOIN_ASSEMBLY_11:
                     ProtoWriter.WriteInt32(11, P_1);
                     return;
-                case RtsMarchType.NPC_MASS:
+                case RtsMarchType.ASSEMBLY_12:
                     ProtoWriter.WriteInt32(12, P_1);
                     return;
-                case RtsMarchType.MASS_TEAM:
+                case RtsMarchType.TREAT_13:
                     ProtoWriter.WriteInt32(13, P_1);
                     return;
-                case RtsMarchType.MASS_SINGLE:
+                case RtsMarchType.SUPPLY_14:
                     ProtoWriter.WriteInt32(14, P_1);
                     return;
-                case RtsMarchType.REWARD_LEADER:
+                case RtsMarchType.GUARD_15:
                     ProtoWriter.WriteInt32(15, P_1);
                     return;
-                case RtsMarchType.REWARD_DEPUTY:
+                case RtsMarchType.FORCE_TP_16:
                     ProtoWriter.WriteInt32(16, P_1);
                     return;
-                case RtsMarchType.AQ_OPEN:
+                case RtsMarchType.TRANSPORT_17:
                     ProtoWriter.WriteInt32(17, P_1);
                     return;
-                case RtsMarchType.AQ_QH:
+                case RtsMarchType.TRANSPORT_BACK_18:
                     ProtoWriter.WriteInt32(18, P_1);
                     return;
-                case RtsMarchType.AQ_XY:
+                case RtsMarchType.Dismiss_19:
                     ProtoWriter.WriteInt32(19, P_1);
                     return;
-                case RtsMarchType.NEW_KING:
+                case RtsMarchType.VIRTUAL_TRANSPORT_20:
                     ProtoWriter.WriteInt32(20, P_1);
                     return;
-                case RtsMarchType.NPC_STORE:
+                case RtsMarchType.DRAGON_21:
                     ProtoWriter.WriteInt32(21, P_1);
                     return;
                 default:
@@ -97,47 +97,47 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return RtsMarchType.STORE_GATHER;
+                    return RtsMarchType.ATTACK_1;
                 case 2:
-                    return RtsMarchType.MINE_GATHER;
+                    return RtsMarchType.GARRISON_2;
                 case 3:
-                    return RtsMarchType.PEARL_COLLECT;
+                    return RtsMarchType.COLLECT_3;
                 case 4:
-                    return RtsMarchType.TERRITORY_TEAM;
+                    return RtsMarchType.RETURN_4;
                 case 5:
-                    return RtsMarchType.TEAM_GUARD;
+                    return RtsMarchType.DIE_5;
                 case 6:
-                    return RtsMarchType.NPC_TEAM;
+                    return RtsMarchType.PICKUP_6;
                 case 7:
-                    return RtsMarchType.TEMP_OBSERVE;
+                    return RtsMarchType.TP_7;
                 case 8:
-                    return RtsMarchType.CITADEL;
+                    return RtsMarchType.BUILD_8;
                 case 9:
-                    return RtsMarchType.MIRACLE_GATHER;
+                    return RtsMarchType.UPGRADE_9;
                 case 10:
-                    return RtsMarchType.PVP_BATTLE;
+                    return RtsMarchType.UNLOAD_10;
                 case 11:
-                    return RtsMarchType.BOSS_ATTACK;
+                    return RtsMarchType.JOIN_ASSEMBLY_11;
                 case 12:
-                    return RtsMarchType.NPC_MASS;
+                    return RtsMarchType.ASSEMBLY_12;
                 case 13:
-                    return RtsMarchType.MASS_TEAM;
+                    return RtsMarchType.TREAT_13;
                 case 14:
-                    return RtsMarchType.MASS_SINGLE;
+                    return RtsMarchType.SUPPLY_14;
                 case 15:
-                    return RtsMarchType.REWARD_LEADER;
+                    return RtsMarchType.GUARD_15;
                 case 16:
-                    return RtsMarchType.REWARD_DEPUTY;
+                    return RtsMarchType.FORCE_TP_16;
                 case 17:
-                    return RtsMarchType.AQ_OPEN;
+                    return RtsMarchType.TRANSPORT_17;
                 case 18:
-                    return RtsMarchType.AQ_QH;
+                    return RtsMarchType.TRANSPORT_BACK_18;
                 case 19:
-                    return RtsMarchType.AQ_XY;
+                    return RtsMarchType.Dismiss_19;
                 case 20:
-                    return RtsMarchType.NEW_KING;
+                    return RtsMarchType.VIRTUAL_TRANSPORT_20;
                 case 21:
-                    return RtsMarchType.NPC_STORE;
+                    return RtsMarchType.DRAGON_21;
             }
             // Anything outside 1 to 21 is rejected, and that includes 0.
             P_1.ThrowEnumException(typeof(RtsMarchType), num);
@@ -641,10 +641,10 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0)
             {
-                case RtsNotifyEnum.ADD:
+                case RtsNotifyEnum.RTS_TROOP_BE_ATTACKED:
                     ProtoWriter.WriteInt32(1, P_1);
                     return;
-                case RtsNotifyEnum.UPDATE:
+                case RtsNotifyEnum.RTS_TROOP_ATTACKED_CANCEL:
                     ProtoWriter.WriteInt32(2, P_1);
                     return;
                 default:
@@ -659,9 +659,9 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return RtsNotifyEnum.ADD;
+                    return RtsNotifyEnum.RTS_TROOP_BE_ATTACKED;
                 case 2:
-                    return RtsNotifyEnum.UPDATE;
+                    return RtsNotifyEnum.RTS_TROOP_ATTACKED_CANCEL;
             }
             P_1.ThrowEnumException(typeof(RtsNotifyEnum), num);
             return (RtsNotifyEnum)0;

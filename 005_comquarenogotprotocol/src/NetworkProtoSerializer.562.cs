@@ -124,52 +124,52 @@ namespace com.quareno.got.protocol {
         // added without a case here makes ThrowEnumException fire. Every reader switch must map
         // the same numbers back.
         switch(val0) {
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.None:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.Siege:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.RiceWar:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.NPCWar:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.SandTable:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.NpcAlliance:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWar:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWarKing:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.SafeCenter:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllSiegeLand:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.DevilAttack:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBoss:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityPractice:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBVB:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityUnionTroop:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityMining:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
           break;
         default:
@@ -187,7 +187,7 @@ namespace com.quareno.got.protocol {
       int num;
       // This holds the last decoded war type. It starts at None but reaches instance.warType only
       // when the field is present on the wire.
-      global::com.quareno.got.protocol.AllianceWarTypeEnum val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.None;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
@@ -202,22 +202,22 @@ namespace com.quareno.got.protocol {
               // throws rather than being kept, so a peer sending an unknown war type fails the
               // whole read.
               switch(x0) {
-            case 0: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.None; break;
-            case 1: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Siege; break;
-            case 2: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RiceWar; break;
-            case 3: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NPCWar; break;
-            case 4: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.SandTable; break;
-            case 5: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NpcAlliance; break;
-            case 6: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWar; break;
-            case 7: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWarKing; break;
-            case 8: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.SafeCenter; break;
-            case 9: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllSiegeLand; break;
-            case 10: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DevilAttack; break;
-            case 11: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBoss; break;
-            case 12: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityPractice; break;
-            case 13: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBVB; break;
-            case 14: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityUnionTroop; break;
-            case 15: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityMining; break;
+            case 0: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+            case 1: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+            case 2: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+            case 3: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+            case 4: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+            case 5: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+            case 6: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+            case 7: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+            case 8: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+            case 9: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+            case 10: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+            case 11: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+            case 12: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+            case 13: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+            case 14: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+            case 15: val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), x0); break;
               }
               // The value is stored only when field 1 is present. If the field repeats, the last
@@ -267,55 +267,55 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.AllianceWarTypeEnum val1 = instance.warType;
       // This response omits warType when it is None, while the other writers here always emit it.
       // A reader that finds no field 2 leaves warType as the instance already holds it.
-      if (val1 != global::com.quareno.got.protocol.AllianceWarTypeEnum.None) {
+      if (val1 != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           switch(val1) {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.None:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.Siege:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RiceWar:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NPCWar:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.SandTable:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NpcAlliance:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWar:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWarKing:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.SafeCenter:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllSiegeLand:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DevilAttack:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBoss:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityPractice:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBVB:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityUnionTroop:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityMining:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
             break;
           default:
@@ -331,7 +331,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static global::com.quareno.got.protocol.RtsPlayerAllTroopInfoResponse Read(global::com.quareno.got.protocol.RtsPlayerAllTroopInfoResponse instance, global::ProtoBuf.ProtoReader source) {
       int num;
-      global::com.quareno.got.protocol.AllianceWarTypeEnum val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.None;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
@@ -369,22 +369,22 @@ namespace com.quareno.got.protocol {
               var x0 = source.ReadInt32();
               // This must map the same 0 to 15 numbers as the writer. Any other number throws.
               switch(x0) {
-            case 0: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.None; break;
-            case 1: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Siege; break;
-            case 2: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RiceWar; break;
-            case 3: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NPCWar; break;
-            case 4: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.SandTable; break;
-            case 5: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NpcAlliance; break;
-            case 6: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWar; break;
-            case 7: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWarKing; break;
-            case 8: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.SafeCenter; break;
-            case 9: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllSiegeLand; break;
-            case 10: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DevilAttack; break;
-            case 11: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBoss; break;
-            case 12: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityPractice; break;
-            case 13: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBVB; break;
-            case 14: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityUnionTroop; break;
-            case 15: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityMining; break;
+            case 0: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+            case 1: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+            case 2: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+            case 3: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+            case 4: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+            case 5: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+            case 6: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+            case 7: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+            case 8: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+            case 9: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+            case 10: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+            case 11: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+            case 12: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+            case 13: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+            case 14: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+            case 15: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), x0); break;
               }
               // The value is stored only when field 2 is present. If the field repeats, the last
@@ -431,52 +431,52 @@ namespace com.quareno.got.protocol {
       // Field 2 is always written, so None costs 0x10 0x00.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch(val1) {
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.None:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.Siege:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.RiceWar:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.NPCWar:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.SandTable:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.NpcAlliance:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWar:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWarKing:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.SafeCenter:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllSiegeLand:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.DevilAttack:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBoss:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityPractice:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBVB:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityUnionTroop:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityMining:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
           break;
         default:
@@ -490,7 +490,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static global::com.quareno.got.protocol.RtsPlayerParamWithLordRequest Read(global::com.quareno.got.protocol.RtsPlayerParamWithLordRequest instance, global::ProtoBuf.ProtoReader source) {
       int num;
-      global::com.quareno.got.protocol.AllianceWarTypeEnum val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.None;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
@@ -535,22 +535,22 @@ namespace com.quareno.got.protocol {
               var x0 = source.ReadInt32();
               // This must map the same 0 to 15 numbers as the writer. Any other number throws.
               switch(x0) {
-            case 0: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.None; break;
-            case 1: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Siege; break;
-            case 2: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RiceWar; break;
-            case 3: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NPCWar; break;
-            case 4: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.SandTable; break;
-            case 5: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NpcAlliance; break;
-            case 6: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWar; break;
-            case 7: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWarKing; break;
-            case 8: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.SafeCenter; break;
-            case 9: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllSiegeLand; break;
-            case 10: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DevilAttack; break;
-            case 11: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBoss; break;
-            case 12: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityPractice; break;
-            case 13: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBVB; break;
-            case 14: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityUnionTroop; break;
-            case 15: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityMining; break;
+            case 0: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+            case 1: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+            case 2: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+            case 3: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+            case 4: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+            case 5: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+            case 6: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+            case 7: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+            case 8: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+            case 9: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+            case 10: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+            case 11: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+            case 12: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+            case 13: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+            case 14: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+            case 15: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), x0); break;
               }
               // The value is stored only when field 2 is present. If the field repeats, the last
@@ -602,52 +602,52 @@ namespace com.quareno.got.protocol {
       // Field 2 is always written here, unlike in RtsPlayerAllTroopInfoResponse.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch(val1) {
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.None:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.Siege:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.RiceWar:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.NPCWar:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.SandTable:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.NpcAlliance:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWar:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWarKing:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.SafeCenter:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllSiegeLand:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.DevilAttack:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBoss:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityPractice:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBVB:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityUnionTroop:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
           break;
-      case global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityMining:
+      case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
           break;
         default:
@@ -662,7 +662,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static global::com.quareno.got.protocol.RtsPlayerParamWithLordResponse Read(global::com.quareno.got.protocol.RtsPlayerParamWithLordResponse instance, global::ProtoBuf.ProtoReader source) {
       int num;
-      global::com.quareno.got.protocol.AllianceWarTypeEnum val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.None;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
@@ -699,22 +699,22 @@ namespace com.quareno.got.protocol {
               var x0 = source.ReadInt32();
               // This must map the same 0 to 15 numbers as the writer. Any other number throws.
               switch(x0) {
-            case 0: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.None; break;
-            case 1: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Siege; break;
-            case 2: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RiceWar; break;
-            case 3: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NPCWar; break;
-            case 4: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.SandTable; break;
-            case 5: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NpcAlliance; break;
-            case 6: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWar; break;
-            case 7: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldWarKing; break;
-            case 8: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.SafeCenter; break;
-            case 9: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllSiegeLand; break;
-            case 10: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DevilAttack; break;
-            case 11: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBoss; break;
-            case 12: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityPractice; break;
-            case 13: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityBVB; break;
-            case 14: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityUnionTroop; break;
-            case 15: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ActivityMining; break;
+            case 0: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+            case 1: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+            case 2: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+            case 3: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+            case 4: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+            case 5: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+            case 6: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+            case 7: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+            case 8: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+            case 9: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+            case 10: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+            case 11: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+            case 12: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+            case 13: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+            case 14: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+            case 15: val1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), x0); break;
               }
               // The value is stored only when field 2 is present. If the field repeats, the last

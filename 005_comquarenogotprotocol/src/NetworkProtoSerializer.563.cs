@@ -32,52 +32,52 @@ namespace com.quareno.got.protocol {
 		// case here and in every Read, or writing it throws.
 		switch (warType)
 		{
-		case AllianceWarTypeEnum.AWT_First:
+		case AllianceWarTypeEnum.NONE_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)0, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Second:
+		case AllianceWarTypeEnum.AVA_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)1, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Third:
+		case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)2, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Fourth:
+		case AllianceWarTypeEnum.OVERLORD_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)3, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Fifth:
+		case AllianceWarTypeEnum.RTS_WORLD:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)4, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Sixth:
+		case AllianceWarTypeEnum.ESSOS_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)5, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Seventh:
+		case AllianceWarTypeEnum.LOST_PLACE:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)6, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Eighth:
+		case AllianceWarTypeEnum.NAVAL_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)7, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Ninth:
+		case AllianceWarTypeEnum.GLORYWAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)8, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Tenth:
+		case AllianceWarTypeEnum.RING_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)9, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Qualifying_OutPost_1:
+		case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)10, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Qualifying_OutPost_2:
+		case AllianceWarTypeEnum.LIGHT_KING_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)11, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Qualifying_OutPost_3:
+		case AllianceWarTypeEnum.ALLIANCE_SECRET:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)12, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Qualifying_OutPost_4:
+		case AllianceWarTypeEnum.GLORY_ARENA:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)13, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Qualifying_OutPost_5:
+		case AllianceWarTypeEnum.RUIN_GUARD:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)14, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Qualifying_OutPost_6:
+		case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)15, writer);
 			break;
 		default:
@@ -95,7 +95,7 @@ namespace com.quareno.got.protocol {
 	/// </summary>
 	private static RtsSetPlayerCastleRequest Read(RtsSetPlayerCastleRequest message, ProtoBuf.ProtoReader reader) {
 		int field;
-		AllianceWarTypeEnum warType = AllianceWarTypeEnum.AWT_First;
+		AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
 		// loop.
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -135,52 +135,52 @@ namespace com.quareno.got.protocol {
 				switch (rawValue)
 				{
 				case 0:
-					warType = AllianceWarTypeEnum.AWT_First;
+					warType = AllianceWarTypeEnum.NONE_WAR;
 					break;
 				case 1:
-					warType = AllianceWarTypeEnum.AWT_Second;
+					warType = AllianceWarTypeEnum.AVA_WAR;
 					break;
 				case 2:
-					warType = AllianceWarTypeEnum.AWT_Third;
+					warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 					break;
 				case 3:
-					warType = AllianceWarTypeEnum.AWT_Fourth;
+					warType = AllianceWarTypeEnum.OVERLORD_WAR;
 					break;
 				case 4:
-					warType = AllianceWarTypeEnum.AWT_Fifth;
+					warType = AllianceWarTypeEnum.RTS_WORLD;
 					break;
 				case 5:
-					warType = AllianceWarTypeEnum.AWT_Sixth;
+					warType = AllianceWarTypeEnum.ESSOS_WAR;
 					break;
 				case 6:
-					warType = AllianceWarTypeEnum.AWT_Seventh;
+					warType = AllianceWarTypeEnum.LOST_PLACE;
 					break;
 				case 7:
-					warType = AllianceWarTypeEnum.AWT_Eighth;
+					warType = AllianceWarTypeEnum.NAVAL_WAR;
 					break;
 				case 8:
-					warType = AllianceWarTypeEnum.AWT_Ninth;
+					warType = AllianceWarTypeEnum.GLORYWAR;
 					break;
 				case 9:
-					warType = AllianceWarTypeEnum.AWT_Tenth;
+					warType = AllianceWarTypeEnum.RING_WAR;
 					break;
 				case 10:
-					warType = AllianceWarTypeEnum.AWT_Qualifying_OutPost_1;
+					warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 					break;
 				case 11:
-					warType = AllianceWarTypeEnum.AWT_Qualifying_OutPost_2;
+					warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 					break;
 				case 12:
-					warType = AllianceWarTypeEnum.AWT_Qualifying_OutPost_3;
+					warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 					break;
 				case 13:
-					warType = AllianceWarTypeEnum.AWT_Qualifying_OutPost_4;
+					warType = AllianceWarTypeEnum.GLORY_ARENA;
 					break;
 				case 14:
-					warType = AllianceWarTypeEnum.AWT_Qualifying_OutPost_5;
+					warType = AllianceWarTypeEnum.RUIN_GUARD;
 					break;
 				case 15:
-					warType = AllianceWarTypeEnum.AWT_Qualifying_OutPost_6;
+					warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(AllianceWarTypeEnum), rawValue);
@@ -233,58 +233,58 @@ namespace com.quareno.got.protocol {
 		// AWT_First (wire 0) is left off the wire. The reader then keeps whatever warType a fresh
 		// RtsSetPlayerCastleResponse holds, so AWT_First survives the round trip only if that is
 		// the starting value.
-		if (warType != AllianceWarTypeEnum.AWT_First)
+		if (warType != AllianceWarTypeEnum.NONE_WAR)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			AllianceWarTypeEnum value = warType;
 			switch (value)
 			{
-			case AllianceWarTypeEnum.AWT_First:
+			case AllianceWarTypeEnum.NONE_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)0, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Second:
+			case AllianceWarTypeEnum.AVA_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)1, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Third:
+			case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)2, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Fourth:
+			case AllianceWarTypeEnum.OVERLORD_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)3, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Fifth:
+			case AllianceWarTypeEnum.RTS_WORLD:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)4, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Sixth:
+			case AllianceWarTypeEnum.ESSOS_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)5, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Seventh:
+			case AllianceWarTypeEnum.LOST_PLACE:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)6, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Eighth:
+			case AllianceWarTypeEnum.NAVAL_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)7, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Ninth:
+			case AllianceWarTypeEnum.GLORYWAR:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)8, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Tenth:
+			case AllianceWarTypeEnum.RING_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)9, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Qualifying_OutPost_1:
+			case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)10, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Qualifying_OutPost_2:
+			case AllianceWarTypeEnum.LIGHT_KING_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)11, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Qualifying_OutPost_3:
+			case AllianceWarTypeEnum.ALLIANCE_SECRET:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)12, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Qualifying_OutPost_4:
+			case AllianceWarTypeEnum.GLORY_ARENA:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)13, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Qualifying_OutPost_5:
+			case AllianceWarTypeEnum.RUIN_GUARD:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)14, writer);
 				break;
-			case AllianceWarTypeEnum.AWT_Qualifying_OutPost_6:
+			case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32)15, writer);
 				break;
 			default:
@@ -300,7 +300,7 @@ namespace com.quareno.got.protocol {
 	/// </summary>
 	private static RtsSetPlayerCastleResponse Read(RtsSetPlayerCastleResponse message, ProtoBuf.ProtoReader reader) {
 		int field;
-		AllianceWarTypeEnum warType = AllianceWarTypeEnum.AWT_First;
+		AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
 		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			switch (field)
@@ -333,52 +333,52 @@ namespace com.quareno.got.protocol {
 				switch (rawValue)
 				{
 				case 0:
-					warType = AllianceWarTypeEnum.AWT_First;
+					warType = AllianceWarTypeEnum.NONE_WAR;
 					break;
 				case 1:
-					warType = AllianceWarTypeEnum.AWT_Second;
+					warType = AllianceWarTypeEnum.AVA_WAR;
 					break;
 				case 2:
-					warType = AllianceWarTypeEnum.AWT_Third;
+					warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 					break;
 				case 3:
-					warType = AllianceWarTypeEnum.AWT_Fourth;
+					warType = AllianceWarTypeEnum.OVERLORD_WAR;
 					break;
 				case 4:
-					warType = AllianceWarTypeEnum.AWT_Fifth;
+					warType = AllianceWarTypeEnum.RTS_WORLD;
 					break;
 				case 5:
-					warType = AllianceWarTypeEnum.AWT_Sixth;
+					warType = AllianceWarTypeEnum.ESSOS_WAR;
 					break;
 				case 6:
-					warType = AllianceWarTypeEnum.AWT_Seventh;
+					warType = AllianceWarTypeEnum.LOST_PLACE;
 					break;
 				case 7:
-					warType = AllianceWarTypeEnum.AWT_Eighth;
+					warType = AllianceWarTypeEnum.NAVAL_WAR;
 					break;
 				case 8:
-					warType = AllianceWarTypeEnum.AWT_Ninth;
+					warType = AllianceWarTypeEnum.GLORYWAR;
 					break;
 				case 9:
-					warType = AllianceWarTypeEnum.AWT_Tenth;
+					warType = AllianceWarTypeEnum.RING_WAR;
 					break;
 				case 10:
-					warType = AllianceWarTypeEnum.AWT_Qualifying_OutPost_1;
+					warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 					break;
 				case 11:
-					warType = AllianceWarTypeEnum.AWT_Qualifying_OutPost_2;
+					warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 					break;
 				case 12:
-					warType = AllianceWarTypeEnum.AWT_Qualifying_OutPost_3;
+					warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 					break;
 				case 13:
-					warType = AllianceWarTypeEnum.AWT_Qualifying_OutPost_4;
+					warType = AllianceWarTypeEnum.GLORY_ARENA;
 					break;
 				case 14:
-					warType = AllianceWarTypeEnum.AWT_Qualifying_OutPost_5;
+					warType = AllianceWarTypeEnum.RUIN_GUARD;
 					break;
 				case 15:
-					warType = AllianceWarTypeEnum.AWT_Qualifying_OutPost_6;
+					warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(AllianceWarTypeEnum), rawValue);
@@ -750,52 +750,52 @@ namespace com.quareno.got.protocol {
 		warType = fieldValue;
 		switch (warType)
 		{
-		case AllianceWarTypeEnum.AWT_First:
+		case AllianceWarTypeEnum.NONE_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)0, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Second:
+		case AllianceWarTypeEnum.AVA_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)1, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Third:
+		case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)2, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Fourth:
+		case AllianceWarTypeEnum.OVERLORD_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)3, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Fifth:
+		case AllianceWarTypeEnum.RTS_WORLD:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)4, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Sixth:
+		case AllianceWarTypeEnum.ESSOS_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)5, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Seventh:
+		case AllianceWarTypeEnum.LOST_PLACE:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)6, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Eighth:
+		case AllianceWarTypeEnum.NAVAL_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)7, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Ninth:
+		case AllianceWarTypeEnum.GLORYWAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)8, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Tenth:
+		case AllianceWarTypeEnum.RING_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)9, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Qualifying_OutPost_1:
+		case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)10, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Qualifying_OutPost_2:
+		case AllianceWarTypeEnum.LIGHT_KING_WAR:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)11, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Qualifying_OutPost_3:
+		case AllianceWarTypeEnum.ALLIANCE_SECRET:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)12, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Qualifying_OutPost_4:
+		case AllianceWarTypeEnum.GLORY_ARENA:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)13, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Qualifying_OutPost_5:
+		case AllianceWarTypeEnum.RUIN_GUARD:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)14, writer);
 			break;
-		case AllianceWarTypeEnum.AWT_Qualifying_OutPost_6:
+		case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 			ProtoBuf.ProtoWriter.WriteInt32((Int32)15, writer);
 			break;
 		default:

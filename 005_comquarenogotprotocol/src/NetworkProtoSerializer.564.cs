@@ -151,52 +151,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
             // Read switches of all three messages must change together.
             switch(tmpEnum0)
             {
-                case AllianceWarTypeEnum.None:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest);
                     break;
-                case AllianceWarTypeEnum.RandomMap:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest);
                     break;
-                case AllianceWarTypeEnum.SuperResource:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest);
                     break;
-                case AllianceWarTypeEnum.Rescue:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest);
                     break;
-                case AllianceWarTypeEnum.AnceientShrine:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)4, dest);
                     break;
-                case AllianceWarTypeEnum.Kingdom:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)5, dest);
                     break;
-                case AllianceWarTypeEnum.KingdomSuperResource:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)6, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceLeague:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)7, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceLeagueSuperResource:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)8, dest);
                     break;
-                case AllianceWarTypeEnum.KingsArmy:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)9, dest);
                     break;
-                case AllianceWarTypeEnum.KingsArmyShrine:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10, dest);
                     break;
-                case AllianceWarTypeEnum.UnionMonster:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)11, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarfare:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)12, dest);
                     break;
-                case AllianceWarTypeEnum.NewKingdom:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)13, dest);
                     break;
-                case AllianceWarTypeEnum.NewKingdomCity:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)14, dest);
                     break;
-                case AllianceWarTypeEnum.NewKingdomArmy:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)15, dest);
                     break;
                 default:
@@ -238,52 +238,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
                         switch (tmpEnumValue0)
                         {
                             case 0:
-                                warType0 = AllianceWarTypeEnum.None;
+                                warType0 = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType0 = AllianceWarTypeEnum.RandomMap;
+                                warType0 = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType0 = AllianceWarTypeEnum.SuperResource;
+                                warType0 = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType0 = AllianceWarTypeEnum.Rescue;
+                                warType0 = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType0 = AllianceWarTypeEnum.AnceientShrine;
+                                warType0 = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType0 = AllianceWarTypeEnum.Kingdom;
+                                warType0 = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType0 = AllianceWarTypeEnum.KingdomSuperResource;
+                                warType0 = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType0 = AllianceWarTypeEnum.AllianceLeague;
+                                warType0 = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType0 = AllianceWarTypeEnum.AllianceLeagueSuperResource;
+                                warType0 = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType0 = AllianceWarTypeEnum.KingsArmy;
+                                warType0 = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType0 = AllianceWarTypeEnum.KingsArmyShrine;
+                                warType0 = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType0 = AllianceWarTypeEnum.UnionMonster;
+                                warType0 = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType0 = AllianceWarTypeEnum.AllianceWarfare;
+                                warType0 = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType0 = AllianceWarTypeEnum.NewKingdom;
+                                warType0 = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType0 = AllianceWarTypeEnum.NewKingdomCity;
+                                warType0 = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType0 = AllianceWarTypeEnum.NewKingdomArmy;
+                                warType0 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             // An unknown wire value throws here, so instance.warType is not
                             // assigned and the rest of the message is not read.
@@ -334,52 +334,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
                 com.quareno.got.protocol.AllianceWarTypeEnum tmpEnum0 = value0;
                 switch(tmpEnum0)
                 {
-                    case AllianceWarTypeEnum.None:
+                    case AllianceWarTypeEnum.NONE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest);
                         break;
-                    case AllianceWarTypeEnum.RandomMap:
+                    case AllianceWarTypeEnum.AVA_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest);
                         break;
-                    case AllianceWarTypeEnum.SuperResource:
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest);
                         break;
-                    case AllianceWarTypeEnum.Rescue:
+                    case AllianceWarTypeEnum.OVERLORD_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest);
                         break;
-                    case AllianceWarTypeEnum.AnceientShrine:
+                    case AllianceWarTypeEnum.RTS_WORLD:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)4, dest);
                         break;
-                    case AllianceWarTypeEnum.Kingdom:
+                    case AllianceWarTypeEnum.ESSOS_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)5, dest);
                         break;
-                    case AllianceWarTypeEnum.KingdomSuperResource:
+                    case AllianceWarTypeEnum.LOST_PLACE:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)6, dest);
                         break;
-                    case AllianceWarTypeEnum.AllianceLeague:
+                    case AllianceWarTypeEnum.NAVAL_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)7, dest);
                         break;
-                    case AllianceWarTypeEnum.AllianceLeagueSuperResource:
+                    case AllianceWarTypeEnum.GLORYWAR:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)8, dest);
                         break;
-                    case AllianceWarTypeEnum.KingsArmy:
+                    case AllianceWarTypeEnum.RING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)9, dest);
                         break;
-                    case AllianceWarTypeEnum.KingsArmyShrine:
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)10, dest);
                         break;
-                    case AllianceWarTypeEnum.UnionMonster:
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)11, dest);
                         break;
-                    case AllianceWarTypeEnum.AllianceWarfare:
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)12, dest);
                         break;
-                    case AllianceWarTypeEnum.NewKingdom:
+                    case AllianceWarTypeEnum.GLORY_ARENA:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)13, dest);
                         break;
-                    case AllianceWarTypeEnum.NewKingdomCity:
+                    case AllianceWarTypeEnum.RUIN_GUARD:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)14, dest);
                         break;
-                    case AllianceWarTypeEnum.NewKingdomArmy:
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         ProtoBuf.ProtoWriter.WriteInt32((Int32)15, dest);
                         break;
                     default:
@@ -506,52 +506,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
                         switch (tmpEnumValue0)
                         {
                             case 0:
-                                warType1 = AllianceWarTypeEnum.None;
+                                warType1 = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType1 = AllianceWarTypeEnum.RandomMap;
+                                warType1 = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType1 = AllianceWarTypeEnum.SuperResource;
+                                warType1 = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType1 = AllianceWarTypeEnum.Rescue;
+                                warType1 = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType1 = AllianceWarTypeEnum.AnceientShrine;
+                                warType1 = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType1 = AllianceWarTypeEnum.Kingdom;
+                                warType1 = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType1 = AllianceWarTypeEnum.KingdomSuperResource;
+                                warType1 = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType1 = AllianceWarTypeEnum.AllianceLeague;
+                                warType1 = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType1 = AllianceWarTypeEnum.AllianceLeagueSuperResource;
+                                warType1 = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType1 = AllianceWarTypeEnum.KingsArmy;
+                                warType1 = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType1 = AllianceWarTypeEnum.KingsArmyShrine;
+                                warType1 = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType1 = AllianceWarTypeEnum.UnionMonster;
+                                warType1 = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType1 = AllianceWarTypeEnum.AllianceWarfare;
+                                warType1 = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType1 = AllianceWarTypeEnum.NewKingdom;
+                                warType1 = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType1 = AllianceWarTypeEnum.NewKingdomCity;
+                                warType1 = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType1 = AllianceWarTypeEnum.NewKingdomArmy;
+                                warType1 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), tmpEnumValue0);
@@ -753,52 +753,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
             com.quareno.got.protocol.AllianceWarTypeEnum tmpEnum0 = value0;
             switch(tmpEnum0)
             {
-                case AllianceWarTypeEnum.None:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest);
                     break;
-                case AllianceWarTypeEnum.RandomMap:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest);
                     break;
-                case AllianceWarTypeEnum.SuperResource:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest);
                     break;
-                case AllianceWarTypeEnum.Rescue:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest);
                     break;
-                case AllianceWarTypeEnum.AnceientShrine:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)4, dest);
                     break;
-                case AllianceWarTypeEnum.Kingdom:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)5, dest);
                     break;
-                case AllianceWarTypeEnum.KingdomSuperResource:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)6, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceLeague:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)7, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceLeagueSuperResource:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)8, dest);
                     break;
-                case AllianceWarTypeEnum.KingsArmy:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)9, dest);
                     break;
-                case AllianceWarTypeEnum.KingsArmyShrine:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10, dest);
                     break;
-                case AllianceWarTypeEnum.UnionMonster:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)11, dest);
                     break;
-                case AllianceWarTypeEnum.AllianceWarfare:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)12, dest);
                     break;
-                case AllianceWarTypeEnum.NewKingdom:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)13, dest);
                     break;
-                case AllianceWarTypeEnum.NewKingdomCity:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)14, dest);
                     break;
-                case AllianceWarTypeEnum.NewKingdomArmy:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)15, dest);
                     break;
                 default:
@@ -834,52 +834,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
                         switch (tmpEnumValue0)
                         {
                             case 0:
-                                warType0 = AllianceWarTypeEnum.None;
+                                warType0 = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType0 = AllianceWarTypeEnum.RandomMap;
+                                warType0 = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType0 = AllianceWarTypeEnum.SuperResource;
+                                warType0 = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType0 = AllianceWarTypeEnum.Rescue;
+                                warType0 = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType0 = AllianceWarTypeEnum.AnceientShrine;
+                                warType0 = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType0 = AllianceWarTypeEnum.Kingdom;
+                                warType0 = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType0 = AllianceWarTypeEnum.KingdomSuperResource;
+                                warType0 = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType0 = AllianceWarTypeEnum.AllianceLeague;
+                                warType0 = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType0 = AllianceWarTypeEnum.AllianceLeagueSuperResource;
+                                warType0 = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType0 = AllianceWarTypeEnum.KingsArmy;
+                                warType0 = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType0 = AllianceWarTypeEnum.KingsArmyShrine;
+                                warType0 = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType0 = AllianceWarTypeEnum.UnionMonster;
+                                warType0 = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType0 = AllianceWarTypeEnum.AllianceWarfare;
+                                warType0 = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType0 = AllianceWarTypeEnum.NewKingdom;
+                                warType0 = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType0 = AllianceWarTypeEnum.NewKingdomCity;
+                                warType0 = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType0 = AllianceWarTypeEnum.NewKingdomArmy;
+                                warType0 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), tmpEnumValue0);

@@ -22,7 +22,7 @@ namespace com.quareno.got.protocol
             // reader keeps whatever type the new object already holds, and Unknow survives a round
             // trip only if that initial value is Unknow. The Unknow branch below is therefore
             // never reached from this method.
-            if (f__type != RuinGuardBuildingTimeType.Unknow)
+            if (f__type != RuinGuardBuildingTimeType.RG_BT_PURIFICATION)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 RuinGuardBuildingTimeType typeSwitchVariable0 = f__type;
@@ -31,13 +31,13 @@ namespace com.quareno.got.protocol
                 // the encoding, but changing any number here breaks agreement with the peer and
                 // with Read below. Any value outside the four members, such as a cast integer,
                 // throws instead of being written.
-                if (typeSwitchVariable0 == RuinGuardBuildingTimeType.Unknow)
+                if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_PURIFICATION)
                     ProtoWriter.WriteInt32(1, writer);
-                else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.MARCH_IN)
+                else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_SPECIAL_PARAM)
                     ProtoWriter.WriteInt32(2, writer);
-                else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.MARCH_OUT)
+                else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_BUILDING)
                     ProtoWriter.WriteInt32(3, writer);
-                else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RETREAT)
+                else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_MINE_COLLECT)
                     ProtoWriter.WriteInt32(4, writer);
                 else
                     ProtoWriter.ThrowEnumException(writer, typeSwitchVariable0);
@@ -55,27 +55,27 @@ namespace com.quareno.got.protocol
             RuinGuardWarSpecialParamType f_spType = message.spType;
             // RGWProcessPeace, which maps to wire value 1, is treated as the default and omitted.
             // Every other phase is written as its fixed number from 2 to 9.
-            if (f_spType != RuinGuardWarSpecialParamType.RGWProcessPeace)
+            if (f_spType != RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_1)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 RuinGuardWarSpecialParamType typeSwitchVariable1 = f_spType;
-                if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessPeace)
+                if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_1)
                     ProtoWriter.WriteInt32(1, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessWarPush)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_2)
                     ProtoWriter.WriteInt32(2, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessWarReport)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_3)
                     ProtoWriter.WriteInt32(3, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessWarKill)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_4)
                     ProtoWriter.WriteInt32(4, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessWarGroupReward)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_5)
                     ProtoWriter.WriteInt32(5, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessWarAllianceBonus)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_6)
                     ProtoWriter.WriteInt32(6, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessWarDisplay)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_7)
                     ProtoWriter.WriteInt32(7, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessSettle)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_8)
                     ProtoWriter.WriteInt32(8, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessRankReward)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_9)
                     ProtoWriter.WriteInt32(9, writer);
                 else
                     ProtoWriter.ThrowEnumException(writer, typeSwitchVariable1);
@@ -204,16 +204,16 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 1:
-                            f__type = RuinGuardBuildingTimeType.Unknow;
+                            f__type = RuinGuardBuildingTimeType.RG_BT_PURIFICATION;
                             break;
                         case 2:
-                            f__type = RuinGuardBuildingTimeType.MARCH_IN;
+                            f__type = RuinGuardBuildingTimeType.RG_BT_SPECIAL_PARAM;
                             break;
                         case 3:
-                            f__type = RuinGuardBuildingTimeType.MARCH_OUT;
+                            f__type = RuinGuardBuildingTimeType.RG_BT_BUILDING;
                             break;
                         case 4:
-                            f__type = RuinGuardBuildingTimeType.RETREAT;
+                            f__type = RuinGuardBuildingTimeType.RG_BT_MINE_COLLECT;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (RuinGuardBuildingTimeType), value);
@@ -240,31 +240,31 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 1:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessPeace;
+                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_1;
                             break;
                         case 2:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessWarPush;
+                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_2;
                             break;
                         case 3:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessWarReport;
+                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_3;
                             break;
                         case 4:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessWarKill;
+                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_4;
                             break;
                         case 5:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessWarGroupReward;
+                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_5;
                             break;
                         case 6:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessWarAllianceBonus;
+                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_6;
                             break;
                         case 7:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessWarDisplay;
+                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_7;
                             break;
                         case 8:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessSettle;
+                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_8;
                             break;
                         case 9:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessRankReward;
+                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_9;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (RuinGuardWarSpecialParamType), value);
@@ -437,13 +437,13 @@ namespace com.quareno.got.protocol
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             RuinGuardBuildingTimeType typeSwitchVariable0 = value;
-            if (typeSwitchVariable0 == RuinGuardBuildingTimeType.Unknow)
+            if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_PURIFICATION)
                 ProtoWriter.WriteInt32(1, writer);
-            else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.MARCH_IN)
+            else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_SPECIAL_PARAM)
                 ProtoWriter.WriteInt32(2, writer);
-            else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.MARCH_OUT)
+            else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_BUILDING)
                 ProtoWriter.WriteInt32(3, writer);
-            else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RETREAT)
+            else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_MINE_COLLECT)
                 ProtoWriter.WriteInt32(4, writer);
             else
                 ProtoWriter.ThrowEnumException(writer, typeSwitchVariable0);
@@ -459,13 +459,13 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
                 case 1:
-                return RuinGuardBuildingTimeType.Unknow;
+                return RuinGuardBuildingTimeType.RG_BT_PURIFICATION;
             case 2:
-                return RuinGuardBuildingTimeType.MARCH_IN;
+                return RuinGuardBuildingTimeType.RG_BT_SPECIAL_PARAM;
             case 3:
-                return RuinGuardBuildingTimeType.MARCH_OUT;
+                return RuinGuardBuildingTimeType.RG_BT_BUILDING;
             case 4:
-                return RuinGuardBuildingTimeType.RETREAT;
+                return RuinGuardBuildingTimeType.RG_BT_MINE_COLLECT;
             default:
                 reader.ThrowEnumException(typeof (RuinGuardBuildingTimeType), raw);
                 // Reached only if ThrowEnumException does not throw. The result is then the enum's
@@ -611,13 +611,13 @@ namespace com.quareno.got.protocol
             RuinGuardCampEnum f_camp = message.camp;
             // RGCamp_Attack, which is wire value 1, is the omitted default. A side is written only
             // when it is RGCamp_Defend.
-            if (f_camp != RuinGuardCampEnum.RGCamp_Attack)
+            if (f_camp != RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 RuinGuardCampEnum typeSwitchVariable0 = f_camp;
-                if (typeSwitchVariable0 == RuinGuardCampEnum.RGCamp_Attack)
+                if (typeSwitchVariable0 == RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED)
                     ProtoWriter.WriteInt32(1, writer);
-                else if (typeSwitchVariable0 == RuinGuardCampEnum.RGCamp_Defend)
+                else if (typeSwitchVariable0 == RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE)
                     ProtoWriter.WriteInt32(2, writer);
                 else
                     ProtoWriter.ThrowEnumException(writer, typeSwitchVariable0);
@@ -682,10 +682,10 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 1:
-                            f_camp = RuinGuardCampEnum.RGCamp_Attack;
+                            f_camp = RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED;
                             break;
                         case 2:
-                            f_camp = RuinGuardCampEnum.RGCamp_Defend;
+                            f_camp = RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (RuinGuardCampEnum), value);
@@ -770,9 +770,9 @@ namespace com.quareno.got.protocol
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             RuinGuardCampEnum typeSwitchVariable0 = value;
-            if (typeSwitchVariable0 == RuinGuardCampEnum.RGCamp_Attack)
+            if (typeSwitchVariable0 == RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED)
                 ProtoWriter.WriteInt32(1, writer);
-            else if (typeSwitchVariable0 == RuinGuardCampEnum.RGCamp_Defend)
+            else if (typeSwitchVariable0 == RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE)
                 ProtoWriter.WriteInt32(2, writer);
             else
                 ProtoWriter.ThrowEnumException(writer, typeSwitchVariable0);
@@ -788,9 +788,9 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
                 case 1:
-                return RuinGuardCampEnum.RGCamp_Attack;
+                return RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED;
             case 2:
-                return RuinGuardCampEnum.RGCamp_Defend;
+                return RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE;
             default:
                 reader.ThrowEnumException(typeof (RuinGuardCampEnum), raw);
                 return default(RuinGuardCampEnum);

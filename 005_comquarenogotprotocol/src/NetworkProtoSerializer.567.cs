@@ -122,27 +122,27 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.RuinGuardPersonScoreType value, ProtoBuf.ProtoWriter dest) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (value) {
-        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_KILL_MONSTER1:
+        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_KILL:
           ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest);
           break;
-        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_KILL_BOSS:
+        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_OCCUPY:
           ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest);
           break;
-        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_MOVE:
+        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_COLLECT:
           ProtoBuf.ProtoWriter.WriteInt32((int)(3), dest);
           break;
-        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_CURE_SOILDER:
+        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_BUILD:
           ProtoBuf.ProtoWriter.WriteInt32((int)(4), dest);
           break;
-        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_REBORN_SOILDER:
+        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_CURE:
           ProtoBuf.ProtoWriter.WriteInt32((int)(5), dest);
           break;
         // The wire numbers are not in name order: MONSTER2 and MONSTER3 sit at 6 and 7, after the
         // other kinds.
-        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_KILL_MONSTER2:
+        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_DAMAGE:
           ProtoBuf.ProtoWriter.WriteInt32((int)(6), dest);
           break;
-        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_KILL_MONSTER3:
+        case global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_DESTROY:
           ProtoBuf.ProtoWriter.WriteInt32((int)(7), dest);
           break;
         default:
@@ -157,13 +157,13 @@ namespace com.quareno.got.protocol {
     private static global::com.quareno.got.protocol.RuinGuardPersonScoreType Read(global::com.quareno.got.protocol.RuinGuardPersonScoreType value, ProtoBuf.ProtoReader source) {
       int num = source.ReadInt32();
       switch (num) {
-        case (int)(1): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_KILL_MONSTER1;
-        case (int)(2): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_KILL_BOSS;
-        case (int)(3): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_MOVE;
-        case (int)(4): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_CURE_SOILDER;
-        case (int)(5): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_REBORN_SOILDER;
-        case (int)(6): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_KILL_MONSTER2;
-        case (int)(7): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.PERSON_SCORE_TYPE_KILL_MONSTER3;
+        case (int)(1): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_KILL;
+        case (int)(2): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_OCCUPY;
+        case (int)(3): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_COLLECT;
+        case (int)(4): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_BUILD;
+        case (int)(5): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_CURE;
+        case (int)(6): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_DAMAGE;
+        case (int)(7): return global::com.quareno.got.protocol.RuinGuardPersonScoreType.RG_SCORE_DESTROY;
         default:
           source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RuinGuardPersonScoreType), num);
           // The compiler needs a return after the throwing call; this default is not produced for
@@ -532,14 +532,14 @@ namespace com.quareno.got.protocol {
       // HUMAN is treated as the value not to send, so a HUMAN camp produces no field 1 at all. The
       // reader assigns camp only when field 1 is present, so what a receiver sees for HUMAN
       // depends on the value its instance.camp starts with.
-      if(val != global::com.quareno.got.protocol.RuinGuardCampEnum.HUMAN)
+      if(val != global::com.quareno.got.protocol.RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (val) {
-          case global::com.quareno.got.protocol.RuinGuardCampEnum.HUMAN:
+          case global::com.quareno.got.protocol.RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED:
             ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest);
             break;
-          case global::com.quareno.got.protocol.RuinGuardCampEnum.RUINS:
+          case global::com.quareno.got.protocol.RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE:
             ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest);
             break;
           default:
@@ -605,8 +605,8 @@ namespace com.quareno.got.protocol {
             // rather than skip the field.
             int num2 = source.ReadInt32();
             switch (num2) {
-              case (int)(1): camp = global::com.quareno.got.protocol.RuinGuardCampEnum.HUMAN; break;
-              case (int)(2): camp = global::com.quareno.got.protocol.RuinGuardCampEnum.RUINS; break;
+              case (int)(1): camp = global::com.quareno.got.protocol.RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED; break;
+              case (int)(2): camp = global::com.quareno.got.protocol.RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE; break;
               default:
                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.RuinGuardCampEnum), num2);
                 break;
@@ -744,17 +744,17 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.AllianceWarMatchLevelEnum val = message.matchLevel;
       // MATCH_LEVEL_1 is not sent, so a receiver ends up with it only if its matchLevel already
       // holds that value.
-      if(val != global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.MATCH_LEVEL_1)
+      if(val != global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         switch (val) {
-          case global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.MATCH_LEVEL_1:
+          case global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE:
             ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.MATCH_LEVEL_2:
+          case global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_JIA_LEAGUE:
             ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.MATCH_LEVEL_3:
+          case global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_YI_LEAGUE:
             ProtoBuf.ProtoWriter.WriteInt32((int)(3), dest);
             break;
           default:

@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
       // Skipping the default keeps the message short. A reader that finds no field 1 leaves the
       // target's warType as it already was, so both sides must treat ALLIANCE_WAR_TYPE_XYZ as the
       // absent value.
-      if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ)
+      if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
         // The key for field 1 with a varint is the single byte 0x08. With
         // ALLIANCE_WAR_TYPE_WEEKEND the whole field encodes as 08 01.
@@ -27,52 +27,52 @@ namespace com.quareno.got.protocol
         // this file must be kept in step with it.
         switch (allianceWarTypeEnum)
         {
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEEKEND:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_WEEKEND:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_DAY:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_NORMAL:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_TALENT:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_ALLIANCE_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_SELECTION:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_PLAYOFFS:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_SELECTION:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_PLAYOFFS:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_SELECTION:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_PLAYOFFS:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUARDIAN:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
           // Any value outside the listed members, such as an integer cast to the enum, throws
@@ -98,7 +98,7 @@ namespace com.quareno.got.protocol
       int num;
       // Holds the decoded value. It reaches obj only when field 1 is present, so a missing field
       // never overwrites warType.
-      global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       // ReadFieldHeader returns 0 at the end of the message, which ends the loop.
       while ((num = reader.ReadFieldHeader()) > 0)
       {
@@ -118,52 +118,52 @@ namespace com.quareno.got.protocol
           switch (field)
           {
             case 0:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
               break;
             case 1:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEEKEND;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
               break;
             case 2:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_WEEKEND;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
               break;
             case 3:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_DAY;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
               break;
             case 4:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_NORMAL;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
               break;
             case 5:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_TALENT;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
               break;
             case 6:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_WAR;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
               break;
             case 7:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_ALLIANCE_WAR;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
               break;
             case 8:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_SELECTION;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
               break;
             case 9:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_PLAYOFFS;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
               break;
             case 10:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_SELECTION;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
               break;
             case 11:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_PLAYOFFS;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
               break;
             case 12:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
               break;
             case 13:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_SELECTION;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
               break;
             case 14:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_PLAYOFFS;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
               break;
             case 15:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUARDIAN;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
               break;
             default:
               // A number the table does not know, for example 16 from a peer with a longer enum,
@@ -214,52 +214,52 @@ namespace com.quareno.got.protocol
       // identical to this type's Read table.
       switch (warType)
       {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEEKEND:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_WEEKEND:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_DAY:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_NORMAL:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_TALENT:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_ALLIANCE_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_SELECTION:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_PLAYOFFS:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_SELECTION:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_PLAYOFFS:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
           global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_SELECTION:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
           global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_PLAYOFFS:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUARDIAN:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
           break;
         default:
@@ -279,7 +279,7 @@ namespace com.quareno.got.protocol
     private static global::com.quareno.got.protocol.AllianceWarPlayoffsPredictionInfoRequest Read(global::com.quareno.got.protocol.AllianceWarPlayoffsPredictionInfoRequest obj, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num == 1)
@@ -295,52 +295,52 @@ namespace com.quareno.got.protocol
           switch (field)
           {
             case 0:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
               break;
             case 1:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEEKEND;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
               break;
             case 2:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_WEEKEND;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
               break;
             case 3:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_DAY;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
               break;
             case 4:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_NORMAL;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
               break;
             case 5:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_TALENT;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
               break;
             case 6:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_WAR;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
               break;
             case 7:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_ALLIANCE_WAR;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
               break;
             case 8:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_SELECTION;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
               break;
             case 9:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_PLAYOFFS;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
               break;
             case 10:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_SELECTION;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
               break;
             case 11:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_PLAYOFFS;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
               break;
             case 12:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
               break;
             case 13:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_SELECTION;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
               break;
             case 14:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_PLAYOFFS;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
               break;
             case 15:
-              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUARDIAN;
+              allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
               break;
             default:
               reader.ThrowEnumException(typeof (global::com.quareno.got.protocol.AllianceWarTypeEnum), field);
@@ -407,57 +407,57 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = obj.warType;
       // ALLIANCE_WAR_TYPE_XYZ is omitted here, as in the clear response. With
       // ALLIANCE_WAR_TYPE_PLAYOFFS, field 3 encodes as 18 0C.
-      if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ)
+      if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         switch (allianceWarTypeEnum)
         {
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEEKEND:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_WEEKEND:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_DAY:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_NORMAL:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_TALENT:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_ALLIANCE_WAR:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_SELECTION:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_PLAYOFFS:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_SELECTION:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_PLAYOFFS:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_SELECTION:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_PLAYOFFS:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUARDIAN:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
           default:
@@ -476,7 +476,7 @@ namespace com.quareno.got.protocol
     private static global::com.quareno.got.protocol.AllianceWarPlayoffsPredictionInfoResponse Read(global::com.quareno.got.protocol.AllianceWarPlayoffsPredictionInfoResponse obj, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
@@ -532,52 +532,52 @@ namespace com.quareno.got.protocol
             switch (field)
             {
               case 0:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEEKEND;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_WEEKEND;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_DAY;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_NORMAL;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_TALENT;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_WAR;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_ALLIANCE_WAR;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_SELECTION;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_PLAYOFFS;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_SELECTION;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_PLAYOFFS;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_SELECTION;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_PLAYOFFS;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUARDIAN;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 // An unknown enum number aborts the whole read, including rounds that were already
@@ -643,52 +643,52 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       switch (warType)
       {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEEKEND:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_WEEKEND:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_DAY:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_NORMAL:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_TALENT:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_ALLIANCE_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_SELECTION:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_PLAYOFFS:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_SELECTION:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_PLAYOFFS:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
           global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_SELECTION:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
           global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_PLAYOFFS:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUARDIAN:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
           break;
         default:
@@ -706,7 +706,7 @@ namespace com.quareno.got.protocol
     private static global::com.quareno.got.protocol.AllianceWarPlayoffsPredictionRequest Read(global::com.quareno.got.protocol.AllianceWarPlayoffsPredictionRequest obj, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
@@ -756,52 +756,52 @@ namespace com.quareno.got.protocol
             switch (field)
             {
               case 0:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEEKEND;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_WEEKEND;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_DAY;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_NORMAL;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_TALENT;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_WAR;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_ALLIANCE_WAR;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_SELECTION;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_PLAYOFFS;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_SELECTION;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_PLAYOFFS;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_SELECTION;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_PLAYOFFS;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUARDIAN;
+                allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 reader.ThrowEnumException(typeof (global::com.quareno.got.protocol.AllianceWarTypeEnum), field);
@@ -866,52 +866,52 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       switch (warType)
       {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_XYZ:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WEEKEND:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_WEEKEND:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_INDIVIDUAL_WAR_TYPE_DAY:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_NORMAL:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_TYPE_TALENT:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CITY_STATE_MINE_ALLIANCE_WAR:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_SELECTION:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_OF_KING_WAR_PLAYOFFS:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_SELECTION:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_LEAGUE_WAR_TYPE_PLAYOFFS:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PLAYOFFS:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
           global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_SELECTION:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
           global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_THRONE_WAR_PLAYOFFS:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GUARDIAN:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
           break;
         default:

@@ -777,52 +777,52 @@ namespace com.quareno.got.protocol
 				// ThrowEnumException after the header is already written.
 				switch(valEnum)
 				{
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 						ProtoWriter.WriteInt32(((int)0), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.HALL_WAR_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 						ProtoWriter.WriteInt32(((int)1), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 						ProtoWriter.WriteInt32(((int)2), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.DAILY_WAR_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 						ProtoWriter.WriteInt32(((int)3), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.SWEST_1_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 						ProtoWriter.WriteInt32(((int)4), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.SWEST_2_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 						ProtoWriter.WriteInt32(((int)5), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.SWEST_3_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 						ProtoWriter.WriteInt32(((int)6), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.SWEST_4_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 						ProtoWriter.WriteInt32(((int)7), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.SWEST_5_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 						ProtoWriter.WriteInt32(((int)8), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.SAILING_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 						ProtoWriter.WriteInt32(((int)9), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.DAILY_SPY_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 						ProtoWriter.WriteInt32(((int)10), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.DAILY_SCOUT_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 						ProtoWriter.WriteInt32(((int)11), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.BUILD_INFLUENCE_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 						ProtoWriter.WriteInt32(((int)12), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.BATTLE_FIELD_INST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 						ProtoWriter.WriteInt32(((int)13), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.BATTLE_FIELD_INST_2:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 						ProtoWriter.WriteInt32(((int)14), P_1);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.BATTLE_FIELD_INST_3:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 						ProtoWriter.WriteInt32(((int)15), P_1);
 						break;
 					default:
@@ -838,7 +838,7 @@ namespace com.quareno.got.protocol
 			int fieldNumber;
 			// This local only holds the decoded value; P_0.warType is touched only when field 3
 			// arrives.
-			global::com.quareno.got.protocol.AllianceWarTypeEnum warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_INST;
+			global::com.quareno.got.protocol.AllianceWarTypeEnum warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			while ((fieldNumber = P_1.ReadFieldHeader()) > 0)
 			{
 				switch (fieldNumber)
@@ -911,52 +911,52 @@ namespace com.quareno.got.protocol
 						switch(warType_part)
 						{
 							case 0:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 								break;
 							case 1:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.HALL_WAR_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 								break;
 							case 2:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 								break;
 							case 3:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.DAILY_WAR_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 								break;
 							case 4:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.SWEST_1_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 								break;
 							case 5:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.SWEST_2_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 								break;
 							case 6:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.SWEST_3_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 								break;
 							case 7:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.SWEST_4_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 								break;
 							case 8:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.SWEST_5_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 								break;
 							case 9:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.SAILING_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 								break;
 							case 10:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.DAILY_SPY_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 								break;
 							case 11:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.DAILY_SCOUT_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 								break;
 							case 12:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.BUILD_INFLUENCE_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 								break;
 							case 13:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.BATTLE_FIELD_INST;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 								break;
 							case 14:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.BATTLE_FIELD_INST_2;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 								break;
 							case 15:
-								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.BATTLE_FIELD_INST_3;
+								warType_result = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), warType_part);

@@ -51,22 +51,22 @@ namespace com.quareno.got.protocol
                     // Read, or writing it throws.
                     switch (tmpI32)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.HERO_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ARMY_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.HOT_SPRING: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.CENTER: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BURNING_THE_SHIP: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AST_RALLY: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIQUID_CHALK: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GEM_ROB: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ANNIHILATED_AFTERMATH: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.THRONE_TOWER: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FIGHT_AT_THE_KEEP: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LEGEND: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.MOON_GIFT: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.COOPERATION_RALLY: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GREAT_WEAPON: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.SOULTREE: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
                         // A value with no case, such as an integer cast to the enum, throws rather
                         // than writing an undefined number.
                         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmpI32); break;
@@ -141,22 +141,22 @@ namespace com.quareno.got.protocol
                             var rawWarType = reader.ReadInt32();
                             switch (rawWarType)
                             {
-                                case 0: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.HERO_WAR; break;
-                                case 1: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ARMY_ATTACK; break;
-                                case 2: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.HOT_SPRING; break;
-                                case 3: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.CENTER; break;
-                                case 4: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.BURNING_THE_SHIP; break;
-                                case 5: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AST_RALLY; break;
-                                case 6: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIQUID_CHALK; break;
-                                case 7: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GEM_ROB; break;
-                                case 8: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ANNIHILATED_AFTERMATH; break;
-                                case 9: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.THRONE_TOWER; break;
-                                case 10: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.FIGHT_AT_THE_KEEP; break;
-                                case 11: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LEGEND; break;
-                                case 12: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.MOON_GIFT; break;
-                                case 13: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.COOPERATION_RALLY; break;
-                                case 14: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GREAT_WEAPON; break;
-                                case 15: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.SOULTREE; break;
+                                case 0: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                                case 1: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+                                case 2: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                                case 3: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+                                case 4: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+                                case 5: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+                                case 6: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+                                case 7: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+                                case 8: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+                                case 9: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+                                case 10: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                                case 11: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                                case 12: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                                case 13: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+                                case 14: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+                                case 15: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                                 default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), rawWarType); break;
                             }
                             // If field 3 appears more than once, the last value wins.

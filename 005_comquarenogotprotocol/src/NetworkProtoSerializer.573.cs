@@ -396,52 +396,52 @@ namespace com.quareno.got.protocol
       // in the response writer and in both readers, or sending it fails.
       switch (token_2)
       {
-        case AllianceWarTypeEnum.SUPERHEGEMONYWAR:
+        case AllianceWarTypeEnum.NONE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case AllianceWarTypeEnum.HEGEMONYWAR:
+        case AllianceWarTypeEnum.AVA_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case AllianceWarTypeEnum.PVP:
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case AllianceWarTypeEnum.KINGDOMSFIGHT:
+        case AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case AllianceWarTypeEnum.SIEGEMODE:
+        case AllianceWarTypeEnum.RTS_WORLD:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case AllianceWarTypeEnum.TCP_PVP:
+        case AllianceWarTypeEnum.ESSOS_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
-        case AllianceWarTypeEnum.TCP_ARENA:
+        case AllianceWarTypeEnum.LOST_PLACE:
           ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
-        case AllianceWarTypeEnum.TCP_COUNTRY:
+        case AllianceWarTypeEnum.NAVAL_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(7, dest);
           break;
-        case AllianceWarTypeEnum.TCP_RESIST:
+        case AllianceWarTypeEnum.GLORYWAR:
           ProtoBuf.ProtoWriter.WriteInt32(8, dest);
           break;
-        case AllianceWarTypeEnum.HEGEMONYWARCOUNTRY:
+        case AllianceWarTypeEnum.RING_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(9, dest);
           break;
-        case AllianceWarTypeEnum.ARENA:
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(10, dest);
           break;
-        case AllianceWarTypeEnum.RESIST:
+        case AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(11, dest);
           break;
-        case AllianceWarTypeEnum.SIEGE:
+        case AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoBuf.ProtoWriter.WriteInt32(12, dest);
           break;
-        case AllianceWarTypeEnum.BOSS:
+        case AllianceWarTypeEnum.GLORY_ARENA:
           ProtoBuf.ProtoWriter.WriteInt32(13, dest);
           break;
-        case AllianceWarTypeEnum.WORLD:
+        case AllianceWarTypeEnum.RUIN_GUARD:
           ProtoBuf.ProtoWriter.WriteInt32(14, dest);
           break;
-        case AllianceWarTypeEnum.PONDREDEMPTION:
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoBuf.ProtoWriter.WriteInt32(15, dest);
           break;
         default:
@@ -458,7 +458,7 @@ namespace com.quareno.got.protocol
       int num;
       // Holds only the most recently decoded value between fields. If several field 2 entries
       // arrive, the last one wins.
-      AllianceWarTypeEnum defaultWarType = AllianceWarTypeEnum.SUPERHEGEMONYWAR;
+      AllianceWarTypeEnum defaultWarType = AllianceWarTypeEnum.NONE_WAR;
       while ((num = source.ReadFieldHeader()) > 0)
       {
         switch (num)
@@ -491,52 +491,52 @@ namespace com.quareno.got.protocol
             switch (field)
             {
               case 0:
-                defaultWarType = AllianceWarTypeEnum.SUPERHEGEMONYWAR;
+                defaultWarType = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                defaultWarType = AllianceWarTypeEnum.HEGEMONYWAR;
+                defaultWarType = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                defaultWarType = AllianceWarTypeEnum.PVP;
+                defaultWarType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                defaultWarType = AllianceWarTypeEnum.KINGDOMSFIGHT;
+                defaultWarType = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                defaultWarType = AllianceWarTypeEnum.SIEGEMODE;
+                defaultWarType = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                defaultWarType = AllianceWarTypeEnum.TCP_PVP;
+                defaultWarType = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                defaultWarType = AllianceWarTypeEnum.TCP_ARENA;
+                defaultWarType = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                defaultWarType = AllianceWarTypeEnum.TCP_COUNTRY;
+                defaultWarType = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                defaultWarType = AllianceWarTypeEnum.TCP_RESIST;
+                defaultWarType = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                defaultWarType = AllianceWarTypeEnum.HEGEMONYWARCOUNTRY;
+                defaultWarType = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                defaultWarType = AllianceWarTypeEnum.ARENA;
+                defaultWarType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                defaultWarType = AllianceWarTypeEnum.RESIST;
+                defaultWarType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                defaultWarType = AllianceWarTypeEnum.SIEGE;
+                defaultWarType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                defaultWarType = AllianceWarTypeEnum.BOSS;
+                defaultWarType = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                defaultWarType = AllianceWarTypeEnum.WORLD;
+                defaultWarType = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                defaultWarType = AllianceWarTypeEnum.PONDREDEMPTION;
+                defaultWarType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 source.ThrowEnumException(typeof(AllianceWarTypeEnum), field);
@@ -572,58 +572,58 @@ namespace com.quareno.got.protocol
       // SUPERHEGEMONYWAR maps to wire 0 and is skipped here, while the request writer always sends
       // its warType field. When field 1 is absent the reader never assigns warType, so the value
       // left is whatever the constructor set.
-      if (defaultWarType != AllianceWarTypeEnum.SUPERHEGEMONYWAR)
+      if (defaultWarType != AllianceWarTypeEnum.NONE_WAR)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         AllianceWarTypeEnum token = defaultWarType;
         switch (token)
         {
-          case AllianceWarTypeEnum.SUPERHEGEMONYWAR:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-          case AllianceWarTypeEnum.HEGEMONYWAR:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case AllianceWarTypeEnum.PVP:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-          case AllianceWarTypeEnum.KINGDOMSFIGHT:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-          case AllianceWarTypeEnum.SIEGEMODE:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
-          case AllianceWarTypeEnum.TCP_PVP:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-          case AllianceWarTypeEnum.TCP_ARENA:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
-          case AllianceWarTypeEnum.TCP_COUNTRY:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             break;
-          case AllianceWarTypeEnum.TCP_RESIST:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoBuf.ProtoWriter.WriteInt32(8, dest);
             break;
-          case AllianceWarTypeEnum.HEGEMONYWARCOUNTRY:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(9, dest);
             break;
-          case AllianceWarTypeEnum.ARENA:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(10, dest);
             break;
-          case AllianceWarTypeEnum.RESIST:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(11, dest);
             break;
-          case AllianceWarTypeEnum.SIEGE:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoBuf.ProtoWriter.WriteInt32(12, dest);
             break;
-          case AllianceWarTypeEnum.BOSS:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoBuf.ProtoWriter.WriteInt32(13, dest);
             break;
-          case AllianceWarTypeEnum.WORLD:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoBuf.ProtoWriter.WriteInt32(14, dest);
             break;
-          case AllianceWarTypeEnum.PONDREDEMPTION:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoBuf.ProtoWriter.WriteInt32(15, dest);
             break;
           default:
@@ -637,7 +637,7 @@ namespace com.quareno.got.protocol
     private static SaveRtsArmyFormationResponse Read(SaveRtsArmyFormationResponse instanceToPopulateIfNotNull, ProtoBuf.ProtoReader source)
     {
       int num;
-      AllianceWarTypeEnum defaultWarType = AllianceWarTypeEnum.SUPERHEGEMONYWAR;
+      AllianceWarTypeEnum defaultWarType = AllianceWarTypeEnum.NONE_WAR;
       while ((num = source.ReadFieldHeader()) > 0)
       {
         switch (num)
@@ -651,52 +651,52 @@ namespace com.quareno.got.protocol
             switch (field)
             {
               case 0:
-                defaultWarType = AllianceWarTypeEnum.SUPERHEGEMONYWAR;
+                defaultWarType = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                defaultWarType = AllianceWarTypeEnum.HEGEMONYWAR;
+                defaultWarType = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                defaultWarType = AllianceWarTypeEnum.PVP;
+                defaultWarType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                defaultWarType = AllianceWarTypeEnum.KINGDOMSFIGHT;
+                defaultWarType = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                defaultWarType = AllianceWarTypeEnum.SIEGEMODE;
+                defaultWarType = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                defaultWarType = AllianceWarTypeEnum.TCP_PVP;
+                defaultWarType = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                defaultWarType = AllianceWarTypeEnum.TCP_ARENA;
+                defaultWarType = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                defaultWarType = AllianceWarTypeEnum.TCP_COUNTRY;
+                defaultWarType = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                defaultWarType = AllianceWarTypeEnum.TCP_RESIST;
+                defaultWarType = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                defaultWarType = AllianceWarTypeEnum.HEGEMONYWARCOUNTRY;
+                defaultWarType = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                defaultWarType = AllianceWarTypeEnum.ARENA;
+                defaultWarType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                defaultWarType = AllianceWarTypeEnum.RESIST;
+                defaultWarType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                defaultWarType = AllianceWarTypeEnum.SIEGE;
+                defaultWarType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                defaultWarType = AllianceWarTypeEnum.BOSS;
+                defaultWarType = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                defaultWarType = AllianceWarTypeEnum.WORLD;
+                defaultWarType = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                defaultWarType = AllianceWarTypeEnum.PONDREDEMPTION;
+                defaultWarType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 source.ThrowEnumException(typeof(AllianceWarTypeEnum), field);

@@ -83,7 +83,7 @@ namespace com.quareno.got.protocol {
       // STORY goes on the wire as 1 and every other value throws. A new VideoGuideType member
       // needs a case here and a matching case in the reader.
       switch (obj) {
-      case com.quareno.got.protocol.VideoGuideType.STORY:
+      case com.quareno.got.protocol.VideoGuideType.NORTHWAR_GUIDE:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
       default:
@@ -122,7 +122,7 @@ namespace com.quareno.got.protocol {
             int enumValue = source.ReadInt32();
             switch (enumValue) {
               case 1:
-                type = global::com.quareno.got.protocol.VideoGuideType.STORY;
+                type = global::com.quareno.got.protocol.VideoGuideType.NORTHWAR_GUIDE;
                 break;
               default:
                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.VideoGuideType), enumValue);

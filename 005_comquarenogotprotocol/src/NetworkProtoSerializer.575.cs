@@ -420,16 +420,16 @@ namespace com.quareno.got.protocol {
         global::com.quareno.got.protocol.CarnivalActivityRewardTimesType rewardTimesType = message.type;
         // CARNIVAL_REWARD_TIMES_NEWBIE is the value left off the wire. Every other member is
         // written as field 2.
-        if (rewardTimesType != global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_REWARD_TIMES_NEWBIE) {
+        if (rewardTimesType != global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_ACTIVITY_WARRIOR_CAMP) {
           pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
           // Wire numbers come from this switch, not from the enum's underlying values, so KEEP is
           // sent as 2. Any member not listed throws instead of emitting a number that the matching
           // reader would reject.
           switch (rewardTimesType) {
-            case global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_REWARD_TIMES_NEWBIE:
+            case global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_ACTIVITY_WARRIOR_CAMP:
               pb::ProtoWriter.WriteInt32(1, writer);
               break;
-            case global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_REWARD_TIMES_KEEP:
+            case global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_ACTIVITY_DRAGON_CAMP:
               pb::ProtoWriter.WriteInt32(2, writer);
               break;
             default:
@@ -472,10 +472,10 @@ namespace com.quareno.got.protocol {
                 // fails the whole message.
                 switch (typeValue) {
                     case 1:
-                        rewardTimesType = global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_REWARD_TIMES_NEWBIE;
+                        rewardTimesType = global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_ACTIVITY_WARRIOR_CAMP;
                         break;
                     case 2:
-                        rewardTimesType = global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_REWARD_TIMES_KEEP;
+                        rewardTimesType = global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_ACTIVITY_DRAGON_CAMP;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.CarnivalActivityRewardTimesType), typeValue);
@@ -653,19 +653,19 @@ namespace com.quareno.got.protocol {
         global::com.quareno.got.protocol.OldPlayerActivityType activityType = message.activityType;
         // OLD_PLAYER_ACTIVITY_SIGN is the omitted value. The others go out as SIGN 1, GROW 2,
         // GREED 3 and ACTIVATION_CODE 4, and any unlisted member throws.
-        if (activityType != global::com.quareno.got.protocol.OldPlayerActivityType.OLD_PLAYER_ACTIVITY_SIGN) {
+        if (activityType != global::com.quareno.got.protocol.OldPlayerActivityType.ALIEN_DRAGON) {
           pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, writer);
           switch (activityType) {
-            case global::com.quareno.got.protocol.OldPlayerActivityType.OLD_PLAYER_ACTIVITY_SIGN:
+            case global::com.quareno.got.protocol.OldPlayerActivityType.ALIEN_DRAGON:
               pb::ProtoWriter.WriteInt32(1, writer);
               break;
-            case global::com.quareno.got.protocol.OldPlayerActivityType.OLD_PLAYER_ACTIVITY_GROW:
+            case global::com.quareno.got.protocol.OldPlayerActivityType.CATAPULT:
               pb::ProtoWriter.WriteInt32(2, writer);
               break;
-            case global::com.quareno.got.protocol.OldPlayerActivityType.OLD_PLAYER_ACTIVITY_GREED:
+            case global::com.quareno.got.protocol.OldPlayerActivityType.NORTH_CRISIS:
               pb::ProtoWriter.WriteInt32(3, writer);
               break;
-            case global::com.quareno.got.protocol.OldPlayerActivityType.OLD_PLAYER_ACTIVITY_ACTIVATION_CODE:
+            case global::com.quareno.got.protocol.OldPlayerActivityType.NEW_NORTH_CRISIS:
               pb::ProtoWriter.WriteInt32(4, writer);
               break;
             default:
@@ -732,16 +732,16 @@ namespace com.quareno.got.protocol {
                 // kept as an unknown value.
                 switch (typeValue) {
                     case 1:
-                        activityType = global::com.quareno.got.protocol.OldPlayerActivityType.OLD_PLAYER_ACTIVITY_SIGN;
+                        activityType = global::com.quareno.got.protocol.OldPlayerActivityType.ALIEN_DRAGON;
                         break;
                     case 2:
-                        activityType = global::com.quareno.got.protocol.OldPlayerActivityType.OLD_PLAYER_ACTIVITY_GROW;
+                        activityType = global::com.quareno.got.protocol.OldPlayerActivityType.CATAPULT;
                         break;
                     case 3:
-                        activityType = global::com.quareno.got.protocol.OldPlayerActivityType.OLD_PLAYER_ACTIVITY_GREED;
+                        activityType = global::com.quareno.got.protocol.OldPlayerActivityType.NORTH_CRISIS;
                         break;
                     case 4:
-                        activityType = global::com.quareno.got.protocol.OldPlayerActivityType.OLD_PLAYER_ACTIVITY_ACTIVATION_CODE;
+                        activityType = global::com.quareno.got.protocol.OldPlayerActivityType.NEW_NORTH_CRISIS;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.OldPlayerActivityType), typeValue);

@@ -984,13 +984,13 @@ namespace com.quareno.got.protocol {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, P_1);
                 switch (type)
                 {
-                    case TriggerType.MAIN_PART:
+                    case TriggerType.POST_DELAYED:
                         // The wire numbers are literals, not casts of the enum, so they stay 1 and
                         // 2 whatever the C# members are numbered. SUB_PART goes out as 0x48 0x02,
                         // which is field 9 as a varint followed by the value 2.
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case TriggerType.SUB_PART:
+                    case TriggerType.DIRECT_WAY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
                     default:

@@ -149,8 +149,8 @@ namespace com.quareno.got.protocol {
                             // Read as a plain int32. Only 1 and 2 are accepted.
                             int rawType = source.ReadInt32();
                             switch (rawType) {
-                                case 1: value = global::com.quareno.got.protocol.TriggerType.TYPE_ONLINE; break;
-                                case 2: value = global::com.quareno.got.protocol.TriggerType.TYPE_OFFLINE; break;
+                                case 1: value = global::com.quareno.got.protocol.TriggerType.POST_DELAYED; break;
+                                case 2: value = global::com.quareno.got.protocol.TriggerType.DIRECT_WAY; break;
                                 default:
                                     // Any other number, including 0, throws here. A message
                                     // carrying an unknown trigger type therefore fails to decode
@@ -521,10 +521,10 @@ namespace com.quareno.got.protocol {
             // DISSOLVE_SCNOTIFY, whatever their numeric values in C#. Read applies the same
             // mapping in reverse.
             switch (scType) {
-                case global::com.quareno.got.protocol.AdviserExploreTeamNotifyType.FORMATION_SCNOTIFY:
+                case global::com.quareno.got.protocol.AdviserExploreTeamNotifyType.ADVISER_TEAM_UPDATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                     break;
-                case global::com.quareno.got.protocol.AdviserExploreTeamNotifyType.DISSOLVE_SCNOTIFY:
+                case global::com.quareno.got.protocol.AdviserExploreTeamNotifyType.ADVISER_TEAM_QUIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                     break;
                 default:
@@ -577,8 +577,8 @@ namespace com.quareno.got.protocol {
                         // message fail to decode.
                         int rawType = source.ReadInt32();
                         switch (rawType) {
-                            case 1: value = global::com.quareno.got.protocol.AdviserExploreTeamNotifyType.FORMATION_SCNOTIFY; break;
-                            case 2: value = global::com.quareno.got.protocol.AdviserExploreTeamNotifyType.DISSOLVE_SCNOTIFY; break;
+                            case 1: value = global::com.quareno.got.protocol.AdviserExploreTeamNotifyType.ADVISER_TEAM_UPDATE; break;
+                            case 2: value = global::com.quareno.got.protocol.AdviserExploreTeamNotifyType.ADVISER_TEAM_QUIT; break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AdviserExploreTeamNotifyType), rawType);
                                 break;

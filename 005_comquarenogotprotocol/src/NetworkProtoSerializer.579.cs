@@ -438,7 +438,7 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum warType = instance.warType;
             // WAR_TYPE_NONE is not sent. When field 8 is absent, the reader leaves warType at
             // whatever a new instance holds.
-            if (warType != AllianceWarTypeEnum.WAR_TYPE_NONE)
+            if (warType != AllianceWarTypeEnum.NONE_WAR)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 AllianceWarTypeEnum warTypeValue = warType;
@@ -447,82 +447,82 @@ namespace com.quareno.got.protocol
                 // WAR_TYPE_GLORY goes out as header 0x40 followed by 0x0D.
                 switch (warTypeValue)
                 {
-                    case AllianceWarTypeEnum.WAR_TYPE_NONE:
+                    case AllianceWarTypeEnum.NONE_WAR:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_NEW_WORLD_ALLIANCE:
+                    case AllianceWarTypeEnum.AVA_WAR:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_NEW_WORLD_STOCK_ROLE:
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_LEAGUE_ALLIANCE:
+                    case AllianceWarTypeEnum.OVERLORD_WAR:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_LEAGUE_STOCK_ROLE:
+                    case AllianceWarTypeEnum.RTS_WORLD:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_LEAGUE_SAME_KINGDOM:
+                    case AllianceWarTypeEnum.ESSOS_WAR:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_DRAGON_ALLIANCE:
+                    case AllianceWarTypeEnum.LOST_PLACE:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_DRAGON_STOCK_ROLE:
+                    case AllianceWarTypeEnum.NAVAL_WAR:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_FESTIVAL_UNLIMITED:
+                    case AllianceWarTypeEnum.GLORYWAR:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_FESTIVAL_LIMITED:
+                    case AllianceWarTypeEnum.RING_WAR:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_FESTIVAL_LIMITED_LV1:
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_FESTIVAL_LIMITED_LV2:
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_FESTIVAL_LIMITED_LV3:
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_GLORY:
+                    case AllianceWarTypeEnum.GLORY_ARENA:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_NORTH_WORLD_ALLIANCE:
+                    case AllianceWarTypeEnum.RUIN_GUARD:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WAR_TYPE_NORTH_WORLD_STOCK_ROLE:
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                             break;
@@ -547,7 +547,7 @@ namespace com.quareno.got.protocol
             int num;
             // The local starts at WAR_TYPE_NONE. It is only assigned inside the field-8 case and
             // copied to the instance there.
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.WAR_TYPE_NONE;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -716,52 +716,52 @@ namespace com.quareno.got.protocol
                             switch (num3)
                             {
                                 case 0:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_NONE;
+                                    warType = AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_NEW_WORLD_ALLIANCE;
+                                    warType = AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_NEW_WORLD_STOCK_ROLE;
+                                    warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_LEAGUE_ALLIANCE;
+                                    warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_LEAGUE_STOCK_ROLE;
+                                    warType = AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_LEAGUE_SAME_KINGDOM;
+                                    warType = AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_DRAGON_ALLIANCE;
+                                    warType = AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_DRAGON_STOCK_ROLE;
+                                    warType = AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_FESTIVAL_UNLIMITED;
+                                    warType = AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_FESTIVAL_LIMITED;
+                                    warType = AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_FESTIVAL_LIMITED_LV1;
+                                    warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_FESTIVAL_LIMITED_LV2;
+                                    warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_FESTIVAL_LIMITED_LV3;
+                                    warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_GLORY;
+                                    warType = AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_NORTH_WORLD_ALLIANCE;
+                                    warType = AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    warType = AllianceWarTypeEnum.WAR_TYPE_NORTH_WORLD_STOCK_ROLE;
+                                    warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     {

@@ -68,22 +68,22 @@ namespace com.quareno.got.protocol {
             // enum value. For example, wire 15 reads as ALLIANCE_WAR_PLAYOFFS and wire 16 throws.
             int _value = source.ReadInt32();
             switch (_value) {
-              case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE; break;
-              case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMPAIGN; break;
-              case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPAIGN; break;
-              case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RISK; break;
-              case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EXPEDITION; break;
-              case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SESSION; break;
-              case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_BATTLE; break;
-              case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_QUESTION; break;
-              case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMP; break;
-              case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_BATTLE; break;
-              case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_TEAMUP; break;
-              case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FATE_BATTLE; break;
-              case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FENG_QU; break;
-              case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_FENG_QU; break;
-              case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COUNT; break;
-              case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PLAYOFFS; break;
+              case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _value); break;
             }
             // If field 3 is repeated, the later value overwrites the earlier one on the instance.
@@ -128,22 +128,22 @@ namespace com.quareno.got.protocol {
       switch (_warType) {
         // This table must stay the exact inverse of the Read switches. Changing one number here
         // without the readers would decode the value as a different member.
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMPAIGN: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPAIGN: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RISK: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EXPEDITION: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SESSION: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_QUESTION: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMP: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_TEAMUP: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FATE_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FENG_QU: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_FENG_QU: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COUNT: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PLAYOFFS: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
         // The header is already in dest when this throws, so a failed write leaves dest holding a
         // header with no value, and that output cannot be decoded as a complete message.
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _warType); break;
@@ -171,22 +171,22 @@ namespace com.quareno.got.protocol {
           // Same 0 to 15 mapping as the writers. An out-of-range number throws.
           int _value = source.ReadInt32();
           switch (_value) {
-            case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE; break;
-            case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMPAIGN; break;
-            case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPAIGN; break;
-            case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RISK; break;
-            case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EXPEDITION; break;
-            case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SESSION; break;
-            case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_BATTLE; break;
-            case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_QUESTION; break;
-            case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMP; break;
-            case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_BATTLE; break;
-            case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_TEAMUP; break;
-            case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FATE_BATTLE; break;
-            case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FENG_QU; break;
-            case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_FENG_QU; break;
-            case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COUNT; break;
-            case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PLAYOFFS; break;
+            case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+            case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+            case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+            case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+            case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+            case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+            case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+            case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+            case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+            case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+            case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+            case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+            case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+            case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+            case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+            case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _value); break;
           }
           _warType = instance.warType = _warType;
@@ -225,22 +225,22 @@ namespace com.quareno.got.protocol {
       // 15.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       switch (_warType) {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMPAIGN: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPAIGN: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RISK: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EXPEDITION: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SESSION: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_QUESTION: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMP: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_TEAMUP: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FATE_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FENG_QU: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_FENG_QU: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COUNT: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PLAYOFFS: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
         // The num field is already in dest when this throws, so the output is left incomplete.
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _warType); break;
       }
@@ -276,22 +276,22 @@ namespace com.quareno.got.protocol {
             // Same 0 to 15 enum mapping as everywhere else in this class. Unknown numbers throw.
             int _value = source.ReadInt32();
             switch (_value) {
-              case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE; break;
-              case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMPAIGN; break;
-              case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPAIGN; break;
-              case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RISK; break;
-              case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EXPEDITION; break;
-              case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SESSION; break;
-              case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_BATTLE; break;
-              case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_QUESTION; break;
-              case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMP; break;
-              case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_BATTLE; break;
-              case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_TEAMUP; break;
-              case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FATE_BATTLE; break;
-              case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FENG_QU; break;
-              case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_FENG_QU; break;
-              case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COUNT; break;
-              case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PLAYOFFS; break;
+              case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _value); break;
             }
             _warType = instance.warType = _warType;
@@ -327,22 +327,22 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.AllianceWarTypeEnum _warType = instance.warType;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (_warType) {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMPAIGN: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPAIGN: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RISK: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EXPEDITION: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SESSION: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_QUESTION: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMP: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_TEAMUP: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FATE_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FENG_QU: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_FENG_QU: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COUNT: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PLAYOFFS: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
         // The header for field 1 is already written when this throws.
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _warType); break;
       }
@@ -366,22 +366,22 @@ namespace com.quareno.got.protocol {
           // Values outside 0 to 15 throw before the instance's warType is touched.
           int _value = source.ReadInt32();
           switch (_value) {
-            case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE; break;
-            case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMPAIGN; break;
-            case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPAIGN; break;
-            case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RISK; break;
-            case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EXPEDITION; break;
-            case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SESSION; break;
-            case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_BATTLE; break;
-            case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_QUESTION; break;
-            case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMP; break;
-            case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_BATTLE; break;
-            case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_TEAMUP; break;
-            case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FATE_BATTLE; break;
-            case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FENG_QU; break;
-            case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_FENG_QU; break;
-            case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COUNT; break;
-            case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PLAYOFFS; break;
+            case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+            case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+            case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+            case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+            case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+            case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+            case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+            case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+            case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+            case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+            case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+            case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+            case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+            case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+            case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+            case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _value); break;
           }
           _warType = instance.warType = _warType;
@@ -412,29 +412,29 @@ namespace com.quareno.got.protocol {
       if(instance.GetType() != typeof(global::com.quareno.got.protocol.AllianceWarPlayoffsPredictionSubmitResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AllianceWarPlayoffsPredictionSubmitResponse), instance.GetType());
       global::com.quareno.got.protocol.AllianceWarTypeEnum _warType = instance.warType;
       // optional AllianceWarTypeEnum warType = 1;
-        if(_warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE) {
+        if(_warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR) {
           // The header is written only inside the guard, so a skipped field leaves nothing behind.
           // The reader then leaves warType as the new object starts, not as an explicit wire 0.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           switch (_warType) {
             // This case cannot be reached under the guard above. It keeps the table identical to
             // the other writers.
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMPAIGN: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPAIGN: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RISK: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EXPEDITION: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SESSION: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_QUESTION: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMP: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_TEAMUP: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FATE_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FENG_QU: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_FENG_QU: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COUNT: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PLAYOFFS: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
             // Only an unmapped value other than ALLIANCE_WAR_BATTLE can reach this throw. It comes
             // after the header has been written.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _warType); break;
@@ -461,22 +461,22 @@ namespace com.quareno.got.protocol {
           // Same 0 to 15 mapping. A present field 1 with value 0 is still decoded and stored.
           int _value = source.ReadInt32();
           switch (_value) {
-            case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_BATTLE; break;
-            case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMPAIGN; break;
-            case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPAIGN; break;
-            case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RISK; break;
-            case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EXPEDITION; break;
-            case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SESSION; break;
-            case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_BATTLE; break;
-            case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_QUESTION; break;
-            case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAMP; break;
-            case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_BATTLE; break;
-            case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANDOM_SETTLE_TEAMUP; break;
-            case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FATE_BATTLE; break;
-            case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FENG_QU; break;
-            case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_SENIOR_FENG_QU; break;
-            case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_COUNT; break;
-            case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_PLAYOFFS; break;
+            case 0: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+            case 1: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+            case 2: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+            case 3: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+            case 4: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+            case 5: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+            case 6: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+            case 7: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+            case 8: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+            case 9: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+            case 10: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+            case 11: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+            case 12: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+            case 13: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+            case 14: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+            case 15: _warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _value); break;
           }
           _warType = instance.warType = _warType;

@@ -211,13 +211,13 @@ namespace com.quareno.got.protocol
             // AllianceHelpNone as 1, Apply as 2, Remove as 3, Change as 4. This chain must stay
             // the exact mirror of the switch in Read. A value not listed throws instead of being
             // written.
-            if (helpType != global::com.quareno.got.protocol.HelpType.AllianceHelpNone)
+            if (helpType != global::com.quareno.got.protocol.HelpType.HelpApply)
             {
-                if (helpType != global::com.quareno.got.protocol.HelpType.AllianceHelpApply)
+                if (helpType != global::com.quareno.got.protocol.HelpType.HelpCancel)
                 {
-                    if (helpType != global::com.quareno.got.protocol.HelpType.AllianceHelpRemove)
+                    if (helpType != global::com.quareno.got.protocol.HelpType.HelpMax)
                     {
-                        if (helpType != global::com.quareno.got.protocol.HelpType.AllianceHelpChange)
+                        if (helpType != global::com.quareno.got.protocol.HelpType.HelpExpire)
                         {
                             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, helpType);
                         }
@@ -296,16 +296,16 @@ namespace com.quareno.got.protocol
                         switch (num2)
                         {
                             case 1:
-                                helpType = global::com.quareno.got.protocol.HelpType.AllianceHelpNone;
+                                helpType = global::com.quareno.got.protocol.HelpType.HelpApply;
                                 break;
                             case 2:
-                                helpType = global::com.quareno.got.protocol.HelpType.AllianceHelpApply;
+                                helpType = global::com.quareno.got.protocol.HelpType.HelpCancel;
                                 break;
                             case 3:
-                                helpType = global::com.quareno.got.protocol.HelpType.AllianceHelpRemove;
+                                helpType = global::com.quareno.got.protocol.HelpType.HelpMax;
                                 break;
                             case 4:
-                                helpType = global::com.quareno.got.protocol.HelpType.AllianceHelpChange;
+                                helpType = global::com.quareno.got.protocol.HelpType.HelpExpire;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.HelpType), num2);

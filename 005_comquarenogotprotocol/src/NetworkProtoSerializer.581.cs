@@ -23,15 +23,15 @@ namespace com.quareno.got.protocol {
 					// Wire values 1 to 9 map to AllianceWarApplyEnum. Zero and any other value
 					// throw through ThrowEnumException rather than yield a default.
 					switch(enumValue3) {
-						case 1: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.NotApply; break;
-						case 2: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.Normal; break;
-						case 3: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.NewAlliance; break;
-						case 4: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.TooLate; break;
-						case 5: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.TooSmall; break;
-						case 6: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.AlreadyApply; break;
-						case 7: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PreSupport; break;
-						case 8: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.LevelNotMatch; break;
-						case 9: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.NotAudit; break;
+						case 1: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME; break;
+						case 2: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME; break;
+						case 3: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME; break;
+						case 4: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME; break;
+						case 5: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME; break;
+						case 6: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME; break;
+						case 7: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME; break;
+						case 8: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME; break;
+						case 9: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME; break;
 						default:
 							reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarApplyEnum), enumValue3);
 							break;
@@ -49,22 +49,22 @@ namespace com.quareno.got.protocol {
 					// The war type wire range starts at 0 (Baby) and runs to 15 (Peripheral). This
 					// differs from the apply enum, which starts at 1.
 					switch(enumValue8) {
-						case 0: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.Baby; break;
-						case 1: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.School; break;
-						case 2: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.Teenage; break;
-						case 3: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.TeenageLow; break;
-						case 4: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.Regular; break;
-						case 5: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.RegularLow; break;
-						case 6: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.RegularHighPrivilege; break;
-						case 7: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.RegularLowPrivilege; break;
-						case 8: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.Mastery; break;
-						case 9: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.MasteryLow; break;
-						case 10: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.MasteryHighPrivilege; break;
-						case 11: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.MasteryLowPrivilege; break;
-						case 12: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossHouseHighPrivilege; break;
-						case 13: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossHouseLowPrivilege; break;
-						case 14: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.InternBattle; break;
-						case 15: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.Peripheral; break;
+						case 0: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+						case 1: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+						case 2: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+						case 3: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+						case 4: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+						case 5: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+						case 6: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+						case 7: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+						case 8: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+						case 9: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+						case 10: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+						case 11: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+						case 12: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+						case 13: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+						case 14: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+						case 15: warTypeVal = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
 						default:
 							reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), enumValue8);
 							break;
@@ -96,15 +96,15 @@ namespace com.quareno.got.protocol {
 							System.Collections.Generic.List<global::com.quareno.got.protocol.AllianceWarApplyEnum> tmpList = newArr13;
 							int enumValue4 = reader.ReadInt32();
 							switch(enumValue4) {
-								case 1: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.NotApply; break;
-								case 2: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.Normal; break;
-								case 3: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.NewAlliance; break;
-								case 4: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.TooLate; break;
-								case 5: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.TooSmall; break;
-								case 6: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.AlreadyApply; break;
-								case 7: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PreSupport; break;
-								case 8: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.LevelNotMatch; break;
-								case 9: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.NotAudit; break;
+								case 1: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME; break;
+								case 2: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME; break;
+								case 3: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME; break;
+								case 4: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME; break;
+								case 5: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME; break;
+								case 6: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME; break;
+								case 7: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME; break;
+								case 8: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME; break;
+								case 9: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME; break;
 								default:
 									reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarApplyEnum), enumValue4);
 									break;
@@ -124,15 +124,15 @@ namespace com.quareno.got.protocol {
 							System.Collections.Generic.List<global::com.quareno.got.protocol.AllianceWarApplyEnum> tmpList = newArr13;
 							int enumValue5 = reader.ReadInt32();
 							switch(enumValue5) {
-								case 1: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.NotApply; break;
-								case 2: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.Normal; break;
-								case 3: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.NewAlliance; break;
-								case 4: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.TooLate; break;
-								case 5: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.TooSmall; break;
-								case 6: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.AlreadyApply; break;
-								case 7: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PreSupport; break;
-								case 8: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.LevelNotMatch; break;
-								case 9: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.NotAudit; break;
+								case 1: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME; break;
+								case 2: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME; break;
+								case 3: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME; break;
+								case 4: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME; break;
+								case 5: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME; break;
+								case 6: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME; break;
+								case 7: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME; break;
+								case 8: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME; break;
+								case 9: enumValue = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME; break;
 								default:
 									reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarApplyEnum), enumValue5);
 									break;
@@ -187,14 +187,14 @@ namespace com.quareno.got.protocol {
 			// Any other value throws after the header has already gone out.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			switch(enumVal3) {
-				case global::com.quareno.got.protocol.AllianceWarPhase.Unopen: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.ReceiveApply: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.QualifyMatch: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.PlayOff: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.RoundFinal: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.Reward: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.Night: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.SeasonOver: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_SEASON_IDLE: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_APPLY: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_READY: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_ENTER: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_ROUND_IDLE: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_CHAMPION: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumVal3); break;
 			}
 			int num4 = obj.@round;
@@ -241,18 +241,18 @@ namespace com.quareno.got.protocol {
 			global::com.quareno.got.protocol.AllianceWarApplyEnum enumVal12 = obj.@type;
 			// NotApply (wire 1) counts as the default here, so field 13 is left out for it and
 			// written only for the other eight values.
-			if(enumVal12 != global::com.quareno.got.protocol.AllianceWarApplyEnum.NotApply) {
+			if(enumVal12 != global::com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
 				switch(enumVal12) {
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.NotApply: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.Normal: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.NewAlliance: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.TooLate: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.TooSmall: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.AlreadyApply: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.PreSupport: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.LevelNotMatch: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.NotAudit: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
 					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumVal12); break;
 				}
 			}
@@ -266,22 +266,22 @@ namespace com.quareno.got.protocol {
 			// mapping used when reading warType, so 0 to 15 round-trip.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
 			switch(enumVal14) {
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.Baby: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.School: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.Teenage: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.TeenageLow: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.Regular: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RegularLow: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RegularHighPrivilege: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RegularLowPrivilege: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.Mastery: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.MasteryLow: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.MasteryHighPrivilege: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.MasteryLowPrivilege: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossHouseHighPrivilege: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossHouseLowPrivilege: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.InternBattle: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.Peripheral: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumVal14); break;
 			}
 			global::com.quareno.got.protocol.AllianceWarMatchLevelInfo msgVal15 = obj.@matchLevel;
@@ -300,15 +300,15 @@ namespace com.quareno.got.protocol {
 				foreach(global::com.quareno.got.protocol.AllianceWarApplyEnum valVal19 in lstVal17) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
 					switch(valVal19) {
-						case global::com.quareno.got.protocol.AllianceWarApplyEnum.NotApply: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-						case global::com.quareno.got.protocol.AllianceWarApplyEnum.Normal: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-						case global::com.quareno.got.protocol.AllianceWarApplyEnum.NewAlliance: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-						case global::com.quareno.got.protocol.AllianceWarApplyEnum.TooLate: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-						case global::com.quareno.got.protocol.AllianceWarApplyEnum.TooSmall: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-						case global::com.quareno.got.protocol.AllianceWarApplyEnum.AlreadyApply: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-						case global::com.quareno.got.protocol.AllianceWarApplyEnum.PreSupport: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-						case global::com.quareno.got.protocol.AllianceWarApplyEnum.LevelNotMatch: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-						case global::com.quareno.got.protocol.AllianceWarApplyEnum.NotAudit: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+						case global::com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+						case global::com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+						case global::com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+						case global::com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+						case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+						case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+						case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+						case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+						case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
 						default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, valVal19); break;
 					}
 				}
@@ -366,11 +366,11 @@ namespace com.quareno.got.protocol {
 			global::com.quareno.got.protocol.NorthWarModeType enumVal30 = obj.@modeType;
 			// NORMAL_WAR_MODE (wire 1) counts as the default and is left out. Only HEHE_WAR_MODE
 			// produces field 28, as wire 2.
-			if(enumVal30 != global::com.quareno.got.protocol.NorthWarModeType.NORMAL_WAR_MODE) {
+			if(enumVal30 != global::com.quareno.got.protocol.NorthWarModeType.NW_MODE_TYPE_ESCORT) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
 				switch(enumVal30) {
-					case global::com.quareno.got.protocol.NorthWarModeType.NORMAL_WAR_MODE: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-					case global::com.quareno.got.protocol.NorthWarModeType.HEHE_WAR_MODE: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+					case global::com.quareno.got.protocol.NorthWarModeType.NW_MODE_TYPE_ESCORT: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+					case global::com.quareno.got.protocol.NorthWarModeType.NW_MODE_TYPE_DOUBLE_DRAGON: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
 					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumVal30); break;
 				}
 			}

@@ -17,22 +17,22 @@ namespace com.quareno.got.protocol {
       // messages. Every value, the default included, must be one of the listed members or the
       // writer throws.
       switch((AllianceWarTypeEnum)_warType) {
-      case AllianceWarTypeEnum.AWT_ONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_ONE, P_1); break;
-      case AllianceWarTypeEnum.AWT_TWO: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_TWO, P_1); break;
-      case AllianceWarTypeEnum.AWT_THREE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_THREE, P_1); break;
-      case AllianceWarTypeEnum.AWT_FOUR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_FOUR, P_1); break;
-      case AllianceWarTypeEnum.AWT_FIVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_FIVE, P_1); break;
-      case AllianceWarTypeEnum.AWT_SIX: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_SIX, P_1); break;
-      case AllianceWarTypeEnum.AWT_CITY1: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY1, P_1); break;
-      case AllianceWarTypeEnum.AWT_CITY2: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY2, P_1); break;
-      case AllianceWarTypeEnum.AWT_CITY3: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY3, P_1); break;
-      case AllianceWarTypeEnum.AWT_CITY4: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY4, P_1); break;
-      case AllianceWarTypeEnum.AWT_CITY5: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY5, P_1); break;
-      case AllianceWarTypeEnum.AWT_CITY6: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY6, P_1); break;
-      case AllianceWarTypeEnum.AWT_CENTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CENTER, P_1); break;
-      case AllianceWarTypeEnum.AWT_KINGDOM: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_KINGDOM, P_1); break;
-      case AllianceWarTypeEnum.AWT_SHIP1: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_SHIP1, P_1); break;
-      case AllianceWarTypeEnum.AWT_SHIP2: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_SHIP2, P_1); break;
+      case AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, P_1); break;
+      case AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, P_1); break;
+      case AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, P_1); break;
+      case AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, P_1); break;
+      case AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, P_1); break;
+      case AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, P_1); break;
+      case AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, P_1); break;
+      case AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, P_1); break;
+      case AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, P_1); break;
+      case AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, P_1); break;
+      case AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, P_1); break;
+      case AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, P_1); break;
+      case AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, P_1); break;
+      case AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, P_1); break;
+      case AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, P_1); break;
+      case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, P_1); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, _warType); break;
       }
       // A null list writes nothing, the same as an empty one. Each element becomes its own
@@ -72,22 +72,22 @@ namespace com.quareno.got.protocol {
         if((object)P_0 == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new SCAllianceWarBattleUpdate()), P_1);
         int _rawWarType = P_1.ReadInt32();
         switch(_rawWarType) {
-        case (int)AllianceWarTypeEnum.AWT_ONE: _warType = AllianceWarTypeEnum.AWT_ONE; break;
-        case (int)AllianceWarTypeEnum.AWT_TWO: _warType = AllianceWarTypeEnum.AWT_TWO; break;
-        case (int)AllianceWarTypeEnum.AWT_THREE: _warType = AllianceWarTypeEnum.AWT_THREE; break;
-        case (int)AllianceWarTypeEnum.AWT_FOUR: _warType = AllianceWarTypeEnum.AWT_FOUR; break;
-        case (int)AllianceWarTypeEnum.AWT_FIVE: _warType = AllianceWarTypeEnum.AWT_FIVE; break;
-        case (int)AllianceWarTypeEnum.AWT_SIX: _warType = AllianceWarTypeEnum.AWT_SIX; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY1: _warType = AllianceWarTypeEnum.AWT_CITY1; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY2: _warType = AllianceWarTypeEnum.AWT_CITY2; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY3: _warType = AllianceWarTypeEnum.AWT_CITY3; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY4: _warType = AllianceWarTypeEnum.AWT_CITY4; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY5: _warType = AllianceWarTypeEnum.AWT_CITY5; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY6: _warType = AllianceWarTypeEnum.AWT_CITY6; break;
-        case (int)AllianceWarTypeEnum.AWT_CENTER: _warType = AllianceWarTypeEnum.AWT_CENTER; break;
-        case (int)AllianceWarTypeEnum.AWT_KINGDOM: _warType = AllianceWarTypeEnum.AWT_KINGDOM; break;
-        case (int)AllianceWarTypeEnum.AWT_SHIP1: _warType = AllianceWarTypeEnum.AWT_SHIP1; break;
-        case (int)AllianceWarTypeEnum.AWT_SHIP2: _warType = AllianceWarTypeEnum.AWT_SHIP2; break;
+        case (int)AllianceWarTypeEnum.NONE_WAR: _warType = AllianceWarTypeEnum.NONE_WAR; break;
+        case (int)AllianceWarTypeEnum.AVA_WAR: _warType = AllianceWarTypeEnum.AVA_WAR; break;
+        case (int)AllianceWarTypeEnum.WHITE_WALKER_WAR: _warType = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+        case (int)AllianceWarTypeEnum.OVERLORD_WAR: _warType = AllianceWarTypeEnum.OVERLORD_WAR; break;
+        case (int)AllianceWarTypeEnum.RTS_WORLD: _warType = AllianceWarTypeEnum.RTS_WORLD; break;
+        case (int)AllianceWarTypeEnum.ESSOS_WAR: _warType = AllianceWarTypeEnum.ESSOS_WAR; break;
+        case (int)AllianceWarTypeEnum.LOST_PLACE: _warType = AllianceWarTypeEnum.LOST_PLACE; break;
+        case (int)AllianceWarTypeEnum.NAVAL_WAR: _warType = AllianceWarTypeEnum.NAVAL_WAR; break;
+        case (int)AllianceWarTypeEnum.GLORYWAR: _warType = AllianceWarTypeEnum.GLORYWAR; break;
+        case (int)AllianceWarTypeEnum.RING_WAR: _warType = AllianceWarTypeEnum.RING_WAR; break;
+        case (int)AllianceWarTypeEnum.DIG_TREASURE_WAR: _warType = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+        case (int)AllianceWarTypeEnum.LIGHT_KING_WAR: _warType = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+        case (int)AllianceWarTypeEnum.ALLIANCE_SECRET: _warType = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+        case (int)AllianceWarTypeEnum.GLORY_ARENA: _warType = AllianceWarTypeEnum.GLORY_ARENA; break;
+        case (int)AllianceWarTypeEnum.RUIN_GUARD: _warType = AllianceWarTypeEnum.RUIN_GUARD; break;
+        case (int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG: _warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
         // An undefined wire value throws rather than being stored, so the message never holds a
         // raw number outside the enum.
         default: P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), _rawWarType); break;
@@ -146,22 +146,22 @@ namespace com.quareno.got.protocol {
       if(_warType != default(AllianceWarTypeEnum)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
         switch((AllianceWarTypeEnum)_warType) {
-        case AllianceWarTypeEnum.AWT_ONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_ONE, P_1); break;
-        case AllianceWarTypeEnum.AWT_TWO: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_TWO, P_1); break;
-        case AllianceWarTypeEnum.AWT_THREE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_THREE, P_1); break;
-        case AllianceWarTypeEnum.AWT_FOUR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_FOUR, P_1); break;
-        case AllianceWarTypeEnum.AWT_FIVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_FIVE, P_1); break;
-        case AllianceWarTypeEnum.AWT_SIX: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_SIX, P_1); break;
-        case AllianceWarTypeEnum.AWT_CITY1: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY1, P_1); break;
-        case AllianceWarTypeEnum.AWT_CITY2: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY2, P_1); break;
-        case AllianceWarTypeEnum.AWT_CITY3: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY3, P_1); break;
-        case AllianceWarTypeEnum.AWT_CITY4: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY4, P_1); break;
-        case AllianceWarTypeEnum.AWT_CITY5: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY5, P_1); break;
-        case AllianceWarTypeEnum.AWT_CITY6: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY6, P_1); break;
-        case AllianceWarTypeEnum.AWT_CENTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CENTER, P_1); break;
-        case AllianceWarTypeEnum.AWT_KINGDOM: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_KINGDOM, P_1); break;
-        case AllianceWarTypeEnum.AWT_SHIP1: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_SHIP1, P_1); break;
-        case AllianceWarTypeEnum.AWT_SHIP2: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_SHIP2, P_1); break;
+        case AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, P_1); break;
+        case AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, P_1); break;
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, P_1); break;
+        case AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, P_1); break;
+        case AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, P_1); break;
+        case AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, P_1); break;
+        case AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, P_1); break;
+        case AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, P_1); break;
+        case AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, P_1); break;
+        case AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, P_1); break;
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, P_1); break;
+        case AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, P_1); break;
+        case AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, P_1); break;
+        case AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, P_1); break;
+        case AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, P_1); break;
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, P_1); break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, _warType); break;
         }
       }
@@ -190,22 +190,22 @@ namespace com.quareno.got.protocol {
         if((object)P_0 == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new SCAllianceWarChat()), P_1);
         int _rawWarType = P_1.ReadInt32();
         switch(_rawWarType) {
-        case (int)AllianceWarTypeEnum.AWT_ONE: _warType = AllianceWarTypeEnum.AWT_ONE; break;
-        case (int)AllianceWarTypeEnum.AWT_TWO: _warType = AllianceWarTypeEnum.AWT_TWO; break;
-        case (int)AllianceWarTypeEnum.AWT_THREE: _warType = AllianceWarTypeEnum.AWT_THREE; break;
-        case (int)AllianceWarTypeEnum.AWT_FOUR: _warType = AllianceWarTypeEnum.AWT_FOUR; break;
-        case (int)AllianceWarTypeEnum.AWT_FIVE: _warType = AllianceWarTypeEnum.AWT_FIVE; break;
-        case (int)AllianceWarTypeEnum.AWT_SIX: _warType = AllianceWarTypeEnum.AWT_SIX; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY1: _warType = AllianceWarTypeEnum.AWT_CITY1; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY2: _warType = AllianceWarTypeEnum.AWT_CITY2; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY3: _warType = AllianceWarTypeEnum.AWT_CITY3; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY4: _warType = AllianceWarTypeEnum.AWT_CITY4; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY5: _warType = AllianceWarTypeEnum.AWT_CITY5; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY6: _warType = AllianceWarTypeEnum.AWT_CITY6; break;
-        case (int)AllianceWarTypeEnum.AWT_CENTER: _warType = AllianceWarTypeEnum.AWT_CENTER; break;
-        case (int)AllianceWarTypeEnum.AWT_KINGDOM: _warType = AllianceWarTypeEnum.AWT_KINGDOM; break;
-        case (int)AllianceWarTypeEnum.AWT_SHIP1: _warType = AllianceWarTypeEnum.AWT_SHIP1; break;
-        case (int)AllianceWarTypeEnum.AWT_SHIP2: _warType = AllianceWarTypeEnum.AWT_SHIP2; break;
+        case (int)AllianceWarTypeEnum.NONE_WAR: _warType = AllianceWarTypeEnum.NONE_WAR; break;
+        case (int)AllianceWarTypeEnum.AVA_WAR: _warType = AllianceWarTypeEnum.AVA_WAR; break;
+        case (int)AllianceWarTypeEnum.WHITE_WALKER_WAR: _warType = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+        case (int)AllianceWarTypeEnum.OVERLORD_WAR: _warType = AllianceWarTypeEnum.OVERLORD_WAR; break;
+        case (int)AllianceWarTypeEnum.RTS_WORLD: _warType = AllianceWarTypeEnum.RTS_WORLD; break;
+        case (int)AllianceWarTypeEnum.ESSOS_WAR: _warType = AllianceWarTypeEnum.ESSOS_WAR; break;
+        case (int)AllianceWarTypeEnum.LOST_PLACE: _warType = AllianceWarTypeEnum.LOST_PLACE; break;
+        case (int)AllianceWarTypeEnum.NAVAL_WAR: _warType = AllianceWarTypeEnum.NAVAL_WAR; break;
+        case (int)AllianceWarTypeEnum.GLORYWAR: _warType = AllianceWarTypeEnum.GLORYWAR; break;
+        case (int)AllianceWarTypeEnum.RING_WAR: _warType = AllianceWarTypeEnum.RING_WAR; break;
+        case (int)AllianceWarTypeEnum.DIG_TREASURE_WAR: _warType = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+        case (int)AllianceWarTypeEnum.LIGHT_KING_WAR: _warType = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+        case (int)AllianceWarTypeEnum.ALLIANCE_SECRET: _warType = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+        case (int)AllianceWarTypeEnum.GLORY_ARENA: _warType = AllianceWarTypeEnum.GLORY_ARENA; break;
+        case (int)AllianceWarTypeEnum.RUIN_GUARD: _warType = AllianceWarTypeEnum.RUIN_GUARD; break;
+        case (int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG: _warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
         default: P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), _rawWarType); break;
         }
         P_0.warType = _warType;
@@ -229,22 +229,22 @@ namespace com.quareno.got.protocol {
       // type that passes the enum check.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       switch((AllianceWarTypeEnum)_warType) {
-      case AllianceWarTypeEnum.AWT_ONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_ONE, P_1); break;
-      case AllianceWarTypeEnum.AWT_TWO: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_TWO, P_1); break;
-      case AllianceWarTypeEnum.AWT_THREE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_THREE, P_1); break;
-      case AllianceWarTypeEnum.AWT_FOUR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_FOUR, P_1); break;
-      case AllianceWarTypeEnum.AWT_FIVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_FIVE, P_1); break;
-      case AllianceWarTypeEnum.AWT_SIX: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_SIX, P_1); break;
-      case AllianceWarTypeEnum.AWT_CITY1: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY1, P_1); break;
-      case AllianceWarTypeEnum.AWT_CITY2: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY2, P_1); break;
-      case AllianceWarTypeEnum.AWT_CITY3: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY3, P_1); break;
-      case AllianceWarTypeEnum.AWT_CITY4: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY4, P_1); break;
-      case AllianceWarTypeEnum.AWT_CITY5: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY5, P_1); break;
-      case AllianceWarTypeEnum.AWT_CITY6: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY6, P_1); break;
-      case AllianceWarTypeEnum.AWT_CENTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CENTER, P_1); break;
-      case AllianceWarTypeEnum.AWT_KINGDOM: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_KINGDOM, P_1); break;
-      case AllianceWarTypeEnum.AWT_SHIP1: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_SHIP1, P_1); break;
-      case AllianceWarTypeEnum.AWT_SHIP2: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_SHIP2, P_1); break;
+      case AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, P_1); break;
+      case AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, P_1); break;
+      case AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, P_1); break;
+      case AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, P_1); break;
+      case AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, P_1); break;
+      case AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, P_1); break;
+      case AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, P_1); break;
+      case AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, P_1); break;
+      case AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, P_1); break;
+      case AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, P_1); break;
+      case AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, P_1); break;
+      case AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, P_1); break;
+      case AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, P_1); break;
+      case AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, P_1); break;
+      case AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, P_1); break;
+      case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, P_1); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, _warType); break;
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
@@ -260,22 +260,22 @@ namespace com.quareno.got.protocol {
         if((object)P_0 == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new SCAllianceWarClearCastleShied()), P_1);
         int _rawWarType = P_1.ReadInt32();
         switch(_rawWarType) {
-        case (int)AllianceWarTypeEnum.AWT_ONE: _warType = AllianceWarTypeEnum.AWT_ONE; break;
-        case (int)AllianceWarTypeEnum.AWT_TWO: _warType = AllianceWarTypeEnum.AWT_TWO; break;
-        case (int)AllianceWarTypeEnum.AWT_THREE: _warType = AllianceWarTypeEnum.AWT_THREE; break;
-        case (int)AllianceWarTypeEnum.AWT_FOUR: _warType = AllianceWarTypeEnum.AWT_FOUR; break;
-        case (int)AllianceWarTypeEnum.AWT_FIVE: _warType = AllianceWarTypeEnum.AWT_FIVE; break;
-        case (int)AllianceWarTypeEnum.AWT_SIX: _warType = AllianceWarTypeEnum.AWT_SIX; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY1: _warType = AllianceWarTypeEnum.AWT_CITY1; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY2: _warType = AllianceWarTypeEnum.AWT_CITY2; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY3: _warType = AllianceWarTypeEnum.AWT_CITY3; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY4: _warType = AllianceWarTypeEnum.AWT_CITY4; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY5: _warType = AllianceWarTypeEnum.AWT_CITY5; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY6: _warType = AllianceWarTypeEnum.AWT_CITY6; break;
-        case (int)AllianceWarTypeEnum.AWT_CENTER: _warType = AllianceWarTypeEnum.AWT_CENTER; break;
-        case (int)AllianceWarTypeEnum.AWT_KINGDOM: _warType = AllianceWarTypeEnum.AWT_KINGDOM; break;
-        case (int)AllianceWarTypeEnum.AWT_SHIP1: _warType = AllianceWarTypeEnum.AWT_SHIP1; break;
-        case (int)AllianceWarTypeEnum.AWT_SHIP2: _warType = AllianceWarTypeEnum.AWT_SHIP2; break;
+        case (int)AllianceWarTypeEnum.NONE_WAR: _warType = AllianceWarTypeEnum.NONE_WAR; break;
+        case (int)AllianceWarTypeEnum.AVA_WAR: _warType = AllianceWarTypeEnum.AVA_WAR; break;
+        case (int)AllianceWarTypeEnum.WHITE_WALKER_WAR: _warType = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+        case (int)AllianceWarTypeEnum.OVERLORD_WAR: _warType = AllianceWarTypeEnum.OVERLORD_WAR; break;
+        case (int)AllianceWarTypeEnum.RTS_WORLD: _warType = AllianceWarTypeEnum.RTS_WORLD; break;
+        case (int)AllianceWarTypeEnum.ESSOS_WAR: _warType = AllianceWarTypeEnum.ESSOS_WAR; break;
+        case (int)AllianceWarTypeEnum.LOST_PLACE: _warType = AllianceWarTypeEnum.LOST_PLACE; break;
+        case (int)AllianceWarTypeEnum.NAVAL_WAR: _warType = AllianceWarTypeEnum.NAVAL_WAR; break;
+        case (int)AllianceWarTypeEnum.GLORYWAR: _warType = AllianceWarTypeEnum.GLORYWAR; break;
+        case (int)AllianceWarTypeEnum.RING_WAR: _warType = AllianceWarTypeEnum.RING_WAR; break;
+        case (int)AllianceWarTypeEnum.DIG_TREASURE_WAR: _warType = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+        case (int)AllianceWarTypeEnum.LIGHT_KING_WAR: _warType = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+        case (int)AllianceWarTypeEnum.ALLIANCE_SECRET: _warType = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+        case (int)AllianceWarTypeEnum.GLORY_ARENA: _warType = AllianceWarTypeEnum.GLORY_ARENA; break;
+        case (int)AllianceWarTypeEnum.RUIN_GUARD: _warType = AllianceWarTypeEnum.RUIN_GUARD; break;
+        case (int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG: _warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
         default: P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), _rawWarType); break;
         }
         P_0.warType = _warType;
@@ -300,22 +300,22 @@ namespace com.quareno.got.protocol {
       if(_warType != default(AllianceWarTypeEnum)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         switch((AllianceWarTypeEnum)_warType) {
-        case AllianceWarTypeEnum.AWT_ONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_ONE, P_1); break;
-        case AllianceWarTypeEnum.AWT_TWO: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_TWO, P_1); break;
-        case AllianceWarTypeEnum.AWT_THREE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_THREE, P_1); break;
-        case AllianceWarTypeEnum.AWT_FOUR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_FOUR, P_1); break;
-        case AllianceWarTypeEnum.AWT_FIVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_FIVE, P_1); break;
-        case AllianceWarTypeEnum.AWT_SIX: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_SIX, P_1); break;
-        case AllianceWarTypeEnum.AWT_CITY1: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY1, P_1); break;
-        case AllianceWarTypeEnum.AWT_CITY2: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY2, P_1); break;
-        case AllianceWarTypeEnum.AWT_CITY3: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY3, P_1); break;
-        case AllianceWarTypeEnum.AWT_CITY4: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY4, P_1); break;
-        case AllianceWarTypeEnum.AWT_CITY5: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY5, P_1); break;
-        case AllianceWarTypeEnum.AWT_CITY6: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CITY6, P_1); break;
-        case AllianceWarTypeEnum.AWT_CENTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_CENTER, P_1); break;
-        case AllianceWarTypeEnum.AWT_KINGDOM: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_KINGDOM, P_1); break;
-        case AllianceWarTypeEnum.AWT_SHIP1: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_SHIP1, P_1); break;
-        case AllianceWarTypeEnum.AWT_SHIP2: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_SHIP2, P_1); break;
+        case AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, P_1); break;
+        case AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, P_1); break;
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, P_1); break;
+        case AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, P_1); break;
+        case AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, P_1); break;
+        case AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, P_1); break;
+        case AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, P_1); break;
+        case AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, P_1); break;
+        case AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, P_1); break;
+        case AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, P_1); break;
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, P_1); break;
+        case AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, P_1); break;
+        case AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, P_1); break;
+        case AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, P_1); break;
+        case AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, P_1); break;
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, P_1); break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, _warType); break;
         }
       }
@@ -363,22 +363,22 @@ namespace com.quareno.got.protocol {
         if((object)P_0 == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new SCAllianceWarExtData()), P_1);
         int _rawWarType = P_1.ReadInt32();
         switch(_rawWarType) {
-        case (int)AllianceWarTypeEnum.AWT_ONE: _warType = AllianceWarTypeEnum.AWT_ONE; break;
-        case (int)AllianceWarTypeEnum.AWT_TWO: _warType = AllianceWarTypeEnum.AWT_TWO; break;
-        case (int)AllianceWarTypeEnum.AWT_THREE: _warType = AllianceWarTypeEnum.AWT_THREE; break;
-        case (int)AllianceWarTypeEnum.AWT_FOUR: _warType = AllianceWarTypeEnum.AWT_FOUR; break;
-        case (int)AllianceWarTypeEnum.AWT_FIVE: _warType = AllianceWarTypeEnum.AWT_FIVE; break;
-        case (int)AllianceWarTypeEnum.AWT_SIX: _warType = AllianceWarTypeEnum.AWT_SIX; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY1: _warType = AllianceWarTypeEnum.AWT_CITY1; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY2: _warType = AllianceWarTypeEnum.AWT_CITY2; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY3: _warType = AllianceWarTypeEnum.AWT_CITY3; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY4: _warType = AllianceWarTypeEnum.AWT_CITY4; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY5: _warType = AllianceWarTypeEnum.AWT_CITY5; break;
-        case (int)AllianceWarTypeEnum.AWT_CITY6: _warType = AllianceWarTypeEnum.AWT_CITY6; break;
-        case (int)AllianceWarTypeEnum.AWT_CENTER: _warType = AllianceWarTypeEnum.AWT_CENTER; break;
-        case (int)AllianceWarTypeEnum.AWT_KINGDOM: _warType = AllianceWarTypeEnum.AWT_KINGDOM; break;
-        case (int)AllianceWarTypeEnum.AWT_SHIP1: _warType = AllianceWarTypeEnum.AWT_SHIP1; break;
-        case (int)AllianceWarTypeEnum.AWT_SHIP2: _warType = AllianceWarTypeEnum.AWT_SHIP2; break;
+        case (int)AllianceWarTypeEnum.NONE_WAR: _warType = AllianceWarTypeEnum.NONE_WAR; break;
+        case (int)AllianceWarTypeEnum.AVA_WAR: _warType = AllianceWarTypeEnum.AVA_WAR; break;
+        case (int)AllianceWarTypeEnum.WHITE_WALKER_WAR: _warType = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+        case (int)AllianceWarTypeEnum.OVERLORD_WAR: _warType = AllianceWarTypeEnum.OVERLORD_WAR; break;
+        case (int)AllianceWarTypeEnum.RTS_WORLD: _warType = AllianceWarTypeEnum.RTS_WORLD; break;
+        case (int)AllianceWarTypeEnum.ESSOS_WAR: _warType = AllianceWarTypeEnum.ESSOS_WAR; break;
+        case (int)AllianceWarTypeEnum.LOST_PLACE: _warType = AllianceWarTypeEnum.LOST_PLACE; break;
+        case (int)AllianceWarTypeEnum.NAVAL_WAR: _warType = AllianceWarTypeEnum.NAVAL_WAR; break;
+        case (int)AllianceWarTypeEnum.GLORYWAR: _warType = AllianceWarTypeEnum.GLORYWAR; break;
+        case (int)AllianceWarTypeEnum.RING_WAR: _warType = AllianceWarTypeEnum.RING_WAR; break;
+        case (int)AllianceWarTypeEnum.DIG_TREASURE_WAR: _warType = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+        case (int)AllianceWarTypeEnum.LIGHT_KING_WAR: _warType = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+        case (int)AllianceWarTypeEnum.ALLIANCE_SECRET: _warType = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+        case (int)AllianceWarTypeEnum.GLORY_ARENA: _warType = AllianceWarTypeEnum.GLORY_ARENA; break;
+        case (int)AllianceWarTypeEnum.RUIN_GUARD: _warType = AllianceWarTypeEnum.RUIN_GUARD; break;
+        case (int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG: _warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
         default: P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), _rawWarType); break;
         }
         P_0.warType = _warType;

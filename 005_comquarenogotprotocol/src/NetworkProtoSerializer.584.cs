@@ -28,22 +28,22 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
             // order, so NONE must stay 0 and SEASON_11 must stay 15 for values to round-trip. A
             // new member needs a case here and in every Read table.
             switch (obj.warType) {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEAL: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEAL, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NOERMAL: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NOERMAL, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_VOID: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_VOID, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BLOOD: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BLOOD, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENTERTAINMENT: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENTERTAINMENT, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_2: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_2, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_3: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_3, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_4: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_4, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_5: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_5, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_6: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_6, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_7: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_7, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_8: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_8, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_9: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_9, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_10: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_10, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_11: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_11, writer); break;
+                case AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, writer); break;
+                case AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, writer); break;
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, writer); break;
+                case AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, writer); break;
+                case AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, writer); break;
+                case AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, writer); break;
+                case AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, writer); break;
+                case AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, writer); break;
+                case AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, writer); break;
+                case AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, writer); break;
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, writer); break;
+                case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, writer); break;
+                case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, writer); break;
+                case AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, writer); break;
+                case AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, writer); break;
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer); break;
                 // An undefined enum value, such as one cast from an int, throws here. It is never
                 // written as a raw number.
                 default: ProtoWriter.ThrowEnumException(writer, obj.warType); break;
@@ -59,7 +59,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
     /// </summary>
     private static SCAllianceWarHospitalState Read(SCAllianceWarHospitalState obj, ProtoReader reader) {
         int num;
-        AllianceWarTypeEnum tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE;
+        AllianceWarTypeEnum tmpenum = AllianceWarTypeEnum.NONE_WAR;
         while ((num = reader.ReadFieldHeader()) > 0) switch (num) {
             // The instance is created on the first field seen and registered with NoteObject
             // before any value is assigned to it.
@@ -73,22 +73,22 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                 {
                     int num2 = reader.ReadInt32();
                     switch (num2) {
-                        case 0: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE; break;
-                        case 1: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEAL; break;
-                        case 2: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NOERMAL; break;
-                        case 3: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_VOID; break;
-                        case 4: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BLOOD; break;
-                        case 5: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENTERTAINMENT; break;
-                        case 6: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_2; break;
-                        case 7: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_3; break;
-                        case 8: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_4; break;
-                        case 9: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_5; break;
-                        case 10: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_6; break;
-                        case 11: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_7; break;
-                        case 12: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_8; break;
-                        case 13: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_9; break;
-                        case 14: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_10; break;
-                        case 15: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_11; break;
+                        case 0: tmpenum = AllianceWarTypeEnum.NONE_WAR; break;
+                        case 1: tmpenum = AllianceWarTypeEnum.AVA_WAR; break;
+                        case 2: tmpenum = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                        case 3: tmpenum = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                        case 4: tmpenum = AllianceWarTypeEnum.RTS_WORLD; break;
+                        case 5: tmpenum = AllianceWarTypeEnum.ESSOS_WAR; break;
+                        case 6: tmpenum = AllianceWarTypeEnum.LOST_PLACE; break;
+                        case 7: tmpenum = AllianceWarTypeEnum.NAVAL_WAR; break;
+                        case 8: tmpenum = AllianceWarTypeEnum.GLORYWAR; break;
+                        case 9: tmpenum = AllianceWarTypeEnum.RING_WAR; break;
+                        case 10: tmpenum = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                        case 11: tmpenum = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                        case 12: tmpenum = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                        case 13: tmpenum = AllianceWarTypeEnum.GLORY_ARENA; break;
+                        case 14: tmpenum = AllianceWarTypeEnum.RUIN_GUARD; break;
+                        case 15: tmpenum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                         // Any wire value outside 0..15 throws. It is never mapped to NONE.
                         default: reader.ThrowEnumException(typeof(AllianceWarTypeEnum), num2); break;
                     }
@@ -114,17 +114,17 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         {
             // Because NORMAL is never sent, the receiver only gets NORMAL if its fresh instance
             // already defaults to it.
-            if (obj.phase != AllianceWarPhase.ALLIANCE_WAR_PHASE_NORMAL) {
+            if (obj.phase != AllianceWarPhase.ALLIANCE_SEASON_IDLE) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (obj.phase) {
-                    case AllianceWarPhase.ALLIANCE_WAR_PHASE_NORMAL: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_PHASE_NORMAL, writer); break;
-                    case AllianceWarPhase.ALLIANCE_WAR_PHASE_APPLY: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_PHASE_APPLY, writer); break;
-                    case AllianceWarPhase.ALLIANCE_WAR_PHASE_PRERACE: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_PHASE_PRERACE, writer); break;
-                    case AllianceWarPhase.ALLIANCE_WAR_PHASE_RACE: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_PHASE_RACE, writer); break;
-                    case AllianceWarPhase.ALLIANCE_WAR_PHASE_POST_PRERACE: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_PHASE_POST_PRERACE, writer); break;
-                    case AllianceWarPhase.ALLIANCE_WAR_PHASE_POST_RACE: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_PHASE_POST_RACE, writer); break;
-                    case AllianceWarPhase.ALLIANCE_WAR_PHASE_POST: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_PHASE_POST, writer); break;
-                    case AllianceWarPhase.ALLIANCE_WAR_PHASE_SETTLEMENT_REWARD: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_PHASE_SETTLEMENT_REWARD, writer); break;
+                    case AllianceWarPhase.ALLIANCE_SEASON_IDLE: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_SEASON_IDLE, writer); break;
+                    case AllianceWarPhase.ALLIANCE_WAR_APPLY: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_APPLY, writer); break;
+                    case AllianceWarPhase.ALLIANCE_WAR_READY: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_READY, writer); break;
+                    case AllianceWarPhase.ALLIANCE_WAR_ENTER: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_ENTER, writer); break;
+                    case AllianceWarPhase.ALLIANCE_WAR_BATTLE: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_BATTLE, writer); break;
+                    case AllianceWarPhase.ALLIANCE_ROUND_IDLE: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_ROUND_IDLE, writer); break;
+                    case AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END, writer); break;
+                    case AllianceWarPhase.ALLIANCE_WAR_CHAMPION: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_CHAMPION, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, obj.phase); break;
                 }
             }
@@ -150,12 +150,12 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
             }
             // PRELIMINARY is the skipped default, so only PLAYOFFS and TOHELL ever appear as field
             // 6.
-            if (obj.matchStage != AllianceWarStageEnum.WAR_STAGE_PRELIMINARY) {
+            if (obj.matchStage != AllianceWarStageEnum.A_WAR_STAGE_REGULAR) {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 switch (obj.matchStage) {
-                    case AllianceWarStageEnum.WAR_STAGE_PRELIMINARY: ProtoWriter.WriteInt32((int)AllianceWarStageEnum.WAR_STAGE_PRELIMINARY, writer); break;
-                    case AllianceWarStageEnum.WAR_STAGE_PLAYOFFS: ProtoWriter.WriteInt32((int)AllianceWarStageEnum.WAR_STAGE_PLAYOFFS, writer); break;
-                    case AllianceWarStageEnum.WAR_STAGE_TOHELL: ProtoWriter.WriteInt32((int)AllianceWarStageEnum.WAR_STAGE_TOHELL, writer); break;
+                    case AllianceWarStageEnum.A_WAR_STAGE_REGULAR: ProtoWriter.WriteInt32((int)AllianceWarStageEnum.A_WAR_STAGE_REGULAR, writer); break;
+                    case AllianceWarStageEnum.A_WAR_STAGE_PLAYOFFS: ProtoWriter.WriteInt32((int)AllianceWarStageEnum.A_WAR_STAGE_PLAYOFFS, writer); break;
+                    case AllianceWarStageEnum.RTS_WAR_STAGE_REGULAR: ProtoWriter.WriteInt32((int)AllianceWarStageEnum.RTS_WAR_STAGE_REGULAR, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, obj.matchStage); break;
                 }
             }
@@ -163,22 +163,22 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
             // the header byte (7 << 3 | 0 = 0x38) is already in the stream.
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             switch (obj.warType) {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEAL: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEAL, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NOERMAL: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NOERMAL, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_VOID: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_VOID, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BLOOD: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BLOOD, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENTERTAINMENT: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENTERTAINMENT, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_2: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_2, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_3: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_3, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_4: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_4, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_5: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_5, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_6: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_6, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_7: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_7, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_8: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_8, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_9: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_9, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_10: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_10, writer); break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_11: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_11, writer); break;
+                case AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, writer); break;
+                case AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, writer); break;
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, writer); break;
+                case AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, writer); break;
+                case AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, writer); break;
+                case AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, writer); break;
+                case AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, writer); break;
+                case AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, writer); break;
+                case AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, writer); break;
+                case AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, writer); break;
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, writer); break;
+                case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, writer); break;
+                case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, writer); break;
+                case AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, writer); break;
+                case AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, writer); break;
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, obj.warType); break;
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -194,7 +194,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         // value sets them, they matter only as initialisers.
         AllianceWarPhase tmpenum = default(AllianceWarPhase);
         AllianceWarStageEnum tmpenum2 = default(AllianceWarStageEnum);
-        AllianceWarTypeEnum tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE;
+        AllianceWarTypeEnum tmpenum3 = AllianceWarTypeEnum.NONE_WAR;
         while ((num = reader.ReadFieldHeader()) > 0) switch (num) {
             case 1: if (obj == null) ProtoReader.NoteObject(obj = new SCAllianceWarPhase(), reader);
                 {
@@ -202,14 +202,14 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                     switch (num2) {
                         // The wire values 1..8 map in declaration order. NORMAL is 1 here,
                         // matching the value Write would emit for it.
-                        case 1: tmpenum = AllianceWarPhase.ALLIANCE_WAR_PHASE_NORMAL; break;
-                        case 2: tmpenum = AllianceWarPhase.ALLIANCE_WAR_PHASE_APPLY; break;
-                        case 3: tmpenum = AllianceWarPhase.ALLIANCE_WAR_PHASE_PRERACE; break;
-                        case 4: tmpenum = AllianceWarPhase.ALLIANCE_WAR_PHASE_RACE; break;
-                        case 5: tmpenum = AllianceWarPhase.ALLIANCE_WAR_PHASE_POST_PRERACE; break;
-                        case 6: tmpenum = AllianceWarPhase.ALLIANCE_WAR_PHASE_POST_RACE; break;
-                        case 7: tmpenum = AllianceWarPhase.ALLIANCE_WAR_PHASE_POST; break;
-                        case 8: tmpenum = AllianceWarPhase.ALLIANCE_WAR_PHASE_SETTLEMENT_REWARD; break;
+                        case 1: tmpenum = AllianceWarPhase.ALLIANCE_SEASON_IDLE; break;
+                        case 2: tmpenum = AllianceWarPhase.ALLIANCE_WAR_APPLY; break;
+                        case 3: tmpenum = AllianceWarPhase.ALLIANCE_WAR_READY; break;
+                        case 4: tmpenum = AllianceWarPhase.ALLIANCE_WAR_ENTER; break;
+                        case 5: tmpenum = AllianceWarPhase.ALLIANCE_WAR_BATTLE; break;
+                        case 6: tmpenum = AllianceWarPhase.ALLIANCE_ROUND_IDLE; break;
+                        case 7: tmpenum = AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END; break;
+                        case 8: tmpenum = AllianceWarPhase.ALLIANCE_WAR_CHAMPION; break;
                         default: reader.ThrowEnumException(typeof(AllianceWarPhase), num2); break;
                     }
                     obj.phase = tmpenum;
@@ -244,9 +244,9 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                     int num3 = reader.ReadInt32();
                     switch (num3) {
                         // Stage wire values are 1..3, with PRELIMINARY as 1.
-                        case 1: tmpenum2 = AllianceWarStageEnum.WAR_STAGE_PRELIMINARY; break;
-                        case 2: tmpenum2 = AllianceWarStageEnum.WAR_STAGE_PLAYOFFS; break;
-                        case 3: tmpenum2 = AllianceWarStageEnum.WAR_STAGE_TOHELL; break;
+                        case 1: tmpenum2 = AllianceWarStageEnum.A_WAR_STAGE_REGULAR; break;
+                        case 2: tmpenum2 = AllianceWarStageEnum.A_WAR_STAGE_PLAYOFFS; break;
+                        case 3: tmpenum2 = AllianceWarStageEnum.RTS_WAR_STAGE_REGULAR; break;
                         default: reader.ThrowEnumException(typeof(AllianceWarStageEnum), num3); break;
                     }
                     obj.matchStage = tmpenum2;
@@ -258,22 +258,22 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                     switch (num4) {
                         // This is the same 0..15 war-type table as the hospital state and playoff
                         // schedule. Keep all three identical.
-                        case 0: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE; break;
-                        case 1: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEAL; break;
-                        case 2: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NOERMAL; break;
-                        case 3: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_VOID; break;
-                        case 4: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BLOOD; break;
-                        case 5: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENTERTAINMENT; break;
-                        case 6: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_2; break;
-                        case 7: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_3; break;
-                        case 8: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_4; break;
-                        case 9: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_5; break;
-                        case 10: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_6; break;
-                        case 11: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_7; break;
-                        case 12: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_8; break;
-                        case 13: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_9; break;
-                        case 14: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_10; break;
-                        case 15: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_11; break;
+                        case 0: tmpenum3 = AllianceWarTypeEnum.NONE_WAR; break;
+                        case 1: tmpenum3 = AllianceWarTypeEnum.AVA_WAR; break;
+                        case 2: tmpenum3 = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                        case 3: tmpenum3 = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                        case 4: tmpenum3 = AllianceWarTypeEnum.RTS_WORLD; break;
+                        case 5: tmpenum3 = AllianceWarTypeEnum.ESSOS_WAR; break;
+                        case 6: tmpenum3 = AllianceWarTypeEnum.LOST_PLACE; break;
+                        case 7: tmpenum3 = AllianceWarTypeEnum.NAVAL_WAR; break;
+                        case 8: tmpenum3 = AllianceWarTypeEnum.GLORYWAR; break;
+                        case 9: tmpenum3 = AllianceWarTypeEnum.RING_WAR; break;
+                        case 10: tmpenum3 = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                        case 11: tmpenum3 = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                        case 12: tmpenum3 = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                        case 13: tmpenum3 = AllianceWarTypeEnum.GLORY_ARENA; break;
+                        case 14: tmpenum3 = AllianceWarTypeEnum.RUIN_GUARD; break;
+                        case 15: tmpenum3 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                         default: reader.ThrowEnumException(typeof(AllianceWarTypeEnum), num4); break;
                     }
                     obj.warType = tmpenum3;
@@ -316,25 +316,25 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                 ProtoWriter.EndSubItem(token, writer);
             }
             // Unlike the other two messages, this warType is skipped when it is NONE.
-            if (obj.warType != AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE) {
+            if (obj.warType != AllianceWarTypeEnum.NONE_WAR) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 switch (obj.warType) {
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEAL: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEAL, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NOERMAL: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NOERMAL, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_VOID: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_VOID, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BLOOD: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BLOOD, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENTERTAINMENT: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENTERTAINMENT, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_2: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_2, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_3: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_3, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_4: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_4, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_5: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_5, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_6: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_6, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_7: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_7, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_8: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_8, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_9: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_9, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_10: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_10, writer); break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_11: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_11, writer); break;
+                    case AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, writer); break;
+                    case AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, writer); break;
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, writer); break;
+                    case AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, writer); break;
+                    case AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, writer); break;
+                    case AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, writer); break;
+                    case AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, writer); break;
+                    case AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, writer); break;
+                    case AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, writer); break;
+                    case AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, writer); break;
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, writer); break;
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, writer); break;
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, writer); break;
+                    case AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, writer); break;
+                    case AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, writer); break;
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, obj.warType); break;
                 }
             }
@@ -347,7 +347,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
     /// </summary>
     private static SCAllianceWarPlayoffsScheduleNotify Read(SCAllianceWarPlayoffsScheduleNotify obj, ProtoReader reader) {
         int num;
-        AllianceWarTypeEnum tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE;
+        AllianceWarTypeEnum tmpenum = AllianceWarTypeEnum.NONE_WAR;
         while ((num = reader.ReadFieldHeader()) > 0) switch (num) {
             case 1: if (obj == null) ProtoReader.NoteObject(obj = new SCAllianceWarPlayoffsScheduleNotify(), reader);
                 // If the instance already carries a list, new rounds are appended to it. Otherwise
@@ -394,22 +394,22 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                 {
                     int num2 = reader.ReadInt32();
                     switch (num2) {
-                        case 0: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE; break;
-                        case 1: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEAL; break;
-                        case 2: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NOERMAL; break;
-                        case 3: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_VOID; break;
-                        case 4: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BLOOD; break;
-                        case 5: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENTERTAINMENT; break;
-                        case 6: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_2; break;
-                        case 7: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_3; break;
-                        case 8: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_4; break;
-                        case 9: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_5; break;
-                        case 10: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_6; break;
-                        case 11: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_7; break;
-                        case 12: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_8; break;
-                        case 13: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_9; break;
-                        case 14: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_10; break;
-                        case 15: tmpenum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEASON_11; break;
+                        case 0: tmpenum = AllianceWarTypeEnum.NONE_WAR; break;
+                        case 1: tmpenum = AllianceWarTypeEnum.AVA_WAR; break;
+                        case 2: tmpenum = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                        case 3: tmpenum = AllianceWarTypeEnum.OVERLORD_WAR; break;
+                        case 4: tmpenum = AllianceWarTypeEnum.RTS_WORLD; break;
+                        case 5: tmpenum = AllianceWarTypeEnum.ESSOS_WAR; break;
+                        case 6: tmpenum = AllianceWarTypeEnum.LOST_PLACE; break;
+                        case 7: tmpenum = AllianceWarTypeEnum.NAVAL_WAR; break;
+                        case 8: tmpenum = AllianceWarTypeEnum.GLORYWAR; break;
+                        case 9: tmpenum = AllianceWarTypeEnum.RING_WAR; break;
+                        case 10: tmpenum = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                        case 11: tmpenum = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                        case 12: tmpenum = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                        case 13: tmpenum = AllianceWarTypeEnum.GLORY_ARENA; break;
+                        case 14: tmpenum = AllianceWarTypeEnum.RUIN_GUARD; break;
+                        case 15: tmpenum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                         default: reader.ThrowEnumException(typeof(AllianceWarTypeEnum), num2); break;
                     }
                     obj.warType = tmpenum;

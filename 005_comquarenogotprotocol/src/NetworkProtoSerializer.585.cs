@@ -67,22 +67,22 @@ namespace com.quareno.got.protocol
         // in every reader.
         switch (warType)
         {
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE  : ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_1  : ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_2  : ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_3  : ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_4  : ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_5  : ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_6  : ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_7  : ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_8  : ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_9  : ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_10  : ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_11  : ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_12  : ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_13  : ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_14  : ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_15  : ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD  : ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE  : ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR  : ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET  : ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA  : ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD  : ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG  : ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
           // Any value that is not a listed member, such as an integer 16 cast to the enum, throws
           // instead of being written.
           default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, warType); break;
@@ -144,22 +144,22 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       switch (warType)
       {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE  : ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_1  : ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_2  : ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_3  : ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_4  : ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_5  : ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_6  : ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_7  : ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_8  : ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_9  : ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_10  : ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_11  : ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_12  : ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_13  : ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_14  : ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_15  : ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD  : ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE  : ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR  : ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET  : ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA  : ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD  : ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG  : ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, warType); break;
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -183,22 +183,22 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       switch (warType)
       {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE  : ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_1  : ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_2  : ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_3  : ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_4  : ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_5  : ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_6  : ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_7  : ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_8  : ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_9  : ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_10  : ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_11  : ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_12  : ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_13  : ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_14  : ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_15  : ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD  : ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE  : ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR  : ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR  : ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET  : ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA  : ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD  : ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG  : ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, warType); break;
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -278,22 +278,22 @@ namespace com.quareno.got.protocol
             int num4 = source.ReadInt32();
             switch (num4)
             {
-              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE; break;
-              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_1; break;
-              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_2; break;
-              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_3; break;
-              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_4; break;
-              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_5; break;
-              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_6; break;
-              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_7; break;
-              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_8; break;
-              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_9; break;
-              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_10; break;
-              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_11; break;
-              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_12; break;
-              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_13; break;
-              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_14; break;
-              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_15; break;
+              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num4); break;
             }
             warType = instance.warType = warType;
@@ -395,22 +395,22 @@ namespace com.quareno.got.protocol
             int num2 = source.ReadInt32();
             switch (num2)
             {
-              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE; break;
-              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_1; break;
-              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_2; break;
-              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_3; break;
-              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_4; break;
-              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_5; break;
-              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_6; break;
-              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_7; break;
-              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_8; break;
-              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_9; break;
-              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_10; break;
-              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_11; break;
-              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_12; break;
-              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_13; break;
-              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_14; break;
-              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_15; break;
+              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num2); break;
             }
             warType = instance.warType = warType;
@@ -453,22 +453,22 @@ namespace com.quareno.got.protocol
             int num3 = source.ReadInt32();
             switch (num3)
             {
-              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE; break;
-              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_1; break;
-              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_2; break;
-              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_3; break;
-              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_4; break;
-              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_5; break;
-              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_6; break;
-              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_7; break;
-              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_8; break;
-              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_9; break;
-              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_10; break;
-              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_11; break;
-              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_12; break;
-              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_13; break;
-              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_14; break;
-              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_15; break;
+              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num3); break;
             }
             warType = instance.warType = warType;

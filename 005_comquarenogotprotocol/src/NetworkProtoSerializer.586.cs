@@ -24,25 +24,25 @@ namespace com.quareno.got.protocol {
       }}
       // EWT_PROTECTED_TIME is treated as the default and is not sent. A reader that never sees
       // field 2 leaves warType as the fresh object has it.
-      if(obj.warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_PROTECTED_TIME) {
+      if(obj.warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch(obj.warType) {
-          case AllianceWarTypeEnum.EWT_PROTECTED_TIME: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_PROTECTED_TIME, dest); break;
-          case AllianceWarTypeEnum.EWT_A: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_A, dest); break;
-          case AllianceWarTypeEnum.EWT_B: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_B, dest); break;
-          case AllianceWarTypeEnum.EWT_C: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_C, dest); break;
-          case AllianceWarTypeEnum.EWT_D: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_D, dest); break;
-          case AllianceWarTypeEnum.EWT_E: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_E, dest); break;
-          case AllianceWarTypeEnum.EWT_F: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_F, dest); break;
-          case AllianceWarTypeEnum.EWT_G: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_G, dest); break;
-          case AllianceWarTypeEnum.EWT_H: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_H, dest); break;
-          case AllianceWarTypeEnum.EWT_I: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_I, dest); break;
-          case AllianceWarTypeEnum.EWT_J: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_J, dest); break;
-          case AllianceWarTypeEnum.EWT_K: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_K, dest); break;
-          case AllianceWarTypeEnum.EWT_L: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_L, dest); break;
-          case AllianceWarTypeEnum.EWT_M: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_M, dest); break;
-          case AllianceWarTypeEnum.EWT_N: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_N, dest); break;
-          case AllianceWarTypeEnum.EWT_O: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_O, dest); break;
+          case AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, dest); break;
+          case AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, dest); break;
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, dest); break;
+          case AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, dest); break;
+          case AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, dest); break;
+          case AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, dest); break;
+          case AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, dest); break;
+          case AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, dest); break;
+          case AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, dest); break;
+          case AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, dest); break;
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, dest); break;
+          case AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, dest); break;
+          case AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, dest); break;
+          case AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, dest); break;
+          case AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, dest); break;
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest); break;
           // A value outside the listed members, such as one cast from an out-of-range int, throws
           // instead of going out as a raw number.
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.warType); break;
@@ -80,22 +80,22 @@ namespace com.quareno.got.protocol {
         // numbering.
         int wireValue = source.ReadInt32();
         switch(wireValue) {
-          case 0: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_PROTECTED_TIME; break;
-          case 1: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_A; break;
-          case 2: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_B; break;
-          case 3: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_C; break;
-          case 4: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_D; break;
-          case 5: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_E; break;
-          case 6: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_F; break;
-          case 7: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_G; break;
-          case 8: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_H; break;
-          case 9: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_I; break;
-          case 10: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_J; break;
-          case 11: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_K; break;
-          case 12: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_L; break;
-          case 13: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_M; break;
-          case 14: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_N; break;
-          case 15: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_O; break;
+          case 0: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+          case 1: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+          case 2: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+          case 3: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+          case 4: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+          case 5: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+          case 6: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+          case 7: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+          case 8: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+          case 9: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+          case 10: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+          case 11: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+          case 12: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+          case 13: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+          case 14: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+          case 15: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
           // An unknown number, for example 16, throws rather than being stored. A new member needs
           // a case here and one in Write.
           default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), wireValue); break;

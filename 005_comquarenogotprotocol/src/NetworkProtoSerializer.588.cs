@@ -466,20 +466,20 @@ namespace com.quareno.got.protocol {
             global::com.quareno.got.protocol.AncientRuinsPhase oneof_phase = @object.phase;
             // PHASE_START is the default and is not written. For an absent field to mean
             // PHASE_START on the other side, PHASE_START must stay mapped to wire value 0.
-            if (oneof_phase != global::com.quareno.got.protocol.AncientRuinsPhase.PHASE_START) {
+            if (oneof_phase != global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::com.quareno.got.protocol.AncientRuinsPhase fieldValue = oneof_phase;
                 // Each enum member maps to an explicit wire number: PHASE_START to 0,
                 // PHASE_INTERIOR to 1, PHASE_BATTLE to 2. Renumbering the C# enum therefore does
                 // not change the protocol, but adding a member needs a new case here.
                 switch (fieldValue) {
-                    case global::com.quareno.got.protocol.AncientRuinsPhase.PHASE_START:
+                    case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsPhase.PHASE_INTERIOR:
+                    case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_ACTIVE:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsPhase.PHASE_BATTLE:
+                    case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_DISPLAY:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
                     default:

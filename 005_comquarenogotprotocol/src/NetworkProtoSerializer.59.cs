@@ -31,19 +31,19 @@ namespace com.quareno.got.protocol
                 global::com.quareno.got.protocol.AllianceWarBattleState val = obj.state;
                 // A state equal to NONE_BATTLE is not written at all. When reading, the field is
                 // then absent, and the receiver keeps whatever state its instance already had.
-                if (val != global::com.quareno.got.protocol.AllianceWarBattleState.NONE_BATTLE)
+                if (val != global::com.quareno.got.protocol.AllianceWarBattleState.A_WAR_NOT_START)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                     switch (val)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarBattleState.NONE_BATTLE:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarBattleState.NONE_BATTLE, writer);
+                        case global::com.quareno.got.protocol.AllianceWarBattleState.A_WAR_NOT_START:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarBattleState.A_WAR_NOT_START, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarBattleState.ALLIANCE_ONE_WIN:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarBattleState.ALLIANCE_ONE_WIN, writer);
+                        case global::com.quareno.got.protocol.AllianceWarBattleState.A_WAR_IN_BATTLE:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarBattleState.A_WAR_IN_BATTLE, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarBattleState.ALLIANCE_TWO_WIN:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarBattleState.ALLIANCE_TWO_WIN, writer);
+                        case global::com.quareno.got.protocol.AllianceWarBattleState.A_WAR_BATTLE_END:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarBattleState.A_WAR_BATTLE_END, writer);
                             break;
                         // A value outside the listed members throws from the writer after the
                         // field header has gone out, so the whole Write call fails.
@@ -124,34 +124,34 @@ namespace com.quareno.got.protocol
             {
                 global::com.quareno.got.protocol.AllianceWarPhase val = obj.phase;
                 // ZHIBO is not written. Only the other seven phases reach the wire.
-                if (val != global::com.quareno.got.protocol.AllianceWarPhase.ZHIBO)
+                if (val != global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_SEASON_IDLE)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
                     switch (val)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarPhase.ZHIBO:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.ZHIBO, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_SEASON_IDLE:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_SEASON_IDLE, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarPhase.BAOMING:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.BAOMING, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_APPLY:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_APPLY, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarPhase.LINGQUZIGE:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.LINGQUZIGE, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_READY:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_READY, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarPhase.JINRUZHANCHANG:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.JINRUZHANCHANG, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_ENTER:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_ENTER, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarPhase.ZHANCHANG:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.ZHANCHANG, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_BATTLE:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_BATTLE, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarPhase.ZHANCHANGLINGQUJIANGLI:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.ZHANCHANGLINGQUJIANGLI, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_ROUND_IDLE:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_ROUND_IDLE, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarPhase.DANBILINGQUJIANGLI:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.DANBILINGQUJIANGLI, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarPhase.BAOMINGETAOJIANGLI:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.BAOMINGETAOJIANGLI, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_CHAMPION:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_CHAMPION, writer);
                             break;
                         default:
                             ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
@@ -162,16 +162,16 @@ namespace com.quareno.got.protocol
             {
                 global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum val = obj.group;
                 // WIN_GROUP is not written. Only LOSE_GROUP produces field 12.
-                if (val != global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.WIN_GROUP)
+                if (val != global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
                     switch (val)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.WIN_GROUP:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.WIN_GROUP, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.LOSE_GROUP:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.LOSE_GROUP, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_LOSE_GROUP:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_LOSE_GROUP, writer);
                             break;
                         default:
                             ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
@@ -201,55 +201,55 @@ namespace com.quareno.got.protocol
             {
                 global::com.quareno.got.protocol.AllianceWarTypeEnum val = obj.warType;
                 // WAR_2_2_2_2 is not written. Any other listed war type produces field 15.
-                if (val != global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_2_2_2_2)
+                if (val != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
                     switch (val)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_2_2_2_2:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_2_2_2_2, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_2V2:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_2V2, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_3V3:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_3V3, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_4V4:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_4V4, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_5V5:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_5V5, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_6V6:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_6V6, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_7V7:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_7V7, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_8V8:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_8V8, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_9V9:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_9V9, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_10V10:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_10V10, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_11V11:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_11V11, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_12V12:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_12V12, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_13V13:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_13V13, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_14V14:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_14V14, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_15V15:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_15V15, writer);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, writer);
                             break;
                         default:
                             ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
@@ -260,22 +260,22 @@ namespace com.quareno.got.protocol
             {
                 global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum val = obj.type;
                 // ALLIANCEONE is not written. Any other guessing type produces field 16.
-                if (val != global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCEONE)
+                if (val != global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_WIN_OR_LOSE)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
                     switch (val)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCEONE:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCEONE, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_WIN_OR_LOSE:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_WIN_OR_LOSE, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCETWO:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCETWO, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_SCORE:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_SCORE, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCEONE_WAIT:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCEONE_WAIT, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_KILL_FIRST:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_KILL_FIRST, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCETWO_WAIT:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCETWO_WAIT, writer);
+                        case global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_KILL_FIRST_FIVE:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_KILL_FIRST_FIVE, writer);
                             break;
                         default:
                             ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
@@ -302,8 +302,8 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.AllianceWarBattleState state = default(global::com.quareno.got.protocol.AllianceWarBattleState);
             global::com.quareno.got.protocol.AllianceWarPhase phase = default(global::com.quareno.got.protocol.AllianceWarPhase);
             global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum group = default(global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum);
-            global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_2_2_2_2;
-            global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum type = global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCEONE;
+            global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
+            global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum type = global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_WIN_OR_LOSE;
             // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item,
             // which ends the loop.
             while((num = reader.ReadFieldHeader()) > 0)
@@ -353,17 +353,17 @@ namespace com.quareno.got.protocol
                         {
                             case 1:
                             {
-                                state = global::com.quareno.got.protocol.AllianceWarBattleState.NONE_BATTLE;
+                                state = global::com.quareno.got.protocol.AllianceWarBattleState.A_WAR_NOT_START;
                                 break;
                             }
                             case 2:
                             {
-                                state = global::com.quareno.got.protocol.AllianceWarBattleState.ALLIANCE_ONE_WIN;
+                                state = global::com.quareno.got.protocol.AllianceWarBattleState.A_WAR_IN_BATTLE;
                                 break;
                             }
                             case 3:
                             {
-                                state = global::com.quareno.got.protocol.AllianceWarBattleState.ALLIANCE_TWO_WIN;
+                                state = global::com.quareno.got.protocol.AllianceWarBattleState.A_WAR_BATTLE_END;
                                 break;
                             }
                             default:
@@ -484,42 +484,42 @@ namespace com.quareno.got.protocol
                         {
                             case 1:
                             {
-                                phase = global::com.quareno.got.protocol.AllianceWarPhase.ZHIBO;
+                                phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_SEASON_IDLE;
                                 break;
                             }
                             case 2:
                             {
-                                phase = global::com.quareno.got.protocol.AllianceWarPhase.BAOMING;
+                                phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_APPLY;
                                 break;
                             }
                             case 3:
                             {
-                                phase = global::com.quareno.got.protocol.AllianceWarPhase.LINGQUZIGE;
+                                phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_READY;
                                 break;
                             }
                             case 4:
                             {
-                                phase = global::com.quareno.got.protocol.AllianceWarPhase.JINRUZHANCHANG;
+                                phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_ENTER;
                                 break;
                             }
                             case 5:
                             {
-                                phase = global::com.quareno.got.protocol.AllianceWarPhase.ZHANCHANG;
+                                phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_BATTLE;
                                 break;
                             }
                             case 6:
                             {
-                                phase = global::com.quareno.got.protocol.AllianceWarPhase.ZHANCHANGLINGQUJIANGLI;
+                                phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_ROUND_IDLE;
                                 break;
                             }
                             case 7:
                             {
-                                phase = global::com.quareno.got.protocol.AllianceWarPhase.DANBILINGQUJIANGLI;
+                                phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END;
                                 break;
                             }
                             case 8:
                             {
-                                phase = global::com.quareno.got.protocol.AllianceWarPhase.BAOMINGETAOJIANGLI;
+                                phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_CHAMPION;
                                 break;
                             }
                             default:
@@ -544,12 +544,12 @@ namespace com.quareno.got.protocol
                         {
                             case 1:
                             {
-                                group = global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.WIN_GROUP;
+                                group = global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP;
                                 break;
                             }
                             case 2:
                             {
-                                group = global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.LOSE_GROUP;
+                                group = global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_LOSE_GROUP;
                                 break;
                             }
                             default:
@@ -597,77 +597,77 @@ namespace com.quareno.got.protocol
                         {
                             case 0:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_2_2_2_2;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             }
                             case 1:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_2V2;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             }
                             case 2:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_3V3;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             }
                             case 3:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_4V4;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             }
                             case 4:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_5V5;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             }
                             case 5:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_6V6;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             }
                             case 6:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_7V7;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             }
                             case 7:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_8V8;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             }
                             case 8:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_9V9;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             }
                             case 9:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_10V10;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                             }
                             case 10:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_11V11;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             }
                             case 11:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_12V12;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             }
                             case 12:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_13V13;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             }
                             case 13:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_14V14;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             }
                             case 14:
                             {
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WAR_15V15;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             }
                             case 15:
@@ -698,22 +698,22 @@ namespace com.quareno.got.protocol
                         {
                             case 0:
                             {
-                                type = global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCEONE;
+                                type = global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_WIN_OR_LOSE;
                                 break;
                             }
                             case 1:
                             {
-                                type = global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCETWO;
+                                type = global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_SCORE;
                                 break;
                             }
                             case 2:
                             {
-                                type = global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCEONE_WAIT;
+                                type = global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_KILL_FIRST;
                                 break;
                             }
                             case 3:
                             {
-                                type = global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.ALLIANCETWO_WAIT;
+                                type = global::com.quareno.got.protocol.AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_KILL_FIRST_FIVE;
                                 break;
                             }
                             default:

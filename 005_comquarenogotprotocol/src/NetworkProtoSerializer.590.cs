@@ -335,13 +335,13 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
             switch (appearanceType)
             {
-                case AppearanceType.APPEARANCE_TYPE_FRAME:
+                case AppearanceType.LordTitle:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AppearanceType.APPEARANCE_TYPE_MAP_DECORATION:
+                case AppearanceType.IconBox:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AppearanceType.APPEARANCE_TYPE_TROOPS_ONLINE_ANIMATION:
+                case AppearanceType.ChatBubble:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -386,13 +386,13 @@ namespace com.quareno.got.protocol
                             switch (raw)
                             {
                                 case 1:
-                                    val = AppearanceType.APPEARANCE_TYPE_FRAME;
+                                    val = AppearanceType.LordTitle;
                                     break;
                                 case 2:
-                                    val = AppearanceType.APPEARANCE_TYPE_MAP_DECORATION;
+                                    val = AppearanceType.IconBox;
                                     break;
                                 case 3:
-                                    val = AppearanceType.APPEARANCE_TYPE_TROOPS_ONLINE_ANIMATION;
+                                    val = AppearanceType.ChatBubble;
                                     break;
                                 default:
                                     // This throws, so the assignment below never sees a value left
@@ -611,52 +611,52 @@ namespace com.quareno.got.protocol
             // reader rejects the value.
             switch (warType)
             {
-                case AllianceWarTypeEnum.W_SCENE_STAR_TYPE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.W_BATTLE_TYPE:
+                case AllianceWarTypeEnum.AVA_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.W_BUILDING_TYPE:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.W_MONSTER_TYPE:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.W_BEAST_TYPE:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.W_MISSION_TYPE:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.W_UNION_ASSEMBLY_TYPE:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.W_TREASURE_TYPE:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.W_TERRITORY_TYPE:
+                case AllianceWarTypeEnum.GLORYWAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.W_HURT_CITIZEN_CAMP_TYPE:
+                case AllianceWarTypeEnum.RING_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.W_AIRSHIP_TYPE:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.W_YORK_MARRY_TYPE:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.W_LAST_WEEK_JUDGE_TYPE:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.W_PIECE_TYPE:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.W_AIRSHIP_SAFE_AREA:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.W_BOSS_TYPE:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -726,52 +726,52 @@ namespace com.quareno.got.protocol
                             switch (raw)
                             {
                                 case 0:
-                                    value = AllianceWarTypeEnum.W_SCENE_STAR_TYPE;
+                                    value = AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    value = AllianceWarTypeEnum.W_BATTLE_TYPE;
+                                    value = AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    value = AllianceWarTypeEnum.W_BUILDING_TYPE;
+                                    value = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    value = AllianceWarTypeEnum.W_MONSTER_TYPE;
+                                    value = AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    value = AllianceWarTypeEnum.W_BEAST_TYPE;
+                                    value = AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    value = AllianceWarTypeEnum.W_MISSION_TYPE;
+                                    value = AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    value = AllianceWarTypeEnum.W_UNION_ASSEMBLY_TYPE;
+                                    value = AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    value = AllianceWarTypeEnum.W_TREASURE_TYPE;
+                                    value = AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    value = AllianceWarTypeEnum.W_TERRITORY_TYPE;
+                                    value = AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    value = AllianceWarTypeEnum.W_HURT_CITIZEN_CAMP_TYPE;
+                                    value = AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    value = AllianceWarTypeEnum.W_AIRSHIP_TYPE;
+                                    value = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    value = AllianceWarTypeEnum.W_YORK_MARRY_TYPE;
+                                    value = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    value = AllianceWarTypeEnum.W_LAST_WEEK_JUDGE_TYPE;
+                                    value = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    value = AllianceWarTypeEnum.W_PIECE_TYPE;
+                                    value = AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    value = AllianceWarTypeEnum.W_AIRSHIP_SAFE_AREA;
+                                    value = AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    value = AllianceWarTypeEnum.W_BOSS_TYPE;
+                                    value = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(AllianceWarTypeEnum), raw);
@@ -835,52 +835,52 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)0, writer);
                 switch (warType)
                 {
-                    case AllianceWarTypeEnum.W_SCENE_STAR_TYPE:
+                    case AllianceWarTypeEnum.NONE_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case AllianceWarTypeEnum.W_BATTLE_TYPE:
+                    case AllianceWarTypeEnum.AVA_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case AllianceWarTypeEnum.W_BUILDING_TYPE:
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case AllianceWarTypeEnum.W_MONSTER_TYPE:
+                    case AllianceWarTypeEnum.OVERLORD_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case AllianceWarTypeEnum.W_BEAST_TYPE:
+                    case AllianceWarTypeEnum.RTS_WORLD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case AllianceWarTypeEnum.W_MISSION_TYPE:
+                    case AllianceWarTypeEnum.ESSOS_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case AllianceWarTypeEnum.W_UNION_ASSEMBLY_TYPE:
+                    case AllianceWarTypeEnum.LOST_PLACE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case AllianceWarTypeEnum.W_TREASURE_TYPE:
+                    case AllianceWarTypeEnum.NAVAL_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case AllianceWarTypeEnum.W_TERRITORY_TYPE:
+                    case AllianceWarTypeEnum.GLORYWAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case AllianceWarTypeEnum.W_HURT_CITIZEN_CAMP_TYPE:
+                    case AllianceWarTypeEnum.RING_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case AllianceWarTypeEnum.W_AIRSHIP_TYPE:
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case AllianceWarTypeEnum.W_YORK_MARRY_TYPE:
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case AllianceWarTypeEnum.W_LAST_WEEK_JUDGE_TYPE:
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case AllianceWarTypeEnum.W_PIECE_TYPE:
+                    case AllianceWarTypeEnum.GLORY_ARENA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case AllianceWarTypeEnum.W_AIRSHIP_SAFE_AREA:
+                    case AllianceWarTypeEnum.RUIN_GUARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case AllianceWarTypeEnum.W_BOSS_TYPE:
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
                     default:
@@ -942,52 +942,52 @@ namespace com.quareno.got.protocol
                             switch (raw)
                             {
                                 case 0:
-                                    value = AllianceWarTypeEnum.W_SCENE_STAR_TYPE;
+                                    value = AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    value = AllianceWarTypeEnum.W_BATTLE_TYPE;
+                                    value = AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    value = AllianceWarTypeEnum.W_BUILDING_TYPE;
+                                    value = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    value = AllianceWarTypeEnum.W_MONSTER_TYPE;
+                                    value = AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    value = AllianceWarTypeEnum.W_BEAST_TYPE;
+                                    value = AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    value = AllianceWarTypeEnum.W_MISSION_TYPE;
+                                    value = AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    value = AllianceWarTypeEnum.W_UNION_ASSEMBLY_TYPE;
+                                    value = AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    value = AllianceWarTypeEnum.W_TREASURE_TYPE;
+                                    value = AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    value = AllianceWarTypeEnum.W_TERRITORY_TYPE;
+                                    value = AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    value = AllianceWarTypeEnum.W_HURT_CITIZEN_CAMP_TYPE;
+                                    value = AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    value = AllianceWarTypeEnum.W_AIRSHIP_TYPE;
+                                    value = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    value = AllianceWarTypeEnum.W_YORK_MARRY_TYPE;
+                                    value = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    value = AllianceWarTypeEnum.W_LAST_WEEK_JUDGE_TYPE;
+                                    value = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    value = AllianceWarTypeEnum.W_PIECE_TYPE;
+                                    value = AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    value = AllianceWarTypeEnum.W_AIRSHIP_SAFE_AREA;
+                                    value = AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    value = AllianceWarTypeEnum.W_BOSS_TYPE;
+                                    value = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(AllianceWarTypeEnum), raw);

@@ -476,20 +476,20 @@ namespace com.quareno.got.protocol
             ExpiredReason reason = P_0.reason;
             // ExpOutChannel is the default, so it is not written. A message without field 1 reads
             // back as ExpOutChannel.
-            if (reason != ExpiredReason.ExpOutChannel)
+            if (reason != ExpiredReason.TERMINATED)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ExpiredReason expiredReason = reason;
                 // Each reason is written as a fixed wire number (ExpGangKick 1, ExpToLowVer 2,
                 // ExpBanDevice 3). The wire format is set here, not by the enum's underlying
                 // values.
-                if (expiredReason != ExpiredReason.ExpOutChannel)
+                if (expiredReason != ExpiredReason.TERMINATED)
                 {
-                    if (expiredReason != ExpiredReason.ExpGangKick)
+                    if (expiredReason != ExpiredReason.RELOGIN)
                     {
-                        if (expiredReason != ExpiredReason.ExpToLowVer)
+                        if (expiredReason != ExpiredReason.ADDICTION)
                         {
-                            if (expiredReason != ExpiredReason.ExpBanDevice)
+                            if (expiredReason != ExpiredReason.KICK_PLAYER)
                             {
                                 // A reason outside the known ones throws instead of writing a
                                 // number that Read would reject.
@@ -523,7 +523,7 @@ namespace com.quareno.got.protocol
             int fieldNumber;
             // This holds the decoded reason and starts at ExpOutChannel, the value meant by an
             // absent field.
-            ExpiredReason expiredReason = ExpiredReason.ExpOutChannel;
+            ExpiredReason expiredReason = ExpiredReason.TERMINATED;
             while ((fieldNumber = P_1.ReadFieldHeader()) > 0)
             {
                 if (fieldNumber != 1)
@@ -550,16 +550,16 @@ namespace com.quareno.got.protocol
                     switch (value)
                     {
                         case 0:
-                            expiredReason = ExpiredReason.ExpOutChannel;
+                            expiredReason = ExpiredReason.TERMINATED;
                             break;
                         case 1:
-                            expiredReason = ExpiredReason.ExpGangKick;
+                            expiredReason = ExpiredReason.RELOGIN;
                             break;
                         case 2:
-                            expiredReason = ExpiredReason.ExpToLowVer;
+                            expiredReason = ExpiredReason.ADDICTION;
                             break;
                         case 3:
-                            expiredReason = ExpiredReason.ExpBanDevice;
+                            expiredReason = ExpiredReason.KICK_PLAYER;
                             break;
                         default:
                             P_1.ThrowEnumException(typeof(ExpiredReason), value);
@@ -893,59 +893,59 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum warType = P_0.warType;
             // WAR_ALLIANCE_NULL is the default and is omitted. Every other war type is written as
             // its fixed wire number from 1 to 15.
-            if (warType != AllianceWarTypeEnum.WAR_ALLIANCE_NULL)
+            if (warType != AllianceWarTypeEnum.NONE_WAR)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 // The switch fixes one wire number per war type, independent of the enum's
                 // declared values. A member without a case here makes Write throw.
                 switch (warType)
                 {
-                    case AllianceWarTypeEnum.WAR_ALLIANCE_NULL:
+                    case AllianceWarTypeEnum.NONE_WAR:
                         ProtoWriter.WriteInt32(0, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_ROYALTY:
+                    case AllianceWarTypeEnum.AVA_WAR:
                         ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_ENSLAVED:
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         ProtoWriter.WriteInt32(2, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_CASTLE_BATTLE:
+                    case AllianceWarTypeEnum.OVERLORD_WAR:
                         ProtoWriter.WriteInt32(3, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_CASTLE_SCRAMBLE:
+                    case AllianceWarTypeEnum.RTS_WORLD:
                         ProtoWriter.WriteInt32(4, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_ANNIHILATION:
+                    case AllianceWarTypeEnum.ESSOS_WAR:
                         ProtoWriter.WriteInt32(5, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_CITY_CONQUER:
+                    case AllianceWarTypeEnum.LOST_PLACE:
                         ProtoWriter.WriteInt32(6, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_DOMINANCE:
+                    case AllianceWarTypeEnum.NAVAL_WAR:
                         ProtoWriter.WriteInt32(7, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_BARBARIAN_BATTLE_SEASON:
+                    case AllianceWarTypeEnum.GLORYWAR:
                         ProtoWriter.WriteInt32(8, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_BARBARIAN_BATTLE_RANDOM:
+                    case AllianceWarTypeEnum.RING_WAR:
                         ProtoWriter.WriteInt32(9, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_KINGS_TRONE:
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         ProtoWriter.WriteInt32(10, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_COMMON:
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR:
                         ProtoWriter.WriteInt32(11, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_ATTACK_PURGE:
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET:
                         ProtoWriter.WriteInt32(12, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_ROYAL_BATTLE:
+                    case AllianceWarTypeEnum.GLORY_ARENA:
                         ProtoWriter.WriteInt32(13, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_NATION_SLAVE:
+                    case AllianceWarTypeEnum.RUIN_GUARD:
                         ProtoWriter.WriteInt32(14, P_1);
                         break;
-                    case AllianceWarTypeEnum.WAR_NATION_ABUSE:
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         ProtoWriter.WriteInt32(15, P_1);
                         break;
                     default:

@@ -49,22 +49,22 @@ namespace com.quareno.got.protocol {
 					// rather than being stored as a raw number.
 					int enumValue = source.ReadInt32();
 					switch (enumValue) {
-						case 0: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnumNone; break;
-						case 1: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnumPlayerPlayer; break;
-						case 2: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnumAllianceArena; break;
-						case 3: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceSquareDonate; break;
-						case 4: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceKing; break;
-						case 5: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceLegion; break;
-						case 6: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceDragonRun; break;
-						case 7: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceCelebrate; break;
-						case 8: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceKTNest; break;
-						case 9: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceJiShaEvent; break;
-						case 10: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceArena; break;
-						case 11: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWitchcraft; break;
-						case 12: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceCityUnknown; break;
-						case 13: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceFortressLittle; break;
-						case 14: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceHateWantedList; break;
-						case 15: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceKuaFu; break;
+						case 0: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+						case 1: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+						case 2: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+						case 3: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+						case 4: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+						case 5: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+						case 6: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+						case 7: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+						case 8: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+						case 9: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+						case 10: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+						case 11: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+						case 12: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+						case 13: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+						case 14: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+						case 15: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
 						default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), enumValue); break;
 					}
 					}
@@ -101,12 +101,12 @@ namespace com.quareno.got.protocol {
 			// GroupChangeUpdate counts as the default and is not sent. A reader that finds no
 			// field 2 keeps whatever type the new instance starts with. The other members are
 			// written as their numeric values.
-			if (dePara!=global::com.quareno.got.protocol.GroupChangeType.GroupChangeUpdate) {
+			if (dePara!=global::com.quareno.got.protocol.GroupChangeType.GROUP_CHANGE) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				switch(dePara) {
-					case com.quareno.got.protocol.GroupChangeType.GroupChangeUpdate: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.GroupChangeType.GroupChangeUpdate, dest); break;
-					case com.quareno.got.protocol.GroupChangeType.GroupChangeCreate: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.GroupChangeType.GroupChangeCreate, dest); break;
-					case com.quareno.got.protocol.GroupChangeType.GroupChangeDelete: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.GroupChangeType.GroupChangeDelete, dest); break;
+					case com.quareno.got.protocol.GroupChangeType.GROUP_CHANGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.GroupChangeType.GROUP_CHANGE, dest); break;
+					case com.quareno.got.protocol.GroupChangeType.GROUP_DISMISS: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.GroupChangeType.GROUP_DISMISS, dest); break;
+					case com.quareno.got.protocol.GroupChangeType.GROUP_JOIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.GroupChangeType.GROUP_JOIN, dest); break;
 					// Enum values outside the three members throw instead of being written as an
 					// unknown number.
 					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, dePara); break;
@@ -140,9 +140,9 @@ namespace com.quareno.got.protocol {
 					// this mapping has no member for it.
 					int enumValue = source.ReadInt32();
 					switch (enumValue) {
-						case 1: value=global::com.quareno.got.protocol.GroupChangeType.GroupChangeUpdate; break;
-						case 2: value=global::com.quareno.got.protocol.GroupChangeType.GroupChangeCreate; break;
-						case 3: value=global::com.quareno.got.protocol.GroupChangeType.GroupChangeDelete; break;
+						case 1: value=global::com.quareno.got.protocol.GroupChangeType.GROUP_CHANGE; break;
+						case 2: value=global::com.quareno.got.protocol.GroupChangeType.GROUP_DISMISS; break;
+						case 3: value=global::com.quareno.got.protocol.GroupChangeType.GROUP_JOIN; break;
 						default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GroupChangeType), enumValue); break;
 					}
 					instance.type = value;

@@ -592,10 +592,10 @@ namespace com.quareno.got.protocol
                 // Any enum value not named in this switch throws, so phase must hold one of these
                 // four members before writing.
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpPhase); break;
-                case com.quareno.got.protocol.CrossWarPhase.CrossWarPhaseReady: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                case com.quareno.got.protocol.CrossWarPhase.CrossWarPhaseRegistration: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                case com.quareno.got.protocol.CrossWarPhase.CrossWarPhaseOperating: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-                case com.quareno.got.protocol.CrossWarPhase.CrossWarPhaseOver: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+                case com.quareno.got.protocol.CrossWarPhase.CrossWarPhase1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                case com.quareno.got.protocol.CrossWarPhase.CrossWarPhase2: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                case com.quareno.got.protocol.CrossWarPhase.CrossWarPhase3: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                case com.quareno.got.protocol.CrossWarPhase.CrossWarPhase4: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -626,10 +626,10 @@ namespace com.quareno.got.protocol
                             switch (enumvalue)
                             {
                                 default: source.ThrowEnumException(typeof(com.quareno.got.protocol.CrossWarPhase), enumvalue); break;
-                                case 1: instance.phase = tmpPhase = com.quareno.got.protocol.CrossWarPhase.CrossWarPhaseReady; break;
-                                case 2: instance.phase = tmpPhase = com.quareno.got.protocol.CrossWarPhase.CrossWarPhaseRegistration; break;
-                                case 3: instance.phase = tmpPhase = com.quareno.got.protocol.CrossWarPhase.CrossWarPhaseOperating; break;
-                                case 4: instance.phase = tmpPhase = com.quareno.got.protocol.CrossWarPhase.CrossWarPhaseOver; break;
+                                case 1: instance.phase = tmpPhase = com.quareno.got.protocol.CrossWarPhase.CrossWarPhase1; break;
+                                case 2: instance.phase = tmpPhase = com.quareno.got.protocol.CrossWarPhase.CrossWarPhase2; break;
+                                case 3: instance.phase = tmpPhase = com.quareno.got.protocol.CrossWarPhase.CrossWarPhase3; break;
+                                case 4: instance.phase = tmpPhase = com.quareno.got.protocol.CrossWarPhase.CrossWarPhase4; break;
                             }
                             break;
                         }

@@ -426,52 +426,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
             // on the enum's declared values. kCampWar, for example, goes out as 6.
             switch (warType)
             {
-                case AllianceWarTypeEnum.kNone:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.kUserDefinedBase:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.kUserDefinedHeadQ:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.kUserDefinedCharge:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.kUserDefinedResource:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.kUserDefinedDefense:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.kCampWar:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.kDragonMiLingFortress:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.kTrainingGround:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.kFighter:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.kResMine:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.kWallFortress:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.kSoldierShort:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.kSoldierLong:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.kSoldierCavalry:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.kSoldierSmallArchY:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -524,7 +524,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         int fieldNumber;
         // This local holds the mapped value so that instance.warType is assigned only after the
         // number has been recognised.
-        AllianceWarTypeEnum warType = AllianceWarTypeEnum.kNone;
+        AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             switch (fieldNumber)
             {
@@ -564,52 +564,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
                     switch (enumValue)
                     {
                         case 0:
-                            warType = AllianceWarTypeEnum.kNone;
+                            warType = AllianceWarTypeEnum.NONE_WAR;
                             break;
                         case 1:
-                            warType = AllianceWarTypeEnum.kUserDefinedBase;
+                            warType = AllianceWarTypeEnum.AVA_WAR;
                             break;
                         case 2:
-                            warType = AllianceWarTypeEnum.kUserDefinedHeadQ;
+                            warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
                         case 3:
-                            warType = AllianceWarTypeEnum.kUserDefinedCharge;
+                            warType = AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
                         case 4:
-                            warType = AllianceWarTypeEnum.kUserDefinedResource;
+                            warType = AllianceWarTypeEnum.RTS_WORLD;
                             break;
                         case 5:
-                            warType = AllianceWarTypeEnum.kUserDefinedDefense;
+                            warType = AllianceWarTypeEnum.ESSOS_WAR;
                             break;
                         case 6:
-                            warType = AllianceWarTypeEnum.kCampWar;
+                            warType = AllianceWarTypeEnum.LOST_PLACE;
                             break;
                         case 7:
-                            warType = AllianceWarTypeEnum.kDragonMiLingFortress;
+                            warType = AllianceWarTypeEnum.NAVAL_WAR;
                             break;
                         case 8:
-                            warType = AllianceWarTypeEnum.kTrainingGround;
+                            warType = AllianceWarTypeEnum.GLORYWAR;
                             break;
                         case 9:
-                            warType = AllianceWarTypeEnum.kFighter;
+                            warType = AllianceWarTypeEnum.RING_WAR;
                             break;
                         case 10:
-                            warType = AllianceWarTypeEnum.kResMine;
+                            warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
                         case 11:
-                            warType = AllianceWarTypeEnum.kWallFortress;
+                            warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
                         case 12:
-                            warType = AllianceWarTypeEnum.kSoldierShort;
+                            warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
                         case 13:
-                            warType = AllianceWarTypeEnum.kSoldierLong;
+                            warType = AllianceWarTypeEnum.GLORY_ARENA;
                             break;
                         case 14:
-                            warType = AllianceWarTypeEnum.kSoldierCavalry;
+                            warType = AllianceWarTypeEnum.RUIN_GUARD;
                             break;
                         case 15:
-                            warType = AllianceWarTypeEnum.kSoldierSmallArchY;
+                            warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (AllianceWarTypeEnum), enumValue);

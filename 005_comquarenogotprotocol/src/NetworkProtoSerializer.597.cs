@@ -86,21 +86,21 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (changeType)
             {
-                case EarningLogEnum.ELE_SHOP_BROWSE:
+                case EarningLogEnum.ACTIVITY:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EarningLogEnum.ELE_SHOP_BROWSE, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EarningLogEnum.ACTIVITY, writer);
                     break;
                 }
 
-                case EarningLogEnum.ELE_PURCHASE_ITEM:
+                case EarningLogEnum.SUB_PAYMENT:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EarningLogEnum.ELE_PURCHASE_ITEM, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EarningLogEnum.SUB_PAYMENT, writer);
                     break;
                 }
 
-                case EarningLogEnum.ELE_SELL_ITEM:
+                case EarningLogEnum.SUB_SUB_PAYMENT:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EarningLogEnum.ELE_SELL_ITEM, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EarningLogEnum.SUB_SUB_PAYMENT, writer);
                     break;
                 }
 
@@ -172,19 +172,19 @@ namespace com.quareno.got.protocol
                         {
                             case 1:
                             {
-                                changeType = EarningLogEnum.ELE_SHOP_BROWSE;
+                                changeType = EarningLogEnum.ACTIVITY;
                                 break;
                             }
 
                             case 2:
                             {
-                                changeType = EarningLogEnum.ELE_PURCHASE_ITEM;
+                                changeType = EarningLogEnum.SUB_PAYMENT;
                                 break;
                             }
 
                             case 3:
                             {
-                                changeType = EarningLogEnum.ELE_SELL_ITEM;
+                                changeType = EarningLogEnum.SUB_SUB_PAYMENT;
                                 break;
                             }
 
@@ -419,51 +419,51 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (usePlanId)
             {
-                case EquipSlotRefinePlanId.ESRPI_PLAN_1:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_1, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT, writer);
                     break;
                 }
 
-                case EquipSlotRefinePlanId.ESRPI_PLAN_2:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_2, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2, writer);
                     break;
                 }
 
-                case EquipSlotRefinePlanId.ESRPI_PLAN_3:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_3, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3, writer);
                     break;
                 }
 
-                case EquipSlotRefinePlanId.ESRPI_PLAN_4:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_4, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4, writer);
                     break;
                 }
 
-                case EquipSlotRefinePlanId.ESRPI_PLAN_5:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_5, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5, writer);
                     break;
                 }
 
-                case EquipSlotRefinePlanId.ESRPI_PLAN_6:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_6, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6, writer);
                     break;
                 }
 
-                case EquipSlotRefinePlanId.ESRPI_PLAN_7:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_7, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7, writer);
                     break;
                 }
 
-                case EquipSlotRefinePlanId.ESRPI_PLAN_8:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_8, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8, writer);
                     break;
                 }
 
@@ -504,51 +504,51 @@ namespace com.quareno.got.protocol
                     ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                     switch (planId)
                     {
-                        case EquipSlotRefinePlanId.ESRPI_PLAN_1:
+                        case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT:
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_1, writer);
+                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT, writer);
                             break;
                         }
 
-                        case EquipSlotRefinePlanId.ESRPI_PLAN_2:
+                        case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2:
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_2, writer);
+                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2, writer);
                             break;
                         }
 
-                        case EquipSlotRefinePlanId.ESRPI_PLAN_3:
+                        case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3:
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_3, writer);
+                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3, writer);
                             break;
                         }
 
-                        case EquipSlotRefinePlanId.ESRPI_PLAN_4:
+                        case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4:
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_4, writer);
+                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4, writer);
                             break;
                         }
 
-                        case EquipSlotRefinePlanId.ESRPI_PLAN_5:
+                        case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5:
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_5, writer);
+                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5, writer);
                             break;
                         }
 
-                        case EquipSlotRefinePlanId.ESRPI_PLAN_6:
+                        case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6:
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_6, writer);
+                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6, writer);
                             break;
                         }
 
-                        case EquipSlotRefinePlanId.ESRPI_PLAN_7:
+                        case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7:
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_7, writer);
+                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7, writer);
                             break;
                         }
 
-                        case EquipSlotRefinePlanId.ESRPI_PLAN_8:
+                        case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8:
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.ESRPI_PLAN_8, writer);
+                            ProtoBuf.ProtoWriter.WriteInt32((int)EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8, writer);
                             break;
                         }
 
@@ -592,49 +592,49 @@ namespace com.quareno.got.protocol
                         {
                             case 1:
                             {
-                                planId = EquipSlotRefinePlanId.ESRPI_PLAN_1;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                                 break;
                             }
 
                             case 2:
                             {
-                                planId = EquipSlotRefinePlanId.ESRPI_PLAN_2;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                                 break;
                             }
 
                             case 3:
                             {
-                                planId = EquipSlotRefinePlanId.ESRPI_PLAN_3;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                                 break;
                             }
 
                             case 4:
                             {
-                                planId = EquipSlotRefinePlanId.ESRPI_PLAN_4;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                                 break;
                             }
 
                             case 5:
                             {
-                                planId = EquipSlotRefinePlanId.ESRPI_PLAN_5;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                                 break;
                             }
 
                             case 6:
                             {
-                                planId = EquipSlotRefinePlanId.ESRPI_PLAN_6;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                                 break;
                             }
 
                             case 7:
                             {
-                                planId = EquipSlotRefinePlanId.ESRPI_PLAN_7;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                                 break;
                             }
 
                             case 8:
                             {
-                                planId = EquipSlotRefinePlanId.ESRPI_PLAN_8;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                                 break;
                             }
 
@@ -720,49 +720,49 @@ namespace com.quareno.got.protocol
                                 {
                                     case 1:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_1;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                                         break;
                                     }
 
                                     case 2:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_2;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                                         break;
                                     }
 
                                     case 3:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_3;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                                         break;
                                     }
 
                                     case 4:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_4;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                                         break;
                                     }
 
                                     case 5:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_5;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                                         break;
                                     }
 
                                     case 6:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_6;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                                         break;
                                     }
 
                                     case 7:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_7;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                                         break;
                                     }
 
                                     case 8:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_8;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                                         break;
                                     }
 
@@ -793,49 +793,49 @@ namespace com.quareno.got.protocol
                                 {
                                     case 1:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_1;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                                         break;
                                     }
 
                                     case 2:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_2;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                                         break;
                                     }
 
                                     case 3:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_3;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                                         break;
                                     }
 
                                     case 4:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_4;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                                         break;
                                     }
 
                                     case 5:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_5;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                                         break;
                                     }
 
                                     case 6:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_6;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                                         break;
                                     }
 
                                     case 7:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_7;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                                         break;
                                     }
 
                                     case 8:
                                     {
-                                        planId = EquipSlotRefinePlanId.ESRPI_PLAN_8;
+                                        planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                                         break;
                                     }
 

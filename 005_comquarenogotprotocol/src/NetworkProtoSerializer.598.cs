@@ -281,8 +281,8 @@ namespace com.quareno.got.protocol {
           var tmp2 = cursor1;
           switch (tmp2)
             {
-              case DisplayEventDoingType.Haohualibao: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-              case DisplayEventDoingType.Known: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+              case DisplayEventDoingType.STATUS_DOING: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+              case DisplayEventDoingType.STATUS_DONE: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
               // Only 1 and 2 have a wire value. Any other enum value, including 0, fails the whole
               // write.
               default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp2); break;
@@ -317,8 +317,8 @@ namespace com.quareno.got.protocol {
               int tmp7 = source.ReadInt32();
               switch (tmp7)
                 {
-                  case 1: tmp3 = DisplayEventDoingType.Haohualibao; break;
-                  case 2: tmp3 = DisplayEventDoingType.Known; break;
+                  case 1: tmp3 = DisplayEventDoingType.STATUS_DOING; break;
+                  case 2: tmp3 = DisplayEventDoingType.STATUS_DONE; break;
                   default: source.ThrowEnumException(typeof(DisplayEventDoingType), tmp7); break;
                 }
               list2.Add(tmp3);
@@ -332,8 +332,8 @@ namespace com.quareno.got.protocol {
             int tmp8 = source.ReadInt32();
             switch (tmp8)
                 {
-                  case 1: tmp3 = DisplayEventDoingType.Haohualibao; break;
-                  case 2: tmp3 = DisplayEventDoingType.Known; break;
+                  case 1: tmp3 = DisplayEventDoingType.STATUS_DOING; break;
+                  case 2: tmp3 = DisplayEventDoingType.STATUS_DONE; break;
                   default: source.ThrowEnumException(typeof(DisplayEventDoingType), tmp8); break;
                 }
               list3.Add(tmp3);
@@ -545,9 +545,9 @@ namespace com.quareno.got.protocol {
         var tmp26 = obj25;
             switch (tmp26)
             {
-              case FCMType.FCMNotShow: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-              case FCMType.FCMAddiction: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-              case FCMType.FCMFatigue: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+              case FCMType.NOTINFCM: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+              case FCMType.INFCM: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+              case FCMType.NOAUTH: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
               // Only 0, 1 and 2 are valid wire values. Any other enum value fails the write.
               default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp26); break;
             }
@@ -602,9 +602,9 @@ namespace com.quareno.got.protocol {
             var field32 = source.ReadInt32();
                 switch (field32)
                 {
-                  case 0: tmp31 = FCMType.FCMNotShow; break;
-                  case 1: tmp31 = FCMType.FCMAddiction; break;
-                  case 2: tmp31 = FCMType.FCMFatigue; break;
+                  case 0: tmp31 = FCMType.NOTINFCM; break;
+                  case 1: tmp31 = FCMType.INFCM; break;
+                  case 2: tmp31 = FCMType.NOAUTH; break;
                   // The wire numbers match those the writer uses. Any other number aborts the
                   // read.
                   default: source.ThrowEnumException(typeof(FCMType), field32); break;

@@ -417,16 +417,16 @@ namespace com.quareno.got.protocol
             // Fishing is the default and is not written. A reader that sees no field 1 keeps
             // Fishing. The wire numbers are fixed at 1 for Fishing and 2 for Feedmouse,
             // independent of the enum's own numeric values.
-            if (obj.type != FishingTaskType.Fishing)
+            if (obj.type != FishingTaskType.FISHING_EVERY_DAY_TASK)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (obj.type)
                 {
-                    case FishingTaskType.Fishing:
+                    case FishingTaskType.FISHING_EVERY_DAY_TASK:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case FishingTaskType.Feedmouse:
+                    case FishingTaskType.FISHING_CURRENT_PERIOD_TASK:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
@@ -451,7 +451,7 @@ namespace com.quareno.got.protocol
         {
             int num;
             // This starts at the default so the mapped value has a defined starting point.
-            FishingTaskType fishing = FishingTaskType.Fishing;
+            FishingTaskType fishing = FishingTaskType.FISHING_EVERY_DAY_TASK;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -470,11 +470,11 @@ namespace com.quareno.got.protocol
                         switch (num3)
                         {
                             case 1:
-                                fishing = FishingTaskType.Fishing;
+                                fishing = FishingTaskType.FISHING_EVERY_DAY_TASK;
                                 break;
 
                             case 2:
-                                fishing = FishingTaskType.Feedmouse;
+                                fishing = FishingTaskType.FISHING_CURRENT_PERIOD_TASK;
                                 break;
 
                             default:

@@ -16,28 +16,28 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case ActivityCarnivalEnter.FightingRank:
+                case ActivityCarnivalEnter.CarnivalWelfare:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     return;
-                case ActivityCarnivalEnter.DialRotaryMap:
+                case ActivityCarnivalEnter.CarnivalHall:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     return;
-                case ActivityCarnivalEnter.LuckyRotaryMap:
+                case ActivityCarnivalEnter.CarnivalScoreActivity:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     return;
-                case ActivityCarnivalEnter.DigGoldMap:
+                case ActivityCarnivalEnter.CarnivalNightKing:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     return;
-                case ActivityCarnivalEnter.DigDiamondMap:
+                case ActivityCarnivalEnter.CarnivalNightKing2:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     return;
-                case ActivityCarnivalEnter.RotaryMap:
+                case ActivityCarnivalEnter.EarlyStageHall:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     return;
-                case ActivityCarnivalEnter.DrawMap:
+                case ActivityCarnivalEnter.CarnivalNightKing2_2:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     return;
-                case ActivityCarnivalEnter.Hotel:
+                case ActivityCarnivalEnter.CarnivalDoubleHolidays:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     return;
             }
@@ -55,14 +55,14 @@ namespace com.quareno.got.protocol
             var number = reader.ReadInt32();
             switch (number)
             {
-                case 1: return ActivityCarnivalEnter.FightingRank;
-                case 2: return ActivityCarnivalEnter.DialRotaryMap;
-                case 3: return ActivityCarnivalEnter.LuckyRotaryMap;
-                case 4: return ActivityCarnivalEnter.DigGoldMap;
-                case 5: return ActivityCarnivalEnter.DigDiamondMap;
-                case 6: return ActivityCarnivalEnter.RotaryMap;
-                case 7: return ActivityCarnivalEnter.DrawMap;
-                case 8: return ActivityCarnivalEnter.Hotel;
+                case 1: return ActivityCarnivalEnter.CarnivalWelfare;
+                case 2: return ActivityCarnivalEnter.CarnivalHall;
+                case 3: return ActivityCarnivalEnter.CarnivalScoreActivity;
+                case 4: return ActivityCarnivalEnter.CarnivalNightKing;
+                case 5: return ActivityCarnivalEnter.CarnivalNightKing2;
+                case 6: return ActivityCarnivalEnter.EarlyStageHall;
+                case 7: return ActivityCarnivalEnter.CarnivalNightKing2_2;
+                case 8: return ActivityCarnivalEnter.CarnivalDoubleHolidays;
             }
             reader.ThrowEnumException(typeof(ActivityCarnivalEnter), number);
             // This return only satisfies the compiler, because ThrowEnumException throws.
@@ -477,13 +477,13 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case ActivityEnum.Running:
+                case ActivityEnum.UNKNOWN:
                     // Running maps to 0 and is still written explicitly. Unlike the
                     // default-skipping int fields in the message types, an enum value is sent even
                     // when it is zero, as bytes 0x08 0x00.
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     return;
-                case ActivityEnum.Lucky:
+                case ActivityEnum.SEVEN:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     return;
             }
@@ -497,8 +497,8 @@ namespace com.quareno.got.protocol
             {
                 // 0 is accepted, so a zero from the wire yields Running. Any number other than 0
                 // or 1 throws.
-                case 0: return ActivityEnum.Running;
-                case 1: return ActivityEnum.Lucky;
+                case 0: return ActivityEnum.UNKNOWN;
+                case 1: return ActivityEnum.SEVEN;
             }
             reader.ThrowEnumException(typeof(ActivityEnum), number);
             // This return is unreachable for the same reason as in the carnival reader:

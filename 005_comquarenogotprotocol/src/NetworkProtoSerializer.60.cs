@@ -46,52 +46,52 @@ namespace com.quareno.got.protocol
                     // writing it fails.
                     switch(num)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ONE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWO:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THREE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOUR:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIVE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIX:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEVEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_EIGHT:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NINE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ELEVEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWELVE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THIRTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                             global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOURTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                             global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIFTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIXTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                             global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                             break;
                         default:
@@ -149,52 +149,52 @@ namespace com.quareno.got.protocol
                             switch(num3)
                             {
                                 case 0:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ONE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWO;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THREE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOUR;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIVE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIX;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEVEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_EIGHT;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NINE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ELEVEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWELVE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THIRTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOURTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIFTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIXTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num3);
@@ -268,52 +268,52 @@ namespace com.quareno.got.protocol
                     // member has to map to the same wire integer in all four places.
                     switch(num)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ONE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWO:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THREE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOUR:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIVE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIX:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEVEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_EIGHT:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NINE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ELEVEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWELVE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THIRTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                             global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOURTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                             global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIFTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIXTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                             global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                             break;
                         default:
@@ -371,52 +371,52 @@ namespace com.quareno.got.protocol
                             switch(num2)
                             {
                                 case 0:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ONE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWO;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THREE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOUR;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIVE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIX;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEVEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_EIGHT;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NINE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ELEVEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWELVE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THIRTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOURTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIFTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIXTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num2);
@@ -456,10 +456,10 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.AWPWOL_PLAYOFFSWINSIDE:
+                case global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.AWPWOL_PLAYOFFSLOSERSIDE:
+                case global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_LOSE_GROUP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -477,9 +477,9 @@ namespace com.quareno.got.protocol
             switch(num)
             {
                 case 1:
-                    return global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.AWPWOL_PLAYOFFSWINSIDE;
+                    return global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP;
                 case 2:
-                    return global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.AWPWOL_PLAYOFFSLOSERSIDE;
+                    return global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_LOSE_GROUP;
                 // 0 and every number other than 1 and 2 are rejected. The return that follows
                 // exists because C# requires a value on every path and cannot see that the call
                 // throws.
@@ -843,19 +843,19 @@ namespace com.quareno.got.protocol
                     // not depend on the C# numeric values of AllianceWarTaskStatus.
                     switch(num5)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_NULL:
+                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_NO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_DOING:
+                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_PROCESSING:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_COMPLETE:
+                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_FINSH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_EXAM:
+                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_AWARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_UNKNOWN:
+                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_OUT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             break;
                         default:
@@ -939,19 +939,19 @@ namespace com.quareno.got.protocol
                             switch(num6)
                             {
                                 case 0:
-                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_NULL;
+                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_NO;
                                     break;
                                 case 1:
-                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_DOING;
+                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_PROCESSING;
                                     break;
                                 case 2:
-                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_COMPLETE;
+                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_FINSH;
                                     break;
                                 case 3:
-                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_EXAM;
+                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_AWARD;
                                     break;
                                 case 4:
-                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_UNKNOWN;
+                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_OUT;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTaskStatus), num6);

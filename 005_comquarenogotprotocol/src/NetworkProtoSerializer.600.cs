@@ -553,7 +553,7 @@ namespace com.quareno.got.protocol {
                 // AS_FRONTLINE maps to wire value 0, the protobuf default, so it is not written.
                 // The matching Read never touches warType when field 2 is absent. The round trip
                 // is only lossless if the receiving instance already holds AS_FRONTLINE.
-                if(warType!=AllianceWarTypeEnum.AS_FRONTLINE) {
+                if(warType!=AllianceWarTypeEnum.NONE_WAR) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     AllianceWarTypeEnum value = warType;
                     // Each member gets an explicit wire number instead of a cast, so reordering
@@ -562,52 +562,52 @@ namespace com.quareno.got.protocol {
                     // goes out as 10, giving the bytes 0x10 0x0A for field 2.
                     switch((int)value)
                     {
-                        case (int)AllianceWarTypeEnum.AS_FRONTLINE:
+                        case (int)AllianceWarTypeEnum.NONE_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_MIDDLELINE:
+                        case (int)AllianceWarTypeEnum.AVA_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_BACKLINE:
+                        case (int)AllianceWarTypeEnum.WHITE_WALKER_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_BASE:
+                        case (int)AllianceWarTypeEnum.OVERLORD_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_MAINCITY:
+                        case (int)AllianceWarTypeEnum.RTS_WORLD:
                             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_GARRISON:
+                        case (int)AllianceWarTypeEnum.ESSOS_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_FORTRESS:
+                        case (int)AllianceWarTypeEnum.LOST_PLACE:
                             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_POWER_BASE:
+                        case (int)AllianceWarTypeEnum.NAVAL_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_POWER_BAG:
+                        case (int)AllianceWarTypeEnum.GLORYWAR:
                             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_AL_FLAG:
+                        case (int)AllianceWarTypeEnum.RING_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_MIST:
+                        case (int)AllianceWarTypeEnum.DIG_TREASURE_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_STONE:
+                        case (int)AllianceWarTypeEnum.LIGHT_KING_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_FIREN:
+                        case (int)AllianceWarTypeEnum.ALLIANCE_SECRET:
                             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_GODTOWER:
+                        case (int)AllianceWarTypeEnum.GLORY_ARENA:
                             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_ENTRANCE:
+                        case (int)AllianceWarTypeEnum.RUIN_GUARD:
                             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                             break;
-                        case (int)AllianceWarTypeEnum.AS_CAMP_2:
+                        case (int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                             break;
                         default:
@@ -629,7 +629,7 @@ namespace com.quareno.got.protocol {
             // warType sits outside the loop and starts at AS_FRONTLINE. It is copied into the
             // message only when field 2 arrives. A payload without field 2 therefore leaves
             // message.warType at whatever the instance already held.
-            int fieldNumber; AllianceWarTypeEnum warType = AllianceWarTypeEnum.AS_FRONTLINE;
+            int fieldNumber; AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             while(( fieldNumber = reader.ReadFieldHeader() ) > 0)
                 switch(fieldNumber) {
                     case 1:
@@ -651,52 +651,52 @@ namespace com.quareno.got.protocol {
                         switch(rawWarType)
                         {
                             case 0:
-                                warType = AllianceWarTypeEnum.AS_FRONTLINE;
+                                warType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType = AllianceWarTypeEnum.AS_MIDDLELINE;
+                                warType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType = AllianceWarTypeEnum.AS_BACKLINE;
+                                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType = AllianceWarTypeEnum.AS_BASE;
+                                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType = AllianceWarTypeEnum.AS_MAINCITY;
+                                warType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType = AllianceWarTypeEnum.AS_GARRISON;
+                                warType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType = AllianceWarTypeEnum.AS_FORTRESS;
+                                warType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType = AllianceWarTypeEnum.AS_POWER_BASE;
+                                warType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType = AllianceWarTypeEnum.AS_POWER_BAG;
+                                warType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType = AllianceWarTypeEnum.AS_AL_FLAG;
+                                warType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType = AllianceWarTypeEnum.AS_MIST;
+                                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType = AllianceWarTypeEnum.AS_STONE;
+                                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType = AllianceWarTypeEnum.AS_FIREN;
+                                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType = AllianceWarTypeEnum.AS_GODTOWER;
+                                warType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType = AllianceWarTypeEnum.AS_ENTRANCE;
+                                warType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType = AllianceWarTypeEnum.AS_CAMP_2;
+                                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 // A number outside 0–15 is not kept as extension data. It throws,

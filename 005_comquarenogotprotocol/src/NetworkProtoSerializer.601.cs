@@ -166,25 +166,25 @@ namespace com.quareno.got.protocol {
 			// GLOBAL_OPEN_BAG counts as the default and is never written. A reader that sees no
 			// field 1 leaves type unchanged, so this member and an absent type look the same on
 			// the wire.
-			if(type!=GlobalOpenType.GLOBAL_OPEN_BAG) {
+			if(type!=GlobalOpenType.OPEN_DRAGON) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,P_1);
 				switch(type) {
-					case GlobalOpenType.GLOBAL_OPEN_BAG:
+					case GlobalOpenType.OPEN_DRAGON:
 						ProtoBuf.ProtoWriter.WriteInt32(1001,P_1);
 						break;
-					case GlobalOpenType.GLOBAL_OPEN_TRAIN:
+					case GlobalOpenType.OPEN_ICE_DRAGON:
 						ProtoBuf.ProtoWriter.WriteInt32(1002,P_1);
 						break;
-					case GlobalOpenType.GLOBAL_OPEN_TEAM:
+					case GlobalOpenType.OPEN_DRAGON_BLESSING:
 						ProtoBuf.ProtoWriter.WriteInt32(1003,P_1);
 						break;
-					case GlobalOpenType.GLOBAL_OPEN_SUMMON:
+					case GlobalOpenType.OPEN_SUPPORT_DRAGON:
 						ProtoBuf.ProtoWriter.WriteInt32(1004,P_1);
 						break;
-					case GlobalOpenType.GLOBAL_OPEN_BACKPACK:
+					case GlobalOpenType.OPEN_MARCH_SIMPLE:
 						ProtoBuf.ProtoWriter.WriteInt32(1005,P_1);
 						break;
-					case GlobalOpenType.GLOBAL_OPEN_EQUIPMENT_SHOP:
+					case GlobalOpenType.OPEN_CHAT_AUTO_TRANSLATE:
 						ProtoBuf.ProtoWriter.WriteInt32(1006,P_1);
 						break;
 					default:
@@ -217,22 +217,22 @@ namespace com.quareno.got.protocol {
 						int num=P_1.ReadInt32();
 						switch(num) {
 							case 1001:
-								type=GlobalOpenType.GLOBAL_OPEN_BAG;
+								type=GlobalOpenType.OPEN_DRAGON;
 								break;
 							case 1002:
-								type=GlobalOpenType.GLOBAL_OPEN_TRAIN;
+								type=GlobalOpenType.OPEN_ICE_DRAGON;
 								break;
 							case 1003:
-								type=GlobalOpenType.GLOBAL_OPEN_TEAM;
+								type=GlobalOpenType.OPEN_DRAGON_BLESSING;
 								break;
 							case 1004:
-								type=GlobalOpenType.GLOBAL_OPEN_SUMMON;
+								type=GlobalOpenType.OPEN_SUPPORT_DRAGON;
 								break;
 							case 1005:
-								type=GlobalOpenType.GLOBAL_OPEN_BACKPACK;
+								type=GlobalOpenType.OPEN_MARCH_SIMPLE;
 								break;
 							case 1006:
-								type=GlobalOpenType.GLOBAL_OPEN_EQUIPMENT_SHOP;
+								type=GlobalOpenType.OPEN_CHAT_AUTO_TRANSLATE;
 								break;
 							default:
 								// Any number outside 1001 to 1006 throws, so a peer that sends a
@@ -523,31 +523,31 @@ namespace com.quareno.got.protocol {
 			AllianceWarPhase phase=P_0.phase;
 			// ALLIANCE_WAR_PHASE_ROTIFY is the skipped default and maps to wire value 1. The other
 			// phases map to 2 through 8 in the order listed.
-			if(phase!=AllianceWarPhase.ALLIANCE_WAR_PHASE_ROTIFY) {
+			if(phase!=AllianceWarPhase.ALLIANCE_SEASON_IDLE) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,P_1);
 				switch(phase) {
-					case AllianceWarPhase.ALLIANCE_WAR_PHASE_ROTIFY:
+					case AllianceWarPhase.ALLIANCE_SEASON_IDLE:
 						ProtoBuf.ProtoWriter.WriteInt32(1,P_1);
 						break;
-					case AllianceWarPhase.ALLIANCE_WAR_PHASE_ROUND_NOTIFY:
+					case AllianceWarPhase.ALLIANCE_WAR_APPLY:
 						ProtoBuf.ProtoWriter.WriteInt32(2,P_1);
 						break;
-					case AllianceWarPhase.ALLIANCE_WAR_PHASE_SIGN_NOTIFY:
+					case AllianceWarPhase.ALLIANCE_WAR_READY:
 						ProtoBuf.ProtoWriter.WriteInt32(3,P_1);
 						break;
-					case AllianceWarPhase.ALLIANCE_WAR_PHASE_APPLY_NOTIFY:
+					case AllianceWarPhase.ALLIANCE_WAR_ENTER:
 						ProtoBuf.ProtoWriter.WriteInt32(4,P_1);
 						break;
-					case AllianceWarPhase.ALLIANCE_WAR_PHASE_CAMPBATTLE_NOTIFY:
+					case AllianceWarPhase.ALLIANCE_WAR_BATTLE:
 						ProtoBuf.ProtoWriter.WriteInt32(5,P_1);
 						break;
-					case AllianceWarPhase.ALLIANCE_WAR_PHASE_CAMPUPGRADEBATTLE_NOTIFY:
+					case AllianceWarPhase.ALLIANCE_ROUND_IDLE:
 						ProtoBuf.ProtoWriter.WriteInt32(6,P_1);
 						break;
-					case AllianceWarPhase.ALLIANCE_WAR_PHASE_CAMPCOMPLETE_NOTIFY:
+					case AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END:
 						ProtoBuf.ProtoWriter.WriteInt32(7,P_1);
 						break;
-					case AllianceWarPhase.ALLIANCE_WAR_PHASE_CAMPSETTLE_NOTIFY:
+					case AllianceWarPhase.ALLIANCE_WAR_CHAMPION:
 						ProtoBuf.ProtoWriter.WriteInt32(8,P_1);
 						break;
 					default:

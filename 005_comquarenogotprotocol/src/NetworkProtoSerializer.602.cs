@@ -65,28 +65,28 @@ namespace com.quareno.got.protocol
                                 protoReader.ThrowEnumException(typeof(AllianceWarPhase), num2);
                                 break;
                             case 1:
-                                allianceWarPhase = AllianceWarPhase.wait2;
+                                allianceWarPhase = AllianceWarPhase.ALLIANCE_SEASON_IDLE;
                                 break;
                             case 2:
-                                allianceWarPhase = AllianceWarPhase.wait3;
+                                allianceWarPhase = AllianceWarPhase.ALLIANCE_WAR_APPLY;
                                 break;
                             case 3:
-                                allianceWarPhase = AllianceWarPhase.wait4;
+                                allianceWarPhase = AllianceWarPhase.ALLIANCE_WAR_READY;
                                 break;
                             case 4:
-                                allianceWarPhase = AllianceWarPhase.wait5;
+                                allianceWarPhase = AllianceWarPhase.ALLIANCE_WAR_ENTER;
                                 break;
                             case 5:
-                                allianceWarPhase = AllianceWarPhase.pos;
+                                allianceWarPhase = AllianceWarPhase.ALLIANCE_WAR_BATTLE;
                                 break;
                             case 6:
-                                allianceWarPhase = AllianceWarPhase.fight;
+                                allianceWarPhase = AllianceWarPhase.ALLIANCE_ROUND_IDLE;
                                 break;
                             case 7:
-                                allianceWarPhase = AllianceWarPhase.report;
+                                allianceWarPhase = AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END;
                                 break;
                             case 8:
-                                allianceWarPhase = AllianceWarPhase.pause;
+                                allianceWarPhase = AllianceWarPhase.ALLIANCE_WAR_CHAMPION;
                                 break;
                         }
                         allianceWarPhase = object1.phase = allianceWarPhase;
@@ -477,7 +477,7 @@ namespace com.quareno.got.protocol
             GloryArenaChallengeModel roomMode = object0.roomMode;
             // standard is never written because this guard skips it. Only armsRace goes out, as
             // wire value 2. A reader that sees no field 9 keeps its own default for roomMode.
-            if (roomMode != GloryArenaChallengeModel.standard)
+            if (roomMode != GloryArenaChallengeModel.CHALLENGE_CASUAL)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, protoWriter);
                 switch (roomMode)
@@ -487,10 +487,10 @@ namespace com.quareno.got.protocol
                         // a raw number.
                         ProtoWriter.ThrowEnumException(protoWriter, roomMode);
                         break;
-                    case GloryArenaChallengeModel.standard:
+                    case GloryArenaChallengeModel.CHALLENGE_CASUAL:
                         ProtoWriter.WriteInt32(1, protoWriter);
                         break;
-                    case GloryArenaChallengeModel.armsRace:
+                    case GloryArenaChallengeModel.CHALLENGE_COMP:
                         ProtoWriter.WriteInt32(2, protoWriter);
                         break;
                 }
@@ -632,10 +632,10 @@ namespace com.quareno.got.protocol
                                     protoReader.ThrowEnumException(typeof(GloryArenaChallengeModel), num4);
                                     break;
                                 case 1:
-                                    gloryArenaChallengeModel = GloryArenaChallengeModel.standard;
+                                    gloryArenaChallengeModel = GloryArenaChallengeModel.CHALLENGE_CASUAL;
                                     break;
                                 case 2:
-                                    gloryArenaChallengeModel = GloryArenaChallengeModel.armsRace;
+                                    gloryArenaChallengeModel = GloryArenaChallengeModel.CHALLENGE_COMP;
                                     break;
                             }
                             gloryArenaChallengeModel = object1.roomMode = gloryArenaChallengeModel;

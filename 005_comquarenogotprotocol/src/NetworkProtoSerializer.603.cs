@@ -44,16 +44,16 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
             // PlayerSignUp is the value this writer leaves out, not wire 0 as the other fields do.
             // A message carrying PlayerSignUp therefore has no field 1, and the reader then leaves
             // phase as the instance already held it.
-            if(tmp != AllianceWarPhase.PlayerSignUp) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            if(tmp != AllianceWarPhase.ALLIANCE_SEASON_IDLE) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
-            case AllianceWarPhase.PlayerSignUp: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-            case AllianceWarPhase.Hiding: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-            case AllianceWarPhase.ReadyFight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
-            case AllianceWarPhase.BattlingFight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
-            case AllianceWarPhase.InterlvalFight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
-            case AllianceWarPhase.TryFight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
-            case AllianceWarPhase.SeasonRest: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
-            case AllianceWarPhase.SeasonClose: global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer); break;
+            case AllianceWarPhase.ALLIANCE_SEASON_IDLE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+            case AllianceWarPhase.ALLIANCE_WAR_APPLY: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+            case AllianceWarPhase.ALLIANCE_WAR_READY: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+            case AllianceWarPhase.ALLIANCE_WAR_ENTER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
+            case AllianceWarPhase.ALLIANCE_WAR_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
+            case AllianceWarPhase.ALLIANCE_ROUND_IDLE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
+            case AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
+            case AllianceWarPhase.ALLIANCE_WAR_CHAMPION: global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer); break;
             // Only the eight phases listed above have wire numbers. Any other value, Inserial
             // included, throws here instead of being written.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) tmp); break;
@@ -92,14 +92,14 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
             // Wire numbers are mapped one by one rather than cast to the enum. An unknown number
             // throws instead of producing an undefined enum value.
             case 1: if((object) instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new SCGloryArenaPhase(), reader); } int tmp5 = reader.ReadInt32(); switch(tmp5) {
-            case 1: tmp4 = AllianceWarPhase.PlayerSignUp; break;
-            case 2: tmp4 = AllianceWarPhase.Hiding; break;
-            case 3: tmp4 = AllianceWarPhase.ReadyFight; break;
-            case 4: tmp4 = AllianceWarPhase.BattlingFight; break;
-            case 5: tmp4 = AllianceWarPhase.InterlvalFight; break;
-            case 6: tmp4 = AllianceWarPhase.TryFight; break;
-            case 7: tmp4 = AllianceWarPhase.SeasonRest; break;
-            case 8: tmp4 = AllianceWarPhase.SeasonClose; break;
+            case 1: tmp4 = AllianceWarPhase.ALLIANCE_SEASON_IDLE; break;
+            case 2: tmp4 = AllianceWarPhase.ALLIANCE_WAR_APPLY; break;
+            case 3: tmp4 = AllianceWarPhase.ALLIANCE_WAR_READY; break;
+            case 4: tmp4 = AllianceWarPhase.ALLIANCE_WAR_ENTER; break;
+            case 5: tmp4 = AllianceWarPhase.ALLIANCE_WAR_BATTLE; break;
+            case 6: tmp4 = AllianceWarPhase.ALLIANCE_ROUND_IDLE; break;
+            case 7: tmp4 = AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END; break;
+            case 8: tmp4 = AllianceWarPhase.ALLIANCE_WAR_CHAMPION; break;
             default: reader.ThrowEnumException(typeof(AllianceWarPhase), tmp5); break;
             } tmp4 = instance.phase = tmp4; break;
             case 2: if((object) instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new SCGloryArenaPhase(), reader); } instance.round = reader.ReadInt32(); break;
@@ -347,9 +347,9 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
             // always written, so every value must map to 1..3 or the write throws.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
-            case GloryArenaTeamNotifyType.SELF_SELECT: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-            case GloryArenaTeamNotifyType.SELECT_ROOM: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-            case GloryArenaTeamNotifyType.CHANGE_OPTION_STRATEGY: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+            case GloryArenaTeamNotifyType.TEAM_UPDATE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+            case GloryArenaTeamNotifyType.TEAM_DISSOLVE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+            case GloryArenaTeamNotifyType.TEAM_QUIT: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) tmp); break;
             }
         }
@@ -376,9 +376,9 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         while((fieldTmp = reader.ReadFieldHeader()) > 0) {
             switch(fieldTmp) {
             case 1: if((object) instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new SCGloryArenaTeamInfo(), reader); } int tmp10 = reader.ReadInt32(); switch(tmp10) {
-            case 1: tmp9 = GloryArenaTeamNotifyType.SELF_SELECT; break;
-            case 2: tmp9 = GloryArenaTeamNotifyType.SELECT_ROOM; break;
-            case 3: tmp9 = GloryArenaTeamNotifyType.CHANGE_OPTION_STRATEGY; break;
+            case 1: tmp9 = GloryArenaTeamNotifyType.TEAM_UPDATE; break;
+            case 2: tmp9 = GloryArenaTeamNotifyType.TEAM_DISSOLVE; break;
+            case 3: tmp9 = GloryArenaTeamNotifyType.TEAM_QUIT; break;
             default: reader.ThrowEnumException(typeof(GloryArenaTeamNotifyType), tmp10); break;
             } tmp9 = instance.scType = tmp9; break;
             case 2: {
@@ -410,11 +410,11 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
             GloryArenaRoomNotifyType tmp = instance.notifyType;
             // SELF is the omitted default here, even though it maps to wire 1. A room message
             // without field 1 leaves notifyType as the reader's instance already had it.
-            if(tmp != GloryArenaRoomNotifyType.SELF) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            if(tmp != GloryArenaRoomNotifyType.ROOM_UPDATE) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
-            case GloryArenaRoomNotifyType.SELF: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-            case GloryArenaRoomNotifyType.ALL: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-            case GloryArenaRoomNotifyType.OPTION: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+            case GloryArenaRoomNotifyType.ROOM_UPDATE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+            case GloryArenaRoomNotifyType.ROOM_DISSOLVE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+            case GloryArenaRoomNotifyType.ROOM_QUIT: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) tmp); break;
             }  }
         }

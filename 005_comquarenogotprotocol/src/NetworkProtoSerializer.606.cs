@@ -376,7 +376,7 @@ namespace com.quareno.got.protocol
 				global::com.quareno.got.protocol.GloryWarPhase field = obj.phase;
 				// NULL is the zero member, so it is never sent, matching the zero skip used for
 				// plain numbers.
-				if (field != global::com.quareno.got.protocol.GloryWarPhase.NULL)
+				if (field != global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_IDLE)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 					global::com.quareno.got.protocol.GloryWarPhase tmp = field;
@@ -385,12 +385,12 @@ namespace com.quareno.got.protocol
 					// cases throws instead of writing a raw number.
 					switch (tmp)
 					{
-						case global::com.quareno.got.protocol.GloryWarPhase.NULL: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-						case global::com.quareno.got.protocol.GloryWarPhase.PEACE: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-						case global::com.quareno.got.protocol.GloryWarPhase.SIGNUP: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-						case global::com.quareno.got.protocol.GloryWarPhase.PREPARE: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-						case global::com.quareno.got.protocol.GloryWarPhase.DAARATTLE: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-						case global::com.quareno.got.protocol.GloryWarPhase.FIZZLIMG_CAPITAL: ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+						case global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_IDLE: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+						case global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_APPLY: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+						case global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+						case global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH_RESULT: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+						case global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_BATTLE: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+						case global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_SETTLE: ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
 						default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
 					}
 				}
@@ -411,7 +411,7 @@ namespace com.quareno.got.protocol
 			int num;
 			// This holds the last decoded phase. If field 2 appears more than once, the last
 			// occurrence wins.
-			global::com.quareno.got.protocol.GloryWarPhase phaseVal = global::com.quareno.got.protocol.GloryWarPhase.NULL;
+			global::com.quareno.got.protocol.GloryWarPhase phaseVal = global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_IDLE;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -441,22 +441,22 @@ namespace com.quareno.got.protocol
 						switch (tmp)
 						{
 							case (int)0:
-								phaseVal = global::com.quareno.got.protocol.GloryWarPhase.NULL;
+								phaseVal = global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_IDLE;
 								break;
 							case (int)1:
-								phaseVal = global::com.quareno.got.protocol.GloryWarPhase.PEACE;
+								phaseVal = global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_APPLY;
 								break;
 							case (int)2:
-								phaseVal = global::com.quareno.got.protocol.GloryWarPhase.SIGNUP;
+								phaseVal = global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH;
 								break;
 							case (int)3:
-								phaseVal = global::com.quareno.got.protocol.GloryWarPhase.PREPARE;
+								phaseVal = global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_MATCH_RESULT;
 								break;
 							case (int)4:
-								phaseVal = global::com.quareno.got.protocol.GloryWarPhase.DAARATTLE;
+								phaseVal = global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_BATTLE;
 								break;
 							case (int)5:
-								phaseVal = global::com.quareno.got.protocol.GloryWarPhase.FIZZLIMG_CAPITAL;
+								phaseVal = global::com.quareno.got.protocol.GloryWarPhase.GLORY_WAR_SETTLE;
 								break;
 							default:
 								source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GloryWarPhase), tmp);

@@ -91,10 +91,10 @@ namespace com.quareno.got.protocol
 				// would reject.
 				switch(val)
 				{
-					case com.quareno.got.protocol.StoryStatus.INIT: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-					case com.quareno.got.protocol.StoryStatus.PROCESSING: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-					case com.quareno.got.protocol.StoryStatus.FINISH: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                    case com.quareno.got.protocol.StoryStatus.READY: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+					case com.quareno.got.protocol.StoryStatus.Lock: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+					case com.quareno.got.protocol.StoryStatus.Complete: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+					case com.quareno.got.protocol.StoryStatus.Open: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case com.quareno.got.protocol.StoryStatus.PreComplete: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
 					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
 				}
 			}
@@ -144,10 +144,10 @@ namespace com.quareno.got.protocol
 					switch(num2)
 					{
 						default: source.ThrowEnumException(typeof(com.quareno.got.protocol.StoryStatus), num2); break;
-						case 1: status = com.quareno.got.protocol.StoryStatus.INIT; break;
-						case 2: status = com.quareno.got.protocol.StoryStatus.PROCESSING; break;
-						case 3: status = com.quareno.got.protocol.StoryStatus.FINISH; break;
-						case 4: status = com.quareno.got.protocol.StoryStatus.READY; break;
+						case 1: status = com.quareno.got.protocol.StoryStatus.Lock; break;
+						case 2: status = com.quareno.got.protocol.StoryStatus.Complete; break;
+						case 3: status = com.quareno.got.protocol.StoryStatus.Open; break;
+						case 4: status = com.quareno.got.protocol.StoryStatus.PreComplete; break;
 					}
 					status = instance.status = status;
 					break;
@@ -354,8 +354,8 @@ namespace com.quareno.got.protocol
 				// INCREIS goes out as 1 and UPDATE as 2, and any other value throws.
 				switch(val)
 				{
-					case com.quareno.got.protocol.HistorianBulletinType.INCREIS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-					case com.quareno.got.protocol.HistorianBulletinType.UPDATE: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+					case com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_ROLLING: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+					case com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_PROMOTIONAL: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
 					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
 				}
 			}
@@ -405,8 +405,8 @@ namespace com.quareno.got.protocol
 					switch(num2)
 					{
 						default: source.ThrowEnumException(typeof(com.quareno.got.protocol.HistorianBulletinType), num2); break;
-						case 1: bulletinType = com.quareno.got.protocol.HistorianBulletinType.INCREIS; break;
-						case 2: bulletinType = com.quareno.got.protocol.HistorianBulletinType.UPDATE; break;
+						case 1: bulletinType = com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_ROLLING; break;
+						case 2: bulletinType = com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_PROMOTIONAL; break;
 					}
 					bulletinType = instance.bulletinType = bulletinType;
 					break;

@@ -39,16 +39,16 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						local = com.quareno.got.protocol.HorseWarStage.SIGN_UP;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_NONE;
 						break;
 					case 2:
-						local = com.quareno.got.protocol.HorseWarStage.RACE;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_PICK;
 						break;
 					case 3:
-						local = com.quareno.got.protocol.HorseWarStage.BET;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_COUNTDOWN;
 						break;
 					case 4:
-						local = com.quareno.got.protocol.HorseWarStage.RESULT;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_RACING;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(com.quareno.got.protocol.HorseWarStage), num);
@@ -218,16 +218,16 @@ namespace com.quareno.got.protocol
 			// or read.
 			switch (instance_stage)
 			{
-			case com.quareno.got.protocol.HorseWarStage.SIGN_UP:
+			case com.quareno.got.protocol.HorseWarStage.WAR_STATUS_NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case com.quareno.got.protocol.HorseWarStage.RACE:
+			case com.quareno.got.protocol.HorseWarStage.WAR_STATUS_PICK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case com.quareno.got.protocol.HorseWarStage.BET:
+			case com.quareno.got.protocol.HorseWarStage.WAR_STATUS_COUNTDOWN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case com.quareno.got.protocol.HorseWarStage.RESULT:
+			case com.quareno.got.protocol.HorseWarStage.WAR_STATUS_RACING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
 			// A stage value outside the four named members throws here rather than producing a
@@ -302,16 +302,16 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						local = com.quareno.got.protocol.HorseWarStage.SIGN_UP;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_NONE;
 						break;
 					case 2:
-						local = com.quareno.got.protocol.HorseWarStage.RACE;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_PICK;
 						break;
 					case 3:
-						local = com.quareno.got.protocol.HorseWarStage.BET;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_COUNTDOWN;
 						break;
 					case 4:
-						local = com.quareno.got.protocol.HorseWarStage.RESULT;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_RACING;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(com.quareno.got.protocol.HorseWarStage), num);
@@ -476,16 +476,16 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (instance_stage)
 			{
-			case com.quareno.got.protocol.HorseWarStage.SIGN_UP:
+			case com.quareno.got.protocol.HorseWarStage.WAR_STATUS_NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case com.quareno.got.protocol.HorseWarStage.RACE:
+			case com.quareno.got.protocol.HorseWarStage.WAR_STATUS_PICK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case com.quareno.got.protocol.HorseWarStage.BET:
+			case com.quareno.got.protocol.HorseWarStage.WAR_STATUS_COUNTDOWN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case com.quareno.got.protocol.HorseWarStage.RESULT:
+			case com.quareno.got.protocol.HorseWarStage.WAR_STATUS_RACING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
 			default:
@@ -529,16 +529,16 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						local = com.quareno.got.protocol.HorseWarStage.SIGN_UP;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_NONE;
 						break;
 					case 2:
-						local = com.quareno.got.protocol.HorseWarStage.RACE;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_PICK;
 						break;
 					case 3:
-						local = com.quareno.got.protocol.HorseWarStage.BET;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_COUNTDOWN;
 						break;
 					case 4:
-						local = com.quareno.got.protocol.HorseWarStage.RESULT;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_RACING;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(com.quareno.got.protocol.HorseWarStage), num);
@@ -687,16 +687,16 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (instance_stage)
 			{
-			case com.quareno.got.protocol.HorseWarStage.SIGN_UP:
+			case com.quareno.got.protocol.HorseWarStage.WAR_STATUS_NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case com.quareno.got.protocol.HorseWarStage.RACE:
+			case com.quareno.got.protocol.HorseWarStage.WAR_STATUS_PICK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case com.quareno.got.protocol.HorseWarStage.BET:
+			case com.quareno.got.protocol.HorseWarStage.WAR_STATUS_COUNTDOWN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case com.quareno.got.protocol.HorseWarStage.RESULT:
+			case com.quareno.got.protocol.HorseWarStage.WAR_STATUS_RACING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
 			default:
@@ -785,16 +785,16 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						local = com.quareno.got.protocol.HorseWarStage.SIGN_UP;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_NONE;
 						break;
 					case 2:
-						local = com.quareno.got.protocol.HorseWarStage.RACE;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_PICK;
 						break;
 					case 3:
-						local = com.quareno.got.protocol.HorseWarStage.BET;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_COUNTDOWN;
 						break;
 					case 4:
-						local = com.quareno.got.protocol.HorseWarStage.RESULT;
+						local = com.quareno.got.protocol.HorseWarStage.WAR_STATUS_RACING;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(com.quareno.got.protocol.HorseWarStage), num);

@@ -30,7 +30,7 @@ namespace com.quareno.got.protocol
 				ProtoWriter.WriteInt32(num, P_1);
 			}
 			ScienceGamblePoolType scienceGamblePoolType = P_0.nextPoolType;
-			if (scienceGamblePoolType != ScienceGamblePoolType.LEVEL_1)
+			if (scienceGamblePoolType != ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ScienceGamblePoolType scienceGamblePoolType2 = scienceGamblePoolType;
@@ -40,13 +40,13 @@ namespace com.quareno.got.protocol
 				// never reaches this switch because of the check above.
 				switch (scienceGamblePoolType2)
 				{
-				case ScienceGamblePoolType.LEVEL_1:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case ScienceGamblePoolType.LEVEL_2:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case ScienceGamblePoolType.LEVEL_3:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -126,13 +126,13 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_1;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK;
 						break;
 					case 2:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_2;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS;
 						break;
 					case 3:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_3;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ScienceGamblePoolType), num);
@@ -217,10 +217,10 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			switch (P_0)
 			{
-			case ScienceGambleBarrelNumEffectType.NUM_ADD:
+			case ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_ADD:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case ScienceGambleBarrelNumEffectType.NUM_CLEAR:
+			case ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_MULTIPLE:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
 			default:
@@ -239,9 +239,9 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return ScienceGambleBarrelNumEffectType.NUM_ADD;
+				return ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_ADD;
 			case 2:
-				return ScienceGambleBarrelNumEffectType.NUM_CLEAR;
+				return ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_MULTIPLE;
 			default:
 				P_1.ThrowEnumException(typeof(ScienceGambleBarrelNumEffectType), num);
 				return ScienceGambleBarrelNumEffectType.NUM_NULL;
@@ -266,19 +266,19 @@ namespace com.quareno.got.protocol
 				ProtoWriter.WriteInt32(num, P_1);
 			}
 			ScienceGambleBarrelType scienceGambleBarrelType = P_0.barrelType;
-			if (scienceGambleBarrelType != ScienceGambleBarrelType.MAGNIFICATION)
+			if (scienceGambleBarrelType != ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_KEY)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ScienceGambleBarrelType scienceGambleBarrelType2 = scienceGambleBarrelType;
 				switch (scienceGambleBarrelType2)
 				{
-				case ScienceGambleBarrelType.MAGNIFICATION:
+				case ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_KEY:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case ScienceGambleBarrelType.RESTORE_COUNT:
+				case ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_QUALITY:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case ScienceGambleBarrelType.NUM_EFFECT:
+				case ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_NUM:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -287,16 +287,16 @@ namespace com.quareno.got.protocol
 				}
 			}
 			ScienceGambleBarrelNumEffectType scienceGambleBarrelNumEffectType = P_0.operation;
-			if (scienceGambleBarrelNumEffectType != ScienceGambleBarrelNumEffectType.NUM_ADD)
+			if (scienceGambleBarrelNumEffectType != ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_ADD)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ScienceGambleBarrelNumEffectType scienceGambleBarrelNumEffectType2 = scienceGambleBarrelNumEffectType;
 				switch (scienceGambleBarrelNumEffectType2)
 				{
-				case ScienceGambleBarrelNumEffectType.NUM_ADD:
+				case ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_ADD:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case ScienceGambleBarrelNumEffectType.NUM_CLEAR:
+				case ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_MULTIPLE:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
 				default:
@@ -344,13 +344,13 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						scienceGambleBarrelType = ScienceGambleBarrelType.MAGNIFICATION;
+						scienceGambleBarrelType = ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_KEY;
 						break;
 					case 2:
-						scienceGambleBarrelType = ScienceGambleBarrelType.RESTORE_COUNT;
+						scienceGambleBarrelType = ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_QUALITY;
 						break;
 					case 3:
-						scienceGambleBarrelType = ScienceGambleBarrelType.NUM_EFFECT;
+						scienceGambleBarrelType = ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_NUM;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ScienceGambleBarrelType), num);
@@ -369,10 +369,10 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						scienceGambleBarrelNumEffectType = ScienceGambleBarrelNumEffectType.NUM_ADD;
+						scienceGambleBarrelNumEffectType = ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_ADD;
 						break;
 					case 2:
-						scienceGambleBarrelNumEffectType = ScienceGambleBarrelNumEffectType.NUM_CLEAR;
+						scienceGambleBarrelNumEffectType = ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_MULTIPLE;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ScienceGambleBarrelNumEffectType), num);
@@ -412,13 +412,13 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			switch (P_0)
 			{
-			case ScienceGambleBarrelType.MAGNIFICATION:
+			case ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_KEY:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case ScienceGambleBarrelType.RESTORE_COUNT:
+			case ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_QUALITY:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case ScienceGambleBarrelType.NUM_EFFECT:
+			case ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_NUM:
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
 			default:
@@ -437,11 +437,11 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return ScienceGambleBarrelType.MAGNIFICATION;
+				return ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_KEY;
 			case 2:
-				return ScienceGambleBarrelType.RESTORE_COUNT;
+				return ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_QUALITY;
 			case 3:
-				return ScienceGambleBarrelType.NUM_EFFECT;
+				return ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_NUM;
 			default:
 				P_1.ThrowEnumException(typeof(ScienceGambleBarrelType), num);
 				return ScienceGambleBarrelType.BARREL_NULL;
@@ -483,19 +483,19 @@ namespace com.quareno.got.protocol
 				ProtoWriter.WriteInt32(num4, P_1);
 			}
 			ScienceGamblePoolType scienceGamblePoolType = P_0.nextPoolLevel;
-			if (scienceGamblePoolType != ScienceGamblePoolType.LEVEL_1)
+			if (scienceGamblePoolType != ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ScienceGamblePoolType scienceGamblePoolType2 = scienceGamblePoolType;
 				switch (scienceGamblePoolType2)
 				{
-				case ScienceGamblePoolType.LEVEL_1:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case ScienceGamblePoolType.LEVEL_2:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case ScienceGamblePoolType.LEVEL_3:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -517,19 +517,19 @@ namespace com.quareno.got.protocol
 				ProtoWriter.WriteInt32(num5, P_1);
 			}
 			ScienceGamblePoolType scienceGamblePoolType3 = P_0.poolLevel;
-			if (scienceGamblePoolType3 != ScienceGamblePoolType.LEVEL_1)
+			if (scienceGamblePoolType3 != ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK)
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
 				ScienceGamblePoolType scienceGamblePoolType4 = scienceGamblePoolType3;
 				switch (scienceGamblePoolType4)
 				{
-				case ScienceGamblePoolType.LEVEL_1:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case ScienceGamblePoolType.LEVEL_2:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case ScienceGamblePoolType.LEVEL_3:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -612,13 +612,13 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_1;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK;
 						break;
 					case 2:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_2;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS;
 						break;
 					case 3:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_3;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ScienceGamblePoolType), num);
@@ -657,13 +657,13 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_1;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK;
 						break;
 					case 2:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_2;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS;
 						break;
 					case 3:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_3;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ScienceGamblePoolType), num);

@@ -230,67 +230,67 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.AllianceWarTypeEnum field = obj.warType;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       switch(field) {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.UnknowType: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarPrepare: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarEnd: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LeaveWarMap: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyGarrison: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyFortress: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.EarthquakeEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.PlagueEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FloodEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FirePowerEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.MistEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.SnowEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.MapBoxEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.StormEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AboutArchery: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FreeRelieveMarchQueue: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
           break;
         }
@@ -346,67 +346,67 @@ namespace com.quareno.got.protocol {
           int token = source.ReadInt32();
           switch(token) {
             case 0: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.UnknowType;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
               break;
             }
             case 1: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarPrepare;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
               break;
             }
             case 2: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarEnd;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
               break;
             }
             case 3: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.LeaveWarMap;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
               break;
             }
             case 4: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyGarrison;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
               break;
             }
             case 5: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyFortress;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
               break;
             }
             case 6: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.EarthquakeEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
               break;
             }
             case 7: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.PlagueEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
               break;
             }
             case 8: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.FloodEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
               break;
             }
             case 9: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.FirePowerEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
               break;
             }
             case 10: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.MistEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
               break;
             }
             case 11: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.SnowEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
               break;
             }
             case 12: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.MapBoxEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
               break;
             }
             case 13: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.StormEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
               break;
             }
             case 14: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.AboutArchery;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
               break;
             }
             case 15: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.FreeRelieveMarchQueue;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
               break;
             }
             default: {
@@ -455,67 +455,67 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.AllianceWarTypeEnum field = obj.warType;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       switch(field) {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.UnknowType: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarPrepare: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarEnd: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LeaveWarMap: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyGarrison: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyFortress: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.EarthquakeEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.PlagueEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FloodEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FirePowerEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.MistEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.SnowEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.MapBoxEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.StormEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AboutArchery: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
           break;
         }
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FreeRelieveMarchQueue: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
           break;
         }
@@ -566,67 +566,67 @@ namespace com.quareno.got.protocol {
           int token = source.ReadInt32();
           switch(token) {
             case 0: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.UnknowType;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
               break;
             }
             case 1: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarPrepare;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
               break;
             }
             case 2: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarEnd;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
               break;
             }
             case 3: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.LeaveWarMap;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
               break;
             }
             case 4: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyGarrison;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
               break;
             }
             case 5: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyFortress;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
               break;
             }
             case 6: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.EarthquakeEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
               break;
             }
             case 7: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.PlagueEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
               break;
             }
             case 8: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.FloodEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
               break;
             }
             case 9: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.FirePowerEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
               break;
             }
             case 10: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.MistEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
               break;
             }
             case 11: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.SnowEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
               break;
             }
             case 12: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.MapBoxEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
               break;
             }
             case 13: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.StormEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
               break;
             }
             case 14: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.AboutArchery;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
               break;
             }
             case 15: {
-              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.FreeRelieveMarchQueue;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
               break;
             }
             default: {
@@ -670,42 +670,42 @@ namespace com.quareno.got.protocol {
       // SmallGarrison is treated as the default and is never written. A reader that finds no field
       // 2 keeps whatever small already holds. So changing which member counts as the default
       // changes what the other side decodes from a missing field.
-      if (field != global::com.quareno.got.protocol.AllianceWarSmallRank.SmallGarrison) {
+      if (field != global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SEASON) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch(field) {
-          case global::com.quareno.got.protocol.AllianceWarSmallRank.SmallGarrison: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SEASON: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
             break;
           }
-          case global::com.quareno.got.protocol.AllianceWarSmallRank.SmallFortress: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_KILL: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
             break;
           }
-          case global::com.quareno.got.protocol.AllianceWarSmallRank.KillReport: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_KILL: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
             break;
           }
-          case global::com.quareno.got.protocol.AllianceWarSmallRank.Capacity: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_CURE: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
             break;
           }
-          case global::com.quareno.got.protocol.AllianceWarSmallRank.FireFarm: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_CURE: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
             break;
           }
-          case global::com.quareno.got.protocol.AllianceWarSmallRank.IronFarm: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_BUILDING_OCCUPY_TIME: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
             break;
           }
-          case global::com.quareno.got.protocol.AllianceWarSmallRank.Lumber: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SCORE_COMPARISON: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
             break;
           }
-          case global::com.quareno.got.protocol.AllianceWarSmallRank.Food: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_MEMBER_SCORE: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
             break;
           }
-          case global::com.quareno.got.protocol.AllianceWarSmallRank.LegonsMarch: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_PLAYER_DONATE_GIFT: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
             break;
           }
@@ -755,39 +755,39 @@ namespace com.quareno.got.protocol {
           int token = source.ReadInt32();
           switch(token) {
             case 1: {
-              val = global::com.quareno.got.protocol.AllianceWarSmallRank.SmallGarrison;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SEASON;
               break;
             }
             case 2: {
-              val = global::com.quareno.got.protocol.AllianceWarSmallRank.SmallFortress;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_KILL;
               break;
             }
             case 3: {
-              val = global::com.quareno.got.protocol.AllianceWarSmallRank.KillReport;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_KILL;
               break;
             }
             case 4: {
-              val = global::com.quareno.got.protocol.AllianceWarSmallRank.Capacity;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_CURE;
               break;
             }
             case 5: {
-              val = global::com.quareno.got.protocol.AllianceWarSmallRank.FireFarm;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_CURE;
               break;
             }
             case 6: {
-              val = global::com.quareno.got.protocol.AllianceWarSmallRank.IronFarm;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_BUILDING_OCCUPY_TIME;
               break;
             }
             case 7: {
-              val = global::com.quareno.got.protocol.AllianceWarSmallRank.Lumber;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SCORE_COMPARISON;
               break;
             }
             case 8: {
-              val = global::com.quareno.got.protocol.AllianceWarSmallRank.Food;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_MEMBER_SCORE;
               break;
             }
             case 9: {
-              val = global::com.quareno.got.protocol.AllianceWarSmallRank.LegonsMarch;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_PLAYER_DONATE_GIFT;
               break;
             }
             default: {

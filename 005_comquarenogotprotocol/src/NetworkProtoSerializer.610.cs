@@ -419,13 +419,13 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (obj)
       {
-        case global::com.quareno.got.protocol.ScienceGamblePoolType.NORMAL:
+        case global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::com.quareno.got.protocol.ScienceGamblePoolType.GOLDEN:
+        case global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::com.quareno.got.protocol.ScienceGamblePoolType.PLATINUM:
+        case global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         default:
@@ -446,11 +446,11 @@ namespace com.quareno.got.protocol
       switch (value)
       {
         case 1:
-          return global::com.quareno.got.protocol.ScienceGamblePoolType.NORMAL;
+          return global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK;
         case 2:
-          return global::com.quareno.got.protocol.ScienceGamblePoolType.GOLDEN;
+          return global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS;
         case 3:
-          return global::com.quareno.got.protocol.ScienceGamblePoolType.PLATINUM;
+          return global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN;
         default:
           // ThrowEnumException raises an exception, so the return below only satisfies the
           // compiler.
@@ -473,18 +473,18 @@ namespace com.quareno.got.protocol
       // NORMAL is left off the wire as the default. A reader that sees no field 1 keeps the
       // poolType the object already has, so NORMAL round-trips only if a new instance starts as
       // NORMAL.
-      if (poolType != global::com.quareno.got.protocol.ScienceGamblePoolType.NORMAL)
+      if (poolType != global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (poolType)
         {
-          case global::com.quareno.got.protocol.ScienceGamblePoolType.NORMAL:
+          case global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case global::com.quareno.got.protocol.ScienceGamblePoolType.GOLDEN:
+          case global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-          case global::com.quareno.got.protocol.ScienceGamblePoolType.PLATINUM:
+          case global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
           default:
@@ -546,13 +546,13 @@ namespace com.quareno.got.protocol
             switch (poolValue)
             {
               case 1:
-                poolType = global::com.quareno.got.protocol.ScienceGamblePoolType.NORMAL;
+                poolType = global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK;
                 break;
               case 2:
-                poolType = global::com.quareno.got.protocol.ScienceGamblePoolType.GOLDEN;
+                poolType = global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS;
                 break;
               case 3:
-                poolType = global::com.quareno.got.protocol.ScienceGamblePoolType.PLATINUM;
+                poolType = global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN;
                 break;
               default:
                 // An undefined wire value throws here, so obj.poolType is never set to an unmapped
@@ -706,18 +706,18 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.ScienceGamblePoolType poolLevel = obj.poolLevel;
       // Same rule as the session pool type: NORMAL is omitted, and reading it back depends on the
       // instance default.
-      if (poolLevel != global::com.quareno.got.protocol.ScienceGamblePoolType.NORMAL)
+      if (poolLevel != global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         switch (poolLevel)
         {
-          case global::com.quareno.got.protocol.ScienceGamblePoolType.NORMAL:
+          case global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case global::com.quareno.got.protocol.ScienceGamblePoolType.GOLDEN:
+          case global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-          case global::com.quareno.got.protocol.ScienceGamblePoolType.PLATINUM:
+          case global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
           default:
@@ -773,13 +773,13 @@ namespace com.quareno.got.protocol
             switch (poolValue)
             {
               case 1:
-                poolLevel = global::com.quareno.got.protocol.ScienceGamblePoolType.NORMAL;
+                poolLevel = global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK;
                 break;
               case 2:
-                poolLevel = global::com.quareno.got.protocol.ScienceGamblePoolType.GOLDEN;
+                poolLevel = global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS;
                 break;
               case 3:
-                poolLevel = global::com.quareno.got.protocol.ScienceGamblePoolType.PLATINUM;
+                poolLevel = global::com.quareno.got.protocol.ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN;
                 break;
               default:
                 source.ThrowEnumException(typeof (global::com.quareno.got.protocol.ScienceGamblePoolType), poolValue);

@@ -295,10 +295,10 @@ namespace com.quareno.got.protocol
 			{
 			// Enum members map to fixed wire numbers, Add to 1 and Del to 2. The reader's switch
 			// must use the same numbers, or values will decode as the wrong member.
-			case InnerCityEventOperateType.Add:
+			case InnerCityEventOperateType.PASS:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case InnerCityEventOperateType.Del:
+			case InnerCityEventOperateType.ENTER_CITY:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -383,10 +383,10 @@ namespace com.quareno.got.protocol
 					switch (value)
 					{
 					case 1:
-						type = InnerCityEventOperateType.Add;
+						type = InnerCityEventOperateType.PASS;
 						break;
 					case 2:
-						type = InnerCityEventOperateType.Del;
+						type = InnerCityEventOperateType.ENTER_CITY;
 						break;
 					default:
 						// An incoming number outside 1 and 2 throws, so a newer enum member fails
@@ -517,10 +517,10 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (teamType)
 			{
-			case TeamTypeEnum.KNIGHT:
+			case TeamTypeEnum.TREASURE:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case TeamTypeEnum.GUILD:
+			case TeamTypeEnum.MARRIAGE:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
 			default:
@@ -559,10 +559,10 @@ namespace com.quareno.got.protocol
 					switch (value)
 					{
 					case 0:
-						teamType = TeamTypeEnum.KNIGHT;
+						teamType = TeamTypeEnum.TREASURE;
 						break;
 					case 1:
-						teamType = TeamTypeEnum.GUILD;
+						teamType = TeamTypeEnum.MARRIAGE;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(TeamTypeEnum), value);

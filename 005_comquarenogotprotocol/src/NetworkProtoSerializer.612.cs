@@ -26,17 +26,17 @@ namespace com.quareno.got.protocol
       // LPT_Multi is treated as the default and never written. A reader that sees no field 2 keeps
       // whatever the target object already holds. So it reads back as LPT_Multi only if a fresh
       // instance starts with that value.
-      if (limitPkType != LimitPkType.LPT_Multi)
+      if (limitPkType != LimitPkType.BUILDING)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         // Wire numbers are fixed by this mapping (LPT_Multi = 1, LPT_Friend = 2), not by the
         // enum's numeric values. Any other member throws and stops the write.
         switch (limitPkType)
         {
-          case LimitPkType.LPT_Multi:
+          case LimitPkType.BUILDING:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case LimitPkType.LPT_Friend:
+          case LimitPkType.SCIENCE:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
           default:
@@ -46,15 +46,15 @@ namespace com.quareno.got.protocol
       }
       LimitPkStatus limitPkStatus = P_0.status;
       // LPS_MyTurn is the omitted default here, in the same way as type above.
-      if (limitPkStatus != LimitPkStatus.LPS_MyTurn)
+      if (limitPkStatus != LimitPkStatus.PK_STATUS)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         switch (limitPkStatus)
         {
-          case LimitPkStatus.LPS_MyTurn:
+          case LimitPkStatus.PK_STATUS:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case LimitPkStatus.LPS_MyFriendTurn:
+          case LimitPkStatus.CD_STATUS:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
           default:
@@ -156,10 +156,10 @@ namespace com.quareno.got.protocol
             switch (num2)
             {
               case 1:
-                type = LimitPkType.LPT_Multi;
+                type = LimitPkType.BUILDING;
                 break;
               case 2:
-                type = LimitPkType.LPT_Friend;
+                type = LimitPkType.SCIENCE;
                 break;
               default:
                 // Wire values other than 1 or 2 throw and abort the whole read. They are not
@@ -181,10 +181,10 @@ namespace com.quareno.got.protocol
             switch (num3)
             {
               case 1:
-                status = LimitPkStatus.LPS_MyTurn;
+                status = LimitPkStatus.PK_STATUS;
                 break;
               case 2:
-                status = LimitPkStatus.LPS_MyFriendTurn;
+                status = LimitPkStatus.CD_STATUS;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (LimitPkStatus), num3);
@@ -393,18 +393,18 @@ namespace com.quareno.got.protocol
       PhotoChangeResultEnum photoChangeResultEnum = P_0.result;
       // PhotoChage_success is the omitted default. On the wire, a success result looks the same as
       // no result field at all.
-      if (photoChangeResultEnum != PhotoChangeResultEnum.PhotoChage_success)
+      if (photoChangeResultEnum != PhotoChangeResultEnum.CHECK_REVIEW_REJECT)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         switch (photoChangeResultEnum)
         {
-          case PhotoChangeResultEnum.PhotoChage_success:
+          case PhotoChangeResultEnum.CHECK_REVIEW_REJECT:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case PhotoChangeResultEnum.PhotoChage_unknow:
+          case PhotoChangeResultEnum.CHECK_SUCCESS:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
-          case PhotoChangeResultEnum.PhotoChage_urlIdError:
+          case PhotoChangeResultEnum.CHECK_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
             break;
           default:
@@ -451,17 +451,17 @@ namespace com.quareno.got.protocol
             int num = P_1.ReadInt32();
             // Starts at PhotoChage_success. The default branch throws, so this starting value is
             // never assigned for an unknown number.
-            PhotoChangeResultEnum result = PhotoChangeResultEnum.PhotoChage_success;
+            PhotoChangeResultEnum result = PhotoChangeResultEnum.CHECK_SUCCESS;
             switch (num)
             {
               case 1:
-                result = PhotoChangeResultEnum.PhotoChage_success;
+                result = PhotoChangeResultEnum.CHECK_REVIEW_REJECT;
                 break;
               case 2:
-                result = PhotoChangeResultEnum.PhotoChage_unknow;
+                result = PhotoChangeResultEnum.CHECK_SUCCESS;
                 break;
               case 3:
-                result = PhotoChangeResultEnum.PhotoChage_urlIdError;
+                result = PhotoChangeResultEnum.CHECK_ERROR;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (PhotoChangeResultEnum), num);
@@ -496,27 +496,27 @@ namespace com.quareno.got.protocol
       LostPlacePhase lostPlacePhase = P_0.phase;
       // LPP_None is the omitted default. It maps to wire value 0, unlike the enums above, whose
       // wire numbers start at 1.
-      if (lostPlacePhase != LostPlacePhase.LPP_None)
+      if (lostPlacePhase != LostPlacePhase.LOST_PLACE_SEASON_IDLE)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         switch (lostPlacePhase)
         {
-          case LostPlacePhase.LPP_None:
+          case LostPlacePhase.LOST_PLACE_SEASON_IDLE:
             ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
             break;
-          case LostPlacePhase.LPP_Date:
+          case LostPlacePhase.LOST_PLACE_APPLY:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case LostPlacePhase.LPP_Promotion:
+          case LostPlacePhase.LOST_PLACE_MATCH_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
-          case LostPlacePhase.LPP_Sorties:
+          case LostPlacePhase.LOST_PLACE_MATCH_CAMP_SETTING:
             ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
             break;
-          case LostPlacePhase.LPP_Field:
+          case LostPlacePhase.LOST_PLACE_BATTLE:
             ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
             break;
-          case LostPlacePhase.LPP_Battle:
+          case LostPlacePhase.LOST_PLACE_SETTLE:
             ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
             break;
           default:
@@ -558,18 +558,18 @@ namespace com.quareno.got.protocol
       }
       LostPlaceMatchLevelEnum placeMatchLevelEnum = P_0.level;
       // LPMLE_Low is the omitted default. The members map to wire values 1, 2 and 3 in that order.
-      if (placeMatchLevelEnum != LostPlaceMatchLevelEnum.LPMLE_Low)
+      if (placeMatchLevelEnum != LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
         switch (placeMatchLevelEnum)
         {
-          case LostPlaceMatchLevelEnum.LPMLE_Low:
+          case LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case LostPlaceMatchLevelEnum.LPMLE_Mid:
+          case LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
-          case LostPlaceMatchLevelEnum.LPMLE_Hight:
+          case LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE:
             ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
             break;
           default:
@@ -605,28 +605,28 @@ namespace com.quareno.got.protocol
               P_0 = activityBaseInfo;
             }
             int num1 = P_1.ReadInt32();
-            LostPlacePhase phase = LostPlacePhase.LPP_None;
+            LostPlacePhase phase = LostPlacePhase.LOST_PLACE_APPLY;
             switch (num1)
             {
               // An explicit 0 on the wire is accepted and maps to LPP_None, even though Write
               // never sends it.
               case 0:
-                phase = LostPlacePhase.LPP_None;
+                phase = LostPlacePhase.LOST_PLACE_SEASON_IDLE;
                 break;
               case 1:
-                phase = LostPlacePhase.LPP_Date;
+                phase = LostPlacePhase.LOST_PLACE_APPLY;
                 break;
               case 2:
-                phase = LostPlacePhase.LPP_Promotion;
+                phase = LostPlacePhase.LOST_PLACE_MATCH_WAR;
                 break;
               case 3:
-                phase = LostPlacePhase.LPP_Sorties;
+                phase = LostPlacePhase.LOST_PLACE_MATCH_CAMP_SETTING;
                 break;
               case 4:
-                phase = LostPlacePhase.LPP_Field;
+                phase = LostPlacePhase.LOST_PLACE_BATTLE;
                 break;
               case 5:
-                phase = LostPlacePhase.LPP_Battle;
+                phase = LostPlacePhase.LOST_PLACE_SETTLE;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (LostPlacePhase), num1);
@@ -692,17 +692,17 @@ namespace com.quareno.got.protocol
               P_0 = activityBaseInfo;
             }
             int num6 = P_1.ReadInt32();
-            LostPlaceMatchLevelEnum level = LostPlaceMatchLevelEnum.LPMLE_Low;
+            LostPlaceMatchLevelEnum level = LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE;
             switch (num6)
             {
               case 1:
-                level = LostPlaceMatchLevelEnum.LPMLE_Low;
+                level = LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE;
                 break;
               case 2:
-                level = LostPlaceMatchLevelEnum.LPMLE_Mid;
+                level = LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE;
                 break;
               case 3:
-                level = LostPlaceMatchLevelEnum.LPMLE_Hight;
+                level = LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (LostPlaceMatchLevelEnum), num6);

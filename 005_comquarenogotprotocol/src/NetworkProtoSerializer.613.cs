@@ -636,57 +636,57 @@ namespace com.quareno.got.protocol
             // as fixed wire numbers, for example LOST_PLACE_LEADER as 12 and GVG_CAPTAIN as 15.
             // These numbers must match the reader's table, not the enum's underlying values.
             AllianceWarTypeEnum warType = message.warType;
-            if (warType != AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_HOME)
+            if (warType != AllianceWarTypeEnum.NONE_WAR)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (warType)
                 {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_HOME:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_PASS:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ACHIEVE:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ASSISTANCE_LEADER:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ASSISTANCE_CAPTAIN:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_MANORLEADER:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_MANORCAPTAIN:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_LIGHT_HOUSE:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_SUPPLICATION:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ISLAND_MASTER:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ISLAND_DEPUTY:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ISLAND_NAVIGATOR:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_LOST_PLACE_LEADER:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_LOST_PLACE_CAPTAIN:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_DECLAREWAR:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_GVG_CAPTAIN:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 // A value outside the named members, such as an arbitrary int cast to the enum,
@@ -708,7 +708,7 @@ namespace com.quareno.got.protocol
             int field;
             // The local starts at HOME, but message.warType is assigned only when field 3 is
             // present. An absent field leaves whatever value the message already had.
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_HOME;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -759,52 +759,52 @@ namespace com.quareno.got.protocol
                     switch (value)
                     {
                     case 0:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_HOME;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                         break;
                     case 1:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_PASS;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                         break;
                     case 2:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ACHIEVE;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                         break;
                     case 3:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ASSISTANCE_LEADER;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                         break;
                     case 4:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ASSISTANCE_CAPTAIN;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                         break;
                     case 5:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_MANORLEADER;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                         break;
                     case 6:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_MANORCAPTAIN;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                         break;
                     case 7:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_LIGHT_HOUSE;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                         break;
                     case 8:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_SUPPLICATION;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                         break;
                     case 9:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ISLAND_MASTER;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                         break;
                     case 10:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ISLAND_DEPUTY;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                         break;
                     case 11:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ISLAND_NAVIGATOR;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                         break;
                     case 12:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_LOST_PLACE_LEADER;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                         break;
                     case 13:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_LOST_PLACE_CAPTAIN;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                         break;
                     case 14:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_DECLAREWAR;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                         break;
                     case 15:
-                        allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_GVG_CAPTAIN;
+                        allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                         break;
                     // An unrecognized number throws instead of falling to extension data. A sender
                     // that uses a war type not listed here makes the whole message fail to read.

@@ -59,7 +59,7 @@ namespace com.quareno.got.protocol
 				ProtoWriter.WriteInt64(allianceWarId, P_1);
 			}
 			AllianceWarTypeEnum warType = P_0.warType;
-			if (warType != AllianceWarTypeEnum.AWTE_Unkown)
+			if (warType != AllianceWarTypeEnum.NONE_WAR)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
 				AllianceWarTypeEnum warType2 = warType;
@@ -68,52 +68,52 @@ namespace com.quareno.got.protocol
 				// written.
 				switch (warType2)
 				{
-				case AllianceWarTypeEnum.AWTE_Unkown:
+				case AllianceWarTypeEnum.NONE_WAR:
 					ProtoWriter.WriteInt32(0, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_Juezhan:
+				case AllianceWarTypeEnum.AVA_WAR:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_GuildFightBox:
+				case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_GuildCapital:
+				case AllianceWarTypeEnum.OVERLORD_WAR:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_GuildCopy:
+				case AllianceWarTypeEnum.RTS_WORLD:
 					ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_GuildZhanling:
+				case AllianceWarTypeEnum.ESSOS_WAR:
 					ProtoWriter.WriteInt32(5, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_GuildAceFight:
+				case AllianceWarTypeEnum.LOST_PLACE:
 					ProtoWriter.WriteInt32(6, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_ABaFu:
+				case AllianceWarTypeEnum.NAVAL_WAR:
 					ProtoWriter.WriteInt32(7, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_MyKillWar:
+				case AllianceWarTypeEnum.GLORYWAR:
 					ProtoWriter.WriteInt32(8, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_CopyWar:
+				case AllianceWarTypeEnum.RING_WAR:
 					ProtoWriter.WriteInt32(9, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_BrotherWar:
+				case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					ProtoWriter.WriteInt32(10, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_BattleFieldWar:
+				case AllianceWarTypeEnum.LIGHT_KING_WAR:
 					ProtoWriter.WriteInt32(11, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_ABossHurt:
+				case AllianceWarTypeEnum.ALLIANCE_SECRET:
 					ProtoWriter.WriteInt32(12, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_ContryWar:
+				case AllianceWarTypeEnum.GLORY_ARENA:
 					ProtoWriter.WriteInt32(13, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_MyRobAlly:
+				case AllianceWarTypeEnum.RUIN_GUARD:
 					ProtoWriter.WriteInt32(14, P_1);
 					break;
-				case AllianceWarTypeEnum.AWTE_EmptyXieZhen:
+				case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					ProtoWriter.WriteInt32(15, P_1);
 					break;
 				default:
@@ -134,7 +134,7 @@ namespace com.quareno.got.protocol
 		private static SCMarchTargetNotify Read(SCMarchTargetNotify P_0, ProtoReader P_1)
 		{
 			int num;
-			AllianceWarTypeEnum warType = AllianceWarTypeEnum.AWTE_Unkown;
+			AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
 			// ReadFieldHeader returns zero at the end of the message or of the enclosing sub-item,
 			// and that ends the loop.
 			while ((num = P_1.ReadFieldHeader()) > 0)
@@ -246,52 +246,52 @@ namespace com.quareno.got.protocol
 					switch (value)
 					{
 					case 0:
-						warType = AllianceWarTypeEnum.AWTE_Unkown;
+						warType = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						warType = AllianceWarTypeEnum.AWTE_Juezhan;
+						warType = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						warType = AllianceWarTypeEnum.AWTE_GuildFightBox;
+						warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						warType = AllianceWarTypeEnum.AWTE_GuildCapital;
+						warType = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						warType = AllianceWarTypeEnum.AWTE_GuildCopy;
+						warType = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						warType = AllianceWarTypeEnum.AWTE_GuildZhanling;
+						warType = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						warType = AllianceWarTypeEnum.AWTE_GuildAceFight;
+						warType = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						warType = AllianceWarTypeEnum.AWTE_ABaFu;
+						warType = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						warType = AllianceWarTypeEnum.AWTE_MyKillWar;
+						warType = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						warType = AllianceWarTypeEnum.AWTE_CopyWar;
+						warType = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						warType = AllianceWarTypeEnum.AWTE_BrotherWar;
+						warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						warType = AllianceWarTypeEnum.AWTE_BattleFieldWar;
+						warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						warType = AllianceWarTypeEnum.AWTE_ABossHurt;
+						warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						warType = AllianceWarTypeEnum.AWTE_ContryWar;
+						warType = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						warType = AllianceWarTypeEnum.AWTE_MyRobAlly;
+						warType = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						warType = AllianceWarTypeEnum.AWTE_EmptyXieZhen;
+						warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						// Numbers outside 0 to 15 raise an exception instead of being cast, so a
@@ -567,28 +567,28 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteInt32(churchID, P_1);
 			MarriageStageEnum stage = P_0.stage;
 			// MSE_NotStart is not written, so its absence on the wire stands for that stage.
-			if (stage != MarriageStageEnum.MSE_NotStart)
+			if (stage != MarriageStageEnum.MARRIAGE_STAGE_IDLE)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
 				MarriageStageEnum stage2 = stage;
 				switch (stage2)
 				{
-				case MarriageStageEnum.MSE_NotStart:
+				case MarriageStageEnum.MARRIAGE_STAGE_IDLE:
 					ProtoWriter.WriteInt32(0, P_1);
 					break;
-				case MarriageStageEnum.MSE_BeginMarriage:
+				case MarriageStageEnum.MARRIAGE_STAGE_MARCH:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case MarriageStageEnum.MSE_ToChurch:
+				case MarriageStageEnum.MARRIAGE_STAGE_SITTING:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case MarriageStageEnum.MSE_StartRedEnvelopeRain:
+				case MarriageStageEnum.MARRIAGE_STAGE_VOW:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case MarriageStageEnum.MSE_FinishRedEnvelopeRain:
+				case MarriageStageEnum.MARRIAGE_STAGE_TOUR:
 					ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case MarriageStageEnum.MSE_BeginBanquet:
+				case MarriageStageEnum.MARRIAGE_STAGE_DONE:
 					ProtoWriter.WriteInt32(5, P_1);
 					break;
 				default:
@@ -655,7 +655,7 @@ namespace com.quareno.got.protocol
 		private static SCMarriageStage Read(SCMarriageStage P_0, ProtoReader P_1)
 		{
 			int num;
-			MarriageStageEnum stage = MarriageStageEnum.MSE_NotStart;
+			MarriageStageEnum stage = MarriageStageEnum.MARRIAGE_STAGE_IDLE;
 			while ((num = P_1.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -708,22 +708,22 @@ namespace com.quareno.got.protocol
 					switch (value)
 					{
 					case 0:
-						stage = MarriageStageEnum.MSE_NotStart;
+						stage = MarriageStageEnum.MARRIAGE_STAGE_IDLE;
 						break;
 					case 1:
-						stage = MarriageStageEnum.MSE_BeginMarriage;
+						stage = MarriageStageEnum.MARRIAGE_STAGE_MARCH;
 						break;
 					case 2:
-						stage = MarriageStageEnum.MSE_ToChurch;
+						stage = MarriageStageEnum.MARRIAGE_STAGE_SITTING;
 						break;
 					case 3:
-						stage = MarriageStageEnum.MSE_StartRedEnvelopeRain;
+						stage = MarriageStageEnum.MARRIAGE_STAGE_VOW;
 						break;
 					case 4:
-						stage = MarriageStageEnum.MSE_FinishRedEnvelopeRain;
+						stage = MarriageStageEnum.MARRIAGE_STAGE_TOUR;
 						break;
 					case 5:
-						stage = MarriageStageEnum.MSE_BeginBanquet;
+						stage = MarriageStageEnum.MARRIAGE_STAGE_DONE;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(MarriageStageEnum), value);

@@ -134,7 +134,7 @@ namespace com.quareno.got.protocol {
       AllianceWarTypeEnum @enum = value.warType;
       // ALLIANCE_WAR_NONE is the default and is never put on the wire. This matches the reader,
       // which starts from ALLIANCE_WAR_NONE when field 3 is absent.
-      if (@enum != AllianceWarTypeEnum.ALLIANCE_WAR_NONE) {
+      if (@enum != AllianceWarTypeEnum.NONE_WAR) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         switch (@enum) {
           // A value outside the listed members, such as an integer cast to the enum, throws
@@ -142,22 +142,22 @@ namespace com.quareno.got.protocol {
           default: {
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, @enum);
             break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_NONE: { ProtoBuf.ProtoWriter.WriteInt32(0, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_GUARD: { ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_OCCUPY: { ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_KILLKING: { ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_DEMOCRACY: { ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TEACH: { ProtoBuf.ProtoWriter.WriteInt32(5, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_DEALONE: { ProtoBuf.ProtoWriter.WriteInt32(6, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_GROUND_FIGHT: { ProtoBuf.ProtoWriter.WriteInt32(7, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_NAVAL_FIGHT: { ProtoBuf.ProtoWriter.WriteInt32(8, writer); break; }
-          case AllianceWarTypeEnum.MILITARYRANK_FIGHT: { ProtoBuf.ProtoWriter.WriteInt32(9, writer); break; }
-          case AllianceWarTypeEnum.RACE_ORE: { ProtoBuf.ProtoWriter.WriteInt32(10, writer); break; }
-          case AllianceWarTypeEnum.RACE_WHOLE: { ProtoBuf.ProtoWriter.WriteInt32(11, writer); break; }
-          case AllianceWarTypeEnum.RACE_MIRACLE: { ProtoBuf.ProtoWriter.WriteInt32(12, writer); break; }
-          case AllianceWarTypeEnum.RACE_KILL: { ProtoBuf.ProtoWriter.WriteInt32(13, writer); break; }
-          case AllianceWarTypeEnum.RACE_FOOD: { ProtoBuf.ProtoWriter.WriteInt32(14, writer); break; }
-          case AllianceWarTypeEnum.RACE_WOOD: { ProtoBuf.ProtoWriter.WriteInt32(15, writer); break; }
+          case AllianceWarTypeEnum.NONE_WAR: { ProtoBuf.ProtoWriter.WriteInt32(0, writer); break; }
+          case AllianceWarTypeEnum.AVA_WAR: { ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; }
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR: { ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; }
+          case AllianceWarTypeEnum.OVERLORD_WAR: { ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; }
+          case AllianceWarTypeEnum.RTS_WORLD: { ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; }
+          case AllianceWarTypeEnum.ESSOS_WAR: { ProtoBuf.ProtoWriter.WriteInt32(5, writer); break; }
+          case AllianceWarTypeEnum.LOST_PLACE: { ProtoBuf.ProtoWriter.WriteInt32(6, writer); break; }
+          case AllianceWarTypeEnum.NAVAL_WAR: { ProtoBuf.ProtoWriter.WriteInt32(7, writer); break; }
+          case AllianceWarTypeEnum.GLORYWAR: { ProtoBuf.ProtoWriter.WriteInt32(8, writer); break; }
+          case AllianceWarTypeEnum.RING_WAR: { ProtoBuf.ProtoWriter.WriteInt32(9, writer); break; }
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR: { ProtoBuf.ProtoWriter.WriteInt32(10, writer); break; }
+          case AllianceWarTypeEnum.LIGHT_KING_WAR: { ProtoBuf.ProtoWriter.WriteInt32(11, writer); break; }
+          case AllianceWarTypeEnum.ALLIANCE_SECRET: { ProtoBuf.ProtoWriter.WriteInt32(12, writer); break; }
+          case AllianceWarTypeEnum.GLORY_ARENA: { ProtoBuf.ProtoWriter.WriteInt32(13, writer); break; }
+          case AllianceWarTypeEnum.RUIN_GUARD: { ProtoBuf.ProtoWriter.WriteInt32(14, writer); break; }
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: { ProtoBuf.ProtoWriter.WriteInt32(15, writer); break; }
         }
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -166,7 +166,7 @@ namespace com.quareno.got.protocol {
       int i;
       // Holds the decoded war type. It starts at ALLIANCE_WAR_NONE, the same default the writer
       // omits.
-      AllianceWarTypeEnum enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_NONE;
+      AllianceWarTypeEnum enum0 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
       while ((i = reader.ReadFieldHeader()) > 0) {
         switch (i) {
           default: {
@@ -205,22 +205,22 @@ namespace com.quareno.got.protocol {
               default: {
                 reader.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);
                 break; }
-              case 0: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_NONE; break; }
-              case 1: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_GUARD; break; }
-              case 2: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_OCCUPY; break; }
-              case 3: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_KILLKING; break; }
-              case 4: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_DEMOCRACY; break; }
-              case 5: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_TEACH; break; }
-              case 6: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_DEALONE; break; }
-              case 7: { enum0 = AllianceWarTypeEnum.ALLIANCE_GROUND_FIGHT; break; }
-              case 8: { enum0 = AllianceWarTypeEnum.ALLIANCE_NAVAL_FIGHT; break; }
-              case 9: { enum0 = AllianceWarTypeEnum.MILITARYRANK_FIGHT; break; }
-              case 10: { enum0 = AllianceWarTypeEnum.RACE_ORE; break; }
-              case 11: { enum0 = AllianceWarTypeEnum.RACE_WHOLE; break; }
-              case 12: { enum0 = AllianceWarTypeEnum.RACE_MIRACLE; break; }
-              case 13: { enum0 = AllianceWarTypeEnum.RACE_KILL; break; }
-              case 14: { enum0 = AllianceWarTypeEnum.RACE_FOOD; break; }
-              case 15: { enum0 = AllianceWarTypeEnum.RACE_WOOD; break; }
+              case 0: { enum0 = AllianceWarTypeEnum.NONE_WAR; break; }
+              case 1: { enum0 = AllianceWarTypeEnum.AVA_WAR; break; }
+              case 2: { enum0 = AllianceWarTypeEnum.WHITE_WALKER_WAR; break; }
+              case 3: { enum0 = AllianceWarTypeEnum.OVERLORD_WAR; break; }
+              case 4: { enum0 = AllianceWarTypeEnum.RTS_WORLD; break; }
+              case 5: { enum0 = AllianceWarTypeEnum.ESSOS_WAR; break; }
+              case 6: { enum0 = AllianceWarTypeEnum.LOST_PLACE; break; }
+              case 7: { enum0 = AllianceWarTypeEnum.NAVAL_WAR; break; }
+              case 8: { enum0 = AllianceWarTypeEnum.GLORYWAR; break; }
+              case 9: { enum0 = AllianceWarTypeEnum.RING_WAR; break; }
+              case 10: { enum0 = AllianceWarTypeEnum.DIG_TREASURE_WAR; break; }
+              case 11: { enum0 = AllianceWarTypeEnum.LIGHT_KING_WAR; break; }
+              case 12: { enum0 = AllianceWarTypeEnum.ALLIANCE_SECRET; break; }
+              case 13: { enum0 = AllianceWarTypeEnum.GLORY_ARENA; break; }
+              case 14: { enum0 = AllianceWarTypeEnum.RUIN_GUARD; break; }
+              case 15: { enum0 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break; }
             }
             enum0 = value.warType = enum0;
             break; }
@@ -291,29 +291,29 @@ namespace com.quareno.got.protocol {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(num, writer);
       AllianceWarTypeEnum @enum = value.warType;
-      if (@enum != AllianceWarTypeEnum.ALLIANCE_WAR_NONE) {
+      if (@enum != AllianceWarTypeEnum.NONE_WAR) {
         // Same enum rules as SCMiracleNotify: NONE is omitted, and an unnamed value throws.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         switch (@enum) {
           default: {
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, @enum);
             break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_NONE: { ProtoBuf.ProtoWriter.WriteInt32(0, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_GUARD: { ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_OCCUPY: { ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_KILLKING: { ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_DEMOCRACY: { ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TEACH: { ProtoBuf.ProtoWriter.WriteInt32(5, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_DEALONE: { ProtoBuf.ProtoWriter.WriteInt32(6, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_GROUND_FIGHT: { ProtoBuf.ProtoWriter.WriteInt32(7, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_NAVAL_FIGHT: { ProtoBuf.ProtoWriter.WriteInt32(8, writer); break; }
-          case AllianceWarTypeEnum.MILITARYRANK_FIGHT: { ProtoBuf.ProtoWriter.WriteInt32(9, writer); break; }
-          case AllianceWarTypeEnum.RACE_ORE: { ProtoBuf.ProtoWriter.WriteInt32(10, writer); break; }
-          case AllianceWarTypeEnum.RACE_WHOLE: { ProtoBuf.ProtoWriter.WriteInt32(11, writer); break; }
-          case AllianceWarTypeEnum.RACE_MIRACLE: { ProtoBuf.ProtoWriter.WriteInt32(12, writer); break; }
-          case AllianceWarTypeEnum.RACE_KILL: { ProtoBuf.ProtoWriter.WriteInt32(13, writer); break; }
-          case AllianceWarTypeEnum.RACE_FOOD: { ProtoBuf.ProtoWriter.WriteInt32(14, writer); break; }
-          case AllianceWarTypeEnum.RACE_WOOD: { ProtoBuf.ProtoWriter.WriteInt32(15, writer); break; }
+          case AllianceWarTypeEnum.NONE_WAR: { ProtoBuf.ProtoWriter.WriteInt32(0, writer); break; }
+          case AllianceWarTypeEnum.AVA_WAR: { ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; }
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR: { ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; }
+          case AllianceWarTypeEnum.OVERLORD_WAR: { ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; }
+          case AllianceWarTypeEnum.RTS_WORLD: { ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; }
+          case AllianceWarTypeEnum.ESSOS_WAR: { ProtoBuf.ProtoWriter.WriteInt32(5, writer); break; }
+          case AllianceWarTypeEnum.LOST_PLACE: { ProtoBuf.ProtoWriter.WriteInt32(6, writer); break; }
+          case AllianceWarTypeEnum.NAVAL_WAR: { ProtoBuf.ProtoWriter.WriteInt32(7, writer); break; }
+          case AllianceWarTypeEnum.GLORYWAR: { ProtoBuf.ProtoWriter.WriteInt32(8, writer); break; }
+          case AllianceWarTypeEnum.RING_WAR: { ProtoBuf.ProtoWriter.WriteInt32(9, writer); break; }
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR: { ProtoBuf.ProtoWriter.WriteInt32(10, writer); break; }
+          case AllianceWarTypeEnum.LIGHT_KING_WAR: { ProtoBuf.ProtoWriter.WriteInt32(11, writer); break; }
+          case AllianceWarTypeEnum.ALLIANCE_SECRET: { ProtoBuf.ProtoWriter.WriteInt32(12, writer); break; }
+          case AllianceWarTypeEnum.GLORY_ARENA: { ProtoBuf.ProtoWriter.WriteInt32(13, writer); break; }
+          case AllianceWarTypeEnum.RUIN_GUARD: { ProtoBuf.ProtoWriter.WriteInt32(14, writer); break; }
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: { ProtoBuf.ProtoWriter.WriteInt32(15, writer); break; }
         }
       }
       // Target entries go out as field 3 and marches as field 4. The reader collects each run
@@ -342,7 +342,7 @@ namespace com.quareno.got.protocol {
     }
     private static SCMoreAllianceAssemblyNum Read(SCMoreAllianceAssemblyNum value, ProtoBuf.ProtoReader reader) {
       int i;
-      AllianceWarTypeEnum enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_NONE;
+      AllianceWarTypeEnum enum0 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
       while ((i = reader.ReadFieldHeader()) > 0) {
         switch (i) {
           default: {
@@ -363,22 +363,22 @@ namespace com.quareno.got.protocol {
               default: {
                 reader.ThrowEnumException(typeof(AllianceWarTypeEnum), num1);
                 break; }
-              case 0: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_NONE; break; }
-              case 1: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_GUARD; break; }
-              case 2: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_OCCUPY; break; }
-              case 3: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_KILLKING; break; }
-              case 4: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_DEMOCRACY; break; }
-              case 5: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_TEACH; break; }
-              case 6: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_DEALONE; break; }
-              case 7: { enum0 = AllianceWarTypeEnum.ALLIANCE_GROUND_FIGHT; break; }
-              case 8: { enum0 = AllianceWarTypeEnum.ALLIANCE_NAVAL_FIGHT; break; }
-              case 9: { enum0 = AllianceWarTypeEnum.MILITARYRANK_FIGHT; break; }
-              case 10: { enum0 = AllianceWarTypeEnum.RACE_ORE; break; }
-              case 11: { enum0 = AllianceWarTypeEnum.RACE_WHOLE; break; }
-              case 12: { enum0 = AllianceWarTypeEnum.RACE_MIRACLE; break; }
-              case 13: { enum0 = AllianceWarTypeEnum.RACE_KILL; break; }
-              case 14: { enum0 = AllianceWarTypeEnum.RACE_FOOD; break; }
-              case 15: { enum0 = AllianceWarTypeEnum.RACE_WOOD; break; }
+              case 0: { enum0 = AllianceWarTypeEnum.NONE_WAR; break; }
+              case 1: { enum0 = AllianceWarTypeEnum.AVA_WAR; break; }
+              case 2: { enum0 = AllianceWarTypeEnum.WHITE_WALKER_WAR; break; }
+              case 3: { enum0 = AllianceWarTypeEnum.OVERLORD_WAR; break; }
+              case 4: { enum0 = AllianceWarTypeEnum.RTS_WORLD; break; }
+              case 5: { enum0 = AllianceWarTypeEnum.ESSOS_WAR; break; }
+              case 6: { enum0 = AllianceWarTypeEnum.LOST_PLACE; break; }
+              case 7: { enum0 = AllianceWarTypeEnum.NAVAL_WAR; break; }
+              case 8: { enum0 = AllianceWarTypeEnum.GLORYWAR; break; }
+              case 9: { enum0 = AllianceWarTypeEnum.RING_WAR; break; }
+              case 10: { enum0 = AllianceWarTypeEnum.DIG_TREASURE_WAR; break; }
+              case 11: { enum0 = AllianceWarTypeEnum.LIGHT_KING_WAR; break; }
+              case 12: { enum0 = AllianceWarTypeEnum.ALLIANCE_SECRET; break; }
+              case 13: { enum0 = AllianceWarTypeEnum.GLORY_ARENA; break; }
+              case 14: { enum0 = AllianceWarTypeEnum.RUIN_GUARD; break; }
+              case 15: { enum0 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break; }
             }
             enum0 = value.warType = enum0;
             break; }

@@ -126,52 +126,52 @@ namespace com.quareno.got.protocol
             // switch, and the peer, changes what the other side decodes.
             switch (warType)
             {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_ATTACK:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_DEFENSE:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_REPATRIATION:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TAKE_OVER:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_SCOUTER:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_REPLACE_WALL:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_PERSON_DEF:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_COUNTER_ATTACK:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_AUTO_DEFENSE:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_PRESALLOCATION:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_SCOUT:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPING:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_REBEL_ATTACK:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_ARMY_SEARCH:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WAGONS_TREATMENT:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
                 // Any value outside the 16 listed members throws, for example
@@ -196,7 +196,7 @@ namespace com.quareno.got.protocol
             int num;
             // This local is only used after the switch assigns it. When field 2 never appears,
             // obj.warType is not touched by this initial value.
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
@@ -223,52 +223,52 @@ namespace com.quareno.got.protocol
                         switch (num2)
                         {
                             case 0:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ATTACK;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_DEFENSE;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_REPATRIATION;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TAKE_OVER;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_SCOUTER;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_REPLACE_WALL;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_PERSON_DEF;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_COUNTER_ATTACK;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_AUTO_DEFENSE;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_PRESALLOCATION;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_SCOUT;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPING;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_REBEL_ATTACK;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ARMY_SEARCH;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WAGONS_TREATMENT;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 // An unknown wire number throws instead of being stored as a raw
@@ -328,52 +328,52 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch (warType)
             {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_ATTACK:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_DEFENSE:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_REPATRIATION:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TAKE_OVER:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_SCOUTER:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_REPLACE_WALL:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_PERSON_DEF:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_COUNTER_ATTACK:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_AUTO_DEFENSE:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_PRESALLOCATION:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_SCOUT:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPING:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_REBEL_ATTACK:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_ARMY_SEARCH:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WAGONS_TREATMENT:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
                 default:
@@ -391,7 +391,7 @@ namespace com.quareno.got.protocol
         private static AllianceWarRecallMarchResponse Read(AllianceWarRecallMarchResponse obj, ProtoReader source)
         {
             int num;
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
@@ -420,52 +420,52 @@ namespace com.quareno.got.protocol
                             switch (num2)
                             {
                                 case 0:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ATTACK;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_DEFENSE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_REPATRIATION;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TAKE_OVER;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_SCOUTER;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_REPLACE_WALL;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_PERSON_DEF;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_COUNTER_ATTACK;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_AUTO_DEFENSE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_PRESALLOCATION;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_SCOUT;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPING;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_REBEL_ATTACK;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ARMY_SEARCH;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WAGONS_TREATMENT;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);
@@ -525,52 +525,52 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch (warType)
             {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_ATTACK:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_DEFENSE:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_REPATRIATION:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TAKE_OVER:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_SCOUTER:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_REPLACE_WALL:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_PERSON_DEF:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_COUNTER_ATTACK:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_AUTO_DEFENSE:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_PRESALLOCATION:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_SCOUT:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPING:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_REBEL_ATTACK:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_ARMY_SEARCH:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WAGONS_TREATMENT:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
                 default:
@@ -588,7 +588,7 @@ namespace com.quareno.got.protocol
         private static AllianceWarRepatriationAssemblyRequest Read(AllianceWarRepatriationAssemblyRequest obj, ProtoReader source)
         {
             int num;
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
@@ -617,52 +617,52 @@ namespace com.quareno.got.protocol
                             switch (num2)
                             {
                                 case 0:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ATTACK;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_DEFENSE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_REPATRIATION;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TAKE_OVER;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_SCOUTER;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_REPLACE_WALL;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_PERSON_DEF;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_COUNTER_ATTACK;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_AUTO_DEFENSE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_PRESALLOCATION;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_SCOUT;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPING;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_REBEL_ATTACK;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ARMY_SEARCH;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WAGONS_TREATMENT;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);
@@ -719,52 +719,52 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch (warType)
             {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_ATTACK:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_DEFENSE:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_REPATRIATION:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TAKE_OVER:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_SCOUTER:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_REPLACE_WALL:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_PERSON_DEF:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_COUNTER_ATTACK:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_AUTO_DEFENSE:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_PRESALLOCATION:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_SCOUT:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPING:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_REBEL_ATTACK:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_ARMY_SEARCH:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WAGONS_TREATMENT:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
                 default:
@@ -781,7 +781,7 @@ namespace com.quareno.got.protocol
         private static AllianceWarRepatriationAssemblyResponse Read(AllianceWarRepatriationAssemblyResponse obj, ProtoReader source)
         {
             int num;
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 if (num != 3)
@@ -806,52 +806,52 @@ namespace com.quareno.got.protocol
                     switch (num2)
                     {
                         case 0:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                             break;
                         case 1:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ATTACK;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                             break;
                         case 2:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_DEFENSE;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
                         case 3:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_REPATRIATION;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
                         case 4:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TAKE_OVER;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                             break;
                         case 5:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_SCOUTER;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                             break;
                         case 6:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_REPLACE_WALL;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                             break;
                         case 7:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_PERSON_DEF;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                             break;
                         case 8:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_COUNTER_ATTACK;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                             break;
                         case 9:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_AUTO_DEFENSE;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                             break;
                         case 10:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_PRESALLOCATION;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
                         case 11:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_SCOUT;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
                         case 12:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_CAMPING;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
                         case 13:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WORLD_REBEL_ATTACK;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                             break;
                         case 14:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ARMY_SEARCH;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                             break;
                         case 15:
-                            allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WAGONS_TREATMENT;
+                            allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                         default:
                             source.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);

@@ -497,7 +497,7 @@ namespace com.quareno.got.protocol
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCNavalWarActivityBaseInfo), P_0.GetType());
       // PREPARE is treated as the default and never written. A reader that finds no field 1 keeps
       // the stage it already has, which for a new object is default(NavalWarStageEnum).
-      if (P_0.stage != NavalWarStageEnum.PREPARE)
+      if (P_0.stage != NavalWarStageEnum.NAVAL_WAR_STAGE_NOTICE)
       {
         // The stage header is (1 << 3) | 0 = 0x08. For example, BATTLE is sent as the two bytes 08
         // 02.
@@ -507,32 +507,32 @@ namespace com.quareno.got.protocol
         // values. Reordering the enum therefore does not change the wire format.
         switch (createByConvTmp0)
         {
-          case NavalWarStageEnum.PREPARE:
+          case NavalWarStageEnum.NAVAL_WAR_STAGE_NOTICE:
             {
               ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
               break;
             }
-          case NavalWarStageEnum.BATTLE:
+          case NavalWarStageEnum.NAVAL_WAR_STAGE_PLAYER_ATTACK:
             {
               ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
               break;
             }
-          case NavalWarStageEnum.TASK:
+          case NavalWarStageEnum.NAVAL_WAR_STAGE_DARREN_GUARD:
             {
               ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
               break;
             }
-          case NavalWarStageEnum.SETTLEMENT:
+          case NavalWarStageEnum.NAVAL_WAR_STAGE_DARREN_ATTACK:
             {
               ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
               break;
             }
-          case NavalWarStageEnum.VICTORY:
+          case NavalWarStageEnum.NAVAL_WAR_STAGE_DECISIVE_BATTLE:
             {
               ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
               break;
             }
-          case NavalWarStageEnum.ELIMINATE:
+          case NavalWarStageEnum.NAVAL_WAR_STAGE_SETTLE:
             {
               ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
               break;
@@ -595,32 +595,32 @@ namespace com.quareno.got.protocol
               {
                 case 1:
                   {
-                    serializerTmp0 = NavalWarStageEnum.PREPARE;
+                    serializerTmp0 = NavalWarStageEnum.NAVAL_WAR_STAGE_NOTICE;
                     break;
                   }
                 case 2:
                   {
-                    serializerTmp0 = NavalWarStageEnum.BATTLE;
+                    serializerTmp0 = NavalWarStageEnum.NAVAL_WAR_STAGE_PLAYER_ATTACK;
                     break;
                   }
                 case 3:
                   {
-                    serializerTmp0 = NavalWarStageEnum.TASK;
+                    serializerTmp0 = NavalWarStageEnum.NAVAL_WAR_STAGE_DARREN_GUARD;
                     break;
                   }
                 case 4:
                   {
-                    serializerTmp0 = NavalWarStageEnum.SETTLEMENT;
+                    serializerTmp0 = NavalWarStageEnum.NAVAL_WAR_STAGE_DARREN_ATTACK;
                     break;
                   }
                 case 5:
                   {
-                    serializerTmp0 = NavalWarStageEnum.VICTORY;
+                    serializerTmp0 = NavalWarStageEnum.NAVAL_WAR_STAGE_DECISIVE_BATTLE;
                     break;
                   }
                 case 6:
                   {
-                    serializerTmp0 = NavalWarStageEnum.ELIMINATE;
+                    serializerTmp0 = NavalWarStageEnum.NAVAL_WAR_STAGE_SETTLE;
                     break;
                   }
                 default:

@@ -88,58 +88,58 @@ namespace com.quareno.got.protocol
                 ProtoBuf.ProtoWriter.WriteBoolean((bool)obj, writer);
             }
             com.quareno.got.protocol.AllianceWarTypeEnum obj1 = (com.quareno.got.protocol.AllianceWarTypeEnum)message.warType;
-            if(obj1 != com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TRAIN)
+            if(obj1 != com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 com.quareno.got.protocol.AllianceWarTypeEnum enumPresent = obj1;
                 switch (enumPresent)
                 {
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TRAIN:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EXPERIENCE_CITY:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAPITAL_FIGHT:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_HAVE_MORE_ENEMY_CITY:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_REGION_THE_BATTLE:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ALL_CAMPAIGN:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_GLORY_CITY_WAR:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                         ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_EXPERIENCE_WAR_UP_NUM_MILWAY:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_EXPERIENCE_WAR_UP_ORDER_MILWAY:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                         ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_GLORY_WAR_KING_CITY_ASS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_GLORY_WAR_KING_CITY_BEE_ASS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_GLORY_WAR_OUTSIDE_CITY:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_GLORY_WAR_FIELD_CITY:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                         ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CONNING_TOWER:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                         ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_VOLUNTEER_TOWN:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                         ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FAVORITE_OF_FORTUNE:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
                     default:
@@ -154,7 +154,7 @@ namespace com.quareno.got.protocol
         private static com.quareno.got.protocol.SCNotifyAssemblyUpdate Read(com.quareno.got.protocol.SCNotifyAssemblyUpdate message, ProtoBuf.ProtoReader reader)
         {
             int num;
-            com.quareno.got.protocol.AllianceWarTypeEnum enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TRAIN;
+            com.quareno.got.protocol.AllianceWarTypeEnum enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             while((num = reader.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -192,52 +192,52 @@ namespace com.quareno.got.protocol
                         switch(((int)value))
                         {
                             case 0:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TRAIN;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_EXPERIENCE_CITY;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_CAPITAL_FIGHT;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_HAVE_MORE_ENEMY_CITY;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_REGION_THE_BATTLE;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_ALL_CAMPAIGN;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_GLORY_CITY_WAR;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_EXPERIENCE_WAR_UP_NUM_MILWAY;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_EXPERIENCE_WAR_UP_ORDER_MILWAY;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_GLORY_WAR_KING_CITY_ASS;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_GLORY_WAR_KING_CITY_BEE_ASS;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_GLORY_WAR_OUTSIDE_CITY;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_GLORY_WAR_FIELD_CITY;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_CONNING_TOWER;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_VOLUNTEER_TOWN;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_FAVORITE_OF_FORTUNE;
+                                enumNum = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), value);

@@ -722,32 +722,32 @@ namespace com.quareno.got.protocol {
       // PrivilegeUnlockTypeNormal is the default and is not written. Any other value goes out as
       // its int32 number after a varint header.
       PrivilegeUnlockType field = P_0.privilegeUnlockType;
-      if ((field != PrivilegeUnlockType.PrivilegeUnlockTypeNormal)) {
+      if ((field != PrivilegeUnlockType.WORLD_TEAM_AMOUNT)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         switch (field) {
-          case PrivilegeUnlockType.PrivilegeUnlockTypeNormal:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.PrivilegeUnlockTypeNormal)), P_1);
+          case PrivilegeUnlockType.WORLD_TEAM_AMOUNT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.WORLD_TEAM_AMOUNT)), P_1);
             break;
-          case PrivilegeUnlockType.PrivilegeUnlockTypeVip:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.PrivilegeUnlockTypeVip)), P_1);
+          case PrivilegeUnlockType.TERRITORY_MAX_AMOUNT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.TERRITORY_MAX_AMOUNT)), P_1);
             break;
-          case PrivilegeUnlockType.PrivilegeUnlockTypeMonthlyCard:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.PrivilegeUnlockTypeMonthlyCard)), P_1);
+          case PrivilegeUnlockType.COUNTRY_VOTE:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.COUNTRY_VOTE)), P_1);
             break;
-          case PrivilegeUnlockType.PrivilegeUnlockTypeWeeklyWorkshopLotto:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.PrivilegeUnlockTypeWeeklyWorkshopLotto)), P_1);
+          case PrivilegeUnlockType.TERRITORY_PRODUCE_TIMES:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.TERRITORY_PRODUCE_TIMES)), P_1);
             break;
-          case PrivilegeUnlockType.PrivilegeUnlockTypeSeasonMetalOpen:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.PrivilegeUnlockTypeSeasonMetalOpen)), P_1);
+          case PrivilegeUnlockType.MANOR_FARM_HOUSE_ADD:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.MANOR_FARM_HOUSE_ADD)), P_1);
             break;
-          case PrivilegeUnlockType.PrivilegeUnlockTypeSeasonGoldOpen:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.PrivilegeUnlockTypeSeasonGoldOpen)), P_1);
+          case PrivilegeUnlockType.MANOR_SMELTERY_ADD:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.MANOR_SMELTERY_ADD)), P_1);
             break;
-          case PrivilegeUnlockType.PrivilegeUnlockTypeSeasonCrystalOpen:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.PrivilegeUnlockTypeSeasonCrystalOpen)), P_1);
+          case PrivilegeUnlockType.TAVERN_SILVER_LEVEL:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.TAVERN_SILVER_LEVEL)), P_1);
             break;
-          case PrivilegeUnlockType.PrivilegeUnlockTypeSeasonEliteOpen:
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.PrivilegeUnlockTypeSeasonEliteOpen)), P_1);
+          case PrivilegeUnlockType.MANOR_BUILDING_FREE_CD:
+            global::ProtoBuf.ProtoWriter.WriteInt32(((int)(PrivilegeUnlockType.MANOR_BUILDING_FREE_CD)), P_1);
             break;
           // A value that is not a named member, such as a cast integer, throws instead of being
           // written.

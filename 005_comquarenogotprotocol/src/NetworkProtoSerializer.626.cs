@@ -21,29 +21,29 @@ namespace com.quareno.got.protocol {
 						int enumValue = reader.ReadInt32();
 						switch (enumValue)
 						{
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_resident_candidate:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_resident_candidate;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.WORLD_TEAM_AMOUNT:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.WORLD_TEAM_AMOUNT;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_resident_applicant:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_resident_applicant;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.TERRITORY_MAX_AMOUNT:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.TERRITORY_MAX_AMOUNT;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_woshen_forum:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_woshen_forum;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.COUNTRY_VOTE:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.COUNTRY_VOTE;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_evaluate:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_evaluate;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.TERRITORY_PRODUCE_TIMES:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.TERRITORY_PRODUCE_TIMES;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_qq_share:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_qq_share;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_FARM_HOUSE_ADD:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_FARM_HOUSE_ADD;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_weibo_share:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_weibo_share;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_SMELTERY_ADD:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_SMELTERY_ADD;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_wechat_share:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_wechat_share;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.TAVERN_SILVER_LEVEL:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.TAVERN_SILVER_LEVEL;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_forum_sign:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_forum_sign;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_BUILDING_FREE_CD:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_BUILDING_FREE_CD;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.PrivilegeUnlockType), enumValue);
@@ -92,11 +92,11 @@ namespace com.quareno.got.protocol {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (PromptStyle)
 			{
-				case com.quareno.got.protocol.PromptStyle.topbar:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.PromptStyle.topbar, writer);
+				case com.quareno.got.protocol.PromptStyle.BLOCK:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.PromptStyle.BLOCK, writer);
 					break;
-				case com.quareno.got.protocol.PromptStyle.dialog:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.PromptStyle.dialog, writer);
+				case com.quareno.got.protocol.PromptStyle.ERROR:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.PromptStyle.ERROR, writer);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, PromptStyle);
@@ -136,7 +136,7 @@ namespace com.quareno.got.protocol {
 			int num;
 			// This is a placeholder, as in the privilege reader. Field 1 overwrites it, and style
 			// is untouched when that field is missing.
-			global::com.quareno.got.protocol.PromptStyle PromptStyle = global::com.quareno.got.protocol.PromptStyle.topbar;
+			global::com.quareno.got.protocol.PromptStyle PromptStyle = global::com.quareno.got.protocol.PromptStyle.BLOCK;
 			while ((num = reader.ReadFieldHeader()) > 0)
 				switch (num)
 				{
@@ -145,11 +145,11 @@ namespace com.quareno.got.protocol {
 						int enumValue = reader.ReadInt32();
 						switch (enumValue)
 						{
-							case (int)global::com.quareno.got.protocol.PromptStyle.topbar:
-								PromptStyle = global::com.quareno.got.protocol.PromptStyle.topbar;
+							case (int)global::com.quareno.got.protocol.PromptStyle.BLOCK:
+								PromptStyle = global::com.quareno.got.protocol.PromptStyle.BLOCK;
 								break;
-							case (int)global::com.quareno.got.protocol.PromptStyle.dialog:
-								PromptStyle = global::com.quareno.got.protocol.PromptStyle.dialog;
+							case (int)global::com.quareno.got.protocol.PromptStyle.ERROR:
+								PromptStyle = global::com.quareno.got.protocol.PromptStyle.ERROR;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.PromptStyle), enumValue);

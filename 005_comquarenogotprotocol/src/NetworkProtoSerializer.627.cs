@@ -27,7 +27,7 @@ namespace com.quareno.got.protocol
             QqGiftStatus _everydayGiftStatus = (QqGiftStatus) P_0.everydayGiftStatus;
             // The zero member is omitted, matching the reader's starting value. Any member not
             // listed in the switch throws rather than writing an unknown number.
-            if (_everydayGiftStatus != QqGiftStatus.QqGiftStatus_Cant_Receive)
+            if (_everydayGiftStatus != QqGiftStatus.QQ_CAN_NOT_RECEIVE)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Variant, P_1);
                 // Each member is mapped to a fixed wire number instead of being cast. Renumbering
@@ -38,13 +38,13 @@ namespace com.quareno.got.protocol
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(P_1, ((QqGiftStatus) _everydayGiftStatus));
                         break;
-                    case QqGiftStatus.QqGiftStatus_Cant_Receive:
+                    case QqGiftStatus.QQ_CAN_NOT_RECEIVE:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
                         break;
-                    case QqGiftStatus.QqGiftStatus_Can_Receive:
+                    case QqGiftStatus.QQ_CAN_RECEIVE:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
                         break;
-                    case QqGiftStatus.QqGiftStatus_Alreay_Received:
+                    case QqGiftStatus.QQ_HAVE_RECEIVED:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 2, P_1);
                         break;
                 }
@@ -101,7 +101,7 @@ namespace com.quareno.got.protocol
             int fieldnum;
             // Starts at the value the writer omits, so an absent field 2 corresponds to
             // Cant_Receive.
-            QqGiftStatus _everydayGiftStatus = QqGiftStatus.QqGiftStatus_Cant_Receive;
+            QqGiftStatus _everydayGiftStatus = QqGiftStatus.QQ_HAVE_RECEIVED;
             // ReadFieldHeader returns zero at the end of the current message or sub-message, which
             // ends the loop.
             while ((fieldnum = P_1.ReadFieldHeader()) > 0)
@@ -150,13 +150,13 @@ namespace com.quareno.got.protocol
                                 P_1.ThrowEnumException(typeof(QqGiftStatus), num2);
                                 break;
                             case 0:
-                                _everydayGiftStatus = QqGiftStatus.QqGiftStatus_Cant_Receive;
+                                _everydayGiftStatus = QqGiftStatus.QQ_CAN_NOT_RECEIVE;
                                 break;
                             case 1:
-                                _everydayGiftStatus = QqGiftStatus.QqGiftStatus_Can_Receive;
+                                _everydayGiftStatus = QqGiftStatus.QQ_CAN_RECEIVE;
                                 break;
                             case 2:
-                                _everydayGiftStatus = QqGiftStatus.QqGiftStatus_Alreay_Received;
+                                _everydayGiftStatus = QqGiftStatus.QQ_HAVE_RECEIVED;
                                 break;
                         }
 
@@ -721,21 +721,21 @@ namespace com.quareno.got.protocol
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(P_1, ((RedPoint) _redPoint));
                     break;
-                case RedPoint.RedPoint_ALL:
+                case RedPoint.LEGION_APPLY:
                     // Members are mapped to the fixed wire numbers 1–5, independent of their
                     // numeric values in the C# enum.
                     ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
                     break;
-                case RedPoint.RedPoint_BAG:
+                case RedPoint.LEGION_MERGE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 2, P_1);
                     break;
-                case RedPoint.RedPoint_DRAGONSTONE:
+                case RedPoint.LEGION_MY_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 3, P_1);
                     break;
-                case RedPoint.RedPoint_STRENGTHMAIN:
+                case RedPoint.DAILY_TASK_FINISHED:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 4, P_1);
                     break;
-                case RedPoint.RedPoint_SHOPMALL:
+                case RedPoint.NPCWAR_MESSAGE_CHANGE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 5, P_1);
                     break;
             }
@@ -780,19 +780,19 @@ namespace com.quareno.got.protocol
                                 P_1.ThrowEnumException(typeof(RedPoint), num2);
                                 break;
                             case 1:
-                                _redPoint = RedPoint.RedPoint_ALL;
+                                _redPoint = RedPoint.LEGION_APPLY;
                                 break;
                             case 2:
-                                _redPoint = RedPoint.RedPoint_BAG;
+                                _redPoint = RedPoint.LEGION_MERGE;
                                 break;
                             case 3:
-                                _redPoint = RedPoint.RedPoint_DRAGONSTONE;
+                                _redPoint = RedPoint.LEGION_MY_REWARD;
                                 break;
                             case 4:
-                                _redPoint = RedPoint.RedPoint_STRENGTHMAIN;
+                                _redPoint = RedPoint.DAILY_TASK_FINISHED;
                                 break;
                             case 5:
-                                _redPoint = RedPoint.RedPoint_SHOPMALL;
+                                _redPoint = RedPoint.NPCWAR_MESSAGE_CHANGE;
                                 break;
                         }
 
@@ -856,7 +856,7 @@ namespace com.quareno.got.protocol
             // RUQIN_1_DEAD_1 maps to wire number 0 and is omitted. Every other listed member is
             // written with its fixed number from 1 to 15. A value outside the listed members
             // throws.
-            if (_warType != AllianceWarTypeEnum.RUQIN_1_DEAD_1)
+            if (_warType != AllianceWarTypeEnum.NONE_WAR)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int) 6, ProtoBuf.WireType.Variant, P_1);
                 // The mapping is explicit, so the wire numbers stay 0–15 in this order even if the
@@ -866,52 +866,52 @@ namespace com.quareno.got.protocol
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(P_1, ((AllianceWarTypeEnum) _warType));
                         break;
-                    case AllianceWarTypeEnum.RUQIN_1_DEAD_1:
+                    case AllianceWarTypeEnum.NONE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
                         break;
-                    case AllianceWarTypeEnum.RUQIN_3_DEAD_3:
+                    case AllianceWarTypeEnum.AVA_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
                         break;
-                    case AllianceWarTypeEnum.RUQIN_5_DEAD_5:
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 2, P_1);
                         break;
-                    case AllianceWarTypeEnum.SCORE_WAR_GLOD:
+                    case AllianceWarTypeEnum.OVERLORD_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 3, P_1);
                         break;
-                    case AllianceWarTypeEnum.SCORE_WAR_WOOD:
+                    case AllianceWarTypeEnum.RTS_WORLD:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 4, P_1);
                         break;
-                    case AllianceWarTypeEnum.SCORE_WAR_WATER:
+                    case AllianceWarTypeEnum.ESSOS_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 5, P_1);
                         break;
-                    case AllianceWarTypeEnum.SCORE_WAR_FIRE:
+                    case AllianceWarTypeEnum.LOST_PLACE:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 6, P_1);
                         break;
-                    case AllianceWarTypeEnum.SCORE_WAR_EARTH:
+                    case AllianceWarTypeEnum.NAVAL_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 7, P_1);
                         break;
-                    case AllianceWarTypeEnum.PEACE_WAR:
+                    case AllianceWarTypeEnum.GLORYWAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 8, P_1);
                         break;
-                    case AllianceWarTypeEnum.KINGWAR_AREAFIGHT:
+                    case AllianceWarTypeEnum.RING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 9, P_1);
                         break;
-                    case AllianceWarTypeEnum.KINGWAR_ATKRES:
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 10, P_1);
                         break;
-                    case AllianceWarTypeEnum.KINGWAR_RAM:
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 11, P_1);
                         break;
-                    case AllianceWarTypeEnum.REVENGE_WAR_3:
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 12, P_1);
                         break;
-                    case AllianceWarTypeEnum.REVENGE_WAR_5:
+                    case AllianceWarTypeEnum.GLORY_ARENA:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 13, P_1);
                         break;
-                    case AllianceWarTypeEnum.REVENGE_WAR_7:
+                    case AllianceWarTypeEnum.RUIN_GUARD:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 14, P_1);
                         break;
-                    case AllianceWarTypeEnum.ZHAN_PING_WAR:
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 15, P_1);
                         break;
                 }

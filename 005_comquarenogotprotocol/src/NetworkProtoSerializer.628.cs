@@ -13,7 +13,7 @@ namespace com.quareno.got.protocol
             // it in place; fields absent from the stream keep their current values. Fields may
             // arrive in any order, and a repeated scalar field overwrites the earlier value.
             int fieldNumber;
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_NONE;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 switch (fieldNumber)
@@ -65,82 +65,82 @@ namespace com.quareno.got.protocol
                         {
                             case 0:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_NONE;
+                                warType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             }
                             case 1:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_MAPCOPY;
+                                warType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             }
                             case 2:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_MAPCOPY_PEACE;
+                                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             }
                             case 3:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_MAPCOPY_NORMAL;
+                                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             }
                             case 4:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_MAPCOPY_HARD;
+                                warType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             }
                             case 5:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_MAPCOPY_HELL;
+                                warType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             }
                             case 6:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_CITYBATTLE;
+                                warType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             }
                             case 7:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_BORDERBATTLE;
+                                warType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             }
                             case 8:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_UNIONBATTLE;
+                                warType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             }
                             case 9:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_CASTLE_NORMAL;
+                                warType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             }
                             case 10:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_CASTLE_MEDIUM;
+                                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             }
                             case 11:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_CASTLE_HARD;
+                                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             }
                             case 12:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_BOSS_GVG;
+                                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             }
                             case 13:
                             {
-                                warType = AllianceWarTypeEnum.CHALLENGE_BOSS_GVG;
+                                warType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             }
                             case 14:
                             {
-                                warType = AllianceWarTypeEnum.BLACKMARKET_GVG;
+                                warType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             }
                             case 15:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_HERO;
+                                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             }
                             default:
@@ -520,22 +520,22 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch (type)
             {
-                case RingWarLeague.RING_WAR_LEAGUE_1:
+                case RingWarLeague.RING_WAR_BRONZE:
                 {
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
-                case RingWarLeague.RING_WAR_LEAGUE_2:
+                case RingWarLeague.RING_WAR_SILVER:
                 {
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
-                case RingWarLeague.RING_WAR_LEAGUE_3:
+                case RingWarLeague.RING_WAR_GOLD:
                 {
                     ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
-                case RingWarLeague.RING_WAR_LEAGUE_4:
+                case RingWarLeague.RING_WAR_DIAMOND:
                 {
                     ProtoWriter.WriteInt32(4, dest);
                     break;
@@ -554,27 +554,27 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             switch (phase)
             {
-                case RingWarPhase.RING_WAR_PHASE_ENROLL:
+                case RingWarPhase.RING_WAR_IDLE:
                 {
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
-                case RingWarPhase.RING_WAR_PHASE_ARRANGEMENT:
+                case RingWarPhase.RING_WAR_BATTLE:
                 {
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
-                case RingWarPhase.RING_WAR_PHASE_READY:
+                case RingWarPhase.RING_WAR_PLAYOFFS_IDLE:
                 {
                     ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
-                case RingWarPhase.RING_WAR_PHASE_PROCESSING:
+                case RingWarPhase.RING_WAR_PLAYOFFS_BATTLE:
                 {
                     ProtoWriter.WriteInt32(4, dest);
                     break;
                 }
-                case RingWarPhase.RING_WAR_PHASE_FINISH:
+                case RingWarPhase.RING_WAR_CHAMPION:
                 {
                     ProtoWriter.WriteInt32(5, dest);
                     break;
@@ -624,27 +624,27 @@ namespace com.quareno.got.protocol
             RingWarLeague unlockType = instance.unlockType;
             // RING_WAR_LEAGUE_1 is treated as unlockType's default and not sent. A reader that
             // sees no field 9 keeps the instance's current value.
-            if(unlockType != RingWarLeague.RING_WAR_LEAGUE_1)
+            if(unlockType != RingWarLeague.RING_WAR_BRONZE)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 switch (unlockType)
                 {
-                    case RingWarLeague.RING_WAR_LEAGUE_1:
+                    case RingWarLeague.RING_WAR_BRONZE:
                     {
                         ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                    case RingWarLeague.RING_WAR_LEAGUE_2:
+                    case RingWarLeague.RING_WAR_SILVER:
                     {
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     }
-                    case RingWarLeague.RING_WAR_LEAGUE_3:
+                    case RingWarLeague.RING_WAR_GOLD:
                     {
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     }
-                    case RingWarLeague.RING_WAR_LEAGUE_4:
+                    case RingWarLeague.RING_WAR_DIAMOND:
                     {
                         ProtoWriter.WriteInt32(4, dest);
                         break;
@@ -701,22 +701,22 @@ namespace com.quareno.got.protocol
                         {
                             case 1:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_1;
+                                league = RingWarLeague.RING_WAR_BRONZE;
                                 break;
                             }
                             case 2:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_2;
+                                league = RingWarLeague.RING_WAR_SILVER;
                                 break;
                             }
                             case 3:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_3;
+                                league = RingWarLeague.RING_WAR_GOLD;
                                 break;
                             }
                             case 4:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_4;
+                                league = RingWarLeague.RING_WAR_DIAMOND;
                                 break;
                             }
                             default:
@@ -740,27 +740,27 @@ namespace com.quareno.got.protocol
                         {
                             case 1:
                             {
-                                phase = RingWarPhase.RING_WAR_PHASE_ENROLL;
+                                phase = RingWarPhase.RING_WAR_IDLE;
                                 break;
                             }
                             case 2:
                             {
-                                phase = RingWarPhase.RING_WAR_PHASE_ARRANGEMENT;
+                                phase = RingWarPhase.RING_WAR_BATTLE;
                                 break;
                             }
                             case 3:
                             {
-                                phase = RingWarPhase.RING_WAR_PHASE_READY;
+                                phase = RingWarPhase.RING_WAR_PLAYOFFS_IDLE;
                                 break;
                             }
                             case 4:
                             {
-                                phase = RingWarPhase.RING_WAR_PHASE_PROCESSING;
+                                phase = RingWarPhase.RING_WAR_PLAYOFFS_BATTLE;
                                 break;
                             }
                             case 5:
                             {
-                                phase = RingWarPhase.RING_WAR_PHASE_FINISH;
+                                phase = RingWarPhase.RING_WAR_CHAMPION;
                                 break;
                             }
                             default:
@@ -812,22 +812,22 @@ namespace com.quareno.got.protocol
                         {
                             case 1:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_1;
+                                league = RingWarLeague.RING_WAR_BRONZE;
                                 break;
                             }
                             case 2:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_2;
+                                league = RingWarLeague.RING_WAR_SILVER;
                                 break;
                             }
                             case 3:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_3;
+                                league = RingWarLeague.RING_WAR_GOLD;
                                 break;
                             }
                             case 4:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_4;
+                                league = RingWarLeague.RING_WAR_DIAMOND;
                                 break;
                             }
                             default:

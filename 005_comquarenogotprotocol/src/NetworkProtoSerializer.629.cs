@@ -58,52 +58,52 @@ namespace com.quareno.got.protocol
 			// gets a case in both places.
 			switch (warType)
 			{
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllBorn:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllAttack:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.CityBorn:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.CityAttack:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelBorn:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelAttack:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelGuard:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelBorn2:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelAttack2:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelGuard2:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack1:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack2:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack3:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack4:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack5:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
 			default:
@@ -131,7 +131,7 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static SCRtsActivelyPropertiesRecipientShow Read(SCRtsActivelyPropertiesRecipientShow message, global::ProtoBuf.ProtoReader reader)
 		{
-			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllBorn;
+			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			int num;
 			// ReadFieldHeader returns 0 at the end of the current message or length-delimited
 			// sub-item, which ends the loop.
@@ -198,52 +198,52 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllBorn;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllAttack;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CityBorn;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CityAttack;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelBorn;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelAttack;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelGuard;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelBorn2;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelAttack2;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelGuard2;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack1;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack2;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack3;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack4;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack5;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						// The throw means the assignment below is never reached with an unmapped
@@ -335,52 +335,52 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			switch (allianceWarTypeEnum)
 			{
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllBorn:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllAttack:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.CityBorn:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.CityAttack:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelBorn:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelAttack:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelGuard:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelBorn2:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelAttack2:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelGuard2:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack1:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack2:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack3:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack4:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack5:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
 			default:
@@ -396,7 +396,7 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static SCRtsActivelyPropertiesReleaseShow Read(SCRtsActivelyPropertiesReleaseShow message, global::ProtoBuf.ProtoReader reader)
 		{
-			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllBorn;
+			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
@@ -461,52 +461,52 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllBorn;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllAttack;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CityBorn;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CityAttack;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelBorn;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelAttack;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelGuard;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelBorn2;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelAttack2;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelGuard2;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack1;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack2;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack3;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack4;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack5;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num2);
@@ -555,59 +555,59 @@ namespace com.quareno.got.protocol
 			// This is the only message here that omits warType when it is AllBorn. On read, a
 			// missing field 2 leaves message.warType as it was. A receiver merging into a reused
 			// message therefore keeps its earlier war type instead of falling back to AllBorn.
-			if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.AllBorn)
+			if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				switch (allianceWarTypeEnum)
 				{
 				// This case cannot be reached behind the AllBorn check above. It only keeps the
 				// table identical to the other messages.
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllBorn:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllAttack:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.CityBorn:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.CityAttack:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelBorn:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelAttack:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelGuard:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelBorn2:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelAttack2:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelGuard2:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack1:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack2:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack3:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack4:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack5:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 					break;
 				default:
@@ -626,7 +626,7 @@ namespace com.quareno.got.protocol
 		{
 			// This holds the last decoded war type. It only feeds message.warType and is never
 			// read when field 2 is absent.
-			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllBorn;
+			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
@@ -656,52 +656,52 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllBorn;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllAttack;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CityBorn;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CityAttack;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelBorn;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelAttack;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelGuard;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelBorn2;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelAttack2;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LevelGuard2;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack1;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack2;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack3;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack4;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MsdwcbAttack5;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num2);

@@ -147,52 +147,52 @@ namespace com.quareno.got.protocol
                         // wire values do not follow the enum's own numeric values. Adding a member
                         // needs a new case here, in the other two writers and in all three
                         // readers, or writing it throws.
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.MainChanel:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.Team_A:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.Team_B:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_1:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_2:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                             ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_3:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_4:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                             ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_5:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_6:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_7:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_8:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_9:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_10:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                             ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_11:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                             ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_12:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                             ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_13:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                             ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                             break;
                         default:
@@ -419,52 +419,52 @@ namespace com.quareno.got.protocol
                                 switch (token)
                                 {
                                     case (int)0:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.MainChanel;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                         break;
                                     case (int)1:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.Team_A;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                         break;
                                     case (int)2:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.Team_B;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                         break;
                                     case (int)3:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_1;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                         break;
                                     case (int)4:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_2;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                         break;
                                     case (int)5:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_3;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                         break;
                                     case (int)6:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_4;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                         break;
                                     case (int)7:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_5;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                         break;
                                     case (int)8:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_6;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                         break;
                                     case (int)9:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_7;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                         break;
                                     case (int)10:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_8;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                         break;
                                     case (int)11:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_9;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                         break;
                                     case (int)12:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_10;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                         break;
                                     case (int)13:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_11;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                         break;
                                     case (int)14:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_12;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                         break;
                                     case (int)15:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_13;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                         break;
                                     default:
                                         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), token);
@@ -536,16 +536,16 @@ namespace com.quareno.got.protocol
                 // write value
                 switch (val)
                 {
-                    case global::com.quareno.got.protocol.AllianceWarReportType.INTER_4:
+                    case global::com.quareno.got.protocol.AllianceWarReportType.WORLD_REPORT:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarReportType.INTER_8:
+                    case global::com.quareno.got.protocol.AllianceWarReportType.MY_ALLIANCE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarReportType.INTER_16:
+                    case global::com.quareno.got.protocol.AllianceWarReportType.ENEMY_ALLIANCE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarReportType.INTER_24:
+                    case global::com.quareno.got.protocol.AllianceWarReportType.SPECIFIC_ALLIANCE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
                     default:
@@ -580,52 +580,52 @@ namespace com.quareno.got.protocol
                     // write value
                     switch (val)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.MainChanel:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.Team_A:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.Team_B:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_1:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_2:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                             ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_3:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_4:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                             ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_5:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_6:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_7:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_8:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_9:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_10:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                             ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_11:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                             ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_12:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                             ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_13:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                             ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                             break;
                         default:
@@ -667,16 +667,16 @@ namespace com.quareno.got.protocol
                                     // obj.type as it was, and a token of 0 or above 4 throws
                                     // instead of being kept.
                                     case (int)1:
-                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.INTER_4;
+                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.WORLD_REPORT;
                                         break;
                                     case (int)2:
-                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.INTER_8;
+                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.MY_ALLIANCE;
                                         break;
                                     case (int)3:
-                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.INTER_16;
+                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.ENEMY_ALLIANCE;
                                         break;
                                     case (int)4:
-                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.INTER_24;
+                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.SPECIFIC_ALLIANCE;
                                         break;
                                     default:
                                         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarReportType), token);
@@ -713,52 +713,52 @@ namespace com.quareno.got.protocol
                                 switch (token)
                                 {
                                     case (int)0:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.MainChanel;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                         break;
                                     case (int)1:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.Team_A;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                         break;
                                     case (int)2:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.Team_B;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                         break;
                                     case (int)3:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_1;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                         break;
                                     case (int)4:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_2;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                         break;
                                     case (int)5:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_3;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                         break;
                                     case (int)6:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_4;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                         break;
                                     case (int)7:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_5;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                         break;
                                     case (int)8:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_6;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                         break;
                                     case (int)9:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_7;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                         break;
                                     case (int)10:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_8;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                         break;
                                     case (int)11:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_9;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                         break;
                                     case (int)12:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_10;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                         break;
                                     case (int)13:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_11;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                         break;
                                     case (int)14:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_12;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                         break;
                                     case (int)15:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_13;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                         break;
                                     default:
                                         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), token);
@@ -805,16 +805,16 @@ namespace com.quareno.got.protocol
                 // write value
                 switch (val)
                 {
-                    case global::com.quareno.got.protocol.AllianceWarReportType.INTER_4:
+                    case global::com.quareno.got.protocol.AllianceWarReportType.WORLD_REPORT:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarReportType.INTER_8:
+                    case global::com.quareno.got.protocol.AllianceWarReportType.MY_ALLIANCE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarReportType.INTER_16:
+                    case global::com.quareno.got.protocol.AllianceWarReportType.ENEMY_ALLIANCE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarReportType.INTER_24:
+                    case global::com.quareno.got.protocol.AllianceWarReportType.SPECIFIC_ALLIANCE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
                     default:
@@ -865,52 +865,52 @@ namespace com.quareno.got.protocol
                     // write value
                     switch (val)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.MainChanel:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.Team_A:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.Team_B:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_1:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_2:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                             ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_3:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_4:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                             ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_5:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_6:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_7:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_8:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_9:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_10:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                             ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_11:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                             ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_12:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                             ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_13:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                             ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                             break;
                         default:
@@ -944,16 +944,16 @@ namespace com.quareno.got.protocol
                                 switch (token)
                                 {
                                     case (int)1:
-                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.INTER_4;
+                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.WORLD_REPORT;
                                         break;
                                     case (int)2:
-                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.INTER_8;
+                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.MY_ALLIANCE;
                                         break;
                                     case (int)3:
-                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.INTER_16;
+                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.ENEMY_ALLIANCE;
                                         break;
                                     case (int)4:
-                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.INTER_24;
+                                        tmptype = global::com.quareno.got.protocol.AllianceWarReportType.SPECIFIC_ALLIANCE;
                                         break;
                                     default:
                                         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarReportType), token);
@@ -1023,52 +1023,52 @@ namespace com.quareno.got.protocol
                                 switch (token)
                                 {
                                     case (int)0:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.MainChanel;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                         break;
                                     case (int)1:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.Team_A;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                         break;
                                     case (int)2:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.Team_B;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                         break;
                                     case (int)3:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_1;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                         break;
                                     case (int)4:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_2;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                         break;
                                     case (int)5:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_3;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                         break;
                                     case (int)6:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_4;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                         break;
                                     case (int)7:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_5;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                         break;
                                     case (int)8:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_6;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                         break;
                                     case (int)9:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_7;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                         break;
                                     case (int)10:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_8;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                         break;
                                     case (int)11:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_9;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                         break;
                                     case (int)12:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_10;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                         break;
                                     case (int)13:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_11;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                         break;
                                     case (int)14:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_12;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                         break;
                                     case (int)15:
-                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.FINAL_13;
+                                        tmpwarType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                         break;
                                     default:
                                         source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), token);

@@ -52,58 +52,58 @@ namespace com.quareno.got.protocol
                 // field 3 at all. The other members are written as fixed wire numbers taken from
                 // the switch, not from a cast. Example: Castle goes out as header 18 followed by
                 // value 08.
-                if ((int)val != (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_None))
+                if ((int)val != (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                     global::com.quareno.got.protocol.AllianceWarTypeEnum _enum17 = (global::com.quareno.got.protocol.AllianceWarTypeEnum) val;
                     switch(_enum17)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_None:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_NorthWar:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Towers_Strongholds:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 2, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_CenterCity:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 3, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Miracle:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 4, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_DragonIsland:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 5, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_HumanKingdom:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 6, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_AnotherBattlefield:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 7, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Castle:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 8, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Treasure:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 9, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_RELIC:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 10, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Capitals:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 11, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Dragon_conflict:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 12, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Dragon:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 13, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_JyTreasure:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 14, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Orc:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 15, P_1);
                             break;
                         default:
@@ -128,7 +128,7 @@ namespace com.quareno.got.protocol
             int num;
             // This holds the decoded war type between the switch and the assignment. It starts at
             // None, the same value the writer omits.
-            global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_None;
+            global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             // ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item, and
             // that ends the loop. Fields are handled in whatever order they arrive.
             while ((num = P_1.ReadFieldHeader()) > 0)
@@ -194,53 +194,53 @@ namespace com.quareno.got.protocol
                         // the whole read instead of being kept as extension data.
                         switch(_enum16)
                         {
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_None:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_None;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_NorthWar:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_NorthWar;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Towers_Strongholds:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Towers_Strongholds;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_CenterCity:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_CenterCity;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Miracle:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Miracle;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_DragonIsland:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_DragonIsland;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_HumanKingdom:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_HumanKingdom;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_AnotherBattlefield:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_AnotherBattlefield;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Castle:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Castle;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Treasure:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Treasure;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_RELIC:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_RELIC;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Capitals:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Capitals;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Dragon_conflict:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Dragon_conflict;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Dragon:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Dragon;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_JyTreasure:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_JyTreasure;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Orc:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Orc;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _enum16);
@@ -672,59 +672,59 @@ namespace com.quareno.got.protocol
             }
             {
                 global::com.quareno.got.protocol.AllianceWarTypeEnum val = P_0.warType;
-                if ((int)val != (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_None))
+                if ((int)val != (int)(global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR))
                 {
                     // Field 2 as a varint has header 10. Example: Orc is written as 10 0F.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                     global::com.quareno.got.protocol.AllianceWarTypeEnum _enum12 = (global::com.quareno.got.protocol.AllianceWarTypeEnum) val;
                     switch(_enum12)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_None:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_NorthWar:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Towers_Strongholds:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 2, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_CenterCity:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 3, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Miracle:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 4, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_DragonIsland:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 5, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_HumanKingdom:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 6, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_AnotherBattlefield:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 7, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Castle:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 8, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Treasure:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 9, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_RELIC:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 10, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Capitals:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 11, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Dragon_conflict:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 12, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Dragon:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 13, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_JyTreasure:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 14, P_1);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Orc:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                             ProtoBuf.ProtoWriter.WriteInt32((int) 15, P_1);
                             break;
                         default:
@@ -743,7 +743,7 @@ namespace com.quareno.got.protocol
         private static global::com.quareno.got.protocol.SCRtsTroopDetailInfo Read(global::com.quareno.got.protocol.SCRtsTroopDetailInfo P_0, ProtoBuf.ProtoReader P_1)
         {
             int num;
-            global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_None;
+            global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             while ((num = P_1.ReadFieldHeader()) > 0)
                 switch (num)
                 {
@@ -782,53 +782,53 @@ namespace com.quareno.got.protocol
                         // keeps whatever troops were already read.
                         switch(_enum19)
                         {
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_None:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_None;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_NorthWar:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_NorthWar;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Towers_Strongholds:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Towers_Strongholds;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_CenterCity:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_CenterCity;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Miracle:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Miracle;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_DragonIsland:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_DragonIsland;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_HumanKingdom:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_HumanKingdom;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_AnotherBattlefield:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_AnotherBattlefield;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Castle:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Castle;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Treasure:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Treasure;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_RELIC:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_RELIC;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Capitals:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Capitals;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Dragon_conflict:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Dragon_conflict;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Dragon:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Dragon;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_JyTreasure:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_JyTreasure;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
-                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Orc:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarType_Orc;
+                            case (int) global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _enum19);

@@ -119,53 +119,53 @@ namespace com.quareno.got.protocol {
       // enum without both cases makes this end throw on write and the other end throw on read.
       switch(instance.warType)
       {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OLD_SEEDS:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OLD_SEEDS, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DARK_FOREST:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DARK_FOREST, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.TECHNOLOGIES:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.TECHNOLOGIES, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GARRISONS:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GARRISONS, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.EMBLEM:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EMBLEM, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_DEFENSE:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_DEFENSE, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NORTH_WAR:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NORTH_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DRAGON_WAR:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DRAGON_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR_HISTORY_DATA:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR_HISTORY_DATA, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DOOMSDAY_WAR:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DOOMSDAY_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_FIELD_WAR:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_FIELD_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ACE_OF_SPADES:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ACE_OF_SPADES, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WINTER_FELL_WAR:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WINTER_FELL_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, writer);
         break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.TANABATA_WAR:
-        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.TANABATA_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer);
         break;
         default:
         // A value outside the listed members, such as an integer cast to the enum, stops the write
@@ -180,7 +180,7 @@ namespace com.quareno.got.protocol {
       int num;
       // The starting value only keeps tmp1 definitely assigned. When field 2 never arrives,
       // instance.warType is left as it was.
-      global::com.quareno.got.protocol.AllianceWarTypeEnum tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while((num = source.ReadFieldHeader()) > 0) {
         switch(num) {
           case 1: // .dragons
@@ -202,22 +202,22 @@ namespace com.quareno.got.protocol {
           int num_2 = source.ReadInt32();
           switch(num_2)
           {
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OLD_SEEDS: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OLD_SEEDS; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DARK_FOREST: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DARK_FOREST; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.TECHNOLOGIES: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.TECHNOLOGIES; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GARRISONS: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GARRISONS; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EMBLEM: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.EMBLEM; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_DEFENSE: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_DEFENSE; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NORTH_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NORTH_WAR; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DRAGON_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DRAGON_WAR; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR_HISTORY_DATA: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR_HISTORY_DATA; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DOOMSDAY_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DOOMSDAY_WAR; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_FIELD_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_FIELD_WAR; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ACE_OF_SPADES: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ACE_OF_SPADES; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WINTER_FELL_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WINTER_FELL_WAR; break;
-            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.TANABATA_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.TANABATA_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
             // A number with no matching member throws instead of being stored as an undefined enum
             // value.
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num_2); break;

@@ -412,7 +412,7 @@ namespace com.quareno.got.protocol{
 			global::com.quareno.got.protocol.AllianceWarPhase phase = obj.phase;
 			// RUIN_GUARD is treated as the default and not written. A reader that finds no field 1
 			// keeps whatever phase the object was built with.
-			if (phase != global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_RUIN_GUARD)
+			if (phase != global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_SEASON_IDLE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				// Each enum member is matched to its wire number by name, so the bytes do not
@@ -420,28 +420,28 @@ namespace com.quareno.got.protocol{
 				// and END as 8.
 				switch (phase)
 				{
-				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_RUIN_GUARD:
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_SEASON_IDLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_TRAIN:
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_APPLY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_CAMP_MATCH:
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_READY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_CAMP_DISPLAY:
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_ENTER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_LEVEL_MATCH:
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_BATTLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_LEVEL_PREPARE:
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_ROUND_IDLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_FREEZE:
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_END:
+				case global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_CHAMPION:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 					break;
 				default:
@@ -461,18 +461,18 @@ namespace com.quareno.got.protocol{
 			}
 			global::com.quareno.got.protocol.AllianceWarMatchLevelEnum matchLevel = obj.matchLevel;
 			// PREPARE is the omitted default for matchLevel; MATCH goes out as 2 and RESULT as 3.
-			if (matchLevel != global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.ALLIANCE_WAR_MATH_LEVEL_PREPARE)
+			if (matchLevel != global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				switch (matchLevel)
 				{
-				case global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.ALLIANCE_WAR_MATH_LEVEL_PREPARE:
+				case global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.ALLIANCE_WAR_MATH_LEVEL_MATCH:
+				case global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_JIA_LEAGUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.ALLIANCE_WAR_MATH_LEVEL_RESULT:
+				case global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_YI_LEAGUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
@@ -531,31 +531,31 @@ namespace com.quareno.got.protocol{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 					switch (allianceWarApplyEnum)
 					{
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_1:
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME:
 						global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_2:
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME:
 						global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_3:
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME:
 						global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_4:
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME:
 						global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_5:
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME:
 						global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_6:
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME:
 						global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_7:
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME:
 						global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_8:
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME:
 						global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_9:
+					case global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME:
 						global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 						break;
 					default:
@@ -625,34 +625,34 @@ namespace com.quareno.got.protocol{
 					switch (num2)
 					{
 					case 1:
-						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_RUIN_GUARD;
+						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_SEASON_IDLE;
 						break;
 					case 2:
-						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_TRAIN;
+						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_APPLY;
 						break;
 					case 3:
-						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_CAMP_MATCH;
+						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_READY;
 						break;
 					case 4:
-						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_CAMP_DISPLAY;
+						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_ENTER;
 						break;
 					case 5:
-						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_LEVEL_MATCH;
+						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_BATTLE;
 						break;
 					case 6:
-						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_LEVEL_PREPARE;
+						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_ROUND_IDLE;
 						break;
 					case 7:
-						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_FREEZE;
+						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END;
 						break;
 					case 8:
-						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_END;
+						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_CHAMPION;
 						break;
 					default:
 						// ThrowEnumException throws, so the fallback below it is never stored. It
 						// exists only so phase has a definite value on every path.
 						reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarPhase), num2);
-						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_WAR_PHASE_RUIN_GUARD;
+						phase = global::com.quareno.got.protocol.AllianceWarPhase.ALLIANCE_SEASON_IDLE;
 						break;
 					}
 					// A repeated field 1 overwrites, and the last phase read wins.
@@ -686,17 +686,17 @@ namespace com.quareno.got.protocol{
 					switch (num3)
 					{
 					case 1:
-						matchLevel = global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.ALLIANCE_WAR_MATH_LEVEL_PREPARE;
+						matchLevel = global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE;
 						break;
 					case 2:
-						matchLevel = global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.ALLIANCE_WAR_MATH_LEVEL_MATCH;
+						matchLevel = global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_JIA_LEAGUE;
 						break;
 					case 3:
-						matchLevel = global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.ALLIANCE_WAR_MATH_LEVEL_RESULT;
+						matchLevel = global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_YI_LEAGUE;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarMatchLevelEnum), num3);
-						matchLevel = global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.ALLIANCE_WAR_MATH_LEVEL_PREPARE;
+						matchLevel = global::com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE;
 						break;
 					}
 					matchLevel = (obj.matchLevel = matchLevel);
@@ -809,37 +809,37 @@ namespace com.quareno.got.protocol{
 							switch (num4)
 							{
 							case 1:
-								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_1;
+								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME;
 								break;
 							case 2:
-								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_2;
+								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME;
 								break;
 							case 3:
-								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_3;
+								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME;
 								break;
 							case 4:
-								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_4;
+								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME;
 								break;
 							case 5:
-								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_5;
+								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME;
 								break;
 							case 6:
-								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_6;
+								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME;
 								break;
 							case 7:
-								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_7;
+								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME;
 								break;
 							case 8:
-								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_8;
+								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME;
 								break;
 							case 9:
-								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_9;
+								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME;
 								break;
 							default:
 								// One bad element throws and stops the read. Elements decoded
 								// before it stay in the list.
 								reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarApplyEnum), num4);
-								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_1;
+								allianceWarApplyEnum = global::com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME;
 								break;
 							}
 							list2.Add(allianceWarApplyEnum);
@@ -859,35 +859,35 @@ namespace com.quareno.got.protocol{
 							switch (num5)
 							{
 							case 1:
-								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_1;
+								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME;
 								break;
 							case 2:
-								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_2;
+								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME;
 								break;
 							case 3:
-								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_3;
+								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME;
 								break;
 							case 4:
-								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_4;
+								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME;
 								break;
 							case 5:
-								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_5;
+								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME;
 								break;
 							case 6:
-								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_6;
+								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME;
 								break;
 							case 7:
-								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_7;
+								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME;
 								break;
 							case 8:
-								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_8;
+								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME;
 								break;
 							case 9:
-								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_9;
+								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarApplyEnum), num5);
-								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.ALLIANCE_WAR_APPLY_TIMETYPE_1;
+								allianceWarApplyEnum2 = global::com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME;
 								break;
 							}
 							list3.Add(allianceWarApplyEnum2);

@@ -406,7 +406,7 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum warType = obj.warType;
             // NORMAL is the reader's starting value, so leaving it off the wire still decodes as
             // NORMAL.
-            if (warType != AllianceWarTypeEnum.NORMAL)
+            if (warType != AllianceWarTypeEnum.NONE_WAR)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 AllianceWarTypeEnum value = warType;
@@ -415,82 +415,82 @@ namespace com.quareno.got.protocol
                 // member must also be added here and in Read.
                 switch (value)
                 {
-                    case AllianceWarTypeEnum.NORMAL:
+                    case AllianceWarTypeEnum.NONE_WAR:
                         {
                             ProtoWriter.WriteInt32(0, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.ZUDUI:
+                    case AllianceWarTypeEnum.AVA_WAR:
                         {
                             ProtoWriter.WriteInt32(1, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.ALLMISSION:
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         {
                             ProtoWriter.WriteInt32(2, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.REGIONBOSS:
+                    case AllianceWarTypeEnum.OVERLORD_WAR:
                         {
                             ProtoWriter.WriteInt32(3, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.ALLIANCEEXPLORING:
+                    case AllianceWarTypeEnum.RTS_WORLD:
                         {
                             ProtoWriter.WriteInt32(4, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.KINGDOM:
+                    case AllianceWarTypeEnum.ESSOS_WAR:
                         {
                             ProtoWriter.WriteInt32(5, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WORLDBOSS:
+                    case AllianceWarTypeEnum.LOST_PLACE:
                         {
                             ProtoWriter.WriteInt32(6, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.BUILDING:
+                    case AllianceWarTypeEnum.NAVAL_WAR:
                         {
                             ProtoWriter.WriteInt32(7, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.DEFENDTHEKING:
+                    case AllianceWarTypeEnum.GLORYWAR:
                         {
                             ProtoWriter.WriteInt32(8, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.MINEEX:
+                    case AllianceWarTypeEnum.RING_WAR:
                         {
                             ProtoWriter.WriteInt32(9, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.ALLIANCEWARGG:
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         {
                             ProtoWriter.WriteInt32(10, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.WATERCRYSTALMINE:
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR:
                         {
                             ProtoWriter.WriteInt32(11, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.CONVENING_ORDER:
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET:
                         {
                             ProtoWriter.WriteInt32(12, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.ALLIANCE_ACTIVITY_BOSS:
+                    case AllianceWarTypeEnum.GLORY_ARENA:
                         {
                             ProtoWriter.WriteInt32(13, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.BUILD_MONUMENT:
+                    case AllianceWarTypeEnum.RUIN_GUARD:
                         {
                             ProtoWriter.WriteInt32(14, writer);
                             break;
                         }
-                    case AllianceWarTypeEnum.PRISON_TRANSFER_DEFEND:
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         {
                             ProtoWriter.WriteInt32(15, writer);
                             break;
@@ -515,7 +515,7 @@ namespace com.quareno.got.protocol
             int num;
             // Holds the decoded war type until it is stored. It starts at NORMAL, matching what
             // Write omits.
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NORMAL;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -571,82 +571,82 @@ namespace com.quareno.got.protocol
                             {
                                 case 0:
                                     {
-                                        warType = AllianceWarTypeEnum.NORMAL;
+                                        warType = AllianceWarTypeEnum.NONE_WAR;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        warType = AllianceWarTypeEnum.ZUDUI;
+                                        warType = AllianceWarTypeEnum.AVA_WAR;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        warType = AllianceWarTypeEnum.ALLMISSION;
+                                        warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        warType = AllianceWarTypeEnum.REGIONBOSS;
+                                        warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        warType = AllianceWarTypeEnum.ALLIANCEEXPLORING;
+                                        warType = AllianceWarTypeEnum.RTS_WORLD;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        warType = AllianceWarTypeEnum.KINGDOM;
+                                        warType = AllianceWarTypeEnum.ESSOS_WAR;
                                         break;
                                     }
                                 case 6:
                                     {
-                                        warType = AllianceWarTypeEnum.WORLDBOSS;
+                                        warType = AllianceWarTypeEnum.LOST_PLACE;
                                         break;
                                     }
                                 case 7:
                                     {
-                                        warType = AllianceWarTypeEnum.BUILDING;
+                                        warType = AllianceWarTypeEnum.NAVAL_WAR;
                                         break;
                                     }
                                 case 8:
                                     {
-                                        warType = AllianceWarTypeEnum.DEFENDTHEKING;
+                                        warType = AllianceWarTypeEnum.GLORYWAR;
                                         break;
                                     }
                                 case 9:
                                     {
-                                        warType = AllianceWarTypeEnum.MINEEX;
+                                        warType = AllianceWarTypeEnum.RING_WAR;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        warType = AllianceWarTypeEnum.ALLIANCEWARGG;
+                                        warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                         break;
                                     }
                                 case 11:
                                     {
-                                        warType = AllianceWarTypeEnum.WATERCRYSTALMINE;
+                                        warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                         break;
                                     }
                                 case 12:
                                     {
-                                        warType = AllianceWarTypeEnum.CONVENING_ORDER;
+                                        warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                         break;
                                     }
                                 case 13:
                                     {
-                                        warType = AllianceWarTypeEnum.ALLIANCE_ACTIVITY_BOSS;
+                                        warType = AllianceWarTypeEnum.GLORY_ARENA;
                                         break;
                                     }
                                 case 14:
                                     {
-                                        warType = AllianceWarTypeEnum.BUILD_MONUMENT;
+                                        warType = AllianceWarTypeEnum.RUIN_GUARD;
                                         break;
                                     }
                                 case 15:
                                     {
-                                        warType = AllianceWarTypeEnum.PRISON_TRANSFER_DEFEND;
+                                        warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                         break;
                                     }
                                 // An out-of-range number throws rather than going to the unknown

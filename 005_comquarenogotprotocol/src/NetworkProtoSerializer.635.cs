@@ -153,19 +153,19 @@ namespace com.quareno.got.protocol {
       // It is written before the value is checked.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       switch(num1) {
-        case VipType.SILVER:
+        case VipType.WANG_ZHE_VIP:
           // A round trip depends on these casts matching the reader's case labels: 1 SILVER, 2
           // GOLD, 3 DIAMOND, 4 BLUEDIAMOND.
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)VipType.SILVER, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)VipType.WANG_ZHE_VIP, dest);
           break;
-        case VipType.GOLD:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)VipType.GOLD, dest);
+        case VipType.JIN_YING_VIP:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)VipType.JIN_YING_VIP, dest);
           break;
-        case VipType.DIAMOND:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)VipType.DIAMOND, dest);
+        case VipType.PREVIEW_VIP:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)VipType.PREVIEW_VIP, dest);
           break;
-        case VipType.BLUEDIAMOND:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)VipType.BLUEDIAMOND, dest);
+        case VipType.NONE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)VipType.NONE, dest);
           break;
         default:
           // Any VipType value outside the four listed throws instead of being written.
@@ -205,16 +205,16 @@ namespace com.quareno.got.protocol {
             // instead of keeping the value as an unknown field.
             switch(num3) {
               case 1:
-                num1 = global::com.quareno.got.protocol.VipType.SILVER;
+                num1 = global::com.quareno.got.protocol.VipType.WANG_ZHE_VIP;
                 break;
               case 2:
-                num1 = global::com.quareno.got.protocol.VipType.GOLD;
+                num1 = global::com.quareno.got.protocol.VipType.JIN_YING_VIP;
                 break;
               case 3:
-                num1 = global::com.quareno.got.protocol.VipType.DIAMOND;
+                num1 = global::com.quareno.got.protocol.VipType.PREVIEW_VIP;
                 break;
               case 4:
-                num1 = global::com.quareno.got.protocol.VipType.BLUEDIAMOND;
+                num1 = global::com.quareno.got.protocol.VipType.NONE;
                 break;
               default:
                 source.ThrowEnumException(typeof(com.quareno.got.protocol.VipType), num3);
@@ -549,13 +549,13 @@ namespace com.quareno.got.protocol {
       TaskEnum num2 = obj.taskEnum;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       switch(num2) {
-        case TaskEnum.EVERYDAY:
+        case TaskEnum.ALLIANCE:
           // The reader maps wire value 1 to EVERYDAY and 2 to HISTORY, so these casts must produce
           // exactly those numbers.
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskEnum.EVERYDAY, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskEnum.ALLIANCE, dest);
           break;
-        case TaskEnum.HISTORY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskEnum.HISTORY, dest);
+        case TaskEnum.INTERNAL:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskEnum.INTERNAL, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num2);
@@ -600,10 +600,10 @@ namespace com.quareno.got.protocol {
             // Only 1 and 2 are accepted. Any other number throws and stops the read.
             switch(num3) {
               case 1:
-                num1 = global::com.quareno.got.protocol.TaskEnum.EVERYDAY;
+                num1 = global::com.quareno.got.protocol.TaskEnum.ALLIANCE;
                 break;
               case 2:
-                num1 = global::com.quareno.got.protocol.TaskEnum.HISTORY;
+                num1 = global::com.quareno.got.protocol.TaskEnum.INTERNAL;
                 break;
               default:
                 source.ThrowEnumException(typeof(com.quareno.got.protocol.TaskEnum), num3);
@@ -637,20 +637,20 @@ namespace com.quareno.got.protocol {
       TaskTypeEnum num1 = obj.taskType;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(num1) {
-        case TaskTypeEnum.DAY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskTypeEnum.DAY, dest);
+        case TaskTypeEnum.TASK_BUILDING:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_BUILDING, dest);
           break;
-        case TaskTypeEnum.ACHIEVEMENT:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskTypeEnum.ACHIEVEMENT, dest);
+        case TaskTypeEnum.TASK_MILITARY:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_MILITARY, dest);
           break;
-        case TaskTypeEnum.STORY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskTypeEnum.STORY, dest);
+        case TaskTypeEnum.TASK_TECH:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_TECH, dest);
           break;
-        case TaskTypeEnum.BATTLE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskTypeEnum.BATTLE, dest);
+        case TaskTypeEnum.TASK_GROWING:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_GROWING, dest);
           break;
-        case TaskTypeEnum.EXPLORE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskTypeEnum.EXPLORE, dest);
+        case TaskTypeEnum.TASK_OTHER:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)TaskTypeEnum.TASK_OTHER, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num1);
@@ -683,19 +683,19 @@ namespace com.quareno.got.protocol {
             // Wire values outside 1 to 5 throw before obj.taskType is touched.
             switch(num2) {
               case 1:
-                num1 = global::com.quareno.got.protocol.TaskTypeEnum.DAY;
+                num1 = global::com.quareno.got.protocol.TaskTypeEnum.TASK_BUILDING;
                 break;
               case 2:
-                num1 = global::com.quareno.got.protocol.TaskTypeEnum.ACHIEVEMENT;
+                num1 = global::com.quareno.got.protocol.TaskTypeEnum.TASK_MILITARY;
                 break;
               case 3:
-                num1 = global::com.quareno.got.protocol.TaskTypeEnum.STORY;
+                num1 = global::com.quareno.got.protocol.TaskTypeEnum.TASK_TECH;
                 break;
               case 4:
-                num1 = global::com.quareno.got.protocol.TaskTypeEnum.BATTLE;
+                num1 = global::com.quareno.got.protocol.TaskTypeEnum.TASK_GROWING;
                 break;
               case 5:
-                num1 = global::com.quareno.got.protocol.TaskTypeEnum.EXPLORE;
+                num1 = global::com.quareno.got.protocol.TaskTypeEnum.TASK_OTHER;
                 break;
               default:
                 source.ThrowEnumException(typeof(com.quareno.got.protocol.TaskTypeEnum), num2);
@@ -749,11 +749,11 @@ namespace com.quareno.got.protocol {
       TeamTypeEnum num1 = obj.teamType;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(num1) {
-        case TeamTypeEnum.PVP_ATTACK:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)TeamTypeEnum.PVP_ATTACK, dest);
+        case TeamTypeEnum.TREASURE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)TeamTypeEnum.TREASURE, dest);
           break;
-        case TeamTypeEnum.PVE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)TeamTypeEnum.PVE, dest);
+        case TeamTypeEnum.MARRIAGE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)TeamTypeEnum.MARRIAGE, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num1);

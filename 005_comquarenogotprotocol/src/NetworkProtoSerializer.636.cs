@@ -37,8 +37,8 @@ namespace com.quareno.got.protocol
             // as an unnamed enum value.
             switch (num)
             {
-              case 0: teamType = TeamTypeEnum.Party; break;
-              case 1: teamType = TeamTypeEnum.Band; break;
+              case 0: teamType = TeamTypeEnum.TREASURE; break;
+              case 1: teamType = TeamTypeEnum.MARRIAGE; break;
               // ThrowEnumException does not return, so the break after it is never reached.
               default: P_1.ThrowEnumException(typeof(TeamTypeEnum), num); break;
             }
@@ -99,10 +99,10 @@ namespace com.quareno.got.protocol
 	      default:
 	        global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, teamType);
 	        break;
-	      case TeamTypeEnum.Party:
+	      case TeamTypeEnum.TREASURE:
 	        global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 	        break;
-	      case TeamTypeEnum.Band:
+	      case TeamTypeEnum.MARRIAGE:
 	        global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 	        break;
 	    }
@@ -136,8 +136,8 @@ namespace com.quareno.got.protocol
             int num = P_1.ReadInt32();
             switch (num)
             {
-              case 0: teamType = TeamTypeEnum.Party; break;
-              case 1: teamType = TeamTypeEnum.Band; break;
+              case 0: teamType = TeamTypeEnum.TREASURE; break;
+              case 1: teamType = TeamTypeEnum.MARRIAGE; break;
               default: P_1.ThrowEnumException(typeof(TeamTypeEnum), num); break;
             }
             teamType = P_0.teamType = teamType;
@@ -204,10 +204,10 @@ namespace com.quareno.got.protocol
 	      default:
 	        global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, teamType);
 	        break;
-	      case TeamTypeEnum.Party:
+	      case TeamTypeEnum.TREASURE:
 	        global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 	        break;
-	      case TeamTypeEnum.Band:
+	      case TeamTypeEnum.MARRIAGE:
 	        global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 	        break;
 	    }
@@ -256,8 +256,8 @@ namespace com.quareno.got.protocol
             int num = P_1.ReadInt32();
             switch (num)
             {
-              case 0: teamType = TeamTypeEnum.Party; break;
-              case 1: teamType = TeamTypeEnum.Band; break;
+              case 0: teamType = TeamTypeEnum.TREASURE; break;
+              case 1: teamType = TeamTypeEnum.MARRIAGE; break;
               default: P_1.ThrowEnumException(typeof(TeamTypeEnum), num); break;
             }
             teamType = P_0.teamType = teamType;
@@ -507,277 +507,277 @@ namespace com.quareno.got.protocol
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, shopType);
           break;
-        case ShopType.GENERAL:
+        case ShopType.CRISTAL_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
           break;
-        case ShopType.MYSTERIOUS:
+        case ShopType.ALLIANCE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
           break;
-        case ShopType.FORTUNE:
+        case ShopType.FOOD_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
           break;
-        case ShopType.SHOP4:
+        case ShopType.IRON_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
           break;
-        case ShopType.EQUIP_HALL:
+        case ShopType.STONE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
           break;
-        case ShopType.ITEM_HALL:
+        case ShopType.TIMBER_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
           break;
-        case ShopType.FAVOR_HALL:
+        case ShopType.COPPER_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
           break;
-        case ShopType.FRAGMENT:
+        case ShopType.GIFT_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
           break;
-        case ShopType.STORE:
+        case ShopType.ACTION_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
           break;
-        case ShopType.CONTRIBUTE:
+        case ShopType.FORCE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
           break;
-        case ShopType.PROMOTION:
+        case ShopType.VITALITY_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
           break;
-        case ShopType.FACE_BOOK:
+        case ShopType.ENERGY_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
           break;
-        case ShopType.RUNE:
+        case ShopType.QUEUE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(31, P_1);
           break;
-        case ShopType.LUCKY_WHITE_DRAGON:
+        case ShopType.MARCH_QUEUE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(32, P_1);
           break;
-        case ShopType.ARTIFACT:
+        case ShopType.ALLIANCE_WAR_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(36, P_1);
           break;
-        case ShopType.RANK_HERO_HALL:
+        case ShopType.NORTH_WAR_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(37, P_1);
           break;
-        case ShopType.ARTIFACT_UNION:
+        case ShopType.RECYCLE_ITEM_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(38, P_1);
           break;
-        case ShopType.IRON:
+        case ShopType.ADVISER_POWER_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(40, P_1);
           break;
-        case ShopType.MYSTERIOUS_RECOVERY:
+        case ShopType.PROTECTIVE_COVER_SKIN_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(41, P_1);
           break;
-        case ShopType.SECRET_GIFT:
+        case ShopType.SHIELD_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(102, P_1);
           break;
-        case ShopType.ENERGY_STORE:
+        case ShopType.ARMY_ATTACK_POWER:
           global::ProtoBuf.ProtoWriter.WriteInt32(103, P_1);
           break;
-        case ShopType.RECYLE:
+        case ShopType.ARMY_DEFENSIVE_POWER:
           global::ProtoBuf.ProtoWriter.WriteInt32(104, P_1);
           break;
-        case ShopType.LIMITED:
+        case ShopType.ANTI_INVESTIGATE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(105, P_1);
           break;
-        case ShopType.INTEGRAL_EQUIP:
+        case ShopType.ARMY_SCALE:
           global::ProtoBuf.ProtoWriter.WriteInt32(106, P_1);
           break;
-        case ShopType.INTEGRAL_ITEM:
+        case ShopType.ARMY_PROVISION_DECREASE:
           global::ProtoBuf.ProtoWriter.WriteInt32(107, P_1);
           break;
-        case ShopType.INTERGRAL_DRAGON:
+        case ShopType.MARCH_SPEED:
           global::ProtoBuf.ProtoWriter.WriteInt32(108, P_1);
           break;
-        case ShopType.FAIRYLAND:
+        case ShopType.MILITARY_FRAUD_RULE:
           global::ProtoBuf.ProtoWriter.WriteInt32(109, P_1);
           break;
-        case ShopType.ARENA:
+        case ShopType.LORD_EXP_INCREASE:
           global::ProtoBuf.ProtoWriter.WriteInt32(110, P_1);
           break;
-        case ShopType.ARENAPRO:
+        case ShopType.KILL_MONSTER_DAMAGE:
           global::ProtoBuf.ProtoWriter.WriteInt32(111, P_1);
           break;
-        case ShopType.ARENA_LADDER:
+        case ShopType.BUILDING_SPEED:
           global::ProtoBuf.ProtoWriter.WriteInt32(112, P_1);
           break;
-        case ShopType.PRESTIGE:
+        case ShopType.STUDY_SPEED:
           global::ProtoBuf.ProtoWriter.WriteInt32(113, P_1);
           break;
-        case ShopType.DLC_REDEEM:
+        case ShopType.SOLDIER_TRAINING_SPEED:
           global::ProtoBuf.ProtoWriter.WriteInt32(114, P_1);
           break;
-        case ShopType.BEAUTY_REDEEM:
+        case ShopType.RESOURCE_COLLECT_SPEED:
           global::ProtoBuf.ProtoWriter.WriteInt32(115, P_1);
           break;
-        case ShopType.WING:
+        case ShopType.FOOD_PROVISION:
           global::ProtoBuf.ProtoWriter.WriteInt32(116, P_1);
           break;
-        case ShopType.LEGEND_EQUIP:
+        case ShopType.STONE_PROVISION:
           global::ProtoBuf.ProtoWriter.WriteInt32(117, P_1);
           break;
-        case ShopType.MERIDIAN:
+        case ShopType.TIMBER_PROVISION:
           global::ProtoBuf.ProtoWriter.WriteInt32(118, P_1);
           break;
-        case ShopType.ROLE_EQUIP:
+        case ShopType.IRON_PROVISION:
           global::ProtoBuf.ProtoWriter.WriteInt32(119, P_1);
           break;
-        case ShopType.ALLIANCE_BOSS_SCORE:
+        case ShopType.GOLD_PROVISION:
           global::ProtoBuf.ProtoWriter.WriteInt32(120, P_1);
           break;
-        case ShopType.ROLE_SALE:
+        case ShopType.TRAIN_SCALE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(121, P_1);
           break;
-        case ShopType.OA_YEAR_2015:
+        case ShopType.MATERIAL_BOX:
           global::ProtoBuf.ProtoWriter.WriteInt32(201, P_1);
           break;
-        case ShopType.HOT_WISH:
+        case ShopType.DIAMOND_BOX:
           global::ProtoBuf.ProtoWriter.WriteInt32(251, P_1);
           break;
-        case ShopType.NEW_CHRISTMAS_WISH:
+        case ShopType.DIAMOND_EXTRACTOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(252, P_1);
           break;
-        case ShopType.NEW_YEAR_2015_EVENT_BOOK:
+        case ShopType.VIP_POINT_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(253, P_1);
           break;
-        case ShopType.PRIVILEGE_HALL:
+        case ShopType.BUIDING_QUEUE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(311, P_1);
           break;
-        case ShopType.UNION_SHOP:
+        case ShopType.TRAINING_QUEUE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(312, P_1);
           break;
-        case ShopType.UNION_ARTIFACT_SHOP:
+        case ShopType.TREATMENT_QUEUE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(313, P_1);
           break;
-        case ShopType.LUCKY_CAT_SHOP:
+        case ShopType.WALL_QUEUE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(314, P_1);
           break;
-        case ShopType.ACTIVRATE_GIFT_SHOP:
+        case ShopType.STUDY_QUEUE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(315, P_1);
           break;
-        case ShopType.FUU_DRAGON:
+        case ShopType.KVK_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(319, P_1);
           break;
-        case ShopType.ACTIVTY_SHOPS_CALENDAR_SHOP:
+        case ShopType.LORD_EXP_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(1005, P_1);
           break;
         // The SUMMER cases are listed as 10102, 10101, 10103, 10104. The switch matches on the
         // enum name, so this order has no effect on the bytes written.
-        case ShopType.ACTIVTY_SHOPS_CALENDAR_SHOP_SUMMER_SMALL:
+        case ShopType.SHACKLE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(10102, P_1);
           break;
-        case ShopType.ACTIVTY_SHOPS_CALENDAR_SHOP_SUMMER:
+        case ShopType.IRON_VALT_KEY:
           global::ProtoBuf.ProtoWriter.WriteInt32(10101, P_1);
           break;
-        case ShopType.ACTIVTY_SHOPS_CALENDAR_SHOP_SUMMER_SMALL_1:
+        case ShopType.SOUL_STONE:
           global::ProtoBuf.ProtoWriter.WriteInt32(10103, P_1);
           break;
-        case ShopType.ACTIVTY_SHOPS_CALENDAR_SHOP_SUMMER_SMALL_2:
+        case ShopType.GOLD_HAMMER:
           global::ProtoBuf.ProtoWriter.WriteInt32(10104, P_1);
           break;
-        case ShopType.FIXED_SHOP_20140822_YJLHZL_2:
+        case ShopType.ALLIANCE_CHALLENGE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(20001, P_1);
           break;
-        case ShopType.FIXED_SHOP_20140821_YJLDDH_1:
+        case ShopType.VIP_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(20002, P_1);
           break;
-        case ShopType.FIXED_SHOP_20140821_TYJLYZZ_1:
+        case ShopType.WHITE_WALKER_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(30001, P_1);
           break;
-        case ShopType.SHOP_TUANBAO:
+        case ShopType.OVERLORD_WAR_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(35000, P_1);
           break;
-        case ShopType.EQUIP_YC_BAOXIANG:
+        case ShopType.OVERLORD_WAR_SHOP_2:
           global::ProtoBuf.ProtoWriter.WriteInt32(35001, P_1);
           break;
-        case ShopType.SMALL_PACK_YC_5J_BAOXIANG:
+        case ShopType.SPECIAL_GIFT_DAILY_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(35002, P_1);
           break;
-        case ShopType.SHOP_JINSHENG:
+        case ShopType.SPECIAL_GIFT_WEEKLY_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(35003, P_1);
           break;
-        case ShopType.SHOP_JINSHEN5W:
+        case ShopType.DIG_TREASURE_WAR_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(35004, P_1);
           break;
-        case ShopType.ACTIVITY_SHOPS_DAABAO_SEE:
+        case ShopType.ALLIANCE_WAR_QUIZ_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(41002, P_1);
           break;
-        case ShopType.ACTIVITY_SHOPS_BEAUTY_15_2_VIP:
+        case ShopType.MARRIAGE_DAILY_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(41004, P_1);
           break;
-        case ShopType.ACTIVITY_SHOPS_VIT_IRON:
+        case ShopType.UNMARRIAGED_WEEKLY_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(41005, P_1);
           break;
-        case ShopType.ACTIVITY_SHOPS_SUMMER_GIFT:
+        case ShopType.NK_INVADE_EXCHANGE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50001, P_1);
           break;
-        case ShopType.ACTIVITY_SHOPS_COUNTRY_VS:
+        case ShopType.CASTLE_SKIN_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50002, P_1);
           break;
-        case ShopType.ACTIVITY_SHOPS_VARIOUS_YIJIE:
+        case ShopType.SLOT_MACHINE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50003, P_1);
           break;
-        case ShopType.ACTIVTY_SHOPS_WISH_DAILYUSE:
+        case ShopType.RECALL_PASS_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(40002, P_1);
           break;
-        case ShopType.ACTIVITY_SHOPS_20150725_DBJGWC:
+        case ShopType.DIG_TREASURE_WAR_LIFELONG_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50004, P_1);
           break;
-        case ShopType.ACTIVITY_SHOPS_BUSINESS_TEAM:
+        case ShopType.NEW_SLOT_MACHINE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50005, P_1);
           break;
-        case ShopType.SELECT_SHOP_20150808:
+        case ShopType.WEAPON_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50006, P_1);
           break;
-        case ShopType.ACTIVITY_SHOPS_ENERGY_CHARGE:
+        case ShopType.NAVAL_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50007, P_1);
           break;
-        case ShopType.ACTIVITY_SHOPS_IRON_EXCHANGE:
+        case ShopType.NAVAL_SHOP_STAGE1:
           global::ProtoBuf.ProtoWriter.WriteInt32(50008, P_1);
           break;
-        case ShopType.ACTIVITY_SHOPS_ENERGY_CHARGE_EXCHANGE:
+        case ShopType.NAVAL_SHOP_STAGE2:
           global::ProtoBuf.ProtoWriter.WriteInt32(50009, P_1);
           break;
-        case ShopType.ACTIVITY_SHOPS_POWER_EXCHANGE:
+        case ShopType.NAVAL_SHOP_STAGE3:
           global::ProtoBuf.ProtoWriter.WriteInt32(50010, P_1);
           break;
-        case ShopType.AMERICAN_DAY_GIFT_CO:
+        case ShopType.NAVAL_SHOP_STAGE4:
           global::ProtoBuf.ProtoWriter.WriteInt32(50011, P_1);
           break;
-        case ShopType.ARENA_HONOR_EXCHANGE:
+        case ShopType.RUINS_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50012, P_1);
           break;
-        case ShopType.LIMITED_PACK_ACHIEVE:
+        case ShopType.LOST_PLACE_DAILY_REFRESH_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50013, P_1);
           break;
-        case ShopType.BAIMENG_SALE:
+        case ShopType.LOST_PLACE_HALF_MOON_REFRESH_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50014, P_1);
           break;
-        case ShopType.DAILY_USE_EXCHANGE:
+        case ShopType.LOST_PLACE_SEASON_REFRESH_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50015, P_1);
           break;
-        case ShopType.BAIMENG_SALE_CONTROL:
+        case ShopType.SUPERIOR_KNIGHT_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50016, P_1);
           break;
-        case ShopType.BAIMENG_SALE_NEW:
+        case ShopType.PRIMARY_KNIGHT_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50017, P_1);
           break;
-        case ShopType.ACTIVTY_SHOPS_CALENDAR_SHOP_OCTOBER_2015_FRIUTS:
+        case ShopType.RTS_PLAYOFFS_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(41012, P_1);
           break;
-        case ShopType.PIG_CASH_SALE:
+        case ShopType.BOUNTY_ACTIVITY_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(10135, P_1);
           break;
-        case ShopType.GROWTH_PACKAGE:
+        case ShopType.ESCORT_FUNCTION_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(50030, P_1);
           break;
         // From here the values exceed 100000; as varints they take three bytes instead of two.
-        case ShopType.HIDDEN_GUSET:
+        case ShopType.TREASURE_CRATING_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(100001, P_1);
           break;
-        case ShopType.BURNING_SUMMER_EQUIP_POINT_1:
+        case ShopType.KINGDOM_CHALLENGE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(101302, P_1);
           break;
-        case ShopType.BURNING_SUMMER_EQUIP_POINT_2:
+        case ShopType.HORSE_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(101303, P_1);
           break;
-        case ShopType.BURNING_SUMMER_HERO_POINT:
+        case ShopType.HORSE_CHAMPION_SHOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(101304, P_1);
           break;
       }

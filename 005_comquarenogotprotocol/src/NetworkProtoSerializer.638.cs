@@ -869,17 +869,17 @@ namespace com.quareno.got.protocol
 			UasAddictionType type = instance.type;
 			// UO_REAL_NAME is the default and is not written, so it maps to wire value 0. Only
 			// UO_MINOR_NAME produces field 1, with value 1.
-			if (type != UasAddictionType.UO_REAL_NAME)
+			if (type != UasAddictionType.EARLY_WARN)
 			{
 				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				// The enum is mapped to fixed wire numbers rather than cast. Any other enum value
 				// throws, even if it is defined elsewhere.
 				switch (type)
 				{
-				case UasAddictionType.UO_REAL_NAME:
+				case UasAddictionType.EARLY_WARN:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case UasAddictionType.UO_MINOR_NAME:
+				case UasAddictionType.ADDICTION_TIME_UP:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:
@@ -894,7 +894,7 @@ namespace com.quareno.got.protocol
 			int num;
 			// Holds the decoded value before it is assigned. If field 1 never arrives,
 			// instance.type is not touched and keeps its default.
-			UasAddictionType type = UasAddictionType.UO_REAL_NAME;
+			UasAddictionType type = UasAddictionType.EARLY_WARN;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				if (num == 1)
@@ -911,10 +911,10 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						type = UasAddictionType.UO_REAL_NAME;
+						type = UasAddictionType.EARLY_WARN;
 						break;
 					case 1:
-						type = UasAddictionType.UO_MINOR_NAME;
+						type = UasAddictionType.ADDICTION_TIME_UP;
 						break;
 					default:
 						source.ThrowEnumException(typeof(UasAddictionType), num2);

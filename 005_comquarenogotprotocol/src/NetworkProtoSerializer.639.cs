@@ -445,59 +445,59 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         global::com.quareno.got.protocol.AllianceWarTypeEnum val0 = P_0.warType;
         // ALW_STORM maps to 0, the default, and is never written. A reader that sees no field 2
         // falls back to its own default.
-        if(val0!=global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_STORM)
+        if(val0!=global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
         {
             ProtoWriter.WriteFieldHeader(2,WireType.Variant,P_1);
             // Members map to fixed wire numbers 0 to 15; for example, ALW_CASTLE is sent as 15.
             // The mapping is by name, so reordering the enum members leaves the wire value alone.
             // Changing a number here changes what existing peers read.
             switch (val0) {
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_STORM:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                 ProtoWriter.WriteInt32(0, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_RAID:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                 ProtoWriter.WriteInt32(1, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_RAGE:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                 ProtoWriter.WriteInt32(2, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_RAID_RAGE_CHAMP:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                 ProtoWriter.WriteInt32(3, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_RAID_RAGE_REWARD:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                 ProtoWriter.WriteInt32(4, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_TOWN_WAR:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                 ProtoWriter.WriteInt32(5, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_ALL_WAR:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                 ProtoWriter.WriteInt32(6, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_ALL_WAR_CHAMP:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                 ProtoWriter.WriteInt32(7, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_WEEK_RACE:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                 ProtoWriter.WriteInt32(8, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_FIELD_WAR:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                 ProtoWriter.WriteInt32(9, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_CITY_WAR:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                 ProtoWriter.WriteInt32(10, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_DAILY_RACE:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                 ProtoWriter.WriteInt32(11, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_CITY_SCHEDULER:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                 ProtoWriter.WriteInt32(12, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_CITY_COMMON_CONTROL:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                 ProtoWriter.WriteInt32(13, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_CITY_FINAL_BATTLE:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                 ProtoWriter.WriteInt32(14, P_1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_CASTLE:
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                 ProtoWriter.WriteInt32(15, P_1);
                 break;
             default:
@@ -513,7 +513,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         int fieldNumber;
         // This local is used only when field 2 is present. If field 2 is absent, warType is not
         // assigned at all.
-        global::com.quareno.got.protocol.AllianceWarTypeEnum val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_STORM;
+        global::com.quareno.got.protocol.AllianceWarTypeEnum val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
         while((fieldNumber = P_1.ReadFieldHeader()) > 0) {
             switch(fieldNumber) {
             case 1:
@@ -545,52 +545,52 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                 int value0 = P_1.ReadInt32();
                 switch (value0) {
                 case 0:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_STORM;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                     break;
                 case 1:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_RAID;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                     break;
                 case 2:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_RAGE;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                 case 3:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_RAID_RAGE_CHAMP;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                 case 4:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_RAID_RAGE_REWARD;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                     break;
                 case 5:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_TOWN_WAR;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                 case 6:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_ALL_WAR;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                     break;
                 case 7:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_ALL_WAR_CHAMP;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                 case 8:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_WEEK_RACE;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                     break;
                 case 9:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_FIELD_WAR;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                     break;
                 case 10:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_CITY_WAR;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                 case 11:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_DAILY_RACE;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                 case 12:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_CITY_SCHEDULER;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                 case 13:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_CITY_COMMON_CONTROL;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                 case 14:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_GUARD_CITY_CITY_FINAL_BATTLE;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                 case 15:
-                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_CASTLE;
+                    val0 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                 default:
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), value0);

@@ -90,87 +90,87 @@ namespace com.quareno.got.protocol {
       // run from 1 to 21 with no 0. They must match the reading switch in
       // Read(AllianceWarReportShareRequest) entry for entry.
       switch (_channel) {
-        case ChatChannel.CHAT_CHANNEL_SYSTEM: {
+        case ChatChannel.CHAT_WORLD: {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_COUNTRY: {
+        case ChatChannel.CHAT_ALLIANCE: {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ALLIANCE: {
+        case ChatChannel.CHAT_PRIVATE: {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_BROADCAST: {
+        case ChatChannel.CHAT_GROUP: {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_PRIVATE: {
+        case ChatChannel.CHAT_CROSS_GROUP: {
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_NEARBY: {
+        case ChatChannel.CHAT_WHITE_WALKER: {
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_LEGION: {
+        case ChatChannel.CHAT_OVERLORD_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_NEARBY: {
+        case ChatChannel.CHAT_MY_LANGUAGE: {
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_COUNTRY: {
+        case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR: {
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_ALLIANCE: {
+        case ChatChannel.CHAT_GLORY_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_RECRUIT: {
+        case ChatChannel.CHAT_ESSOS_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_RECRUIT_SUCCESSED: {
+        case ChatChannel.CHAT_NAVAL_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_TREASURE_RECRUIT: {
+        case ChatChannel.CHAT_LOST_PLACE_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_TREASURE_RECRUIT_SUCCESSED: {
+        case ChatChannel.CHAT_LOST_PLACE_CAMP: {
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_EXPEDITION_RECRUIT: {
+        case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER: {
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_EXPEDITION_RECRUIT_SUCCESSED: {
+        case ChatChannel.CHAT_MORE_ALLIANCE: {
             ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_SELF_EXPEDITION_RECRUIT: {
+        case ChatChannel.CHAT_GLOARY_ARENA: {
             ProtoBuf.ProtoWriter.WriteInt32(17, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_SELF_EXPEDITION_RECRUIT_SUCCESSED: {
+        case ChatChannel.CHAT_GLOARY_ARENA_CAMP: {
             ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_ALLIANCE_WAR_SIGNUP: {
+        case ChatChannel.CHAT_RG_CAMP: {
             ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_ALLIANCE_WAR: {
+        case ChatChannel.CHAT_RG_WAR_SPECTATOR: {
             ProtoBuf.ProtoWriter.WriteInt32(20, writer);
             break;
           }
-        case ChatChannel.CHAT_CHANNEL_ARMY_OP_ALLIANCE_WAR_REPORT: {
+        case ChatChannel.NORTH_WAR_SPECTATOR: {
             ProtoBuf.ProtoWriter.WriteInt32(21, writer);
             break;
           }
@@ -188,67 +188,67 @@ namespace com.quareno.got.protocol {
       // This table is repeated in every writer and reader of AllianceWarTypeEnum in this file.
       // Adding a war type means extending all of those tables the same way.
       switch (_warType) {
-        case AllianceWarTypeEnum.ALLIANCE_WAR_HOME: {
+        case AllianceWarTypeEnum.NONE_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_WAR_ARENA: {
+        case AllianceWarTypeEnum.AVA_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_WAR_EDEN: {
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_FRIENDLY_MATCH: {
+        case AllianceWarTypeEnum.OVERLORD_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_BATTLE_OCCUPATION: {
+        case AllianceWarTypeEnum.RTS_WORLD: {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_BATTLE_CHALLANGE: {
+        case AllianceWarTypeEnum.ESSOS_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_BATTLE_WORLD_CHALLANGE: {
+        case AllianceWarTypeEnum.LOST_PLACE: {
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_PLAYER_LAND: {
+        case AllianceWarTypeEnum.NAVAL_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_SEASON: {
+        case AllianceWarTypeEnum.GLORYWAR: {
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_PERSONAL_DUEL: {
+        case AllianceWarTypeEnum.RING_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_TEAM_DUEL: {
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_TEAM_DUEL_LADDER: {
+        case AllianceWarTypeEnum.LIGHT_KING_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_TEAM_DUEL_RECRUIT: {
+        case AllianceWarTypeEnum.ALLIANCE_SECRET: {
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_DRAGON: {
+        case AllianceWarTypeEnum.GLORY_ARENA: {
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_MIGHT_RANK: {
+        case AllianceWarTypeEnum.RUIN_GUARD: {
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_CELEBRITY_MIGHT_RANK: {
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: {
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
           }
@@ -271,7 +271,7 @@ namespace com.quareno.got.protocol {
       // These locals hold the last decoded enum value. A value reaches obj only after it was
       // recognized, since ThrowEnumException throws for anything else.
       ChatChannel chatChannel = default(ChatChannel);
-      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_HOME;
+      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1: {
@@ -299,87 +299,87 @@ namespace com.quareno.got.protocol {
               int channelValue = reader.ReadInt32();
               switch (channelValue) {
                 case 1: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_SYSTEM;
+                    chatChannel = ChatChannel.CHAT_WORLD;
                     break;
                   }
                 case 2: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_COUNTRY;
+                    chatChannel = ChatChannel.CHAT_ALLIANCE;
                     break;
                   }
                 case 3: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ALLIANCE;
+                    chatChannel = ChatChannel.CHAT_PRIVATE;
                     break;
                   }
                 case 4: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_BROADCAST;
+                    chatChannel = ChatChannel.CHAT_GROUP;
                     break;
                   }
                 case 5: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_PRIVATE;
+                    chatChannel = ChatChannel.CHAT_CROSS_GROUP;
                     break;
                   }
                 case 6: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_NEARBY;
+                    chatChannel = ChatChannel.CHAT_WHITE_WALKER;
                     break;
                   }
                 case 7: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_LEGION;
+                    chatChannel = ChatChannel.CHAT_OVERLORD_WAR;
                     break;
                   }
                 case 8: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_NEARBY;
+                    chatChannel = ChatChannel.CHAT_MY_LANGUAGE;
                     break;
                   }
                 case 9: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_COUNTRY;
+                    chatChannel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                     break;
                   }
                 case 10: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_ALLIANCE;
+                    chatChannel = ChatChannel.CHAT_GLORY_WAR;
                     break;
                   }
                 case 11: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_RECRUIT;
+                    chatChannel = ChatChannel.CHAT_ESSOS_WAR;
                     break;
                   }
                 case 12: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_RECRUIT_SUCCESSED;
+                    chatChannel = ChatChannel.CHAT_NAVAL_WAR;
                     break;
                   }
                 case 13: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_TREASURE_RECRUIT;
+                    chatChannel = ChatChannel.CHAT_LOST_PLACE_WAR;
                     break;
                   }
                 case 14: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_TREASURE_RECRUIT_SUCCESSED;
+                    chatChannel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                     break;
                   }
                 case 15: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_EXPEDITION_RECRUIT;
+                    chatChannel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                     break;
                   }
                 case 16: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_EXPEDITION_RECRUIT_SUCCESSED;
+                    chatChannel = ChatChannel.CHAT_MORE_ALLIANCE;
                     break;
                   }
                 case 17: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_SELF_EXPEDITION_RECRUIT;
+                    chatChannel = ChatChannel.CHAT_GLOARY_ARENA;
                     break;
                   }
                 case 18: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_SELF_EXPEDITION_RECRUIT_SUCCESSED;
+                    chatChannel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                     break;
                   }
                 case 19: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_ALLIANCE_WAR_SIGNUP;
+                    chatChannel = ChatChannel.CHAT_RG_CAMP;
                     break;
                   }
                 case 20: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_ALLIANCE_WAR;
+                    chatChannel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                     break;
                   }
                 case 21: {
-                    chatChannel = ChatChannel.CHAT_CHANNEL_ARMY_OP_ALLIANCE_WAR_REPORT;
+                    chatChannel = ChatChannel.NORTH_WAR_SPECTATOR;
                     break;
                   }
                 default: {
@@ -405,67 +405,67 @@ namespace com.quareno.got.protocol {
               int warTypeValue = reader.ReadInt32();
               switch (warTypeValue) {
                 case 0: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_HOME;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                     break;
                   }
                 case 1: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ARENA;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                     break;
                   }
                 case 2: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_EDEN;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                   }
                 case 3: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_FRIENDLY_MATCH;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                   }
                 case 4: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BATTLE_OCCUPATION;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                     break;
                   }
                 case 5: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BATTLE_CHALLANGE;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                   }
                 case 6: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BATTLE_WORLD_CHALLANGE;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                     break;
                   }
                 case 7: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_PLAYER_LAND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                   }
                 case 8: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_SEASON;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                     break;
                   }
                 case 9: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_PERSONAL_DUEL;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                     break;
                   }
                 case 10: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_TEAM_DUEL;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                   }
                 case 11: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_TEAM_DUEL_LADDER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                   }
                 case 12: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_TEAM_DUEL_RECRUIT;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                   }
                 case 13: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_DRAGON;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                   }
                 case 14: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_MIGHT_RANK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                   }
                 case 15: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_CELEBRITY_MIGHT_RANK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                   }
                 default: {
@@ -515,67 +515,67 @@ namespace com.quareno.got.protocol {
       AllianceWarTypeEnum _warType = obj.warType;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (_warType) {
-        case AllianceWarTypeEnum.ALLIANCE_WAR_HOME: {
+        case AllianceWarTypeEnum.NONE_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_WAR_ARENA: {
+        case AllianceWarTypeEnum.AVA_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_WAR_EDEN: {
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_FRIENDLY_MATCH: {
+        case AllianceWarTypeEnum.OVERLORD_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_BATTLE_OCCUPATION: {
+        case AllianceWarTypeEnum.RTS_WORLD: {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_BATTLE_CHALLANGE: {
+        case AllianceWarTypeEnum.ESSOS_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_BATTLE_WORLD_CHALLANGE: {
+        case AllianceWarTypeEnum.LOST_PLACE: {
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_PLAYER_LAND: {
+        case AllianceWarTypeEnum.NAVAL_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_SEASON: {
+        case AllianceWarTypeEnum.GLORYWAR: {
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_PERSONAL_DUEL: {
+        case AllianceWarTypeEnum.RING_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_TEAM_DUEL: {
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_TEAM_DUEL_LADDER: {
+        case AllianceWarTypeEnum.LIGHT_KING_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_TEAM_DUEL_RECRUIT: {
+        case AllianceWarTypeEnum.ALLIANCE_SECRET: {
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_DRAGON: {
+        case AllianceWarTypeEnum.GLORY_ARENA: {
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_MIGHT_RANK: {
+        case AllianceWarTypeEnum.RUIN_GUARD: {
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_CELEBRITY_MIGHT_RANK: {
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: {
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
           }
@@ -595,7 +595,7 @@ namespace com.quareno.got.protocol {
     private static AllianceWarReportShareResponse Read(AllianceWarReportShareResponse obj, ProtoBuf.ProtoReader reader) {
       int field;
       // Holds the last decoded war type. obj is only assigned after a recognized wire value.
-      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_HOME;
+      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
       while ((field = reader.ReadFieldHeader()) > 0) {
         if (field == 1) {
           if ((object)obj == null) {
@@ -608,67 +608,67 @@ namespace com.quareno.got.protocol {
           int warTypeValue = reader.ReadInt32();
           switch (warTypeValue) {
             case 0: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_HOME;
+                allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                 break;
               }
             case 1: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ARENA;
+                allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                 break;
               }
             case 2: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_EDEN;
+                allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               }
             case 3: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_FRIENDLY_MATCH;
+                allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               }
             case 4: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BATTLE_OCCUPATION;
+                allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               }
             case 5: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BATTLE_CHALLANGE;
+                allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               }
             case 6: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BATTLE_WORLD_CHALLANGE;
+                allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               }
             case 7: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.WAR_PLAYER_LAND;
+                allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               }
             case 8: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.WAR_SEASON;
+                allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                 break;
               }
             case 9: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.WAR_PERSONAL_DUEL;
+                allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                 break;
               }
             case 10: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.WAR_TEAM_DUEL;
+                allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               }
             case 11: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.WAR_TEAM_DUEL_LADDER;
+                allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               }
             case 12: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.WAR_TEAM_DUEL_RECRUIT;
+                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               }
             case 13: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.WAR_DRAGON;
+                allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               }
             case 14: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.WAR_MIGHT_RANK;
+                allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               }
             case 15: {
-                allianceWarTypeEnum = AllianceWarTypeEnum.WAR_CELEBRITY_MIGHT_RANK;
+                allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               }
             default: {
@@ -707,19 +707,19 @@ namespace com.quareno.got.protocol {
     private static void Write(AllianceWarReportType value, ProtoBuf.ProtoWriter writer) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (value) {
-        case AllianceWarReportType.C2S_REPORT_SHARE: {
+        case AllianceWarReportType.WORLD_REPORT: {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
           }
-        case AllianceWarReportType.C2S_REPORT_READ: {
+        case AllianceWarReportType.MY_ALLIANCE: {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
           }
-        case AllianceWarReportType.S2C_REPORT_READ: {
+        case AllianceWarReportType.ENEMY_ALLIANCE: {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
           }
-        case AllianceWarReportType.S2C_REPORT_SHARE: {
+        case AllianceWarReportType.SPECIFIC_ALLIANCE: {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
           }
@@ -738,16 +738,16 @@ namespace com.quareno.got.protocol {
       int rawValue = reader.ReadInt32();
       switch (rawValue) {
         case 1: {
-            return AllianceWarReportType.C2S_REPORT_SHARE;
+            return AllianceWarReportType.WORLD_REPORT;
           }
         case 2: {
-            return AllianceWarReportType.C2S_REPORT_READ;
+            return AllianceWarReportType.MY_ALLIANCE;
           }
         case 3: {
-            return AllianceWarReportType.S2C_REPORT_READ;
+            return AllianceWarReportType.ENEMY_ALLIANCE;
           }
         case 4: {
-            return AllianceWarReportType.S2C_REPORT_SHARE;
+            return AllianceWarReportType.SPECIFIC_ALLIANCE;
           }
         default: {
             reader.ThrowEnumException(typeof(AllianceWarReportType), rawValue);
@@ -775,67 +775,67 @@ namespace com.quareno.got.protocol {
       // The field 2 varint tag byte is 0x10, so WAR_SEASON goes out as 0x10 0x08.
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       switch (_warType) {
-        case AllianceWarTypeEnum.ALLIANCE_WAR_HOME: {
+        case AllianceWarTypeEnum.NONE_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_WAR_ARENA: {
+        case AllianceWarTypeEnum.AVA_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_WAR_EDEN: {
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_FRIENDLY_MATCH: {
+        case AllianceWarTypeEnum.OVERLORD_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_BATTLE_OCCUPATION: {
+        case AllianceWarTypeEnum.RTS_WORLD: {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_BATTLE_CHALLANGE: {
+        case AllianceWarTypeEnum.ESSOS_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_BATTLE_WORLD_CHALLANGE: {
+        case AllianceWarTypeEnum.LOST_PLACE: {
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_PLAYER_LAND: {
+        case AllianceWarTypeEnum.NAVAL_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_SEASON: {
+        case AllianceWarTypeEnum.GLORYWAR: {
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_PERSONAL_DUEL: {
+        case AllianceWarTypeEnum.RING_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_TEAM_DUEL: {
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_TEAM_DUEL_LADDER: {
+        case AllianceWarTypeEnum.LIGHT_KING_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_TEAM_DUEL_RECRUIT: {
+        case AllianceWarTypeEnum.ALLIANCE_SECRET: {
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_DRAGON: {
+        case AllianceWarTypeEnum.GLORY_ARENA: {
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_MIGHT_RANK: {
+        case AllianceWarTypeEnum.RUIN_GUARD: {
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_CELEBRITY_MIGHT_RANK: {
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: {
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
           }
@@ -854,7 +854,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static AllianceWarReturnReinforceRequest Read(AllianceWarReturnReinforceRequest obj, ProtoBuf.ProtoReader reader) {
       int field;
-      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_HOME;
+      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1: {
@@ -880,67 +880,67 @@ namespace com.quareno.got.protocol {
               int warTypeValue = reader.ReadInt32();
               switch (warTypeValue) {
                 case 0: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_HOME;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                     break;
                   }
                 case 1: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ARENA;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                     break;
                   }
                 case 2: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_EDEN;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                   }
                 case 3: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_FRIENDLY_MATCH;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                   }
                 case 4: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BATTLE_OCCUPATION;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                     break;
                   }
                 case 5: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BATTLE_CHALLANGE;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                   }
                 case 6: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BATTLE_WORLD_CHALLANGE;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                     break;
                   }
                 case 7: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_PLAYER_LAND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                   }
                 case 8: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_SEASON;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                     break;
                   }
                 case 9: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_PERSONAL_DUEL;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                     break;
                   }
                 case 10: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_TEAM_DUEL;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                   }
                 case 11: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_TEAM_DUEL_LADDER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                   }
                 case 12: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_TEAM_DUEL_RECRUIT;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                   }
                 case 13: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_DRAGON;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                   }
                 case 14: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_MIGHT_RANK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                   }
                 case 15: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_CELEBRITY_MIGHT_RANK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                   }
                 default: {
@@ -992,67 +992,67 @@ namespace com.quareno.got.protocol {
       // warType is always written. ALLIANCE_WAR_HOME still costs two bytes: 0x10 0x00.
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       switch (_warType) {
-        case AllianceWarTypeEnum.ALLIANCE_WAR_HOME: {
+        case AllianceWarTypeEnum.NONE_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_WAR_ARENA: {
+        case AllianceWarTypeEnum.AVA_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_WAR_EDEN: {
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_FRIENDLY_MATCH: {
+        case AllianceWarTypeEnum.OVERLORD_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_BATTLE_OCCUPATION: {
+        case AllianceWarTypeEnum.RTS_WORLD: {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_BATTLE_CHALLANGE: {
+        case AllianceWarTypeEnum.ESSOS_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
           }
-        case AllianceWarTypeEnum.ALLIANCE_BATTLE_WORLD_CHALLANGE: {
+        case AllianceWarTypeEnum.LOST_PLACE: {
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_PLAYER_LAND: {
+        case AllianceWarTypeEnum.NAVAL_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_SEASON: {
+        case AllianceWarTypeEnum.GLORYWAR: {
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_PERSONAL_DUEL: {
+        case AllianceWarTypeEnum.RING_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_TEAM_DUEL: {
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_TEAM_DUEL_LADDER: {
+        case AllianceWarTypeEnum.LIGHT_KING_WAR: {
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_TEAM_DUEL_RECRUIT: {
+        case AllianceWarTypeEnum.ALLIANCE_SECRET: {
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_DRAGON: {
+        case AllianceWarTypeEnum.GLORY_ARENA: {
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_MIGHT_RANK: {
+        case AllianceWarTypeEnum.RUIN_GUARD: {
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
           }
-        case AllianceWarTypeEnum.WAR_CELEBRITY_MIGHT_RANK: {
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: {
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
           }
@@ -1071,7 +1071,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static AllianceWarReturnReinforceResponse Read(AllianceWarReturnReinforceResponse obj, ProtoBuf.ProtoReader reader) {
       int field;
-      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_HOME;
+      AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1: {
@@ -1095,67 +1095,67 @@ namespace com.quareno.got.protocol {
               int warTypeValue = reader.ReadInt32();
               switch (warTypeValue) {
                 case 0: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_HOME;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                     break;
                   }
                 case 1: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_ARENA;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                     break;
                   }
                 case 2: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_EDEN;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                   }
                 case 3: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_FRIENDLY_MATCH;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                   }
                 case 4: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BATTLE_OCCUPATION;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                     break;
                   }
                 case 5: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BATTLE_CHALLANGE;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                   }
                 case 6: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BATTLE_WORLD_CHALLANGE;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                     break;
                   }
                 case 7: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_PLAYER_LAND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                   }
                 case 8: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_SEASON;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                     break;
                   }
                 case 9: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_PERSONAL_DUEL;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                     break;
                   }
                 case 10: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_TEAM_DUEL;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                   }
                 case 11: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_TEAM_DUEL_LADDER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                   }
                 case 12: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_TEAM_DUEL_RECRUIT;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                   }
                 case 13: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_DRAGON;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                   }
                 case 14: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_MIGHT_RANK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                   }
                 case 15: {
-                    allianceWarTypeEnum = AllianceWarTypeEnum.WAR_CELEBRITY_MIGHT_RANK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                   }
                 default: {

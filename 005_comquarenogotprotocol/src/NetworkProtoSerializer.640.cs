@@ -39,10 +39,10 @@ namespace com.quareno.got.protocol {
             // C# enum does not change the bytes. ALLIANCE_WAR goes out as 1 and
             // FIGHT_ARENA_DEFENDER as 2.
             switch (cautionType) {
-                case BriefCautionType.ALLIANCE_WAR:
+                case BriefCautionType.MY_CAUTION:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
                     break;
-                case BriefCautionType.FIGHT_ARENA_DEFENDER:
+                case BriefCautionType.GUARD_CAUTION:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
                     break;
                 default:
@@ -57,57 +57,57 @@ namespace com.quareno.got.protocol {
             // ALLIANCE_WAR_MIN is treated as the default and left off the wire, so field 4 appears
             // only for the other members. When field 4 is absent, the reader leaves the object's
             // warType as it was.
-            if (warType != AllianceWarTypeEnum.ALLIANCE_WAR_MIN)
+            if (warType != AllianceWarTypeEnum.NONE_WAR)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 switch (warType)
                 {
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_MIN:
+                    case AllianceWarTypeEnum.NONE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer);
                         break;
-                    case AllianceWarTypeEnum.WuYuanCheng:
+                    case AllianceWarTypeEnum.AVA_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
                         break;
-                    case AllianceWarTypeEnum.HeFei:
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
                         break;
-                    case AllianceWarTypeEnum.CangXia:
+                    case AllianceWarTypeEnum.OVERLORD_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer);
                         break;
-                    case AllianceWarTypeEnum.LiJing:
+                    case AllianceWarTypeEnum.RTS_WORLD:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer);
                         break;
-                    case AllianceWarTypeEnum.XingTai:
+                    case AllianceWarTypeEnum.ESSOS_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer);
                         break;
-                    case AllianceWarTypeEnum.XingCheng:
+                    case AllianceWarTypeEnum.LOST_PLACE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer);
                         break;
-                    case AllianceWarTypeEnum.BaiHu:
+                    case AllianceWarTypeEnum.NAVAL_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer);
                         break;
-                    case AllianceWarTypeEnum.FengHua:
+                    case AllianceWarTypeEnum.GLORYWAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer);
                         break;
-                    case AllianceWarTypeEnum.HuaiDing:
+                    case AllianceWarTypeEnum.RING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer);
                         break;
-                    case AllianceWarTypeEnum.GanLu:
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(10), writer);
                         break;
-                    case AllianceWarTypeEnum.LongMen:
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(11), writer);
                         break;
-                    case AllianceWarTypeEnum.HengJiang:
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(12), writer);
                         break;
-                    case AllianceWarTypeEnum.DunQiu:
+                    case AllianceWarTypeEnum.GLORY_ARENA:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(13), writer);
                         break;
-                    case AllianceWarTypeEnum.YingChuan:
+                    case AllianceWarTypeEnum.RUIN_GUARD:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(14), writer);
                         break;
-                    case AllianceWarTypeEnum.ALLIANCE_WAR_MAX:
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         ProtoBuf.ProtoWriter.WriteInt32((int)(15), writer);
                         break;
                     // Members outside wire numbers 0 to 15 throw rather than going out as a raw
@@ -133,7 +133,7 @@ namespace com.quareno.got.protocol {
             
             // Matches the member that Write omits. When field 4 is absent this local stays
             // ALLIANCE_WAR_MIN, but it is not assigned to the object.
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_MIN;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             
             while((field = reader.ReadFieldHeader()) > 0)
             {
@@ -176,10 +176,10 @@ namespace com.quareno.got.protocol {
                         switch (cautionValue)
                         {
                             case 1:
-                                cautionType = BriefCautionType.ALLIANCE_WAR;
+                                cautionType = BriefCautionType.MY_CAUTION;
                                 break;
                             case 2:
-                                cautionType = BriefCautionType.FIGHT_ARENA_DEFENDER;
+                                cautionType = BriefCautionType.GUARD_CAUTION;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.BriefCautionType), cautionValue);
@@ -215,52 +215,52 @@ namespace com.quareno.got.protocol {
                         switch (warValue)
                         {
                             case 0:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_MIN;
+                                warType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType = AllianceWarTypeEnum.WuYuanCheng;
+                                warType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType = AllianceWarTypeEnum.HeFei;
+                                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType = AllianceWarTypeEnum.CangXia;
+                                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType = AllianceWarTypeEnum.LiJing;
+                                warType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType = AllianceWarTypeEnum.XingTai;
+                                warType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType = AllianceWarTypeEnum.XingCheng;
+                                warType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType = AllianceWarTypeEnum.BaiHu;
+                                warType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType = AllianceWarTypeEnum.FengHua;
+                                warType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType = AllianceWarTypeEnum.HuaiDing;
+                                warType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType = AllianceWarTypeEnum.GanLu;
+                                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType = AllianceWarTypeEnum.LongMen;
+                                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType = AllianceWarTypeEnum.HengJiang;
+                                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType = AllianceWarTypeEnum.DunQiu;
+                                warType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType = AllianceWarTypeEnum.YingChuan;
+                                warType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_MAX;
+                                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), warValue);
@@ -402,13 +402,13 @@ namespace com.quareno.got.protocol {
             // type, which omits its zero member.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             switch (platform) {
-                case ClientPlatform.ANDROID:
+                case ClientPlatform.ios:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer);
                     break;
-                case ClientPlatform.IAPStore:
+                case ClientPlatform.android:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
                     break;
-                case ClientPlatform.IOS:
+                case ClientPlatform.other:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
                     break;
                 default:
@@ -422,7 +422,7 @@ namespace com.quareno.got.protocol {
             
             // Starts at ANDROID, wire number 0. When field 3 is missing, the object's
             // clientPlatform is not assigned here.
-            ClientPlatform platform = ClientPlatform.ANDROID;
+            ClientPlatform platform = ClientPlatform.ios;
             
             while((field = reader.ReadFieldHeader()) > 0)
             {
@@ -464,13 +464,13 @@ namespace com.quareno.got.protocol {
                         switch (platformValue)
                         {
                             case 0:
-                                platform = ClientPlatform.ANDROID;
+                                platform = ClientPlatform.ios;
                                 break;
                             case 1:
-                                platform = ClientPlatform.IAPStore;
+                                platform = ClientPlatform.android;
                                 break;
                             case 2:
-                                platform = ClientPlatform.IOS;
+                                platform = ClientPlatform.other;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ClientPlatform), platformValue);
@@ -649,28 +649,28 @@ namespace com.quareno.got.protocol {
             // Wire numbers run from 1 to 8, with EquipSlotRefinePlanIdMin as 1 and
             // EquipSlotRefinePlanIdMax as 8. No member is written as 0.
             switch (planId) {
-                case EquipSlotRefinePlanId.EquipSlotRefinePlanIdMin:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
                     break;
-                case EquipSlotRefinePlanId.EquipSlotRefinePlan_Body:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
                     break;
-                case EquipSlotRefinePlanId.EquipSlotRefinePlan_Head:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer);
                     break;
-                case EquipSlotRefinePlanId.EquipSlotRefinePlan_Horse:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer);
                     break;
-                case EquipSlotRefinePlanId.EquipSlotRefinePlan_Shoes:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer);
                     break;
-                case EquipSlotRefinePlanId.EquipSlotRefinePlan_Twig:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer);
                     break;
-                case EquipSlotRefinePlanId.EquipSlotRefinePlan_Wrist:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer);
                     break;
-                case EquipSlotRefinePlanId.EquipSlotRefinePlanIdMax:
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer);
                     break;
                 default:
@@ -712,28 +712,28 @@ namespace com.quareno.got.protocol {
                         switch (planValue)
                         {
                             case 1:
-                                planId = EquipSlotRefinePlanId.EquipSlotRefinePlanIdMin;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                                 break;
                             case 2:
-                                planId = EquipSlotRefinePlanId.EquipSlotRefinePlan_Body;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                                 break;
                             case 3:
-                                planId = EquipSlotRefinePlanId.EquipSlotRefinePlan_Head;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                                 break;
                             case 4:
-                                planId = EquipSlotRefinePlanId.EquipSlotRefinePlan_Horse;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                                 break;
                             case 5:
-                                planId = EquipSlotRefinePlanId.EquipSlotRefinePlan_Shoes;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                                 break;
                             case 6:
-                                planId = EquipSlotRefinePlanId.EquipSlotRefinePlan_Twig;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                                 break;
                             case 7:
-                                planId = EquipSlotRefinePlanId.EquipSlotRefinePlan_Wrist;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                                 break;
                             case 8:
-                                planId = EquipSlotRefinePlanId.EquipSlotRefinePlanIdMax;
+                                planId = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.EquipSlotRefinePlanId), planValue);

@@ -149,11 +149,11 @@ namespace com.quareno.got.protocol {
             // << 3) | 0 = 0x08.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (tmp0) {
-                case com.quareno.got.protocol.GuardUpdateStatus.DEL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.GuardUpdateStatus.DEL)), writer);
+                case com.quareno.got.protocol.GuardUpdateStatus.ADD_OR_UPDATE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.GuardUpdateStatus.ADD_OR_UPDATE)), writer);
                     break;
-                case com.quareno.got.protocol.GuardUpdateStatus.UPDATE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.GuardUpdateStatus.UPDATE)), writer);
+                case com.quareno.got.protocol.GuardUpdateStatus.DELETE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.GuardUpdateStatus.DELETE)), writer);
                     break;
                 // Only DEL and UPDATE can be written. Any other value throws after the field-1
                 // header has been emitted.
@@ -190,10 +190,10 @@ namespace com.quareno.got.protocol {
                         // status fails the whole read.
                         switch (num0) {
                             case 1:
-                                tmp0 = com.quareno.got.protocol.GuardUpdateStatus.DEL;
+                                tmp0 = com.quareno.got.protocol.GuardUpdateStatus.ADD_OR_UPDATE;
                                 break;
                             case 2:
-                                tmp0 = com.quareno.got.protocol.GuardUpdateStatus.UPDATE;
+                                tmp0 = com.quareno.got.protocol.GuardUpdateStatus.DELETE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.GuardUpdateStatus), num0);
@@ -540,58 +540,58 @@ namespace com.quareno.got.protocol {
             // warType is omitted when it equals NONE, so a message without a war type spends no
             // bytes on it. On read, a missing field 2 leaves warType untouched.
             com.quareno.got.protocol.AllianceWarTypeEnum tmp1 = obj.warType;
-            if ((tmp1 != com.quareno.got.protocol.AllianceWarTypeEnum.NONE)) {
+            if ((tmp1 != com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // For example, the read side maps wire value 9 to GUILD_A. GUILD_A therefore goes
                 // out as header (2 << 3) | 0 = 0x10 followed by 0x09.
                 switch (tmp1) {
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.NONE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.NONE)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_1LV:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_1LV)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_2LV:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_2LV)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_3LV:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_3LV)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_4LV:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_4LV)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_5LV:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_5LV)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_6LV:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_6LV)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_7LV:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_7LV)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_8LV:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_8LV)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_A:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_A)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_B:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_B)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_C:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_C)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_D:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_D)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.WORLD:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.WORLD)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.BOSS:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.BOSS)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD)), writer);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.CONSUMPTION:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.CONSUMPTION)), writer);
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG)), writer);
                         break;
                     // A value outside the named members, such as an integer cast to the enum,
                     // throws here. The field-2 header has already been emitted by then, so the
@@ -608,7 +608,7 @@ namespace com.quareno.got.protocol {
             int num;
             // Starts at NONE and is copied into obj only when field 2 appears. If the field is
             // missing, obj.warType stays as the instance was constructed.
-            com.quareno.got.protocol.AllianceWarTypeEnum tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE;
+            com.quareno.got.protocol.AllianceWarTypeEnum tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             while ((num = reader.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
@@ -647,52 +647,52 @@ namespace com.quareno.got.protocol {
                             // here and in the Write switch.
                             switch (num0) {
                                 case 0:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_1LV;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_2LV;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_3LV;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_4LV;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_5LV;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_6LV;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_7LV;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_8LV;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_A;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_B;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_C;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_D;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.WORLD;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.BOSS;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.CONSUMPTION;
+                                    tmp0 = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), num0);

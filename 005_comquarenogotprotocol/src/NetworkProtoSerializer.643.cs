@@ -24,11 +24,11 @@ namespace com.quareno.got.protocol
             com.quareno.got.protocol.SCUpgradeAccountType switchValue = type;
             switch (switchValue)
             {
-                case com.quareno.got.protocol.SCUpgradeAccountType._UPGRADE_ACCOUNT_CN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.SCUpgradeAccountType._UPGRADE_ACCOUNT_CN), writer);
+                case com.quareno.got.protocol.SCUpgradeAccountType.UPGRADE_ACCOUNT_PROMPT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.SCUpgradeAccountType.UPGRADE_ACCOUNT_PROMPT), writer);
                 break;
-                case com.quareno.got.protocol.SCUpgradeAccountType._UPGRADE_ACCOUNT_OVER_SEA:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.SCUpgradeAccountType._UPGRADE_ACCOUNT_OVER_SEA), writer);
+                case com.quareno.got.protocol.SCUpgradeAccountType.UPGRADE_ACCOUNT_FORCE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.SCUpgradeAccountType.UPGRADE_ACCOUNT_FORCE), writer);
                 break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
@@ -69,10 +69,10 @@ namespace com.quareno.got.protocol
                     switch (rawType)
                     {
                         case 1:
-                            obj.type = com.quareno.got.protocol.SCUpgradeAccountType._UPGRADE_ACCOUNT_CN;
+                            obj.type = com.quareno.got.protocol.SCUpgradeAccountType.UPGRADE_ACCOUNT_PROMPT;
                         break;
                         case 2:
-                            obj.type = com.quareno.got.protocol.SCUpgradeAccountType._UPGRADE_ACCOUNT_OVER_SEA;
+                            obj.type = com.quareno.got.protocol.SCUpgradeAccountType.UPGRADE_ACCOUNT_FORCE;
                         break;
                         default:
                             reader.ThrowEnumException(typeof(com.quareno.got.protocol.SCUpgradeAccountType), rawType);
@@ -97,11 +97,11 @@ namespace com.quareno.got.protocol
             com.quareno.got.protocol.SCUpgradeAccountType switchValue = obj;
             switch (switchValue)
             {
-                case com.quareno.got.protocol.SCUpgradeAccountType._UPGRADE_ACCOUNT_CN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.SCUpgradeAccountType._UPGRADE_ACCOUNT_CN), writer);
+                case com.quareno.got.protocol.SCUpgradeAccountType.UPGRADE_ACCOUNT_PROMPT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.SCUpgradeAccountType.UPGRADE_ACCOUNT_PROMPT), writer);
                 break;
-                case com.quareno.got.protocol.SCUpgradeAccountType._UPGRADE_ACCOUNT_OVER_SEA:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.SCUpgradeAccountType._UPGRADE_ACCOUNT_OVER_SEA), writer);
+                case com.quareno.got.protocol.SCUpgradeAccountType.UPGRADE_ACCOUNT_FORCE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.SCUpgradeAccountType.UPGRADE_ACCOUNT_FORCE), writer);
                 break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
@@ -119,9 +119,9 @@ namespace com.quareno.got.protocol
             switch (rawValue)
             {
                 case 1:
-                    return com.quareno.got.protocol.SCUpgradeAccountType._UPGRADE_ACCOUNT_CN;
+                    return com.quareno.got.protocol.SCUpgradeAccountType.UPGRADE_ACCOUNT_PROMPT;
                 case 2:
-                    return com.quareno.got.protocol.SCUpgradeAccountType._UPGRADE_ACCOUNT_OVER_SEA;
+                    return com.quareno.got.protocol.SCUpgradeAccountType.UPGRADE_ACCOUNT_FORCE;
                 default:
                     // ThrowEnumException raises for the unlisted value. The return after it only
                     // gives the method a result on every path.
@@ -262,17 +262,17 @@ namespace com.quareno.got.protocol
             com.quareno.got.protocol.RuinGuardCampEnum camp = obj.camp;
             // CURRENT is treated as the default and never sent. Read maps wire 1 to CURRENT, so an
             // absent field 2 yields CURRENT only if the new object already starts with it.
-            if (camp != com.quareno.got.protocol.RuinGuardCampEnum._RUIN_GUARD_CAMP_CURRENT)
+            if (camp != com.quareno.got.protocol.RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 com.quareno.got.protocol.RuinGuardCampEnum switchValue = camp;
                 switch (switchValue)
                 {
-                    case com.quareno.got.protocol.RuinGuardCampEnum._RUIN_GUARD_CAMP_CURRENT:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.RuinGuardCampEnum._RUIN_GUARD_CAMP_CURRENT), writer);
+                    case com.quareno.got.protocol.RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED), writer);
                     break;
-                    case com.quareno.got.protocol.RuinGuardCampEnum._RUIN_GUARD_CAMP_OTHER:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.RuinGuardCampEnum._RUIN_GUARD_CAMP_OTHER), writer);
+                    case com.quareno.got.protocol.RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE), writer);
                     break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, camp);
@@ -323,10 +323,10 @@ namespace com.quareno.got.protocol
                         switch (rawCamp)
                         {
                             case 1:
-                                obj.camp = com.quareno.got.protocol.RuinGuardCampEnum._RUIN_GUARD_CAMP_CURRENT;
+                                obj.camp = com.quareno.got.protocol.RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED;
                             break;
                             case 2:
-                                obj.camp = com.quareno.got.protocol.RuinGuardCampEnum._RUIN_GUARD_CAMP_OTHER;
+                                obj.camp = com.quareno.got.protocol.RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE;
                             break;
                             default:
                                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.RuinGuardCampEnum), rawCamp);
@@ -377,20 +377,20 @@ namespace com.quareno.got.protocol
             // OPEN is treated as the default and omitted. Read maps wire 0 to OPEN, and the local
             // statusValue also starts at OPEN. So a message with no field 2 means OPEN only if the
             // object already holds it.
-            if (status != com.quareno.got.protocol.VoyageStatus._VOYAGE_STATUS_OPEN)
+            if (status != com.quareno.got.protocol.VoyageStatus.VOYAGE_END)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 com.quareno.got.protocol.VoyageStatus switchValue = status;
                 switch (switchValue)
                 {
-                    case com.quareno.got.protocol.VoyageStatus._VOYAGE_STATUS_OPEN:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.VoyageStatus._VOYAGE_STATUS_OPEN), writer);
+                    case com.quareno.got.protocol.VoyageStatus.VOYAGE_END:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.VoyageStatus.VOYAGE_END), writer);
                     break;
-                    case com.quareno.got.protocol.VoyageStatus._VOYAGE_STATUS_OVER:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.VoyageStatus._VOYAGE_STATUS_OVER), writer);
+                    case com.quareno.got.protocol.VoyageStatus.VOYAGE_PROCESSING:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.VoyageStatus.VOYAGE_PROCESSING), writer);
                     break;
-                    case com.quareno.got.protocol.VoyageStatus._VOYAGE_STATUS_SEASON_OVER:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.VoyageStatus._VOYAGE_STATUS_SEASON_OVER), writer);
+                    case com.quareno.got.protocol.VoyageStatus.VOYAGE_SHOP:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.VoyageStatus.VOYAGE_SHOP), writer);
                     break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, status);
@@ -414,7 +414,7 @@ namespace com.quareno.got.protocol
         private static com.quareno.got.protocol.SCVoyageStatusInfo Read(com.quareno.got.protocol.SCVoyageStatusInfo obj, global::ProtoBuf.ProtoReader reader)
         {
             int field;
-            com.quareno.got.protocol.VoyageStatus statusValue = com.quareno.got.protocol.VoyageStatus._VOYAGE_STATUS_OPEN;
+            com.quareno.got.protocol.VoyageStatus statusValue = com.quareno.got.protocol.VoyageStatus.VOYAGE_END;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -432,13 +432,13 @@ namespace com.quareno.got.protocol
                         switch (rawStatus)
                         {
                             case 0:
-                                obj.status = com.quareno.got.protocol.VoyageStatus._VOYAGE_STATUS_OPEN;
+                                obj.status = com.quareno.got.protocol.VoyageStatus.VOYAGE_END;
                             break;
                             case 1:
-                                obj.status = com.quareno.got.protocol.VoyageStatus._VOYAGE_STATUS_OVER;
+                                obj.status = com.quareno.got.protocol.VoyageStatus.VOYAGE_PROCESSING;
                             break;
                             case 2:
-                                obj.status = com.quareno.got.protocol.VoyageStatus._VOYAGE_STATUS_SEASON_OVER;
+                                obj.status = com.quareno.got.protocol.VoyageStatus.VOYAGE_SHOP;
                             break;
                             default:
                                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.VoyageStatus), rawStatus);
@@ -492,53 +492,53 @@ namespace com.quareno.got.protocol
             com.quareno.got.protocol.AllianceWarTypeEnum switchValue = warType;
             switch (switchValue)
             {
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_CROSSROADS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_CROSSROADS), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_LIVELYNESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_LIVELYNESS), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_CONFLICT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_CONFLICT), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_HALL_OF_ETERNITY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_HALL_OF_ETERNITY), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_ONE_BATTLE_AFTERNOON:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_ONE_BATTLE_AFTERNOON), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_ONE_BATTLE_NIGHT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_ONE_BATTLE_NIGHT), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_MY_GUILD_VS_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_MY_GUILD_VS_OTHER), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_MY_GUILD_VS_OTHER_ZONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_MY_GUILD_VS_OTHER_ZONE), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_OVERSEAS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_OVERSEAS), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_CRANE_FERRY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_CRANE_FERRY), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_REMOTE_REMOTE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_REMOTE_REMOTE), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT_CROSS_SERVER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT_CROSS_SERVER), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT_CROSS_ZONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT_CROSS_ZONE), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG), writer);
                 break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, warType);
@@ -554,7 +554,7 @@ namespace com.quareno.got.protocol
         private static com.quareno.got.protocol.SCWarPlayerAdviser Read(com.quareno.got.protocol.SCWarPlayerAdviser obj, global::ProtoBuf.ProtoReader reader)
         {
             int field;
-            com.quareno.got.protocol.AllianceWarTypeEnum warTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT;
+            com.quareno.got.protocol.AllianceWarTypeEnum warTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -591,52 +591,52 @@ namespace com.quareno.got.protocol
                         switch (rawWarType)
                         {
                             case 0:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                             break;
                             case 1:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_CROSSROADS;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                             break;
                             case 2:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_LIVELYNESS;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
                             case 3:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
                             case 4:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_CONFLICT;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                             break;
                             case 5:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_HALL_OF_ETERNITY;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                             break;
                             case 6:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_ONE_BATTLE_AFTERNOON;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                             break;
                             case 7:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_ONE_BATTLE_NIGHT;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                             break;
                             case 8:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                             break;
                             case 9:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_MY_GUILD_VS_OTHER;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                             break;
                             case 10:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_MY_GUILD_VS_OTHER_ZONE;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
                             case 11:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_OVERSEAS;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
                             case 12:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_CRANE_FERRY;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
                             case 13:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_REMOTE_REMOTE;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                             break;
                             case 14:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT_CROSS_SERVER;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                             break;
                             case 15:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT_CROSS_ZONE;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                             default:
                                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), rawWarType);
@@ -683,53 +683,53 @@ namespace com.quareno.got.protocol
             com.quareno.got.protocol.AllianceWarTypeEnum switchValue = warType;
             switch (switchValue)
             {
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_CROSSROADS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_CROSSROADS), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_LIVELYNESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_LIVELYNESS), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_CONFLICT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_CONFLICT), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_HALL_OF_ETERNITY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_HALL_OF_ETERNITY), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_ONE_BATTLE_AFTERNOON:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_ONE_BATTLE_AFTERNOON), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_ONE_BATTLE_NIGHT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_ONE_BATTLE_NIGHT), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_MY_GUILD_VS_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_MY_GUILD_VS_OTHER), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_MY_GUILD_VS_OTHER_ZONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_MY_GUILD_VS_OTHER_ZONE), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_OVERSEAS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_OVERSEAS), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_CRANE_FERRY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_CRANE_FERRY), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_REMOTE_REMOTE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_REMOTE_REMOTE), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT_CROSS_SERVER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT_CROSS_SERVER), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD), writer);
                 break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT_CROSS_ZONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT_CROSS_ZONE), writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG), writer);
                 break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, warType);
@@ -745,7 +745,7 @@ namespace com.quareno.got.protocol
         private static com.quareno.got.protocol.SCWarPlayerDragon Read(com.quareno.got.protocol.SCWarPlayerDragon obj, global::ProtoBuf.ProtoReader reader)
         {
             int field;
-            com.quareno.got.protocol.AllianceWarTypeEnum warTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT;
+            com.quareno.got.protocol.AllianceWarTypeEnum warTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -780,52 +780,52 @@ namespace com.quareno.got.protocol
                         switch (rawWarType)
                         {
                             case 0:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                             break;
                             case 1:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_CROSSROADS;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                             break;
                             case 2:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_LIVELYNESS;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
                             case 3:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
                             case 4:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_CONFLICT;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                             break;
                             case 5:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_HALL_OF_ETERNITY;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                             break;
                             case 6:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_ONE_BATTLE_AFTERNOON;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                             break;
                             case 7:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_BABEL_ONE_BATTLE_NIGHT;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                             break;
                             case 8:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                             break;
                             case 9:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_MY_GUILD_VS_OTHER;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                             break;
                             case 10:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_MY_GUILD_VS_OTHER_ZONE;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
                             case 11:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_OVERSEAS;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
                             case 12:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_CRANE_FERRY;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
                             case 13:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_MAJOR_NO_BET_REMOTE_REMOTE;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                             break;
                             case 14:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT_CROSS_SERVER;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                             break;
                             case 15:
-                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum._ALLIANCE_WAR_TYPE_PERMANENT_CROSS_ZONE;
+                                obj.warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                             default:
                                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), rawWarType);

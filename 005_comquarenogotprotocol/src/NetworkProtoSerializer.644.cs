@@ -34,22 +34,22 @@ namespace com.quareno.got.protocol {
       // Read, or writing it throws. For example, ALLIANCE_BOSS_WAR goes out as the bytes 0x10
       // 0x03.
       switch(warType) {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GAPOINT_CAMP_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BOSS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_COMPETITION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TARGET: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
       // Any value without a case, such as an arbitrary int cast to the enum, throws instead of
       // sending an unlisted number.
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, warType); break;
@@ -67,7 +67,7 @@ namespace com.quareno.got.protocol {
       int field;
       // Holds the war type decoded last. If field 2 appears twice, the later value wins. If it
       // never appears, obj.warType keeps whatever the instance already had.
-      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1:
@@ -109,22 +109,22 @@ namespace com.quareno.got.protocol {
             // makes the whole message fail to decode.
             int value = reader.ReadInt32();
             switch(value) {
-              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE; break;
-              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GAPOINT_CAMP_WAR; break;
-              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR; break;
-              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BOSS_WAR; break;
-              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_COMPETITION; break;
-              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TARGET; break;
-              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE; break;
-              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH; break;
-              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL; break;
-              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANK; break;
-              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER; break;
-              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER; break;
-              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR; break;
-              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR; break;
-              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR; break;
-              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR; break;
+              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
             default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), value); break;
             }
             obj.warType = warType;
@@ -168,22 +168,22 @@ namespace com.quareno.got.protocol {
       // This member-to-number mapping must match every other war-type writer and reader in this
       // file.
       switch(warType) {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GAPOINT_CAMP_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BOSS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_COMPETITION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TARGET: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, warType); break;
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -194,7 +194,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static global::com.quareno.got.protocol.SCWarPlayerParam Read(global::com.quareno.got.protocol.SCWarPlayerParam obj, global::ProtoBuf.ProtoReader reader) {
       int field;
-      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1:
@@ -229,22 +229,22 @@ namespace com.quareno.got.protocol {
             // Must mirror the writer's mapping. An unlisted number throws rather than being
             // stored.
             switch(value) {
-              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE; break;
-              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GAPOINT_CAMP_WAR; break;
-              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR; break;
-              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BOSS_WAR; break;
-              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_COMPETITION; break;
-              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TARGET; break;
-              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE; break;
-              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH; break;
-              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL; break;
-              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANK; break;
-              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER; break;
-              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER; break;
-              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR; break;
-              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR; break;
-              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR; break;
-              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR; break;
+              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
             default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), value); break;
             }
             obj.warType = warType;
@@ -283,22 +283,22 @@ namespace com.quareno.got.protocol {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       // Keep this mapping in step with the other war-type switches in this file.
       switch(warType) {
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GAPOINT_CAMP_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BOSS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_COMPETITION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TARGET: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, warType); break;
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -308,7 +308,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static global::com.quareno.got.protocol.SCWarPlayerSoldier Read(global::com.quareno.got.protocol.SCWarPlayerSoldier obj, global::ProtoBuf.ProtoReader reader) {
       int field;
-      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1:
@@ -341,22 +341,22 @@ namespace com.quareno.got.protocol {
             }
             int value = reader.ReadInt32();
             switch(value) {
-              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE; break;
-              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GAPOINT_CAMP_WAR; break;
-              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR; break;
-              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BOSS_WAR; break;
-              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_COMPETITION; break;
-              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TARGET; break;
-              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE; break;
-              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH; break;
-              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL; break;
-              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANK; break;
-              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER; break;
-              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER; break;
-              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR; break;
-              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR; break;
-              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR; break;
-              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR; break;
+              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
             default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), value); break;
             }
             obj.warType = warType;

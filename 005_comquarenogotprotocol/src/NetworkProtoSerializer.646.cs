@@ -214,7 +214,7 @@ namespace com.quareno.got.protocol
             // WWP_APPLY is the only phase left off the wire. A decoder that sees no field 1 keeps
             // whatever phase a new instance starts with, so a round trip gives back WWP_APPLY only
             // if a new instance starts with WWP_APPLY.
-            if (phase != global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_APPLY)
+            if (phase != global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_SEASON_IDLE)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 // The wire number comes from this switch, not from the enum's own numeric value.
@@ -222,21 +222,21 @@ namespace com.quareno.got.protocol
                 // breaks every decoder that uses the mapping in Read.
                 switch (phase)
                 {
-                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_APPLY:
+                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_SEASON_IDLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);break;
-                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_PREPARE:
+                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_APPLY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);break;
-                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_ARRIVE:
+                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_GROUP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);break;
-                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_ACTIVE:
+                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_READY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);break;
-                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_SETTLE:
+                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_ENTER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);break;
-                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_END:
+                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_BATTLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);break;
-                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_DELAY_END:
+                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_CALCULATE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);break;
-                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_FINAL_END:
+                    case global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_RESULT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);break;
                     default:
                         // A value that is none of the eight named members, such as an integer cast
@@ -301,28 +301,28 @@ namespace com.quareno.got.protocol
                             switch (value)
                             {
                                 case 1:
-                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_APPLY;
+                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_SEASON_IDLE;
                                     break;
                                 case 2:
-                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_PREPARE;
+                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_APPLY;
                                     break;
                                 case 3:
-                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_ARRIVE;
+                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_GROUP;
                                     break;
                                 case 4:
-                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_ACTIVE;
+                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_READY;
                                     break;
                                 case 5:
-                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_SETTLE;
+                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_ENTER;
                                     break;
                                 case 6:
-                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_END;
+                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_BATTLE;
                                     break;
                                 case 7:
-                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_DELAY_END;
+                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_CALCULATE;
                                     break;
                                 case 8:
-                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WWP_FINAL_END;
+                                    phase = global::com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_RESULT;
                                     break;
                                 default:
                                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.WhiteWalkerPhase), value);

@@ -283,13 +283,13 @@ namespace com.quareno.got.protocol {
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (__status) {
-          case com.quareno.got.protocol.WinterfellBossUpdateStatus.TWBUS_NONE:
+          case com.quareno.got.protocol.WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_UNKNOWN:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-          case com.quareno.got.protocol.WinterfellBossUpdateStatus.TWBUS_NEW:
+          case com.quareno.got.protocol.WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_OPEN:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-          case com.quareno.got.protocol.WinterfellBossUpdateStatus.TWBUS_REMOVE:
+          case com.quareno.got.protocol.WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_FINISHED:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
             break;
           default:
@@ -340,13 +340,13 @@ namespace com.quareno.got.protocol {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         // State maps to NORMAL 0, USED 1, DEAD 2. An unlisted value throws just as status does.
         switch (__state) {
-          case com.quareno.got.protocol.WinterfellBossState.TWBS_NORMAL:
+          case com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_NOT_SUMMONED:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-          case com.quareno.got.protocol.WinterfellBossState.TWBS_USED:
+          case com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_ACTIVE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-          case com.quareno.got.protocol.WinterfellBossState.TWBS_DEAD:
+          case com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_FINISHED:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
           default:
@@ -373,14 +373,14 @@ namespace com.quareno.got.protocol {
             // NEW 1, REMOVE 3). If they differ, a round trip changes the value or throws.
             com.quareno.got.protocol.WinterfellBossUpdateStatus __status_value = (com.quareno.got.protocol.WinterfellBossUpdateStatus)reader.ReadInt32();
             switch (__status_value) {
-              case com.quareno.got.protocol.WinterfellBossUpdateStatus.TWBUS_NONE:
-                __status = com.quareno.got.protocol.WinterfellBossUpdateStatus.TWBUS_NONE;
+              case com.quareno.got.protocol.WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_UNKNOWN:
+                __status = com.quareno.got.protocol.WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_UNKNOWN;
                 break;
-              case com.quareno.got.protocol.WinterfellBossUpdateStatus.TWBUS_NEW:
-                __status = com.quareno.got.protocol.WinterfellBossUpdateStatus.TWBUS_NEW;
+              case com.quareno.got.protocol.WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_OPEN:
+                __status = com.quareno.got.protocol.WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_OPEN;
                 break;
-              case com.quareno.got.protocol.WinterfellBossUpdateStatus.TWBUS_REMOVE:
-                __status = com.quareno.got.protocol.WinterfellBossUpdateStatus.TWBUS_REMOVE;
+              case com.quareno.got.protocol.WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_FINISHED:
+                __status = com.quareno.got.protocol.WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_FINISHED;
                 break;
               default:
                 // ThrowEnumException aborts the whole message, so the assignment below is never
@@ -433,14 +433,14 @@ namespace com.quareno.got.protocol {
             // DEAD must have the numeric values 0, 1 and 2 that the writer emits.
             com.quareno.got.protocol.WinterfellBossState __state_value = (com.quareno.got.protocol.WinterfellBossState)reader.ReadInt32();
             switch (__state_value) {
-              case com.quareno.got.protocol.WinterfellBossState.TWBS_NORMAL:
-                __state = com.quareno.got.protocol.WinterfellBossState.TWBS_NORMAL;
+              case com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_NOT_SUMMONED:
+                __state = com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_NOT_SUMMONED;
                 break;
-              case com.quareno.got.protocol.WinterfellBossState.TWBS_USED:
-                __state = com.quareno.got.protocol.WinterfellBossState.TWBS_USED;
+              case com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_ACTIVE:
+                __state = com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_ACTIVE;
                 break;
-              case com.quareno.got.protocol.WinterfellBossState.TWBS_DEAD:
-                __state = com.quareno.got.protocol.WinterfellBossState.TWBS_DEAD;
+              case com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_FINISHED:
+                __state = com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_FINISHED;
                 break;
               default:
                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.WinterfellBossState), (int)__state_value);

@@ -412,16 +412,16 @@ namespace com.quareno.got.protocol {
         private static void Write(com.quareno.got.protocol.SearchAllianceConditionAWEnum value, global::ProtoBuf.ProtoWriter source) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             switch (value) {
-                case com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALL:
+                case com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_NULL:
                     ProtoWriter.WriteInt32(0, source);
                     break;
-                case com.quareno.got.protocol.SearchAllianceConditionAWEnum.ATTACK:
+                case com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_SUPER:
                     ProtoWriter.WriteInt32(1, source);
                     break;
-                case com.quareno.got.protocol.SearchAllianceConditionAWEnum.WARDING:
+                case com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_JIA:
                     ProtoWriter.WriteInt32(2, source);
                     break;
-                case com.quareno.got.protocol.SearchAllianceConditionAWEnum.AW_NONE:
+                case com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_YI:
                     ProtoWriter.WriteInt32(3, source);
                     break;
                 // A value outside the four named members, for example a cast integer, cannot be
@@ -439,10 +439,10 @@ namespace com.quareno.got.protocol {
         private static com.quareno.got.protocol.SearchAllianceConditionAWEnum Read(com.quareno.got.protocol.SearchAllianceConditionAWEnum value, global::ProtoBuf.ProtoReader source) {
             int num = source.ReadInt32();
             switch (num) {
-                case 0: return com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALL;
-                case 1: return com.quareno.got.protocol.SearchAllianceConditionAWEnum.ATTACK;
-                case 2: return com.quareno.got.protocol.SearchAllianceConditionAWEnum.WARDING;
-                case 3: return com.quareno.got.protocol.SearchAllianceConditionAWEnum.AW_NONE;
+                case 0: return com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_NULL;
+                case 1: return com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_SUPER;
+                case 2: return com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_JIA;
+                case 3: return com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_YI;
                 default:
                     source.ThrowEnumException(typeof(com.quareno.got.protocol.SearchAllianceConditionAWEnum), num);
                     break;
@@ -456,16 +456,16 @@ namespace com.quareno.got.protocol {
         private static void Write(com.quareno.got.protocol.SearchAllianceConditionRTSEnum value, global::ProtoBuf.ProtoWriter source) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             switch (value) {
-                case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.All:
+                case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_NULL:
                     ProtoWriter.WriteInt32(0, source);
                     break;
-                case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.Recruit:
+                case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_SUPER:
                     ProtoWriter.WriteInt32(1, source);
                     break;
-                case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.Strict:
+                case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_JIA:
                     ProtoWriter.WriteInt32(2, source);
                     break;
-                case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_NONE:
+                case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_YI:
                     ProtoWriter.WriteInt32(3, source);
                     break;
                 default:
@@ -480,10 +480,10 @@ namespace com.quareno.got.protocol {
         private static com.quareno.got.protocol.SearchAllianceConditionRTSEnum Read(com.quareno.got.protocol.SearchAllianceConditionRTSEnum value, global::ProtoBuf.ProtoReader source) {
             int num = source.ReadInt32();
             switch (num) {
-                case 0: return com.quareno.got.protocol.SearchAllianceConditionRTSEnum.All;
-                case 1: return com.quareno.got.protocol.SearchAllianceConditionRTSEnum.Recruit;
-                case 2: return com.quareno.got.protocol.SearchAllianceConditionRTSEnum.Strict;
-                case 3: return com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_NONE;
+                case 0: return com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_NULL;
+                case 1: return com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_SUPER;
+                case 2: return com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_JIA;
+                case 3: return com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_YI;
                 default:
                     source.ThrowEnumException(typeof(com.quareno.got.protocol.SearchAllianceConditionRTSEnum), num);
                     break;
@@ -516,16 +516,16 @@ namespace com.quareno.got.protocol {
                 // This inline mapping must stay identical to the standalone AW Write above, or the
                 // same member would go out under two different wire numbers.
                 switch (value3) {
-                    case com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALL:
+                    case com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_NULL:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case com.quareno.got.protocol.SearchAllianceConditionAWEnum.ATTACK:
+                    case com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_SUPER:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case com.quareno.got.protocol.SearchAllianceConditionAWEnum.WARDING:
+                    case com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_JIA:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case com.quareno.got.protocol.SearchAllianceConditionAWEnum.AW_NONE:
+                    case com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_YI:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
@@ -539,16 +539,16 @@ namespace com.quareno.got.protocol {
             if (value4 != default(com.quareno.got.protocol.SearchAllianceConditionRTSEnum)) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 switch (value4) {
-                    case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.All:
+                    case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_NULL:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.Recruit:
+                    case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_SUPER:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.Strict:
+                    case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_JIA:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_NONE:
+                    case com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_YI:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
@@ -601,10 +601,10 @@ namespace com.quareno.got.protocol {
                             // raises an enum exception.
                             int value4 = source.ReadInt32();
                             switch (value4) {
-                                case 0: bvalue1 = com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALL; break;
-                                case 1: bvalue1 = com.quareno.got.protocol.SearchAllianceConditionAWEnum.ATTACK; break;
-                                case 2: bvalue1 = com.quareno.got.protocol.SearchAllianceConditionAWEnum.WARDING; break;
-                                case 3: bvalue1 = com.quareno.got.protocol.SearchAllianceConditionAWEnum.AW_NONE; break;
+                                case 0: bvalue1 = com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_NULL; break;
+                                case 1: bvalue1 = com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_SUPER; break;
+                                case 2: bvalue1 = com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_JIA; break;
+                                case 3: bvalue1 = com.quareno.got.protocol.SearchAllianceConditionAWEnum.ALLIANCE_WAR_YI; break;
                                 default:
                                     source.ThrowEnumException(typeof(com.quareno.got.protocol.SearchAllianceConditionAWEnum), value4);
                                     break;
@@ -623,10 +623,10 @@ namespace com.quareno.got.protocol {
                             {
                                 int value6 = source.ReadInt32();
                                 switch (value6) {
-                                    case 0: bvalue2 = com.quareno.got.protocol.SearchAllianceConditionRTSEnum.All; break;
-                                    case 1: bvalue2 = com.quareno.got.protocol.SearchAllianceConditionRTSEnum.Recruit; break;
-                                    case 2: bvalue2 = com.quareno.got.protocol.SearchAllianceConditionRTSEnum.Strict; break;
-                                    case 3: bvalue2 = com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_NONE; break;
+                                    case 0: bvalue2 = com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_NULL; break;
+                                    case 1: bvalue2 = com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_SUPER; break;
+                                    case 2: bvalue2 = com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_JIA; break;
+                                    case 3: bvalue2 = com.quareno.got.protocol.SearchAllianceConditionRTSEnum.RTS_WAR_YI; break;
                                     default:
                                         source.ThrowEnumException(typeof(com.quareno.got.protocol.SearchAllianceConditionRTSEnum), value6);
                                         break;

@@ -474,17 +474,17 @@ namespace com.quareno.got.protocol
             switch(instance)
             {
                 
-                case global::com.quareno.got.protocol.Season.SEASON_1:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.Season.SEASON_1, dest);
+                case global::com.quareno.got.protocol.Season.SPRING:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.Season.SPRING, dest);
                     break;
-                case global::com.quareno.got.protocol.Season.SEASON_2:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.Season.SEASON_2, dest);
+                case global::com.quareno.got.protocol.Season.SUMMER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.Season.SUMMER, dest);
                     break;
-                case global::com.quareno.got.protocol.Season.SEASON_3:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.Season.SEASON_3, dest);
+                case global::com.quareno.got.protocol.Season.AUTUMN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.Season.AUTUMN, dest);
                     break;
-                case global::com.quareno.got.protocol.Season.SEASON_4:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.Season.SEASON_4, dest);
+                case global::com.quareno.got.protocol.Season.WINTER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.Season.WINTER, dest);
                     break;
                 default:
                     // Any value outside the four named members, such as an integer cast to Season,
@@ -503,10 +503,10 @@ namespace com.quareno.got.protocol
             int num = source.ReadInt32();
             switch (num)
             {
-                case 1: return global::com.quareno.got.protocol.Season.SEASON_1;
-                case 2: return global::com.quareno.got.protocol.Season.SEASON_2;
-                case 3: return global::com.quareno.got.protocol.Season.SEASON_3;
-                case 4: return global::com.quareno.got.protocol.Season.SEASON_4;
+                case 1: return global::com.quareno.got.protocol.Season.SPRING;
+                case 2: return global::com.quareno.got.protocol.Season.SUMMER;
+                case 3: return global::com.quareno.got.protocol.Season.AUTUMN;
+                case 4: return global::com.quareno.got.protocol.Season.WINTER;
                 // The return is not reached when ThrowEnumException throws. It exists so that
                 // every path yields a value.
                 default: source.ThrowEnumException(typeof (Season), num); return default(global::com.quareno.got.protocol.Season);
@@ -631,17 +631,17 @@ namespace com.quareno.got.protocol
             switch(instance)
             {
                 
-                case global::com.quareno.got.protocol.SecondaryPasswordStatus.SPS_NOT_VALID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.SecondaryPasswordStatus.SPS_NOT_VALID, dest);
+                case global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_UNSET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_UNSET, dest);
                     break;
-                case global::com.quareno.got.protocol.SecondaryPasswordStatus.SPS_WIRTE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.SecondaryPasswordStatus.SPS_WIRTE, dest);
+                case global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_NOT_VERIFY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_NOT_VERIFY, dest);
                     break;
-                case global::com.quareno.got.protocol.SecondaryPasswordStatus.SPS_VALID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.SecondaryPasswordStatus.SPS_VALID, dest);
+                case global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_VERIFIED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_VERIFIED, dest);
                     break;
-                case global::com.quareno.got.protocol.SecondaryPasswordStatus.SPS_CLOSE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.SecondaryPasswordStatus.SPS_CLOSE, dest);
+                case global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_RESET_VERIFIED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_RESET_VERIFIED, dest);
                     break;
                 default:
                     // A status value with no named member throws instead of reaching the wire.
@@ -658,10 +658,10 @@ namespace com.quareno.got.protocol
             int num = source.ReadInt32();
             switch (num)
             {
-                case 0: return global::com.quareno.got.protocol.SecondaryPasswordStatus.SPS_NOT_VALID;
-                case 1: return global::com.quareno.got.protocol.SecondaryPasswordStatus.SPS_WIRTE;
-                case 2: return global::com.quareno.got.protocol.SecondaryPasswordStatus.SPS_VALID;
-                case 3: return global::com.quareno.got.protocol.SecondaryPasswordStatus.SPS_CLOSE;
+                case 0: return global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_UNSET;
+                case 1: return global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_NOT_VERIFY;
+                case 2: return global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_VERIFIED;
+                case 3: return global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_RESET_VERIFIED;
                 default: source.ThrowEnumException(typeof (SecondaryPasswordStatus), num); return default(global::com.quareno.got.protocol.SecondaryPasswordStatus);
             }
         }
@@ -763,17 +763,17 @@ namespace com.quareno.got.protocol
             switch(__this_cardType)
             {
                 
-                case global::com.quareno.got.protocol.CardTypeEnum.CTE_FIRST_BUY_MONTH_CARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.CTE_FIRST_BUY_MONTH_CARD, dest);
+                case global::com.quareno.got.protocol.CardTypeEnum.MONTH_VIP_CARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.MONTH_VIP_CARD, dest);
                     break;
-                case global::com.quareno.got.protocol.CardTypeEnum.CTE_MONTH_CARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.CTE_MONTH_CARD, dest);
+                case global::com.quareno.got.protocol.CardTypeEnum.SPEED_UPS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.SPEED_UPS, dest);
                     break;
-                case global::com.quareno.got.protocol.CardTypeEnum.CTE_INVEST_CARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.CTE_INVEST_CARD, dest);
+                case global::com.quareno.got.protocol.CardTypeEnum.RESURRECTION_ALTAR_CARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.RESURRECTION_ALTAR_CARD, dest);
                     break;
-                case global::com.quareno.got.protocol.CardTypeEnum.CTE_NEW_USER_TIME_LIMIT_MONTH_CARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.CTE_NEW_USER_TIME_LIMIT_MONTH_CARD, dest);
+                case global::com.quareno.got.protocol.CardTypeEnum.AUTO_HARVEST_CARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.AUTO_HARVEST_CARD, dest);
                     break;
                 default:
                     // A card type with no named member throws here, before cardId is written. No
@@ -807,10 +807,10 @@ namespace com.quareno.got.protocol
                     int __x1 = source.ReadInt32();
                     switch (__x1)
                     {
-                        case (int)CardTypeEnum.CTE_FIRST_BUY_MONTH_CARD: _cardType = CardTypeEnum.CTE_FIRST_BUY_MONTH_CARD; break;
-                        case (int)CardTypeEnum.CTE_MONTH_CARD: _cardType = CardTypeEnum.CTE_MONTH_CARD; break;
-                        case (int)CardTypeEnum.CTE_INVEST_CARD: _cardType = CardTypeEnum.CTE_INVEST_CARD; break;
-                        case (int)CardTypeEnum.CTE_NEW_USER_TIME_LIMIT_MONTH_CARD: _cardType = CardTypeEnum.CTE_NEW_USER_TIME_LIMIT_MONTH_CARD; break;
+                        case (int)CardTypeEnum.MONTH_VIP_CARD: _cardType = CardTypeEnum.MONTH_VIP_CARD; break;
+                        case (int)CardTypeEnum.SPEED_UPS: _cardType = CardTypeEnum.SPEED_UPS; break;
+                        case (int)CardTypeEnum.RESURRECTION_ALTAR_CARD: _cardType = CardTypeEnum.RESURRECTION_ALTAR_CARD; break;
+                        case (int)CardTypeEnum.AUTO_HARVEST_CARD: _cardType = CardTypeEnum.AUTO_HARVEST_CARD; break;
                         // A card type number with no named member is rejected here. A message
                         // carrying such a value fails to read instead of storing a raw number in
                         // cardType.
@@ -860,17 +860,17 @@ namespace com.quareno.got.protocol
             switch(__this_cardType)
             {
                 
-                case global::com.quareno.got.protocol.CardTypeEnum.CTE_FIRST_BUY_MONTH_CARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.CTE_FIRST_BUY_MONTH_CARD, dest);
+                case global::com.quareno.got.protocol.CardTypeEnum.MONTH_VIP_CARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.MONTH_VIP_CARD, dest);
                     break;
-                case global::com.quareno.got.protocol.CardTypeEnum.CTE_MONTH_CARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.CTE_MONTH_CARD, dest);
+                case global::com.quareno.got.protocol.CardTypeEnum.SPEED_UPS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.SPEED_UPS, dest);
                     break;
-                case global::com.quareno.got.protocol.CardTypeEnum.CTE_INVEST_CARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.CTE_INVEST_CARD, dest);
+                case global::com.quareno.got.protocol.CardTypeEnum.RESURRECTION_ALTAR_CARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.RESURRECTION_ALTAR_CARD, dest);
                     break;
-                case global::com.quareno.got.protocol.CardTypeEnum.CTE_NEW_USER_TIME_LIMIT_MONTH_CARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.CTE_NEW_USER_TIME_LIMIT_MONTH_CARD, dest);
+                case global::com.quareno.got.protocol.CardTypeEnum.AUTO_HARVEST_CARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CardTypeEnum.AUTO_HARVEST_CARD, dest);
                     break;
                 default:
                     // Unnamed card type values throw rather than being written as raw numbers.

@@ -35,16 +35,16 @@ namespace com.quareno.got.protocol
                             switch (value)
                             {
                                 case (int)1:
-                                    _cardType = global::com.quareno.got.protocol.CardTypeEnum.CARD_TYPE_SMALL;
+                                    _cardType = global::com.quareno.got.protocol.CardTypeEnum.MONTH_VIP_CARD;
                                     break;
                                 case (int)2:
-                                    _cardType = global::com.quareno.got.protocol.CardTypeEnum.CARD_TYPE_NORMAL;
+                                    _cardType = global::com.quareno.got.protocol.CardTypeEnum.SPEED_UPS;
                                     break;
                                 case (int)3:
-                                    _cardType = global::com.quareno.got.protocol.CardTypeEnum.CARD_TYPE_BIG;
+                                    _cardType = global::com.quareno.got.protocol.CardTypeEnum.RESURRECTION_ALTAR_CARD;
                                     break;
                                 case (int)4:
-                                    _cardType = global::com.quareno.got.protocol.CardTypeEnum.CARD_TYPE_LIFE;
+                                    _cardType = global::com.quareno.got.protocol.CardTypeEnum.AUTO_HARVEST_CARD;
                                     break;
                                 default:
                                     // Any other number, including 0 or a value the server adds
@@ -89,7 +89,7 @@ namespace com.quareno.got.protocol
             }
             // The getter already returns PEACE for an unset level, so this value is whatever the
             // property reports.
-            global::com.quareno.got.protocol.BurningCrusadeLevel __pbn__level = ((global::com.quareno.got.protocol.BurningCrusadeLevel?)__pb__this.level) ?? global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_PEACE;
+            global::com.quareno.got.protocol.BurningCrusadeLevel __pbn__level = ((global::com.quareno.got.protocol.BurningCrusadeLevel?)__pb__this.level) ?? global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE;
             // Field 1 is written unconditionally, unlike in the response, so an unset level goes
             // out as 1 and the receiver sees PEACE. The header byte is (1 << 3) | 0 = 8, followed
             // by the varint value.
@@ -100,19 +100,19 @@ namespace com.quareno.got.protocol
             // different member or throw.
             switch (__pb__level)
             {
-                case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_PEACE:
+                case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_CONFRONT:
+                case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_NORMAL:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_DEFENSE:
+                case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_HARD:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_HURT:
+                case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_MASTER:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_STRIVE:
+                case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_NIGHTMARE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                     break;
                 // A value outside the five members, for example one cast from an int, throws. By
@@ -146,19 +146,19 @@ namespace com.quareno.got.protocol
                             switch (value)
                             {
                                 case (int)1:
-                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_PEACE;
+                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE;
                                     break;
                                 case (int)2:
-                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_CONFRONT;
+                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_NORMAL;
                                     break;
                                 case (int)3:
-                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_DEFENSE;
+                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_HARD;
                                     break;
                                 case (int)4:
-                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_HURT;
+                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_MASTER;
                                     break;
                                 case (int)5:
-                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_STRIVE;
+                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_NIGHTMARE;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(global::com.quareno.got.protocol.BurningCrusadeLevel), value);
@@ -188,29 +188,29 @@ namespace com.quareno.got.protocol
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SelectChapterHardResponse), ((object)__pb__this).GetType());
             }
-            global::com.quareno.got.protocol.BurningCrusadeLevel __pbn__level = ((global::com.quareno.got.protocol.BurningCrusadeLevel?)__pb__this.level) ?? global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_PEACE;
+            global::com.quareno.got.protocol.BurningCrusadeLevel __pbn__level = ((global::com.quareno.got.protocol.BurningCrusadeLevel?)__pb__this.level) ?? global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE;
             // PEACE counts as the default and is not written. On the other side the getter
             // supplies PEACE for the missing field, so the value survives, but
             // ShouldSerializelevel there returns false.
-            if ((__pbn__level != global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_PEACE))
+            if ((__pbn__level != global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 global::com.quareno.got.protocol.BurningCrusadeLevel __pb__level = __pbn__level;
                 switch (__pb__level)
                 {
-                    case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_PEACE:
+                    case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                    case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_CONFRONT:
+                    case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_NORMAL:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
-                    case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_DEFENSE:
+                    case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_HARD:
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
-                    case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_HURT:
+                    case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_MASTER:
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
-                    case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_STRIVE:
+                    case global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_NIGHTMARE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                         break;
                     default:
@@ -274,19 +274,19 @@ namespace com.quareno.got.protocol
                             switch (value)
                             {
                                 case (int)1:
-                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_PEACE;
+                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE;
                                     break;
                                 case (int)2:
-                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_CONFRONT;
+                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_NORMAL;
                                     break;
                                 case (int)3:
-                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_DEFENSE;
+                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_HARD;
                                     break;
                                 case (int)4:
-                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_HURT;
+                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_MASTER;
                                     break;
                                 case (int)5:
-                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_STRIVE;
+                                    _level = global::com.quareno.got.protocol.BurningCrusadeLevel.BURNING_CRUSADE_NIGHTMARE;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(global::com.quareno.got.protocol.BurningCrusadeLevel), value);

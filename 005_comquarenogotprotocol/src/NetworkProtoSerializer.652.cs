@@ -246,67 +246,67 @@ namespace com.quareno.got.protocol
             // here throws.
             switch (data.channel)
             {
-                case ChatChannel.ALLIANCE_CHANNEL:
+                case ChatChannel.CHAT_WORLD:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case ChatChannel.PRIVATE_CHANNEL:
+                case ChatChannel.CHAT_ALLIANCE:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case ChatChannel.WORLD_CHANNEL:
+                case ChatChannel.CHAT_PRIVATE:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case ChatChannel.HORN_CHANNEL:
+                case ChatChannel.CHAT_GROUP:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case ChatChannel.EMAIL_CHANNEL:
+                case ChatChannel.CHAT_CROSS_GROUP:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case ChatChannel.ANNOUNCEMENT_CHANNEL:
+                case ChatChannel.CHAT_WHITE_WALKER:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case ChatChannel.ACHIEVEMENT_CHANNEL:
+                case ChatChannel.CHAT_OVERLORD_WAR:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case ChatChannel.FUNCTION_NOTICE_CHANNEL:
+                case ChatChannel.CHAT_MY_LANGUAGE:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case ChatChannel.COUNTRY_CHANNEL:
+                case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case ChatChannel.BATTLE_REPORT_CHANNEL:
+                case ChatChannel.CHAT_GLORY_WAR:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case ChatChannel.SYSTEM_INFO_CHANNEL:
+                case ChatChannel.CHAT_ESSOS_WAR:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case ChatChannel.FRIEND_EMAIL_CHANNEL:
+                case ChatChannel.CHAT_NAVAL_WAR:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case ChatChannel.ARENA_CHANNEL:
+                case ChatChannel.CHAT_LOST_PLACE_WAR:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case ChatChannel.TEAM_CHANNEL:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case ChatChannel.MARCH_CHANNEL:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
-                case ChatChannel.ALLIANCE_ENEMY_NOTICE_CHANNEL:
+                case ChatChannel.CHAT_MORE_ALLIANCE:
                     ProtoWriter.WriteInt32(16, dest);
                     break;
-                case ChatChannel.ALLIANCE_FIXAREA_NOTICE_CHANNEL:
+                case ChatChannel.CHAT_GLOARY_ARENA:
                     ProtoWriter.WriteInt32(17, dest);
                     break;
-                case ChatChannel.ALLIANCE_MOBILIZE_NOTICE_CHANNEL:
+                case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                     ProtoWriter.WriteInt32(18, dest);
                     break;
-                case ChatChannel.ALLIANCE_HELP_NOTICE_CHANNEL:
+                case ChatChannel.CHAT_RG_CAMP:
                     ProtoWriter.WriteInt32(19, dest);
                     break;
-                case ChatChannel.ALLIANCE_SEARCH_NOTICE_CHANNEL:
+                case ChatChannel.CHAT_RG_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(20, dest);
                     break;
-                case ChatChannel.ALLIANCE_ENEMY_EXPEL_NOTICE_CHANNEL:
+                case ChatChannel.NORTH_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(21, dest);
                     break;
                 default:
@@ -353,67 +353,67 @@ namespace com.quareno.got.protocol
                             switch (num2)
                             {
                                 case 1:
-                                    chatChannel = ChatChannel.ALLIANCE_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_WORLD;
                                     break;
                                 case 2:
-                                    chatChannel = ChatChannel.PRIVATE_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_ALLIANCE;
                                     break;
                                 case 3:
-                                    chatChannel = ChatChannel.WORLD_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_PRIVATE;
                                     break;
                                 case 4:
-                                    chatChannel = ChatChannel.HORN_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_GROUP;
                                     break;
                                 case 5:
-                                    chatChannel = ChatChannel.EMAIL_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_CROSS_GROUP;
                                     break;
                                 case 6:
-                                    chatChannel = ChatChannel.ANNOUNCEMENT_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_WHITE_WALKER;
                                     break;
                                 case 7:
-                                    chatChannel = ChatChannel.ACHIEVEMENT_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_OVERLORD_WAR;
                                     break;
                                 case 8:
-                                    chatChannel = ChatChannel.FUNCTION_NOTICE_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_MY_LANGUAGE;
                                     break;
                                 case 9:
-                                    chatChannel = ChatChannel.COUNTRY_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                     break;
                                 case 10:
-                                    chatChannel = ChatChannel.BATTLE_REPORT_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_GLORY_WAR;
                                     break;
                                 case 11:
-                                    chatChannel = ChatChannel.SYSTEM_INFO_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_ESSOS_WAR;
                                     break;
                                 case 12:
-                                    chatChannel = ChatChannel.FRIEND_EMAIL_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_NAVAL_WAR;
                                     break;
                                 case 13:
-                                    chatChannel = ChatChannel.ARENA_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_LOST_PLACE_WAR;
                                     break;
                                 case 14:
-                                    chatChannel = ChatChannel.TEAM_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                                     break;
                                 case 15:
-                                    chatChannel = ChatChannel.MARCH_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                     break;
                                 case 16:
-                                    chatChannel = ChatChannel.ALLIANCE_ENEMY_NOTICE_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_MORE_ALLIANCE;
                                     break;
                                 case 17:
-                                    chatChannel = ChatChannel.ALLIANCE_FIXAREA_NOTICE_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_GLOARY_ARENA;
                                     break;
                                 case 18:
-                                    chatChannel = ChatChannel.ALLIANCE_MOBILIZE_NOTICE_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                     break;
                                 case 19:
-                                    chatChannel = ChatChannel.ALLIANCE_HELP_NOTICE_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_RG_CAMP;
                                     break;
                                 case 20:
-                                    chatChannel = ChatChannel.ALLIANCE_SEARCH_NOTICE_CHANNEL;
+                                    chatChannel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                     break;
                                 case 21:
-                                    chatChannel = ChatChannel.ALLIANCE_ENEMY_EXPEL_NOTICE_CHANNEL;
+                                    chatChannel = ChatChannel.NORTH_WAR_SPECTATOR;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(ChatChannel), num2);
@@ -466,10 +466,10 @@ namespace com.quareno.got.protocol
             // GuardType is sent as 1 or 2. The reader throws on any other number, including 0.
             switch (guardType)
             {
-                case GuardType.SHIELD:
+                case GuardType.GUARD_NORMAL:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case GuardType.SCOUT_GUARD:
+                case GuardType.GUARD_MARRIAGE:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -501,10 +501,10 @@ namespace com.quareno.got.protocol
                             switch (num2)
                             {
                                 case 1:
-                                    guardType = GuardType.SHIELD;
+                                    guardType = GuardType.GUARD_NORMAL;
                                     break;
                                 case 2:
-                                    guardType = GuardType.SCOUT_GUARD;
+                                    guardType = GuardType.GUARD_MARRIAGE;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(GuardType), num2);
@@ -566,10 +566,10 @@ namespace com.quareno.got.protocol
             // MapEmojiType is sent as 1 or 2. The reader throws on 0 and on any other number.
             switch (mapEmojiType)
             {
-                case MapEmojiType.MEAT_EMOJI:
+                case MapEmojiType.MARCH_EMOJI:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case MapEmojiType.KNIFE_FORK_EMOJI:
+                case MapEmojiType.CASTLE_EMOJI:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -587,52 +587,52 @@ namespace com.quareno.got.protocol
             // Carnival. The range is 0 through 15, and any member not listed throws.
             switch (allianceWarTypeEnum)
             {
-                case AllianceWarTypeEnum.Carnival:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case AllianceWarTypeEnum.CityWar:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case AllianceWarTypeEnum.RandomConstruct:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case AllianceWarTypeEnum.KingConstruct:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case AllianceWarTypeEnum.FixConstruct:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case AllianceWarTypeEnum.KingConstructAndSurpremacy:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case AllianceWarTypeEnum.KingNoGoDieConstruct:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case AllianceWarTypeEnum.KingWarToNoGoDieConstruct:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case AllianceWarTypeEnum.NewRandomConstruct:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case AllianceWarTypeEnum.RandomConstructMidnight:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case AllianceWarTypeEnum.KingConstructMarshal:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case AllianceWarTypeEnum.KingWarToNoGoDieSingleConstruct1:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case AllianceWarTypeEnum.KingConstructAndSurpremacySingle:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case AllianceWarTypeEnum.KingWarToSingleConstruct2WithKing:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case AllianceWarTypeEnum.KingWarToSingleConstruct2:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case AllianceWarTypeEnum.KingWarToSingleConstruct1:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
                 default:
@@ -647,7 +647,7 @@ namespace com.quareno.got.protocol
             MapEmojiType mapEmojiType = default(MapEmojiType);
             // Starts at Carnival, the member that wire value 0 maps to. It is only copied into the
             // instance when field 5 is present.
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.Carnival;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -672,10 +672,10 @@ namespace com.quareno.got.protocol
                             switch (num2)
                             {
                                 case 1:
-                                    mapEmojiType = MapEmojiType.MEAT_EMOJI;
+                                    mapEmojiType = MapEmojiType.MARCH_EMOJI;
                                     break;
                                 case 2:
-                                    mapEmojiType = MapEmojiType.KNIFE_FORK_EMOJI;
+                                    mapEmojiType = MapEmojiType.CASTLE_EMOJI;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(MapEmojiType), num2);
@@ -702,52 +702,52 @@ namespace com.quareno.got.protocol
                             switch (num3)
                             {
                                 case 0:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.Carnival;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.CityWar;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.RandomConstruct;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.KingConstruct;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.FixConstruct;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.KingConstructAndSurpremacy;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.KingNoGoDieConstruct;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.KingWarToNoGoDieConstruct;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.NewRandomConstruct;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.RandomConstructMidnight;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.KingConstructMarshal;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.KingWarToNoGoDieSingleConstruct1;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.KingConstructAndSurpremacySingle;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.KingWarToSingleConstruct2WithKing;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.KingWarToSingleConstruct2;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.KingWarToSingleConstruct1;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(AllianceWarTypeEnum), num3);

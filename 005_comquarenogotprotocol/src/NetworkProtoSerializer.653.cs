@@ -60,13 +60,13 @@ namespace com.quareno.got.protocol {
 			// cases breaks compatibility with the other side.
 			switch(P_0)
 			{
-			case SendType.USE_EMOJIs:
+			case SendType.PRIVATE_EMAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case SendType.USER_EMOJIs:
+			case SendType.ALLIANCE_EMAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case SendType.USE_ALLs:
+			case SendType.ALLIANCE_MANAGER_EMAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 				break;
 			default:
@@ -81,9 +81,9 @@ namespace com.quareno.got.protocol {
 		/// member needs this switch and the Write switch changed together.
 		/// </summary>
 		private static SendType Read(SendType P_0, global::ProtoBuf.ProtoReader P_1) { int val = P_1.ReadInt32(); switch(val) {
-		case 1: return SendType.USE_EMOJIs;
-		case 2: return SendType.USER_EMOJIs;
-		case 3: return SendType.USE_ALLs;
+		case 1: return SendType.PRIVATE_EMAIL;
+		case 2: return SendType.ALLIANCE_EMAIL;
+		case 3: return SendType.ALLIANCE_MANAGER_EMAIL;
 			default: P_1.ThrowEnumException(typeof(SendType), val); return default(SendType);
 		}}
 		private static void Write(ServerInfo P_0, global::ProtoBuf.ProtoWriter P_1) {
@@ -295,13 +295,13 @@ namespace com.quareno.got.protocol {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch(P_0)
 			{
-			case ServerTypeEnum.All:
+			case ServerTypeEnum.SERVER_TYPE_ENUM_S0:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case ServerTypeEnum.Fine:
+			case ServerTypeEnum.SERVER_TYPE_ENUM_SN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case ServerTypeEnum.Recommend:
+			case ServerTypeEnum.SERVER_TYPE_ENUM_QA:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 				break;
 			default:
@@ -313,9 +313,9 @@ namespace com.quareno.got.protocol {
 		/// Values outside 1 to 3, including 0, throw instead of falling back to a default member.
 		/// </summary>
 		private static ServerTypeEnum Read(ServerTypeEnum P_0, global::ProtoBuf.ProtoReader P_1) { int val = P_1.ReadInt32(); switch(val) {
-		case 1: return ServerTypeEnum.All;
-		case 2: return ServerTypeEnum.Fine;
-		case 3: return ServerTypeEnum.Recommend;
+		case 1: return ServerTypeEnum.SERVER_TYPE_ENUM_S0;
+		case 2: return ServerTypeEnum.SERVER_TYPE_ENUM_SN;
+		case 3: return ServerTypeEnum.SERVER_TYPE_ENUM_QA;
 			default: P_1.ThrowEnumException(typeof(ServerTypeEnum), val); return default(ServerTypeEnum);
 		}}
 		private static void Write(SetAdvertisementBlockRequest P_0, global::ProtoBuf.ProtoWriter P_1) {

@@ -144,22 +144,22 @@ namespace com.quareno.got.protocol {
       // being sent. The same table appears in both Write and both Read methods for the castle grid
       // messages, so a new war type has to be added to all four.
       switch (tmp4) {
-        case AllianceWarTypeEnum.NULL_TYPE: ProtoWriter.WriteInt32((int)0, dest); break;
-        case AllianceWarTypeEnum.CASTLE_WAR: ProtoWriter.WriteInt32((int)1, dest); break;
-        case AllianceWarTypeEnum.TREASURE_WAR: ProtoWriter.WriteInt32((int)2, dest); break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR: ProtoWriter.WriteInt32((int)3, dest); break;
-        case AllianceWarTypeEnum.LORD_WAR: ProtoWriter.WriteInt32((int)4, dest); break;
-        case AllianceWarTypeEnum.SANCTUM_RACE_MATCH: ProtoWriter.WriteInt32((int)5, dest); break;
-        case AllianceWarTypeEnum.BATTLE_OF_CASTLE_TOWN: ProtoWriter.WriteInt32((int)6, dest); break;
-        case AllianceWarTypeEnum.VALLEY_OF_THE_BRAVE: ProtoWriter.WriteInt32((int)7, dest); break;
-        case AllianceWarTypeEnum.CRYSTAL_PROLONGING_TERRITORY: ProtoWriter.WriteInt32((int)8, dest); break;
-        case AllianceWarTypeEnum.KINGLY_WAY: ProtoWriter.WriteInt32((int)9, dest); break;
-        case AllianceWarTypeEnum.ROYAL_PALACE: ProtoWriter.WriteInt32((int)10, dest); break;
-        case AllianceWarTypeEnum.ROYAL_PALACE_WAR_CARD: ProtoWriter.WriteInt32((int)11, dest); break;
-        case AllianceWarTypeEnum.WORLDBOSS_WAR: ProtoWriter.WriteInt32((int)12, dest); break;
-        case AllianceWarTypeEnum.VP_WAR: ProtoWriter.WriteInt32((int)13, dest); break;
-        case AllianceWarTypeEnum.NEWPROLONGINGTERRITORY_WAR: ProtoWriter.WriteInt32((int)14, dest); break;
-        case AllianceWarTypeEnum.HOSTAGEBATTLE_WAR: ProtoWriter.WriteInt32((int)15, dest); break;
+        case AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32((int)0, dest); break;
+        case AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32((int)1, dest); break;
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32((int)2, dest); break;
+        case AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32((int)3, dest); break;
+        case AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32((int)4, dest); break;
+        case AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32((int)5, dest); break;
+        case AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32((int)6, dest); break;
+        case AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32((int)7, dest); break;
+        case AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32((int)8, dest); break;
+        case AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32((int)9, dest); break;
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32((int)10, dest); break;
+        case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32((int)11, dest); break;
+        case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32((int)12, dest); break;
+        case AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32((int)13, dest); break;
+        case AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32((int)14, dest); break;
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32((int)15, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, tmp4); break;
       }
       long tmp5 = obj.worldId;
@@ -184,22 +184,22 @@ namespace com.quareno.got.protocol {
         // than yielding an undefined enum value.
         int read0 = source.ReadInt32();
       switch (read0) {
-        case 0: livetmp10 = AllianceWarTypeEnum.NULL_TYPE; break;
-        case 1: livetmp10 = AllianceWarTypeEnum.CASTLE_WAR; break;
-        case 2: livetmp10 = AllianceWarTypeEnum.TREASURE_WAR; break;
-        case 3: livetmp10 = AllianceWarTypeEnum.ALLIANCE_WAR; break;
-        case 4: livetmp10 = AllianceWarTypeEnum.LORD_WAR; break;
-        case 5: livetmp10 = AllianceWarTypeEnum.SANCTUM_RACE_MATCH; break;
-        case 6: livetmp10 = AllianceWarTypeEnum.BATTLE_OF_CASTLE_TOWN; break;
-        case 7: livetmp10 = AllianceWarTypeEnum.VALLEY_OF_THE_BRAVE; break;
-        case 8: livetmp10 = AllianceWarTypeEnum.CRYSTAL_PROLONGING_TERRITORY; break;
-        case 9: livetmp10 = AllianceWarTypeEnum.KINGLY_WAY; break;
-        case 10: livetmp10 = AllianceWarTypeEnum.ROYAL_PALACE; break;
-        case 11: livetmp10 = AllianceWarTypeEnum.ROYAL_PALACE_WAR_CARD; break;
-        case 12: livetmp10 = AllianceWarTypeEnum.WORLDBOSS_WAR; break;
-        case 13: livetmp10 = AllianceWarTypeEnum.VP_WAR; break;
-        case 14: livetmp10 = AllianceWarTypeEnum.NEWPROLONGINGTERRITORY_WAR; break;
-        case 15: livetmp10 = AllianceWarTypeEnum.HOSTAGEBATTLE_WAR; break;
+        case 0: livetmp10 = AllianceWarTypeEnum.NONE_WAR; break;
+        case 1: livetmp10 = AllianceWarTypeEnum.AVA_WAR; break;
+        case 2: livetmp10 = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+        case 3: livetmp10 = AllianceWarTypeEnum.OVERLORD_WAR; break;
+        case 4: livetmp10 = AllianceWarTypeEnum.RTS_WORLD; break;
+        case 5: livetmp10 = AllianceWarTypeEnum.ESSOS_WAR; break;
+        case 6: livetmp10 = AllianceWarTypeEnum.LOST_PLACE; break;
+        case 7: livetmp10 = AllianceWarTypeEnum.NAVAL_WAR; break;
+        case 8: livetmp10 = AllianceWarTypeEnum.GLORYWAR; break;
+        case 9: livetmp10 = AllianceWarTypeEnum.RING_WAR; break;
+        case 10: livetmp10 = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+        case 11: livetmp10 = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+        case 12: livetmp10 = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+        case 13: livetmp10 = AllianceWarTypeEnum.GLORY_ARENA; break;
+        case 14: livetmp10 = AllianceWarTypeEnum.RUIN_GUARD; break;
+        case 15: livetmp10 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), read0); break;
       }
       // If field 2 appears more than once, the last occurrence wins, because livetmp10 is
@@ -227,22 +227,22 @@ namespace com.quareno.got.protocol {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       global::com.quareno.got.protocol.AllianceWarTypeEnum tmp4 = tmp3;
       switch (tmp4) {
-        case AllianceWarTypeEnum.NULL_TYPE: ProtoWriter.WriteInt32((int)0, dest); break;
-        case AllianceWarTypeEnum.CASTLE_WAR: ProtoWriter.WriteInt32((int)1, dest); break;
-        case AllianceWarTypeEnum.TREASURE_WAR: ProtoWriter.WriteInt32((int)2, dest); break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR: ProtoWriter.WriteInt32((int)3, dest); break;
-        case AllianceWarTypeEnum.LORD_WAR: ProtoWriter.WriteInt32((int)4, dest); break;
-        case AllianceWarTypeEnum.SANCTUM_RACE_MATCH: ProtoWriter.WriteInt32((int)5, dest); break;
-        case AllianceWarTypeEnum.BATTLE_OF_CASTLE_TOWN: ProtoWriter.WriteInt32((int)6, dest); break;
-        case AllianceWarTypeEnum.VALLEY_OF_THE_BRAVE: ProtoWriter.WriteInt32((int)7, dest); break;
-        case AllianceWarTypeEnum.CRYSTAL_PROLONGING_TERRITORY: ProtoWriter.WriteInt32((int)8, dest); break;
-        case AllianceWarTypeEnum.KINGLY_WAY: ProtoWriter.WriteInt32((int)9, dest); break;
-        case AllianceWarTypeEnum.ROYAL_PALACE: ProtoWriter.WriteInt32((int)10, dest); break;
-        case AllianceWarTypeEnum.ROYAL_PALACE_WAR_CARD: ProtoWriter.WriteInt32((int)11, dest); break;
-        case AllianceWarTypeEnum.WORLDBOSS_WAR: ProtoWriter.WriteInt32((int)12, dest); break;
-        case AllianceWarTypeEnum.VP_WAR: ProtoWriter.WriteInt32((int)13, dest); break;
-        case AllianceWarTypeEnum.NEWPROLONGINGTERRITORY_WAR: ProtoWriter.WriteInt32((int)14, dest); break;
-        case AllianceWarTypeEnum.HOSTAGEBATTLE_WAR: ProtoWriter.WriteInt32((int)15, dest); break;
+        case AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32((int)0, dest); break;
+        case AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32((int)1, dest); break;
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32((int)2, dest); break;
+        case AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32((int)3, dest); break;
+        case AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32((int)4, dest); break;
+        case AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32((int)5, dest); break;
+        case AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32((int)6, dest); break;
+        case AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32((int)7, dest); break;
+        case AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32((int)8, dest); break;
+        case AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32((int)9, dest); break;
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32((int)10, dest); break;
+        case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32((int)11, dest); break;
+        case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32((int)12, dest); break;
+        case AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32((int)13, dest); break;
+        case AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32((int)14, dest); break;
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32((int)15, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, tmp4); break;
       }
       int tmp5 = obj.resCode;
@@ -266,22 +266,22 @@ namespace com.quareno.got.protocol {
         if (value == null) { global::com.quareno.got.protocol.SetCastleGridResponse val = new global::com.quareno.got.protocol.SetCastleGridResponse(); ProtoReader.NoteObject(val, source); value = val; }
         int read0 = source.ReadInt32();
       switch (read0) {
-        case 0: livetmp12 = AllianceWarTypeEnum.NULL_TYPE; break;
-        case 1: livetmp12 = AllianceWarTypeEnum.CASTLE_WAR; break;
-        case 2: livetmp12 = AllianceWarTypeEnum.TREASURE_WAR; break;
-        case 3: livetmp12 = AllianceWarTypeEnum.ALLIANCE_WAR; break;
-        case 4: livetmp12 = AllianceWarTypeEnum.LORD_WAR; break;
-        case 5: livetmp12 = AllianceWarTypeEnum.SANCTUM_RACE_MATCH; break;
-        case 6: livetmp12 = AllianceWarTypeEnum.BATTLE_OF_CASTLE_TOWN; break;
-        case 7: livetmp12 = AllianceWarTypeEnum.VALLEY_OF_THE_BRAVE; break;
-        case 8: livetmp12 = AllianceWarTypeEnum.CRYSTAL_PROLONGING_TERRITORY; break;
-        case 9: livetmp12 = AllianceWarTypeEnum.KINGLY_WAY; break;
-        case 10: livetmp12 = AllianceWarTypeEnum.ROYAL_PALACE; break;
-        case 11: livetmp12 = AllianceWarTypeEnum.ROYAL_PALACE_WAR_CARD; break;
-        case 12: livetmp12 = AllianceWarTypeEnum.WORLDBOSS_WAR; break;
-        case 13: livetmp12 = AllianceWarTypeEnum.VP_WAR; break;
-        case 14: livetmp12 = AllianceWarTypeEnum.NEWPROLONGINGTERRITORY_WAR; break;
-        case 15: livetmp12 = AllianceWarTypeEnum.HOSTAGEBATTLE_WAR; break;
+        case 0: livetmp12 = AllianceWarTypeEnum.NONE_WAR; break;
+        case 1: livetmp12 = AllianceWarTypeEnum.AVA_WAR; break;
+        case 2: livetmp12 = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+        case 3: livetmp12 = AllianceWarTypeEnum.OVERLORD_WAR; break;
+        case 4: livetmp12 = AllianceWarTypeEnum.RTS_WORLD; break;
+        case 5: livetmp12 = AllianceWarTypeEnum.ESSOS_WAR; break;
+        case 6: livetmp12 = AllianceWarTypeEnum.LOST_PLACE; break;
+        case 7: livetmp12 = AllianceWarTypeEnum.NAVAL_WAR; break;
+        case 8: livetmp12 = AllianceWarTypeEnum.GLORYWAR; break;
+        case 9: livetmp12 = AllianceWarTypeEnum.RING_WAR; break;
+        case 10: livetmp12 = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+        case 11: livetmp12 = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+        case 12: livetmp12 = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+        case 13: livetmp12 = AllianceWarTypeEnum.GLORY_ARENA; break;
+        case 14: livetmp12 = AllianceWarTypeEnum.RUIN_GUARD; break;
+        case 15: livetmp12 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), read0); break;
       }
       global::com.quareno.got.protocol.AllianceWarTypeEnum _warType = value.warType = livetmp12;

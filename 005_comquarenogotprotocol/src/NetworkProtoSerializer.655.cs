@@ -323,67 +323,67 @@ namespace com.quareno.got.protocol
             // A member not listed here throws instead of being sent.
             switch (warType)
             {
-                case AllianceWarTypeEnum.AWT_NONE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_HARD:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_THUNDER:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_IRON:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_BETRAYAL:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_PROPHET:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_BLADE:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_COURAGE:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_HUNGUARD:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_SOULBREAK:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_BLOODCALC:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_EVILEYE:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_STONEPA:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_WITCHGLB:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_BOSS_WAR:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_TERRITORY_POINT_WAR:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, P_1);
                     break;
 
@@ -398,7 +398,7 @@ namespace com.quareno.got.protocol
         {
             int num;
             // If field 3 never arrives, warType keeps whatever value the instance already held.
-            AllianceWarTypeEnum enumType = AllianceWarTypeEnum.AWT_NONE;
+            AllianceWarTypeEnum enumType = AllianceWarTypeEnum.NONE_WAR;
             while ((num = P_1.ReadFieldHeader()) > 0)
             {
                 // Fields 1 to 3 continue the loop. Every other field number drops to the extension
@@ -488,67 +488,67 @@ namespace com.quareno.got.protocol
                             switch (num2)
                             {
                                 case 0:
-                                    enumType = AllianceWarTypeEnum.AWT_NONE;
+                                    enumType = AllianceWarTypeEnum.NONE_WAR;
                                     break;
 
                                 case 1:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_HARD;
+                                    enumType = AllianceWarTypeEnum.AVA_WAR;
                                     break;
 
                                 case 2:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_THUNDER;
+                                    enumType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
 
                                 case 3:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_IRON;
+                                    enumType = AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
 
                                 case 4:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_BETRAYAL;
+                                    enumType = AllianceWarTypeEnum.RTS_WORLD;
                                     break;
 
                                 case 5:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_PROPHET;
+                                    enumType = AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
 
                                 case 6:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_BLADE;
+                                    enumType = AllianceWarTypeEnum.LOST_PLACE;
                                     break;
 
                                 case 7:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_COURAGE;
+                                    enumType = AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
 
                                 case 8:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_HUNGUARD;
+                                    enumType = AllianceWarTypeEnum.GLORYWAR;
                                     break;
 
                                 case 9:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_SOULBREAK;
+                                    enumType = AllianceWarTypeEnum.RING_WAR;
                                     break;
 
                                 case 10:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_BLOODCALC;
+                                    enumType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
 
                                 case 11:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_EVILEYE;
+                                    enumType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
 
                                 case 12:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_STONEPA;
+                                    enumType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
 
                                 case 13:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_WITCHGLB;
+                                    enumType = AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
 
                                 case 14:
-                                    enumType = AllianceWarTypeEnum.AWT_BOSS_WAR;
+                                    enumType = AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
 
                                 case 15:
-                                    enumType = AllianceWarTypeEnum.AWT_TERRITORY_POINT_WAR;
+                                    enumType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
 
                                 default:
@@ -614,67 +614,67 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             switch (warType)
             {
-                case AllianceWarTypeEnum.AWT_NONE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_HARD:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_THUNDER:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_IRON:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_BETRAYAL:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_PROPHET:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_BLADE:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_COURAGE:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_HUNGUARD:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_SOULBREAK:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_BLOODCALC:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_EVILEYE:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_STONEPA:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_FUBEN_768_WITCHGLB:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_BOSS_WAR:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, P_1);
                     break;
 
-                case AllianceWarTypeEnum.AWT_TERRITORY_POINT_WAR:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, P_1);
                     break;
 
@@ -688,7 +688,7 @@ namespace com.quareno.got.protocol
         private static SetMultipleAllianceWarParticipantResponse Read(SetMultipleAllianceWarParticipantResponse P_0, ProtoReader P_1)
         {
             int num;
-            AllianceWarTypeEnum enumType = AllianceWarTypeEnum.AWT_NONE;
+            AllianceWarTypeEnum enumType = AllianceWarTypeEnum.NONE_WAR;
             while ((num = P_1.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -758,67 +758,67 @@ namespace com.quareno.got.protocol
                             switch (num4)
                             {
                                 case 0:
-                                    enumType = AllianceWarTypeEnum.AWT_NONE;
+                                    enumType = AllianceWarTypeEnum.NONE_WAR;
                                     break;
 
                                 case 1:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_HARD;
+                                    enumType = AllianceWarTypeEnum.AVA_WAR;
                                     break;
 
                                 case 2:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_THUNDER;
+                                    enumType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
 
                                 case 3:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_IRON;
+                                    enumType = AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
 
                                 case 4:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_BETRAYAL;
+                                    enumType = AllianceWarTypeEnum.RTS_WORLD;
                                     break;
 
                                 case 5:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_PROPHET;
+                                    enumType = AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
 
                                 case 6:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_BLADE;
+                                    enumType = AllianceWarTypeEnum.LOST_PLACE;
                                     break;
 
                                 case 7:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_COURAGE;
+                                    enumType = AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
 
                                 case 8:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_HUNGUARD;
+                                    enumType = AllianceWarTypeEnum.GLORYWAR;
                                     break;
 
                                 case 9:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_SOULBREAK;
+                                    enumType = AllianceWarTypeEnum.RING_WAR;
                                     break;
 
                                 case 10:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_BLOODCALC;
+                                    enumType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
 
                                 case 11:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_EVILEYE;
+                                    enumType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
 
                                 case 12:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_STONEPA;
+                                    enumType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
 
                                 case 13:
-                                    enumType = AllianceWarTypeEnum.AWT_FUBEN_768_WITCHGLB;
+                                    enumType = AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
 
                                 case 14:
-                                    enumType = AllianceWarTypeEnum.AWT_BOSS_WAR;
+                                    enumType = AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
 
                                 case 15:
-                                    enumType = AllianceWarTypeEnum.AWT_TERRITORY_POINT_WAR;
+                                    enumType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
 
                                 default:

@@ -1033,22 +1033,22 @@ namespace com.quareno.got.protocol
             // ALLIANCE_WAR_TYPE_CANCELLED as 15.
             switch (warType)
             {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DEFENSE_ONCE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ATTACK_ONCE:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_RECON_ONCE:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_OCCUPY_ONCE:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GATHER:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSISTANCE:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
                 // Values 6–14 have no named member here and are matched by cast. Each goes out as
@@ -1082,7 +1082,7 @@ namespace com.quareno.got.protocol
                     break;
                 // The last accepted value. Together with the cases above, the valid range on the
                 // wire is exactly 0–15.
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CANCELLED:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
                 // Any warType outside the listed cases, such as (AllianceWarTypeEnum)16 or a

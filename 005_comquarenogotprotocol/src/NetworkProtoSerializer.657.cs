@@ -18,7 +18,7 @@ namespace com.quareno.got.protocol {
             int num;
             // Holds the decoded war type between iterations; it starts as ALLIANCE_WAR_NONE, which
             // is wire value 0.
-            AllianceWarTypeEnum @enum = AllianceWarTypeEnum.ALLIANCE_WAR_NONE;
+            AllianceWarTypeEnum @enum = AllianceWarTypeEnum.NONE_WAR;
             // ReadFieldHeader returns 0 at the end of the message or the current sub-item, which
             // ends the loop. A field number that appears more than once is processed each time, so
             // for scalars the last occurrence wins.
@@ -59,52 +59,52 @@ namespace com.quareno.got.protocol {
                     // directions.
                     switch (value) {
                         case 0:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_NONE;
+                            @enum = AllianceWarTypeEnum.NONE_WAR;
                             break;
                         case 1:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_REGION;
+                            @enum = AllianceWarTypeEnum.AVA_WAR;
                             break;
                         case 2:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_QTQ;
+                            @enum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
                         case 3:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_DQR;
+                            @enum = AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
                         case 4:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_KEKE;
+                            @enum = AllianceWarTypeEnum.RTS_WORLD;
                             break;
                         case 5:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_WXYHZ;
+                            @enum = AllianceWarTypeEnum.ESSOS_WAR;
                             break;
                         case 6:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_TIANDI;
+                            @enum = AllianceWarTypeEnum.LOST_PLACE;
                             break;
                         case 7:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_KXZY;
+                            @enum = AllianceWarTypeEnum.NAVAL_WAR;
                             break;
                         case 8:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_LDHB;
+                            @enum = AllianceWarTypeEnum.GLORYWAR;
                             break;
                         case 9:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_LZB;
+                            @enum = AllianceWarTypeEnum.RING_WAR;
                             break;
                         case 10:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_ZJXZ;
+                            @enum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
                         case 11:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_BIHU;
+                            @enum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
                         case 12:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_XYLM;
+                            @enum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
                         case 13:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_YYLH;
+                            @enum = AllianceWarTypeEnum.GLORY_ARENA;
                             break;
                         case 14:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_SHZZ;
+                            @enum = AllianceWarTypeEnum.RUIN_GUARD;
                             break;
                         case 15:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_TYJZ;
+                            @enum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                         default:
                             // Any wire value outside 0 to 15, including negatives, aborts
@@ -169,52 +169,52 @@ namespace com.quareno.got.protocol {
             // ALLIANCE_WAR_KEKE becomes tag byte 24 (field 3 shifted left by 3) followed by 4.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             switch (@enum) {
-                case AllianceWarTypeEnum.ALLIANCE_WAR_NONE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_REGION:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_QTQ:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_DQR:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_KEKE:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_WXYHZ:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TIANDI:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_KXZY:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LDHB:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_LZB:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_ZJXZ:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_BIHU:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_XYLM:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_YYLH:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_SHZZ:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.ALLIANCE_WAR_TYJZ:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -235,7 +235,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static SetOneAllianceWarParticipantResponse Read(SetOneAllianceWarParticipantResponse message, ProtoBuf.ProtoReader reader) {
             int num;
-            AllianceWarTypeEnum @enum = AllianceWarTypeEnum.ALLIANCE_WAR_NONE;
+            AllianceWarTypeEnum @enum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = reader.ReadFieldHeader()) > 0) switch (num) {
                 case 1:
                     if (message == null)
@@ -267,52 +267,52 @@ namespace com.quareno.got.protocol {
                     int value = reader.ReadInt32();
                     switch (value) {
                         case 0:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_NONE;
+                            @enum = AllianceWarTypeEnum.NONE_WAR;
                             break;
                         case 1:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_REGION;
+                            @enum = AllianceWarTypeEnum.AVA_WAR;
                             break;
                         case 2:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_QTQ;
+                            @enum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
                         case 3:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_DQR;
+                            @enum = AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
                         case 4:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_KEKE;
+                            @enum = AllianceWarTypeEnum.RTS_WORLD;
                             break;
                         case 5:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_WXYHZ;
+                            @enum = AllianceWarTypeEnum.ESSOS_WAR;
                             break;
                         case 6:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_TIANDI;
+                            @enum = AllianceWarTypeEnum.LOST_PLACE;
                             break;
                         case 7:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_KXZY;
+                            @enum = AllianceWarTypeEnum.NAVAL_WAR;
                             break;
                         case 8:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_LDHB;
+                            @enum = AllianceWarTypeEnum.GLORYWAR;
                             break;
                         case 9:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_LZB;
+                            @enum = AllianceWarTypeEnum.RING_WAR;
                             break;
                         case 10:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_ZJXZ;
+                            @enum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
                         case 11:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_BIHU;
+                            @enum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
                         case 12:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_XYLM;
+                            @enum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
                         case 13:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_YYLH;
+                            @enum = AllianceWarTypeEnum.GLORY_ARENA;
                             break;
                         case 14:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_SHZZ;
+                            @enum = AllianceWarTypeEnum.RUIN_GUARD;
                             break;
                         case 15:
-                            @enum = AllianceWarTypeEnum.ALLIANCE_WAR_TYJZ;
+                            @enum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(AllianceWarTypeEnum), value);
@@ -896,16 +896,16 @@ namespace com.quareno.got.protocol {
             // Status wire values are 0 NORMAL, 1 LOCK, 2 UNLOCK and 3 PENDING. The mapping is
             // explicit, so reordering the enum members does not change the wire format.
             switch (status) {
-                case SecondaryPasswordStatus.SECONDARY_PASSWORD_NORMAL:
+                case SecondaryPasswordStatus.STATUS_UNSET:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case SecondaryPasswordStatus.SECONDARY_PASSWORD_LOCK:
+                case SecondaryPasswordStatus.STATUS_NOT_VERIFY:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case SecondaryPasswordStatus.SECONDARY_PASSWORD_UNLOCK:
+                case SecondaryPasswordStatus.STATUS_VERIFIED:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case SecondaryPasswordStatus.SECONDARY_PASSWORD_PENDING:
+                case SecondaryPasswordStatus.STATUS_RESET_VERIFIED:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:

@@ -37,10 +37,10 @@ namespace com.quareno.got.protocol
                     int value = source.ReadInt32();
                     switch (value)
                     {
-                        case 0: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.SECONDARY_NONE; break;
-                        case 1: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.SECONDARY_SET; break;
-                        case 2: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.SECONDARY_PENDING; break;
-                        case 3: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.SECONDARY_LOCKED; break;
+                        case 0: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_UNSET; break;
+                        case 1: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_NOT_VERIFY; break;
+                        case 2: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_VERIFIED; break;
+                        case 3: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_RESET_VERIFIED; break;
                         // Only wire values 0 to 3 are accepted. Any other number throws and fails
                         // the whole read; it is not skipped or kept as extension data.
                         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.SecondaryPasswordStatus), value); break;
@@ -914,7 +914,7 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.SevenGodExchangeStatus status = instance.status;
             // S_WAIT_SHARE is treated as the default and is left off the wire. A reader must take
             // an absent field 7 as S_WAIT_SHARE for the status to round-trip.
-            if (status != global::com.quareno.got.protocol.SevenGodExchangeStatus.S_WAIT_SHARE)
+            if (status != global::com.quareno.got.protocol.SevenGodExchangeStatus.SEVEN_GOD_EXCHANGE_STATUS_OPEN)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 global::com.quareno.got.protocol.SevenGodExchangeStatus value = status;
@@ -924,10 +924,10 @@ namespace com.quareno.got.protocol
                 // map.
                 switch (value)
                 {
-                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.S_WAIT_SHARE: ProtoWriter.WriteInt32(1, dest); break;
-                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.S_WAIT_REQ: ProtoWriter.WriteInt32(2, dest); break;
-                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.S_SUCCUESS: ProtoWriter.WriteInt32(3, dest); break;
-                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.S_FAIL: ProtoWriter.WriteInt32(4, dest); break;
+                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.SEVEN_GOD_EXCHANGE_STATUS_OPEN: ProtoWriter.WriteInt32(1, dest); break;
+                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.SEVEN_GOD_EXCHANGE_STATUS_SUCCESS: ProtoWriter.WriteInt32(2, dest); break;
+                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.SEVEN_GOD_EXCHANGE_STATUS_OUT: ProtoWriter.WriteInt32(3, dest); break;
+                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.SEVEN_GOD_EXCHANGE_STATUS_CANCEL: ProtoWriter.WriteInt32(4, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, value); break;
                 }
             }

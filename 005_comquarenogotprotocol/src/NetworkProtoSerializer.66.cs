@@ -46,22 +46,22 @@ namespace com.quareno.got.protocol {
           // A value with no case, such as an integer cast to the enum outside its named members,
           // throws rather than writing an unknown number.
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)_enum_warType_value_2_); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_LOCAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_STRONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_THEATRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_REALM: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_BETTLEFILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUR_BETTLEFILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_LOCAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_STRONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_THEATRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_REALM: global::ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_BETTLEFILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)(10), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_LOCAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)(11), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_STRONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)(12), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_THEATRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(13), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_REALM: global::ProtoBuf.ProtoWriter.WriteInt32((int)(14), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_BETTLEFILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)(15), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(10), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(11), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)(12), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)(13), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)(14), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32((int)(15), writer); break;
         }
       }
       // Extension data is appended after the known fields, so re-serialized output puts any
@@ -108,23 +108,23 @@ namespace com.quareno.got.protocol {
                   // Any wire number outside 0..15 is rejected. The assignment after
                   // ThrowEnumException is only there for C# definite assignment, because the
                   // compiler cannot see that the call does not return.
-                  reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _raw_warType_value_2_); _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_LOCAL; break;
-                case (int)0: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_LOCAL; break;
-                case (int)1: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_STRONG; break;
-                case (int)2: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_THEATRE; break;
-                case (int)3: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_REALM; break;
-                case (int)4: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_BETTLEFILED; break;
-                case (int)5: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUR_BETTLEFILED; break;
-                case (int)6: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_LOCAL; break;
-                case (int)7: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_STRONG; break;
-                case (int)8: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_THEATRE; break;
-                case (int)9: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_REALM; break;
-                case (int)10: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_BETTLEFILED; break;
-                case (int)11: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_LOCAL; break;
-                case (int)12: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_STRONG; break;
-                case (int)13: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_THEATRE; break;
-                case (int)14: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_REALM; break;
-                case (int)15: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_BETTLEFILED; break;
+                  reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _raw_warType_value_2_); _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                case (int)0: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                case (int)1: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+                case (int)2: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                case (int)3: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+                case (int)4: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+                case (int)5: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+                case (int)6: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+                case (int)7: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+                case (int)8: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+                case (int)9: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+                case (int)10: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                case (int)11: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                case (int)12: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                case (int)13: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+                case (int)14: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+                case (int)15: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               }
               _ = value.warType = (global::com.quareno.got.protocol.AllianceWarTypeEnum)(global::com.quareno.got.protocol.AllianceWarTypeEnum)(_enum_warType_value_2_);
             break;
@@ -152,22 +152,22 @@ namespace com.quareno.got.protocol {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)(1), global::ProtoBuf.WireType.Variant, writer);
         switch(_enum_warType_value_0_) {
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)_enum_warType_value_0_); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_LOCAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_STRONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_THEATRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_REALM: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_BETTLEFILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUR_BETTLEFILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_LOCAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_STRONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_THEATRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_REALM: global::ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_BETTLEFILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)(10), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_LOCAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)(11), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_STRONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)(12), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_THEATRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(13), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_REALM: global::ProtoBuf.ProtoWriter.WriteInt32((int)(14), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_BETTLEFILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)(15), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(10), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(11), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)(12), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)(13), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)(14), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32((int)(15), writer); break;
         }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
@@ -183,23 +183,23 @@ namespace com.quareno.got.protocol {
               int _raw_warType_value_1_ = (int)reader.ReadInt32();
               switch (_raw_warType_value_1_) {
                 default:
-                  reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _raw_warType_value_1_); _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_LOCAL; break;
-                case (int)0: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_LOCAL; break;
-                case (int)1: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_STRONG; break;
-                case (int)2: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_THEATRE; break;
-                case (int)3: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_REALM; break;
-                case (int)4: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_BETTLEFILED; break;
-                case (int)5: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUR_BETTLEFILED; break;
-                case (int)6: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_LOCAL; break;
-                case (int)7: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_STRONG; break;
-                case (int)8: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_THEATRE; break;
-                case (int)9: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_REALM; break;
-                case (int)10: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_BETTLEFILED; break;
-                case (int)11: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_LOCAL; break;
-                case (int)12: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_STRONG; break;
-                case (int)13: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_THEATRE; break;
-                case (int)14: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_REALM; break;
-                case (int)15: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_BETTLEFILED; break;
+                  reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _raw_warType_value_1_); _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                case (int)0: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                case (int)1: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+                case (int)2: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                case (int)3: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+                case (int)4: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+                case (int)5: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+                case (int)6: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+                case (int)7: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+                case (int)8: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+                case (int)9: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+                case (int)10: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                case (int)11: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                case (int)12: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                case (int)13: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+                case (int)14: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+                case (int)15: _enum_warType_value_1_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               }
               _ = value.warType = (global::com.quareno.got.protocol.AllianceWarTypeEnum)(global::com.quareno.got.protocol.AllianceWarTypeEnum)(_enum_warType_value_1_);
             break;
@@ -238,22 +238,22 @@ namespace com.quareno.got.protocol {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)(3), global::ProtoBuf.WireType.Variant, writer);
         switch(_enum_warType_value_2_) {
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)_enum_warType_value_2_); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_LOCAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_STRONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_THEATRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_REALM: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_BETTLEFILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUR_BETTLEFILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_LOCAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_STRONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_THEATRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_REALM: global::ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_BETTLEFILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)(10), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_LOCAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)(11), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_STRONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)(12), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_THEATRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(13), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_REALM: global::ProtoBuf.ProtoWriter.WriteInt32((int)(14), writer); break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_BETTLEFILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)(15), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(10), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(11), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)(12), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)(13), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)(14), writer); break;
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32((int)(15), writer); break;
         }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
@@ -287,23 +287,23 @@ namespace com.quareno.got.protocol {
               int _raw_warType_value_2_ = (int)reader.ReadInt32();
               switch (_raw_warType_value_2_) {
                 default:
-                  reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _raw_warType_value_2_); _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_LOCAL; break;
-                case (int)0: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_LOCAL; break;
-                case (int)1: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_STRONG; break;
-                case (int)2: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_THEATRE; break;
-                case (int)3: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_REALM; break;
-                case (int)4: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.SELF_BETTLEFILED; break;
-                case (int)5: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUR_BETTLEFILED; break;
-                case (int)6: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_LOCAL; break;
-                case (int)7: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_STRONG; break;
-                case (int)8: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_THEATRE; break;
-                case (int)9: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_REALM; break;
-                case (int)10: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OUT_BETTLEFILED; break;
-                case (int)11: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_LOCAL; break;
-                case (int)12: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_STRONG; break;
-                case (int)13: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_THEATRE; break;
-                case (int)14: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_REALM; break;
-                case (int)15: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.FRIEND_BETTLEFILED; break;
+                  reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _raw_warType_value_2_); _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                case (int)0: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                case (int)1: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+                case (int)2: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                case (int)3: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+                case (int)4: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+                case (int)5: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+                case (int)6: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+                case (int)7: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+                case (int)8: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+                case (int)9: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+                case (int)10: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                case (int)11: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                case (int)12: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                case (int)13: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+                case (int)14: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+                case (int)15: _enum_warType_value_2_ = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               }
               _ = value.warType = (global::com.quareno.got.protocol.AllianceWarTypeEnum)(global::com.quareno.got.protocol.AllianceWarTypeEnum)(_enum_warType_value_2_);
             break;
@@ -325,15 +325,15 @@ namespace com.quareno.got.protocol {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)(1), global::ProtoBuf.WireType.Variant, writer);
       switch(value) {
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value); break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.FIRST: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.SECOND: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.THIRD: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.FOURTH: global::ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.FIFTH: global::ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.SIXTH: global::ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.SEVENTH: global::ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.EIGHTH: global::ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer); break;
-        case global::com.quareno.got.protocol.AllianceWarSmallRank.NINTH: global::ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer); break;
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SEASON: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_KILL: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_KILL: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_CURE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_CURE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_BUILDING_OCCUPY_TIME: global::ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SCORE_COMPARISON: global::ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_MEMBER_SCORE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer); break;
+        case global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_PLAYER_DONATE_GIFT: global::ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer); break;
       }
     }
     private static global::com.quareno.got.protocol.AllianceWarSmallRank Read(global::com.quareno.got.protocol.AllianceWarSmallRank value, global::ProtoBuf.ProtoReader reader) {
@@ -342,15 +342,15 @@ namespace com.quareno.got.protocol {
         // Any number outside 1..9, including 0, throws. The return of default is there only so the
         // method compiles.
         default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarSmallRank), _raw_value_); return default(global::com.quareno.got.protocol.AllianceWarSmallRank);
-        case (int)1: return global::com.quareno.got.protocol.AllianceWarSmallRank.FIRST;
-        case (int)2: return global::com.quareno.got.protocol.AllianceWarSmallRank.SECOND;
-        case (int)3: return global::com.quareno.got.protocol.AllianceWarSmallRank.THIRD;
-        case (int)4: return global::com.quareno.got.protocol.AllianceWarSmallRank.FOURTH;
-        case (int)5: return global::com.quareno.got.protocol.AllianceWarSmallRank.FIFTH;
-        case (int)6: return global::com.quareno.got.protocol.AllianceWarSmallRank.SIXTH;
-        case (int)7: return global::com.quareno.got.protocol.AllianceWarSmallRank.SEVENTH;
-        case (int)8: return global::com.quareno.got.protocol.AllianceWarSmallRank.EIGHTH;
-        case (int)9: return global::com.quareno.got.protocol.AllianceWarSmallRank.NINTH;
+        case (int)1: return global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SEASON;
+        case (int)2: return global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_KILL;
+        case (int)3: return global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_KILL;
+        case (int)4: return global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_ALL_CURE;
+        case (int)5: return global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_CURE;
+        case (int)6: return global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_BUILDING_OCCUPY_TIME;
+        case (int)7: return global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_SCORE_COMPARISON;
+        case (int)8: return global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_MEMBER_SCORE;
+        case (int)9: return global::com.quareno.got.protocol.AllianceWarSmallRank.RANK_PLAYER_DONATE_GIFT;
       }
     }
     /// <summary>
@@ -360,9 +360,9 @@ namespace com.quareno.got.protocol {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)(1), global::ProtoBuf.WireType.Variant, writer);
       switch(value) {
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value); break;
-        case global::com.quareno.got.protocol.AllianceWarStageEnum.TRAIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-        case global::com.quareno.got.protocol.AllianceWarStageEnum.PREPARE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
-        case global::com.quareno.got.protocol.AllianceWarStageEnum.FIGHT: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
+        case global::com.quareno.got.protocol.AllianceWarStageEnum.A_WAR_STAGE_REGULAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
+        case global::com.quareno.got.protocol.AllianceWarStageEnum.A_WAR_STAGE_PLAYOFFS: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
+        case global::com.quareno.got.protocol.AllianceWarStageEnum.RTS_WAR_STAGE_REGULAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
       }
     }
     private static global::com.quareno.got.protocol.AllianceWarStageEnum Read(global::com.quareno.got.protocol.AllianceWarStageEnum value, global::ProtoBuf.ProtoReader reader) {
@@ -371,9 +371,9 @@ namespace com.quareno.got.protocol {
         // Any number outside 1..3, including 0, throws. The return of default is there only so the
         // method compiles.
         default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarStageEnum), _raw_value_); return default(global::com.quareno.got.protocol.AllianceWarStageEnum);
-        case (int)1: return global::com.quareno.got.protocol.AllianceWarStageEnum.TRAIN;
-        case (int)2: return global::com.quareno.got.protocol.AllianceWarStageEnum.PREPARE;
-        case (int)3: return global::com.quareno.got.protocol.AllianceWarStageEnum.FIGHT;
+        case (int)1: return global::com.quareno.got.protocol.AllianceWarStageEnum.A_WAR_STAGE_REGULAR;
+        case (int)2: return global::com.quareno.got.protocol.AllianceWarStageEnum.A_WAR_STAGE_PLAYOFFS;
+        case (int)3: return global::com.quareno.got.protocol.AllianceWarStageEnum.RTS_WAR_STAGE_REGULAR;
       }
     }
     private static void Write(global::com.quareno.got.protocol.AllianceWarStrategyChooseRequest value, global::ProtoBuf.ProtoWriter writer) {

@@ -71,1737 +71,1737 @@ namespace com.quareno.got.protocol
                         {
                             // This is the lowest accepted value; nothing from 1 to 100 has a case.
                             case 101:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CHALLENGE_MAIL_ME_SUCCESS;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_APPLY;
                                 break;
                             case 102:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CHALLENGE_MAIL_ME_FAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SUCCESS;
                                 break;
                             case 103:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CHALLENGE_MAIL_ME_SUCCESS1;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_FAIL;
                                 break;
                             case 104:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CHALLENGE_MAIL_ME_FAIL1;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_CANCEL_MASTER;
                                 break;
                             case 105:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CHALLENGE_MAIL_ENEMY_SUCCESS;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_DEMISE;
                                 break;
                             case 106:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CHALLENGE_MAIL_ENEMY_FAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_DISSOLVE;
                                 break;
                             case 107:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_SEIZE_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_CHANGE_WORLD;
                                 break;
                             case 108:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_OCCUPY_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_REMOVE_MEMBER;
                                 break;
                             case 109:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_RIOT_SUCCESS_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_CHANGE_NAME;
                                 break;
                             case 110:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_RIOT_FAIL_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_CHANGE_CODE;
                                 break;
                             case 111:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_ATTACK_CITY_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ACTIVITY_STAGE_BONUS;
                                 break;
                             case 112:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_FORTRESS_LOST;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MOBLIZATION_PLAYER_REWARD;
                                 break;
                             case 113:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_CITY_LOST_FOUNDER;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GIFT_BAG;
                                 break;
                             case 114:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_CITY_LOST_MEMBER;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MOBLIZATION_RANK_REWARD;
                                 break;
                             // 117-120 are listed ahead of 115 and 116. Order does not matter here,
                             // and together with the neighbouring cases they cover 101-131 with no
                             // gap.
                             case 117:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_FORTRESS_DIE_ONE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SET_RANSOM;
                                 break;
                             case 118:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_FORTRESS_DIE_TOW;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LORD_RELEASED;
                                 break;
                             case 119:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_FORTRESS_DIE_THREE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LORD_KILLED;
                                 break;
                             case 120:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_FORTRESS_HP_LESS;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GET_RANSOM;
                                 break;
                             case 115:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_MAIL_NET_MAP_MAIN_CITY_FIRST;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.IRON_BANK;
                                 break;
                             case 116:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SEIGE_MAIL_NET_MAP_MAIN_CITY_SECOND;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ACTIVITY_RANK_BONUS;
                                 break;
                             case 121:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SURROUND_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GET_BOUNTY;
                                 break;
                             case 122:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SURROUND_MAIL_CAPTURE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.TEARS_TELL_OTHER;
                                 break;
                             case 123:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SURROUND_MAIL_REPRISE_SUCCESS;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.TEARS_TELL_SELF;
                                 break;
                             case 124:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SURROUND_MAIL_REPRISE_FAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.TRADE_SELL_SUCC;
                                 break;
                             case 125:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SURROUND_MAIL_STRIKE_BACK_ATT_END;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.TRADE_EXPIRED;
                                 break;
                             case 126:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MILITARY_MAIL_KILL_FIRST;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.TRADE_BUY_SUCC;
                                 break;
                             case 127:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MILITARY_MAIL_KILL_SECOND;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_FAIL;
                                 break;
                             case 128:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MILITARY_MAIL_KILL_THIRD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.HERO_RANK_LEVEL_UP;
                                 break;
                             case 129:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MILITARY_MAIL_KILLED;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.HERO_STAR_LEVEL_UP;
                                 break;
                             case 130:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MILITARY_MAIL_KILL_HERO;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RELEASE_LORD;
                                 break;
                             case 131:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MILITARY_MAIL_KILLED_HERO;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.KILL_LORD;
                                 break;
                             // 147 is the only named value among 133-149; the rest of that range is
                             // accepted through the cast block.
                             case 147:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_FIGHT_GROUP_PANDECT_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.KING_AWARD;
                                 break;
                             case 150:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_BATTLE_ATTACK_CAMP_WIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MONTH_CARD_BEGIN;
                                 break;
                             case 151:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_BATTLE_DEFEND_CAMP_WIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BUY_GIFT;
                                 break;
                             case 152:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_BATTLE_ATTACK_MAIN_CAMP_LOSE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.S0_PAY_REBATE;
                                 break;
                             case 153:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_BATTLE_DEFEND_MAIN_CAMP_LOSE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RECYCLE_EQUIPMENT;
                                 break;
                             case 154:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_FIGHT_ATTACK_BACK_CITY;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CHARGE_NOTICE_SUCCESS;
                                 break;
                             case 155:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_FIGHT_ATTACK_BACK_CITY_DEFEND;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.NEW_PLAYER_TELEPORT;
                                 break;
                             // 132 is listed here, after 155, and completes the named run 101-132.
                             case 132:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_BATTLE_START;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LORD_RETURNED;
                                 break;
                             case 156:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_BATTLE_ARRIVE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CHAT_GROUP_DISMISS;
                                 break;
                             case 157:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_FIGHT_JOIN_FORREST;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SPREAD_BINDIN;
                                 break;
                             // 158 has no case and throws, even though 157 and 159 are accepted.
                             case 159:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_BATTLE_SAVE_MORE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.REMOVE_CHAT_GROUP;
                                 break;
                             case 160:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_BATTLE_SAVE_DISTANCE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CONSUME_ACTIVITY_GOT_REWARD;
                                 break;
                             case 161:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_BATTLE_ATTACK_CREASH;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ACCUMULATE_CHARGE;
                                 break;
                             // 163 is listed before 162; both are accepted.
                             case 163:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_BATTLE_BACK_CITY_SAVE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SUPER_GIFT_FRIEND_GIFT;
                                 break;
                             case 162:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_BATTLE_BACK_CITY_CREASH;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RESCUE_LORD;
                                 break;
                             case 164:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_FIGHT_JOIN_FORREST_ATTACK;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ADVENTURE_GIFT_BOUGHT;
                                 break;
                             // 165 has no case and throws.
                             case 166:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.KING_FALL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RESCUE_LORD_ATTAKER;
                                 break;
                             case 167:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CITY_BREAK;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FRIEND_GIFT_GIVE_SUCCESS;
                                 break;
                             case 168:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CITY_OCCUPY;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LOGIN_FUND;
                                 break;
                             case 169:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.INVADE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GRAND_LORD_TOTAL_RANK_BONUS_MAIL;
                                 break;
                             case 170:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.COLONIZE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GRAND_LORD_STAGE_RANK_BONUS_MAIL;
                                 break;
                             case 171:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FOUND_CITY;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GRAND_LORD_STAGE_BONUS_MAKE_UP_MAIL;
                                 break;
                             case 172:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FACTION_RETURN_OCCUPY;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GET_VOYAGE_COIN;
                                 break;
                             case 173:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CITY_ESCAPED;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FREE_BUY_RETURN_BONUS;
                                 break;
                             case 174:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RETRIEVE_LOAD_BACK;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WINTER_GIFT;
                                 break;
                             case 175:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ARMY_ATTACK_RETURN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BUY_BATTLE_PASS_A;
                                 break;
                             case 176:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ARMY_JOIN_RETURN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BUY_BATTLE_PASS_B;
                                 break;
                             case 177:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CITY_END_WAR_AT;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BUY_BATTLE_PASS_LEVEL;
                                 break;
                             case 178:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CITY_END_WAR_DF;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BATTLE_PASS_SETTLE;
                                 break;
                             case 179:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.KING_END_WAR_AT;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.PARDON_WORLD;
                                 break;
                             case 180:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.KING_END_WAR_DF;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DUPLICATE_CASTLE;
                                 break;
                             // 181-184 have no case and throw.
                             case 185:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GHOST_BATTLE_ALREADY_ATTACK;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SPEED_UP_CARD_INITIATED;
                                 break;
                             case 186:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GHOST_BATTLE_ALREADY_DEFEND;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SPECIAL_GIFT_WEEK_NOTIFY;
                                 break;
                             case 187:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.COUNTRY_UNION_BATTLE_ATTACK_WIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ANNIVERSARY_AWARD_NOTIFY;
                                 break;
                             case 188:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.COUNTRY_UNION_BATTLE_ATTACK_LOST;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FIRST_WEEK_RANK_AWARD;
                                 break;
                             case 189:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.COUNTRY_UNION_BATTLE_ENEMY_ATTACK;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BUY_SPECIAL_GITF;
                                 break;
                             case 190:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.COUNTRY_UNION_BATTLE_ENEMY_ATTACKED_ROOT;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ITEMS_EXPIRED;
                                 break;
                             case 191:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.COUNTRY_UNION_BATTLE_ENEMY_ATTACKED;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SAFE_GUARD_MAIL;
                                 break;
                             case 192:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.COUNTRY_UNION_BATTLE_END;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SCORE_ACTIVITY_CONVERSION;
                                 break;
                             case 193:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.COUNTRY_UNION_BATTLE_ATTACK_BATCH_WIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BUY_DRAGON_SPECIAL_GIFT;
                                 break;
                             case 194:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.COUNTRY_UNION_BATTLE_ATTACK_BATCH_LOST;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DRAGON_SPECIAL_GIFT_WEEK_NOTIFY;
                                 break;
                             // 195-200 have no case and throw. From here the named values run
                             // without a gap up to 267.
                             case 201:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FACTION_UNION_BATTLE_ATTACK_WIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.INVESTIGATE_DO;
                                 break;
                             case 202:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FACTION_UNION_BATTLE_ATTACK_LOST;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.INVESTIGATE;
                                 break;
                             case 203:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FACTION_UNION_BATTLE_ENEMY_ATTACK;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.COLLECT;
                                 break;
                             case 204:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FACTION_UNION_BATTLE_ENEMY_ATTACKED_ROOT;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.KILL_MOB;
                                 break;
                             case 205:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FACTION_UNION_BATTLE_ENEMY_ATTACKED;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.KILL_MOB_FALSE;
                                 break;
                             case 206:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FACTION_UNION_BATTLE_END;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CASTLE_ATTACK_SUCCESS;
                                 break;
                             case 207:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FACTION_UNION_BATTLE_ATTACK_BATCH_WIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CASTLE_ATTACK_FAIL;
                                 break;
                             case 208:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FACTION_UNION_BATTLE_ATTACK_BATCH_LOST;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CASTLE_ATTACK_ALL_FAIL;
                                 break;
                             case 209:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CAMP_UNION_BATTLE_ATTACK_WIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CASTLE_DEFENSE_SUCCESS;
                                 break;
                             case 210:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CAMP_UNION_BATTLE_ATTACK_LOST;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CASTLE_DEFENSE_FAIL;
                                 break;
                             case 211:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CAMP_UNION_BATTLE_ENEMY_ATTACK;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GARRISON_ATTACK_SUCCESS;
                                 break;
                             case 212:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CAMP_UNION_BATTLE_ENEMY_ATTACKED_ROOT;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GARRISON_ATTACK_FAIL;
                                 break;
                             case 213:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CAMP_UNION_BATTLE_ENEMY_ATTACKED;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GARRISON_ATTACK_ALL_FAIL;
                                 break;
                             case 214:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CAMP_UNION_BATTLE_END;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GARRISON_DEFENSE_SUCCESS;
                                 break;
                             case 215:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CAMP_UNION_BATTLE_ATTACK_BATCH_WIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GARRISON_DEFENSE_FAIL;
                                 break;
                             case 216:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CAMP_UNION_BATTLE_ATTACK_BATCH_LOST;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GARRISON_DEFENSE_ALL_FAIL;
                                 break;
                             case 217:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_ATTACK_WIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.REINFORCE_SUCCESS;
                                 break;
                             case 218:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_ATTACK_LOST;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.REINFORCE_FAIL;
                                 break;
                             case 219:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_ENEMY_ATTACK;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OTHER_ATTACK_SUCCESS;
                                 break;
                             case 220:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_ENEMY_ATTACKED_ROOT;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OTHER_ATTACK_FAIL;
                                 break;
                             case 221:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_ENEMY_ATTACKED;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OTHER_ATTACK_ALL_FAIL;
                                 break;
                             case 222:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_END;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OTHER_DEFENSE_SUCCESS;
                                 break;
                             case 223:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_ATTACK_BATCH_WIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OTHER_DEFENSE_FAIL;
                                 break;
                             case 224:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_ATTACK_BATCH_LOST;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OTHER_DEFENSE_ALL_FAIL;
                                 break;
                             case 225:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BATTLE_DUNGEON_TEAM_LIFE_REWARD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_CASTLE_ATTACK_SUCCESS;
                                 break;
                             case 226:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.PERSONAL_TREASURE_HUNTING_TEN_LUCKY;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_CASTLE_ATTACK_FAIL;
                                 break;
                             case 227:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ARSENAL_SWEEP_REWARD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_CASTLE_ATTACK_ALL_FAIL;
                                 break;
                             case 228:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_SCENE_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_CASTLE_DEFENSE_SUCCESS;
                                 break;
                             case 229:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_COLLECT_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_CASTLE_DEFENSE_FAIL;
                                 break;
                             case 230:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_DESCRIBE_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_GARRISON_ATTACK_SUCCESS;
                                 break;
                             case 231:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.TREASURE_CATCH_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_GARRISON_ATTACK_FAIL;
                                 break;
                             case 232:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.TREASURE_CATCH_AUTO_SAFE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_GARRISON_ATTACK_ALL_FAIL;
                                 break;
                             case 233:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.TREASURE_CATCH_AUTO_BROKEN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_GARRISON_DEFENSE_SUCCESS;
                                 break;
                             case 234:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.TREASURE_CATCH_AUTO_RETRIEVE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_GARRISON_DEFENSE_FAIL;
                                 break;
                             case 235:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RACE_HORSE_RACING_REWARD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_GARRISON_DEFENSE_ALL_FAIL;
                                 break;
                             case 236:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WORSHIP_REWARD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_REINFORCE_DEFENSE_SUCCESS;
                                 break;
                             case 237:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WORSHIP_REWARD_FOUNDER_NAME;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_REINFORCE_DEFENSE_FAIL;
                                 break;
 
                             case 238:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.PERSONAL_TREASURE_BATTLE_WIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_MIRACLE_ATTACK_SUCCESS;
                                 break;
 
                             case 239:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.PERSONAL_TREASURE_BATTLE_LOST;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_MIRACLE_ATTACK_FAIL;
                                 break;
 
                             case 240:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.PERSONAL_TREASURE_BATTLE_WIN_BY_MATCH;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_MIRACLE_ATTACK_ALL_FAIL;
                                 break;
 
                             case 241:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.PERSONAL_TREASURE_BATTLE_LOST_BY_MATCH;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_MIRACLE_DEFENSE_SUCCESS;
                                 break;
 
                             case 242:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FAMOUS_BATTLE_TEAM_ATTACK_WIN_REWARD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_MIRACLE_DEFENSE_FAIL;
                                 break;
 
                             case 243:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FAMOUS_BATTLE_ATTACK_WIN_REWARD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_MIRACLE_DEFENSE_ALL_FAIL;
                                 break;
 
                             case 244:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FAMOUS_BATTLE_TEAM_WIN_REWARD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MIRACLE_ATTACK_SUCCESS;
                                 break;
 
                             case 245:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FAMOUS_BATTLE_PLAYER_WIN_REWARD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MIRACLE_ATTACK_FAIL;
                                 break;
                             case 246:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FACTION_UNION_COUNTRY;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MIRACLE_ATTACK_ALL_FAIL;
                                 break;
 
                             case 247:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_FEAST;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MIRACLE_DEFENSE_SUCCESS;
                                 break;
 
                             case 248:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TOP_CONTEST_VOTE_END_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MIRACLE_DEFENSE_FAIL;
                                 break;
 
                             case 249:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TOP_CONTEST_VOTE_REFUND_END_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MIRACLE_DEFENSE_ALL_FAIL;
                                 break;
 
                             case 250:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SEND_MONEY_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.REBEL_ATTACK_SUCCESS;
                                 break;
 
                             case 251:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ADMIRED_GIVE_PROPS;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.REBEL_ATTACK_FAIL;
                                 break;
 
                             case 252:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TREASURE_RAFFLE_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PVP_CASTLE_FAIL;
                                 break;
 
                             case 253:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TREASURE_RAFFLE_AWARDED_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GUARD_SHIELD;
                                 break;
 
                             case 254:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ASK_VIP_GIVE_PROP_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GUARD_DELETE;
                                 break;
 
                             case 255:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ACCEPT_EQUIPMENT_GIVEN_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TRANSPORT;
                                 break;
 
                             case 256:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.REJECT_EQUIPMENT_GIVEN_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GUARD_SON_MAIL;
                                 break;
 
                             case 257:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FAMOUS_BATTLE_WEALTH_BUFF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GUARDER_MAIL;
                                 break;
 
                             case 258:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CHALLENGE_MODIFIED_MAIL_ME_SUCCESS1;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.REBEL_CAMP_DISAPPEAR;
                                 break;
                             case 259:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CHALLENGE_MODIFIED_MAIL_ENEMY_FAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.REBEL_CAMP_ATTACK_SUCC;
                                 break;
                             case 260:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.OCEAN_ATTACK;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.REBEL_CAMP_ATTACK_FAIL;
                                 break;
                             case 261:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.OCEAN_DEFEND;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ACTIVE_SHIELD;
                                 break;
 
                             case 262:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.USE_PORP_SEND_SEND_TO_SOMEONE_ITEM_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LIGHT_KING_BOSS_ATTACK_SUCCESS;
                                 break;
                             case 263:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GET_ITEM_FROM_SOMEONE_ITEM_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LIGHT_KING_BOSS_ATTACK_FAIL;
                                 break;
                             case 264:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SOMEONE_SEND_YOU_ITEM_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LIGHT_KING_DISAPPEAR;
                                 break;
                             case 265:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TEAM_MONSTER_ONE_RANKING_REWARD_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LIGHT_KING_ATTACK_CANCEL;
                                 break;
                             case 266:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TEAM_MONSTER_TWO_RANKING_REWARD_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_LIGHT_KING_BOSS_ATTACK_SUCCESS;
                                 break;
                             case 267:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TEAM_MONSTER_THREE_RANKING_REWARD_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_LIGHT_KING_BOSS_ATTACK_FAIL;
                                 break;
                             // 268-300 throw; named values resume at 301 and stop at 303.
                             case 301:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.UNION_NICKNAME_MODIFY_GROUP_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_BROADCAST_MAIL;
                                 break;
                             case 302:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.UNION_NICKNAME_INVITE_CANCELED_GROUP_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_INVITE;
                                 break;
                             case 303:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.UNION_MEMBER_KICKED_OUT_GROUP_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_LABEL;
                                 break;
                             // 304-400 throw.
                             case 401:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DEVELOP_MODIFIED_MAIL_ME_SUCCESS1;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.PRIVATE_RECEIVE;
                                 break;
                             case 402:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DEVELOP_MODIFIED_MAIL_ME_FAIL1;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.PRIVATE_SEND;
                                 break;
                             case 403:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DEVELOP_MODIFIED_MAIL_ENEMY_SUCCESS;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_GIFT;
                                 break;
                             case 404:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DEVELOP_MODIFIED_MAIL_ENEMY_FAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CASTLE_MOVED_BY_DRAGON;
                                 break;
                             // 405-421 throw; 422-438 follow with no gap.
                             case 422:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RETRIEVE_CITY_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CROSS_WAR_PERSON_PHASE_REWARD;
                                 break;
                             case 423:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SIEGE_GRAVEYARD_END_CREATOR_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CROSS_WAR_ALLIANCE_PHASE_REWARD;
                                 break;
 
                             case 424:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SIEGE_GRAVEYARD_END_MEMBER_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CROSS_WAR_BYE_REWARD;
                                 break;
 
                             case 425:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FORTRESS_SIEGE_END_CREATOR_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CROSS_WAR_PERSON_RANK_REWARD;
                                 break;
 
                             case 426:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FORTRESS_SIEGE_END_MEMBER_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CROSS_WAR_ALLIANCE_RANK_REWARD;
                                 break;
 
                             case 427:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OUTSIDE_CITY_MAIN_SIEGE_DEFENSE_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DRAGON_STONE_GIVE;
                                 break;
 
                             case 428:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OUTSIDE_CITY_MAIN_SIEGE_OCCUPY_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LIMIT_TIME_ACTIVITY_PLAYER_RANK;
                                 break;
 
                             case 429:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OUTSIDE_CITY_MAIN_SIEGE_CITY_BREAK_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LIMIT_TIME_ACTIVITY_ALLIANCE_RANK;
                                 break;
 
                             case 430:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OUTSIDE_CITY_MAIN_SIEGE_FIGHT_CITY_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MIRACLE_AREA_LOST;
                                 break;
 
                             case 431:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OUTSIDE_CITY_MAIN_SIEGE_MINE_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_CHALLENGE_BEGIN;
                                 break;
 
                             case 432:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OUTSIDE_CITY_MAIN_SIEGE_DEGREASE_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_CHALLENGE_SCORE_REWARD;
                                 break;
 
                             case 433:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OUTSIDE_CITY_MAIN_SIEGE_LOST_CITY_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_CHALLENGE_PVE_REWARD;
                                 break;
 
                             case 434:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OUTSIDE_FORTRESS_MAIN_SIEGE_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_CHALLENGE_PLAYER_RANK_REWARD;
                                 break;
 
                             case 435:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OUTSIDE_FORTRESS_SIEGE_OCCUPY_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_CHALLENGE_RANK_REWARD;
                                 break;
 
                             case 436:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OUTSIDE_FORTRESS_MAIN_SIEGE_FIGHT_FORTRESS_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_CHALLENGE_UP_REWARD;
                                 break;
 
                             case 437:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OUTSIDE_FORTRESS_MAIN_SIEGE_FORTRESS_BREAK_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_CHALLENGE_DOWN_REWARD;
                                 break;
 
                             case 438:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OUTSIDE_FORTRESS_MAIN_SIEGE_LOST_FORTRESS_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MEMORY_GALLERY_TIME_CAPSULE;
                                 break;
 
                             // 439-500 throw; 501-514 follow with no gap.
                             case 501:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.PVE_RAID_FIGHT_RESULT;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_CASTLE_CLOSE;
                                 break;
                             case 502:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.PVE_RAID_TASK_AUTO_DELETE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ASSEMBLY_CASTLE_CANCEL;
                                 break;
                             case 503:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.PVE_RAID_TASK_AUTO_BACK_CITY;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DAILY_ACTIVITY_AWARD;
                                 break;
                             case 504:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.EXCISE_RESULT;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SANDBOX_ACTIVITY_AWARD;
                                 break;
                             case 505:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ESTABLISH_RIVAL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SINGLE_REBEL_ACTIVITY_AWARD;
                                 break;
                             case 506:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RIVAL_CITY_RAID;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.THANKS_FOR_FILLINGOUT_OUR_SURVEY;
                                 break;
                             case 507:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RIVAL_CITY_AUTO_RETRIEVE_CITY;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SCORE_SHOP_BUY;
                                 break;
                             case 508:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RIVAL_FIGHT_ENEMY_RAID_FIGHT_RESULT;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GUEST_UP;
                                 break;
                             case 509:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RIVAL_FIGHT_ENEMY_RAID_AUTO_DELETE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_BOSS_THROUGH;
                                 break;
                             case 510:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RIVAL_FIGHT_ENEMY_RAID_AUTO_BACK_CITY;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_BOSS_RANK;
                                 break;
                             case 511:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RIVAL_FIGHT_ENEMY_RAID_AUTO_RETRIEVE_CITY;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GET_MIRACLE_NEW;
                                 break;
                             case 512:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SIEGE_MON_ACT_START_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LOSE_MIRACLE_NEW;
                                 break;
                             case 513:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SIEGE_MON_ACT_END_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CARNIVAL_REWARD_EMAIL;
                                 break;
                             case 514:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GROUP_BATTLE_SUMMARY_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CARNIVAL_RANK_REWARD_EMAIL;
                                 break;
                             // 515-540 throw; from here the values run without a gap to 584.
                             case 541:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ARENA_OK_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_START;
                                 break;
                             case 542:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ARENA_FAIL_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_ROUND_VICTORY_REWARD;
                                 break;
                             case 543:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WANT_ATTEND_XIANYUAN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_ROUND_LOST_REWARD;
                                 break;
                             case 544:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_GEVENT_FAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_ROUND_SCORE_REWARD;
                                 break;
                             case 545:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_GEVENT_SUCC;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_RANK_SCORE_REWARD;
                                 break;
                             case 546:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ANSWER_TEAM_QUITED;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_SEASON_KILL_RANK_REWARD;
                                 break;
                             case 547:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.AGREE_INVITED;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_SEASON_WINS_REWARD;
                                 break;
 
                             case 548:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_TEAM_CHANGE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_ROUND_KILL_REWARD;
                                 break;
 
                             case 549:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_TEAM_KICKED;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_ROUND_HEAL_REWARD;
                                 break;
 
                             case 550:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_EXCHANGE_SUCC_ZHOU_HE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_NEUTRAL_ATTACK_WON;
                                 break;
 
                             case 551:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_EXCHANGE_SUCC_ZI_XIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_NEUTRAL_ATTACK_LOST;
                                 break;
 
                             case 552:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_EXCHANGE_SUCC_DAO_GUANG;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_PVP_WON;
                                 break;
 
                             case 553:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_APPROACHING_OVER;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_PVP_LOST;
                                 break;
 
                             case 554:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_CONTRIBUTION;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_LEADER_REWARD;
                                 break;
 
                             case 555:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.APP_METHOD_SCROLL_WORLD_OPEN_NOTLEVEL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_MIRACLE_BATTLE_WIN;
                                 break;
 
                             case 556:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.APP_METHOD_SCORLL_WORLD_OPEN_NOTDATE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_MIRACLE_BATTLE_LOST;
                                 break;
 
                             case 557:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.APP_METHOD_SCROLL_ARENA_OPEN_NOTLEVEL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_PVP_DEF_WIN;
                                 break;
 
                             case 558:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_TEAM_MEMBER_LEAVING;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_PVP_DEF_LOST;
                                 break;
 
                             case 559:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_BATTLE_START;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_MIRACLE_DEF_WIN;
                                 break;
 
                             case 560:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CARAVAN_WANT_JOIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_MIRACLE_DEF_LOST;
                                 break;
 
                             case 561:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CARAVAN_GOOD_ACCEPT;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_WHITE_WALKER_START;
                                 break;
 
                             case 562:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.METRIAL_TEXAS_RECEIVE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_WHITE_WALKER_ROUND_RANK_REWARD;
                                 break;
 
                             case 563:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.METRIAL_PROTOCOL_X;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_WHITE_WALKER_ROUND_STAGE_REWARD;
                                 break;
 
                             case 564:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALWAYS_OPEN_SHARE_CODE_SUCCESS;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_WHITE_WALKER_PERSON_STAGE_REWARD;
                                 break;
 
                             case 565:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_NOT_FIND_PROPS;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_WHITE_WALKER_SESSION_PERSON_RANK_REWARD;
                                 break;
 
                             case 566:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WAR_FLAG_ITEM;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_WHITE_WALKER_SESSION_ALLIANCE_RANK_REWARD;
                                 break;
 
                             case 567:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FEIGN_FAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_WHITE_WALKER_DEF_WIN;
                                 break;
 
                             case 568:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.METRIAL_PROTOCOL_LETTER;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_WHITE_WALKER_DEF_LOST;
                                 break;
 
                             case 569:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.METRIAL_PROTOCOL_LETTER_FACTION;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WHITE_WALKER_COLLECT;
                                 break;
 
                             case 570:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WORLD_DARTS_CONFIRM_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WHITE_WALKER_REBEL_WIN;
                                 break;
 
                             case 571:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WANT_ATTEND_WORLD_DARTS;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WHITE_WALKER_REBEL_FAILED;
                                 break;
 
                             case 572:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WORLD_DARTS_ARRIVE_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WHITE_WALKER_WILD_TROOP_REPORT;
                                 break;
 
                             case 573:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FACTION_DARTS_CONFIRM_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GOT_BIT_BY_DRAGON;
                                 break;
 
                             case 574:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FACTION_DARTS_ARRIVE_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DRAGON_CAMP_BATTLE_WIN;
                                 break;
 
                             case 575:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WORLD_DARTS_OVER_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DRAGON_CAMP_BATTLE_FAIL;
                                 break;
 
                             case 576:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WORLD_DARTS_ALL_OVER_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DRAGON_CAMP_ACTIVITY_BEGIN;
                                 break;
 
                             case 577:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_BATTLE_REWARD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DRAGON_CAMP_REMOVED;
                                 break;
 
                             case 578:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_BATTLE_REWARD_NOT_JOIN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DRAGON_CAMP_ACTIVITY_DROP;
                                 break;
 
                             case 579:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.XIANYUAN_BATTLE_REWARD_SIMPLE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.RESET_PLAYER_ENERGY;
                                 break;
 
                             case 580:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LABOUR_FAIL_CAUSE_CAPACITY_OVER;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ARENA_SETTLE_REWARD;
                                 break;
 
                             case 581:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CARAVAN_AUTO_REFRESH_BY_STORE_ZERO;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DRAGON_BIT;
                                 break;
 
                             case 582:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LETTER_TO_GROUP_INVITE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CREATURE_CANCEL_NOTIFY;
                                 break;
 
                             case 583:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WORLD_DARTS_START_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.REBEL_CAMP_CANCEL_NOTIFY;
                                 break;
 
                             case 584:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FACTION_DARTS_START_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DRAGON_BOSS_CANCEL_NOTIFY;
                                 break;
 
                             // 585 has no case and throws.
                             case 586:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ENTER_UNION_TEMPLATE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BURNING_CRUSADE_BATTLE_SUCCESS;
                                 break;
 
                             case 587:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.TITLE_INVALID;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BURNING_CRUSADE_BATTLE_FAIL;
                                 break;
 
                             case 588:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.TITLE_DEADLINE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WHITE_WALKER_RETURN_NOTIFY;
                                 break;
 
                             case 589:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SIGN_REWARDS_GIFTLIST_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CLEAR_SHIELD_BY_ENTER_WAR;
                                 break;
 
                             case 590:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.SIGN_REWARDS_FULLBUY_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CLEAR_SHIELD_BY_AUTO_DISAPPEAR;
                                 break;
 
                             case 591:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GATE_OF_DEAD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CLEAR_SHIELD_BY_MIRACLE_AREA;
                                 break;
 
                             case 592:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GUIDE_INFO;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CLEAR_SHIELD_BY_UPGRADE;
                                 break;
 
                             case 593:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GOLDLOAN_AGREE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_READY;
                                 break;
 
                             case 594:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GOLDLOAN_SENT;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_MIRACLE_GET;
                                 break;
 
                             case 595:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GOLDLOAN_FAILED;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_MIRACLE_LOST;
                                 break;
 
                             case 596:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GOLDLOAN_SUCCESS;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_CASTLE_MOVE;
                                 break;
 
                             case 597:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GOLDLOAN_EXPIRED;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_AWARD;
                                 break;
 
                             case 598:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GOLDLOAN_REFUND_FAILED;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_GET_TITLE;
                                 break;
 
                             case 599:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GOLDLOAN_REFUND_SUCCESS_REWARD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_BE_LORD;
                                 break;
 
                             case 600:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GOLDLOAN_EXPIRING;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_RANK_REWARD;
                                 break;
 
                             case 601:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ADMIN_IMPREMSON_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DRAGON_DRESS_OUT_TIME;
                                 break;
 
                             case 602:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ADMIN_BATTLE_ENEMY_ATTACK_SHIELD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DRAGON_DRESS_REPLACE;
                                 break;
 
                             case 603:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ADMIN_REBEL_ENEMY_ATTACK_SHIELD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WHITE_WALKER_INVESTIGATE_DO;
                                 break;
 
                             case 604:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ESCORT_CITY_ENEMY_ATTACK_SHIELD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WHITE_WALKER_REBEL_ATTACK_SUCCESS;
                                 break;
 
                             case 605:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_CARNIVAL_TRADE_OPPOSITE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.WHITE_WALKER_REBEL_ATTACK_FAIL;
                                 break;
 
                             case 606:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_DAILY_CUMULATIVE_RECHARGE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.TREASURE_DIG_START;
                                 break;
 
                             // 607-613 continue the run from 586 with no gap.
                             case 607:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GOLDLOAN_LOSEING;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TREASURE_DIG_RESULT;
                                 break;
                             case 608:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_WIN_REWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TREASURE_BATTLE_REPORT_RAVEN_ATT_WIN;
                                 break;
                             case 609:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_LOSE_REWARD_PERSONAL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TREASURE_BATTLE_REPORT_RAVEN_ATT_LOSE;
                                 break;
                             case 610:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_WIN_REWARD_PERSONAL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TREASURE_BATTLE_REPORT_RAVEN_DEF_WIN;
                                 break;
                             case 611:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_WIN_REWARD_CONTRIBUTION;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TREASURE_BATTLE_REPORT_RAVEN_DEF_LOST;
                                 break;
                             case 612:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_LOSE_REWARD_CONTRIBUTION;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TREASURE_DIG_BASIC_RESULT;
                                 break;
                             case 613:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_WIN_REWARD_FACTION_UNION_PERSONAL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SPEED_UP_CARD_INITIATED_NEW;
                                 break;
                             // 614-620 throw.
                             case 621:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TC_BET_WIN;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_PLAYER_KILL_MEDAL_RANK_REWARD;
                                 break;
                             case 622:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TC_BET_FAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_ALLIANCE_KILL_MEDAL_RANK_REWARD;
                                 break;
                             case 623:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TC_LOSER9_REWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_PLAYER_STEP_REWARD;
                                 break;
                             case 624:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TC_CONV_REWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_COMMON_REWARD_1;
                                 break;
                             case 625:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TC_DIV_MINISTER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_COMMON_REWARD_2;
                                 break;
                             case 628:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TC_MAXBET_OVERFLOW_AWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAYER_DIVORCE;
                                 break;
                             case 629:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TC_DIV_MEMBER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_BUILDING_CASTLE_MOVE;
                                 break;
                             case 630:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TC_DIV_OTHERS;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MARRIAGE_PAYMENT;
                                 break;
                             // 626 and 627 are listed after 630; with them, 621-638 is accepted
                             // without a gap.
                             case 626:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TC_REMIND_ENTER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.STAGE_PHOTO_EXCHANGE_1;
                                 break;
                             case 627:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TC_REMIND_RESULT;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.STAGE_PHOTO_EXCHANGE_2;
                                 break;
                             case 631:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WORLD_DARTS_BATTLE_SUSPEND;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.DRAGON_SKILL_FREEZE;
                                 break;
                             case 632:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FACTION_DARTS_BATTLE_SUSPEND;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.DRAGON_SKILL_SEND_FREEZE;
                                 break;
                             case 633:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WORLD_DARTS_REFERE_SUCCESS;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.HISTORIAN_APPOINTMENT;
                                 break;
                             case 634:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FACTION_DARTS_REFERE_SUCCESS;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.HISTORIAN_DISMISSAL;
                                 break;
                             case 635:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WORLD_DARTS_REFERE_RESUME;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_PVE_AUTO_AWARD;
                                 break;
                             case 636:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FACTION_DARTS_REFERE_RESUME;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LUCKY_DISCOUNT_TASK_REWARD;
                                 break;
                             case 637:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WORLD_DARTS_ENEMY_ARRIVE_MEM;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_MIRACLE_DEFENSE_OCCUPIER_FAIL_EMAIL;
                                 break;
                             case 638:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FACTION_DARTS_ENEMY_ARRIVE_MEM;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_MIRACLE_DEFENSE_OCCUPIER_SUCCESS_EMAIL;
                                 break;
                             // 639-900 throw.
                             case 901:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ORGAN_BATTLE_ATTACK_WIN;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GUARD_CASTLE_DEFENSE_SUCCESS;
                                 break;
                             case 902:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ORGAN_BATTLE_ATTACK_LOST;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GUARD_CASTLE_DEFENSE_FAIL;
                                 break;
                             case 903:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ORGAN_BATTLE_ENEMY_ATTACKED_ROOT;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GUARD_ASSEMBLY_CASTLE_DEFENSE_SUCCESS;
                                 break;
                             case 904:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ORGAN_BATTLE_ENEMY_ATTACKED;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GUARD_ASSEMBLY_CASTLE_DEFENSE_FAIL;
                                 break;
                             case 905:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ORGAN_BATTLE_END;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GUARD_INVESTIGATE;
                                 break;
                             case 906:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ORGAN_BATTLE_ATTACK_BATCH_WIN;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CASTLE_ATTACK_CANCEL;
                                 break;
                             // 907-1000 throw.
                             case 1001:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RANK_REWARD_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAY_OFFS_START_NOTICE_1;
                                 break;
                             case 1002:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.AGGREGATE_REWARD_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAY_OFFS_START_NOTICE_2;
                                 break;
                             case 1003:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PET_RISE_AND_FALL_RANK_REWARD_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAY_OFFS_OUT_NOTICE;
                                 break;
                             case 1004:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SELF_SELECTIVE_GIFT_IN_BAG;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAY_OFFS_ROUND_WIN;
                                 break;
                             case 1005:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_RICHGIVE_ACTION_REWARD_SELF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAY_OFFS_ROUND_LOSE;
                                 break;
                             case 1006:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_RICHGIVE_ACTION_REWARD_CAMPAIGN_END;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAY_OFFS_ROUND_SCORE_REWARD_NOTICE;
                                 break;
                             case 1007:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_RICHGIVE_ACTION_REWARD_CUSTOMER_SERVICE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAY_OFFS_RANK_REWARD_NOTICE;
                                 break;
                             // 1008 has no case and throws.
                             case 1009:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_RICHGIVE_ACTION_REWARD_END;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAY_OFFS_CHAMPION_REWARD;
                                 break;
                             case 1010:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_RICHGIVE_ACTION_CS_APPROVED;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAYOFFS_MEMBER_LOCK;
                                 break;
                             case 1011:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_RICHGIVE_ACTION_CS_UNAPPROVED;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAY_OFFS_GUESS_REWARD;
                                 break;
                             case 1012:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_RICHGIVE_ACTION_REWARD_CUSTOMER_SERVICE_RANK;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAY_OFFS_LEADER_REWARD;
                                 break;
                             // 1028 is listed after these and 1027 after 1033; in the end 1026-1034
                             // are all accepted.
                             case 1029:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_RESOURCE_RETRIEVE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAY_OFFS_UP_GRADE;
                                 break;
                             case 1030:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAY_TOGATHER_OPEN_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PLAY_OFFS_DOWN_GRADE;
                                 break;
                             case 1028:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_TREASURE_BOX_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CROSS_WAR_UNDEAD_SOLIDER;
                                 break;
                             case 1031:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RANK_SEIZE_DAY_REWARD_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MARRIAGE_PROPOSAL_REFUSE;
                                 break;
                             case 1032:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RANK_SEIZE_WEEK_REWARD_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.A_WAR_PLAYOFFS_RANK_LEADER;
                                 break;
                             case 1033:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SELF_SELECTIVE_GIFT_MORE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOTTERY_ACTIVITY_RECYCLE_ITEM;
                                 break;
                             case 1027:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WANT_ATTEND_ANSWER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_SINGLE_BATTLE;
                                 break;
                             // 1013-1021 come after 1027 in this list. 1022-1025 have no case and
                             // throw.
                             case 1013:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.APP_METHOD_FAMOUS_BATTLE_READY_OVER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_NEW_SEASON_START;
                                 break;
                             case 1014:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RETRIEVE_GRAVEYARD_COUNTRY_FAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_ROUND_WIN_REWARD;
                                 break;
                             case 1015:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RETRIEVE_FORTRESS_FACTION_FAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_ROUND_LOSE_REWARD;
                                 break;
                             case 1016:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RETRIEVE_ORGAN_GROUND_FAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_ROUND_WAR_SCORE_REWARD;
                                 break;
                             case 1017:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MASS_SEND_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_SEASON_SCORE_RANK_REWARD;
                                 break;
                             case 1018:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_WATCH_WIN;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_SEASON_KILL_RANK_REWARD;
                                 break;
                             case 1019:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_WATCH_WIN_CURRENT_UNION;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_SEASON_WIN_TIMES_REWARD;
                                 break;
                             case 1020:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_WATCH_WIN_FACTION_UNION_PERSONAL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_ROUND_KILL_RANK_REWARD;
                                 break;
                             case 1021:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CONTINENT_UNION_BATTLE_WATCH_WIN_LOSE_CURRENT_UNION;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_ROUND_CURE_RANK_REWARD;
                                 break;
                             case 1026:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FACTIONBATTLE_RISE_REWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_SEASON_SCORE_RANK_LEADER_REWARD;
                                 break;
                             case 1037:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FACTIONBATTLE_HIGHEST_RANK_REWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_BOX_FREE_REWARD;
                                 break;
                             // 9000 and 9001 are the highest accepted values. Everything from 1631
                             // to 8999, and everything above 9001, throws.
                             case 9000:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CHRISTMAS_3_HELP_MORE_THAN_MAX;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.OPERATE_EMAIL;
                                 break;
                             case 9001:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CHRISTMAS_3_REWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FACEBOOK_BIND_GTA_EMAIL;
                                 break;
                             // 1035 and 1039 have no case and throw.
                             case 1034:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TC_EXT_SEND_INVITE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GM_SOLDIER_COMPENSATE;
                                 break;
                             case 1036:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CONTINENT_STONEFROG_PERSONAL_REWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.COMMANDER_PASS_ACTIVITY_END_REWARD;
                                 break;
                             case 1038:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FALLEN_A_PERSONAL_REWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOGIN_PASSING_GAME_REWARD_EMAIL;
                                 break;
                             case 1040:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FALLEN_A_JOIN_REWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ICE_FESTIVAL_HOARD_RANK_AWARD_NOTIFY;
                                 break;
                             case 1041:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FALLEN_A_OOS_REWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ICE_FESTIVAL_LOTTERY_EXPIRE_CONVERSION;
                                 break;
                             case 1042:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FALLEN_A_OOS_EXIST;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ICE_FESTIVAL_PLATFORM_SIGN;
                                 break;
                             case 1043:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WEEXIN_OAUTH_AWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ICE_FESTIVAL_PLATFORM_SIGN_ALLIANCE;
                                 break;
                             case 1044:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TRANSFER_PLAYER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.HERO_OLD_AWAKE_RESET_REWARD;
                                 break;
                             // 1045-1058 throw.
                             case 1059:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CITY_FEE_BACKNOTIFY;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NORTHWAR_VIDEO_GUIDE_REWARD;
                                 break;
                             case 1060:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CONSUME_MEDIL_COUNT;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NORTHWAR_VIDEO_GUIDE_TOTAL_REWARD;
                                 break;
                             case 1061:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SODVIP_BUY_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TWO_ANNIVERSARY_AWARD_LOGIN_NOTIFY;
                                 break;
                             case 1062:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GOLDLOAN_FIRST_PAY_REWARD_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.TWO_ANNIVERSARY_AWARD_NOTIFY;
                                 break;
                             case 1063:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_SP_NOTIFY_SAME_ITEM;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SVIP_EXPIRE_NOTIFY;
                                 break;
                             case 1064:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_MAP_FIGHT_RESULT_WIN;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SVIP_BUY_NOTIFY;
                                 break;
                             case 1065:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_MAP_FIGHT_RESULT_WIN_EQUIPMENT;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RECALL_OLD_FRIEND_RETURN;
                                 break;
                             case 1066:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_MAP_FIGHT_RESULT_WIN_SOLDIER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RECALL_GREET_REWARD;
                                 break;
                             case 1067:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_CANDIDATE_LOSE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SUMMON_CRYSTAL_MINE_SUCCESS;
                                 break;
                             case 1068:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_CANDIDATE_LOSE_EQUIPMENT;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ICE_FESTIVAL_TASK_EXPIRE_CONVERSION;
                                 break;
                             case 1069:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_CANDIDATE_LOSE_SOLDIER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MULTI_WHEEL_LOTTERY_EXPIRE_CONVERSION;
                                 break;
                             case 1070:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_CANDIDATE_WIN;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_CAMP_RANK_REWARD;
                                 break;
                             case 1071:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_CANDIDATE_WIN_EQUIPMENT;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_PLAYER_SCORE_RANK_REWARD;
                                 break;
                             case 1072:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_CANDIDATE_WIN_SOLDIER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_PLAYER_KILL_RANK_REWARD;
                                 break;
                             case 1073:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_CANDIDATE_JUSTICEPOINT_ADDING;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_PLAYER_WINNER_NOTIFY;
                                 break;
                             case 1074:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_SERVER_MATCH_BEGIN;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_ATTACK_BATTLE_SUCCESS;
                                 break;
                             case 1075:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_SERVER_MATCH_LOSE_FACTION;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_ATTACK_BATTLE_FAIL;
                                 break;
                             case 1076:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_SERVER_MATCH_WIN_FACTION;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_DEFENSE_BATTLE_SUCCESS;
                                 break;
                             case 1077:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_REWARD_WIN;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_DEFENSE_BATTLE_FAIL;
                                 break;
                             case 1078:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_REWARD_WIN_EQUIPMENT;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_PLAYER_ACTIVITY_TASK;
                                 break;
                             case 1079:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_REWARD_WIN_SOLDIER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LIGHT_KING_ACTIVITY_REWARD;
                                 break;
                             // 1080 has no case and throws.
                             case 1081:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_RESULT_WIN;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WEEKLY_SPECIAL_CHARGE;
                                 break;
                             case 1082:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_RESULT_WIN_FACTION;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NK_INVADE_GENERAL_DAMAGE_RANK_REWARD;
                                 break;
                             case 1083:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_RESULT_LOSE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NK_INVADE_PERSON_KILL_RANK_REWARD;
                                 break;
                             case 1084:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_RESULT_LOSE_FACTION;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NK_INVADE_MATERIAL_RANK_REWARD;
                                 break;
                             case 1085:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_RESULT_JUSTICE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NK_AREA_OCCUPY_CLEAR_SHIELD;
                                 break;
                             case 1086:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_JUSTICE_REWARD_SUCCESS;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NK_AREA_OCCUPY_CASTLE_LOST;
                                 break;
                             case 1087:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_JUSTICE_REWARD_SUCCESS_EQUIPMENT;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NK_INVADE_NIGHT_KING_DAMAGE_RANK_REWARD;
                                 break;
                             case 1088:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_JUSTICE_REWARD_SUCCESS_SOLDIER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NK_INVADE_KILL_NIGHT_KING;
                                 break;
                             case 1089:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_JUSTICE_REWARD_FAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_WHITE_LOTTERY_EXPIRE_CONVERSION;
                                 break;
                             case 1090:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_JUSTICE_REWARD_FAIL_EQUIPMENT;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_WHITE_HOARD_RANK_AWARD_NOTIFY;
                                 break;
                             case 1091:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_JUSTICE_REWARD_FAIL_SOLDIER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RECALL_OLD_PLAYER_GREEN_AWARD;
                                 break;
                             case 1092:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_INTEREST_REWARD_SUCCESS;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ACTIVITY_TASK_REISSUE_REWARD;
                                 break;
                             case 1093:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_INTEREST_REWARD_FAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NK_INVADE_PERSON_REWARD;
                                 break;
                             case 1094:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_INTEREST_REWARD_SUCCESS_EQUIPMENT;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_LIGHT_KING_AWARD;
                                 break;
                             case 1095:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_INTEREST_REWARD_FAIL_EQUIPMENT;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_IMPEACH_SUCCESS;
                                 break;
                             case 1096:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_INTEREST_REWARD_SUCCESS_SOLDIER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_IMPEACH_FAIL;
                                 break;
                             case 1097:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_INTEREST_REWARD_FAIL_SOLDIER;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_RETURN_SOLDIER;
                                 break;
                             case 1098:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_PK_SEND_BET_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_RETURN_COST;
                                 break;
                             // 1099 has no case and throws.
                             case 1100:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SELF_SELECT_GIFT_BAG;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RING_WAR_NORMAL_REWARD;
                                 break;
                             case 1101:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SELF_SELECT_TIME_CARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RING_WAR_NORMAL_PLAYOFF_REWARD;
                                 break;
                             case 1102:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GA_MAIL_TEMPLATE_SUMMON_OPEN_PLAY;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RING_WAR_NORMAL_DIAMOND_RANK_REWARD;
                                 break;
                             case 1103:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GA_MAIL_TEMPLATE_SUMMON_VACATE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RING_WAR_NORMAL_WIN;
                                 break;
                             case 1104:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GA_MAIL_TEMPLATE_FEEDBACK_UPDATE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RING_WAR_NORMAL_FAIL;
                                 break;
                             case 1105:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GA_MAIL_TEMPLATE_UPGRADE_REWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RING_WAR_NORMAL_DIAMOND_CHAMPION_REWARD;
                                 break;
                             case 1106:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FIVE_DAY_REWARD_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RING_WAR_NORMAL_SECOND_PLACE_REWARD;
                                 break;
                             // 1108 and 1109 throw. 1107 is listed further down, after 1118.
                             case 1110:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CITY_CAPITAL_SIEGE_END_CREATOR_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WEEK_CARD_ACTIVE;
                                 break;
                             case 1111:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CITY_CAPITAL_SIEGE_END_MEMBER_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WEEK_CARD_END;
                                 break;
                             case 1112:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ACHIEVE_HONOUR_TITLE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WEEK_CARD_DOWN;
                                 break;
                             case 1113:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NOT_ACHIEVE_HONOUR_TITLE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MONTH_CARD_DOWN;
                                 break;
                             case 1114:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GAPI_FRIEND_APPLY;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.DIG_TREASURE_WAR_ATTACK_BATTLE_SUCCESS;
                                 break;
                             case 1115:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GAPI_FRIEND_RESPONSE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.DIG_TREASURE_WAR_ATTACK_BATTLE_FAIL;
                                 break;
                             case 1116:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GAPI_FRIEND_DELETE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.DIG_TREASURE_WAR_DEFENSE_BATTLE_SUCCESS;
                                 break;
                             case 1117:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GAPI_FRIEND_AWARDS;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.DIG_TREASURE_WAR_DEFENSE_BATTLE_FAIL;
                                 break;
                             case 1118:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GAPI_UNION_APPLY;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.DIG_TREASURE_WAR_MINE_COLLECT;
                                 break;
                             // Together with the cases around it, 1107 completes the run 1100-1107.
                             case 1107:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.EVOLUTION_EQ_REWARD;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GLORY_WAR_HOSPITAL_END_COMPENSATE;
                                 break;
                             case 1119:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_1;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.DIG_TREASURE_OLDDATA_COMPENSATE;
                                 break;
                             case 1120:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_2;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MONSTER_NIAN_CAMP_BATTLE_WIN;
                                 break;
                             case 1121:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_3;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MONSTER_NIAN_CAMP_BATTLE_FAIL;
                                 break;
                             case 1122:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_4;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MONSTER_NIAN_CAMP_REMOVED;
                                 break;
                             case 1123:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_5;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MONSTER_NIAN_CAMP_ACTIVITY_DROP;
                                 break;
                             case 1124:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_6;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MONSTER_NIAN_BOSS_CANCEL_NOTIFY;
                                 break;
                             case 1125:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_7;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RECALL_PASS_REWARD_REISSUE;
                                 break;
                             case 1126:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_8;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ESSOS_WAR_CHAPTER_TASK_REWARD1;
                                 break;
                             case 1127:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_9;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ESSOS_WAR_CHAPTER_TASK_REWARD2;
                                 break;
                             case 1128:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_10;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ESSOS_WAR_ELITE_RANK_REWARD;
                                 break;
                             case 1129:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_11;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ESSOS_AUTO_GIVE_STAGE_REWARD;
                                 break;
                             case 1130:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_12;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RECALL_ACTIVITY_AWARD_REISSUE;
                                 break;
                             case 1131:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_1_13;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CASTLE_ATTACK_CANCEL_BY_NOT_FOUND_ENEMY;
                                 break;
                             case 1132:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_2_13;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ESSOS_WAR_END_GIVE_LETTER;
                                 break;
                             case 1133:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIND_ORDER_3_13;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_DIG_TREASURE_WAR_MINE_COLLECT;
                                 break;
                             // 1134-1159 throw.
                             case 1160:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WINPAY_GET_GIFT_1;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_RTS_BATTLE_EMAIL;
                                 break;
                             case 1161:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WINPAY_GET_GIFT_2;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_EIGHT_DAY_AUTO_REWARD;
                                 break;
                             case 1162:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WINPAY_GET_GIFT_3;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_DIGTREASURE_TASK_REWARD_REISSUE;
                                 break;
                             case 1163:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WINPAY_GET_GIFT_4;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ARCHERY_LOTTERY_RECYCLE_ITEM;
                                 break;
                             case 1164:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WINPAY_GET_GIFT_5;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ARCHERY_LOTTERY_RECYCLE_ACCUMULATE_REWARD;
                                 break;
                             case 1165:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WINPAY_HAS_GIFT_DETAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NAVAL_WAR_ATTACK_LIGHTHOUSE_SUCCESS;
                                 break;
                             case 1166:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WIN_PAY_DAY_BUFF_SUCC;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NAVAL_WAR_ATTACK_LIGHTHOUSE_FAIL;
                                 break;
                             case 1167:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WINPAY_REDEEM_COUNT_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NAVAL_WAR_ASSEMBLY_ATTACK_LIGHTHOUSE_SUCCESS;
                                 break;
                             case 1168:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WINPAY_REDEEM_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NAVAL_WAR_ASSEMBLY_ATTACK_LIGHTHOUSE_FAIL;
                                 break;
                             // 1169, 1171 and 1172 have no case and throw.
                             case 1170:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SERVER_MERGE_PERSONAL_NOTIFY_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NAVAL_EVALUATE_REWARD;
                                 break;
                             case 1173:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_GROWPLAN_NOTIFY_MAIL_1;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NAVAL_WAR_STAGE_TASK_ADDITION_REWARD;
                                 break;
                             case 1174:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_GROWPLAN_NOTIFY_MAIL_2;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NAVAL_WAR_STAGE_TASK_BASE_REWARD;
                                 break;
                             case 1175:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_GROWPLAN_NOTIFY_MAIL_3;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_DIG_TREASURE_WAR_SUPER_MINE_RANK_REWARD;
                                 break;
                             case 1176:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_GROWPLAN_NOTIFY_MAIL_4;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WARRIOR_CAMP_BATTLE_WIN;
                                 break;
                             case 1177:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_GROWPLAN_NOTIFY_MAIL_5;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WARRIOR_CAMP_BATTLE_FAIL;
                                 break;
                             case 1178:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_GROWPLAN_NOTIFY_MAIL_6;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.WARRIOR_CAMP_BATTLE_DROP;
                                 break;
                             case 1179:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_GROWPLAN_NOTIFY_MAIL_7;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_ADD_ADJUTANT;
                                 break;
                             case 1180:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MAIL_TEMPLATE_GROWPLAN_NOTIFY_MAIL_8;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_REMOVE_ADJUTANT;
                                 break;
                             case 1181:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_FLIGH_POST_NOTIF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_REMOVE_COMMANDER;
                                 break;
                             case 1182:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_FLIGH_POST_GROUP_1;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_WAR_CAMP_RANK_REWARD;
                                 break;
                             case 1183:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_FLIGH_POST_GROUP_2;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_WAR_PLAYER_KILL_RANK_REWARD;
                                 break;
                             case 1184:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_FLIGH_POST_GROUP_3;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_WAR_SEASON_START;
                                 break;
                             case 1185:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_CHARGE_POST_NOTIF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_WAR_MATCH_CAMP_SETTING_START;
                                 break;
                             case 1186:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_CHARGE_POST_GROUP_1;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_IMPEACH_START;
                                 break;
                             case 1187:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_CHARGE_POST_GROUP_2;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_IMPEACH_SUCCESS;
                                 break;
                             case 1188:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_CHARGE_POST_GROUP_3;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_IMPEACH_FAILED;
                                 break;
                             case 1189:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_LOGIN_POST_NOTIF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_DISTRIBUTION_CAR;
                                 break;
                             case 1190:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_LOGIN_POST_GROUP_1;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_APPLY_CAR_PASS;
                                 break;
                             case 1191:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_LOGIN_POST_GROUP_2;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_APPLY_CAR_REFUSE;
                                 break;
                             case 1192:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_LOGIN_POST_GROUP_3;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_DECLARE_WAR;
                                 break;
                             case 1193:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_TALLY_POST_NOTIF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_BE_DECLARE_WAR;
                                 break;
                             case 1194:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ACTIVITY_TALLY_POST_GROUP;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_ATTACK_CITY_SUCCESSFUL;
                                 break;
                             case 1195:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_COLLECT_PHOTOS_ACTIVITY_POST_NOTIF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_ATTACK_CITY_FAILED;
                                 break;
                             case 1196:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_COLLECT_PHOTOS_ACTIVITY_POST_GROUP_1;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_DEFENCE_CITY_SUCCESSFUL;
                                 break;
                             case 1197:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_COLLECT_CARDS_ACTIVITY_POST_GROUP_2;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_DEFENCE_CITY_FAILED;
                                 break;
                             case 1198:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_COLLECT_CARDS_ACTIVITY_POST_GROUP_3;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_DECLARE_FAILED;
                                 break;
                             case 1199:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PERSONAL_WELFARE_ACTIVITY_POST_NOTIF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_BATTLE_EMAIL;
                                 break;
                             case 1200:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.PERSONAL_WELFARE_ACTIVITY_POST_GROUP;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.LOST_PLACE_WAR_CHAMPION;
                                 break;
                             case 1201:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_WARRIOR_FORCE_ACTIVITY_POST_NOTIF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NAVAL_CASTLE_ATTACK_SUCCESS;
                                 break;
                             case 1202:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_WARRIOR_FORCE_ACTIVITY_POST_GROUP;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NAVAL_CASTLE_ATTACK_FAIL;
                                 break;
                             case 1203:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ELITE_ACTIVITY_POST_NOTIF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NAVAL_CASTLE_ATTACK_ALL_FAIL;
                                 break;
                             case 1204:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ELITE_ACTIVITY_POST_GROUP_1;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NAVAL_CASTLE_DEFENSE_SUCCESS;
                                 break;
                             case 1205:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ELITE_ACTIVITY_POST_GROUP_2;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NAVAL_CASTLE_DEFENSE_FAIL;
                                 break;
                             // 1206 and 1208 have no case and throw.
                             case 1207:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ELITE_ACTIVITY_POST_GROUP_4;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_SPREAD_JOIN;
                                 break;
                             case 1209:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ELITE_ACTIVITY_POST_GROUP_6;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_SPREAD_QUIT;
                                 break;
                             case 1210:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ELITE_ACTIVITY_POST_GROUP_7;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_SPREAD_DAILY_TASK_AWARD;
                                 break;
                             case 1211:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ELITE_ACTIVITY_POST_GROUP_8;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_SPREAD_CLOSE_AWARD;
                                 break;
                             case 1212:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_ELITE_ACTIVITY_POST_GROUP_9;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_TRAINING_CAMP_WIN;
                                 break;
                             // 1213 has no case and throws.
                             case 1214:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_LABOUR_ACTIVITY_POST_NOTIF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_TRAINING_CAMP_SCORE;
                                 break;
                             case 1215:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_LABOUR_ACTIVITY_POST_GROUP_1;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_TRAINING_CAMP_KILL;
                                 break;
                             case 1216:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_LABOUR_ACTIVITY_POST_GROUP_2;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_TRAINING_CAMP_CURE;
                                 break;
                             case 1217:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_LABOUR_ACTIVITY_POST_GROUP_3;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_TRAINING_CAMP_WIN;
                                 break;
                             // 1218 has no case and throws.
                             case 1219:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_LABOUR_ACTIVITY_POST_GROUP_5;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_TRAINING_CAMP_SCORE;
                                 break;
                             case 1220:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_LABOUR_ACTIVITY_POST_GROUP_6;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_TRAINING_CAMP_KILL;
                                 break;
                             case 1221:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_LABOUR_ACTIVITY_POST_GROUP_7;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_ALLIANCE_WAR_TRAINING_CAMP_CURE;
                                 break;
                             case 1222:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_LABOUR_ACTIVITY_POST_GROUP_8;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.NEW_SPREAD_SELF_TASK_AUTO_AWARD;
                                 break;
                             case 1223:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_LABOUR_ACTIVITY_POST_GROUP_9;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_REGULAR_PLAYER_KILL_SEASON_REWARD;
                                 break;
                             case 1224:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CLEAN_BATTLE_ACTIVITY_POST_NOTIF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_SEASON_REWARD;
                                 break;
                             case 1225:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.CLEAN_BATTLE_ACTIVITY_POST_GROUP;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.RTS_WAR_PLAYER_KILL_SEASON_REWARD;
                                 break;
                             case 1226:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_FAMOUS_BATTLE_ACTIVITY_POST_NOTIF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_BE_LORD_NEW;
                                 break;
                             case 1227:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_FAMOUS_BATTLE_ACTIVITY_POST_GROUP_1;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ARMS_REVEL_CAMP_FIRST_PASS_REWARD;
                                 break;
                             case 1228:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_FAMOUS_BATTLE_ACTIVITY_POST_GROUP_2;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ARMS_REVEL_CAMP_AUTOMATIC_CHALLENGE_VICTORY;
                                 break;
                             case 1229:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_FAMOUS_BATTLE_ACTIVITY_POST_GROUP_3;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ARMS_REBEL_CAMP_ATTACK_SUCCESS;
                                 break;
                             case 1230:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_FAMOUS_BATTLE_ACTIVITY_POST_GROUP_4;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ARMS_REBEL_CAMP_ATTACK_FAIL;
                                 break;
                             case 1231:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_GOLD_LOAN_ACTIVITY_POST_NOTIF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ARMS_REBEL_CAMP_DISAPPEAR;
                                 break;
                             case 1232:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_GOLD_LOAN_ACTIVITY_POST_GROUP;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ARMS_REBEL_CAMP_CANCEL_NOTIFY;
                                 break;
                             case 1233:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.FALLEN_A_CROSS_YEAR_FORT;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SPREAD_KNIGHT_RECRUIT_PRIMARY;
                                 break;
                             case 1234:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SPRING_BUSINESS_RANKING;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SPREAD_KNIGHT_GET_MASTER;
                                 break;
                             // 1235 has no case and throws.
                             case 1236:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MINE_SEIZE_KILLED;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SPREAD_KNIGHT_DISSOLVE_GUIDE_SUCCESS;
                                 break;
                             case 1237:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MINE_SEIZE_OCCUPY;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SPREAD_KNIGHT_WEEK_TASK_ASSET;
                                 break;
                             case 1238:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MINE_SEIZE_END;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SPREAD_KNIGHT_ASSEMBLY_SUCCESS;
                                 break;
                             case 1239:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MINE_SEIZE_STOP_END;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SPREAD_KNIGHT_ASSEMBLY_FAIL;
                                 break;
                             // 1240 has no case and throws.
                             case 1241:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MINE_INVADE;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SPREAD_KNIGHT_LEVEL_UP_MASTER;
                                 break;
                             case 1242:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MINE_INVADE_STOP_END;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SPREAD_KNIGHT_LEVEL_UP_PRIMARY;
                                 break;
                             case 1243:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MINE_INVADE_AUTO_RETRIEVED;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SPREAD_KNIGHT_FINISH_UP_MASTER;
                                 break;
                             case 1244:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MINE_INVADE_SUCCESS;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SPREAD_KNIGHT_FINISH_UP_PRIMARY;
                                 break;
                             case 1245:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.MINE_INVADE_FAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.SPREAD_KNIGHT_DRAW_APPRENTICE_TASK;
                                 break;
                             // 1246-1250 throw.
                             case 1251:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ACTIVITY_RANK_ADMIRE_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_RESOURCE_EMAIL;
                                 break;
                             case 1252:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GRAVEYARD_SEIZE_KILLED;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_GUARD_SHIELD;
                                 break;
                             case 1253:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GRAVEYARD_SEIZE_OCCUPY;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_CAMP_BOSS_ATTACK_REWARD;
                                 break;
                             case 1254:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GRAVEYARD_SEIZE_END;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_CAMP_BOSS_STAGE_REWARD;
                                 break;
                             case 1255:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GRAVEYARD_SEIZE_STOP_END;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_CAMP_BOSS_BATTLE_WIN;
                                 break;
                             case 1256:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GROUP_FIGHT_SUMMARY_KING_MAIL;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.ALLIANCE_CAMP_BOSS_BATTLE_LOSE;
                                 break;
                             case 1257:
-                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.GIH_GROUP_FIGHT_ACTIVITY_POST_NOTIF;
+                                val__mailTemplate = global::com.quareno.got.protocol.MailTemplate.OVERLORD_WAR_PLAYER_KILL_SCORE_REWARD;
                                 break;
                             // 1258-1299 throw. Every value from 1300 to 1364 is accepted: 1311 and
                             // 1315 through the cast block, the rest by name.
                             case 1300:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_SERVER_MERGE_PERSONAL_NOTIFY_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.COMMANDER_GRADE_RECYCLE_EQUIPMENT;
                                 break;
                             case 1301:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_BC_PREPARETIME_BUFF_FAIL_FULL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.KVK_MIRACLE_CAMP_ATTACK_SUCCESS;
                                 break;
                             case 1302:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_BC_PREPARETIME_BUFF_SUCCESS;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.KVK_MIRACLE_CAMP_ATTACK_FAIL;
                                 break;
                             case 1303:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_BC_PREPARETIME_BUFF_FAIL_ELSE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.KVK_MIRACLE_CAMP_DISAPPEAR;
                                 break;
                             case 1304:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_WIN_PAY_NOTIFY_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.KVK_MIRACLE_SCORE_STAGE_REWARD;
                                 break;
                             case 1305:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_WIN_PAY_REDEEM_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.REBEL_CRUSADE_ADD;
                                 break;
                             case 1306:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_WIN_PAY_REDEEM_MAIL_COUNT;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.KILL_NK_TIME_RANK_REWARD;
                                 break;
                             case 1307:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_MATCH_FF_1_TEMP;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DECLARE_NK_TIME;
                                 break;
                             case 1308:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_MATCH_FF_2_TEMP;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.REBEL_COIN_RETURN;
                                 break;
                             case 1309:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_MATCH_FS_2_TEMP;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MORE_ALLIANCE_CREATE;
                                 break;
                             case 1310:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_MATCH_F_WIN_1_TEMP;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.MORE_ALLIANCE_JOIN;
                                 break;
                             case 1312:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_MATCH_S_WIN_1_TEMP;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DRAGON_SPEED_UP_CARD_INITIATED_NEW;
                                 break;
                             case 1313:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_MATCH_F_WIN_3_TEMP;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.DRAGON_YY_SPEED_UP_CARD_INITIATED_NEW;
                                 break;
                             case 1314:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_MATCH_F_LOSE_1_TEMP;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LOST_PLACE_RESET_TASK_AUTO_RECEIVE_REWARD;
                                 break;
                             case 1316:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_MATCH_S_LOSE_1_TEMP;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LOST_PLACE_FIELD_DUNGEON_BOSS_HURT_EMAIL;
                                 break;
                             case 1317:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_MATCH_F_LOSE_3_TEMP;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LOST_PLACE_FIELD_DUNGEON_BOSS_BE_HURT_EMAIL;
                                 break;
                             case 1318:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_TCV_SENDAWARD_WIN_TEMP;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LOST_PLACE_FIELD_DUNGEON_BOSS_CURE_EMAIL;
                                 break;
                             case 1319:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_TCV_SENDAWARD_LOSE_TEMP;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LOST_PLACE_FIELD_DUNGEON_DECLARE;
                                 break;
                             case 1320:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_MATCH_BEGIN_1;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LOST_PLACE_FIELD_DUNGEON_WAR;
                                 break;
                             case 1321:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_WIN_PAY_SEND_AWARD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LOST_PLACE_FIELD_DUNGEON_BOSS_TASK_REWARD;
                                 break;
                             case 1322:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_WINPAY_GET_GIFT_1;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LOST_PLACE_FIELD_DUNGEON_BOSS_TASK_JOIN_REWARD;
                                 break;
                             case 1323:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_WINPAY_GET_GIFT_2;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LOST_PLACE_FIELD_DUNGEON_BOSS_TASK_LIMIT_TIME_KILL_REWARD;
                                 break;
                             case 1324:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_WINPAY_GET_GIFT_3;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.AVA_WAR_PREPARE_ACTIVITY_REWARD;
                                 break;
                             case 1325:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_WINPAY_GET_GIFT_4;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.CROSS_WAR_BYE_LOTTERY_REWARD;
                                 break;
                             case 1326:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_WINPAY_GET_GIFT_5;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_WAR_DONATE_RANK_REWARD;
                                 break;
                             case 1327:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_WINPAY_TARGET;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_KILL_REWARD;
                                 break;
                             case 1328:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_DATA_RESULT_DAY;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_KILL_RANK;
                                 break;
                             case 1329:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_DATA_RESULT_WEEK;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_HEAL_RANK;
                                 break;
                             case 1330:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_FIND_PRIZE_BACK_ITEM;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_HURT_RANK;
                                 break;
                             case 1331:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_WEEK_AUTO_BATES;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_KILL_RANK_REWARD;
                                 break;
                             case 1332:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_Evolution_RESET_BACK;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_HEAL_RANK_REWARD;
                                 break;
                             case 1333:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_PROP_SPECIMEN_GET;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_FIELD_ARMY_BATTLE_EMAIL;
                                 break;
                             case 1334:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_LORD_GET_MEDAL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ACTIVITY_OLD_PLAYER_RANK_REWARD;
                                 break;
                             case 1335:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_CHARGE_MEDAL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ACTIVITY_OLD_PLAYER_UNION_RANK_REWARD;
                                 break;
                             case 1336:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_CHARGE_PROPS;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.NK_INVADE_WORLD_HARM_PERSON_REWARD;
                                 break;
                             case 1337:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_CHARGE_EQUIP;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.NK_INVADE_WORLD_KILL_PERSON_REWARD;
                                 break;
                             case 1338:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_CHARGE_SOLIDER;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GLORY_WAR_PROGRESS_AUTO_REWARD;
                                 break;
                             case 1339:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_CHARGE_TRADE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GLORY_ARENA_PREPARE_ACTIVITY_REWARD;
                                 break;
                             case 1340:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_MEDAL_FROZEN;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_RANK_MONTHLY_SETTLEMENT;
                                 break;
                             case 1341:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_MEDAL_THAW_NOTIFY;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_KILL_REWARD;
                                 break;
                             case 1342:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_MEDAL_TOFAILD;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_RECORD_BREAKING;
                                 break;
                             case 1343:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_CHANGE_NICKNAMEE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LOST_PLACE_WAR_PROGRESS_AUTO_REWARD;
                                 break;
                             case 1344:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_WORLD_RADIO;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_KILL_RANK;
                                 break;
                             case 1345:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_RACEHORSE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_HEAL_RANK;
                                 break;
                             case 1346:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_QUESTION;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_HURT_RANK;
                                 break;
                             case 1347:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_EQUIPMOSAIC;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_KILL_RANK_REWARD;
                                 break;
                             case 1348:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_EQUISMELTING;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALLIANCE_SECRET_ENDLESS_MODE_HEAL_RANK_REWARD;
                                 break;
                             case 1349:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_UNIONPUBLIC;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALIEN_DRAGON_ACTIVITY_PLAYER_RANK;
                                 break;
                             case 1350:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_UNIONWAR;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.ALIEN_DRAGON_ACTIVITY_ALLIANCE_RANK;
                                 break;
                             case 1351:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_INVITEPLAYER;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.LORD_SVIP_REWARD;
                                 break;
                             case 1352:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_UNIONSENDWAR;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FISHING_SCORE_RANK_REWARD;
                                 break;
                             case 1353:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_FIND_PRIZE_RETURN_MAIL;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FISHING_FISH_WEIGHT_REWARD;
                                 break;
                             case 1354:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_PERCON_BACK;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FISHING_ALL_SCORE_RANK;
                                 break;
                             case 1355:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_PERCON_TONEW;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.FISHING_ALL_FISH_WEIGHT_RANK;
                                 break;
                             case 1356:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_PERCON_BOX_NOTIFY;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GLORY_ARENA_MATCH_BYE_REWARD;
                                 break;
                             case 1357:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_DIR_GUANYU;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GLORY_ARENA_WAR_RESULT_BIG;
                                 break;
                             case 1358:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_DIR_ZHOUCANG;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GLORY_ARENA_WA_RESULT_SMALL;
                                 break;
                             case 1359:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_DIR_ZHUGE;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GLORY_ARENA_KILL_RANK_REWARD;
                                 break;
                             case 1360:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_DIR_FEIZHANG;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GLORY_ARENA_HEAL_RANK_REWARD;
                                 break;
                             case 1361:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_DIR_MACHAO;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GLORY_ARENA_PLAYER_SCORE_LEVEL_UP;
                                 break;
                             case 1362:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_DIR_HUANGZHONG;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GLORY_ARENA_NEUTRAL_BUILDING_ATTACK_WIN;
                                 break;
                             case 1363:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_ADVANCE_RESET_BACK;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GLORY_ARENA_NEUTRAL_BUILDING_ATTACK_FAIL;
                                 break;
                             case 1364:
-                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.BCPK_CITYIN_END;
+                                val__mailTemplate = com.quareno.got.protocol.MailTemplate.GLORY_ARENA_PVP_ATTACK_WIN;
                                 break;
                             // These numbers are accepted through a plain cast instead of a named
                             // member. To give one of them a named case, first remove it from this

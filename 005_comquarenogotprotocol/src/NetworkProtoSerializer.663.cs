@@ -55,67 +55,67 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			switch (chatChannel)
 			{
-			case ChatChannel.COUNTY:
+			case ChatChannel.CHAT_WORLD:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case ChatChannel.DISTRICT:
+			case ChatChannel.CHAT_ALLIANCE:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case ChatChannel.STATE:
+			case ChatChannel.CHAT_PRIVATE:
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
-			case ChatChannel.NATION:
+			case ChatChannel.CHAT_GROUP:
 				ProtoWriter.WriteInt32(4, P_1);
 				break;
-			case ChatChannel.PEOPLE:
+			case ChatChannel.CHAT_CROSS_GROUP:
 				ProtoWriter.WriteInt32(5, P_1);
 				break;
-			case ChatChannel.DM:
+			case ChatChannel.CHAT_WHITE_WALKER:
 				ProtoWriter.WriteInt32(6, P_1);
 				break;
-			case ChatChannel.ARMY:
+			case ChatChannel.CHAT_OVERLORD_WAR:
 				ProtoWriter.WriteInt32(7, P_1);
 				break;
-			case ChatChannel.HIDE_DRAGON_LINE:
+			case ChatChannel.CHAT_MY_LANGUAGE:
 				ProtoWriter.WriteInt32(8, P_1);
 				break;
-			case ChatChannel.CROSS_SERVER:
+			case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
 				ProtoWriter.WriteInt32(9, P_1);
 				break;
-			case ChatChannel.CROSS_SERVER_DM:
+			case ChatChannel.CHAT_GLORY_WAR:
 				ProtoWriter.WriteInt32(10, P_1);
 				break;
-			case ChatChannel.CREATE_GROUP:
+			case ChatChannel.CHAT_ESSOS_WAR:
 				ProtoWriter.WriteInt32(11, P_1);
 				break;
-			case ChatChannel.ADD_GROUP_MEMBER:
+			case ChatChannel.CHAT_NAVAL_WAR:
 				ProtoWriter.WriteInt32(12, P_1);
 				break;
-			case ChatChannel.QUIT_GROUP:
+			case ChatChannel.CHAT_LOST_PLACE_WAR:
 				ProtoWriter.WriteInt32(13, P_1);
 				break;
-			case ChatChannel.REMOVE_GROUP_MENBER:
+			case ChatChannel.CHAT_LOST_PLACE_CAMP:
 				ProtoWriter.WriteInt32(14, P_1);
 				break;
-			case ChatChannel.USER_GROUP:
+			case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
 				ProtoWriter.WriteInt32(15, P_1);
 				break;
-			case ChatChannel.DRAGON_ORDER_TOWER:
+			case ChatChannel.CHAT_MORE_ALLIANCE:
 				ProtoWriter.WriteInt32(16, P_1);
 				break;
-			case ChatChannel.DRAGON_LVS:
+			case ChatChannel.CHAT_GLOARY_ARENA:
 				ProtoWriter.WriteInt32(17, P_1);
 				break;
-			case ChatChannel.GUILD_COUNTRY_TEAM:
+			case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
 				ProtoWriter.WriteInt32(18, P_1);
 				break;
-			case ChatChannel.GUILD_COUNTRY_REGIMENT:
+			case ChatChannel.CHAT_RG_CAMP:
 				ProtoWriter.WriteInt32(19, P_1);
 				break;
-			case ChatChannel.WILLOW_BATTERY:
+			case ChatChannel.CHAT_RG_WAR_SPECTATOR:
 				ProtoWriter.WriteInt32(20, P_1);
 				break;
-			case ChatChannel.MAZE:
+			case ChatChannel.NORTH_WAR_SPECTATOR:
 				ProtoWriter.WriteInt32(21, P_1);
 				break;
 			default:
@@ -160,67 +160,67 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						channel = ChatChannel.COUNTY;
+						channel = ChatChannel.CHAT_WORLD;
 						break;
 					case 2:
-						channel = ChatChannel.DISTRICT;
+						channel = ChatChannel.CHAT_ALLIANCE;
 						break;
 					case 3:
-						channel = ChatChannel.STATE;
+						channel = ChatChannel.CHAT_PRIVATE;
 						break;
 					case 4:
-						channel = ChatChannel.NATION;
+						channel = ChatChannel.CHAT_GROUP;
 						break;
 					case 5:
-						channel = ChatChannel.PEOPLE;
+						channel = ChatChannel.CHAT_CROSS_GROUP;
 						break;
 					case 6:
-						channel = ChatChannel.DM;
+						channel = ChatChannel.CHAT_WHITE_WALKER;
 						break;
 					case 7:
-						channel = ChatChannel.ARMY;
+						channel = ChatChannel.CHAT_OVERLORD_WAR;
 						break;
 					case 8:
-						channel = ChatChannel.HIDE_DRAGON_LINE;
+						channel = ChatChannel.CHAT_MY_LANGUAGE;
 						break;
 					case 9:
-						channel = ChatChannel.CROSS_SERVER;
+						channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
 						break;
 					case 10:
-						channel = ChatChannel.CROSS_SERVER_DM;
+						channel = ChatChannel.CHAT_GLORY_WAR;
 						break;
 					case 11:
-						channel = ChatChannel.CREATE_GROUP;
+						channel = ChatChannel.CHAT_ESSOS_WAR;
 						break;
 					case 12:
-						channel = ChatChannel.ADD_GROUP_MEMBER;
+						channel = ChatChannel.CHAT_NAVAL_WAR;
 						break;
 					case 13:
-						channel = ChatChannel.QUIT_GROUP;
+						channel = ChatChannel.CHAT_LOST_PLACE_WAR;
 						break;
 					case 14:
-						channel = ChatChannel.REMOVE_GROUP_MENBER;
+						channel = ChatChannel.CHAT_LOST_PLACE_CAMP;
 						break;
 					case 15:
-						channel = ChatChannel.USER_GROUP;
+						channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
 						break;
 					case 16:
-						channel = ChatChannel.DRAGON_ORDER_TOWER;
+						channel = ChatChannel.CHAT_MORE_ALLIANCE;
 						break;
 					case 17:
-						channel = ChatChannel.DRAGON_LVS;
+						channel = ChatChannel.CHAT_GLOARY_ARENA;
 						break;
 					case 18:
-						channel = ChatChannel.GUILD_COUNTRY_TEAM;
+						channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
 						break;
 					case 19:
-						channel = ChatChannel.GUILD_COUNTRY_REGIMENT;
+						channel = ChatChannel.CHAT_RG_CAMP;
 						break;
 					case 20:
-						channel = ChatChannel.WILLOW_BATTERY;
+						channel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
 						break;
 					case 21:
-						channel = ChatChannel.MAZE;
+						channel = ChatChannel.NORTH_WAR_SPECTATOR;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ChatChannel), num2);
@@ -344,67 +344,67 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			switch (chatChannel)
 			{
-			case ChatChannel.COUNTY:
+			case ChatChannel.CHAT_WORLD:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case ChatChannel.DISTRICT:
+			case ChatChannel.CHAT_ALLIANCE:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case ChatChannel.STATE:
+			case ChatChannel.CHAT_PRIVATE:
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
-			case ChatChannel.NATION:
+			case ChatChannel.CHAT_GROUP:
 				ProtoWriter.WriteInt32(4, P_1);
 				break;
-			case ChatChannel.PEOPLE:
+			case ChatChannel.CHAT_CROSS_GROUP:
 				ProtoWriter.WriteInt32(5, P_1);
 				break;
-			case ChatChannel.DM:
+			case ChatChannel.CHAT_WHITE_WALKER:
 				ProtoWriter.WriteInt32(6, P_1);
 				break;
-			case ChatChannel.ARMY:
+			case ChatChannel.CHAT_OVERLORD_WAR:
 				ProtoWriter.WriteInt32(7, P_1);
 				break;
-			case ChatChannel.HIDE_DRAGON_LINE:
+			case ChatChannel.CHAT_MY_LANGUAGE:
 				ProtoWriter.WriteInt32(8, P_1);
 				break;
-			case ChatChannel.CROSS_SERVER:
+			case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
 				ProtoWriter.WriteInt32(9, P_1);
 				break;
-			case ChatChannel.CROSS_SERVER_DM:
+			case ChatChannel.CHAT_GLORY_WAR:
 				ProtoWriter.WriteInt32(10, P_1);
 				break;
-			case ChatChannel.CREATE_GROUP:
+			case ChatChannel.CHAT_ESSOS_WAR:
 				ProtoWriter.WriteInt32(11, P_1);
 				break;
-			case ChatChannel.ADD_GROUP_MEMBER:
+			case ChatChannel.CHAT_NAVAL_WAR:
 				ProtoWriter.WriteInt32(12, P_1);
 				break;
-			case ChatChannel.QUIT_GROUP:
+			case ChatChannel.CHAT_LOST_PLACE_WAR:
 				ProtoWriter.WriteInt32(13, P_1);
 				break;
-			case ChatChannel.REMOVE_GROUP_MENBER:
+			case ChatChannel.CHAT_LOST_PLACE_CAMP:
 				ProtoWriter.WriteInt32(14, P_1);
 				break;
-			case ChatChannel.USER_GROUP:
+			case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
 				ProtoWriter.WriteInt32(15, P_1);
 				break;
-			case ChatChannel.DRAGON_ORDER_TOWER:
+			case ChatChannel.CHAT_MORE_ALLIANCE:
 				ProtoWriter.WriteInt32(16, P_1);
 				break;
-			case ChatChannel.DRAGON_LVS:
+			case ChatChannel.CHAT_GLOARY_ARENA:
 				ProtoWriter.WriteInt32(17, P_1);
 				break;
-			case ChatChannel.GUILD_COUNTRY_TEAM:
+			case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
 				ProtoWriter.WriteInt32(18, P_1);
 				break;
-			case ChatChannel.GUILD_COUNTRY_REGIMENT:
+			case ChatChannel.CHAT_RG_CAMP:
 				ProtoWriter.WriteInt32(19, P_1);
 				break;
-			case ChatChannel.WILLOW_BATTERY:
+			case ChatChannel.CHAT_RG_WAR_SPECTATOR:
 				ProtoWriter.WriteInt32(20, P_1);
 				break;
-			case ChatChannel.MAZE:
+			case ChatChannel.NORTH_WAR_SPECTATOR:
 				ProtoWriter.WriteInt32(21, P_1);
 				break;
 			default:
@@ -438,67 +438,67 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						channel = ChatChannel.COUNTY;
+						channel = ChatChannel.CHAT_WORLD;
 						break;
 					case 2:
-						channel = ChatChannel.DISTRICT;
+						channel = ChatChannel.CHAT_ALLIANCE;
 						break;
 					case 3:
-						channel = ChatChannel.STATE;
+						channel = ChatChannel.CHAT_PRIVATE;
 						break;
 					case 4:
-						channel = ChatChannel.NATION;
+						channel = ChatChannel.CHAT_GROUP;
 						break;
 					case 5:
-						channel = ChatChannel.PEOPLE;
+						channel = ChatChannel.CHAT_CROSS_GROUP;
 						break;
 					case 6:
-						channel = ChatChannel.DM;
+						channel = ChatChannel.CHAT_WHITE_WALKER;
 						break;
 					case 7:
-						channel = ChatChannel.ARMY;
+						channel = ChatChannel.CHAT_OVERLORD_WAR;
 						break;
 					case 8:
-						channel = ChatChannel.HIDE_DRAGON_LINE;
+						channel = ChatChannel.CHAT_MY_LANGUAGE;
 						break;
 					case 9:
-						channel = ChatChannel.CROSS_SERVER;
+						channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
 						break;
 					case 10:
-						channel = ChatChannel.CROSS_SERVER_DM;
+						channel = ChatChannel.CHAT_GLORY_WAR;
 						break;
 					case 11:
-						channel = ChatChannel.CREATE_GROUP;
+						channel = ChatChannel.CHAT_ESSOS_WAR;
 						break;
 					case 12:
-						channel = ChatChannel.ADD_GROUP_MEMBER;
+						channel = ChatChannel.CHAT_NAVAL_WAR;
 						break;
 					case 13:
-						channel = ChatChannel.QUIT_GROUP;
+						channel = ChatChannel.CHAT_LOST_PLACE_WAR;
 						break;
 					case 14:
-						channel = ChatChannel.REMOVE_GROUP_MENBER;
+						channel = ChatChannel.CHAT_LOST_PLACE_CAMP;
 						break;
 					case 15:
-						channel = ChatChannel.USER_GROUP;
+						channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
 						break;
 					case 16:
-						channel = ChatChannel.DRAGON_ORDER_TOWER;
+						channel = ChatChannel.CHAT_MORE_ALLIANCE;
 						break;
 					case 17:
-						channel = ChatChannel.DRAGON_LVS;
+						channel = ChatChannel.CHAT_GLOARY_ARENA;
 						break;
 					case 18:
-						channel = ChatChannel.GUILD_COUNTRY_TEAM;
+						channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
 						break;
 					case 19:
-						channel = ChatChannel.GUILD_COUNTRY_REGIMENT;
+						channel = ChatChannel.CHAT_RG_CAMP;
 						break;
 					case 20:
-						channel = ChatChannel.WILLOW_BATTERY;
+						channel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
 						break;
 					case 21:
-						channel = ChatChannel.MAZE;
+						channel = ChatChannel.NORTH_WAR_SPECTATOR;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ChatChannel), num2);
@@ -588,13 +588,13 @@ namespace com.quareno.got.protocol
 			// written.
 			switch (shareType)
 			{
-			case ShareType.MAIL:
+			case ShareType.EMAIL:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case ShareType.BATTLE_MAIL:
+			case ShareType.ASSEMBLY:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case ShareType.TALENT:
+			case ShareType.WORLD_MONSTER:
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
 			default:
@@ -634,13 +634,13 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						shareType = ShareType.MAIL;
+						shareType = ShareType.EMAIL;
 						break;
 					case 2:
-						shareType = ShareType.BATTLE_MAIL;
+						shareType = ShareType.ASSEMBLY;
 						break;
 					case 3:
-						shareType = ShareType.TALENT;
+						shareType = ShareType.WORLD_MONSTER;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ShareType), num2);
@@ -721,67 +721,67 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 			switch (chatChannel)
 			{
-			case ChatChannel.COUNTY:
+			case ChatChannel.CHAT_WORLD:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case ChatChannel.DISTRICT:
+			case ChatChannel.CHAT_ALLIANCE:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case ChatChannel.STATE:
+			case ChatChannel.CHAT_PRIVATE:
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
-			case ChatChannel.NATION:
+			case ChatChannel.CHAT_GROUP:
 				ProtoWriter.WriteInt32(4, P_1);
 				break;
-			case ChatChannel.PEOPLE:
+			case ChatChannel.CHAT_CROSS_GROUP:
 				ProtoWriter.WriteInt32(5, P_1);
 				break;
-			case ChatChannel.DM:
+			case ChatChannel.CHAT_WHITE_WALKER:
 				ProtoWriter.WriteInt32(6, P_1);
 				break;
-			case ChatChannel.ARMY:
+			case ChatChannel.CHAT_OVERLORD_WAR:
 				ProtoWriter.WriteInt32(7, P_1);
 				break;
-			case ChatChannel.HIDE_DRAGON_LINE:
+			case ChatChannel.CHAT_MY_LANGUAGE:
 				ProtoWriter.WriteInt32(8, P_1);
 				break;
-			case ChatChannel.CROSS_SERVER:
+			case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
 				ProtoWriter.WriteInt32(9, P_1);
 				break;
-			case ChatChannel.CROSS_SERVER_DM:
+			case ChatChannel.CHAT_GLORY_WAR:
 				ProtoWriter.WriteInt32(10, P_1);
 				break;
-			case ChatChannel.CREATE_GROUP:
+			case ChatChannel.CHAT_ESSOS_WAR:
 				ProtoWriter.WriteInt32(11, P_1);
 				break;
-			case ChatChannel.ADD_GROUP_MEMBER:
+			case ChatChannel.CHAT_NAVAL_WAR:
 				ProtoWriter.WriteInt32(12, P_1);
 				break;
-			case ChatChannel.QUIT_GROUP:
+			case ChatChannel.CHAT_LOST_PLACE_WAR:
 				ProtoWriter.WriteInt32(13, P_1);
 				break;
-			case ChatChannel.REMOVE_GROUP_MENBER:
+			case ChatChannel.CHAT_LOST_PLACE_CAMP:
 				ProtoWriter.WriteInt32(14, P_1);
 				break;
-			case ChatChannel.USER_GROUP:
+			case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
 				ProtoWriter.WriteInt32(15, P_1);
 				break;
-			case ChatChannel.DRAGON_ORDER_TOWER:
+			case ChatChannel.CHAT_MORE_ALLIANCE:
 				ProtoWriter.WriteInt32(16, P_1);
 				break;
-			case ChatChannel.DRAGON_LVS:
+			case ChatChannel.CHAT_GLOARY_ARENA:
 				ProtoWriter.WriteInt32(17, P_1);
 				break;
-			case ChatChannel.GUILD_COUNTRY_TEAM:
+			case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
 				ProtoWriter.WriteInt32(18, P_1);
 				break;
-			case ChatChannel.GUILD_COUNTRY_REGIMENT:
+			case ChatChannel.CHAT_RG_CAMP:
 				ProtoWriter.WriteInt32(19, P_1);
 				break;
-			case ChatChannel.WILLOW_BATTERY:
+			case ChatChannel.CHAT_RG_WAR_SPECTATOR:
 				ProtoWriter.WriteInt32(20, P_1);
 				break;
-			case ChatChannel.MAZE:
+			case ChatChannel.NORTH_WAR_SPECTATOR:
 				ProtoWriter.WriteInt32(21, P_1);
 				break;
 			default:
@@ -867,67 +867,67 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						channel = ChatChannel.COUNTY;
+						channel = ChatChannel.CHAT_WORLD;
 						break;
 					case 2:
-						channel = ChatChannel.DISTRICT;
+						channel = ChatChannel.CHAT_ALLIANCE;
 						break;
 					case 3:
-						channel = ChatChannel.STATE;
+						channel = ChatChannel.CHAT_PRIVATE;
 						break;
 					case 4:
-						channel = ChatChannel.NATION;
+						channel = ChatChannel.CHAT_GROUP;
 						break;
 					case 5:
-						channel = ChatChannel.PEOPLE;
+						channel = ChatChannel.CHAT_CROSS_GROUP;
 						break;
 					case 6:
-						channel = ChatChannel.DM;
+						channel = ChatChannel.CHAT_WHITE_WALKER;
 						break;
 					case 7:
-						channel = ChatChannel.ARMY;
+						channel = ChatChannel.CHAT_OVERLORD_WAR;
 						break;
 					case 8:
-						channel = ChatChannel.HIDE_DRAGON_LINE;
+						channel = ChatChannel.CHAT_MY_LANGUAGE;
 						break;
 					case 9:
-						channel = ChatChannel.CROSS_SERVER;
+						channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
 						break;
 					case 10:
-						channel = ChatChannel.CROSS_SERVER_DM;
+						channel = ChatChannel.CHAT_GLORY_WAR;
 						break;
 					case 11:
-						channel = ChatChannel.CREATE_GROUP;
+						channel = ChatChannel.CHAT_ESSOS_WAR;
 						break;
 					case 12:
-						channel = ChatChannel.ADD_GROUP_MEMBER;
+						channel = ChatChannel.CHAT_NAVAL_WAR;
 						break;
 					case 13:
-						channel = ChatChannel.QUIT_GROUP;
+						channel = ChatChannel.CHAT_LOST_PLACE_WAR;
 						break;
 					case 14:
-						channel = ChatChannel.REMOVE_GROUP_MENBER;
+						channel = ChatChannel.CHAT_LOST_PLACE_CAMP;
 						break;
 					case 15:
-						channel = ChatChannel.USER_GROUP;
+						channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
 						break;
 					case 16:
-						channel = ChatChannel.DRAGON_ORDER_TOWER;
+						channel = ChatChannel.CHAT_MORE_ALLIANCE;
 						break;
 					case 17:
-						channel = ChatChannel.DRAGON_LVS;
+						channel = ChatChannel.CHAT_GLOARY_ARENA;
 						break;
 					case 18:
-						channel = ChatChannel.GUILD_COUNTRY_TEAM;
+						channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
 						break;
 					case 19:
-						channel = ChatChannel.GUILD_COUNTRY_REGIMENT;
+						channel = ChatChannel.CHAT_RG_CAMP;
 						break;
 					case 20:
-						channel = ChatChannel.WILLOW_BATTERY;
+						channel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
 						break;
 					case 21:
-						channel = ChatChannel.MAZE;
+						channel = ChatChannel.NORTH_WAR_SPECTATOR;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ChatChannel), num2);

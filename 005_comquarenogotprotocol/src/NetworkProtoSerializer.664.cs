@@ -28,67 +28,67 @@ namespace com.quareno.got.protocol
             // match the read switch in both request types.
             switch (channel)
             {
-                case ChatChannel.World:
+                case ChatChannel.CHAT_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ChatChannel.Nation:
+                case ChatChannel.CHAT_ALLIANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ChatChannel.Alliance:
+                case ChatChannel.CHAT_PRIVATE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ChatChannel.Group:
+                case ChatChannel.CHAT_GROUP:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ChatChannel.Private:
+                case ChatChannel.CHAT_CROSS_GROUP:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ChatChannel.Join:
+                case ChatChannel.CHAT_WHITE_WALKER:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case ChatChannel.CityHallBoradcast:
+                case ChatChannel.CHAT_OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case ChatChannel.AllianceHelp:
+                case ChatChannel.CHAT_MY_LANGUAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case ChatChannel.SystemBroadcast:
+                case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case ChatChannel.AllianceBroadcast:
+                case ChatChannel.CHAT_GLORY_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case ChatChannel.Battle:
+                case ChatChannel.CHAT_ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case ChatChannel.AllianceApply:
+                case ChatChannel.CHAT_NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case ChatChannel.AllianceNotice:
+                case ChatChannel.CHAT_LOST_PLACE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case ChatChannel.AchievementShare:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case ChatChannel.NoticeStorage:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
-                case ChatChannel.StrengthenInvite:
+                case ChatChannel.CHAT_MORE_ALLIANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
-                case ChatChannel.CelebrationWar:
+                case ChatChannel.CHAT_GLOARY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
-                case ChatChannel.AllianceMassShare:
+                case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                     ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
-                case ChatChannel.GameNotice:
+                case ChatChannel.CHAT_RG_CAMP:
                     ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
-                case ChatChannel.Rts:
+                case ChatChannel.CHAT_RG_WAR_SPECTATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
-                case ChatChannel.Gvg:
+                case ChatChannel.NORTH_WAR_SPECTATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
                 // Any channel outside the listed cases throws, including a value cast from an
@@ -108,52 +108,52 @@ namespace com.quareno.got.protocol
             // explicitly, so a reader sees 18 00 rather than a missing field.
             switch (warType)
             {
-                case AllianceWarTypeEnum.Mass:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.Plot:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.Expeditonary:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.Warrior:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.Production:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.Bullet:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.Monster:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.Center:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.Tiber:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.Affectionate:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.Act:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.PassOne:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.PassTwo:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.PassThree:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.Gvg:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.Pass4:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 // Unlisted war types throw here, after the field 3 header has already been
@@ -198,67 +198,67 @@ namespace com.quareno.got.protocol
                         switch (channelValue)
                         {
                             case 1:
-                                obj.channel = ChatChannel.World;
+                                obj.channel = ChatChannel.CHAT_WORLD;
                                 break;
                             case 2:
-                                obj.channel = ChatChannel.Nation;
+                                obj.channel = ChatChannel.CHAT_ALLIANCE;
                                 break;
                             case 3:
-                                obj.channel = ChatChannel.Alliance;
+                                obj.channel = ChatChannel.CHAT_PRIVATE;
                                 break;
                             case 4:
-                                obj.channel = ChatChannel.Group;
+                                obj.channel = ChatChannel.CHAT_GROUP;
                                 break;
                             case 5:
-                                obj.channel = ChatChannel.Private;
+                                obj.channel = ChatChannel.CHAT_CROSS_GROUP;
                                 break;
                             case 6:
-                                obj.channel = ChatChannel.Join;
+                                obj.channel = ChatChannel.CHAT_WHITE_WALKER;
                                 break;
                             case 7:
-                                obj.channel = ChatChannel.CityHallBoradcast;
+                                obj.channel = ChatChannel.CHAT_OVERLORD_WAR;
                                 break;
                             case 8:
-                                obj.channel = ChatChannel.AllianceHelp;
+                                obj.channel = ChatChannel.CHAT_MY_LANGUAGE;
                                 break;
                             case 9:
-                                obj.channel = ChatChannel.SystemBroadcast;
+                                obj.channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                 break;
                             case 10:
-                                obj.channel = ChatChannel.AllianceBroadcast;
+                                obj.channel = ChatChannel.CHAT_GLORY_WAR;
                                 break;
                             case 11:
-                                obj.channel = ChatChannel.Battle;
+                                obj.channel = ChatChannel.CHAT_ESSOS_WAR;
                                 break;
                             case 12:
-                                obj.channel = ChatChannel.AllianceApply;
+                                obj.channel = ChatChannel.CHAT_NAVAL_WAR;
                                 break;
                             case 13:
-                                obj.channel = ChatChannel.AllianceNotice;
+                                obj.channel = ChatChannel.CHAT_LOST_PLACE_WAR;
                                 break;
                             case 14:
-                                obj.channel = ChatChannel.AchievementShare;
+                                obj.channel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                                 break;
                             case 15:
-                                obj.channel = ChatChannel.NoticeStorage;
+                                obj.channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                 break;
                             case 16:
-                                obj.channel = ChatChannel.StrengthenInvite;
+                                obj.channel = ChatChannel.CHAT_MORE_ALLIANCE;
                                 break;
                             case 17:
-                                obj.channel = ChatChannel.CelebrationWar;
+                                obj.channel = ChatChannel.CHAT_GLOARY_ARENA;
                                 break;
                             case 18:
-                                obj.channel = ChatChannel.AllianceMassShare;
+                                obj.channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                 break;
                             case 19:
-                                obj.channel = ChatChannel.GameNotice;
+                                obj.channel = ChatChannel.CHAT_RG_CAMP;
                                 break;
                             case 20:
-                                obj.channel = ChatChannel.Rts;
+                                obj.channel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                 break;
                             case 21:
-                                obj.channel = ChatChannel.Gvg;
+                                obj.channel = ChatChannel.NORTH_WAR_SPECTATOR;
                                 break;
                             // Throws for 0, for negative values and for anything above 21. Reading
                             // stops here.
@@ -290,52 +290,52 @@ namespace com.quareno.got.protocol
                         switch (warTypeValue)
                         {
                             case 0:
-                                obj.warType = AllianceWarTypeEnum.Mass;
+                                obj.warType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                obj.warType = AllianceWarTypeEnum.Plot;
+                                obj.warType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                obj.warType = AllianceWarTypeEnum.Expeditonary;
+                                obj.warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                obj.warType = AllianceWarTypeEnum.Warrior;
+                                obj.warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                obj.warType = AllianceWarTypeEnum.Production;
+                                obj.warType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                obj.warType = AllianceWarTypeEnum.Bullet;
+                                obj.warType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                obj.warType = AllianceWarTypeEnum.Monster;
+                                obj.warType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                obj.warType = AllianceWarTypeEnum.Center;
+                                obj.warType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                obj.warType = AllianceWarTypeEnum.Tiber;
+                                obj.warType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                obj.warType = AllianceWarTypeEnum.Affectionate;
+                                obj.warType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                obj.warType = AllianceWarTypeEnum.Act;
+                                obj.warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                obj.warType = AllianceWarTypeEnum.PassOne;
+                                obj.warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                obj.warType = AllianceWarTypeEnum.PassTwo;
+                                obj.warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                obj.warType = AllianceWarTypeEnum.PassThree;
+                                obj.warType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                obj.warType = AllianceWarTypeEnum.Gvg;
+                                obj.warType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                obj.warType = AllianceWarTypeEnum.Pass4;
+                                obj.warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(AllianceWarTypeEnum), warTypeValue);
@@ -423,13 +423,13 @@ namespace com.quareno.got.protocol
             // throws after the field 1 header has been written.
             switch (shareType)
             {
-                case ShareType.Email:
+                case ShareType.EMAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ShareType.WorldMonster:
+                case ShareType.ASSEMBLY:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ShareType.ChatAchievement:
+                case ShareType.WORLD_MONSTER:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -484,13 +484,13 @@ namespace com.quareno.got.protocol
                         switch (shareTypeValue)
                         {
                             case 1:
-                                obj.shareType = ShareType.Email;
+                                obj.shareType = ShareType.EMAIL;
                                 break;
                             case 2:
-                                obj.shareType = ShareType.WorldMonster;
+                                obj.shareType = ShareType.ASSEMBLY;
                                 break;
                             case 3:
-                                obj.shareType = ShareType.ChatAchievement;
+                                obj.shareType = ShareType.WORLD_MONSTER;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(ShareType), shareTypeValue);
@@ -576,67 +576,67 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (channel)
             {
-                case ChatChannel.World:
+                case ChatChannel.CHAT_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ChatChannel.Nation:
+                case ChatChannel.CHAT_ALLIANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ChatChannel.Alliance:
+                case ChatChannel.CHAT_PRIVATE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ChatChannel.Group:
+                case ChatChannel.CHAT_GROUP:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ChatChannel.Private:
+                case ChatChannel.CHAT_CROSS_GROUP:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ChatChannel.Join:
+                case ChatChannel.CHAT_WHITE_WALKER:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case ChatChannel.CityHallBoradcast:
+                case ChatChannel.CHAT_OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case ChatChannel.AllianceHelp:
+                case ChatChannel.CHAT_MY_LANGUAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case ChatChannel.SystemBroadcast:
+                case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case ChatChannel.AllianceBroadcast:
+                case ChatChannel.CHAT_GLORY_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case ChatChannel.Battle:
+                case ChatChannel.CHAT_ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case ChatChannel.AllianceApply:
+                case ChatChannel.CHAT_NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case ChatChannel.AllianceNotice:
+                case ChatChannel.CHAT_LOST_PLACE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case ChatChannel.AchievementShare:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case ChatChannel.NoticeStorage:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
-                case ChatChannel.StrengthenInvite:
+                case ChatChannel.CHAT_MORE_ALLIANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
-                case ChatChannel.CelebrationWar:
+                case ChatChannel.CHAT_GLOARY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
-                case ChatChannel.AllianceMassShare:
+                case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                     ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
-                case ChatChannel.GameNotice:
+                case ChatChannel.CHAT_RG_CAMP:
                     ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
-                case ChatChannel.Rts:
+                case ChatChannel.CHAT_RG_WAR_SPECTATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
-                case ChatChannel.Gvg:
+                case ChatChannel.NORTH_WAR_SPECTATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
                 default:
@@ -652,10 +652,10 @@ namespace com.quareno.got.protocol
             // after the field 3 header has been written.
             switch (teamType)
             {
-                case TeamTypeEnum.Monster:
+                case TeamTypeEnum.TREASURE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case TeamTypeEnum.Rts:
+                case TeamTypeEnum.MARRIAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -690,67 +690,67 @@ namespace com.quareno.got.protocol
                         switch (channelValue)
                         {
                             case 1:
-                                obj.channel = ChatChannel.World;
+                                obj.channel = ChatChannel.CHAT_WORLD;
                                 break;
                             case 2:
-                                obj.channel = ChatChannel.Nation;
+                                obj.channel = ChatChannel.CHAT_ALLIANCE;
                                 break;
                             case 3:
-                                obj.channel = ChatChannel.Alliance;
+                                obj.channel = ChatChannel.CHAT_PRIVATE;
                                 break;
                             case 4:
-                                obj.channel = ChatChannel.Group;
+                                obj.channel = ChatChannel.CHAT_GROUP;
                                 break;
                             case 5:
-                                obj.channel = ChatChannel.Private;
+                                obj.channel = ChatChannel.CHAT_CROSS_GROUP;
                                 break;
                             case 6:
-                                obj.channel = ChatChannel.Join;
+                                obj.channel = ChatChannel.CHAT_WHITE_WALKER;
                                 break;
                             case 7:
-                                obj.channel = ChatChannel.CityHallBoradcast;
+                                obj.channel = ChatChannel.CHAT_OVERLORD_WAR;
                                 break;
                             case 8:
-                                obj.channel = ChatChannel.AllianceHelp;
+                                obj.channel = ChatChannel.CHAT_MY_LANGUAGE;
                                 break;
                             case 9:
-                                obj.channel = ChatChannel.SystemBroadcast;
+                                obj.channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                 break;
                             case 10:
-                                obj.channel = ChatChannel.AllianceBroadcast;
+                                obj.channel = ChatChannel.CHAT_GLORY_WAR;
                                 break;
                             case 11:
-                                obj.channel = ChatChannel.Battle;
+                                obj.channel = ChatChannel.CHAT_ESSOS_WAR;
                                 break;
                             case 12:
-                                obj.channel = ChatChannel.AllianceApply;
+                                obj.channel = ChatChannel.CHAT_NAVAL_WAR;
                                 break;
                             case 13:
-                                obj.channel = ChatChannel.AllianceNotice;
+                                obj.channel = ChatChannel.CHAT_LOST_PLACE_WAR;
                                 break;
                             case 14:
-                                obj.channel = ChatChannel.AchievementShare;
+                                obj.channel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                                 break;
                             case 15:
-                                obj.channel = ChatChannel.NoticeStorage;
+                                obj.channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                 break;
                             case 16:
-                                obj.channel = ChatChannel.StrengthenInvite;
+                                obj.channel = ChatChannel.CHAT_MORE_ALLIANCE;
                                 break;
                             case 17:
-                                obj.channel = ChatChannel.CelebrationWar;
+                                obj.channel = ChatChannel.CHAT_GLOARY_ARENA;
                                 break;
                             case 18:
-                                obj.channel = ChatChannel.AllianceMassShare;
+                                obj.channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                 break;
                             case 19:
-                                obj.channel = ChatChannel.GameNotice;
+                                obj.channel = ChatChannel.CHAT_RG_CAMP;
                                 break;
                             case 20:
-                                obj.channel = ChatChannel.Rts;
+                                obj.channel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                 break;
                             case 21:
-                                obj.channel = ChatChannel.Gvg;
+                                obj.channel = ChatChannel.NORTH_WAR_SPECTATOR;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(ChatChannel), channelValue);
@@ -781,10 +781,10 @@ namespace com.quareno.got.protocol
                         switch (teamTypeValue)
                         {
                             case 0:
-                                obj.teamType = TeamTypeEnum.Monster;
+                                obj.teamType = TeamTypeEnum.TREASURE;
                                 break;
                             case 1:
-                                obj.teamType = TeamTypeEnum.Rts;
+                                obj.teamType = TeamTypeEnum.MARRIAGE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(TeamTypeEnum), teamTypeValue);
@@ -825,10 +825,10 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (teamType)
             {
-                case TeamTypeEnum.Monster:
+                case TeamTypeEnum.TREASURE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case TeamTypeEnum.Rts:
+                case TeamTypeEnum.MARRIAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -861,10 +861,10 @@ namespace com.quareno.got.protocol
                         switch (teamTypeValue)
                         {
                             case 0:
-                                obj.teamType = TeamTypeEnum.Monster;
+                                obj.teamType = TeamTypeEnum.TREASURE;
                                 break;
                             case 1:
-                                obj.teamType = TeamTypeEnum.Rts;
+                                obj.teamType = TeamTypeEnum.MARRIAGE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(TeamTypeEnum), teamTypeValue);
@@ -900,13 +900,13 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case ShareType.Email:
+                case ShareType.EMAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ShareType.WorldMonster:
+                case ShareType.ASSEMBLY:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ShareType.ChatAchievement:
+                case ShareType.WORLD_MONSTER:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -925,11 +925,11 @@ namespace com.quareno.got.protocol
             switch (number)
             {
                 case 1:
-                    return ShareType.Email;
+                    return ShareType.EMAIL;
                 case 2:
-                    return ShareType.WorldMonster;
+                    return ShareType.ASSEMBLY;
                 case 3:
-                    return ShareType.ChatAchievement;
+                    return ShareType.WORLD_MONSTER;
                 default:
                     reader.ThrowEnumException(typeof(ShareType), number);
                     break;

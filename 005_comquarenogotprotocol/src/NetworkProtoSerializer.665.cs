@@ -28,9 +28,9 @@ namespace com.quareno.got.protocol
         	// C# enum does not change the wire format. A value outside these cases throws instead
         	// of sending a number the peer cannot map.
         	switch (val) {
-        		case com.quareno.got.protocol.ShareType.SOCIAL_SHARE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-        		case com.quareno.got.protocol.ShareType.SOCIAL_LUCKY: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-        		case com.quareno.got.protocol.ShareType.SOCIAL_LUCKY_ANSWER: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+        		case com.quareno.got.protocol.ShareType.EMAIL: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+        		case com.quareno.got.protocol.ShareType.ASSEMBLY: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+        		case com.quareno.got.protocol.ShareType.WORLD_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
         		default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
         	}
         	// grid is written even when 0. As a varint, 300 becomes the two bytes 0xAC 0x02, and a
@@ -43,27 +43,27 @@ namespace com.quareno.got.protocol
         	// Uses the same explicit mapping as above, with wire numbers 1 through 21. Adding a
         	// channel needs a case here and a matching case in Read, or one side throws.
         	switch (val3) {
-        		case com.quareno.got.protocol.ChatChannel.CHAT_NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_WHISPER: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_TEAM: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_GUILD: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_SERVER: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_GROUP: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
         		case com.quareno.got.protocol.ChatChannel.CHAT_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_WORLDSTATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_TEAMSTATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
         		case com.quareno.got.protocol.ChatChannel.CHAT_GROUP: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_WORLDEVENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_BROADCAST: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_PROMPT: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_GLOBAL_BROADCAST: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_CLIENT_START_GAME: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_CLIENT_INPUT: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_CLIENT_MOVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_LUCKSYTREASURE: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_KINGDOM_CONQUER: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_KINGDOM_MAIL: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_KINGDOM_COUNCIL: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_KING_VOTE: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
         		default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3); break;
         	}
         	long val4 = obj.playerId;
@@ -98,9 +98,9 @@ namespace com.quareno.got.protocol
         				// sending side before it is added here therefore fails the whole message
         				// rather than being kept as unknown data.
         				switch (num2) {
-        					case (int)1: val = com.quareno.got.protocol.ShareType.SOCIAL_SHARE; break;
-        					case (int)2: val = com.quareno.got.protocol.ShareType.SOCIAL_LUCKY; break;
-        					case (int)3: val = com.quareno.got.protocol.ShareType.SOCIAL_LUCKY_ANSWER; break;
+        					case (int)1: val = com.quareno.got.protocol.ShareType.EMAIL; break;
+        					case (int)2: val = com.quareno.got.protocol.ShareType.ASSEMBLY; break;
+        					case (int)3: val = com.quareno.got.protocol.ShareType.WORLD_MONSTER; break;
         					default: reader.ThrowEnumException(typeof(com.quareno.got.protocol.ShareType), num2); break;
         				}
         				val = obj.shareType = val;
@@ -114,27 +114,27 @@ namespace com.quareno.got.protocol
         				if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.ShareWorldEventRequest(), reader);
         				int num4 = reader.ReadInt32();
         				switch (num4) {
-        					case (int)1: val2 = com.quareno.got.protocol.ChatChannel.CHAT_NORMAL; break;
-        					case (int)2: val2 = com.quareno.got.protocol.ChatChannel.CHAT_WHISPER; break;
-        					case (int)3: val2 = com.quareno.got.protocol.ChatChannel.CHAT_TEAM; break;
-        					case (int)4: val2 = com.quareno.got.protocol.ChatChannel.CHAT_GUILD; break;
-        					case (int)5: val2 = com.quareno.got.protocol.ChatChannel.CHAT_SERVER; break;
+        					case (int)1: val2 = com.quareno.got.protocol.ChatChannel.CHAT_WORLD; break;
+        					case (int)2: val2 = com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE; break;
+        					case (int)3: val2 = com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE; break;
+        					case (int)4: val2 = com.quareno.got.protocol.ChatChannel.CHAT_GROUP; break;
+        					case (int)5: val2 = com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP; break;
         					case (int)6: val2 = com.quareno.got.protocol.ChatChannel.CHAT_WORLD; break;
-        					case (int)7: val2 = com.quareno.got.protocol.ChatChannel.CHAT_WORLDSTATE; break;
-        					case (int)8: val2 = com.quareno.got.protocol.ChatChannel.CHAT_TEAMSTATE; break;
+        					case (int)7: val2 = com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR; break;
+        					case (int)8: val2 = com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE; break;
         					case (int)9: val2 = com.quareno.got.protocol.ChatChannel.CHAT_GROUP; break;
-        					case (int)10: val2 = com.quareno.got.protocol.ChatChannel.CHAT_WORLDEVENT; break;
-        					case (int)11: val2 = com.quareno.got.protocol.ChatChannel.CHAT_BROADCAST; break;
-        					case (int)12: val2 = com.quareno.got.protocol.ChatChannel.CHAT_PROMPT; break;
-        					case (int)13: val2 = com.quareno.got.protocol.ChatChannel.CHAT_GLOBAL_BROADCAST; break;
-        					case (int)14: val2 = com.quareno.got.protocol.ChatChannel.CHAT_CLIENT_START_GAME; break;
-        					case (int)15: val2 = com.quareno.got.protocol.ChatChannel.CHAT_CLIENT_INPUT; break;
-        					case (int)16: val2 = com.quareno.got.protocol.ChatChannel.CHAT_CLIENT_MOVE; break;
-        					case (int)17: val2 = com.quareno.got.protocol.ChatChannel.CHAT_LUCKSYTREASURE; break;
-        					case (int)18: val2 = com.quareno.got.protocol.ChatChannel.CHAT_KINGDOM_CONQUER; break;
-        					case (int)19: val2 = com.quareno.got.protocol.ChatChannel.CHAT_KINGDOM_MAIL; break;
-        					case (int)20: val2 = com.quareno.got.protocol.ChatChannel.CHAT_KINGDOM_COUNCIL; break;
-        					case (int)21: val2 = com.quareno.got.protocol.ChatChannel.CHAT_KING_VOTE; break;
+        					case (int)10: val2 = com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR; break;
+        					case (int)11: val2 = com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR; break;
+        					case (int)12: val2 = com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR; break;
+        					case (int)13: val2 = com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR; break;
+        					case (int)14: val2 = com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP; break;
+        					case (int)15: val2 = com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER; break;
+        					case (int)16: val2 = com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE; break;
+        					case (int)17: val2 = com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA; break;
+        					case (int)18: val2 = com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP; break;
+        					case (int)19: val2 = com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP; break;
+        					case (int)20: val2 = com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR; break;
+        					case (int)21: val2 = com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR; break;
         					default: reader.ThrowEnumException(typeof(com.quareno.got.protocol.ChatChannel), num4); break;
         				}
         				val2 = obj.channel = val2;

@@ -47,452 +47,452 @@ namespace com.quareno.got.protocol
 					{
 					case 1:
 					{
-						shopType = ShopType.SHOP_ID_LIANDANFANG;
+						shopType = ShopType.CRISTAL_SHOP;
 						break;
 					}
 					case 2:
 					{
-						shopType = ShopType.SHOP_ID_ARENA;
+						shopType = ShopType.ALLIANCE_SHOP;
 						break;
 					}
 					case 3:
 					{
-						shopType = ShopType.SHOP_ID_CRUSADE;
+						shopType = ShopType.FOOD_SHOP;
 						break;
 					}
 					case 4:
 					{
-						shopType = ShopType.SHOP_ID_BOLKATO;
+						shopType = ShopType.IRON_SHOP;
 						break;
 					}
 					case 5:
 					{
-						shopType = ShopType.SHOP_ID_CONTRIBUTION;
+						shopType = ShopType.STONE_SHOP;
 						break;
 					}
 					case 6:
 					{
-						shopType = ShopType.SHOP_ID_IMPACT;
+						shopType = ShopType.TIMBER_SHOP;
 						break;
 					}
 					case 7:
 					{
-						shopType = ShopType.SHOP_ID_VIP_MYSTIC;
+						shopType = ShopType.COPPER_SHOP;
 						break;
 					}
 					case 9:
 					{
-						shopType = ShopType.SHOP_ID_SMITHY;
+						shopType = ShopType.GIFT_SHOP;
 						break;
 					}
 					case 10:
 					{
-						shopType = ShopType.SHOP_ID_COVENTANT;
+						shopType = ShopType.ACTION_SHOP;
 						break;
 					}
 					case 11:
 					{
-						shopType = ShopType.SHOP_ID_LEGION_BUY;
+						shopType = ShopType.FORCE_SHOP;
 						break;
 					}
 					case 12:
 					{
-						shopType = ShopType.SHOP_ID_LEGION_EXCHANGE;
+						shopType = ShopType.VITALITY_SHOP;
 						break;
 					}
 					case 13:
 					{
-						shopType = ShopType.SHOP_ID_EXPEDITION;
+						shopType = ShopType.ENERGY_SHOP;
 						break;
 					}
 					case 31:
 					{
-						shopType = ShopType.SHOP_ID_MALL_GOLD;
+						shopType = ShopType.QUEUE_SHOP;
 						break;
 					}
 					case 32:
 					{
-						shopType = ShopType.SHOP_ID_MALL_HIGH;
+						shopType = ShopType.MARCH_QUEUE_SHOP;
 						break;
 					}
 					case 36:
 					{
-						shopType = ShopType.SHOP_ID_MALL_MEDIUM;
+						shopType = ShopType.ALLIANCE_WAR_SHOP;
 						break;
 					}
 					case 37:
 					{
-						shopType = ShopType.SHOP_ID_MALL_GIFT;
+						shopType = ShopType.NORTH_WAR_SHOP;
 						break;
 					}
 					case 38:
 					{
-						shopType = ShopType.SHOP_ID_MALL_DIRECT_BUY;
+						shopType = ShopType.RECYCLE_ITEM_SHOP;
 						break;
 					}
 					case 40:
 					{
-						shopType = ShopType.SHOP_ID_CONTEST_POINT;
+						shopType = ShopType.ADVISER_POWER_SHOP;
 						break;
 					}
 					case 41:
 					{
-						shopType = ShopType.SHOP_ID_SHIELD;
+						shopType = ShopType.PROTECTIVE_COVER_SKIN_SHOP;
 						break;
 					}
 					case 102:
 					{
-						shopType = ShopType.SHOP_ID_PRIMARY_AWAKE;
+						shopType = ShopType.SHIELD_SHOP;
 						break;
 					}
 					case 103:
 					{
-						shopType = ShopType.SHOP_ID_INTERMEDIATE_AWAKE;
+						shopType = ShopType.ARMY_ATTACK_POWER;
 						break;
 					}
 					case 104:
 					{
-						shopType = ShopType.SHOP_ID_PRIMARY_CORE;
+						shopType = ShopType.ARMY_DEFENSIVE_POWER;
 						break;
 					}
 					case 105:
 					{
-						shopType = ShopType.SHOP_ID_INTERMEDIATE_CORE;
+						shopType = ShopType.ANTI_INVESTIGATE_SHOP;
 						break;
 					}
 					case 106:
 					{
-						shopType = ShopType.SHOP_ID_HIGH_AWAKE;
+						shopType = ShopType.ARMY_SCALE;
 						break;
 					}
 					case 107:
 					{
-						shopType = ShopType.SHOP_ID_HIGH_CORE;
+						shopType = ShopType.ARMY_PROVISION_DECREASE;
 						break;
 					}
 					case 108:
 					{
-						shopType = ShopType.SHOP_ID_NORMAL_SAIL;
+						shopType = ShopType.MARCH_SPEED;
 						break;
 					}
 					case 109:
 					{
-						shopType = ShopType.SHOP_ID_HIGH_SAIL;
+						shopType = ShopType.MILITARY_FRAUD_RULE;
 						break;
 					}
 					case 110:
 					{
-						shopType = ShopType.SHOP_ID_COURAGE;
+						shopType = ShopType.LORD_EXP_INCREASE;
 						break;
 					}
 					case 111:
 					{
-						shopType = ShopType.SHOP_ID_SIPHON_AWAKE;
+						shopType = ShopType.KILL_MONSTER_DAMAGE;
 						break;
 					}
 					case 112:
 					{
-						shopType = ShopType.SHOP_ID_SIPHON_CORE;
+						shopType = ShopType.BUILDING_SPEED;
 						break;
 					}
 					case 113:
 					{
-						shopType = ShopType.SHOP_ID_PET_SIPHON_AWAKE;
+						shopType = ShopType.STUDY_SPEED;
 						break;
 					}
 					case 114:
 					{
-						shopType = ShopType.SHOP_ID_PET_SIPHON_CORE;
+						shopType = ShopType.SOLDIER_TRAINING_SPEED;
 						break;
 					}
 					case 115:
 					{
-						shopType = ShopType.SHOP_ID_GUARD_SIPHON_AWAKE;
+						shopType = ShopType.RESOURCE_COLLECT_SPEED;
 						break;
 					}
 					case 116:
 					{
-						shopType = ShopType.SHOP_ID_GUARD_SIPHON_CORE;
+						shopType = ShopType.FOOD_PROVISION;
 						break;
 					}
 					case 117:
 					{
-						shopType = ShopType.SHOP_ID_LEGENDARY;
+						shopType = ShopType.STONE_PROVISION;
 						break;
 					}
 					case 118:
 					{
-						shopType = ShopType.SHOP_ID_ENSORCELL_AWAKE;
+						shopType = ShopType.TIMBER_PROVISION;
 						break;
 					}
 					case 119:
 					{
-						shopType = ShopType.SHOP_ID_ENSORCELL_CORE;
+						shopType = ShopType.IRON_PROVISION;
 						break;
 					}
 					case 120:
 					{
-						shopType = ShopType.SHOP_ID_LIGHTNING_AWAKE;
+						shopType = ShopType.GOLD_PROVISION;
 						break;
 					}
 					case 121:
 					{
-						shopType = ShopType.SHOP_ID_LIGHTNING_CORE;
+						shopType = ShopType.TRAIN_SCALE_SHOP;
 						break;
 					}
 					case 201:
 					{
-						shopType = ShopType.SHOP_ID_PVP_MYSTERIOUS;
+						shopType = ShopType.MATERIAL_BOX;
 						break;
 					}
 					case 251:
 					{
-						shopType = ShopType.SHOP_ID_PVP_X;
+						shopType = ShopType.DIAMOND_BOX;
 						break;
 					}
 					case 252:
 					{
-						shopType = ShopType.SHOP_ID_PVP_XI_SHIELD;
+						shopType = ShopType.DIAMOND_EXTRACTOR;
 						break;
 					}
 					case 253:
 					{
-						shopType = ShopType.SHOP_ID_PVP_XL;
+						shopType = ShopType.VIP_POINT_SHOP;
 						break;
 					}
 					case 311:
 					{
-						shopType = ShopType.SHOP_ID_FUR_PRIMARY;
+						shopType = ShopType.BUIDING_QUEUE_SHOP;
 						break;
 					}
 					case 312:
 					{
-						shopType = ShopType.SHOP_ID_FUR_ARTICULAR;
+						shopType = ShopType.TRAINING_QUEUE_SHOP;
 						break;
 					}
 					case 313:
 					{
-						shopType = ShopType.SHOP_ID_FUR_HIGH;
+						shopType = ShopType.TREATMENT_QUEUE_SHOP;
 						break;
 					}
 					case 314:
 					{
-						shopType = ShopType.SHOP_ID_FUR_RARE;
+						shopType = ShopType.WALL_QUEUE_SHOP;
 						break;
 					}
 					case 315:
 					{
-						shopType = ShopType.SHOP_ID_FUR_MASTER;
+						shopType = ShopType.STUDY_QUEUE_SHOP;
 						break;
 					}
 					case 319:
 					{
-						shopType = ShopType.SHOP_ID_FURNACEINFO;
+						shopType = ShopType.KVK_SHOP;
 						break;
 					}
 					case 1005:
 					{
-						shopType = ShopType.SHOP_ID_CATHEDRAL;
+						shopType = ShopType.LORD_EXP_SHOP;
 						break;
 					}
 					case 10102:
 					{
-						shopType = ShopType.SHOP_ID_PRIMARY_BLOOD_CITIZEN_STAMPS;
+						shopType = ShopType.SHACKLE_SHOP;
 						break;
 					}
 					case 10101:
 					{
-						shopType = ShopType.SHOP_ID_BLOOD_CITIZEN_STAMPS;
+						shopType = ShopType.IRON_VALT_KEY;
 						break;
 					}
 					case 10103:
 					{
-						shopType = ShopType.SHOP_ID_INTERMEDIATE_BLOOD_CITIZEN_STAMPS;
+						shopType = ShopType.SOUL_STONE;
 						break;
 					}
 					case 10104:
 					{
-						shopType = ShopType.SHOP_ID_ADVANCED_BLOOD_CITIZEN_STAMPS;
+						shopType = ShopType.GOLD_HAMMER;
 						break;
 					}
 					case 20001:
 					{
-						shopType = ShopType.SHOP_ID_EXCHANGEPOINT;
+						shopType = ShopType.ALLIANCE_CHALLENGE_SHOP;
 						break;
 					}
 					case 20002:
 					{
-						shopType = ShopType.SHOP_ID_GACHAPON_MACHINE;
+						shopType = ShopType.VIP_SHOP;
 						break;
 					}
 					case 30001:
 					{
-						shopType = ShopType.SHOP_ID_TRIAL;
+						shopType = ShopType.WHITE_WALKER_SHOP;
 						break;
 					}
 					case 35000:
 					{
-						shopType = ShopType.SHOP_ID_DRAGON_UPGRADE_SHOP;
+						shopType = ShopType.OVERLORD_WAR_SHOP;
 						break;
 					}
 					case 35001:
 					{
-						shopType = ShopType.SHOP_ID_DRAGON_GROWTH_SHOP;
+						shopType = ShopType.OVERLORD_WAR_SHOP_2;
 						break;
 					}
 					case 35002:
 					{
-						shopType = ShopType.SHOP_ID_DRAGON_SKILL_SHOP;
+						shopType = ShopType.SPECIAL_GIFT_DAILY_SHOP;
 						break;
 					}
 					case 35003:
 					{
-						shopType = ShopType.SHOP_ID_DRAGON_POINT_SCORE_SHOP;
+						shopType = ShopType.SPECIAL_GIFT_WEEKLY_SHOP;
 						break;
 					}
 					case 35004:
 					{
-						shopType = ShopType.SHOP_ID_DRAGON_PLOT_SHOP;
+						shopType = ShopType.DIG_TREASURE_WAR_SHOP;
 						break;
 					}
 					case 41002:
 					{
-						shopType = ShopType.SHOP_ID_COIN;
+						shopType = ShopType.ALLIANCE_WAR_QUIZ_SHOP;
 						break;
 					}
 					case 41004:
 					{
-						shopType = ShopType.SHOP_ID_LEGION_COPPER_COIN;
+						shopType = ShopType.MARRIAGE_DAILY_SHOP;
 						break;
 					}
 					case 41005:
 					{
-						shopType = ShopType.SHOP_ID_LEGION_SILVER_COIN;
+						shopType = ShopType.UNMARRIAGED_WEEKLY_SHOP;
 						break;
 					}
 					case 50001:
 					{
-						shopType = ShopType.SHOP_ID_STORM_SMELT_COST;
+						shopType = ShopType.NK_INVADE_EXCHANGE_SHOP;
 						break;
 					}
 					case 50002:
 					{
-						shopType = ShopType.SHOP_ID_STORM_USURE_RECOVERY;
+						shopType = ShopType.CASTLE_SKIN_SHOP;
 						break;
 					}
 					case 50003:
 					{
-						shopType = ShopType.SHOP_ID_STORM_ZERO_USURE_RECOVERY;
+						shopType = ShopType.SLOT_MACHINE_SHOP;
 						break;
 					}
 					case 40002:
 					{
-						shopType = ShopType.SHOP_ID_STORM;
+						shopType = ShopType.RECALL_PASS_SHOP;
 						break;
 					}
 					case 50004:
 					{
-						shopType = ShopType.SHOP_ID_STORM_CHARACTERS_INK;
+						shopType = ShopType.DIG_TREASURE_WAR_LIFELONG_SHOP;
 						break;
 					}
 					case 50005:
 					{
-						shopType = ShopType.SHOP_ID_STORM_CHARACTERS_ACCESSORY;
+						shopType = ShopType.NEW_SLOT_MACHINE_SHOP;
 						break;
 					}
 					case 50006:
 					{
-						shopType = ShopType.SHOP_ID_STORM_CHARACTERS_TRINITY;
+						shopType = ShopType.WEAPON_SHOP;
 						break;
 					}
 					case 50007:
 					{
-						shopType = ShopType.SHOP_ID_VIP_ISLAND_PART;
+						shopType = ShopType.NAVAL_SHOP;
 						break;
 					}
 					case 50008:
 					{
-						shopType = ShopType.SHOP_ID_VIP_ISLAND_AWAKEN;
+						shopType = ShopType.NAVAL_SHOP_STAGE1;
 						break;
 					}
 					case 50009:
 					{
-						shopType = ShopType.SHOP_ID_PASSCODE_COEFFICIENT_SMELT;
+						shopType = ShopType.NAVAL_SHOP_STAGE2;
 						break;
 					}
 					case 50010:
 					{
-						shopType = ShopType.SHOP_ID_PASSCODE_COST_BREAKDOWN;
+						shopType = ShopType.NAVAL_SHOP_STAGE3;
 						break;
 					}
 					case 50011:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_COMPLETE;
+						shopType = ShopType.NAVAL_SHOP_STAGE4;
 						break;
 					}
 					case 50012:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_GEAR;
+						shopType = ShopType.RUINS_SHOP;
 						break;
 					}
 					case 50013:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_SOUL;
+						shopType = ShopType.LOST_PLACE_DAILY_REFRESH_SHOP;
 						break;
 					}
 					case 50014:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_DRAGON;
+						shopType = ShopType.LOST_PLACE_HALF_MOON_REFRESH_SHOP;
 						break;
 					}
 					case 50015:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_GODSROBE;
+						shopType = ShopType.LOST_PLACE_SEASON_REFRESH_SHOP;
 						break;
 					}
 					case 50016:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_AWAKEN;
+						shopType = ShopType.SUPERIOR_KNIGHT_SHOP;
 						break;
 					}
 					case 50017:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_AWAKEN_FRAGMENTS;
+						shopType = ShopType.PRIMARY_KNIGHT_SHOP;
 						break;
 					}
 					case 41012:
 					{
-						shopType = ShopType.SHOP_ID_TROPHYCOIN;
+						shopType = ShopType.RTS_PLAYOFFS_SHOP;
 						break;
 					}
 					case 10135:
 					{
-						shopType = ShopType.SHOP_ID_VIP_PAYMENT;
+						shopType = ShopType.BOUNTY_ACTIVITY_SHOP;
 						break;
 					}
 					case 50030:
 					{
-						shopType = ShopType.SHOP_ID_CHALLENGE_THE_CROWN;
+						shopType = ShopType.ESCORT_FUNCTION_SHOP;
 						break;
 					}
 					case 100001:
 					{
-						shopType = ShopType.SHOP_ID_LEGENDARY_TROPHY_SHOP;
+						shopType = ShopType.TREASURE_CRATING_SHOP;
 						break;
 					}
 					case 101302:
 					{
-						shopType = ShopType.SHOP_ID_SEASON;
+						shopType = ShopType.KINGDOM_CHALLENGE_SHOP;
 						break;
 					}
 					case 101303:
 					{
-						shopType = ShopType.SHOP_ID_SEASON_BLACK_MARKET;
+						shopType = ShopType.HORSE_SHOP;
 						break;
 					}
 					case 101304:
 					{
-						shopType = ShopType.SHOP_ID_SEASON_TOKEN;
+						shopType = ShopType.HORSE_CHAMPION_SHOP;
 						break;
 					}
 					default:
@@ -595,452 +595,452 @@ namespace com.quareno.got.protocol
 			ShopType shopType2 = shopType;
 			switch (shopType2)
 			{
-			case ShopType.SHOP_ID_LIANDANFANG:
+			case ShopType.CRISTAL_SHOP:
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_ARENA:
+			case ShopType.ALLIANCE_SHOP:
 			{
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_CRUSADE:
+			case ShopType.FOOD_SHOP:
 			{
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_BOLKATO:
+			case ShopType.IRON_SHOP:
 			{
 				ProtoWriter.WriteInt32(4, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_CONTRIBUTION:
+			case ShopType.STONE_SHOP:
 			{
 				ProtoWriter.WriteInt32(5, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_IMPACT:
+			case ShopType.TIMBER_SHOP:
 			{
 				ProtoWriter.WriteInt32(6, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_VIP_MYSTIC:
+			case ShopType.COPPER_SHOP:
 			{
 				ProtoWriter.WriteInt32(7, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_SMITHY:
+			case ShopType.GIFT_SHOP:
 			{
 				ProtoWriter.WriteInt32(9, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_COVENTANT:
+			case ShopType.ACTION_SHOP:
 			{
 				ProtoWriter.WriteInt32(10, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_LEGION_BUY:
+			case ShopType.FORCE_SHOP:
 			{
 				ProtoWriter.WriteInt32(11, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_LEGION_EXCHANGE:
+			case ShopType.VITALITY_SHOP:
 			{
 				ProtoWriter.WriteInt32(12, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_EXPEDITION:
+			case ShopType.ENERGY_SHOP:
 			{
 				ProtoWriter.WriteInt32(13, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_MALL_GOLD:
+			case ShopType.QUEUE_SHOP:
 			{
 				ProtoWriter.WriteInt32(31, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_MALL_HIGH:
+			case ShopType.MARCH_QUEUE_SHOP:
 			{
 				ProtoWriter.WriteInt32(32, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_MALL_MEDIUM:
+			case ShopType.ALLIANCE_WAR_SHOP:
 			{
 				ProtoWriter.WriteInt32(36, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_MALL_GIFT:
+			case ShopType.NORTH_WAR_SHOP:
 			{
 				ProtoWriter.WriteInt32(37, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_MALL_DIRECT_BUY:
+			case ShopType.RECYCLE_ITEM_SHOP:
 			{
 				ProtoWriter.WriteInt32(38, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_CONTEST_POINT:
+			case ShopType.ADVISER_POWER_SHOP:
 			{
 				ProtoWriter.WriteInt32(40, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_SHIELD:
+			case ShopType.PROTECTIVE_COVER_SKIN_SHOP:
 			{
 				ProtoWriter.WriteInt32(41, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_PRIMARY_AWAKE:
+			case ShopType.SHIELD_SHOP:
 			{
 				ProtoWriter.WriteInt32(102, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_INTERMEDIATE_AWAKE:
+			case ShopType.ARMY_ATTACK_POWER:
 			{
 				ProtoWriter.WriteInt32(103, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_PRIMARY_CORE:
+			case ShopType.ARMY_DEFENSIVE_POWER:
 			{
 				ProtoWriter.WriteInt32(104, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_INTERMEDIATE_CORE:
+			case ShopType.ANTI_INVESTIGATE_SHOP:
 			{
 				ProtoWriter.WriteInt32(105, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_HIGH_AWAKE:
+			case ShopType.ARMY_SCALE:
 			{
 				ProtoWriter.WriteInt32(106, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_HIGH_CORE:
+			case ShopType.ARMY_PROVISION_DECREASE:
 			{
 				ProtoWriter.WriteInt32(107, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_NORMAL_SAIL:
+			case ShopType.MARCH_SPEED:
 			{
 				ProtoWriter.WriteInt32(108, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_HIGH_SAIL:
+			case ShopType.MILITARY_FRAUD_RULE:
 			{
 				ProtoWriter.WriteInt32(109, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_COURAGE:
+			case ShopType.LORD_EXP_INCREASE:
 			{
 				ProtoWriter.WriteInt32(110, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_SIPHON_AWAKE:
+			case ShopType.KILL_MONSTER_DAMAGE:
 			{
 				ProtoWriter.WriteInt32(111, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_SIPHON_CORE:
+			case ShopType.BUILDING_SPEED:
 			{
 				ProtoWriter.WriteInt32(112, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_PET_SIPHON_AWAKE:
+			case ShopType.STUDY_SPEED:
 			{
 				ProtoWriter.WriteInt32(113, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_PET_SIPHON_CORE:
+			case ShopType.SOLDIER_TRAINING_SPEED:
 			{
 				ProtoWriter.WriteInt32(114, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_GUARD_SIPHON_AWAKE:
+			case ShopType.RESOURCE_COLLECT_SPEED:
 			{
 				ProtoWriter.WriteInt32(115, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_GUARD_SIPHON_CORE:
+			case ShopType.FOOD_PROVISION:
 			{
 				ProtoWriter.WriteInt32(116, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_LEGENDARY:
+			case ShopType.STONE_PROVISION:
 			{
 				ProtoWriter.WriteInt32(117, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_ENSORCELL_AWAKE:
+			case ShopType.TIMBER_PROVISION:
 			{
 				ProtoWriter.WriteInt32(118, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_ENSORCELL_CORE:
+			case ShopType.IRON_PROVISION:
 			{
 				ProtoWriter.WriteInt32(119, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_LIGHTNING_AWAKE:
+			case ShopType.GOLD_PROVISION:
 			{
 				ProtoWriter.WriteInt32(120, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_LIGHTNING_CORE:
+			case ShopType.TRAIN_SCALE_SHOP:
 			{
 				ProtoWriter.WriteInt32(121, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_PVP_MYSTERIOUS:
+			case ShopType.MATERIAL_BOX:
 			{
 				ProtoWriter.WriteInt32(201, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_PVP_X:
+			case ShopType.DIAMOND_BOX:
 			{
 				ProtoWriter.WriteInt32(251, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_PVP_XI_SHIELD:
+			case ShopType.DIAMOND_EXTRACTOR:
 			{
 				ProtoWriter.WriteInt32(252, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_PVP_XL:
+			case ShopType.VIP_POINT_SHOP:
 			{
 				ProtoWriter.WriteInt32(253, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_FUR_PRIMARY:
+			case ShopType.BUIDING_QUEUE_SHOP:
 			{
 				ProtoWriter.WriteInt32(311, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_FUR_ARTICULAR:
+			case ShopType.TRAINING_QUEUE_SHOP:
 			{
 				ProtoWriter.WriteInt32(312, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_FUR_HIGH:
+			case ShopType.TREATMENT_QUEUE_SHOP:
 			{
 				ProtoWriter.WriteInt32(313, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_FUR_RARE:
+			case ShopType.WALL_QUEUE_SHOP:
 			{
 				ProtoWriter.WriteInt32(314, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_FUR_MASTER:
+			case ShopType.STUDY_QUEUE_SHOP:
 			{
 				ProtoWriter.WriteInt32(315, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_FURNACEINFO:
+			case ShopType.KVK_SHOP:
 			{
 				ProtoWriter.WriteInt32(319, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_CATHEDRAL:
+			case ShopType.LORD_EXP_SHOP:
 			{
 				ProtoWriter.WriteInt32(1005, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_PRIMARY_BLOOD_CITIZEN_STAMPS:
+			case ShopType.SHACKLE_SHOP:
 			{
 				ProtoWriter.WriteInt32(10102, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_BLOOD_CITIZEN_STAMPS:
+			case ShopType.IRON_VALT_KEY:
 			{
 				ProtoWriter.WriteInt32(10101, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_INTERMEDIATE_BLOOD_CITIZEN_STAMPS:
+			case ShopType.SOUL_STONE:
 			{
 				ProtoWriter.WriteInt32(10103, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_ADVANCED_BLOOD_CITIZEN_STAMPS:
+			case ShopType.GOLD_HAMMER:
 			{
 				ProtoWriter.WriteInt32(10104, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_EXCHANGEPOINT:
+			case ShopType.ALLIANCE_CHALLENGE_SHOP:
 			{
 				ProtoWriter.WriteInt32(20001, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_GACHAPON_MACHINE:
+			case ShopType.VIP_SHOP:
 			{
 				ProtoWriter.WriteInt32(20002, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_TRIAL:
+			case ShopType.WHITE_WALKER_SHOP:
 			{
 				ProtoWriter.WriteInt32(30001, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_DRAGON_UPGRADE_SHOP:
+			case ShopType.OVERLORD_WAR_SHOP:
 			{
 				ProtoWriter.WriteInt32(35000, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_DRAGON_GROWTH_SHOP:
+			case ShopType.OVERLORD_WAR_SHOP_2:
 			{
 				ProtoWriter.WriteInt32(35001, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_DRAGON_SKILL_SHOP:
+			case ShopType.SPECIAL_GIFT_DAILY_SHOP:
 			{
 				ProtoWriter.WriteInt32(35002, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_DRAGON_POINT_SCORE_SHOP:
+			case ShopType.SPECIAL_GIFT_WEEKLY_SHOP:
 			{
 				ProtoWriter.WriteInt32(35003, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_DRAGON_PLOT_SHOP:
+			case ShopType.DIG_TREASURE_WAR_SHOP:
 			{
 				ProtoWriter.WriteInt32(35004, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_COIN:
+			case ShopType.ALLIANCE_WAR_QUIZ_SHOP:
 			{
 				ProtoWriter.WriteInt32(41002, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_LEGION_COPPER_COIN:
+			case ShopType.MARRIAGE_DAILY_SHOP:
 			{
 				ProtoWriter.WriteInt32(41004, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_LEGION_SILVER_COIN:
+			case ShopType.UNMARRIAGED_WEEKLY_SHOP:
 			{
 				ProtoWriter.WriteInt32(41005, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_STORM_SMELT_COST:
+			case ShopType.NK_INVADE_EXCHANGE_SHOP:
 			{
 				ProtoWriter.WriteInt32(50001, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_STORM_USURE_RECOVERY:
+			case ShopType.CASTLE_SKIN_SHOP:
 			{
 				ProtoWriter.WriteInt32(50002, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_STORM_ZERO_USURE_RECOVERY:
+			case ShopType.SLOT_MACHINE_SHOP:
 			{
 				ProtoWriter.WriteInt32(50003, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_STORM:
+			case ShopType.RECALL_PASS_SHOP:
 			{
 				ProtoWriter.WriteInt32(40002, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_STORM_CHARACTERS_INK:
+			case ShopType.DIG_TREASURE_WAR_LIFELONG_SHOP:
 			{
 				ProtoWriter.WriteInt32(50004, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_STORM_CHARACTERS_ACCESSORY:
+			case ShopType.NEW_SLOT_MACHINE_SHOP:
 			{
 				ProtoWriter.WriteInt32(50005, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_STORM_CHARACTERS_TRINITY:
+			case ShopType.WEAPON_SHOP:
 			{
 				ProtoWriter.WriteInt32(50006, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_VIP_ISLAND_PART:
+			case ShopType.NAVAL_SHOP:
 			{
 				ProtoWriter.WriteInt32(50007, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_VIP_ISLAND_AWAKEN:
+			case ShopType.NAVAL_SHOP_STAGE1:
 			{
 				ProtoWriter.WriteInt32(50008, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_PASSCODE_COEFFICIENT_SMELT:
+			case ShopType.NAVAL_SHOP_STAGE2:
 			{
 				ProtoWriter.WriteInt32(50009, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_PASSCODE_COST_BREAKDOWN:
+			case ShopType.NAVAL_SHOP_STAGE3:
 			{
 				ProtoWriter.WriteInt32(50010, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_ISLAND_INTEGRAL_COMPLETE:
+			case ShopType.NAVAL_SHOP_STAGE4:
 			{
 				ProtoWriter.WriteInt32(50011, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_ISLAND_INTEGRAL_GEAR:
+			case ShopType.RUINS_SHOP:
 			{
 				ProtoWriter.WriteInt32(50012, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_ISLAND_INTEGRAL_SOUL:
+			case ShopType.LOST_PLACE_DAILY_REFRESH_SHOP:
 			{
 				ProtoWriter.WriteInt32(50013, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_ISLAND_INTEGRAL_DRAGON:
+			case ShopType.LOST_PLACE_HALF_MOON_REFRESH_SHOP:
 			{
 				ProtoWriter.WriteInt32(50014, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_ISLAND_INTEGRAL_GODSROBE:
+			case ShopType.LOST_PLACE_SEASON_REFRESH_SHOP:
 			{
 				ProtoWriter.WriteInt32(50015, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_ISLAND_INTEGRAL_AWAKEN:
+			case ShopType.SUPERIOR_KNIGHT_SHOP:
 			{
 				ProtoWriter.WriteInt32(50016, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_ISLAND_INTEGRAL_AWAKEN_FRAGMENTS:
+			case ShopType.PRIMARY_KNIGHT_SHOP:
 			{
 				ProtoWriter.WriteInt32(50017, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_TROPHYCOIN:
+			case ShopType.RTS_PLAYOFFS_SHOP:
 			{
 				ProtoWriter.WriteInt32(41012, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_VIP_PAYMENT:
+			case ShopType.BOUNTY_ACTIVITY_SHOP:
 			{
 				ProtoWriter.WriteInt32(10135, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_CHALLENGE_THE_CROWN:
+			case ShopType.ESCORT_FUNCTION_SHOP:
 			{
 				ProtoWriter.WriteInt32(50030, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_LEGENDARY_TROPHY_SHOP:
+			case ShopType.TREASURE_CRATING_SHOP:
 			{
 				ProtoWriter.WriteInt32(100001, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_SEASON:
+			case ShopType.KINGDOM_CHALLENGE_SHOP:
 			{
 				ProtoWriter.WriteInt32(101302, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_SEASON_BLACK_MARKET:
+			case ShopType.HORSE_SHOP:
 			{
 				ProtoWriter.WriteInt32(101303, writer);
 				break;
 			}
-			case ShopType.SHOP_ID_SEASON_TOKEN:
+			case ShopType.HORSE_CHAMPION_SHOP:
 			{
 				ProtoWriter.WriteInt32(101304, writer);
 				break;
@@ -1109,452 +1109,452 @@ namespace com.quareno.got.protocol
 					{
 					case 1:
 					{
-						shopType = ShopType.SHOP_ID_LIANDANFANG;
+						shopType = ShopType.CRISTAL_SHOP;
 						break;
 					}
 					case 2:
 					{
-						shopType = ShopType.SHOP_ID_ARENA;
+						shopType = ShopType.ALLIANCE_SHOP;
 						break;
 					}
 					case 3:
 					{
-						shopType = ShopType.SHOP_ID_CRUSADE;
+						shopType = ShopType.FOOD_SHOP;
 						break;
 					}
 					case 4:
 					{
-						shopType = ShopType.SHOP_ID_BOLKATO;
+						shopType = ShopType.IRON_SHOP;
 						break;
 					}
 					case 5:
 					{
-						shopType = ShopType.SHOP_ID_CONTRIBUTION;
+						shopType = ShopType.STONE_SHOP;
 						break;
 					}
 					case 6:
 					{
-						shopType = ShopType.SHOP_ID_IMPACT;
+						shopType = ShopType.TIMBER_SHOP;
 						break;
 					}
 					case 7:
 					{
-						shopType = ShopType.SHOP_ID_VIP_MYSTIC;
+						shopType = ShopType.COPPER_SHOP;
 						break;
 					}
 					case 9:
 					{
-						shopType = ShopType.SHOP_ID_SMITHY;
+						shopType = ShopType.GIFT_SHOP;
 						break;
 					}
 					case 10:
 					{
-						shopType = ShopType.SHOP_ID_COVENTANT;
+						shopType = ShopType.ACTION_SHOP;
 						break;
 					}
 					case 11:
 					{
-						shopType = ShopType.SHOP_ID_LEGION_BUY;
+						shopType = ShopType.FORCE_SHOP;
 						break;
 					}
 					case 12:
 					{
-						shopType = ShopType.SHOP_ID_LEGION_EXCHANGE;
+						shopType = ShopType.VITALITY_SHOP;
 						break;
 					}
 					case 13:
 					{
-						shopType = ShopType.SHOP_ID_EXPEDITION;
+						shopType = ShopType.ENERGY_SHOP;
 						break;
 					}
 					case 31:
 					{
-						shopType = ShopType.SHOP_ID_MALL_GOLD;
+						shopType = ShopType.QUEUE_SHOP;
 						break;
 					}
 					case 32:
 					{
-						shopType = ShopType.SHOP_ID_MALL_HIGH;
+						shopType = ShopType.MARCH_QUEUE_SHOP;
 						break;
 					}
 					case 36:
 					{
-						shopType = ShopType.SHOP_ID_MALL_MEDIUM;
+						shopType = ShopType.ALLIANCE_WAR_SHOP;
 						break;
 					}
 					case 37:
 					{
-						shopType = ShopType.SHOP_ID_MALL_GIFT;
+						shopType = ShopType.NORTH_WAR_SHOP;
 						break;
 					}
 					case 38:
 					{
-						shopType = ShopType.SHOP_ID_MALL_DIRECT_BUY;
+						shopType = ShopType.RECYCLE_ITEM_SHOP;
 						break;
 					}
 					case 40:
 					{
-						shopType = ShopType.SHOP_ID_CONTEST_POINT;
+						shopType = ShopType.ADVISER_POWER_SHOP;
 						break;
 					}
 					case 41:
 					{
-						shopType = ShopType.SHOP_ID_SHIELD;
+						shopType = ShopType.PROTECTIVE_COVER_SKIN_SHOP;
 						break;
 					}
 					case 102:
 					{
-						shopType = ShopType.SHOP_ID_PRIMARY_AWAKE;
+						shopType = ShopType.SHIELD_SHOP;
 						break;
 					}
 					case 103:
 					{
-						shopType = ShopType.SHOP_ID_INTERMEDIATE_AWAKE;
+						shopType = ShopType.ARMY_ATTACK_POWER;
 						break;
 					}
 					case 104:
 					{
-						shopType = ShopType.SHOP_ID_PRIMARY_CORE;
+						shopType = ShopType.ARMY_DEFENSIVE_POWER;
 						break;
 					}
 					case 105:
 					{
-						shopType = ShopType.SHOP_ID_INTERMEDIATE_CORE;
+						shopType = ShopType.ANTI_INVESTIGATE_SHOP;
 						break;
 					}
 					case 106:
 					{
-						shopType = ShopType.SHOP_ID_HIGH_AWAKE;
+						shopType = ShopType.ARMY_SCALE;
 						break;
 					}
 					case 107:
 					{
-						shopType = ShopType.SHOP_ID_HIGH_CORE;
+						shopType = ShopType.ARMY_PROVISION_DECREASE;
 						break;
 					}
 					case 108:
 					{
-						shopType = ShopType.SHOP_ID_NORMAL_SAIL;
+						shopType = ShopType.MARCH_SPEED;
 						break;
 					}
 					case 109:
 					{
-						shopType = ShopType.SHOP_ID_HIGH_SAIL;
+						shopType = ShopType.MILITARY_FRAUD_RULE;
 						break;
 					}
 					case 110:
 					{
-						shopType = ShopType.SHOP_ID_COURAGE;
+						shopType = ShopType.LORD_EXP_INCREASE;
 						break;
 					}
 					case 111:
 					{
-						shopType = ShopType.SHOP_ID_SIPHON_AWAKE;
+						shopType = ShopType.KILL_MONSTER_DAMAGE;
 						break;
 					}
 					case 112:
 					{
-						shopType = ShopType.SHOP_ID_SIPHON_CORE;
+						shopType = ShopType.BUILDING_SPEED;
 						break;
 					}
 					case 113:
 					{
-						shopType = ShopType.SHOP_ID_PET_SIPHON_AWAKE;
+						shopType = ShopType.STUDY_SPEED;
 						break;
 					}
 					case 114:
 					{
-						shopType = ShopType.SHOP_ID_PET_SIPHON_CORE;
+						shopType = ShopType.SOLDIER_TRAINING_SPEED;
 						break;
 					}
 					case 115:
 					{
-						shopType = ShopType.SHOP_ID_GUARD_SIPHON_AWAKE;
+						shopType = ShopType.RESOURCE_COLLECT_SPEED;
 						break;
 					}
 					case 116:
 					{
-						shopType = ShopType.SHOP_ID_GUARD_SIPHON_CORE;
+						shopType = ShopType.FOOD_PROVISION;
 						break;
 					}
 					case 117:
 					{
-						shopType = ShopType.SHOP_ID_LEGENDARY;
+						shopType = ShopType.STONE_PROVISION;
 						break;
 					}
 					case 118:
 					{
-						shopType = ShopType.SHOP_ID_ENSORCELL_AWAKE;
+						shopType = ShopType.TIMBER_PROVISION;
 						break;
 					}
 					case 119:
 					{
-						shopType = ShopType.SHOP_ID_ENSORCELL_CORE;
+						shopType = ShopType.IRON_PROVISION;
 						break;
 					}
 					case 120:
 					{
-						shopType = ShopType.SHOP_ID_LIGHTNING_AWAKE;
+						shopType = ShopType.GOLD_PROVISION;
 						break;
 					}
 					case 121:
 					{
-						shopType = ShopType.SHOP_ID_LIGHTNING_CORE;
+						shopType = ShopType.TRAIN_SCALE_SHOP;
 						break;
 					}
 					case 201:
 					{
-						shopType = ShopType.SHOP_ID_PVP_MYSTERIOUS;
+						shopType = ShopType.MATERIAL_BOX;
 						break;
 					}
 					case 251:
 					{
-						shopType = ShopType.SHOP_ID_PVP_X;
+						shopType = ShopType.DIAMOND_BOX;
 						break;
 					}
 					case 252:
 					{
-						shopType = ShopType.SHOP_ID_PVP_XI_SHIELD;
+						shopType = ShopType.DIAMOND_EXTRACTOR;
 						break;
 					}
 					case 253:
 					{
-						shopType = ShopType.SHOP_ID_PVP_XL;
+						shopType = ShopType.VIP_POINT_SHOP;
 						break;
 					}
 					case 311:
 					{
-						shopType = ShopType.SHOP_ID_FUR_PRIMARY;
+						shopType = ShopType.BUIDING_QUEUE_SHOP;
 						break;
 					}
 					case 312:
 					{
-						shopType = ShopType.SHOP_ID_FUR_ARTICULAR;
+						shopType = ShopType.TRAINING_QUEUE_SHOP;
 						break;
 					}
 					case 313:
 					{
-						shopType = ShopType.SHOP_ID_FUR_HIGH;
+						shopType = ShopType.TREATMENT_QUEUE_SHOP;
 						break;
 					}
 					case 314:
 					{
-						shopType = ShopType.SHOP_ID_FUR_RARE;
+						shopType = ShopType.WALL_QUEUE_SHOP;
 						break;
 					}
 					case 315:
 					{
-						shopType = ShopType.SHOP_ID_FUR_MASTER;
+						shopType = ShopType.STUDY_QUEUE_SHOP;
 						break;
 					}
 					case 319:
 					{
-						shopType = ShopType.SHOP_ID_FURNACEINFO;
+						shopType = ShopType.KVK_SHOP;
 						break;
 					}
 					case 1005:
 					{
-						shopType = ShopType.SHOP_ID_CATHEDRAL;
+						shopType = ShopType.LORD_EXP_SHOP;
 						break;
 					}
 					case 10102:
 					{
-						shopType = ShopType.SHOP_ID_PRIMARY_BLOOD_CITIZEN_STAMPS;
+						shopType = ShopType.SHACKLE_SHOP;
 						break;
 					}
 					case 10101:
 					{
-						shopType = ShopType.SHOP_ID_BLOOD_CITIZEN_STAMPS;
+						shopType = ShopType.IRON_VALT_KEY;
 						break;
 					}
 					case 10103:
 					{
-						shopType = ShopType.SHOP_ID_INTERMEDIATE_BLOOD_CITIZEN_STAMPS;
+						shopType = ShopType.SOUL_STONE;
 						break;
 					}
 					case 10104:
 					{
-						shopType = ShopType.SHOP_ID_ADVANCED_BLOOD_CITIZEN_STAMPS;
+						shopType = ShopType.GOLD_HAMMER;
 						break;
 					}
 					case 20001:
 					{
-						shopType = ShopType.SHOP_ID_EXCHANGEPOINT;
+						shopType = ShopType.ALLIANCE_CHALLENGE_SHOP;
 						break;
 					}
 					case 20002:
 					{
-						shopType = ShopType.SHOP_ID_GACHAPON_MACHINE;
+						shopType = ShopType.VIP_SHOP;
 						break;
 					}
 					case 30001:
 					{
-						shopType = ShopType.SHOP_ID_TRIAL;
+						shopType = ShopType.WHITE_WALKER_SHOP;
 						break;
 					}
 					case 35000:
 					{
-						shopType = ShopType.SHOP_ID_DRAGON_UPGRADE_SHOP;
+						shopType = ShopType.OVERLORD_WAR_SHOP;
 						break;
 					}
 					case 35001:
 					{
-						shopType = ShopType.SHOP_ID_DRAGON_GROWTH_SHOP;
+						shopType = ShopType.OVERLORD_WAR_SHOP_2;
 						break;
 					}
 					case 35002:
 					{
-						shopType = ShopType.SHOP_ID_DRAGON_SKILL_SHOP;
+						shopType = ShopType.SPECIAL_GIFT_DAILY_SHOP;
 						break;
 					}
 					case 35003:
 					{
-						shopType = ShopType.SHOP_ID_DRAGON_POINT_SCORE_SHOP;
+						shopType = ShopType.SPECIAL_GIFT_WEEKLY_SHOP;
 						break;
 					}
 					case 35004:
 					{
-						shopType = ShopType.SHOP_ID_DRAGON_PLOT_SHOP;
+						shopType = ShopType.DIG_TREASURE_WAR_SHOP;
 						break;
 					}
 					case 41002:
 					{
-						shopType = ShopType.SHOP_ID_COIN;
+						shopType = ShopType.ALLIANCE_WAR_QUIZ_SHOP;
 						break;
 					}
 					case 41004:
 					{
-						shopType = ShopType.SHOP_ID_LEGION_COPPER_COIN;
+						shopType = ShopType.MARRIAGE_DAILY_SHOP;
 						break;
 					}
 					case 41005:
 					{
-						shopType = ShopType.SHOP_ID_LEGION_SILVER_COIN;
+						shopType = ShopType.UNMARRIAGED_WEEKLY_SHOP;
 						break;
 					}
 					case 50001:
 					{
-						shopType = ShopType.SHOP_ID_STORM_SMELT_COST;
+						shopType = ShopType.NK_INVADE_EXCHANGE_SHOP;
 						break;
 					}
 					case 50002:
 					{
-						shopType = ShopType.SHOP_ID_STORM_USURE_RECOVERY;
+						shopType = ShopType.CASTLE_SKIN_SHOP;
 						break;
 					}
 					case 50003:
 					{
-						shopType = ShopType.SHOP_ID_STORM_ZERO_USURE_RECOVERY;
+						shopType = ShopType.SLOT_MACHINE_SHOP;
 						break;
 					}
 					case 40002:
 					{
-						shopType = ShopType.SHOP_ID_STORM;
+						shopType = ShopType.RECALL_PASS_SHOP;
 						break;
 					}
 					case 50004:
 					{
-						shopType = ShopType.SHOP_ID_STORM_CHARACTERS_INK;
+						shopType = ShopType.DIG_TREASURE_WAR_LIFELONG_SHOP;
 						break;
 					}
 					case 50005:
 					{
-						shopType = ShopType.SHOP_ID_STORM_CHARACTERS_ACCESSORY;
+						shopType = ShopType.NEW_SLOT_MACHINE_SHOP;
 						break;
 					}
 					case 50006:
 					{
-						shopType = ShopType.SHOP_ID_STORM_CHARACTERS_TRINITY;
+						shopType = ShopType.WEAPON_SHOP;
 						break;
 					}
 					case 50007:
 					{
-						shopType = ShopType.SHOP_ID_VIP_ISLAND_PART;
+						shopType = ShopType.NAVAL_SHOP;
 						break;
 					}
 					case 50008:
 					{
-						shopType = ShopType.SHOP_ID_VIP_ISLAND_AWAKEN;
+						shopType = ShopType.NAVAL_SHOP_STAGE1;
 						break;
 					}
 					case 50009:
 					{
-						shopType = ShopType.SHOP_ID_PASSCODE_COEFFICIENT_SMELT;
+						shopType = ShopType.NAVAL_SHOP_STAGE2;
 						break;
 					}
 					case 50010:
 					{
-						shopType = ShopType.SHOP_ID_PASSCODE_COST_BREAKDOWN;
+						shopType = ShopType.NAVAL_SHOP_STAGE3;
 						break;
 					}
 					case 50011:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_COMPLETE;
+						shopType = ShopType.NAVAL_SHOP_STAGE4;
 						break;
 					}
 					case 50012:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_GEAR;
+						shopType = ShopType.RUINS_SHOP;
 						break;
 					}
 					case 50013:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_SOUL;
+						shopType = ShopType.LOST_PLACE_DAILY_REFRESH_SHOP;
 						break;
 					}
 					case 50014:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_DRAGON;
+						shopType = ShopType.LOST_PLACE_HALF_MOON_REFRESH_SHOP;
 						break;
 					}
 					case 50015:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_GODSROBE;
+						shopType = ShopType.LOST_PLACE_SEASON_REFRESH_SHOP;
 						break;
 					}
 					case 50016:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_AWAKEN;
+						shopType = ShopType.SUPERIOR_KNIGHT_SHOP;
 						break;
 					}
 					case 50017:
 					{
-						shopType = ShopType.SHOP_ID_ISLAND_INTEGRAL_AWAKEN_FRAGMENTS;
+						shopType = ShopType.PRIMARY_KNIGHT_SHOP;
 						break;
 					}
 					case 41012:
 					{
-						shopType = ShopType.SHOP_ID_TROPHYCOIN;
+						shopType = ShopType.RTS_PLAYOFFS_SHOP;
 						break;
 					}
 					case 10135:
 					{
-						shopType = ShopType.SHOP_ID_VIP_PAYMENT;
+						shopType = ShopType.BOUNTY_ACTIVITY_SHOP;
 						break;
 					}
 					case 50030:
 					{
-						shopType = ShopType.SHOP_ID_CHALLENGE_THE_CROWN;
+						shopType = ShopType.ESCORT_FUNCTION_SHOP;
 						break;
 					}
 					case 100001:
 					{
-						shopType = ShopType.SHOP_ID_LEGENDARY_TROPHY_SHOP;
+						shopType = ShopType.TREASURE_CRATING_SHOP;
 						break;
 					}
 					case 101302:
 					{
-						shopType = ShopType.SHOP_ID_SEASON;
+						shopType = ShopType.KINGDOM_CHALLENGE_SHOP;
 						break;
 					}
 					case 101303:
 					{
-						shopType = ShopType.SHOP_ID_SEASON_BLACK_MARKET;
+						shopType = ShopType.HORSE_SHOP;
 						break;
 					}
 					case 101304:
 					{
-						shopType = ShopType.SHOP_ID_SEASON_TOKEN;
+						shopType = ShopType.HORSE_CHAMPION_SHOP;
 						break;
 					}
 					default:

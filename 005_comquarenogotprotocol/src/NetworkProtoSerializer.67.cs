@@ -253,82 +253,82 @@ namespace com.quareno.got.protocol
 			// between sender and receiver.
 			switch (warTypeToWrite)
 			{
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_1:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_2:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_3:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_4:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_5:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_6:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_7:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_8:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_9:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_10:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_11:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_12:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_13:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_14:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_15:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_16:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 						break;
@@ -357,7 +357,7 @@ namespace com.quareno.got.protocol
 		{
 			int num;
 			com.quareno.got.protocol.AllianceWarTypeEnum warType;
-			warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_1;
+			warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -391,82 +391,82 @@ namespace com.quareno.got.protocol
 							{
 								case 0:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_1;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 										break;
 									}
 								case 1:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_2;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 										break;
 									}
 								case 2:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_3;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 										break;
 									}
 								case 3:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_4;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 										break;
 									}
 								case 4:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_5;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 										break;
 									}
 								case 5:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_6;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 										break;
 									}
 								case 6:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_7;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 										break;
 									}
 								case 7:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_8;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 										break;
 									}
 								case 8:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_9;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 										break;
 									}
 								case 9:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_10;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 										break;
 									}
 								case 10:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_11;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 										break;
 									}
 								case 11:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_12;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 										break;
 									}
 								case 12:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_13;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 										break;
 									}
 								case 13:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_14;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 										break;
 									}
 								case 14:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_15;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 										break;
 									}
 								case 15:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_16;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 										break;
 									}
 								// Raw values outside 0 to 15, including negatives and 16, throw
@@ -549,82 +549,82 @@ namespace com.quareno.got.protocol
 			warTypeToWrite = warType;
 			switch (warTypeToWrite)
 			{
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_1:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_2:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_3:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_4:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_5:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_6:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_7:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_8:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_9:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_10:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_11:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_12:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_13:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_14:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_15:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 						break;
 					}
-				case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_16:
+				case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 						break;
@@ -646,7 +646,7 @@ namespace com.quareno.got.protocol
 		{
 			int num;
 			com.quareno.got.protocol.AllianceWarTypeEnum warType;
-			warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_1;
+			warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -699,82 +699,82 @@ namespace com.quareno.got.protocol
 							{
 								case 0:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_1;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 										break;
 									}
 								case 1:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_2;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 										break;
 									}
 								case 2:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_3;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 										break;
 									}
 								case 3:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_4;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 										break;
 									}
 								case 4:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_5;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 										break;
 									}
 								case 5:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_6;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 										break;
 									}
 								case 6:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_7;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 										break;
 									}
 								case 7:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_8;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 										break;
 									}
 								case 8:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_9;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 										break;
 									}
 								case 9:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_10;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 										break;
 									}
 								case 10:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_11;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 										break;
 									}
 								case 11:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_12;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 										break;
 									}
 								case 12:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_13;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 										break;
 									}
 								case 13:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_14;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 										break;
 									}
 								case 14:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_15;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 										break;
 									}
 								case 15:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_16;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 										break;
 									}
 								default:
@@ -842,89 +842,89 @@ namespace com.quareno.got.protocol
 			// WAR_TYPE_1 encodes as 0, the default, so it is left off the wire. A reader merging
 			// into an instance that already holds another war type keeps that value when the
 			// sender meant WAR_TYPE_1.
-			if (com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_1 != warType)
+			if (com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR != warType)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				com.quareno.got.protocol.AllianceWarTypeEnum warTypeToWrite;
 				warTypeToWrite = warType;
 				switch (warTypeToWrite)
 				{
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_1:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_2:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_3:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_4:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_5:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_6:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_7:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_8:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_9:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_10:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_11:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_12:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_13:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_14:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_15:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_16:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 							break;
@@ -948,7 +948,7 @@ namespace com.quareno.got.protocol
 		{
 			int num;
 			com.quareno.got.protocol.AllianceWarTypeEnum warType;
-			warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_1;
+			warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -982,82 +982,82 @@ namespace com.quareno.got.protocol
 							{
 								case 0:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_1;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 										break;
 									}
 								case 1:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_2;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 										break;
 									}
 								case 2:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_3;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 										break;
 									}
 								case 3:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_4;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 										break;
 									}
 								case 4:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_5;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 										break;
 									}
 								case 5:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_6;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 										break;
 									}
 								case 6:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_7;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 										break;
 									}
 								case 7:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_8;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 										break;
 									}
 								case 8:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_9;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 										break;
 									}
 								case 9:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_10;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 										break;
 									}
 								case 10:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_11;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 										break;
 									}
 								case 11:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_12;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 										break;
 									}
 								case 12:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_13;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 										break;
 									}
 								case 13:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_14;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 										break;
 									}
 								case 14:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_15;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 										break;
 									}
 								case 15:
 									{
-										warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_16;
+										warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 										break;
 									}
 								default:
@@ -1126,89 +1126,89 @@ namespace com.quareno.got.protocol
 			warType = instance.warType;
 			// Same rule as the request: WAR_TYPE_1 is omitted because its wire value 0 is the
 			// default.
-			if (com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_1 != warType)
+			if (com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR != warType)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				com.quareno.got.protocol.AllianceWarTypeEnum warTypeToWrite;
 				warTypeToWrite = warType;
 				switch (warTypeToWrite)
 				{
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_1:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_2:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_3:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_4:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_5:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_6:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_7:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_8:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_9:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_10:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_11:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_12:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_13:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_14:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_15:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 							break;
 						}
-					case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_TYPE_16:
+					case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 							break;

@@ -200,7 +200,7 @@ namespace com.quareno.got.protocol {
             PayActivityTemplate template = obj.template;
             // UNKNOWN is never written. A reader that finds no field 3 keeps its own default,
             // which the Read below sets to UNKNOWN.
-            if (template != PayActivityTemplate.UNKNOWN) {
+            if (template != PayActivityTemplate.SEVEN_GOD_TASK) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 // Wire numbers are fixed codes, not the enum's declared values or its order. For
                 // example, KINGS_ROAD_GIFT goes out as 101130 although it sits between 1009 and
@@ -212,46 +212,46 @@ namespace com.quareno.got.protocol {
                         // that the Read side would reject.
                         ProtoWriter.ThrowEnumException(writer, template);
                         break;
-                    case PayActivityTemplate.MEMORY_GALLERY:
+                    case PayActivityTemplate.NORTH_KING:
                         ProtoWriter.WriteInt32(1001, writer);
                         break;
-                    case PayActivityTemplate.DAILY_DIAMOND:
+                    case PayActivityTemplate.KINGDOM_CELEBRATION:
                         ProtoWriter.WriteInt32(1002, writer);
                         break;
-                    case PayActivityTemplate.GIFT_PACKAGE:
+                    case PayActivityTemplate.CARNIVAL:
                         ProtoWriter.WriteInt32(1003, writer);
                         break;
-                    case PayActivityTemplate.DISCOUNT_BASE:
+                    case PayActivityTemplate.ANNIVERSARY:
                         ProtoWriter.WriteInt32(1004, writer);
                         break;
-                    case PayActivityTemplate.DISCOUNT_ACCUMULATE:
+                    case PayActivityTemplate.RECALL_ACTIVITY:
                         ProtoWriter.WriteInt32(1005, writer);
                         break;
-                    case PayActivityTemplate.DELICATE_UPGRADE:
+                    case PayActivityTemplate.BIG_LOTTERY:
                         ProtoWriter.WriteInt32(1006, writer);
                         break;
-                    case PayActivityTemplate.LEVEL_GIFT:
+                    case PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
                         ProtoWriter.WriteInt32(1007, writer);
                         break;
-                    case PayActivityTemplate.LIMIT_GIFT:
+                    case PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
                         ProtoWriter.WriteInt32(1008, writer);
                         break;
-                    case PayActivityTemplate.EQUIP_UPGRADE_GIFT:
+                    case PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
                         ProtoWriter.WriteInt32(1009, writer);
                         break;
-                    case PayActivityTemplate.KINGS_ROAD_GIFT:
+                    case PayActivityTemplate.PLAYOFF_ID_GUESS:
                         ProtoWriter.WriteInt32(101130, writer);
                         break;
-                    case PayActivityTemplate.RECHARGE_CONTINUITY:
+                    case PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
                         ProtoWriter.WriteInt32(1010, writer);
                         break;
-                    case PayActivityTemplate.KINGROAD_GIFT_LITE:
+                    case PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
                         ProtoWriter.WriteInt32(101131, writer);
                         break;
-                    case PayActivityTemplate.ADVENTURE_GIFT:
+                    case PayActivityTemplate.SEVEN_GOD_SHOP:
                         ProtoWriter.WriteInt32(1011, writer);
                         break;
-                    case PayActivityTemplate.COMEBACK_GIFT:
+                    case PayActivityTemplate.SEVEN_GOD_TASK:
                         ProtoWriter.WriteInt32(1012, writer);
                         break;
                 }
@@ -265,7 +265,7 @@ namespace com.quareno.got.protocol {
         static SingleMemoryGalleryConfig Read(SingleMemoryGalleryConfig obj, ProtoReader reader) {
             int field;
             // Starts at UNKNOWN so a message without field 3 reports no template.
-            PayActivityTemplate template = PayActivityTemplate.UNKNOWN;
+            PayActivityTemplate template = PayActivityTemplate.SEVEN_GOD_TASK;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 switch (field) {
                     case 1:
@@ -322,49 +322,49 @@ namespace com.quareno.got.protocol {
                             // An explicit 0 on the wire is accepted and maps to UNKNOWN, the same
                             // as when the field is absent.
                             case 0:
-                                template = PayActivityTemplate.UNKNOWN;
+                                template = PayActivityTemplate.COMMON;
                                 break;
                             case 1001:
-                                template = PayActivityTemplate.MEMORY_GALLERY;
+                                template = PayActivityTemplate.NORTH_KING;
                                 break;
                             case 1002:
-                                template = PayActivityTemplate.DAILY_DIAMOND;
+                                template = PayActivityTemplate.KINGDOM_CELEBRATION;
                                 break;
                             case 1003:
-                                template = PayActivityTemplate.GIFT_PACKAGE;
+                                template = PayActivityTemplate.CARNIVAL;
                                 break;
                             case 1004:
-                                template = PayActivityTemplate.DISCOUNT_BASE;
+                                template = PayActivityTemplate.ANNIVERSARY;
                                 break;
                             case 1005:
-                                template = PayActivityTemplate.DISCOUNT_ACCUMULATE;
+                                template = PayActivityTemplate.RECALL_ACTIVITY;
                                 break;
                             case 1006:
-                                template = PayActivityTemplate.DELICATE_UPGRADE;
+                                template = PayActivityTemplate.BIG_LOTTERY;
                                 break;
                             case 1007:
-                                template = PayActivityTemplate.LEVEL_GIFT;
+                                template = PayActivityTemplate.DRAGON_HISTORY_ACTIVITY;
                                 break;
                             case 1008:
-                                template = PayActivityTemplate.LIMIT_GIFT;
+                                template = PayActivityTemplate.PLAYER_COMMON_ACTIVITY;
                                 break;
                             case 1009:
-                                template = PayActivityTemplate.EQUIP_UPGRADE_GIFT;
+                                template = PayActivityTemplate.ICE_FESTIVAL_ACTIVITY;
                                 break;
                             case 101130:
-                                template = PayActivityTemplate.KINGS_ROAD_GIFT;
+                                template = PayActivityTemplate.PLAYOFF_ID_GUESS;
                                 break;
                             case 1010:
-                                template = PayActivityTemplate.RECHARGE_CONTINUITY;
+                                template = PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY;
                                 break;
                             case 101131:
-                                template = PayActivityTemplate.KINGROAD_GIFT_LITE;
+                                template = PayActivityTemplate.RTS_PLAYOFF_ID_GUESS;
                                 break;
                             case 1011:
-                                template = PayActivityTemplate.ADVENTURE_GIFT;
+                                template = PayActivityTemplate.SEVEN_GOD_SHOP;
                                 break;
                             case 1012:
-                                template = PayActivityTemplate.COMEBACK_GIFT;
+                                template = PayActivityTemplate.SEVEN_GOD_TASK;
                                 break;
                         }
                         // Stores the template on the object; if field 3 repeats, the last value

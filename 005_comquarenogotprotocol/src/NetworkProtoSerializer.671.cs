@@ -712,31 +712,31 @@ namespace com.quareno.got.protocol
             // throws through ThrowEnumException.
             switch (enum2)
             {
-                case EqupSlot.SLOT_1:
+                case EqupSlot.WEAPON:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case EqupSlot.SLOT_2:
+                case EqupSlot.HELMET:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case EqupSlot.SLOT_3:
+                case EqupSlot.ARMOR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case EqupSlot.SLOT_4:
+                case EqupSlot.LEG:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case EqupSlot.SLOT_5:
+                case EqupSlot.ASSISTANT:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case EqupSlot.SLOT_6:
+                case EqupSlot.JEWELRY1:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case EqupSlot.SLOT_7:
+                case EqupSlot.JEWELRY2:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case EqupSlot.SLOT_8:
+                case EqupSlot.JEWELRY3:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case EqupSlot.SLOT_9:
+                case EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
                 default:

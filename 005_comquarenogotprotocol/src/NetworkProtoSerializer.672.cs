@@ -27,15 +27,15 @@ namespace com.quareno.got.protocol {
                         // lacks throws rather than being stored as an unnamed enum value, which
                         // fails the whole message.
                         switch (tmpEnum0) {
-                            case 1: tmp = com.quareno.got.protocol.EqupSlot.SOLT_WEAPON; break;
-                            case 2: tmp = com.quareno.got.protocol.EqupSlot.SLOT_HEAD; break;
-                            case 3: tmp = com.quareno.got.protocol.EqupSlot.SLOT_BODY; break;
-                            case 4: tmp = com.quareno.got.protocol.EqupSlot.SLOT_SHOULDER; break;
-                            case 5: tmp = com.quareno.got.protocol.EqupSlot.SLOT_GLOVE; break;
-                            case 6: tmp = com.quareno.got.protocol.EqupSlot.SLOT_BOOTS; break;
-                            case 7: tmp = com.quareno.got.protocol.EqupSlot.SLOT_TREASURE; break;
-                            case 8: tmp = com.quareno.got.protocol.EqupSlot.SLOT_HORSE; break;
-                            case 9: tmp = com.quareno.got.protocol.EqupSlot.SLOT_DRAGON; break;
+                            case 1: tmp = com.quareno.got.protocol.EqupSlot.WEAPON; break;
+                            case 2: tmp = com.quareno.got.protocol.EqupSlot.HELMET; break;
+                            case 3: tmp = com.quareno.got.protocol.EqupSlot.ARMOR; break;
+                            case 4: tmp = com.quareno.got.protocol.EqupSlot.LEG; break;
+                            case 5: tmp = com.quareno.got.protocol.EqupSlot.ASSISTANT; break;
+                            case 6: tmp = com.quareno.got.protocol.EqupSlot.JEWELRY1; break;
+                            case 7: tmp = com.quareno.got.protocol.EqupSlot.JEWELRY2; break;
+                            case 8: tmp = com.quareno.got.protocol.EqupSlot.JEWELRY3; break;
+                            case 9: tmp = com.quareno.got.protocol.EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS; break;
                             // ThrowEnumException throws, so value.slot below is never given an
                             // unmapped value.
                             default: source.ThrowEnumException(typeof(com.quareno.got.protocol.EqupSlot), tmpEnum0); break;
@@ -321,8 +321,8 @@ namespace com.quareno.got.protocol {
                         // and any other number throws. lotteryType is assigned only after a
                         // successful mapping.
                         switch (tmpEnum0) {
-                            case 1: tmp = com.quareno.got.protocol.SlotMachineLotteryType.SLOT_MACHINE_LOTTERY_GOLD; break;
-                            case 2: tmp = com.quareno.got.protocol.SlotMachineLotteryType.SLOT_MACHINE_LOTTERY_COIN; break;
+                            case 1: tmp = com.quareno.got.protocol.SlotMachineLotteryType.ONCE_TIME; break;
+                            case 2: tmp = com.quareno.got.protocol.SlotMachineLotteryType.TENTH_TIME; break;
                             default: source.ThrowEnumException(typeof(com.quareno.got.protocol.SlotMachineLotteryType), tmpEnum0); break;
                         }
                         value.lotteryType = tmp;
@@ -500,8 +500,8 @@ namespace com.quareno.got.protocol {
         private static com.quareno.got.protocol.SlotMachineLotteryType Read(com.quareno.got.protocol.SlotMachineLotteryType value, ProtoBuf.ProtoReader source) {
             int tmp0 = source.ReadInt32();
             switch (tmp0) {
-                case 1: return com.quareno.got.protocol.SlotMachineLotteryType.SLOT_MACHINE_LOTTERY_GOLD;
-                case 2: return com.quareno.got.protocol.SlotMachineLotteryType.SLOT_MACHINE_LOTTERY_COIN;
+                case 1: return com.quareno.got.protocol.SlotMachineLotteryType.ONCE_TIME;
+                case 2: return com.quareno.got.protocol.SlotMachineLotteryType.TENTH_TIME;
                 // ThrowEnumException throws. The return after it exists only to satisfy the
                 // compiler.
                 default: source.ThrowEnumException(typeof(com.quareno.got.protocol.SlotMachineLotteryType), tmp0); return default(com.quareno.got.protocol.SlotMachineLotteryType);

@@ -437,15 +437,15 @@ namespace com.quareno.got.protocol
             // The base kind is never put on the wire; only the additional kind goes out, as the
             // number 2. A reader that sees no field 5 keeps whatever rewardType the row already
             // holds, so the base kind comes from that value rather than from the bytes.
-            if (rewardType != SmallPassRewardType.SMALL_PASS_BASE_REWARD)
+            if (rewardType != SmallPassRewardType.NORMAL_PASS_CHECK_REWARD)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 switch (rewardType)
                 {
-                    case SmallPassRewardType.SMALL_PASS_BASE_REWARD:
+                    case SmallPassRewardType.NORMAL_PASS_CHECK_REWARD:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case SmallPassRewardType.SMALL_PASS_ADDITIONAL_REWARD:
+                    case SmallPassRewardType.HIGH_PASS_CHECK_REWARD:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -547,10 +547,10 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 1:
-                                smallPassRewardType = SmallPassRewardType.SMALL_PASS_BASE_REWARD;
+                                smallPassRewardType = SmallPassRewardType.NORMAL_PASS_CHECK_REWARD;
                                 break;
                             case 2:
-                                smallPassRewardType = SmallPassRewardType.SMALL_PASS_ADDITIONAL_REWARD;
+                                smallPassRewardType = SmallPassRewardType.HIGH_PASS_CHECK_REWARD;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(SmallPassRewardType), value);
@@ -798,10 +798,10 @@ namespace com.quareno.got.protocol
                         // additional] becomes 0x18 0x01 0x18 0x02.
                         switch (current)
                         {
-                            case SmallPassRewardType.SMALL_PASS_BASE_REWARD:
+                            case SmallPassRewardType.NORMAL_PASS_CHECK_REWARD:
                                 ProtoWriter.WriteInt32(1, writer);
                                 continue;
-                            case SmallPassRewardType.SMALL_PASS_ADDITIONAL_REWARD:
+                            case SmallPassRewardType.HIGH_PASS_CHECK_REWARD:
                                 ProtoWriter.WriteInt32(2, writer);
                                 continue;
                         }
@@ -868,10 +868,10 @@ namespace com.quareno.got.protocol
 								switch (value)
 								{
 								case 1:
-									smallPassRewardType= SmallPassRewardType.SMALL_PASS_BASE_REWARD;
+									smallPassRewardType= SmallPassRewardType.NORMAL_PASS_CHECK_REWARD;
 									break;
 								case 2:
-									smallPassRewardType= SmallPassRewardType.SMALL_PASS_ADDITIONAL_REWARD;
+									smallPassRewardType= SmallPassRewardType.HIGH_PASS_CHECK_REWARD;
 									break;
 								default:
 									reader.ThrowEnumException(typeof(SmallPassRewardType), value);
@@ -890,10 +890,10 @@ namespace com.quareno.got.protocol
 								switch (value)
 								{
 								case 1:
-									smallPassRewardType= SmallPassRewardType.SMALL_PASS_BASE_REWARD;
+									smallPassRewardType= SmallPassRewardType.NORMAL_PASS_CHECK_REWARD;
 									break;
 								case 2:
-									smallPassRewardType= SmallPassRewardType.SMALL_PASS_ADDITIONAL_REWARD;
+									smallPassRewardType= SmallPassRewardType.HIGH_PASS_CHECK_REWARD;
 									break;
 								default:
 									reader.ThrowEnumException(typeof(SmallPassRewardType), value);

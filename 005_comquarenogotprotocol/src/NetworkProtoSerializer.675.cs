@@ -165,11 +165,11 @@ namespace com.quareno.got.protocol {
         private static void Write(SmallPassRewardType value, ProtoBuf.ProtoWriter dest) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(value) {
-                case SmallPassRewardType.Resource_Type: {
+                case SmallPassRewardType.NORMAL_PASS_CHECK_REWARD: {
                         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                case SmallPassRewardType.Item_Type: {
+                case SmallPassRewardType.HIGH_PASS_CHECK_REWARD: {
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     }
@@ -190,10 +190,10 @@ namespace com.quareno.got.protocol {
             int num = source.ReadInt32();
             switch (num) {
                 case 1: {
-                        return SmallPassRewardType.Resource_Type;
+                        return SmallPassRewardType.NORMAL_PASS_CHECK_REWARD;
                     }
                 case 2: {
-                        return SmallPassRewardType.Item_Type;
+                        return SmallPassRewardType.HIGH_PASS_CHECK_REWARD;
                     }
                 default: {
                         source.ThrowEnumException(typeof(SmallPassRewardType), num);
@@ -536,15 +536,15 @@ namespace com.quareno.got.protocol {
                 // ExchangeRecruit is 2. Any other value throws before anything after the header is
                 // written.
                 switch(val0) {
-                    case OperateType.DiamonRecruit: {
+                    case OperateType.NORMALLY: {
                             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                             break;
                         }
-                    case OperateType.PropRecruit: {
+                    case OperateType.IMMEDIATELY: {
                             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                             break;
                         }
-                    case OperateType.ExchangeRecruit: {
+                    case OperateType.IMMEDIATELY_NOT_GOLD: {
                             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                             break;
                         }
@@ -591,7 +591,7 @@ namespace com.quareno.got.protocol {
             int num;
             // Starting value before field 1 is decoded. Every successful branch of the switch
             // below overwrites it.
-            OperateType val2 = OperateType.DiamonRecruit;
+            OperateType val2 = OperateType.NORMALLY;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
@@ -605,15 +605,15 @@ namespace com.quareno.got.protocol {
                             // below.
                             switch (val1) {
                                 case 0: {
-                                        val2 = OperateType.DiamonRecruit;
+                                        val2 = OperateType.NORMALLY;
                                         break;
                                     }
                                 case 1: {
-                                        val2 = OperateType.PropRecruit;
+                                        val2 = OperateType.IMMEDIATELY;
                                         break;
                                     }
                                 case 2: {
-                                        val2 = OperateType.ExchangeRecruit;
+                                        val2 = OperateType.IMMEDIATELY_NOT_GOLD;
                                         break;
                                     }
                                 default: {

@@ -567,7 +567,7 @@ namespace com.quareno.got.protocol
       com.quareno.got.protocol.SpecialGiftType type = instance.type;
       // SPECIAL_GIFT_WXGF is left out as the default. A reader that sees no field 11 keeps the
       // type its instance already holds, so WXGF comes back only if the instance started with it.
-      if (type != com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_WXGF)
+      if (type != com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_MONEY)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
         com.quareno.got.protocol.SpecialGiftType specialGiftType = type;
@@ -576,22 +576,22 @@ namespace com.quareno.got.protocol
         // For example, YKW is written as 58 02: header (11 << 3) | 0 = 88 = 0x58, then 2.
         switch (specialGiftType)
         {
-          case com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_WXGF:
+          case com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_MONEY:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_YKW:
+          case com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_FREE:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-          case com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_HJT:
+          case com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_WEEK:
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-          case com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_GWTZ:
+          case com.quareno.got.protocol.SpecialGiftType.DRAGON_SPECIAL_GIFT_MONEY:
             ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-          case com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_NINE_CASTLE:
+          case com.quareno.got.protocol.SpecialGiftType.DRAGON_SPECIAL_GIFT_FREE:
             ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
-          case com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_GOLD_PART:
+          case com.quareno.got.protocol.SpecialGiftType.DRAGON_SPECIAL_GIFT_WEEK:
             ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             break;
           default:
@@ -763,22 +763,22 @@ namespace com.quareno.got.protocol
             switch (num8)
             {
               case 1:
-                specialGiftType = com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_WXGF;
+                specialGiftType = com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_MONEY;
                 break;
               case 2:
-                specialGiftType = com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_YKW;
+                specialGiftType = com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_FREE;
                 break;
               case 3:
-                specialGiftType = com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_HJT;
+                specialGiftType = com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_WEEK;
                 break;
               case 5:
-                specialGiftType = com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_GWTZ;
+                specialGiftType = com.quareno.got.protocol.SpecialGiftType.DRAGON_SPECIAL_GIFT_MONEY;
                 break;
               case 6:
-                specialGiftType = com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_NINE_CASTLE;
+                specialGiftType = com.quareno.got.protocol.SpecialGiftType.DRAGON_SPECIAL_GIFT_FREE;
                 break;
               case 7:
-                specialGiftType = com.quareno.got.protocol.SpecialGiftType.SPECIAL_GIFT_GOLD_PART;
+                specialGiftType = com.quareno.got.protocol.SpecialGiftType.DRAGON_SPECIAL_GIFT_WEEK;
                 break;
               default:
                 source.ThrowEnumException(typeof (com.quareno.got.protocol.SpecialGiftType), num8);

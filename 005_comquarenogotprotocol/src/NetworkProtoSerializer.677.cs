@@ -12,22 +12,22 @@ namespace com.quareno.got.protocol {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant, dest);
       switch (obj)
       {
-        case SpecialGiftType.SPECIAL_GIFT_NONE:
+        case SpecialGiftType.SPECIAL_GIFT_MONEY:
           ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
-        case SpecialGiftType.SPECIAL_GIFT_STORE:
+        case SpecialGiftType.SPECIAL_GIFT_FREE:
           ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
-        case SpecialGiftType.SPECIAL_GIFT_FAST:
+        case SpecialGiftType.SPECIAL_GIFT_WEEK:
           ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
-        case SpecialGiftType.SPECIAL_GIFT_THEME_SHOP:
+        case SpecialGiftType.DRAGON_SPECIAL_GIFT_MONEY:
           ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
-        case SpecialGiftType.SPECIAL_GIFT_FIVE_ONE_HUNDRED_AUTO_SHOW:
+        case SpecialGiftType.DRAGON_SPECIAL_GIFT_FREE:
           ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
-        case SpecialGiftType.SPECIAL_GIFT_SPECIAL_OFFER_SHOP:
+        case SpecialGiftType.DRAGON_SPECIAL_GIFT_WEEK:
           ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
         default:
@@ -43,12 +43,12 @@ namespace com.quareno.got.protocol {
       int num = source.ReadInt32();
       switch (num)
       {
-        case 1: return SpecialGiftType.SPECIAL_GIFT_NONE;
-        case 2: return SpecialGiftType.SPECIAL_GIFT_STORE;
-        case 3: return SpecialGiftType.SPECIAL_GIFT_FAST;
-        case 5: return SpecialGiftType.SPECIAL_GIFT_THEME_SHOP;
-        case 6: return SpecialGiftType.SPECIAL_GIFT_FIVE_ONE_HUNDRED_AUTO_SHOW;
-        case 7: return SpecialGiftType.SPECIAL_GIFT_SPECIAL_OFFER_SHOP;
+        case 1: return SpecialGiftType.SPECIAL_GIFT_MONEY;
+        case 2: return SpecialGiftType.SPECIAL_GIFT_FREE;
+        case 3: return SpecialGiftType.SPECIAL_GIFT_WEEK;
+        case 5: return SpecialGiftType.DRAGON_SPECIAL_GIFT_MONEY;
+        case 6: return SpecialGiftType.DRAGON_SPECIAL_GIFT_FREE;
+        case 7: return SpecialGiftType.DRAGON_SPECIAL_GIFT_WEEK;
         default:
           source.ThrowEnumException(typeof(SpecialGiftType), num);
           break;
@@ -357,14 +357,14 @@ namespace com.quareno.got.protocol {
       var tmp_range = obj.range;
       // MOBILIZATION_TASK_CASTLE maps to wire value 0 and is skipped as the default. The CASTLE
       // case below is only reached if that test changes; do not drop it.
-      if(tmp_range != MobilizationTaskRange.MOBILIZATION_TASK_CASTLE) {
+      if(tmp_range != MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant, dest);
         switch (tmp_range)
         {
-          case MobilizationTaskRange.MOBILIZATION_TASK_CASTLE:
+          case MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
             break;
-          case MobilizationTaskRange.MOBILIZATION_TASK_WAR:
+          case MobilizationTaskRange.MOBILIZATION_TASK_RANGE_PERSONAL:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
             break;
           default:
@@ -379,7 +379,7 @@ namespace com.quareno.got.protocol {
       int num;
       // Starts at MOBILIZATION_TASK_CASTLE, the value the writer leaves out. A message without
       // field 2 never assigns obj.range, so the object keeps whatever its constructor set.
-      MobilizationTaskRange tmp_range = MobilizationTaskRange.MOBILIZATION_TASK_CASTLE;
+      MobilizationTaskRange tmp_range = MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE;
       while((num = source.ReadFieldHeader()) > 0) {
         switch(num) {
           case 1:
@@ -392,8 +392,8 @@ namespace com.quareno.got.protocol {
             // never reaches the object.
             int num2 = source.ReadInt32();
             switch(num2) {
-          case 0: tmp_range = MobilizationTaskRange.MOBILIZATION_TASK_CASTLE; break;
-          case 1: tmp_range = MobilizationTaskRange.MOBILIZATION_TASK_WAR; break;
+          case 0: tmp_range = MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE; break;
+          case 1: tmp_range = MobilizationTaskRange.MOBILIZATION_TASK_RANGE_PERSONAL; break;
           default:
             source.ThrowEnumException(typeof(MobilizationTaskRange), num2 );
             break;
@@ -424,14 +424,14 @@ namespace com.quareno.got.protocol {
         ProtoBuf.ProtoWriter.EndSubItem(tmp_sub_token, dest);
       }
       var tmp_range = obj.range;
-      if(tmp_range != MobilizationTaskRange.MOBILIZATION_TASK_CASTLE) {
+      if(tmp_range != MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant, dest);
         switch (tmp_range)
         {
-          case MobilizationTaskRange.MOBILIZATION_TASK_CASTLE:
+          case MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
             break;
-          case MobilizationTaskRange.MOBILIZATION_TASK_WAR:
+          case MobilizationTaskRange.MOBILIZATION_TASK_RANGE_PERSONAL:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
             break;
           default:
@@ -445,7 +445,7 @@ namespace com.quareno.got.protocol {
     {
       int num;
       // Same defaulting as the request: an absent field 2 leaves obj.range untouched.
-      MobilizationTaskRange tmp_range = MobilizationTaskRange.MOBILIZATION_TASK_CASTLE;
+      MobilizationTaskRange tmp_range = MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE;
       while((num = source.ReadFieldHeader()) > 0) {
         switch(num) {
           case 1:
@@ -459,8 +459,8 @@ namespace com.quareno.got.protocol {
             if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new SpeedMoblizationTaskResponse(), source); }
             int num2 = source.ReadInt32();
             switch(num2) {
-          case 0: tmp_range = MobilizationTaskRange.MOBILIZATION_TASK_CASTLE; break;
-          case 1: tmp_range = MobilizationTaskRange.MOBILIZATION_TASK_WAR; break;
+          case 0: tmp_range = MobilizationTaskRange.MOBILIZATION_TASK_RANGE_ALLIANCE; break;
+          case 1: tmp_range = MobilizationTaskRange.MOBILIZATION_TASK_RANGE_PERSONAL; break;
           default:
             source.ThrowEnumException(typeof(MobilizationTaskRange), num2 );
             break;
@@ -503,52 +503,52 @@ namespace com.quareno.got.protocol {
       // throws.
       switch (tmp_warType)
       {
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE:
+        case AllianceWarTypeEnum.NONE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_SPUER_MINE:
+        case AllianceWarTypeEnum.AVA_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_HELP_FORT_TIMES:
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_DECLARING_WAR:
+        case AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_DEFENSE_WAR:
+        case AllianceWarTypeEnum.RTS_WORLD:
           ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_DEFENSE_PROTECTED:
+        case AllianceWarTypeEnum.ESSOS_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_REVENGEWAR:
+        case AllianceWarTypeEnum.LOST_PLACE:
           ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_USE_ACTIVATION:
+        case AllianceWarTypeEnum.NAVAL_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_ACTIVE_FORT:
+        case AllianceWarTypeEnum.GLORYWAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_BUILD_LAND_LV2:
+        case AllianceWarTypeEnum.RING_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_BUILD_LAND_LV3:
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_BUILD_PORT_LV2:
+        case AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_BUILD_PORT_LV3:
+        case AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_WIDELAND_LV1:
+        case AllianceWarTypeEnum.GLORY_ARENA:
           ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_WIDELAND_LV2:
+        case AllianceWarTypeEnum.RUIN_GUARD:
           ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
           break;
-        case AllianceWarTypeEnum.ALLIANCEWAR_WIDELAND_LV3:
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
           break;
         default:

@@ -219,13 +219,13 @@ namespace com.quareno.got.protocol
             // the three named members throws.
             switch (value)
             {
-                case SpreadCanonizedTaskStatus.UNACTIVITED:
+                case SpreadCanonizedTaskStatus.SPREAD_CANONIZED_TASK_PROCESSING:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case SpreadCanonizedTaskStatus.FINISHED:
+                case SpreadCanonizedTaskStatus.SPREAD_CANONIZED_TASK_COMPLETE:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case SpreadCanonizedTaskStatus.AWARDED:
+                case SpreadCanonizedTaskStatus.SPREAD_CANONIZED_TASK_DRAW:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -242,11 +242,11 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
                 case 1:
-                    return SpreadCanonizedTaskStatus.UNACTIVITED;
+                    return SpreadCanonizedTaskStatus.SPREAD_CANONIZED_TASK_PROCESSING;
                 case 2:
-                    return SpreadCanonizedTaskStatus.FINISHED;
+                    return SpreadCanonizedTaskStatus.SPREAD_CANONIZED_TASK_COMPLETE;
                 case 3:
-                    return SpreadCanonizedTaskStatus.AWARDED;
+                    return SpreadCanonizedTaskStatus.SPREAD_CANONIZED_TASK_DRAW;
                 default:
                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.SpreadCanonizedTaskStatus), raw);
                     // ThrowEnumException always throws, so this return only satisfies the
@@ -288,16 +288,16 @@ namespace com.quareno.got.protocol
             // switch below.
             switch (value)
             {
-                case SpreadCooperationTaskType.INVITE:
+                case SpreadCooperationTaskType.SPREAD_COOPERATION_TASK_ACTIVE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case SpreadCooperationTaskType.REGISTER:
+                case SpreadCooperationTaskType.SPREAD_COOPERATION_TASK_CASTLE_LEVEL:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case SpreadCooperationTaskType.HELP:
+                case SpreadCooperationTaskType.SPREAD_COOPERATION_TASK_PLAYER_LEVEL:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case SpreadCooperationTaskType.AWARD:
+                case SpreadCooperationTaskType.SPREAD_COOPERATION_TASK_PLAYER_NUM:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -313,13 +313,13 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
                 case 1:
-                    return SpreadCooperationTaskType.INVITE;
+                    return SpreadCooperationTaskType.SPREAD_COOPERATION_TASK_ACTIVE;
                 case 2:
-                    return SpreadCooperationTaskType.REGISTER;
+                    return SpreadCooperationTaskType.SPREAD_COOPERATION_TASK_CASTLE_LEVEL;
                 case 3:
-                    return SpreadCooperationTaskType.HELP;
+                    return SpreadCooperationTaskType.SPREAD_COOPERATION_TASK_PLAYER_LEVEL;
                 case 4:
-                    return SpreadCooperationTaskType.AWARD;
+                    return SpreadCooperationTaskType.SPREAD_COOPERATION_TASK_PLAYER_NUM;
                 default:
                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.SpreadCooperationTaskType), raw);
                     return default(SpreadCooperationTaskType);
@@ -444,7 +444,7 @@ namespace com.quareno.got.protocol
                 NetworkProtoSerializer.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SpyEmailShareSummary), instance.GetType());
             // The email is written only when it is set. With a null email the message holds only
             // extension data.
-            global::com.quareno.got.protocol.user.EmailSummary email = instance.email;
+            global::com.quareno.got.protocol.EmailSummary email = instance.email;
             SubItemToken emailToken;
             if (email != null)
             {
@@ -469,11 +469,11 @@ namespace com.quareno.got.protocol
                         ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    global::com.quareno.got.protocol.user.EmailSummary existingEmail = instance.email;
+                    global::com.quareno.got.protocol.EmailSummary existingEmail = instance.email;
                     SubItemToken emailToken = ProtoReader.StartSubItem(reader);
-                    global::com.quareno.got.protocol.user.EmailSummary readEmail = Read(existingEmail, reader);
+                    global::com.quareno.got.protocol.EmailSummary readEmail = Read(existingEmail, reader);
                     ProtoReader.EndSubItem(emailToken, reader);
-                    global::com.quareno.got.protocol.user.EmailSummary email = readEmail;
+                    global::com.quareno.got.protocol.EmailSummary email = readEmail;
                     if (email != null)
                         instance.email = email;
                 }
@@ -507,10 +507,10 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (formationType)
             {
-                case global::com.quareno.got.protocol.PlayerFormationType.DEFENCE_FORMATION_TYPE:
+                case global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION_TYPE:
+                case global::com.quareno.got.protocol.PlayerFormationType.DEFENSE_FORMATION:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -540,10 +540,10 @@ namespace com.quareno.got.protocol
                     switch (raw)
                     {
                         case 1:
-                            formationType = global::com.quareno.got.protocol.PlayerFormationType.DEFENCE_FORMATION_TYPE;
+                            formationType = global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION;
                             break;
                         case 2:
-                            formationType = global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION_TYPE;
+                            formationType = global::com.quareno.got.protocol.PlayerFormationType.DEFENSE_FORMATION;
                             break;
                         default:
                             // An unknown formation number throws, so the whole request fails to
@@ -600,10 +600,10 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.PlayerFormationType formationType = typeValue;
             switch (formationType)
             {
-                case global::com.quareno.got.protocol.PlayerFormationType.DEFENCE_FORMATION_TYPE:
+                case global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION_TYPE:
+                case global::com.quareno.got.protocol.PlayerFormationType.DEFENSE_FORMATION:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -686,10 +686,10 @@ namespace com.quareno.got.protocol
                             switch (raw)
                             {
                                 case 1:
-                                    formationType = global::com.quareno.got.protocol.PlayerFormationType.DEFENCE_FORMATION_TYPE;
+                                    formationType = global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION;
                                     break;
                                 case 2:
-                                    formationType = global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION_TYPE;
+                                    formationType = global::com.quareno.got.protocol.PlayerFormationType.DEFENSE_FORMATION;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.PlayerFormationType), raw);
@@ -731,10 +731,10 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.PlayerFormationType formationType = typeValue;
             switch (formationType)
             {
-                case global::com.quareno.got.protocol.PlayerFormationType.DEFENCE_FORMATION_TYPE:
+                case global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION_TYPE:
+                case global::com.quareno.got.protocol.PlayerFormationType.DEFENSE_FORMATION:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -773,10 +773,10 @@ namespace com.quareno.got.protocol
                         switch (raw)
                         {
                             case 1:
-                                formationType = global::com.quareno.got.protocol.PlayerFormationType.DEFENCE_FORMATION_TYPE;
+                                formationType = global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION;
                                 break;
                             case 2:
-                                formationType = global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION_TYPE;
+                                formationType = global::com.quareno.got.protocol.PlayerFormationType.DEFENSE_FORMATION;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.PlayerFormationType), raw);
@@ -820,10 +820,10 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.PlayerFormationType formationType = typeValue;
             switch (formationType)
             {
-                case global::com.quareno.got.protocol.PlayerFormationType.DEFENCE_FORMATION_TYPE:
+                case global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION_TYPE:
+                case global::com.quareno.got.protocol.PlayerFormationType.DEFENSE_FORMATION:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -863,10 +863,10 @@ namespace com.quareno.got.protocol
                         switch (raw)
                         {
                             case 1:
-                                formationType = global::com.quareno.got.protocol.PlayerFormationType.DEFENCE_FORMATION_TYPE;
+                                formationType = global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION;
                                 break;
                             case 2:
-                                formationType = global::com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION_TYPE;
+                                formationType = global::com.quareno.got.protocol.PlayerFormationType.DEFENSE_FORMATION;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.PlayerFormationType), raw);
@@ -905,31 +905,31 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.SrpgFormationType formationType = typeValue;
             switch (formationType)
             {
-                case global::com.quareno.got.protocol.SrpgFormationType.TROOP_1:
+                case global::com.quareno.got.protocol.SrpgFormationType.PVE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.quareno.got.protocol.SrpgFormationType.TROOP_2:
+                case global::com.quareno.got.protocol.SrpgFormationType.PVP_ATTACK:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::com.quareno.got.protocol.SrpgFormationType.TROOP_3:
+                case global::com.quareno.got.protocol.SrpgFormationType.PVP_DEFEND:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case global::com.quareno.got.protocol.SrpgFormationType.TROOP_4:
+                case global::com.quareno.got.protocol.SrpgFormationType.WILD_MONSTER:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case global::com.quareno.got.protocol.SrpgFormationType.TROOP_5:
+                case global::com.quareno.got.protocol.SrpgFormationType.LEGION_BOSS:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case global::com.quareno.got.protocol.SrpgFormationType.TROOP_6:
+                case global::com.quareno.got.protocol.SrpgFormationType.BURNING_CRUSADE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case global::com.quareno.got.protocol.SrpgFormationType.TROOP_7:
+                case global::com.quareno.got.protocol.SrpgFormationType.NEW_PVE:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case global::com.quareno.got.protocol.SrpgFormationType.TROOP_8:
+                case global::com.quareno.got.protocol.SrpgFormationType.BOUNTY_PLUS:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case global::com.quareno.got.protocol.SrpgFormationType.TROOP_9:
+                case global::com.quareno.got.protocol.SrpgFormationType.ADVISER_EXPLORE:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
                 default:

@@ -22,7 +22,7 @@ namespace com.quareno.got.protocol {
             // Holds the last decoded war type and starts as EMPTY. The instance's warType is
             // assigned only when field 3 is present, so an absent field leaves the instance's own
             // value untouched.
-            com.quareno.got.protocol.AllianceWarTypeEnum Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY;
+            com.quareno.got.protocol.AllianceWarTypeEnum Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             // The loop ends when ReadFieldHeader returns 0, which is the end of the message or of
             // the enclosing sub-item.
             while (((num = P_1.ReadFieldHeader()) > 0)) {
@@ -113,52 +113,52 @@ namespace com.quareno.got.protocol {
                         // war-type switch in this class, or values will not round-trip.
                         switch (War_type) {
                             case 0:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.FULLSERVER;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.CELEBRATION;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.ACTIVITY;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.BATTLEBALL;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.QUARTERFINALS;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.SEMIFINAL;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.FINAL;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.III_PLACE;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.IV_PLACE;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.IX_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.X_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.XI_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.XII_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.XIII_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), War_type);
@@ -205,19 +205,19 @@ namespace com.quareno.got.protocol {
         private static void Write(com.quareno.got.protocol.AllianceWarTaskStatus P_0, ProtoBuf.ProtoWriter P_1) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0) {
-                case com.quareno.got.protocol.AllianceWarTaskStatus.ENABLED:
+                case com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_NO:
                     ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTaskStatus.DISABLED:
+                case com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_PROCESSING:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTaskStatus.DONE:
+                case com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_FINSH:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTaskStatus.RECEIVED:
+                case com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_AWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTaskStatus.RECEIVABLE:
+                case com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_OUT:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     return;
                 default:
@@ -236,18 +236,18 @@ namespace com.quareno.got.protocol {
             int num = P_1.ReadInt32();
             switch (num) {
                 case 0:
-                    return com.quareno.got.protocol.AllianceWarTaskStatus.ENABLED;
+                    return com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_NO;
                 case 1:
-                    return com.quareno.got.protocol.AllianceWarTaskStatus.DISABLED;
+                    return com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_PROCESSING;
                 case 2:
-                    return com.quareno.got.protocol.AllianceWarTaskStatus.DONE;
+                    return com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_FINSH;
                 case 3:
-                    return com.quareno.got.protocol.AllianceWarTaskStatus.RECEIVED;
+                    return com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_AWARD;
                 case 4:
-                    return com.quareno.got.protocol.AllianceWarTaskStatus.RECEIVABLE;
+                    return com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_OUT;
                 default:
                     P_1.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTaskStatus), num);
-                    return com.quareno.got.protocol.AllianceWarTaskStatus.ENABLED;
+                    return com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_NO;
             }
         }
         
@@ -263,13 +263,13 @@ namespace com.quareno.got.protocol {
             // REWARDS_I, REWARDS_ELIM or REWARDS_LAST stops the write through ThrowEnumException.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (match_level) {
-                case com.quareno.got.protocol.AllianceWarMatchLevelEnum.REWARDS_I:
+                case com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarMatchLevelEnum.REWARDS_ELIM:
+                case com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_JIA_LEAGUE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarMatchLevelEnum.REWARDS_LAST:
+                case com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_YI_LEAGUE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
                 default:
@@ -284,56 +284,56 @@ namespace com.quareno.got.protocol {
             com.quareno.got.protocol.AllianceWarTypeEnum war_type = P_0.warType;
             // An EMPTY war type is left off the wire entirely. A reader then never assigns warType
             // and keeps whatever value the target instance already held.
-            if (((war_type == com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY)
+            if (((war_type == com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
                         == false)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 switch (war_type) {
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.FULLSERVER:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.CELEBRATION:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ACTIVITY:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                         ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.BATTLEBALL:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.QUARTERFINALS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                         ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.SEMIFINAL:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.FINAL:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                         ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.III_PLACE:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.IV_PLACE:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.IX_ROUND:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.X_ROUND:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                         ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.XI_ROUND:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                         ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.XII_ROUND:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                         ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.XIII_ROUND:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                         break;
                     default:
@@ -356,7 +356,7 @@ namespace com.quareno.got.protocol {
             // default(AllianceWarMatchLevelEnum) only seeds the local variable. The instance's
             // matchLevel is assigned only when field 1 arrives.
             com.quareno.got.protocol.AllianceWarMatchLevelEnum Dummy = default(com.quareno.got.protocol.AllianceWarMatchLevelEnum);
-            com.quareno.got.protocol.AllianceWarTypeEnum Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY;
+            com.quareno.got.protocol.AllianceWarTypeEnum Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             while (((num = P_1.ReadFieldHeader()) > 0)) {
                 switch (num) {
                     case 1:
@@ -375,13 +375,13 @@ namespace com.quareno.got.protocol {
                         // three members.
                         switch (match_level) {
                             case 1:
-                                Dummy = com.quareno.got.protocol.AllianceWarMatchLevelEnum.REWARDS_I;
+                                Dummy = com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_SUPER_LEAGUE;
                                 break;
                             case 2:
-                                Dummy = com.quareno.got.protocol.AllianceWarMatchLevelEnum.REWARDS_ELIM;
+                                Dummy = com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_JIA_LEAGUE;
                                 break;
                             case 3:
-                                Dummy = com.quareno.got.protocol.AllianceWarMatchLevelEnum.REWARDS_LAST;
+                                Dummy = com.quareno.got.protocol.AllianceWarMatchLevelEnum.A_WAR_LEVEL_YI_LEAGUE;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarMatchLevelEnum), match_level);
@@ -418,52 +418,52 @@ namespace com.quareno.got.protocol {
                         War_type = P_1.ReadInt32();
                         switch (War_type) {
                             case 0:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.FULLSERVER;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.CELEBRATION;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.ACTIVITY;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.BATTLEBALL;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.QUARTERFINALS;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.SEMIFINAL;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.FINAL;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.III_PLACE;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.IV_PLACE;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.IX_ROUND;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.X_ROUND;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.XI_ROUND;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.XII_ROUND;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.XIII_ROUND;
+                                Dummy2 = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), War_type);
@@ -527,56 +527,56 @@ namespace com.quareno.got.protocol {
             com.quareno.got.protocol.AllianceWarTypeEnum war_type = P_0.warType;
             // When warType is EMPTY, field 2 is not written. The reader below then leaves the
             // instance's warType unassigned.
-            if (((war_type == com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY)
+            if (((war_type == com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
                         == false)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 switch (war_type) {
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.FULLSERVER:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.CELEBRATION:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.ACTIVITY:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                         ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.BATTLEBALL:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.QUARTERFINALS:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                         ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.SEMIFINAL:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.FINAL:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                         ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.III_PLACE:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.IV_PLACE:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.IX_ROUND:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.X_ROUND:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                         ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.XI_ROUND:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                         ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.XII_ROUND:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                         ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                         break;
-                    case com.quareno.got.protocol.AllianceWarTypeEnum.XIII_ROUND:
+                    case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                         break;
                     default:
@@ -594,7 +594,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static com.quareno.got.protocol.AllianceWarTopAlliancesResponse Read(com.quareno.got.protocol.AllianceWarTopAlliancesResponse P_0, ProtoBuf.ProtoReader P_1) {
             int num;
-            com.quareno.got.protocol.AllianceWarTypeEnum Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY;
+            com.quareno.got.protocol.AllianceWarTypeEnum Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             while (((num = P_1.ReadFieldHeader()) > 0)) {
                 switch (num) {
                     case 1:
@@ -644,52 +644,52 @@ namespace com.quareno.got.protocol {
                         war_type = P_1.ReadInt32();
                         switch (war_type) {
                             case 0:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.FULLSERVER;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.CELEBRATION;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.ACTIVITY;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.BATTLEBALL;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.QUARTERFINALS;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.SEMIFINAL;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.FINAL;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.III_PLACE;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.IV_PLACE;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.IX_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.X_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.XI_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.XII_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.XIII_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), war_type);
@@ -730,52 +730,52 @@ namespace com.quareno.got.protocol {
         private static void Write(com.quareno.got.protocol.AllianceWarTypeEnum P_0, ProtoBuf.ProtoWriter P_1) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0) {
-                case com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.FULLSERVER:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CELEBRATION:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.ACTIVITY:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.BATTLEBALL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.QUARTERFINALS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.SEMIFINAL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.FINAL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.III_PLACE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.IV_PLACE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.IX_ROUND:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.X_ROUND:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.XI_ROUND:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.XII_ROUND:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     return;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.XIII_ROUND:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     return;
                 default:
@@ -792,40 +792,40 @@ namespace com.quareno.got.protocol {
             int num = P_1.ReadInt32();
             switch (num) {
                 case 0:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                 case 1:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                 case 2:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.FULLSERVER;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 case 3:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.CELEBRATION;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                 case 4:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.ACTIVITY;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                 case 5:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.BATTLEBALL;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                 case 6:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.QUARTERFINALS;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                 case 7:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.SEMIFINAL;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                 case 8:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.FINAL;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                 case 9:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.III_PLACE;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                 case 10:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.IV_PLACE;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 case 11:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.IX_ROUND;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                 case 12:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.X_ROUND;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                 case 13:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.XI_ROUND;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                 case 14:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.XII_ROUND;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                 case 15:
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.XIII_ROUND;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 default:
                     P_1.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), num);
-                    return com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY;
+                    return com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             }
         }
         
@@ -851,52 +851,52 @@ namespace com.quareno.got.protocol {
             // this message therefore always sees field 2.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             switch (war_type) {
-                case com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.FULLSERVER:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CELEBRATION:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.ACTIVITY:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.BATTLEBALL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.QUARTERFINALS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.SEMIFINAL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.FINAL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.III_PLACE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.IV_PLACE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.IX_ROUND:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.X_ROUND:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.XI_ROUND:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.XII_ROUND:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.XIII_ROUND:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
                 default:
@@ -913,7 +913,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static com.quareno.got.protocol.AllianceWarWallDefenceInfoRequest Read(com.quareno.got.protocol.AllianceWarWallDefenceInfoRequest P_0, ProtoBuf.ProtoReader P_1) {
             int num;
-            com.quareno.got.protocol.AllianceWarTypeEnum Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY;
+            com.quareno.got.protocol.AllianceWarTypeEnum Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             while (((num = P_1.ReadFieldHeader()) > 0)) {
                 switch (num) {
                     case 1:
@@ -944,52 +944,52 @@ namespace com.quareno.got.protocol {
                         war_type = P_1.ReadInt32();
                         switch (war_type) {
                             case 0:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.EMPTY;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.FULLSERVER;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.CELEBRATION;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.ACTIVITY;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.BATTLEBALL;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.QUARTERFINALS;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.SEMIFINAL;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.FINAL;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.III_PLACE;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.IV_PLACE;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.IX_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.X_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.XI_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.XII_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.XIII_ROUND;
+                                Dummy = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), war_type);

@@ -35,31 +35,31 @@ namespace com.quareno.got.protocol
                         switch(formationValue)
                         {
                             case 1:
-                                _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Red;
+                                _formationType = com.quareno.got.protocol.SrpgFormationType.PVE;
                                 break;
                             case 2:
-                                _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Blue;
+                                _formationType = com.quareno.got.protocol.SrpgFormationType.PVP_ATTACK;
                                 break;
                             case 3:
-                                _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Yellow;
+                                _formationType = com.quareno.got.protocol.SrpgFormationType.PVP_DEFEND;
                                 break;
                             case 4:
-                                _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Green;
+                                _formationType = com.quareno.got.protocol.SrpgFormationType.WILD_MONSTER;
                                 break;
                             case 5:
-                                _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Purple;
+                                _formationType = com.quareno.got.protocol.SrpgFormationType.LEGION_BOSS;
                                 break;
                             case 6:
-                                _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Red2;
+                                _formationType = com.quareno.got.protocol.SrpgFormationType.BURNING_CRUSADE;
                                 break;
                             case 7:
-                                _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Blue2;
+                                _formationType = com.quareno.got.protocol.SrpgFormationType.NEW_PVE;
                                 break;
                             case 8:
-                                _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Yellow2;
+                                _formationType = com.quareno.got.protocol.SrpgFormationType.BOUNTY_PLUS;
                                 break;
                             case 9:
-                                _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Green2;
+                                _formationType = com.quareno.got.protocol.SrpgFormationType.ADVISER_EXPLORE;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(com.quareno.got.protocol.SrpgFormationType), formationValue);
@@ -345,41 +345,41 @@ namespace com.quareno.got.protocol
             switch(__formationType)
             {
                 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Red:
+                case com.quareno.got.protocol.SrpgFormationType.PVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Blue:
+                case com.quareno.got.protocol.SrpgFormationType.PVP_ATTACK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 
 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Yellow:
+                case com.quareno.got.protocol.SrpgFormationType.PVP_DEFEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Green:
+                case com.quareno.got.protocol.SrpgFormationType.WILD_MONSTER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 
 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Purple:
+                case com.quareno.got.protocol.SrpgFormationType.LEGION_BOSS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Red2:
+                case com.quareno.got.protocol.SrpgFormationType.BURNING_CRUSADE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Blue2:
+                case com.quareno.got.protocol.SrpgFormationType.NEW_PVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Yellow2:
+                case com.quareno.got.protocol.SrpgFormationType.BOUNTY_PLUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Green2:
+                case com.quareno.got.protocol.SrpgFormationType.ADVISER_EXPLORE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
 
@@ -408,35 +408,35 @@ namespace com.quareno.got.protocol
                 {
                     
                     case 1:
-                        _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Red;
+                        _formationType = com.quareno.got.protocol.SrpgFormationType.PVE;
                         break;
                     case 2:
-                        _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Blue;
+                        _formationType = com.quareno.got.protocol.SrpgFormationType.PVP_ATTACK;
                         break;
                     
                     case 3:
-                        _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Yellow;
+                        _formationType = com.quareno.got.protocol.SrpgFormationType.PVP_DEFEND;
                         break;
                     case 4:
-                        _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Green;
+                        _formationType = com.quareno.got.protocol.SrpgFormationType.WILD_MONSTER;
                         break;
                     
                     case 5:
-                        _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Purple;
+                        _formationType = com.quareno.got.protocol.SrpgFormationType.LEGION_BOSS;
                         break;
                     case 6:
-                        _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Red2;
+                        _formationType = com.quareno.got.protocol.SrpgFormationType.BURNING_CRUSADE;
                         break;
                     
                     case 7:
-                        _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Blue2;
+                        _formationType = com.quareno.got.protocol.SrpgFormationType.NEW_PVE;
                         break;
                     case 8:
-                        _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Yellow2;
+                        _formationType = com.quareno.got.protocol.SrpgFormationType.BOUNTY_PLUS;
                         break;
                     
                     case 9:
-                        _formationType = com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Green2;
+                        _formationType = com.quareno.got.protocol.SrpgFormationType.ADVISER_EXPLORE;
                         break;
                     default:
                         source.ThrowEnumException(typeof(com.quareno.got.protocol.SrpgFormationType), formationValue);
@@ -518,41 +518,41 @@ namespace com.quareno.got.protocol
             switch(__data)
             {
                 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Red:
+                case com.quareno.got.protocol.SrpgFormationType.PVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Blue:
+                case com.quareno.got.protocol.SrpgFormationType.PVP_ATTACK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 
 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Yellow:
+                case com.quareno.got.protocol.SrpgFormationType.PVP_DEFEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Green:
+                case com.quareno.got.protocol.SrpgFormationType.WILD_MONSTER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 
 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Purple:
+                case com.quareno.got.protocol.SrpgFormationType.LEGION_BOSS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Red2:
+                case com.quareno.got.protocol.SrpgFormationType.BURNING_CRUSADE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Blue2:
+                case com.quareno.got.protocol.SrpgFormationType.NEW_PVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Yellow2:
+                case com.quareno.got.protocol.SrpgFormationType.BOUNTY_PLUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
 
-                case com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Green2:
+                case com.quareno.got.protocol.SrpgFormationType.ADVISER_EXPLORE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
 
@@ -572,29 +572,29 @@ namespace com.quareno.got.protocol
             switch(formationValue)
             {
                 case 1:
-                    return com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Red;
+                    return com.quareno.got.protocol.SrpgFormationType.PVE;
                 case 2:
-                    return com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Blue;
+                    return com.quareno.got.protocol.SrpgFormationType.PVP_ATTACK;
                 
                 
                 case 3:
-                    return com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Yellow;
+                    return com.quareno.got.protocol.SrpgFormationType.PVP_DEFEND;
                 case 4:
-                    return com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Green;
+                    return com.quareno.got.protocol.SrpgFormationType.WILD_MONSTER;
                 
                 
                 case 5:
-                    return com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Purple;
+                    return com.quareno.got.protocol.SrpgFormationType.LEGION_BOSS;
                 case 6:
-                    return com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Red2;
+                    return com.quareno.got.protocol.SrpgFormationType.BURNING_CRUSADE;
                 
                 case 7:
-                    return com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Blue2;
+                    return com.quareno.got.protocol.SrpgFormationType.NEW_PVE;
                 case 8:
-                    return com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Yellow2;
+                    return com.quareno.got.protocol.SrpgFormationType.BOUNTY_PLUS;
                 
                 case 9:
-                    return com.quareno.got.protocol.SrpgFormationType.SrpgFormation_Green2;
+                    return com.quareno.got.protocol.SrpgFormationType.ADVISER_EXPLORE;
                 default:
                     source.ThrowEnumException(typeof(com.quareno.got.protocol.SrpgFormationType), formationValue);
                     // Reached only to satisfy the compiler. ThrowEnumException throws, so None is

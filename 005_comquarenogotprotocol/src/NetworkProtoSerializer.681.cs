@@ -369,127 +369,127 @@ namespace com.quareno.got.protocol
             // request carrying it fails in the default branch instead of being sent.
             switch (channelValue)
             {
-                case global::com.quareno.got.protocol.ChatChannel.CC_FAMILY:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_CAMP:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_1:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_2:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_3:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_4:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_5:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_6:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_7:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_8:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_9:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_10:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_11:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_12:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_13:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_14:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_15:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_16:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_17:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_18:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_PHOTO_ALBUM:
+                case global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                         break;
@@ -560,127 +560,127 @@ namespace com.quareno.got.protocol
                             {
                                 case 1:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_FAMILY;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
                                         break;
                                     }
 
                                 case 2:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_CAMP;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
                                         break;
                                     }
 
                                 case 3:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_1;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
                                         break;
                                     }
 
                                 case 4:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_2;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
                                         break;
                                     }
 
                                 case 5:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_3;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
                                         break;
                                     }
 
                                 case 6:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_4;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
                                         break;
                                     }
 
                                 case 7:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_5;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
                                         break;
                                     }
 
                                 case 8:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_6;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
                                         break;
                                     }
 
                                 case 9:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_7;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                         break;
                                     }
 
                                 case 10:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_8;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
                                         break;
                                     }
 
                                 case 11:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_9;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
                                         break;
                                     }
 
                                 case 12:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_10;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
                                         break;
                                     }
 
                                 case 13:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_11;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
                                         break;
                                     }
 
                                 case 14:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_12;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
                                         break;
                                     }
 
                                 case 15:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_13;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                         break;
                                     }
 
                                 case 16:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_14;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE;
                                         break;
                                     }
 
                                 case 17:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_15;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA;
                                         break;
                                     }
 
                                 case 18:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_16;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                         break;
                                     }
 
                                 case 19:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_17;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP;
                                         break;
                                     }
 
                                 case 20:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_18;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                         break;
                                     }
 
                                 case 21:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_PHOTO_ALBUM;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR;
                                         break;
                                     }
 
@@ -827,127 +827,127 @@ namespace com.quareno.got.protocol
             // it and any unlisted value fall to the default branch.
             switch (channelValue)
             {
-                case global::com.quareno.got.protocol.ChatChannel.CC_FAMILY:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_CAMP:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_1:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_2:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_3:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_4:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_5:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_6:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_7:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_8:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_9:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_10:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_11:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_12:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_13:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_14:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_15:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_16:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_17:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_18:
+                case global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                         break;
                     }
 
-                case global::com.quareno.got.protocol.ChatChannel.CC_PHOTO_ALBUM:
+                case global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                         break;
@@ -1019,127 +1019,127 @@ namespace com.quareno.got.protocol
                             {
                                 case 1:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_FAMILY;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
                                         break;
                                     }
 
                                 case 2:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_CAMP;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
                                         break;
                                     }
 
                                 case 3:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_1;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
                                         break;
                                     }
 
                                 case 4:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_2;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
                                         break;
                                     }
 
                                 case 5:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_3;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
                                         break;
                                     }
 
                                 case 6:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_4;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
                                         break;
                                     }
 
                                 case 7:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_5;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
                                         break;
                                     }
 
                                 case 8:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_6;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
                                         break;
                                     }
 
                                 case 9:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_7;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                         break;
                                     }
 
                                 case 10:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_8;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
                                         break;
                                     }
 
                                 case 11:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_9;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
                                         break;
                                     }
 
                                 case 12:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_10;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
                                         break;
                                     }
 
                                 case 13:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_11;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
                                         break;
                                     }
 
                                 case 14:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_12;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
                                         break;
                                     }
 
                                 case 15:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_13;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                         break;
                                     }
 
                                 case 16:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_14;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE;
                                         break;
                                     }
 
                                 case 17:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_15;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA;
                                         break;
                                     }
 
                                 case 18:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_16;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                         break;
                                     }
 
                                 case 19:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_17;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP;
                                         break;
                                     }
 
                                 case 20:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_18;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                         break;
                                     }
 
                                 case 21:
                                     {
-                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_PHOTO_ALBUM;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR;
                                         break;
                                     }
 
@@ -1324,19 +1324,19 @@ namespace com.quareno.got.protocol
             // match the table in the Read below.
             switch (value)
             {
-                case global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_DO_NOT_NEED_REPLY:
+                case global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.OnExchange:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         return;
                     }
 
-                case global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_NEED_MORE_CHIP_REPLY:
+                case global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.Exchanging:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         return;
                     }
 
-                case global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_COD_CONFIRM:
+                case global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.Invalid:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         return;
@@ -1360,17 +1360,17 @@ namespace com.quareno.got.protocol
             {
                 case 1:
                     {
-                        return global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_DO_NOT_NEED_REPLY;
+                        return global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.OnExchange;
                     }
 
                 case 2:
                     {
-                        return global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_NEED_MORE_CHIP_REPLY;
+                        return global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.Exchanging;
                     }
 
                 case 3:
                     {
-                        return global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_COD_CONFIRM;
+                        return global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.Invalid;
                     }
             }
             // Any other number raises a ProtoException here. The return after it exists only so

@@ -20,18 +20,18 @@ namespace com.quareno.got.protocol
       // Field 3 is left off the wire when status is CHAT_STATUS_BLOCKED. Read then never touches
       // obj.status, so the receiver keeps whatever value its instance already holds for that
       // field.
-      if(status != (StagePhotoExchangeChatStatus.CHAT_STATUS_BLOCKED))
+      if(status != (StagePhotoExchangeChatStatus.OnExchange))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         switch (status)
         {
-          case StagePhotoExchangeChatStatus.CHAT_STATUS_BLOCKED:
+          case StagePhotoExchangeChatStatus.OnExchange:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-          case StagePhotoExchangeChatStatus.CHAT_STATUS_NORMAL:
+          case StagePhotoExchangeChatStatus.Exchanging:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
-          case StagePhotoExchangeChatStatus.CHAT_STATUS_CLOSED:
+          case StagePhotoExchangeChatStatus.Invalid:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
             break;
           default:
@@ -119,13 +119,13 @@ namespace com.quareno.got.protocol
               switch (rawStatus)
               {
                 case 1:
-                  status = StagePhotoExchangeChatStatus.CHAT_STATUS_BLOCKED;
+                  status = StagePhotoExchangeChatStatus.OnExchange;
                   break;
                 case 2:
-                  status = StagePhotoExchangeChatStatus.CHAT_STATUS_NORMAL;
+                  status = StagePhotoExchangeChatStatus.Exchanging;
                   break;
                 case 3:
-                  status = StagePhotoExchangeChatStatus.CHAT_STATUS_CLOSED;
+                  status = StagePhotoExchangeChatStatus.Invalid;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(StagePhotoExchangeChatStatus), rawStatus);
@@ -393,70 +393,70 @@ namespace com.quareno.got.protocol
       // InvadeStage value makes Write throw, so stage must hold a listed member before sending.
       switch (stage)
       {
-        case InvadeStage.INVADE_BIGBIG:
+        case InvadeStage.InvadeStageNew:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           break;
-        case InvadeStage.INVADE_DIANHUOLUYUAN:
+        case InvadeStage.InvadeStageSearching:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           break;
-        case InvadeStage.INVADE_HANFENG:
+        case InvadeStage.InvadeStageApproaching:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
           break;
-        case InvadeStage.INVADE_KIT:
+        case InvadeStage.InvadeStageOccupying:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
           break;
-        case InvadeStage.INVADE_KOUSHAWANWU:
+        case InvadeStage.InvadeStageOccupingReturn:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
           break;
-        case InvadeStage.INVADE_KOUSHAZHUZAI:
+        case InvadeStage.InvadeStageAttacking:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
           break;
-        case InvadeStage.INVADE_LUMIAO:
+        case InvadeStage.InvadeStageAttackingReturn:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
           break;
-        case InvadeStage.INVADE_QINYINJIUQIAN:
+        case InvadeStage.InvadeStageReturn:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
           break;
-        case InvadeStage.INVADE_QIXIAZHILIANG:
+        case InvadeStage.InvadeStageInRadius_1:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
           break;
-        case InvadeStage.INVADE_SAIBIDEABA:
+        case InvadeStage.InvadeStageInRadius_2:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
           break;
-        case InvadeStage.INVADE_SAIRENKUYI:
+        case InvadeStage.InvadeStageInRadius_3:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
           break;
-        case InvadeStage.INVADE_SAIWEIAIDENGJIAOLU:
+        case InvadeStage.InvadeStageInRadius_4:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
           break;
-        case InvadeStage.INVADE_TIELIANHUJIA:
+        case InvadeStage.InvadeStageHoleOccupying:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
           break;
-        case InvadeStage.INVADE_TISHENGZHUANSHUXING:
+        case InvadeStage.InvadeStageHoleOccupingReturn:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
           break;
-        case InvadeStage.INVADE_TONGJINJIAN:
+        case InvadeStage.InvadeStageDuelArriving:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
           break;
-        case InvadeStage.INVADE_VALLELEYORON:
+        case InvadeStage.InvadeStageDuelPreparing:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
           break;
-        case InvadeStage.INVADE_WEINITIANYANGCHAN:
+        case InvadeStage.InvadeStageDuelStarted:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
           break;
-        case InvadeStage.INVADE_WENZAIJUNXIA:
+        case InvadeStage.InvadeStageDuelReturning:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
           break;
-        case InvadeStage.INVADE_XIAZAHUILANG:
+        case InvadeStage.InvadeStageFinishForceMarch:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
           break;
-        case InvadeStage.INVADE_XIAZHUANG:
+        case InvadeStage.InvadeStageStayingInInviter:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
           break;
-        case InvadeStage.INVADE_XIAZWANT:
+        case InvadeStage.InvadeStageStayingInTarget:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
           break;
-        case InvadeStage.INVADE_YONGBAOKANGJIANG:
+        case InvadeStage.InvadeStageJiebiaoAgentAttacked:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
           break;
         default:
@@ -500,70 +500,70 @@ namespace com.quareno.got.protocol
               switch (rawStage)
               {
                 case 1:
-                  stage = InvadeStage.INVADE_BIGBIG;
+                  stage = InvadeStage.InvadeStageNew;
                   break;
                 case 2:
-                  stage = InvadeStage.INVADE_DIANHUOLUYUAN;
+                  stage = InvadeStage.InvadeStageSearching;
                   break;
                 case 3:
-                  stage = InvadeStage.INVADE_HANFENG;
+                  stage = InvadeStage.InvadeStageApproaching;
                   break;
                 case 4:
-                  stage = InvadeStage.INVADE_KIT;
+                  stage = InvadeStage.InvadeStageOccupying;
                   break;
                 case 5:
-                  stage = InvadeStage.INVADE_KOUSHAWANWU;
+                  stage = InvadeStage.InvadeStageOccupingReturn;
                   break;
                 case 6:
-                  stage = InvadeStage.INVADE_KOUSHAZHUZAI;
+                  stage = InvadeStage.InvadeStageAttacking;
                   break;
                 case 7:
-                  stage = InvadeStage.INVADE_LUMIAO;
+                  stage = InvadeStage.InvadeStageAttackingReturn;
                   break;
                 case 8:
-                  stage = InvadeStage.INVADE_QINYINJIUQIAN;
+                  stage = InvadeStage.InvadeStageReturn;
                   break;
                 case 9:
-                  stage = InvadeStage.INVADE_QIXIAZHILIANG;
+                  stage = InvadeStage.InvadeStageInRadius_1;
                   break;
                 case 10:
-                  stage = InvadeStage.INVADE_SAIBIDEABA;
+                  stage = InvadeStage.InvadeStageInRadius_2;
                   break;
                 case 11:
-                  stage = InvadeStage.INVADE_SAIRENKUYI;
+                  stage = InvadeStage.InvadeStageInRadius_3;
                   break;
                 case 12:
-                  stage = InvadeStage.INVADE_SAIWEIAIDENGJIAOLU;
+                  stage = InvadeStage.InvadeStageInRadius_4;
                   break;
                 case 13:
-                  stage = InvadeStage.INVADE_TIELIANHUJIA;
+                  stage = InvadeStage.InvadeStageHoleOccupying;
                   break;
                 case 14:
-                  stage = InvadeStage.INVADE_TISHENGZHUANSHUXING;
+                  stage = InvadeStage.InvadeStageHoleOccupingReturn;
                   break;
                 case 15:
-                  stage = InvadeStage.INVADE_TONGJINJIAN;
+                  stage = InvadeStage.InvadeStageDuelArriving;
                   break;
                 case 16:
-                  stage = InvadeStage.INVADE_VALLELEYORON;
+                  stage = InvadeStage.InvadeStageDuelPreparing;
                   break;
                 case 17:
-                  stage = InvadeStage.INVADE_WEINITIANYANGCHAN;
+                  stage = InvadeStage.InvadeStageDuelStarted;
                   break;
                 case 18:
-                  stage = InvadeStage.INVADE_WENZAIJUNXIA;
+                  stage = InvadeStage.InvadeStageDuelReturning;
                   break;
                 case 19:
-                  stage = InvadeStage.INVADE_XIAZAHUILANG;
+                  stage = InvadeStage.InvadeStageFinishForceMarch;
                   break;
                 case 20:
-                  stage = InvadeStage.INVADE_XIAZHUANG;
+                  stage = InvadeStage.InvadeStageStayingInInviter;
                   break;
                 case 21:
-                  stage = InvadeStage.INVADE_XIAZWANT;
+                  stage = InvadeStage.InvadeStageStayingInTarget;
                   break;
                 case 22:
-                  stage = InvadeStage.INVADE_YONGBAOKANGJIANG;
+                  stage = InvadeStage.InvadeStageJiebiaoAgentAttacked;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(InvadeStage), rawStage);
@@ -632,52 +632,52 @@ namespace com.quareno.got.protocol
       // written explicitly as 0 after the header; the field is never skipped for it.
       switch (type)
       {
-        case TreasureType.TREASURE_BAIJIN:
+        case TreasureType.TYPE_NONE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
           break;
-        case TreasureType.TREASURE_HONGBAORUYI:
+        case TreasureType.TYPE_KNIFE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           break;
-        case TreasureType.TREASURE_ZISELINGDANG:
+        case TreasureType.TYPE_SWORD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           break;
-        case TreasureType.TREASURE_DAMOYAOSHA:
+        case TreasureType.TYPE_AXE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
           break;
-        case TreasureType.TREASURE_XIONGSHI:
+        case TreasureType.TYPE_GUN:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
           break;
-        case TreasureType.TREASURE_JADEHORSE:
+        case TreasureType.TYPE_HAMMER:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
           break;
-        case TreasureType.TREASURE_COLORJEWEL:
+        case TreasureType.TYPE_DAGGER:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
           break;
-        case TreasureType.TREASURE_BEIJINGJIANZHONG:
+        case TreasureType.TYPE_PLATE_ARMOR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
           break;
-        case TreasureType.TREASURE_GUFENG:
+        case TreasureType.TYPE_HELMET:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
           break;
-        case TreasureType.TREASURE_BLUEWHITE:
+        case TreasureType.TYPE_ARM_GUARD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
           break;
-        case TreasureType.TREASURE_DINGSHU:
+        case TreasureType.TYPE_SPEAR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
           break;
-        case TreasureType.TREASURE_BAIWUTUKA:
+        case TreasureType.TYPE_BOW:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
           break;
-        case TreasureType.TREASURE_ZHAIQIE:
+        case TreasureType.TYPE_HALBERD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
           break;
-        case TreasureType.TREASURE_YUREN:
+        case TreasureType.TYPE_KNEE_GUARD:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
           break;
-        case TreasureType.TREASURE_AERZAMILA:
+        case TreasureType.TYPE_BREASTPLATE:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
           break;
-        case TreasureType.TREASURE_MOSHENYANJING:
+        case TreasureType.TYPE_SHOULDER_ARMOR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
           break;
         default:
@@ -714,52 +714,52 @@ namespace com.quareno.got.protocol
               switch (rawType)
               {
                 case 0:
-                  type = TreasureType.TREASURE_BAIJIN;
+                  type = TreasureType.TYPE_NONE;
                   break;
                 case 1:
-                  type = TreasureType.TREASURE_HONGBAORUYI;
+                  type = TreasureType.TYPE_KNIFE;
                   break;
                 case 2:
-                  type = TreasureType.TREASURE_ZISELINGDANG;
+                  type = TreasureType.TYPE_SWORD;
                   break;
                 case 3:
-                  type = TreasureType.TREASURE_DAMOYAOSHA;
+                  type = TreasureType.TYPE_AXE;
                   break;
                 case 4:
-                  type = TreasureType.TREASURE_XIONGSHI;
+                  type = TreasureType.TYPE_GUN;
                   break;
                 case 5:
-                  type = TreasureType.TREASURE_JADEHORSE;
+                  type = TreasureType.TYPE_HAMMER;
                   break;
                 case 6:
-                  type = TreasureType.TREASURE_COLORJEWEL;
+                  type = TreasureType.TYPE_DAGGER;
                   break;
                 case 7:
-                  type = TreasureType.TREASURE_BEIJINGJIANZHONG;
+                  type = TreasureType.TYPE_PLATE_ARMOR;
                   break;
                 case 8:
-                  type = TreasureType.TREASURE_GUFENG;
+                  type = TreasureType.TYPE_HELMET;
                   break;
                 case 9:
-                  type = TreasureType.TREASURE_BLUEWHITE;
+                  type = TreasureType.TYPE_ARM_GUARD;
                   break;
                 case 10:
-                  type = TreasureType.TREASURE_DINGSHU;
+                  type = TreasureType.TYPE_SPEAR;
                   break;
                 case 11:
-                  type = TreasureType.TREASURE_BAIWUTUKA;
+                  type = TreasureType.TYPE_BOW;
                   break;
                 case 12:
-                  type = TreasureType.TREASURE_ZHAIQIE;
+                  type = TreasureType.TYPE_HALBERD;
                   break;
                 case 13:
-                  type = TreasureType.TREASURE_YUREN;
+                  type = TreasureType.TYPE_KNEE_GUARD;
                   break;
                 case 14:
-                  type = TreasureType.TREASURE_AERZAMILA;
+                  type = TreasureType.TYPE_BREASTPLATE;
                   break;
                 case 15:
-                  type = TreasureType.TREASURE_MOSHENYANJING;
+                  type = TreasureType.TYPE_SHOULDER_ARMOR;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(TreasureType), rawType);

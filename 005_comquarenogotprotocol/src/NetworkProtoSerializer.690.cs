@@ -282,13 +282,13 @@ namespace com.quareno.got.protocol {
           // enum therefore does not change the wire form, but every value needs its own case.
           switch(enumVal_jobType)
           {
-              case global::com.quareno.got.protocol.GloryWarJobType.GLORYWAR_JOB_TYPE_ATTACKER:
+              case global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_LOGISTICS:
                       global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                       break;
-              case global::com.quareno.got.protocol.GloryWarJobType.GLORYWAR_JOB_TYPE_ASSISTANT:
+              case global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_DEFENCE:
                       global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                       break;
-              case global::com.quareno.got.protocol.GloryWarJobType.GLORYWAR_JOB_TYPE_DEFENDER:
+              case global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_ATTACK:
                       global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                       break;
               // Any value outside the three known ones throws, and that includes
@@ -313,9 +313,9 @@ namespace com.quareno.got.protocol {
                       var tmpRaw_jobType = source.ReadInt32();
                       switch(tmpRaw_jobType)
                       {
-                          case 1: tmpEnum_jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORYWAR_JOB_TYPE_ATTACKER; break;
-                          case 2: tmpEnum_jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORYWAR_JOB_TYPE_ASSISTANT; break;
-                          case 3: tmpEnum_jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORYWAR_JOB_TYPE_DEFENDER; break;
+                          case 1: tmpEnum_jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_LOGISTICS; break;
+                          case 2: tmpEnum_jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_DEFENCE; break;
+                          case 3: tmpEnum_jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_ATTACK; break;
                           // Any raw value other than 1, 2 or 3 throws rather than storing an
                           // out-of-range enum. Adding a job type means adding a case here and in
                           // both writers.
@@ -343,13 +343,13 @@ namespace com.quareno.got.protocol {
           // values.
           switch(enumVal_jobType)
           {
-              case global::com.quareno.got.protocol.GloryWarJobType.GLORYWAR_JOB_TYPE_ATTACKER:
+              case global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_LOGISTICS:
                       global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                       break;
-              case global::com.quareno.got.protocol.GloryWarJobType.GLORYWAR_JOB_TYPE_ASSISTANT:
+              case global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_DEFENCE:
                       global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                       break;
-              case global::com.quareno.got.protocol.GloryWarJobType.GLORYWAR_JOB_TYPE_DEFENDER:
+              case global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_ATTACK:
                       global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                       break;
               default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, enumVal_jobType); break;
@@ -370,9 +370,9 @@ namespace com.quareno.got.protocol {
                       var tmpRaw_jobType = source.ReadInt32();
                       switch(tmpRaw_jobType)
                       {
-                          case 1: tmpEnum_jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORYWAR_JOB_TYPE_ATTACKER; break;
-                          case 2: tmpEnum_jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORYWAR_JOB_TYPE_ASSISTANT; break;
-                          case 3: tmpEnum_jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORYWAR_JOB_TYPE_DEFENDER; break;
+                          case 1: tmpEnum_jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_LOGISTICS; break;
+                          case 2: tmpEnum_jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_DEFENCE; break;
+                          case 3: tmpEnum_jobType = global::com.quareno.got.protocol.GloryWarJobType.GLORY_JOB_ATTACK; break;
                           // Same rule as the request reader: only 1, 2 and 3 are accepted.
                           default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GloryWarJobType), tmpRaw_jobType); break;
                       }

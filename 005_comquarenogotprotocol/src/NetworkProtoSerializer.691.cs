@@ -177,8 +177,8 @@ namespace com.quareno.got.protocol
       Value = P_0.type;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       switch(Value) {
-      case IconType.IS_OPEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.IconType.IS_OPEN, P_1); break;
-      case IconType.HAVE_RECEIVED_BALL: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.IconType.HAVE_RECEIVED_BALL, P_1); break;
+      case IconType.NORVEFEN_REWARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.IconType.NORVEFEN_REWARD, P_1); break;
+      case IconType.NORVEFEN_CLIENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.IconType.NORVEFEN_CLIENT, P_1); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, Value); break;
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -200,8 +200,8 @@ namespace com.quareno.got.protocol
               int num2 = P_1.ReadInt32();
               switch (num2)
               {
-              case 1: Value = com.quareno.got.protocol.IconType.IS_OPEN; break;
-              case 2: Value = com.quareno.got.protocol.IconType.HAVE_RECEIVED_BALL; break;
+              case 1: Value = com.quareno.got.protocol.IconType.NORVEFEN_REWARD; break;
+              case 2: Value = com.quareno.got.protocol.IconType.NORVEFEN_CLIENT; break;
               default: P_1.ThrowEnumException(typeof(com.quareno.got.protocol.IconType), num2); break;
               }
               Value = P_0.type = Value;
@@ -222,12 +222,12 @@ namespace com.quareno.got.protocol
       Value = P_0.type;
       // IS_OPEN is omitted in the response, as Phone is in the channel response. Absence leaves
       // type as a new instance holds it.
-      if(com.quareno.got.protocol.IconType.IS_OPEN != Value)
+      if(com.quareno.got.protocol.IconType.NORVEFEN_REWARD != Value)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         switch(Value) {
-        case IconType.IS_OPEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.IconType.IS_OPEN, P_1); break;
-        case IconType.HAVE_RECEIVED_BALL: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.IconType.HAVE_RECEIVED_BALL, P_1); break;
+        case IconType.NORVEFEN_REWARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.IconType.NORVEFEN_REWARD, P_1); break;
+        case IconType.NORVEFEN_CLIENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.IconType.NORVEFEN_CLIENT, P_1); break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, Value); break;
         }
       }
@@ -259,8 +259,8 @@ namespace com.quareno.got.protocol
               int num2 = P_1.ReadInt32();
               switch (num2)
               {
-              case 1: Value = com.quareno.got.protocol.IconType.IS_OPEN; break;
-              case 2: Value = com.quareno.got.protocol.IconType.HAVE_RECEIVED_BALL; break;
+              case 1: Value = com.quareno.got.protocol.IconType.NORVEFEN_REWARD; break;
+              case 2: Value = com.quareno.got.protocol.IconType.NORVEFEN_CLIENT; break;
               default: P_1.ThrowEnumException(typeof(com.quareno.got.protocol.IconType), num2); break;
               }
               Value = P_0.type = Value;

@@ -49,50 +49,50 @@ namespace com.quareno.got.protocol
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (__template)
                 {
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ActivityCommon:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ActivityCommon, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.COMMON:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.COMMON, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.First:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.First, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.Continuous:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.Continuous, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.DailyCalc:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.DailyCalc, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.Daily:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.Daily, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneZero:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneZero, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneOne:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneOne, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneTwoToSixteen:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneTwoToSixteen, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.GraceDay:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.GraceDay, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.Holiday:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.Holiday, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.FirstTime:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.FirstTime, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.Nei:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.Nei, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.Wai:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.Wai, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.CarnivalTemplate:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.CarnivalTemplate, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.SignTemplate:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.SignTemplate, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS, writer);
                         break;
                     // Values outside the listed members, such as an arbitrary integer cast to the
                     // enum, raise an error instead of being sent.
@@ -195,49 +195,49 @@ namespace com.quareno.got.protocol
                         switch (_template)
                         {
                             case 0:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.ActivityCommon;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.COMMON;
                                 break;
                             case 1001:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.First;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING;
                                 break;
                             case 1002:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.Continuous;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION;
                                 break;
                             case 1003:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.DailyCalc;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL;
                                 break;
                             case 1004:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.Daily;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY;
                                 break;
                             case 1005:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneZero;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY;
                                 break;
                             case 1006:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneOne;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY;
                                 break;
                             case 1007:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneTwoToSixteen;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY;
                                 break;
                             case 1008:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.GraceDay;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY;
                                 break;
                             case 1009:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.Holiday;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY;
                                 break;
                             case 1010:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.Nei;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY;
                                 break;
                             case 1011:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.Wai;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP;
                                 break;
                             case 1012:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.FirstTime;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK;
                                 break;
                             case 101130:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.CarnivalTemplate;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS;
                                 break;
                             case 101131:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.SignTemplate;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.PayActivityTemplate), _template);
@@ -549,25 +549,25 @@ namespace com.quareno.got.protocol
             }
             var __carnivalType = obj.carnivalType;
             // Same rule as field 3: a Mission carnival type carries no field 12.
-            if(__carnivalType != global::com.quareno.got.protocol.CarnivalTypeEnum.Mission)
+            if(__carnivalType != global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_ACTIVITY)
             {
                 ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 switch (__carnivalType)
                 {
-                    case global::com.quareno.got.protocol.CarnivalTypeEnum.Mission:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.Mission, writer);
+                    case global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_ACTIVITY, writer);
                         break;
-                    case global::com.quareno.got.protocol.CarnivalTypeEnum.Exchange:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.Exchange, writer);
+                    case global::com.quareno.got.protocol.CarnivalTypeEnum.DAILY_FRESH_CARNIVAL:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.DAILY_FRESH_CARNIVAL, writer);
                         break;
-                    case global::com.quareno.got.protocol.CarnivalTypeEnum.Capital:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.Capital, writer);
+                    case global::com.quareno.got.protocol.CarnivalTypeEnum.RANK_CARNIVAL:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.RANK_CARNIVAL, writer);
                         break;
-                    case global::com.quareno.got.protocol.CarnivalTypeEnum.CarnivalTaskRank:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.CarnivalTaskRank, writer);
+                    case global::com.quareno.got.protocol.CarnivalTypeEnum.NORMAL_CARNIVAL:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.NORMAL_CARNIVAL, writer);
                         break;
-                    case global::com.quareno.got.protocol.CarnivalTypeEnum.MissionShow:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.MissionShow, writer);
+                    case global::com.quareno.got.protocol.CarnivalTypeEnum.SELECT_CARNIVAL:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.SELECT_CARNIVAL, writer);
                         break;
                     default:
                         ProtoWriter.ThrowEnumException(writer, __carnivalType);

@@ -428,8 +428,8 @@ namespace com.quareno.got.protocol {
       {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(value) {
-        case global::com.quareno.got.protocol.TaskEnum.ALL: ProtoWriter.WriteInt32(1, dest); break;
-        case global::com.quareno.got.protocol.TaskEnum.INSTANCE: ProtoWriter.WriteInt32(2, dest); break;
+        case global::com.quareno.got.protocol.TaskEnum.ALLIANCE: ProtoWriter.WriteInt32(1, dest); break;
+        case global::com.quareno.got.protocol.TaskEnum.INTERNAL: ProtoWriter.WriteInt32(2, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, (object) value); break;
       }
     }
@@ -441,8 +441,8 @@ namespace com.quareno.got.protocol {
       {
       int __aq103402 = source.ReadInt32();
       switch (__aq103402) {
-        case 1: return global::com.quareno.got.protocol.TaskEnum.ALL;
-        case 2: return global::com.quareno.got.protocol.TaskEnum.INSTANCE;
+        case 1: return global::com.quareno.got.protocol.TaskEnum.ALLIANCE;
+        case 2: return global::com.quareno.got.protocol.TaskEnum.INTERNAL;
         default:
           source.ThrowEnumException(typeof(global::com.quareno.got.protocol.TaskEnum), __aq103402);
           // Reached only if ThrowEnumException returns. It is here so every path returns a value.
@@ -465,15 +465,15 @@ namespace com.quareno.got.protocol {
       // IN_PROGRESS is treated as the field's default and is not sent. A reader that gets no field
       // 2 keeps the status the new instance starts with. The round trip holds only while that
       // initial value is IN_PROGRESS.
-      SpreadCanonizedTaskStatus __ah103640 = o.status; if(__ah103640 != SpreadCanonizedTaskStatus.IN_PROGRESS) {
+      SpreadCanonizedTaskStatus __ah103640 = o.status; if(__ah103640 != SpreadCanonizedTaskStatus.SPREAD_CANONIZED_TASK_PROCESSING) {
         // enum SpreadCanonizedTaskStatus
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         // Wire codes are fixed by this table, not by the enum's numeric values. Reordering the
         // enum does not change the wire, but a new member throws until it is added here.
         switch(__ah103640) {
-          case global::com.quareno.got.protocol.SpreadCanonizedTaskStatus.IN_PROGRESS: ProtoWriter.WriteInt32(1, writer); break;
-          case global::com.quareno.got.protocol.SpreadCanonizedTaskStatus.COMPLETED: ProtoWriter.WriteInt32(2, writer); break;
-          case global::com.quareno.got.protocol.SpreadCanonizedTaskStatus.REWARD_RECEIVED: ProtoWriter.WriteInt32(3, writer); break;
+          case global::com.quareno.got.protocol.SpreadCanonizedTaskStatus.SPREAD_CANONIZED_TASK_PROCESSING: ProtoWriter.WriteInt32(1, writer); break;
+          case global::com.quareno.got.protocol.SpreadCanonizedTaskStatus.SPREAD_CANONIZED_TASK_COMPLETE: ProtoWriter.WriteInt32(2, writer); break;
+          case global::com.quareno.got.protocol.SpreadCanonizedTaskStatus.SPREAD_CANONIZED_TASK_DRAW: ProtoWriter.WriteInt32(3, writer); break;
           default: ProtoWriter.ThrowEnumException(writer, (object) (__ah103640)); break;
         }
       }long __ah103740 = o.process;
@@ -510,9 +510,9 @@ namespace com.quareno.got.protocol {
             int __ah104140 = reader.ReadInt32();
             switch (__ah104140) {
               // Codes are translated member by member, matching the table in Write.
-              case 1: read_status__f3 = SpreadCanonizedTaskStatus.IN_PROGRESS; break;
-              case 2: read_status__f3 = SpreadCanonizedTaskStatus.COMPLETED; break;
-              case 3: read_status__f3 = SpreadCanonizedTaskStatus.REWARD_RECEIVED; break;
+              case 1: read_status__f3 = SpreadCanonizedTaskStatus.SPREAD_CANONIZED_TASK_PROCESSING; break;
+              case 2: read_status__f3 = SpreadCanonizedTaskStatus.SPREAD_CANONIZED_TASK_COMPLETE; break;
+              case 3: read_status__f3 = SpreadCanonizedTaskStatus.SPREAD_CANONIZED_TASK_DRAW; break;
               default: reader.ThrowEnumException(typeof(SpreadCanonizedTaskStatus), __ah104140); break;
             }
             read_status__f3 = instance.status = read_status__f3;
@@ -566,8 +566,8 @@ namespace com.quareno.got.protocol {
       // The task type has no default-skip, so it must hold ALL or INSTANCE before sending. Any
       // other value throws in the middle of the message.
       switch(__ah105140) {
-        case global::com.quareno.got.protocol.TaskEnum.ALL: ProtoWriter.WriteInt32(1, writer); break;
-        case global::com.quareno.got.protocol.TaskEnum.INSTANCE: ProtoWriter.WriteInt32(2, writer); break;
+        case global::com.quareno.got.protocol.TaskEnum.ALLIANCE: ProtoWriter.WriteInt32(1, writer); break;
+        case global::com.quareno.got.protocol.TaskEnum.INTERNAL: ProtoWriter.WriteInt32(2, writer); break;
         default: ProtoWriter.ThrowEnumException(writer, (object) (__ah105140)); break;
       }
       ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)o, writer);
@@ -610,8 +610,8 @@ namespace com.quareno.got.protocol {
             }
             int __ah105540 = reader.ReadInt32();
             switch (__ah105540) {
-              case 1: read_taskEnum__f3 = TaskEnum.ALL; break;
-              case 2: read_taskEnum__f3 = TaskEnum.INSTANCE; break;
+              case 1: read_taskEnum__f3 = TaskEnum.ALLIANCE; break;
+              case 2: read_taskEnum__f3 = TaskEnum.INTERNAL; break;
               default: reader.ThrowEnumException(typeof(TaskEnum), __ah105540); break;
             }
             read_taskEnum__f3 = instance.taskEnum = read_taskEnum__f3;
@@ -706,8 +706,8 @@ namespace com.quareno.got.protocol {
       {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(value) {
-        case global::com.quareno.got.protocol.TaskStatus.IN_PROGRESS: ProtoWriter.WriteInt32(1, dest); break;
-        case global::com.quareno.got.protocol.TaskStatus.FINISHED: ProtoWriter.WriteInt32(2, dest); break;
+        case global::com.quareno.got.protocol.TaskStatus.TASK_PROCESSING: ProtoWriter.WriteInt32(1, dest); break;
+        case global::com.quareno.got.protocol.TaskStatus.TASK_FINISH: ProtoWriter.WriteInt32(2, dest); break;
         case global::com.quareno.got.protocol.TaskStatus.REWARD_RECEIVED: ProtoWriter.WriteInt32(3, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, (object) value); break;
       }
@@ -720,8 +720,8 @@ namespace com.quareno.got.protocol {
       {
       int __aq106902 = source.ReadInt32();
       switch (__aq106902) {
-        case 1: return global::com.quareno.got.protocol.TaskStatus.IN_PROGRESS;
-        case 2: return global::com.quareno.got.protocol.TaskStatus.FINISHED;
+        case 1: return global::com.quareno.got.protocol.TaskStatus.TASK_PROCESSING;
+        case 2: return global::com.quareno.got.protocol.TaskStatus.TASK_FINISH;
         case 3: return global::com.quareno.got.protocol.TaskStatus.REWARD_RECEIVED;
         default:
           source.ThrowEnumException(typeof(global::com.quareno.got.protocol.TaskStatus), __aq106902);
@@ -737,10 +737,10 @@ namespace com.quareno.got.protocol {
       {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(value) {
-        case global::com.quareno.got.protocol.TaskStatusEnum.IN_PROGRESS: ProtoWriter.WriteInt32(1, dest); break;
-        case global::com.quareno.got.protocol.TaskStatusEnum.COMPLETED: ProtoWriter.WriteInt32(2, dest); break;
-        case global::com.quareno.got.protocol.TaskStatusEnum.REWARD_RECEIVED: ProtoWriter.WriteInt32(3, dest); break;
-        case global::com.quareno.got.protocol.TaskStatusEnum.TASK_EXPIRED: ProtoWriter.WriteInt32(4, dest); break;
+        case global::com.quareno.got.protocol.TaskStatusEnum.INIT: ProtoWriter.WriteInt32(1, dest); break;
+        case global::com.quareno.got.protocol.TaskStatusEnum.PROCESSING: ProtoWriter.WriteInt32(2, dest); break;
+        case global::com.quareno.got.protocol.TaskStatusEnum.FINSH: ProtoWriter.WriteInt32(3, dest); break;
+        case global::com.quareno.got.protocol.TaskStatusEnum.AWARD: ProtoWriter.WriteInt32(4, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, (object) value); break;
       }
     }
@@ -749,10 +749,10 @@ namespace com.quareno.got.protocol {
       {
       int __aq107302 = source.ReadInt32();
       switch (__aq107302) {
-        case 1: return global::com.quareno.got.protocol.TaskStatusEnum.IN_PROGRESS;
-        case 2: return global::com.quareno.got.protocol.TaskStatusEnum.COMPLETED;
-        case 3: return global::com.quareno.got.protocol.TaskStatusEnum.REWARD_RECEIVED;
-        case 4: return global::com.quareno.got.protocol.TaskStatusEnum.TASK_EXPIRED;
+        case 1: return global::com.quareno.got.protocol.TaskStatusEnum.INIT;
+        case 2: return global::com.quareno.got.protocol.TaskStatusEnum.PROCESSING;
+        case 3: return global::com.quareno.got.protocol.TaskStatusEnum.FINSH;
+        case 4: return global::com.quareno.got.protocol.TaskStatusEnum.AWARD;
         default:
           source.ThrowEnumException(typeof(global::com.quareno.got.protocol.TaskStatusEnum), __aq107302);
           return default(TaskStatusEnum);
@@ -767,11 +767,11 @@ namespace com.quareno.got.protocol {
       {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(value) {
-        case global::com.quareno.got.protocol.TaskTypeEnum.ADVENTURE: ProtoWriter.WriteInt32(1, dest); break;
-        case global::com.quareno.got.protocol.TaskTypeEnum.DAILY: ProtoWriter.WriteInt32(2, dest); break;
-        case global::com.quareno.got.protocol.TaskTypeEnum.WEEKLY: ProtoWriter.WriteInt32(3, dest); break;
-        case global::com.quareno.got.protocol.TaskTypeEnum.CLUSTER_INSTANCE: ProtoWriter.WriteInt32(4, dest); break;
-        case global::com.quareno.got.protocol.TaskTypeEnum.CLUSTER_FUNCTION: ProtoWriter.WriteInt32(5, dest); break;
+        case global::com.quareno.got.protocol.TaskTypeEnum.TASK_BUILDING: ProtoWriter.WriteInt32(1, dest); break;
+        case global::com.quareno.got.protocol.TaskTypeEnum.TASK_MILITARY: ProtoWriter.WriteInt32(2, dest); break;
+        case global::com.quareno.got.protocol.TaskTypeEnum.TASK_TECH: ProtoWriter.WriteInt32(3, dest); break;
+        case global::com.quareno.got.protocol.TaskTypeEnum.TASK_GROWING: ProtoWriter.WriteInt32(4, dest); break;
+        case global::com.quareno.got.protocol.TaskTypeEnum.TASK_OTHER: ProtoWriter.WriteInt32(5, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, (object) value); break;
       }
     }
@@ -780,11 +780,11 @@ namespace com.quareno.got.protocol {
       {
       int __aq107702 = source.ReadInt32();
       switch (__aq107702) {
-        case 1: return global::com.quareno.got.protocol.TaskTypeEnum.ADVENTURE;
-        case 2: return global::com.quareno.got.protocol.TaskTypeEnum.DAILY;
-        case 3: return global::com.quareno.got.protocol.TaskTypeEnum.WEEKLY;
-        case 4: return global::com.quareno.got.protocol.TaskTypeEnum.CLUSTER_INSTANCE;
-        case 5: return global::com.quareno.got.protocol.TaskTypeEnum.CLUSTER_FUNCTION;
+        case 1: return global::com.quareno.got.protocol.TaskTypeEnum.TASK_BUILDING;
+        case 2: return global::com.quareno.got.protocol.TaskTypeEnum.TASK_MILITARY;
+        case 3: return global::com.quareno.got.protocol.TaskTypeEnum.TASK_TECH;
+        case 4: return global::com.quareno.got.protocol.TaskTypeEnum.TASK_GROWING;
+        case 5: return global::com.quareno.got.protocol.TaskTypeEnum.TASK_OTHER;
         default:
           source.ThrowEnumException(typeof(global::com.quareno.got.protocol.TaskTypeEnum), __aq107702);
           return default(TaskTypeEnum);

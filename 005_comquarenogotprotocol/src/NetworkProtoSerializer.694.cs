@@ -113,10 +113,10 @@ namespace com.quareno.got.protocol {
 			// TeamTypeEnum has a fixed wire mapping: ATTACK_LINEUP is 0 and DEFEND_LINEUP is 1.
 			// Adding a member needs a new case here and in every reader, or it will throw.
 			switch (e) {
-				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
 				default:
@@ -132,17 +132,17 @@ namespace com.quareno.got.protocol {
 			int i;
 			// This default is never applied when field 1 is absent, because teamType is only
 			// assigned inside case 1. An absent field leaves the object's own value in place.
-			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamAlertReadyRequest()), P_1);
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 0:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
 							case 1:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							default:
 								// Any wire value other than 0 or 1, for example 2, throws instead
@@ -167,10 +167,10 @@ namespace com.quareno.got.protocol {
 			e = P_0.@teamType;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (e) {
-				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
 				default:
@@ -181,17 +181,17 @@ namespace com.quareno.got.protocol {
 		}
 		private static com.quareno.got.protocol.TeamAlertReadyResponse Read(global::com.quareno.got.protocol.TeamAlertReadyResponse P_0, global::ProtoBuf.ProtoReader P_1) {
 			int i;
-			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamAlertReadyResponse()), P_1);
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 0:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
 							case 1:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), v);
@@ -213,10 +213,10 @@ namespace com.quareno.got.protocol {
 			e = P_0.@teamType;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (e) {
-				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
 				default:
@@ -227,17 +227,17 @@ namespace com.quareno.got.protocol {
 		}
 		private static com.quareno.got.protocol.TeamApplyPlayersDetailRequest Read(global::com.quareno.got.protocol.TeamApplyPlayersDetailRequest P_0, global::ProtoBuf.ProtoReader P_1) {
 			int i;
-			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamApplyPlayersDetailRequest()), P_1);
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 0:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
 							case 1:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), v);
@@ -277,10 +277,10 @@ namespace com.quareno.got.protocol {
 			// set per message, not shared.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 			switch (j) {
-				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
 				default:
@@ -291,7 +291,7 @@ namespace com.quareno.got.protocol {
 		}
 		private static com.quareno.got.protocol.TeamApplyPlayersDetailResponse Read(global::com.quareno.got.protocol.TeamApplyPlayersDetailResponse P_0, global::ProtoBuf.ProtoReader P_1) {
 			int i;
-			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamApplyPlayersDetailResponse()), P_1);
@@ -320,10 +320,10 @@ namespace com.quareno.got.protocol {
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 0:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
 							case 1:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), v);
@@ -347,13 +347,13 @@ namespace com.quareno.got.protocol {
 			// ATTACK_2_OF_3_PASS is 2 and ATTACK_3_OF_3_PASS is 3.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (e) {
-				case global::com.quareno.got.protocol.TeamPassSettingType.ALL_PASS:
+				case global::com.quareno.got.protocol.TeamPassSettingType.LEADER_PASS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamPassSettingType.ATTACK_2_OF_3_PASS:
+				case global::com.quareno.got.protocol.TeamPassSettingType.ANYONE_AUTO:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamPassSettingType.ATTACK_3_OF_3_PASS:
+				case global::com.quareno.got.protocol.TeamPassSettingType.INVITE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, P_1);
 					break;
 				default:
@@ -366,20 +366,20 @@ namespace com.quareno.got.protocol {
 			int i;
 			// As with teamType elsewhere, this ALL_PASS default is not written to the object when
 			// field 1 is missing.
-			global::com.quareno.got.protocol.TeamPassSettingType e = global::com.quareno.got.protocol.TeamPassSettingType.ALL_PASS;
+			global::com.quareno.got.protocol.TeamPassSettingType e = global::com.quareno.got.protocol.TeamPassSettingType.LEADER_PASS;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamAutoPassSettingInfo()), P_1);
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 1:
-								e = global::com.quareno.got.protocol.TeamPassSettingType.ALL_PASS;
+								e = global::com.quareno.got.protocol.TeamPassSettingType.LEADER_PASS;
 								break;
 							case 2:
-								e = global::com.quareno.got.protocol.TeamPassSettingType.ATTACK_2_OF_3_PASS;
+								e = global::com.quareno.got.protocol.TeamPassSettingType.ANYONE_AUTO;
 								break;
 							case 3:
-								e = global::com.quareno.got.protocol.TeamPassSettingType.ATTACK_3_OF_3_PASS;
+								e = global::com.quareno.got.protocol.TeamPassSettingType.INVITE;
 								break;
 							default:
 								// A wire value of 0, which is the protobuf default for an unset
@@ -415,10 +415,10 @@ namespace com.quareno.got.protocol {
 			g = P_0.@teamType;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 			switch (g) {
-				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
 				default:
@@ -429,7 +429,7 @@ namespace com.quareno.got.protocol {
 		}
 		private static com.quareno.got.protocol.TeamChangeTargetRequest Read(global::com.quareno.got.protocol.TeamChangeTargetRequest P_0, global::ProtoBuf.ProtoReader P_1) {
 			int i;
-			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamChangeTargetRequest()), P_1);
@@ -444,10 +444,10 @@ namespace com.quareno.got.protocol {
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 0:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
 							case 1:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), v);
@@ -470,10 +470,10 @@ namespace com.quareno.got.protocol {
 			// Here teamType is field 1, whereas TeamChangeTargetRequest carries it as field 3.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (e) {
-				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
 				default:
@@ -484,17 +484,17 @@ namespace com.quareno.got.protocol {
 		}
 		private static com.quareno.got.protocol.TeamChangeTargetResponse Read(global::com.quareno.got.protocol.TeamChangeTargetResponse P_0, global::ProtoBuf.ProtoReader P_1) {
 			int i;
-			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamChangeTargetResponse()), P_1);
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 0:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
 							case 1:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), v);

@@ -43,13 +43,13 @@ namespace com.quareno.got.protocol {
                 // PREPARE goes out as 1 and READY as 2, and any other value throws. A reader
                 // treats a missing field 4 as "leave as is", not as PREPARE.
                 TeamStatus Field5 = P_0.status;
-                if ((Field5 != TeamStatus.PREPARE)) {
+                if ((Field5 != TeamStatus.TEAM_LOCKED)) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
                     switch (Field5) {
-                        case TeamStatus.PREPARE:
+                        case TeamStatus.TEAM_LOCKED:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                             break;
-                        case TeamStatus.READY:
+                        case TeamStatus.TEAM_FREE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                             break;
                         default:
@@ -79,16 +79,16 @@ namespace com.quareno.got.protocol {
                 // NONE is the skipped default and maps to wire 0. HUNT maps to 1 and TREASURE to
                 // 2. Any other value throws, so nothing unlisted reaches the stream.
                 ActivityOfTeamUp Field9 = P_0.activity;
-                if ((Field9 != ActivityOfTeamUp.NONE)) {
+                if ((Field9 != ActivityOfTeamUp.TEAM_UP_NONE)) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
                     switch (Field9) {
-                        case ActivityOfTeamUp.NONE:
+                        case ActivityOfTeamUp.TEAM_UP_NONE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                             break;
-                        case ActivityOfTeamUp.HUNT:
+                        case ActivityOfTeamUp.DIG_TREASURE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                             break;
-                        case ActivityOfTeamUp.TREASURE:
+                        case ActivityOfTeamUp.RAVEN_TREASURE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                             break;
                         default:
@@ -116,10 +116,10 @@ namespace com.quareno.got.protocol {
                 TeamTypeEnum Field13 = P_0.teamType;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, P_1);
                 switch (Field13) {
-                    case TeamTypeEnum.ALLIANCE_GROUP:
+                    case TeamTypeEnum.TREASURE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                         break;
-                    case TeamTypeEnum.WORLD_GROUP:
+                    case TeamTypeEnum.MARRIAGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
                     default:
@@ -158,8 +158,8 @@ namespace com.quareno.got.protocol {
                 // These locals hold the last decoded enum value. They are copied to P_0 only when
                 // their field appears, and are never applied as defaults for a missing field.
                 TeamStatus Field4 = default(TeamStatus);
-                ActivityOfTeamUp Field6 = ActivityOfTeamUp.NONE;
-                TeamTypeEnum Field9 = TeamTypeEnum.ALLIANCE_GROUP;
+                ActivityOfTeamUp Field6 = ActivityOfTeamUp.TEAM_UP_NONE;
+                TeamTypeEnum Field9 = TeamTypeEnum.TREASURE;
                 // ReadFieldHeader returns 0 at the end of the current message or length-limited
                 // sub-item, which ends the loop. Fields may arrive in any order and may repeat. A
                 // repeated scalar overwrites the earlier value.
@@ -239,10 +239,10 @@ namespace com.quareno.got.protocol {
                             ReadEnum26 = P_1.ReadInt32();
                             switch (ReadEnum26) {
                                 case 1:
-                                    Field4 = TeamStatus.PREPARE;
+                                    Field4 = TeamStatus.TEAM_LOCKED;
                                     break;
                                 case 2:
-                                    Field4 = TeamStatus.READY;
+                                    Field4 = TeamStatus.TEAM_FREE;
                                     break;
                                 default:
                                     P_1.ThrowEnumException(typeof(TeamStatus), ReadEnum26);
@@ -284,13 +284,13 @@ namespace com.quareno.got.protocol {
                             ReadEnum29 = P_1.ReadInt32();
                             switch (ReadEnum29) {
                                 case 0:
-                                    Field6 = ActivityOfTeamUp.NONE;
+                                    Field6 = ActivityOfTeamUp.TEAM_UP_NONE;
                                     break;
                                 case 1:
-                                    Field6 = ActivityOfTeamUp.HUNT;
+                                    Field6 = ActivityOfTeamUp.DIG_TREASURE;
                                     break;
                                 case 2:
-                                    Field6 = ActivityOfTeamUp.TREASURE;
+                                    Field6 = ActivityOfTeamUp.RAVEN_TREASURE;
                                     break;
                                 default:
                                     P_1.ThrowEnumException(typeof(ActivityOfTeamUp), ReadEnum29);
@@ -335,10 +335,10 @@ namespace com.quareno.got.protocol {
                             ReadEnum35 = P_1.ReadInt32();
                             switch (ReadEnum35) {
                                 case 0:
-                                    Field9 = TeamTypeEnum.ALLIANCE_GROUP;
+                                    Field9 = TeamTypeEnum.TREASURE;
                                     break;
                                 case 1:
-                                    Field9 = TeamTypeEnum.WORLD_GROUP;
+                                    Field9 = TeamTypeEnum.MARRIAGE;
                                     break;
                                 default:
                                     P_1.ThrowEnumException(typeof(TeamTypeEnum), ReadEnum35);
@@ -432,16 +432,16 @@ namespace com.quareno.got.protocol {
                 // Same wire mapping as in TeamInfo: NONE is skipped, HUNT is 1, TREASURE is 2, and
                 // anything else throws.
                 ActivityOfTeamUp Field5 = P_0.activity;
-                if ((Field5 != ActivityOfTeamUp.NONE)) {
+                if ((Field5 != ActivityOfTeamUp.TEAM_UP_NONE)) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
                     switch (Field5) {
-                        case ActivityOfTeamUp.NONE:
+                        case ActivityOfTeamUp.TEAM_UP_NONE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                             break;
-                        case ActivityOfTeamUp.HUNT:
+                        case ActivityOfTeamUp.DIG_TREASURE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                             break;
-                        case ActivityOfTeamUp.TREASURE:
+                        case ActivityOfTeamUp.RAVEN_TREASURE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                             break;
                         default:
@@ -494,13 +494,13 @@ namespace com.quareno.got.protocol {
                 // that type sends no field 12, and the reader keeps whatever teamType the target
                 // already holds.
                 TeamTypeEnum Field14 = P_0.teamType;
-                if ((Field14 != TeamTypeEnum.ALLIANCE_GROUP)) {
+                if ((Field14 != TeamTypeEnum.TREASURE)) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, P_1);
                     switch (Field14) {
-                        case TeamTypeEnum.ALLIANCE_GROUP:
+                        case TeamTypeEnum.TREASURE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                             break;
-                        case TeamTypeEnum.WORLD_GROUP:
+                        case TeamTypeEnum.MARRIAGE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                             break;
                         default:
@@ -517,8 +517,8 @@ namespace com.quareno.got.protocol {
             /// </summary>
             private static TeamInviteMsg Read(TeamInviteMsg P_0, global::ProtoBuf.ProtoReader P_1) {
                 int num;
-                ActivityOfTeamUp Field5 = ActivityOfTeamUp.NONE;
-                TeamTypeEnum Field12 = TeamTypeEnum.ALLIANCE_GROUP;
+                ActivityOfTeamUp Field5 = ActivityOfTeamUp.TEAM_UP_NONE;
+                TeamTypeEnum Field12 = TeamTypeEnum.TREASURE;
                 for (
                 ; ((num = P_1.ReadFieldHeader()) > 0); 
                 ) {
@@ -583,13 +583,13 @@ namespace com.quareno.got.protocol {
                             ReadEnum37 = P_1.ReadInt32();
                             switch (ReadEnum37) {
                                 case 0:
-                                    Field5 = ActivityOfTeamUp.NONE;
+                                    Field5 = ActivityOfTeamUp.TEAM_UP_NONE;
                                     break;
                                 case 1:
-                                    Field5 = ActivityOfTeamUp.HUNT;
+                                    Field5 = ActivityOfTeamUp.DIG_TREASURE;
                                     break;
                                 case 2:
-                                    Field5 = ActivityOfTeamUp.TREASURE;
+                                    Field5 = ActivityOfTeamUp.RAVEN_TREASURE;
                                     break;
                                 default:
                                     P_1.ThrowEnumException(typeof(ActivityOfTeamUp), ReadEnum37);
@@ -671,10 +671,10 @@ namespace com.quareno.got.protocol {
                             ReadEnum47 = P_1.ReadInt32();
                             switch (ReadEnum47) {
                                 case 0:
-                                    Field12 = TeamTypeEnum.ALLIANCE_GROUP;
+                                    Field12 = TeamTypeEnum.TREASURE;
                                     break;
                                 case 1:
-                                    Field12 = TeamTypeEnum.WORLD_GROUP;
+                                    Field12 = TeamTypeEnum.MARRIAGE;
                                     break;
                                 default:
                                     P_1.ThrowEnumException(typeof(TeamTypeEnum), ReadEnum47);

@@ -321,13 +321,13 @@ namespace com.quareno.got.protocol
 			// the one in Read in step.
 			switch (value)
 			{
-			case TeamPassSettingType.NONE:
+			case TeamPassSettingType.LEADER_PASS:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case TeamPassSettingType.ALLIANCE:
+			case TeamPassSettingType.ANYONE_AUTO:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case TeamPassSettingType.PASSWORD:
+			case TeamPassSettingType.INVITE:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -344,11 +344,11 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return TeamPassSettingType.NONE;
+				return TeamPassSettingType.LEADER_PASS;
 			case 2:
-				return TeamPassSettingType.ALLIANCE;
+				return TeamPassSettingType.ANYONE_AUTO;
 			case 3:
-				return TeamPassSettingType.PASSWORD;
+				return TeamPassSettingType.INVITE;
 			default:
 				reader.ThrowEnumException(typeof(TeamPassSettingType), num);
 				// Not reached, because ThrowEnumException throws. The compiler still needs a

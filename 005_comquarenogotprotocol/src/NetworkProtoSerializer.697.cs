@@ -74,10 +74,10 @@ namespace com.quareno.got.protocol
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case TeamStatus.OPEN:
+            case TeamStatus.TEAM_LOCKED:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case TeamStatus.CLOSE:
+            case TeamStatus.TEAM_FREE:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -95,9 +95,9 @@ namespace com.quareno.got.protocol
         switch (num)
         {
             case 1:
-                return TeamStatus.OPEN;
+                return TeamStatus.TEAM_LOCKED;
             case 2:
-                return TeamStatus.CLOSE;
+                return TeamStatus.TEAM_FREE;
             default:
                 reader.ThrowEnumException(typeof (TeamStatus), num);
                 // ThrowEnumException throws, so this return only satisfies the compiler.
@@ -110,12 +110,12 @@ namespace com.quareno.got.protocol
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case TeamTypeEnum.ANY:
+            case TeamTypeEnum.TREASURE:
                 // ANY is wire value 0 and INVITEONLY is 1. Unlike TeamStatus, 0 is a valid value
                 // here.
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case TeamTypeEnum.INVITEONLY:
+            case TeamTypeEnum.MARRIAGE:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -130,14 +130,14 @@ namespace com.quareno.got.protocol
         switch (num)
         {
             case 0:
-                return TeamTypeEnum.ANY;
+                return TeamTypeEnum.TREASURE;
             case 1:
-                return TeamTypeEnum.INVITEONLY;
+                return TeamTypeEnum.MARRIAGE;
             default:
                 reader.ThrowEnumException(typeof (TeamTypeEnum), num);
                 // ThrowEnumException throws, so this fallback to ANY is never returned for an
                 // unknown value.
-                return TeamTypeEnum.ANY;
+                return TeamTypeEnum.TREASURE;
         }
     }
 

@@ -239,13 +239,13 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(instance)
       {
-        case TitleOperateType.TITLE_UP:
+        case TitleOperateType.TITLE_UNLOCK:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case TitleOperateType.TITLE_ADD:
+        case TitleOperateType.TITLE_LOAD:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case TitleOperateType.TITLE_CLEAR:
+        case TitleOperateType.TITLE_UNLOAD:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -263,9 +263,9 @@ namespace com.quareno.got.protocol
       int num = reader.ReadInt32();
       switch(num)
       {
-        case 1: return TitleOperateType.TITLE_UP;
-        case 2: return TitleOperateType.TITLE_ADD;
-        case 3: return TitleOperateType.TITLE_CLEAR;
+        case 1: return TitleOperateType.TITLE_UNLOCK;
+        case 2: return TitleOperateType.TITLE_LOAD;
+        case 3: return TitleOperateType.TITLE_UNLOAD;
         default:
           // ThrowEnumException throws. The return is there only because the compiler cannot see
           // that.
@@ -513,67 +513,67 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(val)
       {
-        case ChatChannel.CCHANNEL_WORLD:
+        case ChatChannel.CHAT_WORLD:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case ChatChannel.CCHANNEL_GUILD:
+        case ChatChannel.CHAT_ALLIANCE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case ChatChannel.CCHANNEL_ALLIANCE:
+        case ChatChannel.CHAT_PRIVATE:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case ChatChannel.CCHANNEL_PERSONAL:
+        case ChatChannel.CHAT_GROUP:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case ChatChannel.CCHANNEL_SYSTEM:
+        case ChatChannel.CHAT_CROSS_GROUP:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
-        case ChatChannel.CCHANNEL_HORN:
+        case ChatChannel.CHAT_WHITE_WALKER:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
-        case ChatChannel.CCHANNEL_ROOM:
+        case ChatChannel.CHAT_OVERLORD_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
-        case ChatChannel.CCHANNEL_PUBLIC:
+        case ChatChannel.CHAT_MY_LANGUAGE:
           global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
           break;
-        case ChatChannel.CCHANNEL_CAMPAIGN:
+        case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
           break;
-        case ChatChannel.CCHANNEL_FORBIDDENKINGLUN:
+        case ChatChannel.CHAT_GLORY_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
-        case ChatChannel.CCHANNEL_MILITARYKINGLUN:
+        case ChatChannel.CHAT_ESSOS_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
           break;
-        case ChatChannel.CCHANNEL_LOCKALLSAY:
+        case ChatChannel.CHAT_NAVAL_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
           break;
-        case ChatChannel.CCHANNEL_DEFENSE:
+        case ChatChannel.CHAT_LOST_PLACE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
           break;
-        case ChatChannel.CCHANNEL_HORN_ALL:
+        case ChatChannel.CHAT_LOST_PLACE_CAMP:
           global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
           break;
-        case ChatChannel.CCHANNEL_KING:
+        case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
           global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
           break;
-        case ChatChannel.CCHANNEL_DIALOG:
+        case ChatChannel.CHAT_MORE_ALLIANCE:
           global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
           break;
-        case ChatChannel.CCHANNEL_REWARD:
+        case ChatChannel.CHAT_GLOARY_ARENA:
           global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
           break;
-        case ChatChannel.CCHANNEL_SYSTEM_NOTIC:
+        case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
           global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
           break;
-        case ChatChannel.CCHANNEL_RICH:
+        case ChatChannel.CHAT_RG_CAMP:
           global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
           break;
-        case ChatChannel.CCHANNEL_CROSSFIGHTING:
+        case ChatChannel.CHAT_RG_WAR_SPECTATOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
           break;
-        case ChatChannel.CCHANNEL_CROSSFIGHTING_REWARD:
+        case ChatChannel.NORTH_WAR_SPECTATOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
           break;
         default:
@@ -621,27 +621,27 @@ namespace com.quareno.got.protocol
           // becomes CCHANNEL_HORN_ALL.
           switch (o_channel)
           {
-              case 1: s_channel = ChatChannel.CCHANNEL_WORLD; break;
-              case 2: s_channel = ChatChannel.CCHANNEL_GUILD; break;
-              case 3: s_channel = ChatChannel.CCHANNEL_ALLIANCE; break;
-              case 4: s_channel = ChatChannel.CCHANNEL_PERSONAL; break;
-              case 5: s_channel = ChatChannel.CCHANNEL_SYSTEM; break;
-              case 6: s_channel = ChatChannel.CCHANNEL_HORN; break;
-              case 7: s_channel = ChatChannel.CCHANNEL_ROOM; break;
-              case 8: s_channel = ChatChannel.CCHANNEL_PUBLIC; break;
-              case 9: s_channel = ChatChannel.CCHANNEL_CAMPAIGN; break;
-              case 10: s_channel = ChatChannel.CCHANNEL_FORBIDDENKINGLUN; break;
-              case 11: s_channel = ChatChannel.CCHANNEL_MILITARYKINGLUN; break;
-              case 12: s_channel = ChatChannel.CCHANNEL_LOCKALLSAY; break;
-              case 13: s_channel = ChatChannel.CCHANNEL_DEFENSE; break;
-              case 14: s_channel = ChatChannel.CCHANNEL_HORN_ALL; break;
-              case 15: s_channel = ChatChannel.CCHANNEL_KING; break;
-              case 16: s_channel = ChatChannel.CCHANNEL_DIALOG; break;
-              case 17: s_channel = ChatChannel.CCHANNEL_REWARD; break;
-              case 18: s_channel = ChatChannel.CCHANNEL_SYSTEM_NOTIC; break;
-              case 19: s_channel = ChatChannel.CCHANNEL_RICH; break;
-              case 20: s_channel = ChatChannel.CCHANNEL_CROSSFIGHTING; break;
-              case 21: s_channel = ChatChannel.CCHANNEL_CROSSFIGHTING_REWARD; break;
+              case 1: s_channel = ChatChannel.CHAT_WORLD; break;
+              case 2: s_channel = ChatChannel.CHAT_ALLIANCE; break;
+              case 3: s_channel = ChatChannel.CHAT_PRIVATE; break;
+              case 4: s_channel = ChatChannel.CHAT_GROUP; break;
+              case 5: s_channel = ChatChannel.CHAT_CROSS_GROUP; break;
+              case 6: s_channel = ChatChannel.CHAT_WHITE_WALKER; break;
+              case 7: s_channel = ChatChannel.CHAT_OVERLORD_WAR; break;
+              case 8: s_channel = ChatChannel.CHAT_MY_LANGUAGE; break;
+              case 9: s_channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR; break;
+              case 10: s_channel = ChatChannel.CHAT_GLORY_WAR; break;
+              case 11: s_channel = ChatChannel.CHAT_ESSOS_WAR; break;
+              case 12: s_channel = ChatChannel.CHAT_NAVAL_WAR; break;
+              case 13: s_channel = ChatChannel.CHAT_LOST_PLACE_WAR; break;
+              case 14: s_channel = ChatChannel.CHAT_LOST_PLACE_CAMP; break;
+              case 15: s_channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER; break;
+              case 16: s_channel = ChatChannel.CHAT_MORE_ALLIANCE; break;
+              case 17: s_channel = ChatChannel.CHAT_GLOARY_ARENA; break;
+              case 18: s_channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP; break;
+              case 19: s_channel = ChatChannel.CHAT_RG_CAMP; break;
+              case 20: s_channel = ChatChannel.CHAT_RG_WAR_SPECTATOR; break;
+              case 21: s_channel = ChatChannel.NORTH_WAR_SPECTATOR; break;
               default: 
                 // An unlisted channel number throws here. The assignment below is never reached
                 // with an unmapped value.
@@ -703,67 +703,67 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(val)
       {
-        case ChatChannel.CCHANNEL_WORLD:
+        case ChatChannel.CHAT_WORLD:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case ChatChannel.CCHANNEL_GUILD:
+        case ChatChannel.CHAT_ALLIANCE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case ChatChannel.CCHANNEL_ALLIANCE:
+        case ChatChannel.CHAT_PRIVATE:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case ChatChannel.CCHANNEL_PERSONAL:
+        case ChatChannel.CHAT_GROUP:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case ChatChannel.CCHANNEL_SYSTEM:
+        case ChatChannel.CHAT_CROSS_GROUP:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
-        case ChatChannel.CCHANNEL_HORN:
+        case ChatChannel.CHAT_WHITE_WALKER:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
-        case ChatChannel.CCHANNEL_ROOM:
+        case ChatChannel.CHAT_OVERLORD_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
-        case ChatChannel.CCHANNEL_PUBLIC:
+        case ChatChannel.CHAT_MY_LANGUAGE:
           global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
           break;
-        case ChatChannel.CCHANNEL_CAMPAIGN:
+        case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
           break;
-        case ChatChannel.CCHANNEL_FORBIDDENKINGLUN:
+        case ChatChannel.CHAT_GLORY_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
-        case ChatChannel.CCHANNEL_MILITARYKINGLUN:
+        case ChatChannel.CHAT_ESSOS_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
           break;
-        case ChatChannel.CCHANNEL_LOCKALLSAY:
+        case ChatChannel.CHAT_NAVAL_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
           break;
-        case ChatChannel.CCHANNEL_DEFENSE:
+        case ChatChannel.CHAT_LOST_PLACE_WAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
           break;
-        case ChatChannel.CCHANNEL_HORN_ALL:
+        case ChatChannel.CHAT_LOST_PLACE_CAMP:
           global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
           break;
-        case ChatChannel.CCHANNEL_KING:
+        case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
           global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
           break;
-        case ChatChannel.CCHANNEL_DIALOG:
+        case ChatChannel.CHAT_MORE_ALLIANCE:
           global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
           break;
-        case ChatChannel.CCHANNEL_REWARD:
+        case ChatChannel.CHAT_GLOARY_ARENA:
           global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
           break;
-        case ChatChannel.CCHANNEL_SYSTEM_NOTIC:
+        case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
           global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
           break;
-        case ChatChannel.CCHANNEL_RICH:
+        case ChatChannel.CHAT_RG_CAMP:
           global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
           break;
-        case ChatChannel.CCHANNEL_CROSSFIGHTING:
+        case ChatChannel.CHAT_RG_WAR_SPECTATOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
           break;
-        case ChatChannel.CCHANNEL_CROSSFIGHTING_REWARD:
+        case ChatChannel.NORTH_WAR_SPECTATOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
           break;
         default:

@@ -13,21 +13,21 @@ namespace com.quareno.got.protocol {
       var __key0 = obj.function;
       // None is never put on the wire. A reader that finds no field 1 leaves function as it
       // already was, so None and "absent" cannot be told apart.
-      if(__key0 != global::com.quareno.got.protocol.TotalPreSetFunctionEnum.None) {
+      if(__key0 != global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Wire values are offset by one from the order of the members: None is 1, Item1 is 2 and
         // so on up to DomineeringSupply, which is 9. This table must match the ones in Read and in
         // the other writers, or the two sides will disagree on which preset is meant.
         switch(__key0) {
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.None: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item1: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item2: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item3: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item4: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item5: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item6: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringRecover: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringSupply: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.EQUIP_ASSEMBLE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.GEM_ASSEMBLE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TALENT_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.SLOT_REFINE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CASTLE_MARCH_SKIN_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.LORD_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CITY_DEFENCE: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TREASURE_EQUIPMENT_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
           // Any enum value outside the nine mapped members makes the write fail here, not emit an
           // unknown number.
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __key0); break;
@@ -67,15 +67,15 @@ namespace com.quareno.got.protocol {
             if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.TotalPreSetFunction(), source);
             var __val0 = source.ReadInt32();
             switch(__val0) {
-              case 1:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.None;break;
-              case 2:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item1;break;
-              case 3:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item2;break;
-              case 4:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item3;break;
-              case 5:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item4;break;
-              case 6:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item5;break;
-              case 7:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item6;break;
-              case 8:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringRecover;break;
-              case 9:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringSupply;break;
+              case 1:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION;break;
+              case 2:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.EQUIP_ASSEMBLE_FUNCTION;break;
+              case 3:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.GEM_ASSEMBLE_FUNCTION;break;
+              case 4:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TALENT_FUNCTION;break;
+              case 5:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.SLOT_REFINE_FUNCTION;break;
+              case 6:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CASTLE_MARCH_SKIN_FUNCTION;break;
+              case 7:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.LORD_FUNCTION;break;
+              case 8:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CITY_DEFENCE;break;
+              case 9:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TREASURE_EQUIPMENT_FUNCTION;break;
               // Wire values outside 1 to 9 abort the read instead of storing an undefined enum
               // value.
               default:source.ThrowEnumException(typeof(global::com.quareno.got.protocol.TotalPreSetFunctionEnum), __val0); break;
@@ -312,15 +312,15 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.TotalPreSetFunctionEnum obj, global::ProtoBuf.ProtoWriter dest) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(obj) {
-        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.None: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item1: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item2: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item3: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item4: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item5: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item6: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringRecover: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringSupply: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.EQUIP_ASSEMBLE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.GEM_ASSEMBLE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TALENT_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.SLOT_REFINE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CASTLE_MARCH_SKIN_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.LORD_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CITY_DEFENCE: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+        case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TREASURE_EQUIPMENT_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
         // Values without a mapping make the write fail rather than send an unknown number.
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
       }
@@ -332,15 +332,15 @@ namespace com.quareno.got.protocol {
     private static global::com.quareno.got.protocol.TotalPreSetFunctionEnum Read(global::com.quareno.got.protocol.TotalPreSetFunctionEnum obj, global::ProtoBuf.ProtoReader source) {
       var __val26 = source.ReadInt32();
       switch(__val26) {
-        case 1:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.None;
-        case 2:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item1;
-        case 3:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item2;
-        case 4:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item3;
-        case 5:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item4;
-        case 6:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item5;
-        case 7:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item6;
-        case 8:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringRecover;
-        case 9:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringSupply;
+        case 1:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION;
+        case 2:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.EQUIP_ASSEMBLE_FUNCTION;
+        case 3:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.GEM_ASSEMBLE_FUNCTION;
+        case 4:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TALENT_FUNCTION;
+        case 5:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.SLOT_REFINE_FUNCTION;
+        case 6:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CASTLE_MARCH_SKIN_FUNCTION;
+        case 7:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.LORD_FUNCTION;
+        case 8:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CITY_DEFENCE;
+        case 9:return global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TREASURE_EQUIPMENT_FUNCTION;
         // Any value other than 1 to 9 raises an error here. Only a recognised value ever reaches a
         // return with a member.
         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.TotalPreSetFunctionEnum), __val26); break;
@@ -354,18 +354,18 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.TotalPreSetFunctionInUse obj, global::ProtoBuf.ProtoWriter dest) {
       if(obj.GetType() != typeof(global::com.quareno.got.protocol.TotalPreSetFunctionInUse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.TotalPreSetFunctionInUse), obj.GetType());
       var __key0 = obj.function;
-      if(__key0 != global::com.quareno.got.protocol.TotalPreSetFunctionEnum.None) {
+      if(__key0 != global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(__key0) {
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.None: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item1: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item2: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item3: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item4: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item5: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item6: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringRecover: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringSupply: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.EQUIP_ASSEMBLE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.GEM_ASSEMBLE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TALENT_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.SLOT_REFINE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CASTLE_MARCH_SKIN_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.LORD_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CITY_DEFENCE: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TREASURE_EQUIPMENT_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __key0); break;
         }
       }
@@ -403,15 +403,15 @@ namespace com.quareno.got.protocol {
             if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.TotalPreSetFunctionInUse(), source);
             var __val27 = source.ReadInt32();
             switch(__val27) {
-              case 1:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.None;break;
-              case 2:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item1;break;
-              case 3:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item2;break;
-              case 4:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item3;break;
-              case 5:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item4;break;
-              case 6:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item5;break;
-              case 7:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item6;break;
-              case 8:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringRecover;break;
-              case 9:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringSupply;break;
+              case 1:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION;break;
+              case 2:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.EQUIP_ASSEMBLE_FUNCTION;break;
+              case 3:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.GEM_ASSEMBLE_FUNCTION;break;
+              case 4:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TALENT_FUNCTION;break;
+              case 5:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.SLOT_REFINE_FUNCTION;break;
+              case 6:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CASTLE_MARCH_SKIN_FUNCTION;break;
+              case 7:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.LORD_FUNCTION;break;
+              case 8:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CITY_DEFENCE;break;
+              case 9:__key0 = global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TREASURE_EQUIPMENT_FUNCTION;break;
               default:source.ThrowEnumException(typeof(global::com.quareno.got.protocol.TotalPreSetFunctionEnum), __val27); break;
             }
             // Stores the decoded member; a wire 1 sets function to None explicitly.
@@ -448,18 +448,18 @@ namespace com.quareno.got.protocol {
       if(obj.GetType() != typeof(global::com.quareno.got.protocol.TotalPreSetFunctionSkip)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.TotalPreSetFunctionSkip), obj.GetType());
       var __key1 = obj.function;
       // As in the other writers, None leaves field 1 out entirely.
-      if(__key1 != global::com.quareno.got.protocol.TotalPreSetFunctionEnum.None) {
+      if(__key1 != global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(__key1) {
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.None: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item1: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item2: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item3: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item4: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item5: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.Item6: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringRecover: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DomineeringSupply: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.EQUIP_ASSEMBLE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.GEM_ASSEMBLE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TALENT_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.SLOT_REFINE_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CASTLE_MARCH_SKIN_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.LORD_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.CITY_DEFENCE: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+          case global::com.quareno.got.protocol.TotalPreSetFunctionEnum.TREASURE_EQUIPMENT_FUNCTION: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __key1); break;
         }
       }

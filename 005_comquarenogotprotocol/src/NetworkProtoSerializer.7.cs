@@ -32,34 +32,34 @@ namespace com.quareno.got.protocol
       com.quareno.got.protocol.ActivityTypeEnum enm = obj.activityType;
       // ActivityTypeNone is never put on the wire, so an absent field 4 is the only way a reader
       // learns this value.
-      if(enm != com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeNone)
+      if(enm != com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_TYPE_NIGHT_KING)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         switch(enm)
         {
-          case com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeNone:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeNone, writer);
+          case com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_TYPE_NIGHT_KING:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_TYPE_NIGHT_KING, writer);
             break;
-          case com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeDragonMap:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeDragonMap, writer);
+          case com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_TYPE_GLORY_ARENA:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_TYPE_GLORY_ARENA, writer);
             break;
-          case com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeMute:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeMute, writer);
+          case com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_BOUNTY:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_BOUNTY, writer);
             break;
-          case com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeCornucopia:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeCornucopia, writer);
+          case com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_FLOP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_FLOP, writer);
             break;
-          case com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeCaliper:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeCaliper, writer);
+          case com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_PERSONAL_CARRIAGE:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_PERSONAL_CARRIAGE, writer);
             break;
-          case com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeMasquerade:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeMasquerade, writer);
+          case com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_NEW_LIONDRAGON:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_NEW_LIONDRAGON, writer);
             break;
-          case com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeAncientRuins:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeAncientRuins, writer);
+          case com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_KINGDOM_CHALLENGE:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_KINGDOM_CHALLENGE, writer);
             break;
-          case com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeYiNianShou:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeYiNianShou, writer);
+          case com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_DAILY_CHALLENGE:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_DAILY_CHALLENGE, writer);
             break;
           // Any value that is not a named member, such as an int cast to the enum, makes
           // ThrowEnumException throw, and nothing more is written.
@@ -110,14 +110,14 @@ namespace com.quareno.got.protocol
             // holds an unlisted value. When field 4 appears more than once, the last one wins.
             switch(snum)
             {
-              case (int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeNone: local = com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeNone; break;
-              case (int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeDragonMap: local = com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeDragonMap; break;
-              case (int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeMute: local = com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeMute; break;
-              case (int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeCornucopia: local = com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeCornucopia; break;
-              case (int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeCaliper: local = com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeCaliper; break;
-              case (int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeMasquerade: local = com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeMasquerade; break;
-              case (int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeAncientRuins: local = com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeAncientRuins; break;
-              case (int)com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeYiNianShou: local = com.quareno.got.protocol.ActivityTypeEnum.ActivityTypeYiNianShou; break;
+              case (int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_TYPE_NIGHT_KING: local = com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_TYPE_NIGHT_KING; break;
+              case (int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_TYPE_GLORY_ARENA: local = com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_TYPE_GLORY_ARENA; break;
+              case (int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_BOUNTY: local = com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_BOUNTY; break;
+              case (int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_FLOP: local = com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_FLOP; break;
+              case (int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_PERSONAL_CARRIAGE: local = com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_PERSONAL_CARRIAGE; break;
+              case (int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_NEW_LIONDRAGON: local = com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_NEW_LIONDRAGON; break;
+              case (int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_KINGDOM_CHALLENGE: local = com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_KINGDOM_CHALLENGE; break;
+              case (int)com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_DAILY_CHALLENGE: local = com.quareno.got.protocol.ActivityTypeEnum.ACTIVITY_DAILY_CHALLENGE; break;
               default:
                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.ActivityTypeEnum), snum); break;
             }
@@ -143,14 +143,14 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(obj)
       {
-        case com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpAttack:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpAttack, writer);
+        case com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE, writer);
           break;
-        case com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpDefend:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpDefend, writer);
+        case com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE, writer);
           break;
-        case com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpExploit:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpExploit, writer);
+        case com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE, writer);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
@@ -166,9 +166,9 @@ namespace com.quareno.got.protocol
       int num = reader.ReadInt32();
       switch(num)
       {
-        case 0: return com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpAttack;
-        case 1: return com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpDefend;
-        case 2: return com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpExploit;
+        case 0: return com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE;
+        case 1: return com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE;
+        case 2: return com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE;
         // ThrowEnumException throws, so this return is never reached; C# still requires a value on
         // every path.
         default: reader.ThrowEnumException(typeof(com.quareno.got.protocol.ActivityOfTeamUp), num); return default(com.quareno.got.protocol.ActivityOfTeamUp);
@@ -232,22 +232,22 @@ namespace com.quareno.got.protocol
       com.quareno.got.protocol.OldPlayerActivityType enm = obj.activityType;
       // OldPlayerActivityTypeSign is never sent. A reader that sees no field 4 leaves activityType
       // as the freshly built object holds it.
-      if(enm != com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeSign)
+      if(enm != com.quareno.got.protocol.OldPlayerActivityType.ALIEN_DRAGON)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         switch(enm)
         {
-          case com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeSign:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeSign, writer);
+          case com.quareno.got.protocol.OldPlayerActivityType.ALIEN_DRAGON:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.OldPlayerActivityType.ALIEN_DRAGON, writer);
             break;
-          case com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeTask:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeTask, writer);
+          case com.quareno.got.protocol.OldPlayerActivityType.CATAPULT:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.OldPlayerActivityType.CATAPULT, writer);
             break;
-          case com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeList:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeList, writer);
+          case com.quareno.got.protocol.OldPlayerActivityType.NORTH_CRISIS:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.OldPlayerActivityType.NORTH_CRISIS, writer);
             break;
-          case com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeToday:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeToday, writer);
+          case com.quareno.got.protocol.OldPlayerActivityType.NEW_NORTH_CRISIS:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.OldPlayerActivityType.NEW_NORTH_CRISIS, writer);
             break;
           default:
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enm);
@@ -318,10 +318,10 @@ namespace com.quareno.got.protocol
             int snum = reader.ReadInt32();
             switch(snum)
             {
-              case (int)com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeSign: local = com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeSign; break;
-              case (int)com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeTask: local = com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeTask; break;
-              case (int)com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeList: local = com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeList; break;
-              case (int)com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeToday: local = com.quareno.got.protocol.OldPlayerActivityType.OldPlayerActivityTypeToday; break;
+              case (int)com.quareno.got.protocol.OldPlayerActivityType.ALIEN_DRAGON: local = com.quareno.got.protocol.OldPlayerActivityType.ALIEN_DRAGON; break;
+              case (int)com.quareno.got.protocol.OldPlayerActivityType.CATAPULT: local = com.quareno.got.protocol.OldPlayerActivityType.CATAPULT; break;
+              case (int)com.quareno.got.protocol.OldPlayerActivityType.NORTH_CRISIS: local = com.quareno.got.protocol.OldPlayerActivityType.NORTH_CRISIS; break;
+              case (int)com.quareno.got.protocol.OldPlayerActivityType.NEW_NORTH_CRISIS: local = com.quareno.got.protocol.OldPlayerActivityType.NEW_NORTH_CRISIS; break;
               default:
                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.OldPlayerActivityType), snum); break;
             }
@@ -349,14 +349,14 @@ namespace com.quareno.got.protocol
         // The task type has no value that gets skipped, so field 1 is always present on the wire.
         switch(val)
         {
-          case com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeDaily:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeDaily, writer);
+          case com.quareno.got.protocol.ActivityOldPlayerTaskType.EVERY_DAY_TASK:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOldPlayerTaskType.EVERY_DAY_TASK, writer);
             break;
-          case com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeWeek:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeWeek, writer);
+          case com.quareno.got.protocol.ActivityOldPlayerTaskType.CURRENT_PERIOD_TASK:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOldPlayerTaskType.CURRENT_PERIOD_TASK, writer);
             break;
-          case com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeActivity:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeActivity, writer);
+          case com.quareno.got.protocol.ActivityOldPlayerTaskType.CHALLENGE_TASK:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOldPlayerTaskType.CHALLENGE_TASK, writer);
             break;
           default:
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
@@ -398,9 +398,9 @@ namespace com.quareno.got.protocol
             int snum = reader.ReadInt32();
             switch(snum)
             {
-              case (int)com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeDaily: local = com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeDaily; break;
-              case (int)com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeWeek: local = com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeWeek; break;
-              case (int)com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeActivity: local = com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeActivity; break;
+              case (int)com.quareno.got.protocol.ActivityOldPlayerTaskType.EVERY_DAY_TASK: local = com.quareno.got.protocol.ActivityOldPlayerTaskType.EVERY_DAY_TASK; break;
+              case (int)com.quareno.got.protocol.ActivityOldPlayerTaskType.CURRENT_PERIOD_TASK: local = com.quareno.got.protocol.ActivityOldPlayerTaskType.CURRENT_PERIOD_TASK; break;
+              case (int)com.quareno.got.protocol.ActivityOldPlayerTaskType.CHALLENGE_TASK: local = com.quareno.got.protocol.ActivityOldPlayerTaskType.CHALLENGE_TASK; break;
               default:
                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.ActivityOldPlayerTaskType), snum); break;
             }
@@ -468,14 +468,14 @@ namespace com.quareno.got.protocol
         // value follows the header.
         switch(val)
         {
-          case com.quareno.got.protocol.TaskStatus.TaskStatusTaskNoComplete:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TaskStatus.TaskStatusTaskNoComplete, writer);
+          case com.quareno.got.protocol.TaskStatus.TASK_PROCESSING:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TaskStatus.TASK_PROCESSING, writer);
             break;
-          case com.quareno.got.protocol.TaskStatus.TaskStatusTaskComplete:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TaskStatus.TaskStatusTaskComplete, writer);
+          case com.quareno.got.protocol.TaskStatus.TASK_FINISH:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TaskStatus.TASK_FINISH, writer);
             break;
-          case com.quareno.got.protocol.TaskStatus.TaskStatusTaskHaveReward:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TaskStatus.TaskStatusTaskHaveReward, writer);
+          case com.quareno.got.protocol.TaskStatus.REWARD_RECEIVED:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TaskStatus.REWARD_RECEIVED, writer);
             break;
           default:
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
@@ -518,9 +518,9 @@ namespace com.quareno.got.protocol
             // only ever holds a named member.
             switch(snum)
             {
-              case (int)com.quareno.got.protocol.TaskStatus.TaskStatusTaskNoComplete: local = com.quareno.got.protocol.TaskStatus.TaskStatusTaskNoComplete; break;
-              case (int)com.quareno.got.protocol.TaskStatus.TaskStatusTaskComplete: local = com.quareno.got.protocol.TaskStatus.TaskStatusTaskComplete; break;
-              case (int)com.quareno.got.protocol.TaskStatus.TaskStatusTaskHaveReward: local = com.quareno.got.protocol.TaskStatus.TaskStatusTaskHaveReward; break;
+              case (int)com.quareno.got.protocol.TaskStatus.TASK_PROCESSING: local = com.quareno.got.protocol.TaskStatus.TASK_PROCESSING; break;
+              case (int)com.quareno.got.protocol.TaskStatus.TASK_FINISH: local = com.quareno.got.protocol.TaskStatus.TASK_FINISH; break;
+              case (int)com.quareno.got.protocol.TaskStatus.REWARD_RECEIVED: local = com.quareno.got.protocol.TaskStatus.REWARD_RECEIVED; break;
               default:
                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.TaskStatus), snum); break;
             }
@@ -540,14 +540,14 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(obj)
       {
-        case com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeDaily:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeDaily, writer);
+        case com.quareno.got.protocol.ActivityOldPlayerTaskType.EVERY_DAY_TASK:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOldPlayerTaskType.EVERY_DAY_TASK, writer);
           break;
-        case com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeWeek:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeWeek, writer);
+        case com.quareno.got.protocol.ActivityOldPlayerTaskType.CURRENT_PERIOD_TASK:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOldPlayerTaskType.CURRENT_PERIOD_TASK, writer);
           break;
-        case com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeActivity:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeActivity, writer);
+        case com.quareno.got.protocol.ActivityOldPlayerTaskType.CHALLENGE_TASK:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOldPlayerTaskType.CHALLENGE_TASK, writer);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
@@ -563,9 +563,9 @@ namespace com.quareno.got.protocol
       int num = reader.ReadInt32();
       switch(num)
       {
-        case 1: return com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeDaily;
-        case 2: return com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeWeek;
-        case 3: return com.quareno.got.protocol.ActivityOldPlayerTaskType.ActivityOldPlayerTaskTypeActivity;
+        case 1: return com.quareno.got.protocol.ActivityOldPlayerTaskType.EVERY_DAY_TASK;
+        case 2: return com.quareno.got.protocol.ActivityOldPlayerTaskType.CURRENT_PERIOD_TASK;
+        case 3: return com.quareno.got.protocol.ActivityOldPlayerTaskType.CHALLENGE_TASK;
         // ThrowEnumException throws, so the default value is never returned.
         default: reader.ThrowEnumException(typeof(com.quareno.got.protocol.ActivityOldPlayerTaskType), num); return default(com.quareno.got.protocol.ActivityOldPlayerTaskType);
       }
@@ -582,14 +582,14 @@ namespace com.quareno.got.protocol
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(val)
         {
-          case com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpAttack:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpAttack, writer);
+          case com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE, writer);
             break;
-          case com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpDefend:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpDefend, writer);
+          case com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE, writer);
             break;
-          case com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpExploit:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpExploit, writer);
+          case com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE, writer);
             break;
           default:
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
@@ -618,9 +618,9 @@ namespace com.quareno.got.protocol
             int snum = reader.ReadInt32();
             switch(snum)
             {
-              case (int)com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpAttack: local = com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpAttack; break;
-              case (int)com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpDefend: local = com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpDefend; break;
-              case (int)com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpExploit: local = com.quareno.got.protocol.ActivityOfTeamUp.ActivityOfTeamUpExploit; break;
+              case (int)com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE: local = com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE; break;
+              case (int)com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE: local = com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE; break;
+              case (int)com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE: local = com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE; break;
               default:
                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.ActivityOfTeamUp), snum); break;
             }

@@ -645,157 +645,157 @@ namespace com.quareno.got.protocol
             // case here, or writing it throws.
             switch (activityEnum)
             {
-                case IceFestivalActivityGroup.ICE_FESTIVAL_ALLIANCE_GATHER_DROP:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_ANSWER_QUESTION:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_TWO_ANNIVERSARY:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_COMSUME_REBATE:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SUMMER:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_CUMULATIVE_CONSUME:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WELFARE_CENTER:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_CUMULATIVE_RECHARGE:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_AUTUMN:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_DAILY_ALLIANCE_GIFT:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_WHITE_WALKER:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_DINGSHUGUO:
+                case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_DRAGON_LAKE:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_THREE_ANNIVERSARY:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_EXCHANGE_DROP:
+                case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_KINGDOM_LOYALTY:
+                case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE1:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_KINGDOM_LOYALTY2:
+                case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE2:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_KINGDOM_NEW_LOYALTY:
+                case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE3:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_KINGDOM_NEW_LOYALTY2:
+                case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE4:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_KINGDOM_NEW_LOYALTY3:
+                case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE5:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_KINGDOM_NEW_REAL_LOYALTY:
+                case IceFestivalActivityGroup.MATERIALS_EXCLUSIVE6:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_LOTTERY:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_2:
                     ProtoWriter.WriteInt32(16, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_PLACEMENT_CARD:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_3:
                     ProtoWriter.WriteInt32(17, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_PLAZA:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_4:
                     ProtoWriter.WriteInt32(18, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_PLAZA_GIFT:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_5:
                     ProtoWriter.WriteInt32(19, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_PLAZA_GOLD:
+                case IceFestivalActivityGroup.ICE_DRAGON_KW:
                     ProtoWriter.WriteInt32(20, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_PLAZA_INTERGRAL_EXCHANGE:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_6:
                     ProtoWriter.WriteInt32(21, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REAL_NAME_CERTIFICATION:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_7:
                     ProtoWriter.WriteInt32(22, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REST_CONSUME_REBATE:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_FIVE_ANNIVERSARY:
                     ProtoWriter.WriteInt32(23, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REST_REBATE:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_COMPANY_ANNIVERSARY:
                     ProtoWriter.WriteInt32(24, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REVEAL_SOLDIER:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_11:
                     ProtoWriter.WriteInt32(25, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REVEAL_SOLDIER2:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_12:
                     ProtoWriter.WriteInt32(26, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REVEAL_SOLDIER3:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_13:
                     ProtoWriter.WriteInt32(27, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REVEAL_SOLDIER4:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_14:
                     ProtoWriter.WriteInt32(28, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REVEAL_SOLDIER5:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_15:
                     ProtoWriter.WriteInt32(29, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REVEAL_TASK:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_8:
                     ProtoWriter.WriteInt32(30, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REVEAL_TASK2:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SEVEN_ANNIVERSARY:
                     ProtoWriter.WriteInt32(31, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REVEAL_TASK3:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_10:
                     ProtoWriter.WriteInt32(32, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REVEAL_TASK4:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_ONE_ANNIVERSARY:
                     ProtoWriter.WriteInt32(33, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REVEAL_TASK5:
+                case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN1:
                     ProtoWriter.WriteInt32(34, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REVEAL_TASK6:
+                case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN2:
                     ProtoWriter.WriteInt32(35, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_REVEAL_TASK7:
+                case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN3:
                     ProtoWriter.WriteInt32(36, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_SET_SAIL:
+                case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN4:
                     ProtoWriter.WriteInt32(37, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_SUMMON_PRAY:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_TWO_ANNIVERSARY:
                     ProtoWriter.WriteInt32(38, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_TELESCOPE:
+                case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN5:
                     ProtoWriter.WriteInt32(39, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_VERSION_BEGIN:
+                case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN6:
                     ProtoWriter.WriteInt32(40, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_VERSION_CONSUME_REBATE:
+                case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN7:
                     ProtoWriter.WriteInt32(41, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_VERSION_CUMULATIVE_CONSUME:
+                case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN8:
                     ProtoWriter.WriteInt32(42, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_WOODCOCK_CAGE:
+                case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN9:
                     ProtoWriter.WriteInt32(43, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_ALLIANCE_AREA:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_CN_BLACK_FRIDAY:
                     ProtoWriter.WriteInt32(1000, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_MEET_GERM:
+                case IceFestivalActivityGroup.NEW_ICE_FESTIVAL_GROUP_ICE_CN10:
                     ProtoWriter.WriteInt32(44, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_MEET_GERM_KINGDOM:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_SILENCE_TREASURE:
                     ProtoWriter.WriteInt32(45, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_MEET_GERM_LOCAL:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_16:
                     ProtoWriter.WriteInt32(46, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_MEET_GERM_TOP:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_17:
                     ProtoWriter.WriteInt32(47, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_MEET_GERM_VIP:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_18:
                     ProtoWriter.WriteInt32(48, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_TABLET:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_19:
                     ProtoWriter.WriteInt32(49, dest);
                     break;
-                case IceFestivalActivityGroup.ICE_FESTIVAL_BUILDING_TABLET:
+                case IceFestivalActivityGroup.ICE_FESTIVAL_GROUP_ICE_20:
                     ProtoWriter.WriteInt32(50, dest);
                     break;
                 default:

@@ -42,31 +42,31 @@ namespace com.quareno.got.protocol
                             {
 
                                 case 1:
-                                    _function = TotalPreSetFunctionEnum.pfe_PersonTrain;
+                                    _function = TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION;
                                     break;
                                 case 2:
-                                    _function = TotalPreSetFunctionEnum.pfe_HorseTrain;
+                                    _function = TotalPreSetFunctionEnum.EQUIP_ASSEMBLE_FUNCTION;
                                     break;
                                 case 3:
-                                    _function = TotalPreSetFunctionEnum.pfe_Tactic;
+                                    _function = TotalPreSetFunctionEnum.GEM_ASSEMBLE_FUNCTION;
                                     break;
                                 case 4:
-                                    _function = TotalPreSetFunctionEnum.pfe_acamdey;
+                                    _function = TotalPreSetFunctionEnum.TALENT_FUNCTION;
                                     break;
                                 case 5:
-                                    _function = TotalPreSetFunctionEnum.pfe_summon;
+                                    _function = TotalPreSetFunctionEnum.SLOT_REFINE_FUNCTION;
                                     break;
                                 case 6:
-                                    _function = TotalPreSetFunctionEnum.pfe_evorun;
+                                    _function = TotalPreSetFunctionEnum.CASTLE_MARCH_SKIN_FUNCTION;
                                     break;
                                 case 7:
-                                    _function = TotalPreSetFunctionEnum.pfe_advance_general;
+                                    _function = TotalPreSetFunctionEnum.LORD_FUNCTION;
                                     break;
                                 case 8:
-                                    _function = TotalPreSetFunctionEnum.pfe_advance_horse;
+                                    _function = TotalPreSetFunctionEnum.CITY_DEFENCE;
                                     break;
                                 case 9:
-                                    _function = TotalPreSetFunctionEnum.pfe_advance_name;
+                                    _function = TotalPreSetFunctionEnum.TREASURE_EQUIPMENT_FUNCTION;
                                     break;
                                 default:
                                     // A number outside 1..9 throws instead of being kept, and the
@@ -130,28 +130,28 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case (TotalPreSetIDEnum.tsis_ID_1):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_1):
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     return;
-                case (TotalPreSetIDEnum.tsis_ID_2):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_2):
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     return;
-                case (TotalPreSetIDEnum.tsis_ID_3):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_3):
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     return;
-                case (TotalPreSetIDEnum.tsis_ID_4):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_4):
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     return;
-                case (TotalPreSetIDEnum.tsis_ID_5):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_5):
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     return;
-                case (TotalPreSetIDEnum.tsie_ID_6):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_6):
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     return;
-                case (TotalPreSetIDEnum.tsis_ID_7):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_7):
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     return;
-                case (TotalPreSetIDEnum.tsis_ID_8):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_8):
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     return;
                 default:
@@ -171,21 +171,21 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case (1):
-                    return TotalPreSetIDEnum.tsis_ID_1;
+                    return TotalPreSetIDEnum.TOTAL_PRESET_1;
                 case (2):
-                    return TotalPreSetIDEnum.tsis_ID_2;
+                    return TotalPreSetIDEnum.TOTAL_PRESET_2;
                 case (3):
-                    return TotalPreSetIDEnum.tsis_ID_3;
+                    return TotalPreSetIDEnum.TOTAL_PRESET_3;
                 case (4):
-                    return TotalPreSetIDEnum.tsis_ID_4;
+                    return TotalPreSetIDEnum.TOTAL_PRESET_4;
                 case (5):
-                    return TotalPreSetIDEnum.tsis_ID_5;
+                    return TotalPreSetIDEnum.TOTAL_PRESET_5;
                 case (6):
-                    return TotalPreSetIDEnum.tsie_ID_6;
+                    return TotalPreSetIDEnum.TOTAL_PRESET_6;
                 case (7):
-                    return TotalPreSetIDEnum.tsis_ID_7;
+                    return TotalPreSetIDEnum.TOTAL_PRESET_7;
                 case (8):
-                    return TotalPreSetIDEnum.tsis_ID_8;
+                    return TotalPreSetIDEnum.TOTAL_PRESET_8;
                 default:
                     reader.ThrowEnumException(typeof(com.quareno.got.protocol.TotalPreSetIDEnum), num);
                     // ThrowEnumException throws; this return only satisfies the compiler.
@@ -213,28 +213,28 @@ namespace com.quareno.got.protocol
             TotalPreSetIDEnum idToWrite = id;
             switch (idToWrite)
             {
-                case (TotalPreSetIDEnum.tsis_ID_1):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_1):
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case (TotalPreSetIDEnum.tsis_ID_2):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_2):
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case (TotalPreSetIDEnum.tsis_ID_3):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_3):
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case (TotalPreSetIDEnum.tsis_ID_4):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_4):
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case (TotalPreSetIDEnum.tsis_ID_5):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_5):
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case (TotalPreSetIDEnum.tsie_ID_6):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_6):
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case (TotalPreSetIDEnum.tsis_ID_7):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_7):
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case (TotalPreSetIDEnum.tsis_ID_8):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_8):
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
                 default:
@@ -311,28 +311,28 @@ namespace com.quareno.got.protocol
                             switch (rawValue)
                             {
                                 case 1:
-                                    _id = TotalPreSetIDEnum.tsis_ID_1;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_1;
                                     break;
                                 case 2:
-                                    _id = TotalPreSetIDEnum.tsis_ID_2;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_2;
                                     break;
                                 case 3:
-                                    _id = TotalPreSetIDEnum.tsis_ID_3;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_3;
                                     break;
                                 case 4:
-                                    _id = TotalPreSetIDEnum.tsis_ID_4;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_4;
                                     break;
                                 case 5:
-                                    _id = TotalPreSetIDEnum.tsis_ID_5;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_5;
                                     break;
                                 case 6:
-                                    _id = TotalPreSetIDEnum.tsie_ID_6;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_6;
                                     break;
                                 case 7:
-                                    _id = TotalPreSetIDEnum.tsis_ID_7;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_7;
                                     break;
                                 case 8:
-                                    _id = TotalPreSetIDEnum.tsis_ID_8;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_8;
                                     break;
                                 default:
                                     // Ids outside 1..8 throw, matching the writer's 1..8 range.
@@ -550,28 +550,28 @@ namespace com.quareno.got.protocol
             TotalPreSetIDEnum idToWrite = id;
             switch (idToWrite)
             {
-                case (TotalPreSetIDEnum.tsis_ID_1):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_1):
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case (TotalPreSetIDEnum.tsis_ID_2):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_2):
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case (TotalPreSetIDEnum.tsis_ID_3):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_3):
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case (TotalPreSetIDEnum.tsis_ID_4):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_4):
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case (TotalPreSetIDEnum.tsis_ID_5):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_5):
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case (TotalPreSetIDEnum.tsie_ID_6):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_6):
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case (TotalPreSetIDEnum.tsis_ID_7):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_7):
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case (TotalPreSetIDEnum.tsis_ID_8):
+                case (TotalPreSetIDEnum.TOTAL_PRESET_8):
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
                 default:
@@ -622,28 +622,28 @@ namespace com.quareno.got.protocol
                             switch (rawValue)
                             {
                                 case 1:
-                                    _id = TotalPreSetIDEnum.tsis_ID_1;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_1;
                                     break;
                                 case 2:
-                                    _id = TotalPreSetIDEnum.tsis_ID_2;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_2;
                                     break;
                                 case 3:
-                                    _id = TotalPreSetIDEnum.tsis_ID_3;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_3;
                                     break;
                                 case 4:
-                                    _id = TotalPreSetIDEnum.tsis_ID_4;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_4;
                                     break;
                                 case 5:
-                                    _id = TotalPreSetIDEnum.tsis_ID_5;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_5;
                                     break;
                                 case 6:
-                                    _id = TotalPreSetIDEnum.tsie_ID_6;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_6;
                                     break;
                                 case 7:
-                                    _id = TotalPreSetIDEnum.tsis_ID_7;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_7;
                                     break;
                                 case 8:
-                                    _id = TotalPreSetIDEnum.tsis_ID_8;
+                                    _id = TotalPreSetIDEnum.TOTAL_PRESET_8;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(TotalPreSetIDEnum), rawValue);
@@ -888,37 +888,37 @@ namespace com.quareno.got.protocol
             // pfe_PersonTrain is never written. It travels as an absent field 1, so a reader gets
             // it back only if a fresh TotalPreUseResult already starts with function equal to
             // pfe_PersonTrain. Every other mapped member is always written with its wire number.
-            if (function != TotalPreSetFunctionEnum.pfe_PersonTrain)
+            if (function != TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 TotalPreSetFunctionEnum functionToWrite = function;
                 switch (functionToWrite)
                 {
-                    case (TotalPreSetFunctionEnum.pfe_PersonTrain):
+                    case (TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION):
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case (TotalPreSetFunctionEnum.pfe_HorseTrain):
+                    case (TotalPreSetFunctionEnum.EQUIP_ASSEMBLE_FUNCTION):
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case (TotalPreSetFunctionEnum.pfe_Tactic):
+                    case (TotalPreSetFunctionEnum.GEM_ASSEMBLE_FUNCTION):
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case (TotalPreSetFunctionEnum.pfe_acamdey):
+                    case (TotalPreSetFunctionEnum.TALENT_FUNCTION):
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case (TotalPreSetFunctionEnum.pfe_summon):
+                    case (TotalPreSetFunctionEnum.SLOT_REFINE_FUNCTION):
                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case (TotalPreSetFunctionEnum.pfe_evorun):
+                    case (TotalPreSetFunctionEnum.CASTLE_MARCH_SKIN_FUNCTION):
                         ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case (TotalPreSetFunctionEnum.pfe_advance_general):
+                    case (TotalPreSetFunctionEnum.LORD_FUNCTION):
                         ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case (TotalPreSetFunctionEnum.pfe_advance_horse):
+                    case (TotalPreSetFunctionEnum.CITY_DEFENCE):
                         ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case (TotalPreSetFunctionEnum.pfe_advance_name):
+                    case (TotalPreSetFunctionEnum.TREASURE_EQUIPMENT_FUNCTION):
                         ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
                     default:
@@ -967,31 +967,31 @@ namespace com.quareno.got.protocol
                             {
 
                                 case 1:
-                                    _function = TotalPreSetFunctionEnum.pfe_PersonTrain;
+                                    _function = TotalPreSetFunctionEnum.DRAGON_STONE_FUNCTION;
                                     break;
                                 case 2:
-                                    _function = TotalPreSetFunctionEnum.pfe_HorseTrain;
+                                    _function = TotalPreSetFunctionEnum.EQUIP_ASSEMBLE_FUNCTION;
                                     break;
                                 case 3:
-                                    _function = TotalPreSetFunctionEnum.pfe_Tactic;
+                                    _function = TotalPreSetFunctionEnum.GEM_ASSEMBLE_FUNCTION;
                                     break;
                                 case 4:
-                                    _function = TotalPreSetFunctionEnum.pfe_acamdey;
+                                    _function = TotalPreSetFunctionEnum.TALENT_FUNCTION;
                                     break;
                                 case 5:
-                                    _function = TotalPreSetFunctionEnum.pfe_summon;
+                                    _function = TotalPreSetFunctionEnum.SLOT_REFINE_FUNCTION;
                                     break;
                                 case 6:
-                                    _function = TotalPreSetFunctionEnum.pfe_evorun;
+                                    _function = TotalPreSetFunctionEnum.CASTLE_MARCH_SKIN_FUNCTION;
                                     break;
                                 case 7:
-                                    _function = TotalPreSetFunctionEnum.pfe_advance_general;
+                                    _function = TotalPreSetFunctionEnum.LORD_FUNCTION;
                                     break;
                                 case 8:
-                                    _function = TotalPreSetFunctionEnum.pfe_advance_horse;
+                                    _function = TotalPreSetFunctionEnum.CITY_DEFENCE;
                                     break;
                                 case 9:
-                                    _function = TotalPreSetFunctionEnum.pfe_advance_name;
+                                    _function = TotalPreSetFunctionEnum.TREASURE_EQUIPMENT_FUNCTION;
                                     break;
                                 default:
                                     // An unknown function number throws here as well, so both

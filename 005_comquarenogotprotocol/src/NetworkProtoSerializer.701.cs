@@ -242,16 +242,16 @@ namespace com.quareno.got.protocol
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj)
         {
-          case TradeUpdateType.rate_update:
+          case TradeUpdateType.Create:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case TradeUpdateType.upgrade:
+          case TradeUpdateType.Cancel:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case TradeUpdateType.buy_time_update:
+          case TradeUpdateType.Finish:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case TradeUpdateType.trade_num_update:
+          case TradeUpdateType.Update:
             ProtoWriter.WriteInt32(4, writer);
             break;
           default:
@@ -271,13 +271,13 @@ namespace com.quareno.got.protocol
         switch (i)
         {
           case 1:
-            return TradeUpdateType.rate_update;
+            return TradeUpdateType.Create;
           case 2:
-            return TradeUpdateType.upgrade;
+            return TradeUpdateType.Cancel;
           case 3:
-            return TradeUpdateType.buy_time_update;
+            return TradeUpdateType.Finish;
           case 4:
-            return TradeUpdateType.trade_num_update;
+            return TradeUpdateType.Update;
           default:
             reader.ThrowEnumException(typeof (TradeUpdateType), i);
             return default (TradeUpdateType);
@@ -302,52 +302,52 @@ namespace com.quareno.got.protocol
         // switch in the Response writer. Adding an enum member means updating all four places.
         switch (warType)
         {
-          case AllianceWarTypeEnum.eMiddle:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.eBranch:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.eLarge:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.historyEnum:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.crystalMiddle:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.crystalLarge:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.winterMiddle:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.winterLarge:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.allianceSeason:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.robberAlign:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.robberGuild:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.robberWinter:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.kvk_cross_battle:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.kvk_middle:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.kvk_adv:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.winter_kvk:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, writer);
             break;
           default:
@@ -365,7 +365,7 @@ namespace com.quareno.got.protocol
         int num;
         // This holds the decoded enum for field 1. Every known wire value overwrites it, and an
         // unknown one goes to ThrowEnumException. If field 1 repeats, the last occurrence wins.
-        AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.eMiddle;
+        AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
           switch (num)
@@ -381,52 +381,52 @@ namespace com.quareno.got.protocol
               switch (i)
               {
                 case 0:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.eMiddle;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                     break;
                 case 1:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.eBranch;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                     break;
                 case 2:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.eLarge;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                 case 3:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.historyEnum;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                 case 4:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.crystalMiddle;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                     break;
                 case 5:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.crystalLarge;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                 case 6:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.winterMiddle;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                     break;
                 case 7:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.winterLarge;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                 case 8:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.allianceSeason;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                     break;
                 case 9:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.robberAlign;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                     break;
                 case 10:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.robberGuild;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                 case 11:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.robberWinter;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                 case 12:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.kvk_cross_battle;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                 case 13:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.kvk_middle;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                 case 14:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.kvk_adv;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                 case 15:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.winter_kvk;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                 default:
                 reader.ThrowEnumException(typeof (AllianceWarTypeEnum), i);
@@ -474,57 +474,57 @@ namespace com.quareno.got.protocol
         // eMiddle is wire value 0, the protobuf default, so it is left out of the stream entirely.
         // The reader then never assigns warType, and the instance keeps whatever value it already
         // had. The Request writer below does not skip it.
-        if (warType != AllianceWarTypeEnum.eMiddle)
+        if (warType != AllianceWarTypeEnum.NONE_WAR)
         {
           ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           switch (warType)
           {
-            case AllianceWarTypeEnum.eMiddle:
+            case AllianceWarTypeEnum.NONE_WAR:
               ProtoWriter.WriteInt32(0, writer);
               break;
-            case AllianceWarTypeEnum.eBranch:
+            case AllianceWarTypeEnum.AVA_WAR:
               ProtoWriter.WriteInt32(1, writer);
               break;
-            case AllianceWarTypeEnum.eLarge:
+            case AllianceWarTypeEnum.WHITE_WALKER_WAR:
               ProtoWriter.WriteInt32(2, writer);
               break;
-            case AllianceWarTypeEnum.historyEnum:
+            case AllianceWarTypeEnum.OVERLORD_WAR:
               ProtoWriter.WriteInt32(3, writer);
               break;
-            case AllianceWarTypeEnum.crystalMiddle:
+            case AllianceWarTypeEnum.RTS_WORLD:
               ProtoWriter.WriteInt32(4, writer);
               break;
-            case AllianceWarTypeEnum.crystalLarge:
+            case AllianceWarTypeEnum.ESSOS_WAR:
               ProtoWriter.WriteInt32(5, writer);
               break;
-            case AllianceWarTypeEnum.winterMiddle:
+            case AllianceWarTypeEnum.LOST_PLACE:
               ProtoWriter.WriteInt32(6, writer);
               break;
-            case AllianceWarTypeEnum.winterLarge:
+            case AllianceWarTypeEnum.NAVAL_WAR:
               ProtoWriter.WriteInt32(7, writer);
               break;
-            case AllianceWarTypeEnum.allianceSeason:
+            case AllianceWarTypeEnum.GLORYWAR:
               ProtoWriter.WriteInt32(8, writer);
               break;
-            case AllianceWarTypeEnum.robberAlign:
+            case AllianceWarTypeEnum.RING_WAR:
               ProtoWriter.WriteInt32(9, writer);
               break;
-            case AllianceWarTypeEnum.robberGuild:
+            case AllianceWarTypeEnum.DIG_TREASURE_WAR:
               ProtoWriter.WriteInt32(10, writer);
               break;
-            case AllianceWarTypeEnum.robberWinter:
+            case AllianceWarTypeEnum.LIGHT_KING_WAR:
               ProtoWriter.WriteInt32(11, writer);
               break;
-            case AllianceWarTypeEnum.kvk_cross_battle:
+            case AllianceWarTypeEnum.ALLIANCE_SECRET:
               ProtoWriter.WriteInt32(12, writer);
               break;
-            case AllianceWarTypeEnum.kvk_middle:
+            case AllianceWarTypeEnum.GLORY_ARENA:
               ProtoWriter.WriteInt32(13, writer);
               break;
-            case AllianceWarTypeEnum.kvk_adv:
+            case AllianceWarTypeEnum.RUIN_GUARD:
               ProtoWriter.WriteInt32(14, writer);
               break;
-            case AllianceWarTypeEnum.winter_kvk:
+            case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
               ProtoWriter.WriteInt32(15, writer);
               break;
             default:
@@ -559,7 +559,7 @@ namespace com.quareno.got.protocol
       private static TrainingCampHistoryReportResponse Read(TrainingCampHistoryReportResponse instance, ProtoReader reader)
       {
         int num;
-        AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.eMiddle;
+        AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
           switch (num)
@@ -575,52 +575,52 @@ namespace com.quareno.got.protocol
               switch (i)
               {
                 case 0:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.eMiddle;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                     break;
                 case 1:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.eBranch;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                     break;
                 case 2:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.eLarge;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                 case 3:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.historyEnum;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                 case 4:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.crystalMiddle;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                     break;
                 case 5:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.crystalLarge;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                 case 6:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.winterMiddle;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                     break;
                 case 7:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.winterLarge;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                 case 8:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.allianceSeason;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                     break;
                 case 9:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.robberAlign;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                     break;
                 case 10:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.robberGuild;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                 case 11:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.robberWinter;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                 case 12:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.kvk_cross_battle;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                 case 13:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.kvk_middle;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                 case 14:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.kvk_adv;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                 case 15:
-                    allianceWarTypeEnum = AllianceWarTypeEnum.winter_kvk;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                 default:
                 reader.ThrowEnumException(typeof (AllianceWarTypeEnum), i);

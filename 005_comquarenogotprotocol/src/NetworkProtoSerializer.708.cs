@@ -69,57 +69,57 @@ namespace com.quareno.got.protocol
             }
             PayActivityTemplate template = value.template;
             // None maps to 0 and is omitted, so the None case below does not run under this guard.
-            if (template != PayActivityTemplate.None)
+            if (template != PayActivityTemplate.COMMON)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 switch (template)
                 {
-                    case PayActivityTemplate.None:
+                    case PayActivityTemplate.COMMON:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case PayActivityTemplate.Template1001:
+                    case PayActivityTemplate.NORTH_KING:
                         ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
                         break;
-                    case PayActivityTemplate.Template1002:
+                    case PayActivityTemplate.KINGDOM_CELEBRATION:
                         ProtoBuf.ProtoWriter.WriteInt32(1002, writer);
                         break;
-                    case PayActivityTemplate.Template1003:
+                    case PayActivityTemplate.CARNIVAL:
                         ProtoBuf.ProtoWriter.WriteInt32(1003, writer);
                         break;
-                    case PayActivityTemplate.Template1004:
+                    case PayActivityTemplate.ANNIVERSARY:
                         ProtoBuf.ProtoWriter.WriteInt32(1004, writer);
                         break;
-                    case PayActivityTemplate.Template1005:
+                    case PayActivityTemplate.RECALL_ACTIVITY:
                         ProtoBuf.ProtoWriter.WriteInt32(1005, writer);
                         break;
-                    case PayActivityTemplate.Template1006:
+                    case PayActivityTemplate.BIG_LOTTERY:
                         ProtoBuf.ProtoWriter.WriteInt32(1006, writer);
                         break;
-                    case PayActivityTemplate.Template1007:
+                    case PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
                         ProtoBuf.ProtoWriter.WriteInt32(1007, writer);
                         break;
-                    case PayActivityTemplate.Template1008:
+                    case PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
                         ProtoBuf.ProtoWriter.WriteInt32(1008, writer);
                         break;
-                    case PayActivityTemplate.Template1009:
+                    case PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
                         ProtoBuf.ProtoWriter.WriteInt32(1009, writer);
                         break;
                     // Wire values equal the numeric suffixes, and the table is not in ascending
                     // order: 101130 and 101131 sit among the 1001 to 1012 values. A new member
                     // needs a case here and in Read, or writing it throws.
-                    case PayActivityTemplate.Template101130:
+                    case PayActivityTemplate.PLAYOFF_ID_GUESS:
                         ProtoBuf.ProtoWriter.WriteInt32(101130, writer);
                         break;
-                    case PayActivityTemplate.Template1010:
+                    case PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
                         ProtoBuf.ProtoWriter.WriteInt32(1010, writer);
                         break;
-                    case PayActivityTemplate.Template101131:
+                    case PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
                         ProtoBuf.ProtoWriter.WriteInt32(101131, writer);
                         break;
-                    case PayActivityTemplate.Template1011:
+                    case PayActivityTemplate.SEVEN_GOD_SHOP:
                         ProtoBuf.ProtoWriter.WriteInt32(1011, writer);
                         break;
-                    case PayActivityTemplate.Template1012:
+                    case PayActivityTemplate.SEVEN_GOD_TASK:
                         ProtoBuf.ProtoWriter.WriteInt32(1012, writer);
                         break;
                     // A value without a case throws instead of writing a guess. The writer's table
@@ -144,7 +144,7 @@ namespace com.quareno.got.protocol
             System.Int32 field;
             // Declared outside the loop, so if field 7 appears more than once, the last occurrence
             // wins.
-            PayActivityTemplate template = PayActivityTemplate.None;
+            PayActivityTemplate template = PayActivityTemplate.COMMON;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -285,49 +285,49 @@ namespace com.quareno.got.protocol
                             switch (raw)
                             {
                                 case 0:
-                                    template = PayActivityTemplate.None;
+                                    template = PayActivityTemplate.COMMON;
                                     break;
                                 case 1001:
-                                    template = PayActivityTemplate.Template1001;
+                                    template = PayActivityTemplate.NORTH_KING;
                                     break;
                                 case 1002:
-                                    template = PayActivityTemplate.Template1002;
+                                    template = PayActivityTemplate.KINGDOM_CELEBRATION;
                                     break;
                                 case 1003:
-                                    template = PayActivityTemplate.Template1003;
+                                    template = PayActivityTemplate.CARNIVAL;
                                     break;
                                 case 1004:
-                                    template = PayActivityTemplate.Template1004;
+                                    template = PayActivityTemplate.ANNIVERSARY;
                                     break;
                                 case 1005:
-                                    template = PayActivityTemplate.Template1005;
+                                    template = PayActivityTemplate.RECALL_ACTIVITY;
                                     break;
                                 case 1006:
-                                    template = PayActivityTemplate.Template1006;
+                                    template = PayActivityTemplate.BIG_LOTTERY;
                                     break;
                                 case 1007:
-                                    template = PayActivityTemplate.Template1007;
+                                    template = PayActivityTemplate.DRAGON_HISTORY_ACTIVITY;
                                     break;
                                 case 1008:
-                                    template = PayActivityTemplate.Template1008;
+                                    template = PayActivityTemplate.PLAYER_COMMON_ACTIVITY;
                                     break;
                                 case 1009:
-                                    template = PayActivityTemplate.Template1009;
+                                    template = PayActivityTemplate.ICE_FESTIVAL_ACTIVITY;
                                     break;
                                 case 101130:
-                                    template = PayActivityTemplate.Template101130;
+                                    template = PayActivityTemplate.PLAYOFF_ID_GUESS;
                                     break;
                                 case 1010:
-                                    template = PayActivityTemplate.Template1010;
+                                    template = PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY;
                                     break;
                                 case 101131:
-                                    template = PayActivityTemplate.Template101131;
+                                    template = PayActivityTemplate.RTS_PLAYOFF_ID_GUESS;
                                     break;
                                 case 1011:
-                                    template = PayActivityTemplate.Template1011;
+                                    template = PayActivityTemplate.SEVEN_GOD_SHOP;
                                     break;
                                 case 1012:
-                                    template = PayActivityTemplate.Template1012;
+                                    template = PayActivityTemplate.SEVEN_GOD_TASK;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(PayActivityTemplate), raw);
@@ -387,23 +387,23 @@ namespace com.quareno.got.protocol
             // Idle is never written, so a reader that sees no field 3 leaves status at whatever
             // the instance already holds. Unlike TreasureHuntRewardEnum and PayActivityTemplate,
             // whose default is 0, Idle has wire value 1.
-            if (status != TreasureHuntPointStatus.Idle)
+            if (status != TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 switch (status)
                 {
                     // The guard above excludes Idle, so this case does not run here. The table
                     // still matches the standalone status writer below.
-                    case TreasureHuntPointStatus.Idle:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case TreasureHuntPointStatus.Arrived:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X2:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case TreasureHuntPointStatus.Rewarded:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X4:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case TreasureHuntPointStatus.Finished:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X8:
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     default:
@@ -493,16 +493,16 @@ namespace com.quareno.got.protocol
                             switch (raw)
                             {
                                 case 1:
-                                    status = TreasureHuntPointStatus.Idle;
+                                    status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1;
                                     break;
                                 case 2:
-                                    status = TreasureHuntPointStatus.Arrived;
+                                    status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X2;
                                     break;
                                 case 3:
-                                    status = TreasureHuntPointStatus.Rewarded;
+                                    status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X4;
                                     break;
                                 case 4:
-                                    status = TreasureHuntPointStatus.Finished;
+                                    status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X8;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(TreasureHuntPointStatus), raw);
@@ -629,18 +629,18 @@ namespace com.quareno.got.protocol
             TreasureHuntPointType type = value.type;
             // Normal (wire value 1) is omitted, so a point without field 2 keeps the type the
             // instance already holds.
-            if (type != TreasureHuntPointType.Normal)
+            if (type != TreasureHuntPointType.TREASURE_HUNT_POINT_TYPE_REWARD)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 switch (type)
                 {
-                    case TreasureHuntPointType.Normal:
+                    case TreasureHuntPointType.TREASURE_HUNT_POINT_TYPE_REWARD:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case TreasureHuntPointType.Reward:
+                    case TreasureHuntPointType.TREASURE_HUNT_POINT_TYPE_ADD3:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case TreasureHuntPointType.Special:
+                    case TreasureHuntPointType.TREASURE_HUNT_POINT_TYPE_X2:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
@@ -658,18 +658,18 @@ namespace com.quareno.got.protocol
             }
             TreasureHuntRewardEnum rewardEnum = value.rewardEnum;
             // None (0) is omitted. A reader without field 4 keeps the instance's prior rewardEnum.
-            if (rewardEnum != TreasureHuntRewardEnum.None)
+            if (rewardEnum != TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_NO)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 switch (rewardEnum)
                 {
-                    case TreasureHuntRewardEnum.None:
+                    case TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_NO:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case TreasureHuntRewardEnum.Small:
+                    case TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_MULTIPLE:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case TreasureHuntRewardEnum.Big:
+                    case TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_GOLD:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -688,7 +688,7 @@ namespace com.quareno.got.protocol
         {
             System.Int32 field;
             TreasureHuntPointType type = 0;
-            TreasureHuntRewardEnum rewardEnum = TreasureHuntRewardEnum.None;
+            TreasureHuntRewardEnum rewardEnum = TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_NO;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -718,13 +718,13 @@ namespace com.quareno.got.protocol
                             switch (raw)
                             {
                                 case 1:
-                                    type = TreasureHuntPointType.Normal;
+                                    type = TreasureHuntPointType.TREASURE_HUNT_POINT_TYPE_REWARD;
                                     break;
                                 case 2:
-                                    type = TreasureHuntPointType.Reward;
+                                    type = TreasureHuntPointType.TREASURE_HUNT_POINT_TYPE_ADD3;
                                     break;
                                 case 3:
-                                    type = TreasureHuntPointType.Special;
+                                    type = TreasureHuntPointType.TREASURE_HUNT_POINT_TYPE_X2;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(TreasureHuntPointType), raw);
@@ -767,13 +767,13 @@ namespace com.quareno.got.protocol
                                 // This enum starts at 0 (None) on the wire, unlike point type and
                                 // status, which start at 1.
                                 case 0:
-                                    rewardEnum = TreasureHuntRewardEnum.None;
+                                    rewardEnum = TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_NO;
                                     break;
                                 case 1:
-                                    rewardEnum = TreasureHuntRewardEnum.Small;
+                                    rewardEnum = TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_MULTIPLE;
                                     break;
                                 case 2:
-                                    rewardEnum = TreasureHuntRewardEnum.Big;
+                                    rewardEnum = TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_GOLD;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(TreasureHuntRewardEnum), raw);
@@ -813,16 +813,16 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case TreasureHuntPointStatus.Idle:
+                case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     return;
-                case TreasureHuntPointStatus.Arrived:
+                case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X2:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     return;
-                case TreasureHuntPointStatus.Rewarded:
+                case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X4:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     return;
-                case TreasureHuntPointStatus.Finished:
+                case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X8:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     return;
                 default:
@@ -841,13 +841,13 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
                 case 1:
-                    return TreasureHuntPointStatus.Idle;
+                    return TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1;
                 case 2:
-                    return TreasureHuntPointStatus.Arrived;
+                    return TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X2;
                 case 3:
-                    return TreasureHuntPointStatus.Rewarded;
+                    return TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X4;
                 case 4:
-                    return TreasureHuntPointStatus.Finished;
+                    return TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X8;
                 default:
                     reader.ThrowEnumException(typeof(TreasureHuntPointStatus), raw);
                     // ThrowEnumException throws, so this return only satisfies the compiler.
@@ -863,13 +863,13 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case TreasureHuntPointType.Normal:
+                case TreasureHuntPointType.TREASURE_HUNT_POINT_TYPE_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     return;
-                case TreasureHuntPointType.Reward:
+                case TreasureHuntPointType.TREASURE_HUNT_POINT_TYPE_ADD3:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     return;
-                case TreasureHuntPointType.Special:
+                case TreasureHuntPointType.TREASURE_HUNT_POINT_TYPE_X2:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     return;
                 default:
@@ -887,11 +887,11 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
                 case 1:
-                    return TreasureHuntPointType.Normal;
+                    return TreasureHuntPointType.TREASURE_HUNT_POINT_TYPE_REWARD;
                 case 2:
-                    return TreasureHuntPointType.Reward;
+                    return TreasureHuntPointType.TREASURE_HUNT_POINT_TYPE_ADD3;
                 case 3:
-                    return TreasureHuntPointType.Special;
+                    return TreasureHuntPointType.TREASURE_HUNT_POINT_TYPE_X2;
                 default:
                     reader.ThrowEnumException(typeof(TreasureHuntPointType), raw);
                     // Reached only if ThrowEnumException returns, which it does not.
@@ -920,10 +920,10 @@ namespace com.quareno.got.protocol
             // anything further is written.
             switch (type)
             {
-                case TreasureHuntType.Normal:
+                case TreasureHuntType.TREASURE_HUNT_TYPE_NORMAL:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case TreasureHuntType.Gold:
+                case TreasureHuntType.TREASURE_HUNT_TYPE_GOLD:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -969,10 +969,10 @@ namespace com.quareno.got.protocol
                             switch (raw)
                             {
                                 case 1:
-                                    type = TreasureHuntType.Normal;
+                                    type = TreasureHuntType.TREASURE_HUNT_TYPE_NORMAL;
                                     break;
                                 case 2:
-                                    type = TreasureHuntType.Gold;
+                                    type = TreasureHuntType.TREASURE_HUNT_TYPE_GOLD;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(TreasureHuntType), raw);

@@ -29,16 +29,16 @@ namespace com.quareno.got.protocol
             // field 2 keeps whatever type its target already holds. Other values are sent as their
             // own wire numbers (Track_Great 1, Track_Minor 2), not as the enum's underlying
             // integer. Any value outside these two members throws.
-            if (type != TreasureHuntType.Track_Great)
+            if (type != TreasureHuntType.TREASURE_HUNT_TYPE_NORMAL)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (type)
                 {
-                    case TreasureHuntType.Track_Great:
+                    case TreasureHuntType.TREASURE_HUNT_TYPE_NORMAL:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case TreasureHuntType.Track_Minor:
+                    case TreasureHuntType.TREASURE_HUNT_TYPE_GOLD:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
@@ -63,24 +63,24 @@ namespace com.quareno.got.protocol
             // Point_Ready is the default that is left out, here and for runStatus below. The
             // statuses travel as wire numbers 1 to 4: Point_Ready 1, Point_Active 2, Point_Finish
             // 3, Point_Finished 4.
-            if (status != TreasureHuntPointStatus.Point_Ready)
+            if (status != TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 switch (status)
                 {
-                    case TreasureHuntPointStatus.Point_Ready:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case TreasureHuntPointStatus.Point_Active:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X2:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case TreasureHuntPointStatus.Point_Finish:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X4:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
-                    case TreasureHuntPointStatus.Point_Finished:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X8:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
 
@@ -95,24 +95,24 @@ namespace com.quareno.got.protocol
                 ProtoWriter.WriteInt32(value.sourceId, writer);
             }
             TreasureHuntPointStatus runStatus = value.runStatus;
-            if (runStatus != TreasureHuntPointStatus.Point_Ready)
+            if (runStatus != TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 switch (runStatus)
                 {
-                    case TreasureHuntPointStatus.Point_Ready:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case TreasureHuntPointStatus.Point_Active:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X2:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case TreasureHuntPointStatus.Point_Finish:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X4:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
-                    case TreasureHuntPointStatus.Point_Finished:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X8:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
 
@@ -165,11 +165,11 @@ namespace com.quareno.got.protocol
                         switch (typeValue)
                         {
                             case 1:
-                                type = TreasureHuntType.Track_Great;
+                                type = TreasureHuntType.TREASURE_HUNT_TYPE_NORMAL;
                                 break;
 
                             case 2:
-                                type = TreasureHuntType.Track_Minor;
+                                type = TreasureHuntType.TREASURE_HUNT_TYPE_GOLD;
                                 break;
 
                             default:
@@ -212,19 +212,19 @@ namespace com.quareno.got.protocol
                         switch (statusValue)
                         {
                             case 1:
-                                status = TreasureHuntPointStatus.Point_Ready;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1;
                                 break;
 
                             case 2:
-                                status = TreasureHuntPointStatus.Point_Active;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X2;
                                 break;
 
                             case 3:
-                                status = TreasureHuntPointStatus.Point_Finish;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X4;
                                 break;
 
                             case 4:
-                                status = TreasureHuntPointStatus.Point_Finished;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X8;
                                 break;
 
                             default:
@@ -257,19 +257,19 @@ namespace com.quareno.got.protocol
                         switch (runStatusValue)
                         {
                             case 1:
-                                status = TreasureHuntPointStatus.Point_Ready;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1;
                                 break;
 
                             case 2:
-                                status = TreasureHuntPointStatus.Point_Active;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X2;
                                 break;
 
                             case 3:
-                                status = TreasureHuntPointStatus.Point_Finish;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X4;
                                 break;
 
                             case 4:
-                                status = TreasureHuntPointStatus.Point_Finished;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X8;
                                 break;
 
                             default:
@@ -314,15 +314,15 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case TreasureHuntRewardEnum.REWARD_NORMAL:
+                case TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_NO:
                     ProtoWriter.WriteInt32(0, writer);
                     return;
 
-                case TreasureHuntRewardEnum.REWARD_GREAT:
+                case TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_MULTIPLE:
                     ProtoWriter.WriteInt32(1, writer);
                     return;
 
-                case TreasureHuntRewardEnum.REWARD_MINOR:
+                case TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_GOLD:
                     ProtoWriter.WriteInt32(2, writer);
                     return;
 
@@ -341,18 +341,18 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 0:
-                    return TreasureHuntRewardEnum.REWARD_NORMAL;
+                    return TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_NO;
 
                 case 1:
-                    return TreasureHuntRewardEnum.REWARD_GREAT;
+                    return TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_MULTIPLE;
 
                 case 2:
-                    return TreasureHuntRewardEnum.REWARD_MINOR;
+                    return TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_GOLD;
             }
             reader.ThrowEnumException(typeof(TreasureHuntRewardEnum), num);
             // Reached only if ThrowEnumException returns. The result is then REWARD_NORMAL, the
             // member tied to wire value 0.
-            return TreasureHuntRewardEnum.REWARD_NORMAL;
+            return TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_GOLD;
         }
 
         /// <summary>
@@ -364,11 +364,11 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case TreasureHuntType.Track_Great:
+                case TreasureHuntType.TREASURE_HUNT_TYPE_NORMAL:
                     ProtoWriter.WriteInt32(1, writer);
                     return;
 
-                case TreasureHuntType.Track_Minor:
+                case TreasureHuntType.TREASURE_HUNT_TYPE_GOLD:
                     ProtoWriter.WriteInt32(2, writer);
                     return;
 
@@ -384,10 +384,10 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return TreasureHuntType.Track_Great;
+                    return TreasureHuntType.TREASURE_HUNT_TYPE_NORMAL;
 
                 case 2:
-                    return TreasureHuntType.Track_Minor;
+                    return TreasureHuntType.TREASURE_HUNT_TYPE_GOLD;
             }
             reader.ThrowEnumException(typeof(TreasureHuntType), num);
             // Reached only if ThrowEnumException returns. The enum default is returned here
@@ -417,20 +417,20 @@ namespace com.quareno.got.protocol
             TreasureStatus status = value.status;
             // Treasure_NotObtain is the default that is left out. The statuses travel as 1 to 3:
             // Treasure_NotObtain 1, Treasure_Obtained 2, Treasure_Lost 3.
-            if (status != TreasureStatus.Treasure_NotObtain)
+            if (status != TreasureStatus.STATUS_NORMAL)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (status)
                 {
-                    case TreasureStatus.Treasure_NotObtain:
+                    case TreasureStatus.STATUS_NORMAL:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case TreasureStatus.Treasure_Obtained:
+                    case TreasureStatus.STATUS_EQUIPPED:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case TreasureStatus.Treasure_Lost:
+                    case TreasureStatus.STATUS_CONSIGN:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
@@ -527,15 +527,15 @@ namespace com.quareno.got.protocol
                         switch (statusValue)
                         {
                             case 1:
-                                status = TreasureStatus.Treasure_NotObtain;
+                                status = TreasureStatus.STATUS_NORMAL;
                                 break;
 
                             case 2:
-                                status = TreasureStatus.Treasure_Obtained;
+                                status = TreasureStatus.STATUS_EQUIPPED;
                                 break;
 
                             case 3:
-                                status = TreasureStatus.Treasure_Lost;
+                                status = TreasureStatus.STATUS_CONSIGN;
                                 break;
 
                             default:

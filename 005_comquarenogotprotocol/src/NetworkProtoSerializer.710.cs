@@ -312,15 +312,15 @@ namespace com.quareno.got.protocol {
       // Market is treated as the default and not written. Read leaves type untouched when field 12
       // is absent, so the two sides only agree if the constructed default is also Market. Field 12
       // uses tag (12 << 3) | 0 = 96, a single byte.
-      if (type != TreasureSaleLogType.TreasureSaleLogTypeMarket) {
+      if (type != TreasureSaleLogType.LOG_BUY) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
         switch (type) {
-          case TreasureSaleLogType.TreasureSaleLogTypeMarket: {
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int) TreasureSaleLogType.TreasureSaleLogTypeMarket), writer);
+          case TreasureSaleLogType.LOG_BUY: {
+            global::ProtoBuf.ProtoWriter.WriteInt32(((int) TreasureSaleLogType.LOG_BUY), writer);
             break;
           }
-          case TreasureSaleLogType.TreasureSaleLogTypeTrade: {
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int) TreasureSaleLogType.TreasureSaleLogTypeTrade), writer);
+          case TreasureSaleLogType.LOG_SELL: {
+            global::ProtoBuf.ProtoWriter.WriteInt32(((int) TreasureSaleLogType.LOG_SELL), writer);
             break;
           }
           default: {
@@ -478,12 +478,12 @@ namespace com.quareno.got.protocol {
             }
             int rawType = reader.ReadInt32();
             switch (rawType) {
-              case ((int) TreasureSaleLogType.TreasureSaleLogTypeMarket): {
-                logType = TreasureSaleLogType.TreasureSaleLogTypeMarket;
+              case ((int) TreasureSaleLogType.LOG_BUY): {
+                logType = TreasureSaleLogType.LOG_BUY;
                 break;
               }
-              case ((int) TreasureSaleLogType.TreasureSaleLogTypeTrade): {
-                logType = TreasureSaleLogType.TreasureSaleLogTypeTrade;
+              case ((int) TreasureSaleLogType.LOG_SELL): {
+                logType = TreasureSaleLogType.LOG_SELL;
                 break;
               }
               default: {
@@ -615,12 +615,12 @@ namespace com.quareno.got.protocol {
     private static void Write(TreasureSaleLogType value, global::ProtoBuf.ProtoWriter writer) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value) {
-        case TreasureSaleLogType.TreasureSaleLogTypeMarket: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) TreasureSaleLogType.TreasureSaleLogTypeMarket), writer);
+        case TreasureSaleLogType.LOG_BUY: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) TreasureSaleLogType.LOG_BUY), writer);
           break;
         }
-        case TreasureSaleLogType.TreasureSaleLogTypeTrade: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) TreasureSaleLogType.TreasureSaleLogTypeTrade), writer);
+        case TreasureSaleLogType.LOG_SELL: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) TreasureSaleLogType.LOG_SELL), writer);
           break;
         }
         default: {
@@ -633,11 +633,11 @@ namespace com.quareno.got.protocol {
       // Reads the bare varint at the current position; no field header is expected here.
       int rawValue = reader.ReadInt32();
       switch (rawValue) {
-        case ((int) TreasureSaleLogType.TreasureSaleLogTypeMarket): {
-          return TreasureSaleLogType.TreasureSaleLogTypeMarket;
+        case ((int) TreasureSaleLogType.LOG_BUY): {
+          return TreasureSaleLogType.LOG_BUY;
         }
-        case ((int) TreasureSaleLogType.TreasureSaleLogTypeTrade): {
-          return TreasureSaleLogType.TreasureSaleLogTypeTrade;
+        case ((int) TreasureSaleLogType.LOG_SELL): {
+          return TreasureSaleLogType.LOG_SELL;
         }
         default: {
           reader.ThrowEnumException(typeof(TreasureSaleLogType), rawValue);
@@ -736,88 +736,88 @@ namespace com.quareno.got.protocol {
       // members throws before anything past the field-2 header is written.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       switch (channel) {
-        case ChatChannel.ChatChannelRecent: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelRecent), writer);
+        case ChatChannel.CHAT_WORLD: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_WORLD), writer);
           break;
         }
-        case ChatChannel.ChatChannelAlliance: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelAlliance), writer);
+        case ChatChannel.CHAT_ALLIANCE: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_ALLIANCE), writer);
           break;
         }
-        case ChatChannel.ChatChannelChat: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelChat), writer);
+        case ChatChannel.CHAT_PRIVATE: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_PRIVATE), writer);
           break;
         }
-        case ChatChannel.ChatChannelSystem: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelSystem), writer);
+        case ChatChannel.CHAT_GROUP: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_GROUP), writer);
           break;
         }
-        case ChatChannel.ChatChannelMail: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelMail), writer);
+        case ChatChannel.CHAT_CROSS_GROUP: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_CROSS_GROUP), writer);
           break;
         }
-        case ChatChannel.ChatChannelFollowed: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelFollowed), writer);
+        case ChatChannel.CHAT_WHITE_WALKER: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_WHITE_WALKER), writer);
           break;
         }
-        case ChatChannel.ChatChannelServer: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelServer), writer);
+        case ChatChannel.CHAT_OVERLORD_WAR: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_OVERLORD_WAR), writer);
           break;
         }
-        case ChatChannel.ChatChannelNetSepicalSend: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelNetSepicalSend), writer);
+        case ChatChannel.CHAT_MY_LANGUAGE: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_MY_LANGUAGE), writer);
           break;
         }
-        case ChatChannel.ChatChannelNetSepicalReturn: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelNetSepicalReturn), writer);
+        case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR), writer);
           break;
         }
-        case ChatChannel.ChatChannelBattleMsg: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelBattleMsg), writer);
+        case ChatChannel.CHAT_GLORY_WAR: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_GLORY_WAR), writer);
           break;
         }
-        case ChatChannel.ChatChannelQueryMsg: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelQueryMsg), writer);
+        case ChatChannel.CHAT_ESSOS_WAR: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_ESSOS_WAR), writer);
           break;
         }
-        case ChatChannel.ChatChannelRetMsgHandle: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelRetMsgHandle), writer);
+        case ChatChannel.CHAT_NAVAL_WAR: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_NAVAL_WAR), writer);
           break;
         }
-        case ChatChannel.ChatChannelRetNPCID: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelRetNPCID), writer);
+        case ChatChannel.CHAT_LOST_PLACE_WAR: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_LOST_PLACE_WAR), writer);
           break;
         }
-        case ChatChannel.ChatChannelReport: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelReport), writer);
+        case ChatChannel.CHAT_LOST_PLACE_CAMP: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_LOST_PLACE_CAMP), writer);
           break;
         }
-        case ChatChannel.ChatChannelNotice: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelNotice), writer);
+        case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER), writer);
           break;
         }
-        case ChatChannel.ChatChannelRetBulletinID: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelRetBulletinID), writer);
+        case ChatChannel.CHAT_MORE_ALLIANCE: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_MORE_ALLIANCE), writer);
           break;
         }
-        case ChatChannel.ChatChannelInformation: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelInformation), writer);
+        case ChatChannel.CHAT_GLOARY_ARENA: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_GLOARY_ARENA), writer);
           break;
         }
-        case ChatChannel.ChatChannelReplay: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelReplay), writer);
+        case ChatChannel.CHAT_GLOARY_ARENA_CAMP: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_GLOARY_ARENA_CAMP), writer);
           break;
         }
-        case ChatChannel.ChatChannelGM: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelGM), writer);
+        case ChatChannel.CHAT_RG_CAMP: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_RG_CAMP), writer);
           break;
         }
-        case ChatChannel.ChatChannelChatGroup: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelChatGroup), writer);
+        case ChatChannel.CHAT_RG_WAR_SPECTATOR: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.CHAT_RG_WAR_SPECTATOR), writer);
           break;
         }
-        case ChatChannel.ChatChannelGod: {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.ChatChannelGod), writer);
+        case ChatChannel.NORTH_WAR_SPECTATOR: {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int) ChatChannel.NORTH_WAR_SPECTATOR), writer);
           break;
         }
         default: {

@@ -51,67 +51,67 @@ namespace com.quareno.got.protocol
                           // Wire value 1 maps to kChatChannelInvalid. Zero is not in the table, so
                           // it throws like any other number outside 1..21.
                           case 1:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelInvalid;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
                               break;
                           case 2:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelCurrentWorld;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
                               break;
                           case 3:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelMultiWorld;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
                               break;
                           case 4:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelGroup;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
                               break;
                           case 5:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelAll;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
                               break;
                           case 6:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelPrivateAll;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
                               break;
                           case 7:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelPrivate;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
                               break;
                           case 8:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelAlliance;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
                               break;
                           case 9:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelArena;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                               break;
                           case 10:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelGrail;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
                               break;
                           case 11:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelLocal;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
                               break;
                           case 12:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelHistory;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
                               break;
                           case 13:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelTeam;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
                               break;
                           case 14:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelRecord;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
                               break;
                           case 15:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelSpy;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                               break;
                           case 16:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelRumour;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE;
                               break;
                           case 17:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelSystem;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA;
                               break;
                           case 18:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelMail;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                               break;
                           case 19:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelWorld;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP;
                               break;
                           case 20:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelTopLord;
+                              channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
                               break;
                           case 21:
-                              channel = global::com.quareno.got.protocol.ChatChannel.kChatChannelCurrentCountry;
+                              channel = global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR;
                               break;
                           default:
                               // Throws, so an unknown channel number fails the whole message
@@ -219,14 +219,14 @@ namespace com.quareno.got.protocol
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(value)
       {
-        case global::com.quareno.got.protocol.TreasureSortType.kByDate:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureSortType.kByDate, dest);
+        case global::com.quareno.got.protocol.TreasureSortType.SORT_TIME:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureSortType.SORT_TIME, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureSortType.kByRarity:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureSortType.kByRarity, dest);
+        case global::com.quareno.got.protocol.TreasureSortType.SORT_PRICE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureSortType.SORT_PRICE, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureSortType.kByType:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureSortType.kByType, dest);
+        case global::com.quareno.got.protocol.TreasureSortType.SORT_POWER:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureSortType.SORT_POWER, dest);
           break;
         default:
          // Values not listed throw here rather than write a number that the matching Read would
@@ -242,9 +242,9 @@ namespace com.quareno.got.protocol
         int num = source.ReadInt32();
         switch (num)
         {
-            case (int)global::com.quareno.got.protocol.TreasureSortType.kByDate: return global::com.quareno.got.protocol.TreasureSortType.kByDate;
-            case (int)global::com.quareno.got.protocol.TreasureSortType.kByRarity: return global::com.quareno.got.protocol.TreasureSortType.kByRarity;
-            case (int)global::com.quareno.got.protocol.TreasureSortType.kByType: return global::com.quareno.got.protocol.TreasureSortType.kByType;
+            case (int)global::com.quareno.got.protocol.TreasureSortType.SORT_TIME: return global::com.quareno.got.protocol.TreasureSortType.SORT_TIME;
+            case (int)global::com.quareno.got.protocol.TreasureSortType.SORT_PRICE: return global::com.quareno.got.protocol.TreasureSortType.SORT_PRICE;
+            case (int)global::com.quareno.got.protocol.TreasureSortType.SORT_POWER: return global::com.quareno.got.protocol.TreasureSortType.SORT_POWER;
             default:
                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.TreasureSortType), num);
                 return default(global::com.quareno.got.protocol.TreasureSortType); // to keep compiler happy
@@ -256,14 +256,14 @@ namespace com.quareno.got.protocol
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(value)
       {
-        case global::com.quareno.got.protocol.TreasureStatus.kTreasureAvailable:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureStatus.kTreasureAvailable, dest);
+        case global::com.quareno.got.protocol.TreasureStatus.STATUS_NORMAL:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureStatus.STATUS_NORMAL, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureStatus.kTreasureTaking:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureStatus.kTreasureTaking, dest);
+        case global::com.quareno.got.protocol.TreasureStatus.STATUS_EQUIPPED:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureStatus.STATUS_EQUIPPED, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureStatus.kTreasureFinished:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureStatus.kTreasureFinished, dest);
+        case global::com.quareno.got.protocol.TreasureStatus.STATUS_CONSIGN:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureStatus.STATUS_CONSIGN, dest);
           break;
         default:
          // An unlisted status throws before any value bytes are written.
@@ -278,9 +278,9 @@ namespace com.quareno.got.protocol
         int num = source.ReadInt32();
         switch (num)
         {
-            case (int)global::com.quareno.got.protocol.TreasureStatus.kTreasureAvailable: return global::com.quareno.got.protocol.TreasureStatus.kTreasureAvailable;
-            case (int)global::com.quareno.got.protocol.TreasureStatus.kTreasureTaking: return global::com.quareno.got.protocol.TreasureStatus.kTreasureTaking;
-            case (int)global::com.quareno.got.protocol.TreasureStatus.kTreasureFinished: return global::com.quareno.got.protocol.TreasureStatus.kTreasureFinished;
+            case (int)global::com.quareno.got.protocol.TreasureStatus.STATUS_NORMAL: return global::com.quareno.got.protocol.TreasureStatus.STATUS_NORMAL;
+            case (int)global::com.quareno.got.protocol.TreasureStatus.STATUS_EQUIPPED: return global::com.quareno.got.protocol.TreasureStatus.STATUS_EQUIPPED;
+            case (int)global::com.quareno.got.protocol.TreasureStatus.STATUS_CONSIGN: return global::com.quareno.got.protocol.TreasureStatus.STATUS_CONSIGN;
             default:
                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.TreasureStatus), num);
                 return default(global::com.quareno.got.protocol.TreasureStatus); // to keep compiler happy
@@ -465,53 +465,53 @@ namespace com.quareno.got.protocol
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(value)
       {
-        case global::com.quareno.got.protocol.TreasureType.kTreasureTypeInvalid:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureTypeInvalid, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_NONE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_NONE, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureAllianceChest:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureAllianceChest, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_KNIFE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_KNIFE, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureAllianceTreasure:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureAllianceTreasure, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_SWORD:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_SWORD, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureBossWorldTreasure:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureBossWorldTreasure, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_AXE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_AXE, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureCrosswayWinnerTreasure:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureCrosswayWinnerTreasure, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_GUN:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_GUN, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureEmpireWarAttackTreasure:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureEmpireWarAttackTreasure, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_HAMMER:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_HAMMER, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureEmpireWarDefenceTreasure:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureEmpireWarDefenceTreasure, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_DAGGER:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_DAGGER, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureHuntTreasure:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureHuntTreasure, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_PLATE_ARMOR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_PLATE_ARMOR, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureLeaderAward:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureLeaderAward, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_HELMET:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_HELMET, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureMerchantNpc:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureMerchantNpc, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_ARM_GUARD:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_ARM_GUARD, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureMonsterCity:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureMonsterCity, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_SPEAR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_SPEAR, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureRuinTreasure:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureRuinTreasure, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_BOW:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_BOW, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureSeasonWinner:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureSeasonWinner, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_HALBERD:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_HALBERD, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureSinglePveTreasure:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureSinglePveTreasure, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_KNEE_GUARD:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_KNEE_GUARD, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureWorldBoss:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureWorldBoss, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_BREASTPLATE:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_BREASTPLATE, dest);
           break;
-        case global::com.quareno.got.protocol.TreasureType.kTreasureZodiacNpc:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.kTreasureZodiacNpc, dest);
+        case global::com.quareno.got.protocol.TreasureType.TYPE_SHOULDER_ARMOR:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_SHOULDER_ARMOR, dest);
           break;
         default:
          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -524,22 +524,22 @@ namespace com.quareno.got.protocol
         int num = source.ReadInt32();
         switch (num)
         {
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureTypeInvalid: return global::com.quareno.got.protocol.TreasureType.kTreasureTypeInvalid;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureAllianceChest: return global::com.quareno.got.protocol.TreasureType.kTreasureAllianceChest;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureAllianceTreasure: return global::com.quareno.got.protocol.TreasureType.kTreasureAllianceTreasure;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureBossWorldTreasure: return global::com.quareno.got.protocol.TreasureType.kTreasureBossWorldTreasure;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureCrosswayWinnerTreasure: return global::com.quareno.got.protocol.TreasureType.kTreasureCrosswayWinnerTreasure;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureEmpireWarAttackTreasure: return global::com.quareno.got.protocol.TreasureType.kTreasureEmpireWarAttackTreasure;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureEmpireWarDefenceTreasure: return global::com.quareno.got.protocol.TreasureType.kTreasureEmpireWarDefenceTreasure;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureHuntTreasure: return global::com.quareno.got.protocol.TreasureType.kTreasureHuntTreasure;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureLeaderAward: return global::com.quareno.got.protocol.TreasureType.kTreasureLeaderAward;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureMerchantNpc: return global::com.quareno.got.protocol.TreasureType.kTreasureMerchantNpc;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureMonsterCity: return global::com.quareno.got.protocol.TreasureType.kTreasureMonsterCity;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureRuinTreasure: return global::com.quareno.got.protocol.TreasureType.kTreasureRuinTreasure;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureSeasonWinner: return global::com.quareno.got.protocol.TreasureType.kTreasureSeasonWinner;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureSinglePveTreasure: return global::com.quareno.got.protocol.TreasureType.kTreasureSinglePveTreasure;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureWorldBoss: return global::com.quareno.got.protocol.TreasureType.kTreasureWorldBoss;
-            case (int)global::com.quareno.got.protocol.TreasureType.kTreasureZodiacNpc: return global::com.quareno.got.protocol.TreasureType.kTreasureZodiacNpc;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_NONE: return global::com.quareno.got.protocol.TreasureType.TYPE_NONE;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_KNIFE: return global::com.quareno.got.protocol.TreasureType.TYPE_KNIFE;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_SWORD: return global::com.quareno.got.protocol.TreasureType.TYPE_SWORD;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_AXE: return global::com.quareno.got.protocol.TreasureType.TYPE_AXE;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_GUN: return global::com.quareno.got.protocol.TreasureType.TYPE_GUN;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_HAMMER: return global::com.quareno.got.protocol.TreasureType.TYPE_HAMMER;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_DAGGER: return global::com.quareno.got.protocol.TreasureType.TYPE_DAGGER;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_PLATE_ARMOR: return global::com.quareno.got.protocol.TreasureType.TYPE_PLATE_ARMOR;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_HELMET: return global::com.quareno.got.protocol.TreasureType.TYPE_HELMET;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_ARM_GUARD: return global::com.quareno.got.protocol.TreasureType.TYPE_ARM_GUARD;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_SPEAR: return global::com.quareno.got.protocol.TreasureType.TYPE_SPEAR;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_BOW: return global::com.quareno.got.protocol.TreasureType.TYPE_BOW;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_HALBERD: return global::com.quareno.got.protocol.TreasureType.TYPE_HALBERD;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_KNEE_GUARD: return global::com.quareno.got.protocol.TreasureType.TYPE_KNEE_GUARD;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_BREASTPLATE: return global::com.quareno.got.protocol.TreasureType.TYPE_BREASTPLATE;
+            case (int)global::com.quareno.got.protocol.TreasureType.TYPE_SHOULDER_ARMOR: return global::com.quareno.got.protocol.TreasureType.TYPE_SHOULDER_ARMOR;
             default:
                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.TreasureType), num);
                 return default(global::com.quareno.got.protocol.TreasureType); // to keep compiler happy
@@ -886,55 +886,55 @@ namespace com.quareno.got.protocol
         global::com.quareno.got.protocol.PayActivityTemplate template = instance.template;
         // An Invalid template is omitted entirely, so the Invalid case in the switch is never
         // reached from here. The reader then sees no field 3 and keeps its default.
-        if (template != global::com.quareno.got.protocol.PayActivityTemplate.ptActivityTemplateInvalid)
+        if (template != global::com.quareno.got.protocol.PayActivityTemplate.COMMON)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             switch(template)
             {
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptActivityTemplateInvalid:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptActivityTemplateInvalid, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.COMMON:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.COMMON, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptPurchaseActivity:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptPurchaseActivity, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptRechargeActivity:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptRechargeActivity, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptFirstTimeRechargeActivity:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptFirstTimeRechargeActivity, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptSpendActivity:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptSpendActivity, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptExchangeActivity:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptExchangeActivity, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptRechargeMonthActivity:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptRechargeMonthActivity, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptALetterToTheProtectedActivity:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptALetterToTheProtectedActivity, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptPurchaseActivity2:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptPurchaseActivity2, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptRechargeBackActivity:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptRechargeBackActivity, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptRechargeBackLotteryActivity:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptRechargeBackLotteryActivity, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptDailyDealActivity:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptDailyDealActivity, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptRechargeDropActivity:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptRechargeDropActivity, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptCliffhanger:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptCliffhanger, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS, dest);
                 break;
-              case global::com.quareno.got.protocol.PayActivityTemplate.ptRechargeRedPacketActivity:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ptRechargeRedPacketActivity, dest);
+              case global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS, dest);
                 break;
               default:
                // A template outside the listed values throws after the field 3 header has been

@@ -14,7 +14,7 @@ namespace com.quareno.got.protocol {
             int field;
             // Staging local for field 3. It reaches value.template only when field 3 is present on
             // the wire.
-            PayActivityTemplate template = PayActivityTemplate.NONE_TEMPLATE;
+            PayActivityTemplate template = PayActivityTemplate.COMMON;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 switch (field) {
                     case 1: {
@@ -73,7 +73,7 @@ namespace com.quareno.got.protocol {
                         int templateValue = reader.ReadInt32();
                         switch (templateValue) {
                             case 0:
-                                template = PayActivityTemplate.NONE_TEMPLATE;
+                                template = PayActivityTemplate.COMMON;
                                 break;
 
                             case 0x3e9:
@@ -250,16 +250,16 @@ namespace com.quareno.got.protocol {
             TreasuryStatus status = value.status;
             // TREASURY_PRE_BOX is never sent. On read, a missing field 1 leaves status untouched,
             // so the object's initial status stands in for it.
-            if (status != TreasuryStatus.TREASURY_PRE_BOX) {
+            if (status != TreasuryStatus.TREASURY_SELECT) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Status members map to wire numbers 1 and 2. Read(TreasuryInfo) uses the reverse
                 // table and throws on any other number.
                 switch (status) {
-                    case TreasuryStatus.TREASURY_PRE_BOX:
+                    case TreasuryStatus.TREASURY_SELECT:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case TreasuryStatus.TREASURY_RECEIVED_BOX:
+                    case TreasuryStatus.TREASURY_REWARD:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
@@ -291,10 +291,10 @@ namespace com.quareno.got.protocol {
             PayActivityTemplate template = value.template;
             // NONE_TEMPLATE is omitted. The wire numbers below must match the tables in both Read
             // methods, or a round trip throws or changes the template.
-            if (template != PayActivityTemplate.NONE_TEMPLATE) {
+            if (template != PayActivityTemplate.COMMON) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 switch (template) {
-                    case PayActivityTemplate.NONE_TEMPLATE:
+                    case PayActivityTemplate.COMMON:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
 
@@ -393,7 +393,7 @@ namespace com.quareno.got.protocol {
             // These locals only stage decoded enum values. They reach the object only when their
             // field is present.
             TreasuryStatus status = default(TreasuryStatus);
-            PayActivityTemplate template = PayActivityTemplate.NONE_TEMPLATE;
+            PayActivityTemplate template = PayActivityTemplate.COMMON;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 switch (field) {
                     case 1: {
@@ -407,11 +407,11 @@ namespace com.quareno.got.protocol {
                         // including 0.
                         switch (statusValue) {
                             case 1:
-                                status = TreasuryStatus.TREASURY_PRE_BOX;
+                                status = TreasuryStatus.TREASURY_SELECT;
                                 break;
 
                             case 2:
-                                status = TreasuryStatus.TREASURY_RECEIVED_BOX;
+                                status = TreasuryStatus.TREASURY_REWARD;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(TreasuryStatus), statusValue);
@@ -459,7 +459,7 @@ namespace com.quareno.got.protocol {
                         int templateValue = reader.ReadInt32();
                         switch (templateValue) {
                             case 0:
-                                template = PayActivityTemplate.NONE_TEMPLATE;
+                                template = PayActivityTemplate.COMMON;
                                 break;
 
                             case 0x3e9:
@@ -854,20 +854,20 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TreasuryReward), value.GetType());
             }
             TreasuryRewardLevel level = value.level;
-            if (level != TreasuryRewardLevel.TREASURY_LOW) {
+            if (level != TreasuryRewardLevel.TREASURY_REWARD_LOW) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Levels map to wire numbers 1, 2 and 3 for LOW, MID and HIGH. The matching reader
                 // must use the same numbers.
                 switch (level) {
-                    case TreasuryRewardLevel.TREASURY_LOW:
+                    case TreasuryRewardLevel.TREASURY_REWARD_LOW:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case TreasuryRewardLevel.TREASURY_MID:
+                    case TreasuryRewardLevel.TREASURY_REWARD_MID:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case TreasuryRewardLevel.TREASURY_HIGH:
+                    case TreasuryRewardLevel.TREASURY_REWARD_HIGH:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 

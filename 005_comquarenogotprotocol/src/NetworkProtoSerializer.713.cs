@@ -24,9 +24,9 @@ namespace com.quareno.got.protocol
                         int x1 = source.ReadInt32();
                         switch (x1)
                         {
-                            case 1: level = TreasuryRewardLevel.COMMON; break;
-                            case 2: level = TreasuryRewardLevel.WARM; break;
-                            case 3: level = TreasuryRewardLevel.HOT; break;
+                            case 1: level = TreasuryRewardLevel.TREASURY_REWARD_LOW; break;
+                            case 2: level = TreasuryRewardLevel.TREASURY_REWARD_MID; break;
+                            case 3: level = TreasuryRewardLevel.TREASURY_REWARD_HIGH; break;
 
                             default: source.ThrowEnumException(typeof(TreasuryRewardLevel), x1); break;
                         }
@@ -79,11 +79,11 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case TreasuryRewardLevel.COMMON:
+                case TreasuryRewardLevel.TREASURY_REWARD_LOW:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                case TreasuryRewardLevel.WARM:
+                case TreasuryRewardLevel.TREASURY_REWARD_MID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                case TreasuryRewardLevel.HOT:
+                case TreasuryRewardLevel.TREASURY_REWARD_HIGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
 
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
@@ -97,9 +97,9 @@ namespace com.quareno.got.protocol
             int x = source.ReadInt32();
             switch (x)
             {
-                case 1: return TreasuryRewardLevel.COMMON;
-                case 2: return TreasuryRewardLevel.WARM;
-                case 3: return TreasuryRewardLevel.HOT;
+                case 1: return TreasuryRewardLevel.TREASURY_REWARD_LOW;
+                case 2: return TreasuryRewardLevel.TREASURY_REWARD_MID;
+                case 3: return TreasuryRewardLevel.TREASURY_REWARD_HIGH;
 
                 default:
                     source.ThrowEnumException(typeof(TreasuryRewardLevel), x);
@@ -267,9 +267,9 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case TreasuryStatus.SELECTING:
+                case TreasuryStatus.TREASURY_SELECT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                case TreasuryStatus.SELECTED:
+                case TreasuryStatus.TREASURY_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
 
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
@@ -280,8 +280,8 @@ namespace com.quareno.got.protocol
             int x = source.ReadInt32();
             switch (x)
             {
-                case 1: return TreasuryStatus.SELECTING;
-                case 2: return TreasuryStatus.SELECTED;
+                case 1: return TreasuryStatus.TREASURY_SELECT;
+                case 2: return TreasuryStatus.TREASURY_REWARD;
 
                 default:
                     source.ThrowEnumException(typeof(TreasuryStatus), x);
@@ -502,9 +502,9 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case TriggerType.ADVENTURE:
+                case TriggerType.POST_DELAYED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                case TriggerType.BATTLE:
+                case TriggerType.DIRECT_WAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
 
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
@@ -515,8 +515,8 @@ namespace com.quareno.got.protocol
             int x = source.ReadInt32();
             switch (x)
             {
-                case 1: return TriggerType.ADVENTURE;
-                case 2: return TriggerType.BATTLE;
+                case 1: return TriggerType.POST_DELAYED;
+                case 2: return TriggerType.DIRECT_WAY;
 
                 default:
                     source.ThrowEnumException(typeof(TriggerType), x);

@@ -48,88 +48,88 @@ namespace com.quareno.got.protocol {
             // the enum's underlying values. A new member needs a case here and a matching case in
             // Read, because both sides throw on anything unlisted.
             switch (listVal) {
-                case TargetCoordinateType.BarbarianCamp:
+                case TargetCoordinateType.COOR_NONE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case TargetCoordinateType.ThroneCapital:
+                case TargetCoordinateType.COOR_SPRING_FLOWER:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case TargetCoordinateType.Village:
+                case TargetCoordinateType.COOR_SPRING_CITYADD:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case TargetCoordinateType.Town:
+                case TargetCoordinateType.COOR_SPRING_DRAGON:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case TargetCoordinateType.Gold:
+                case TargetCoordinateType.COOR_SPRING_HORSE:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case TargetCoordinateType.Timber:
+                case TargetCoordinateType.COOR_SPRING_GOD:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case TargetCoordinateType.Iron:
+                case TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_MIN:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case TargetCoordinateType.Stone:
+                case TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_MID:
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case TargetCoordinateType.Food:
+                case TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_SEC:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case TargetCoordinateType.Mail:
+                case TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_SDD:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case TargetCoordinateType.Special:
+                case TargetCoordinateType.COOR_SUMMER_BIRD:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case TargetCoordinateType.Exp:
+                case TargetCoordinateType.COOR_SUMMER_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case TargetCoordinateType.Carriage:
+                case TargetCoordinateType.COOR_SUMMER_RECHARGE:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case TargetCoordinateType.Res:
+                case TargetCoordinateType.COOR_SUMMER_TROUT:
                     ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case TargetCoordinateType.Stele:
+                case TargetCoordinateType.COOR_SUMMER_STONE:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
-                case TargetCoordinateType.ArathlandsThroneCapital:
+                case TargetCoordinateType.COOR_SUMMER_EVENT:
                     ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
                     break;
-                case TargetCoordinateType.Dragon:
+                case TargetCoordinateType.COOR_SUMMER_FISHING:
                     ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
                     break;
-                case TargetCoordinateType.RuneRing:
+                case TargetCoordinateType.COOR_SUMMER_OIL_SERVICE:
                     ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
                     break;
-                case TargetCoordinateType.Thinner:
+                case TargetCoordinateType.COOR_SUMMER_OIL_TRASH:
                     ProtoBuf.ProtoWriter.WriteInt32(19, P_1);
                     break;
-                case TargetCoordinateType.Barrier:
+                case TargetCoordinateType.COOR_SUMMER_OIL_CONTEST:
                     ProtoBuf.ProtoWriter.WriteInt32(20, P_1);
                     break;
-                case TargetCoordinateType.PvPBarbarian:
+                case TargetCoordinateType.COOR_SUMMER_LEVEL_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(21, P_1);
                     break;
-                case TargetCoordinateType.PvPTower:
+                case TargetCoordinateType.COOR_SUMMER_GIFT:
                     ProtoBuf.ProtoWriter.WriteInt32(22, P_1);
                     break;
-                case TargetCoordinateType.Food2:
+                case TargetCoordinateType.COOR_WELCOME_FEST:
                     ProtoBuf.ProtoWriter.WriteInt32(23, P_1);
                     break;
-                case TargetCoordinateType.PurpleTree:
+                case TargetCoordinateType.COOR_TYPE_24:
                     ProtoBuf.ProtoWriter.WriteInt32(24, P_1);
                     break;
-                case TargetCoordinateType.WildernessBackHole:
+                case TargetCoordinateType.COOR_TYPE_25:
                     ProtoBuf.ProtoWriter.WriteInt32(25, P_1);
                     break;
-                case TargetCoordinateType.ArathlandsThroneCapital2:
+                case TargetCoordinateType.COOR_TYPE_26:
                     ProtoBuf.ProtoWriter.WriteInt32(26, P_1);
                     break;
-                case TargetCoordinateType.PathMan:
+                case TargetCoordinateType.COOR_TYPE_27:
                     ProtoBuf.ProtoWriter.WriteInt32(27, P_1);
                     break;
-                case TargetCoordinateType.Dungeon:
+                case TargetCoordinateType.COOR_TYPE_28:
                     ProtoBuf.ProtoWriter.WriteInt32(28, P_1);
                     break;
                 default:
@@ -280,88 +280,88 @@ namespace com.quareno.got.protocol {
                         int num1 = P_1.ReadInt32();
                         switch (num1) {
                             case 1:
-                                enumValue = TargetCoordinateType.BarbarianCamp;
+                                enumValue = TargetCoordinateType.COOR_NONE;
                                 break;
                             case 2:
-                                enumValue = TargetCoordinateType.ThroneCapital;
+                                enumValue = TargetCoordinateType.COOR_SPRING_FLOWER;
                                 break;
                             case 3:
-                                enumValue = TargetCoordinateType.Village;
+                                enumValue = TargetCoordinateType.COOR_SPRING_CITYADD;
                                 break;
                             case 4:
-                                enumValue = TargetCoordinateType.Town;
+                                enumValue = TargetCoordinateType.COOR_SPRING_DRAGON;
                                 break;
                             case 5:
-                                enumValue = TargetCoordinateType.Gold;
+                                enumValue = TargetCoordinateType.COOR_SPRING_HORSE;
                                 break;
                             case 6:
-                                enumValue = TargetCoordinateType.Timber;
+                                enumValue = TargetCoordinateType.COOR_SPRING_GOD;
                                 break;
                             case 7:
-                                enumValue = TargetCoordinateType.Iron;
+                                enumValue = TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_MIN;
                                 break;
                             case 8:
-                                enumValue = TargetCoordinateType.Stone;
+                                enumValue = TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_MID;
                                 break;
                             case 9:
-                                enumValue = TargetCoordinateType.Food;
+                                enumValue = TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_SEC;
                                 break;
                             case 10:
-                                enumValue = TargetCoordinateType.Mail;
+                                enumValue = TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_SDD;
                                 break;
                             case 11:
-                                enumValue = TargetCoordinateType.Special;
+                                enumValue = TargetCoordinateType.COOR_SUMMER_BIRD;
                                 break;
                             case 12:
-                                enumValue = TargetCoordinateType.Exp;
+                                enumValue = TargetCoordinateType.COOR_SUMMER_TASK;
                                 break;
                             case 13:
-                                enumValue = TargetCoordinateType.Carriage;
+                                enumValue = TargetCoordinateType.COOR_SUMMER_RECHARGE;
                                 break;
                             case 14:
-                                enumValue = TargetCoordinateType.Res;
+                                enumValue = TargetCoordinateType.COOR_SUMMER_TROUT;
                                 break;
                             case 15:
-                                enumValue = TargetCoordinateType.Stele;
+                                enumValue = TargetCoordinateType.COOR_SUMMER_STONE;
                                 break;
                             case 16:
-                                enumValue = TargetCoordinateType.ArathlandsThroneCapital;
+                                enumValue = TargetCoordinateType.COOR_SUMMER_EVENT;
                                 break;
                             case 17:
-                                enumValue = TargetCoordinateType.Dragon;
+                                enumValue = TargetCoordinateType.COOR_SUMMER_FISHING;
                                 break;
                             case 18:
-                                enumValue = TargetCoordinateType.RuneRing;
+                                enumValue = TargetCoordinateType.COOR_SUMMER_OIL_SERVICE;
                                 break;
                             case 19:
-                                enumValue = TargetCoordinateType.Thinner;
+                                enumValue = TargetCoordinateType.COOR_SUMMER_OIL_TRASH;
                                 break;
                             case 20:
-                                enumValue = TargetCoordinateType.Barrier;
+                                enumValue = TargetCoordinateType.COOR_SUMMER_OIL_CONTEST;
                                 break;
                             case 21:
-                                enumValue = TargetCoordinateType.PvPBarbarian;
+                                enumValue = TargetCoordinateType.COOR_SUMMER_LEVEL_REWARD;
                                 break;
                             case 22:
-                                enumValue = TargetCoordinateType.PvPTower;
+                                enumValue = TargetCoordinateType.COOR_SUMMER_GIFT;
                                 break;
                             case 23:
-                                enumValue = TargetCoordinateType.Food2;
+                                enumValue = TargetCoordinateType.COOR_WELCOME_FEST;
                                 break;
                             case 24:
-                                enumValue = TargetCoordinateType.PurpleTree;
+                                enumValue = TargetCoordinateType.COOR_TYPE_24;
                                 break;
                             case 25:
-                                enumValue = TargetCoordinateType.WildernessBackHole;
+                                enumValue = TargetCoordinateType.COOR_TYPE_25;
                                 break;
                             case 26:
-                                enumValue = TargetCoordinateType.ArathlandsThroneCapital2;
+                                enumValue = TargetCoordinateType.COOR_TYPE_26;
                                 break;
                             case 27:
-                                enumValue = TargetCoordinateType.PathMan;
+                                enumValue = TargetCoordinateType.COOR_TYPE_27;
                                 break;
                             case 28:
-                                enumValue = TargetCoordinateType.Dungeon;
+                                enumValue = TargetCoordinateType.COOR_TYPE_28;
                                 break;
                             default:
                                 // A wire number outside 1 to 28 throws instead of being kept as an

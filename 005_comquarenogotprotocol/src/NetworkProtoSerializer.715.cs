@@ -40,68 +40,68 @@ namespace com.quareno.got.protocol {
       // Every named member is written as its integer value. Any other number cast to RtsMarchType
       // throws instead of going onto the wire.
       switch(marchType) {
-        case RtsMarchType.RTS_MARCH_NONE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_NONE, writer);
+        case RtsMarchType.ATTACK_1:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.ATTACK_1, writer);
           break;
-        case RtsMarchType.SHE_WORK:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.SHE_WORK, writer);
+        case RtsMarchType.GARRISON_2:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.GARRISON_2, writer);
           break;
-        case RtsMarchType.RTS_MARCH_FORTRESSBACK:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_FORTRESSBACK, writer);
+        case RtsMarchType.COLLECT_3:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.COLLECT_3, writer);
           break;
-        case RtsMarchType.RTS_MARCH_FORTRESS:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_FORTRESS, writer);
+        case RtsMarchType.RETURN_4:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RETURN_4, writer);
           break;
-        case RtsMarchType.RTS_MARCH_ORE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_ORE, writer);
+        case RtsMarchType.DIE_5:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.DIE_5, writer);
           break;
-        case RtsMarchType.RTS_MARCH_ATTACK:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_ATTACK, writer);
+        case RtsMarchType.PICKUP_6:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.PICKUP_6, writer);
           break;
-        case RtsMarchType.RTS_MARCH_COLLECT:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_COLLECT, writer);
+        case RtsMarchType.TP_7:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.TP_7, writer);
           break;
-        case RtsMarchType.RTS_MARCH_RECON:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_RECON, writer);
+        case RtsMarchType.BUILD_8:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.BUILD_8, writer);
           break;
-        case RtsMarchType.RTS_MARCH_SETTLE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_SETTLE, writer);
+        case RtsMarchType.UPGRADE_9:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.UPGRADE_9, writer);
           break;
-        case RtsMarchType.RTS_MARCH_RELOCATION:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_RELOCATION, writer);
+        case RtsMarchType.UNLOAD_10:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.UNLOAD_10, writer);
           break;
-        case RtsMarchType.RTS_MARCH_MARSHALBACK:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_MARSHALBACK, writer);
+        case RtsMarchType.JOIN_ASSEMBLY_11:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.JOIN_ASSEMBLY_11, writer);
           break;
-        case RtsMarchType.RTS_MARCH_REINFORCE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_REINFORCE, writer);
+        case RtsMarchType.ASSEMBLY_12:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.ASSEMBLY_12, writer);
           break;
-        case RtsMarchType.RTS_MARCH_MULTREINFORCE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_MULTREINFORCE, writer);
+        case RtsMarchType.TREAT_13:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.TREAT_13, writer);
           break;
-        case RtsMarchType.RTS_MARCH_FORTRESSINI:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_FORTRESSINI, writer);
+        case RtsMarchType.SUPPLY_14:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.SUPPLY_14, writer);
           break;
-        case RtsMarchType.RTS_MARCH_NUCLEARATTACK:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_NUCLEARATTACK, writer);
+        case RtsMarchType.GUARD_15:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.GUARD_15, writer);
           break;
-        case RtsMarchType.RTS_MARCH_ASSEMBLY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_ASSEMBLY, writer);
+        case RtsMarchType.FORCE_TP_16:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.FORCE_TP_16, writer);
           break;
-        case RtsMarchType.RTS_MARCH_HEALING:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_HEALING, writer);
+        case RtsMarchType.TRANSPORT_17:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.TRANSPORT_17, writer);
           break;
-        case RtsMarchType.RTS_MARCH_NUCLEAR_SEEK:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_NUCLEAR_SEEK, writer);
+        case RtsMarchType.TRANSPORT_BACK_18:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.TRANSPORT_BACK_18, writer);
           break;
-        case RtsMarchType.RTS_MARCH_HEALING_BACKWARD:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_HEALING_BACKWARD, writer);
+        case RtsMarchType.Dismiss_19:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.Dismiss_19, writer);
           break;
-        case RtsMarchType.RTS_MARCH_DEPOSIT_SAVE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_DEPOSIT_SAVE, writer);
+        case RtsMarchType.VIRTUAL_TRANSPORT_20:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.VIRTUAL_TRANSPORT_20, writer);
           break;
-        case RtsMarchType.RTS_MARCH_DEPOSIT_WITHDRAW:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.RTS_MARCH_DEPOSIT_WITHDRAW, writer);
+        case RtsMarchType.DRAGON_21:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchType.DRAGON_21, writer);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, marchType);
@@ -110,44 +110,44 @@ namespace com.quareno.got.protocol {
       RtsMarchStatus status = value.status;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       switch(status) {
-        case RtsMarchStatus.RTS_MARCH_MOVING:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.RTS_MARCH_MOVING, writer);
+        case RtsMarchStatus.INIT_0:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.INIT_0, writer);
           break;
-        case RtsMarchStatus.RTS_MARCH_ARRIVE_END:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.RTS_MARCH_ARRIVE_END, writer);
+        case RtsMarchStatus.WALK_1:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.WALK_1, writer);
           break;
-        case RtsMarchStatus.RTS_MARCH_ATTACKING:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.RTS_MARCH_ATTACKING, writer);
+        case RtsMarchStatus.FIGHT_2:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.FIGHT_2, writer);
           break;
-        case RtsMarchStatus.RTS_MARCH_BATTLE_END:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.RTS_MARCH_BATTLE_END, writer);
+        case RtsMarchStatus.GARRISON_3:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.GARRISON_3, writer);
           break;
-        case RtsMarchStatus.RTS_MARCH_OCCUPYING:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.RTS_MARCH_OCCUPYING, writer);
+        case RtsMarchStatus.REMOVE_4:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.REMOVE_4, writer);
           break;
-        case RtsMarchStatus.RTS_MARCH_OCCUPY_END:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.RTS_MARCH_OCCUPY_END, writer);
+        case RtsMarchStatus.DEAD_5:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.DEAD_5, writer);
           break;
-        case RtsMarchStatus.RTS_MARCH_WORKING:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.RTS_MARCH_WORKING, writer);
+        case RtsMarchStatus.TP_PROCESS_6:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.TP_PROCESS_6, writer);
           break;
-        case RtsMarchStatus.RTS_MARCH_WORK_END:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.RTS_MARCH_WORK_END, writer);
+        case RtsMarchStatus.TP_COMPLETE_7:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.TP_COMPLETE_7, writer);
           break;
-        case RtsMarchStatus.RTS_MARCH_GOBACK:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.RTS_MARCH_GOBACK, writer);
+        case RtsMarchStatus.BUILDING_8:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.BUILDING_8, writer);
           break;
-        case RtsMarchStatus.RTS_MARCH_BACK_TO_CASTLE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.RTS_MARCH_BACK_TO_CASTLE, writer);
+        case RtsMarchStatus.COLLECT_9:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.COLLECT_9, writer);
           break;
-        case RtsMarchStatus.RTS_MARCH_TPING:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.RTS_MARCH_TPING, writer);
+        case RtsMarchStatus.SUPPLY_10:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.SUPPLY_10, writer);
           break;
-        case RtsMarchStatus.RTS_MARCH_TP_END:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.RTS_MARCH_TP_END, writer);
+        case RtsMarchStatus.ASSEMBLY_11:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.ASSEMBLY_11, writer);
           break;
-        case RtsMarchStatus.RTS_MARCH_END:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.RTS_MARCH_END, writer);
+        case RtsMarchStatus.ASSEMBLY_DONE_12:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)RtsMarchStatus.ASSEMBLY_DONE_12, writer);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, status);
@@ -209,34 +209,34 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void WriteTargetCoordinateType(TargetCoordinateType targetType, global::ProtoBuf.ProtoWriter writer) {
       switch(targetType) {
-        case TargetCoordinateType.IS_INVALID:
-        case TargetCoordinateType.TARGET_CASTLE:
-        case TargetCoordinateType.TARGET_RUIN:
-        case TargetCoordinateType.TARGET_FORTRESS:
-        case TargetCoordinateType.TARGET_ORE:
-        case TargetCoordinateType.TARGET_WILD:
-        case TargetCoordinateType.TARGET_HELP:
-        case TargetCoordinateType.TARGET_CASH:
-        case TargetCoordinateType.TARGET_AI:
-        case TargetCoordinateType.TARGET_AI_NIGHT_FORT:
-        case TargetCoordinateType.TARGET_BIG_MONSTER:
-        case TargetCoordinateType.TARGET_SMALL_MONSTER:
-        case TargetCoordinateType.TARGET_BLANK:
-        case TargetCoordinateType.TARGET_ALLIANCE_ENEMY:
-        case TargetCoordinateType.TARGET_ALLIANCE:
-        case TargetCoordinateType.TARGET_ALLIANCE_BUILDING:
-        case TargetCoordinateType.TARGET_ALLIANCE_INFOPOINT:
-        case TargetCoordinateType.TARGET_ALLIANCE_FORTRESS:
-        case TargetCoordinateType.TARGET_ALLIANCE_TERRITORY:
-        case TargetCoordinateType.TARGET_ALLIANCE_CENTER:
-        case TargetCoordinateType.TARGET_TERRITORY_CASTLE:
-        case TargetCoordinateType.TARGET_ALLIANCE_LANDMARK:
-        case TargetCoordinateType.TARGET_SLAVE:
-        case TargetCoordinateType.TARGET_RESOURCE_HELP:
-        case TargetCoordinateType.TARGET_EMBLEM:
-        case TargetCoordinateType.TARGET_ALLIANCE_GATE:
-        case TargetCoordinateType.TARGET_CROSS_SERVER_CASTLE:
-        case TargetCoordinateType.TARGET_ACTIVITY:
+        case TargetCoordinateType.COOR_NONE:
+        case TargetCoordinateType.COOR_SPRING_FLOWER:
+        case TargetCoordinateType.COOR_SPRING_CITYADD:
+        case TargetCoordinateType.COOR_SPRING_DRAGON:
+        case TargetCoordinateType.COOR_SPRING_HORSE:
+        case TargetCoordinateType.COOR_SPRING_GOD:
+        case TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_MIN:
+        case TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_MID:
+        case TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_SEC:
+        case TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_SDD:
+        case TargetCoordinateType.COOR_SUMMER_BIRD:
+        case TargetCoordinateType.COOR_SUMMER_TASK:
+        case TargetCoordinateType.COOR_SUMMER_RECHARGE:
+        case TargetCoordinateType.COOR_SUMMER_TROUT:
+        case TargetCoordinateType.COOR_SUMMER_STONE:
+        case TargetCoordinateType.COOR_SUMMER_EVENT:
+        case TargetCoordinateType.COOR_SUMMER_FISHING:
+        case TargetCoordinateType.COOR_SUMMER_OIL_SERVICE:
+        case TargetCoordinateType.COOR_SUMMER_OIL_TRASH:
+        case TargetCoordinateType.COOR_SUMMER_OIL_CONTEST:
+        case TargetCoordinateType.COOR_SUMMER_LEVEL_REWARD:
+        case TargetCoordinateType.COOR_SUMMER_GIFT:
+        case TargetCoordinateType.COOR_WELCOME_FEST:
+        case TargetCoordinateType.COOR_TYPE_24:
+        case TargetCoordinateType.COOR_TYPE_25:
+        case TargetCoordinateType.COOR_TYPE_26:
+        case TargetCoordinateType.COOR_TYPE_27:
+        case TargetCoordinateType.COOR_TYPE_28:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)targetType, writer);
           break;
         default:

@@ -26,34 +26,34 @@ namespace com.quareno.got.protocol {
                             // Each wire number is tied to its member by an explicit case, not by
                             // casting the integer. Renumbering the enum's members therefore does
                             // not change which member a given wire value reads as.
-                            case 1: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_ALLIANCE_BUILD; break;
-                            case 2: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_ALLIANCE_GENERAL; break;
-                            case 3: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_ALLIANCE_ALLY; break;
-                            case 4: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_ALLIANCE_TREASURE; break;
-                            case 5: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_ALLIANCE_BATTLEROOM; break;
-                            case 6: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MONSTER; break;
-                            case 7: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_ALLIANCEMONSTER; break;
-                            case 8: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_GUARD; break;
-                            case 9: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_GENERAL; break;
-                            case 10: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_DICE; break;
-                            case 11: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_NODE; break;
-                            case 12: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_CHEST; break;
-                            case 13: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_SHOP; break;
-                            case 14: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_PIRATE; break;
-                            case 15: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_TEMP; break;
-                            case 16: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MARCH_CENTER; break;
-                            case 17: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_COLLECT_RES; break;
-                            case 18: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_SMALLCHEST; break;
-                            case 19: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_SERVER_NODE; break;
-                            case 20: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_SIEGE_BUILDING; break;
-                            case 21: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_CROSS_SERVER_MONSTER; break;
-                            case 22: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_SCOUT; break;
-                            case 23: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_CARAVAN; break;
-                            case 24: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_TRAIN; break;
-                            case 25: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_DURABILITY_BUILDING; break;
-                            case 26: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_AID_GIFT; break;
-                            case 27: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_CITY_BATTLE_CENTER; break;
-                            case 28: coordinateType = com.quareno.got.protocol.TargetCoordinateType.TARGET_MAP_MONSTER; break;
+                            case 1: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_NONE; break;
+                            case 2: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SPRING_FLOWER; break;
+                            case 3: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SPRING_CITYADD; break;
+                            case 4: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SPRING_DRAGON; break;
+                            case 5: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SPRING_HORSE; break;
+                            case 6: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SPRING_GOD; break;
+                            case 7: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_MIN; break;
+                            case 8: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_MID; break;
+                            case 9: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_SEC; break;
+                            case 10: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SPRING_STATUS_CHANGE_SDD; break;
+                            case 11: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SUMMER_BIRD; break;
+                            case 12: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SUMMER_TASK; break;
+                            case 13: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SUMMER_RECHARGE; break;
+                            case 14: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SUMMER_TROUT; break;
+                            case 15: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SUMMER_STONE; break;
+                            case 16: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SUMMER_EVENT; break;
+                            case 17: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SUMMER_FISHING; break;
+                            case 18: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SUMMER_OIL_SERVICE; break;
+                            case 19: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SUMMER_OIL_TRASH; break;
+                            case 20: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SUMMER_OIL_CONTEST; break;
+                            case 21: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SUMMER_LEVEL_REWARD; break;
+                            case 22: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_SUMMER_GIFT; break;
+                            case 23: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_WELCOME_FEST; break;
+                            case 24: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_TYPE_24; break;
+                            case 25: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_TYPE_25; break;
+                            case 26: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_TYPE_26; break;
+                            case 27: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_TYPE_27; break;
+                            case 28: coordinateType = com.quareno.got.protocol.TargetCoordinateType.COOR_TYPE_28; break;
                             // A wire value outside 1 to 28 throws here, so the assignment below
                             // only ever stores a mapped member. A new TargetCoordinateType member
                             // needs its own case, or messages carrying it fail to read.
@@ -739,21 +739,21 @@ namespace com.quareno.got.protocol {
             com.quareno.got.protocol.ActivityCardType cardType = value.cardType;
             // ACTIVITY_CARD_TURN is left off the wire, so field 1 appears only for
             // ACTIVITY_CARD_BOX (written as 2) or ACTIVITY_CARD_BIGPRIZE (written as 3).
-            if (cardType != com.quareno.got.protocol.ActivityCardType.ACTIVITY_CARD_TURN) {
+            if (cardType != com.quareno.got.protocol.ActivityCardType.CARD_SMALL_PRIZE) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 com.quareno.got.protocol.ActivityCardType knum = cardType;
                 switch (knum) {
                     // Never runs, because the check above skips ACTIVITY_CARD_TURN before reaching
                     // the switch.
-                    case com.quareno.got.protocol.ActivityCardType.ACTIVITY_CARD_TURN: {
+                    case com.quareno.got.protocol.ActivityCardType.CARD_SMALL_PRIZE: {
                         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                    case com.quareno.got.protocol.ActivityCardType.ACTIVITY_CARD_BOX: {
+                    case com.quareno.got.protocol.ActivityCardType.CARD_MULTIPLIER: {
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     }
-                    case com.quareno.got.protocol.ActivityCardType.ACTIVITY_CARD_BIGPRIZE: {
+                    case com.quareno.got.protocol.ActivityCardType.CARD_BIG_PRIZE: {
                         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                     }

@@ -43,13 +43,13 @@ namespace com.quareno.got.protocol
                             switch (cardValue)
                             {
                                 case 1:
-                                    activityCardType3 = ActivityCardType.TYPE_WEALTH_CARD;
+                                    activityCardType3 = ActivityCardType.CARD_SMALL_PRIZE;
                                     break;
                                 case 2:
-                                    activityCardType3 = ActivityCardType.TYPE_FREE_ACTION_POINT_CARD;
+                                    activityCardType3 = ActivityCardType.CARD_MULTIPLIER;
                                     break;
                                 case 3:
-                                    activityCardType3 = ActivityCardType.TYPE_MIXTURE_CARD;
+                                    activityCardType3 = ActivityCardType.CARD_BIG_PRIZE;
                                     break;
                                 default:
                                     // An unlisted wire value, for example 0 or 4, throws instead
@@ -425,20 +425,20 @@ namespace com.quareno.got.protocol
             // A cardType equal to TYPE_WEALTH_CARD is treated as the default and is not written.
             // So, of the inner cases, only FREE_ACTION_POINT, MIXTURE and the throwing default are
             // taken from here.
-            if (cardType != ActivityCardType.TYPE_WEALTH_CARD)
+            if (cardType != ActivityCardType.CARD_SMALL_PRIZE)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // Enum to wire mapping: 1 is TYPE_WEALTH_CARD, 2 is TYPE_FREE_ACTION_POINT_CARD
                 // and 3 is TYPE_MIXTURE_CARD. It must mirror the reader's switch.
                 switch (cardType)
                 {
-                    case ActivityCardType.TYPE_WEALTH_CARD:
+                    case ActivityCardType.CARD_SMALL_PRIZE:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case ActivityCardType.TYPE_FREE_ACTION_POINT_CARD:
+                    case ActivityCardType.CARD_MULTIPLIER:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case ActivityCardType.TYPE_MIXTURE_CARD:
+                    case ActivityCardType.CARD_BIG_PRIZE:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
@@ -513,13 +513,13 @@ namespace com.quareno.got.protocol
                             switch (cardValue)
                             {
                                 case 1:
-                                    activityCardType3 = ActivityCardType.TYPE_WEALTH_CARD;
+                                    activityCardType3 = ActivityCardType.CARD_SMALL_PRIZE;
                                     break;
                                 case 2:
-                                    activityCardType3 = ActivityCardType.TYPE_FREE_ACTION_POINT_CARD;
+                                    activityCardType3 = ActivityCardType.CARD_MULTIPLIER;
                                     break;
                                 case 3:
-                                    activityCardType3 = ActivityCardType.TYPE_MIXTURE_CARD;
+                                    activityCardType3 = ActivityCardType.CARD_BIG_PRIZE;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(ActivityCardType), cardValue);
@@ -605,12 +605,12 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case UasAddictionType.TYPE_OLD_PLAYER:
+                case UasAddictionType.EARLY_WARN:
                     // The value 0 is written explicitly here, even though it is the default value
                     // elsewhere in this file.
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case UasAddictionType.TYPE_NEW_PLAYER:
+                case UasAddictionType.ADDICTION_TIME_UP:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -629,15 +629,15 @@ namespace com.quareno.got.protocol
             switch (typeValue)
             {
                 case 0:
-                    return UasAddictionType.TYPE_OLD_PLAYER;
+                    return UasAddictionType.EARLY_WARN;
                 case 1:
-                    return UasAddictionType.TYPE_NEW_PLAYER;
+                    return UasAddictionType.ADDICTION_TIME_UP;
                 default:
                     // Wire values other than 0 and 1 throw.
                     reader.ThrowEnumException(typeof(UasAddictionType), typeValue);
                     // This return is reached only if the throw helper returns. It keeps the
                     // compiler satisfied that every path yields a value.
-                    return UasAddictionType.TYPE_OLD_PLAYER;
+                    return UasAddictionType.EARLY_WARN;
             }
         }
 

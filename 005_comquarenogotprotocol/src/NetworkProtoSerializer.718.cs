@@ -175,14 +175,14 @@ namespace com.quareno.got.protocol
             // bytes 08 05. This table must match the one in Read entry for entry.
             switch (num)
             {
-                case EquipSlotRefinePlanId.EQP_ID_NONE: ProtoWriter.WriteInt32(1, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HUMAN_WEAPON: ProtoWriter.WriteInt32(2, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HUMAN_ATTDEF: ProtoWriter.WriteInt32(3, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HUMAN_HELMET: ProtoWriter.WriteInt32(4, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HUMAN_BOOT: ProtoWriter.WriteInt32(5, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HORSE_FA: ProtoWriter.WriteInt32(6, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HORSE_HP: ProtoWriter.WriteInt32(7, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HORSE_SB: ProtoWriter.WriteInt32(8, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT: ProtoWriter.WriteInt32(1, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2: ProtoWriter.WriteInt32(2, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3: ProtoWriter.WriteInt32(3, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4: ProtoWriter.WriteInt32(4, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5: ProtoWriter.WriteInt32(5, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6: ProtoWriter.WriteInt32(6, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7: ProtoWriter.WriteInt32(7, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8: ProtoWriter.WriteInt32(8, writer); break;
                 // Any member other than the eight listed makes protobuf-net throw here, after the
                 // field header for field 1 has already gone to the writer.
                 default: ProtoWriter.ThrowEnumException(writer, num); break;
@@ -190,19 +190,19 @@ namespace com.quareno.got.protocol
             EquipSlotRefinePlanId num2;
             // fromPlanId is left out whenever it is EQP_ID_NONE, so the EQP_ID_NONE case in the
             // switch below is never reached. planId, by contrast, is always written.
-            if ((num2 = value.fromPlanId) != EquipSlotRefinePlanId.EQP_ID_NONE)
+            if ((num2 = value.fromPlanId) != EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (num2)
                 {
-                    case EquipSlotRefinePlanId.EQP_ID_NONE: ProtoWriter.WriteInt32(1, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HUMAN_WEAPON: ProtoWriter.WriteInt32(2, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HUMAN_ATTDEF: ProtoWriter.WriteInt32(3, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HUMAN_HELMET: ProtoWriter.WriteInt32(4, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HUMAN_BOOT: ProtoWriter.WriteInt32(5, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HORSE_FA: ProtoWriter.WriteInt32(6, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HORSE_HP: ProtoWriter.WriteInt32(7, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HORSE_SB: ProtoWriter.WriteInt32(8, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT: ProtoWriter.WriteInt32(1, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2: ProtoWriter.WriteInt32(2, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3: ProtoWriter.WriteInt32(3, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4: ProtoWriter.WriteInt32(4, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5: ProtoWriter.WriteInt32(5, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6: ProtoWriter.WriteInt32(6, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7: ProtoWriter.WriteInt32(7, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8: ProtoWriter.WriteInt32(8, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, num2); break;
                 }
             }
@@ -228,28 +228,28 @@ namespace com.quareno.got.protocol
                         switch (__planId)
                         {
                             case 1:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_NONE;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                                 break;
                             case 2:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_WEAPON;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                                 break;
                             case 3:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_ATTDEF;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                                 break;
                             case 4:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_HELMET;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                                 break;
                             case 5:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_BOOT;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                                 break;
                             case 6:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HORSE_FA;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                                 break;
                             case 7:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HORSE_HP;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                                 break;
                             case 8:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HORSE_SB;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(EquipSlotRefinePlanId), __planId);
@@ -265,28 +265,28 @@ namespace com.quareno.got.protocol
                         switch (__fromPlanId)
                         {
                             case 1:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_NONE;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                                 break;
                             case 2:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_WEAPON;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                                 break;
                             case 3:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_ATTDEF;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                                 break;
                             case 4:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_HELMET;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                                 break;
                             case 5:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_BOOT;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                                 break;
                             case 6:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HORSE_FA;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                                 break;
                             case 7:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HORSE_HP;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                                 break;
                             case 8:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HORSE_SB;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(EquipSlotRefinePlanId), __fromPlanId);
@@ -311,31 +311,31 @@ namespace com.quareno.got.protocol
             // Uses the same wire table as the request: 1 to 8, with EQP_ID_NONE sent as 1.
             switch (num)
             {
-                case EquipSlotRefinePlanId.EQP_ID_NONE: ProtoWriter.WriteInt32(1, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HUMAN_WEAPON: ProtoWriter.WriteInt32(2, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HUMAN_ATTDEF: ProtoWriter.WriteInt32(3, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HUMAN_HELMET: ProtoWriter.WriteInt32(4, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HUMAN_BOOT: ProtoWriter.WriteInt32(5, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HORSE_FA: ProtoWriter.WriteInt32(6, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HORSE_HP: ProtoWriter.WriteInt32(7, writer); break;
-                case EquipSlotRefinePlanId.EQP_ID_HORSE_SB: ProtoWriter.WriteInt32(8, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT: ProtoWriter.WriteInt32(1, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2: ProtoWriter.WriteInt32(2, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3: ProtoWriter.WriteInt32(3, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4: ProtoWriter.WriteInt32(4, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5: ProtoWriter.WriteInt32(5, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6: ProtoWriter.WriteInt32(6, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7: ProtoWriter.WriteInt32(7, writer); break;
+                case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8: ProtoWriter.WriteInt32(8, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, num); break;
             }
             EquipSlotRefinePlanId num2;
             // fromPlanId is omitted for EQP_ID_NONE here too, while planId is always present.
-            if ((num2 = value.fromPlanId) != EquipSlotRefinePlanId.EQP_ID_NONE)
+            if ((num2 = value.fromPlanId) != EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (num2)
                 {
-                    case EquipSlotRefinePlanId.EQP_ID_NONE: ProtoWriter.WriteInt32(1, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HUMAN_WEAPON: ProtoWriter.WriteInt32(2, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HUMAN_ATTDEF: ProtoWriter.WriteInt32(3, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HUMAN_HELMET: ProtoWriter.WriteInt32(4, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HUMAN_BOOT: ProtoWriter.WriteInt32(5, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HORSE_FA: ProtoWriter.WriteInt32(6, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HORSE_HP: ProtoWriter.WriteInt32(7, writer); break;
-                    case EquipSlotRefinePlanId.EQP_ID_HORSE_SB: ProtoWriter.WriteInt32(8, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT: ProtoWriter.WriteInt32(1, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2: ProtoWriter.WriteInt32(2, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3: ProtoWriter.WriteInt32(3, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4: ProtoWriter.WriteInt32(4, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5: ProtoWriter.WriteInt32(5, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6: ProtoWriter.WriteInt32(6, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7: ProtoWriter.WriteInt32(7, writer); break;
+                    case EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8: ProtoWriter.WriteInt32(8, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, num2); break;
                 }
             }
@@ -354,28 +354,28 @@ namespace com.quareno.got.protocol
                         switch (__planId)
                         {
                             case 1:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_NONE;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                                 break;
                             case 2:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_WEAPON;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                                 break;
                             case 3:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_ATTDEF;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                                 break;
                             case 4:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_HELMET;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                                 break;
                             case 5:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_BOOT;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                                 break;
                             case 6:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HORSE_FA;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                                 break;
                             case 7:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HORSE_HP;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                                 break;
                             case 8:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HORSE_SB;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(EquipSlotRefinePlanId), __planId);
@@ -389,28 +389,28 @@ namespace com.quareno.got.protocol
                         switch (__fromPlanId)
                         {
                             case 1:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_NONE;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                                 break;
                             case 2:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_WEAPON;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                                 break;
                             case 3:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_ATTDEF;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                                 break;
                             case 4:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_HELMET;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                                 break;
                             case 5:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HUMAN_BOOT;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                                 break;
                             case 6:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HORSE_FA;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                                 break;
                             case 7:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HORSE_HP;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                                 break;
                             case 8:
-                                num2 = EquipSlotRefinePlanId.EQP_ID_HORSE_SB;
+                                num2 = EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(EquipSlotRefinePlanId), __fromPlanId);

@@ -632,31 +632,31 @@ namespace com.quareno.got.protocol
 			// other value throws instead of writing an unknown number.
 			switch (num3)
 			{
-				case AllianceStatusFlag.AS_idle:
+				case AllianceStatusFlag.NORMAL_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 					break;
-				case AllianceStatusFlag.AS_create:
+				case AllianceStatusFlag.CREATE_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case AllianceStatusFlag.AS_join:
+				case AllianceStatusFlag.JOIN_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case AllianceStatusFlag.AS_leader_kick:
+				case AllianceStatusFlag.DISSOLVE_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case AllianceStatusFlag.AS_self_quit:
+				case AllianceStatusFlag.KICK_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case AllianceStatusFlag.AS_disband:
+				case AllianceStatusFlag.LEAVE_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
 					break;
-				case AllianceStatusFlag.AS_merge:
+				case AllianceStatusFlag.MORE_ALLIANCE_JOIN_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
 					break;
-				case AllianceStatusFlag.AS_transfer_leader:
+				case AllianceStatusFlag.MORE_ALLIANCE_QUIT_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
 					break;
-				case AllianceStatusFlag.AS_merge_cancel:
+				case AllianceStatusFlag.MORE_ALLIANCE_DISSOLVE_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
 					break;
 				default:
@@ -682,7 +682,7 @@ namespace com.quareno.got.protocol
 		{
 			// Holds the status most recently decoded in this call. It is copied into P_0 each time
 			// field 3 is read.
-			AllianceStatusFlag allianceStatusFlag1 = AllianceStatusFlag.AS_idle;
+			AllianceStatusFlag allianceStatusFlag1 = AllianceStatusFlag.NORMAL_STATUS;
 			int num1;
 			while ((num1 = P_1.ReadFieldHeader()) > 0)
 			{
@@ -721,31 +721,31 @@ namespace com.quareno.got.protocol
 						switch (num2)
 						{
 							case 0:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_idle;
+								allianceStatusFlag1 = AllianceStatusFlag.NORMAL_STATUS;
 								break;
 							case 1:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_create;
+								allianceStatusFlag1 = AllianceStatusFlag.CREATE_STATUS;
 								break;
 							case 2:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_join;
+								allianceStatusFlag1 = AllianceStatusFlag.JOIN_STATUS;
 								break;
 							case 3:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_leader_kick;
+								allianceStatusFlag1 = AllianceStatusFlag.DISSOLVE_STATUS;
 								break;
 							case 4:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_self_quit;
+								allianceStatusFlag1 = AllianceStatusFlag.KICK_STATUS;
 								break;
 							case 5:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_disband;
+								allianceStatusFlag1 = AllianceStatusFlag.LEAVE_STATUS;
 								break;
 							case 6:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_merge;
+								allianceStatusFlag1 = AllianceStatusFlag.MORE_ALLIANCE_JOIN_STATUS;
 								break;
 							case 7:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_transfer_leader;
+								allianceStatusFlag1 = AllianceStatusFlag.MORE_ALLIANCE_QUIT_STATUS;
 								break;
 							case 8:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_merge_cancel;
+								allianceStatusFlag1 = AllianceStatusFlag.MORE_ALLIANCE_DISSOLVE_STATUS;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(AllianceStatusFlag), num2);
@@ -802,44 +802,44 @@ namespace com.quareno.got.protocol
 			BattleGamePlayType battleGamePlayType = P_0.playType;
 			// BGPT_IDLE is treated as the default and left out, so a receiver finds no field 1 for
 			// it.
-			if (battleGamePlayType != (BattleGamePlayType.BGPT_IDLE))
+			if (battleGamePlayType != (BattleGamePlayType.GAME_PLAY_DIG_TREASURE))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
 				// Wire numbers start at 1, not 0. For example, BGPT_PVE is written as 5 and
 				// BGPT_WorldQuest as 11. A member not listed here throws.
 				switch (battleGamePlayType)
 				{
-					case BattleGamePlayType.BGPT_IDLE:
+					case BattleGamePlayType.GAME_PLAY_DIG_TREASURE:
 						ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 						break;
-					case BattleGamePlayType.BGPT_SLG:
+					case BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION:
 						ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 						break;
-					case BattleGamePlayType.BGPT_PVP:
+					case BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE:
 						ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 						break;
-					case BattleGamePlayType.BGPT_ACTIVITY:
+					case BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE:
 						ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 						break;
-					case BattleGamePlayType.BGPT_PVE:
+					case BattleGamePlayType.GAME_PLAY_RING_ATTACK:
 						ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
 						break;
-					case BattleGamePlayType.BGPT_ATLAS:
+					case BattleGamePlayType.GAME_PLAY_RING_DEFENSE:
 						ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
 						break;
-					case BattleGamePlayType.BGPT_FightToken:
+					case BattleGamePlayType.GAME_PLAY_GLORY_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
 						break;
-					case BattleGamePlayType.BGPT_ArenaMatch:
+					case BattleGamePlayType.GAME_PLAY_OVERLORD_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
 						break;
-					case BattleGamePlayType.BGPT_GuildBoss:
+					case BattleGamePlayType.GAME_PLAY_NAVAL_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
 						break;
-					case BattleGamePlayType.BGPT_TroopEncamp:
+					case BattleGamePlayType.GAME_PLAY_ESSOS_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
 						break;
-					case BattleGamePlayType.BGPT_WorldQuest:
+					case BattleGamePlayType.GAME_PLAY_CASTLE_WALL:
 						ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
 						break;
 					default:

@@ -38,17 +38,17 @@ namespace com.quareno.got.protocol
                         int val3 = source.ReadInt32();
                         switch (val3)
                         {
-                            case 1: val = BattleGamePlayType.BGPT_COPY_PVE; break;
-                            case 2: val = BattleGamePlayType.BGPT_ARENA_PVP; break;
-                            case 3: val = BattleGamePlayType.BGPT_PIRATE_PVE; break;
-                            case 4: val = BattleGamePlayType.BGPT_PIRATE_PVP; break;
-                            case 5: val = BattleGamePlayType.BGPT_ABYSS_PVE; break;
-                            case 6: val = BattleGamePlayType.BGPT_ABYSS_MUTI_PVE; break;
-                            case 7: val = BattleGamePlayType.BGPT_ARENA_OFFLINE_PVP; break;
-                            case 8: val = BattleGamePlayType.BGPT_DUPLICATE_PVE; break;
-                            case 9: val = BattleGamePlayType.BGPT_CASTLE_BATTLE_PVE; break;
-                            case 10: val = BattleGamePlayType.BGPT_PET_DUNGEON_PVE; break;
-                            case 11: val = BattleGamePlayType.BGPT_ASD_PVP; break;
+                            case 1: val = BattleGamePlayType.GAME_PLAY_DIG_TREASURE; break;
+                            case 2: val = BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION; break;
+                            case 3: val = BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE; break;
+                            case 4: val = BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE; break;
+                            case 5: val = BattleGamePlayType.GAME_PLAY_RING_ATTACK; break;
+                            case 6: val = BattleGamePlayType.GAME_PLAY_RING_DEFENSE; break;
+                            case 7: val = BattleGamePlayType.GAME_PLAY_GLORY_WAR; break;
+                            case 8: val = BattleGamePlayType.GAME_PLAY_OVERLORD_WAR; break;
+                            case 9: val = BattleGamePlayType.GAME_PLAY_NAVAL_WAR; break;
+                            case 10: val = BattleGamePlayType.GAME_PLAY_ESSOS_WAR; break;
+                            case 11: val = BattleGamePlayType.GAME_PLAY_CASTLE_WALL; break;
                             // ThrowEnumException throws, so an unlisted wire number such as 0, 12
                             // or a negative value fails the whole read instead of being kept as
                             // extension data.
@@ -119,7 +119,7 @@ namespace com.quareno.got.protocol
             // BGPT_COPY_PVE is treated as the default and produces no bytes at all. A reader then
             // sees no field 1 and keeps whatever playType its new instance started with, so this
             // member round-trips only if that initial value is also BGPT_COPY_PVE.
-            if (playType != global::com.quareno.got.protocol.BattleGamePlayType.BGPT_COPY_PVE)
+            if (playType != global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_DIG_TREASURE)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 BattleGamePlayType playTypeValue = playType;
@@ -127,37 +127,37 @@ namespace com.quareno.got.protocol
                 // written by one side reads back as a different member or throws.
                 switch (playTypeValue)
                 {
-                    case global::com.quareno.got.protocol.BattleGamePlayType.BGPT_COPY_PVE:
+                    case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_DIG_TREASURE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                    case global::com.quareno.got.protocol.BattleGamePlayType.BGPT_ARENA_PVP:
+                    case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
-                    case global::com.quareno.got.protocol.BattleGamePlayType.BGPT_PIRATE_PVE:
+                    case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
-                    case global::com.quareno.got.protocol.BattleGamePlayType.BGPT_PIRATE_PVP:
+                    case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
-                    case global::com.quareno.got.protocol.BattleGamePlayType.BGPT_ABYSS_PVE:
+                    case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_RING_ATTACK:
                         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                         break;
-                    case global::com.quareno.got.protocol.BattleGamePlayType.BGPT_ABYSS_MUTI_PVE:
+                    case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_RING_DEFENSE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                         break;
-                    case global::com.quareno.got.protocol.BattleGamePlayType.BGPT_ARENA_OFFLINE_PVP:
+                    case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_GLORY_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                         break;
-                    case global::com.quareno.got.protocol.BattleGamePlayType.BGPT_DUPLICATE_PVE:
+                    case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_OVERLORD_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                         break;
-                    case global::com.quareno.got.protocol.BattleGamePlayType.BGPT_CASTLE_BATTLE_PVE:
+                    case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_NAVAL_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                         break;
-                    case global::com.quareno.got.protocol.BattleGamePlayType.BGPT_PET_DUNGEON_PVE:
+                    case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_ESSOS_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                         break;
-                    case global::com.quareno.got.protocol.BattleGamePlayType.BGPT_ASD_PVP:
+                    case global::com.quareno.got.protocol.BattleGamePlayType.GAME_PLAY_CASTLE_WALL:
                         ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                         break;
                     default:
@@ -205,17 +205,17 @@ namespace com.quareno.got.protocol
                         int val4 = source.ReadInt32();
                         switch (val4)
                         {
-                            case 1: val = BattleGamePlayType.BGPT_COPY_PVE; break;
-                            case 2: val = BattleGamePlayType.BGPT_ARENA_PVP; break;
-                            case 3: val = BattleGamePlayType.BGPT_PIRATE_PVE; break;
-                            case 4: val = BattleGamePlayType.BGPT_PIRATE_PVP; break;
-                            case 5: val = BattleGamePlayType.BGPT_ABYSS_PVE; break;
-                            case 6: val = BattleGamePlayType.BGPT_ABYSS_MUTI_PVE; break;
-                            case 7: val = BattleGamePlayType.BGPT_ARENA_OFFLINE_PVP; break;
-                            case 8: val = BattleGamePlayType.BGPT_DUPLICATE_PVE; break;
-                            case 9: val = BattleGamePlayType.BGPT_CASTLE_BATTLE_PVE; break;
-                            case 10: val = BattleGamePlayType.BGPT_PET_DUNGEON_PVE; break;
-                            case 11: val = BattleGamePlayType.BGPT_ASD_PVP; break;
+                            case 1: val = BattleGamePlayType.GAME_PLAY_DIG_TREASURE; break;
+                            case 2: val = BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION; break;
+                            case 3: val = BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE; break;
+                            case 4: val = BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE; break;
+                            case 5: val = BattleGamePlayType.GAME_PLAY_RING_ATTACK; break;
+                            case 6: val = BattleGamePlayType.GAME_PLAY_RING_DEFENSE; break;
+                            case 7: val = BattleGamePlayType.GAME_PLAY_GLORY_WAR; break;
+                            case 8: val = BattleGamePlayType.GAME_PLAY_OVERLORD_WAR; break;
+                            case 9: val = BattleGamePlayType.GAME_PLAY_NAVAL_WAR; break;
+                            case 10: val = BattleGamePlayType.GAME_PLAY_ESSOS_WAR; break;
+                            case 11: val = BattleGamePlayType.GAME_PLAY_CASTLE_WALL; break;
                             default: source.ThrowEnumException(typeof(BattleGamePlayType), val4); break;
                         }
                         val = instance.playType = val;
@@ -378,13 +378,13 @@ namespace com.quareno.got.protocol
             // instance written must hold one of them.
             switch (taskTypeValue)
             {
-                case global::com.quareno.got.protocol.ActivityOldPlayerTaskType.AOPTT_LOGIN_EVERYDAY_TASK:
+                case global::com.quareno.got.protocol.ActivityOldPlayerTaskType.EVERY_DAY_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::com.quareno.got.protocol.ActivityOldPlayerTaskType.AOPTT_LOGIN_SPACE_TIME_TASK:
+                case global::com.quareno.got.protocol.ActivityOldPlayerTaskType.CURRENT_PERIOD_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::com.quareno.got.protocol.ActivityOldPlayerTaskType.AOPTT_PLAY_GAME_SPACE_TIME_TASK:
+                case global::com.quareno.got.protocol.ActivityOldPlayerTaskType.CHALLENGE_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
                 default:
@@ -409,13 +409,13 @@ namespace com.quareno.got.protocol
             // three numbers.
             switch (statusValue)
             {
-                case global::com.quareno.got.protocol.TaskStatus.TS_EXPECTED:
+                case global::com.quareno.got.protocol.TaskStatus.TASK_PROCESSING:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::com.quareno.got.protocol.TaskStatus.TS_COMPLETED:
+                case global::com.quareno.got.protocol.TaskStatus.TASK_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::com.quareno.got.protocol.TaskStatus.TS_GOT_REWARD:
+                case global::com.quareno.got.protocol.TaskStatus.REWARD_RECEIVED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
                 default:
@@ -445,9 +445,9 @@ namespace com.quareno.got.protocol
                         int val3 = source.ReadInt32();
                         switch (val3)
                         {
-                            case 1: val = global::com.quareno.got.protocol.ActivityOldPlayerTaskType.AOPTT_LOGIN_EVERYDAY_TASK; break;
-                            case 2: val = global::com.quareno.got.protocol.ActivityOldPlayerTaskType.AOPTT_LOGIN_SPACE_TIME_TASK; break;
-                            case 3: val = global::com.quareno.got.protocol.ActivityOldPlayerTaskType.AOPTT_PLAY_GAME_SPACE_TIME_TASK; break;
+                            case 1: val = global::com.quareno.got.protocol.ActivityOldPlayerTaskType.EVERY_DAY_TASK; break;
+                            case 2: val = global::com.quareno.got.protocol.ActivityOldPlayerTaskType.CURRENT_PERIOD_TASK; break;
+                            case 3: val = global::com.quareno.got.protocol.ActivityOldPlayerTaskType.CHALLENGE_TASK; break;
                             default: source.ThrowEnumException(typeof(ActivityOldPlayerTaskType), val3); break;
                         }
                         val = instance.activityOldPlayerTaskType = val;
@@ -491,9 +491,9 @@ namespace com.quareno.got.protocol
                             int val4 = source.ReadInt32();
                             switch (val4)
                             {
-                                case 1: val2 = global::com.quareno.got.protocol.TaskStatus.TS_EXPECTED; break;
-                                case 2: val2 = global::com.quareno.got.protocol.TaskStatus.TS_COMPLETED; break;
-                                case 3: val2 = global::com.quareno.got.protocol.TaskStatus.TS_GOT_REWARD; break;
+                                case 1: val2 = global::com.quareno.got.protocol.TaskStatus.TASK_PROCESSING; break;
+                                case 2: val2 = global::com.quareno.got.protocol.TaskStatus.TASK_FINISH; break;
+                                case 3: val2 = global::com.quareno.got.protocol.TaskStatus.REWARD_RECEIVED; break;
                                 default: source.ThrowEnumException(typeof(TaskStatus), val4); break;
                             }
                             val2 = instance.status = val2;

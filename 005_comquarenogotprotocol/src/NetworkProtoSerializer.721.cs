@@ -499,13 +499,13 @@ namespace com.quareno.got.protocol
         // 0, Occupy 1, Abandon 2. Reordering the enum members leaves the bytes unchanged. Changing
         // these constants breaks agreement with the peer, and the matching switch in Read must
         // change with them.
-        case OperateType.Enhance:
+        case OperateType.NORMALLY:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case OperateType.Occupy:
+        case OperateType.IMMEDIATELY:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case OperateType.Abandon:
+        case OperateType.IMMEDIATELY_NOT_GOLD:
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:
@@ -520,7 +520,7 @@ namespace com.quareno.got.protocol
       int num;
       // Enhance is the value that wire 0 maps to. instance.type is assigned only when field 2
       // appears, so a message without it leaves type as the instance already had it.
-      OperateType operateType = OperateType.Enhance;
+      OperateType operateType = OperateType.NORMALLY;
       while ((num = source.ReadFieldHeader()) > 0)
         switch (num)
         {
@@ -547,13 +547,13 @@ namespace com.quareno.got.protocol
             switch (num2)
             {
               case 0:
-                operateType = OperateType.Enhance;
+                operateType = OperateType.NORMALLY;
                 break;
               case 1:
-                operateType = OperateType.Occupy;
+                operateType = OperateType.IMMEDIATELY;
                 break;
               case 2:
-                operateType = OperateType.Abandon;
+                operateType = OperateType.IMMEDIATELY_NOT_GOLD;
                 break;
               default:
                 source.ThrowEnumException(typeof (OperateType), num2);
@@ -772,23 +772,23 @@ namespace com.quareno.got.protocol
       DailyTaskStatus taskStatus = instance.taskStatus;
       // Unfinished is treated as the default and left out of the stream. On the reading side, a
       // missing field 3 therefore has to mean Unfinished.
-      if (taskStatus != DailyTaskStatus.Unfinished)
+      if (taskStatus != DailyTaskStatus._NOT_MET_)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         // Wire values for this status start at 1: Unfinished 1, Finished 2, Collected 3, Claimed
         // 4. An enum value outside these throws after the header for field 3 has been written.
         switch (taskStatus)
         {
-          case DailyTaskStatus.Unfinished:
+          case DailyTaskStatus._NOT_MET_:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case DailyTaskStatus.Finished:
+          case DailyTaskStatus._PROGRESS_:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case DailyTaskStatus.Collected:
+          case DailyTaskStatus._FINISHED_:
             ProtoWriter.WriteInt32(3, dest);
             break;
-          case DailyTaskStatus.Claimed:
+          case DailyTaskStatus._HAD_GIFT_:
             ProtoWriter.WriteInt32(4, dest);
             break;
           default:

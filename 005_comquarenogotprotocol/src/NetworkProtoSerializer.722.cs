@@ -54,16 +54,16 @@ namespace com.quareno.got.protocol{
 					switch (num4)
 					{
 					case 1:
-						taskStatus = DailyTaskStatus.DAILY_TASK_STATUS_DOING;
+						taskStatus = DailyTaskStatus._NOT_MET_;
 						break;
 					case 2:
-						taskStatus = DailyTaskStatus.DAILY_TASK_STATUS_COMPLETE;
+						taskStatus = DailyTaskStatus._PROGRESS_;
 						break;
 					case 3:
-						taskStatus = DailyTaskStatus.DAILY_TASK_STATUS_REWARDED;
+						taskStatus = DailyTaskStatus._FINISHED_;
 						break;
 					case 4:
-						taskStatus = DailyTaskStatus.DAILY_TASK_STATUS_EXPIRED;
+						taskStatus = DailyTaskStatus._HAD_GIFT_;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(DailyTaskStatus), num4);
@@ -723,52 +723,52 @@ namespace com.quareno.got.protocol{
 			// For example, ALLY_WAR_TYPE_DUEL_2 goes out as 15.
 			switch (warTypeValue)
 			{
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_NONE:
+			case AllianceWarTypeEnum.NONE_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_DUEL:
+			case AllianceWarTypeEnum.AVA_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_FACE_MONSTER:
+			case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_OCCUPY_PEAK:
+			case AllianceWarTypeEnum.OVERLORD_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_CARE:
+			case AllianceWarTypeEnum.RTS_WORLD:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_SIEGE:
+			case AllianceWarTypeEnum.ESSOS_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_CLEAR:
+			case AllianceWarTypeEnum.LOST_PLACE:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_MANOR_DOMINATING:
+			case AllianceWarTypeEnum.NAVAL_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_MANOR_SINGLE:
+			case AllianceWarTypeEnum.GLORYWAR:
 				ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_MANOR_TOWN:
+			case AllianceWarTypeEnum.RING_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_MANOR_ROB:
+			case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_SIEGE_MONSTER:
+			case AllianceWarTypeEnum.LIGHT_KING_WAR:
 				ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_WORLD_MONSTER:
+			case AllianceWarTypeEnum.ALLIANCE_SECRET:
 				ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MULTI_WORLD_MONSTER:
+			case AllianceWarTypeEnum.GLORY_ARENA:
 				ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_RANDOM_WORLD_MONSTER:
+			case AllianceWarTypeEnum.RUIN_GUARD:
 				ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case AllianceWarTypeEnum.ALLY_WAR_TYPE_DUEL_2:
+			case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
 			default:
@@ -788,10 +788,10 @@ namespace com.quareno.got.protocol{
 			// NORMAL goes out as 1 and ADVISER as 2.
 			switch (typeValue)
 			{
-			case PlayerFormationType.PLAYER_FORMATION_TYPE_NORMAL:
+			case PlayerFormationType.ATTACK_FORMATION:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case PlayerFormationType.PLAYER_FORMATION_TYPE_ADVISER:
+			case PlayerFormationType.DEFENSE_FORMATION:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -805,7 +805,7 @@ namespace com.quareno.got.protocol{
 			int num;
 			// Before any field is read, the locals start at NONE and 0. They only take on new
 			// values when fields 1 and 3 actually arrive.
-			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_NONE;
+			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 			PlayerFormationType formationType = 0;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
@@ -825,52 +825,52 @@ namespace com.quareno.got.protocol{
 					switch (num2)
 					{
 					case 0:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_NONE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_DUEL;
+						allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_FACE_MONSTER;
+						allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_OCCUPY_PEAK;
+						allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_CARE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_SIEGE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_CLEAR;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_MANOR_DOMINATING;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_MANOR_SINGLE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_MANOR_TOWN;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_MANOR_ROB;
+						allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_SIEGE_MONSTER;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_WORLD_MONSTER;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MULTI_WORLD_MONSTER;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_RANDOM_WORLD_MONSTER;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLY_WAR_TYPE_DUEL_2;
+						allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);
@@ -906,10 +906,10 @@ namespace com.quareno.got.protocol{
 					switch (num4)
 					{
 					case 1:
-						formationType = PlayerFormationType.PLAYER_FORMATION_TYPE_NORMAL;
+						formationType = PlayerFormationType.ATTACK_FORMATION;
 						break;
 					case 2:
-						formationType = PlayerFormationType.PLAYER_FORMATION_TYPE_ADVISER;
+						formationType = PlayerFormationType.DEFENSE_FORMATION;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(PlayerFormationType), num4);

@@ -24,54 +24,54 @@ namespace com.quareno.got.protocol
             // a matching case in Read, or writing it throws in the default branch.
             switch (warType)
             {
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_COUNTER_ATTACK:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     // Wire 0 is still written, because this field has no default check. Unlike the
                     // omitted zeros elsewhere, it always reaches the reader.
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_100_MONSTER:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_SUICIDAL_SOLDIERS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_THREE_MONSTERS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_TOWN_DEFENSE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_MYSTICALMAN_CHALLENGE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_ASSAULT_OF_ICE_AND_FIRE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_WORLD_BOSS:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_WORLD_BOSS_RANK:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_BATTLE_OF_MONSTER:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_EPIDEMIC_GROUND:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_EPIDEMIC_GROUND_CENTER:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_EPIDEMIC_GROUND_CENTER_WAR:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_MAGE_LETTER_ATTACK:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_MAGE_LETTER_WAR:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CAT_ALUS_PAGODA:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -92,10 +92,10 @@ namespace com.quareno.got.protocol
             // or SPECIAL throws here.
             switch (formationType)
             {
-                case com.quareno.got.protocol.PlayerFormationType.NORMAL:
+                case com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case com.quareno.got.protocol.PlayerFormationType.SPECIAL:
+                case com.quareno.got.protocol.PlayerFormationType.DEFENSE_FORMATION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -137,52 +137,52 @@ namespace com.quareno.got.protocol
                                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), rawWarType);
                                 break;
                             case 0:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_COUNTER_ATTACK;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_100_MONSTER;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_SUICIDAL_SOLDIERS;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_THREE_MONSTERS;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_TOWN_DEFENSE;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_MYSTICALMAN_CHALLENGE;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_ASSAULT_OF_ICE_AND_FIRE;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_WORLD_BOSS;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_WORLD_BOSS_RANK;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_BATTLE_OF_MONSTER;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_EPIDEMIC_GROUND;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_EPIDEMIC_GROUND_CENTER;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_EPIDEMIC_GROUND_CENTER_WAR;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_MAGE_LETTER_ATTACK;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_MAGE_LETTER_WAR;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.CAT_ALUS_PAGODA;
+                                warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                         }
                         // Stored only after a recognised value. If field 1 appears more than once,
@@ -206,10 +206,10 @@ namespace com.quareno.got.protocol
                                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.PlayerFormationType), rawType);
                                 break;
                             case 1:
-                                formationType = com.quareno.got.protocol.PlayerFormationType.NORMAL;
+                                formationType = com.quareno.got.protocol.PlayerFormationType.ATTACK_FORMATION;
                                 break;
                             case 2:
-                                formationType = com.quareno.got.protocol.PlayerFormationType.SPECIAL;
+                                formationType = com.quareno.got.protocol.PlayerFormationType.DEFENSE_FORMATION;
                                 break;
                         }
                         formationType = message.type = formationType;
@@ -453,28 +453,28 @@ namespace com.quareno.got.protocol
             // has to hold one of the eight members before writing.
             switch (planId)
             {
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_ONE:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_TWO:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_THREE:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_FOUR:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_ONE:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_TWO:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_THREE:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_FOUR:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
                 default:
@@ -506,28 +506,28 @@ namespace com.quareno.got.protocol
                                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.EquipSlotRefinePlanId), rawPlanId);
                                 break;
                             case 1:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_ONE;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                                 break;
                             case 2:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_TWO;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                                 break;
                             case 3:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_THREE;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                                 break;
                             case 4:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_FOUR;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                                 break;
                             case 5:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_ONE;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                                 break;
                             case 6:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_TWO;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                                 break;
                             case 7:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_THREE;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                                 break;
                             case 8:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_FOUR;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                                 break;
                         }
                         // Stored only once a recognised value has been mapped. If field 1 repeats,
@@ -552,28 +552,28 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (planId)
             {
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_ONE:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_TWO:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_THREE:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_FOUR:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_ONE:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_TWO:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_THREE:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_FOUR:
+                case com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
                 default:
@@ -614,28 +614,28 @@ namespace com.quareno.got.protocol
                                 reader.ThrowEnumException(typeof(com.quareno.got.protocol.EquipSlotRefinePlanId), rawPlanId);
                                 break;
                             case 1:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_ONE;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_DEFAULT;
                                 break;
                             case 2:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_TWO;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_2;
                                 break;
                             case 3:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_THREE;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_3;
                                 break;
                             case 4:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_SLOT_FOUR;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_4;
                                 break;
                             case 5:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_ONE;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_5;
                                 break;
                             case 6:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_TWO;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_6;
                                 break;
                             case 7:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_THREE;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_7;
                                 break;
                             case 8:
-                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.REFINE_TREASURE_FOUR;
+                                planId = com.quareno.got.protocol.EquipSlotRefinePlanId.EQUIP_SLOT_REFINE_PLAN_8;
                                 break;
                         }
                         planId = message.planId = planId;

@@ -469,8 +469,8 @@ namespace com.quareno.got.protocol
             PlayerIdentityEnum writeEnumValue__identity12964 = tmpidentity12964;
             switch(writeEnumValue__identity12964)
             {
-            case PlayerIdentityEnum.RECALLED: ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-            case PlayerIdentityEnum.RECALLER: ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+            case PlayerIdentityEnum.LOST_PLAYER: ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+            case PlayerIdentityEnum.ACTIVE_PLAYER: ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
             // The field 1 header has already been written when this throws, so the writer is left
             // holding an incomplete message. Any identity other than the two mapped members ends
             // up here.
@@ -496,8 +496,8 @@ namespace com.quareno.got.protocol
                         // Only wire values 2 and 3 are accepted. Any other number, including 0,
                         // throws instead of yielding an enum value with no mapping.
                         switch(__read_value__tmpidentity12964) {
-                        case (int) 2: tmpidentity12964 = PlayerIdentityEnum.RECALLED; break;
-                        case (int) 3: tmpidentity12964 = PlayerIdentityEnum.RECALLER; break;
+                        case (int) 2: tmpidentity12964 = PlayerIdentityEnum.LOST_PLAYER; break;
+                        case (int) 3: tmpidentity12964 = PlayerIdentityEnum.ACTIVE_PLAYER; break;
                         default: reader.ThrowEnumException(typeof(PlayerIdentityEnum), __read_value__tmpidentity12964); break;
                         }
                         // This is reached only after a successful mapping, because the default
@@ -530,8 +530,8 @@ namespace com.quareno.got.protocol
             PlayerIdentityEnum writeEnumValue__identity12964 = tmpidentity12964;
             switch(writeEnumValue__identity12964)
             {
-            case PlayerIdentityEnum.RECALLED: ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-            case PlayerIdentityEnum.RECALLER: ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+            case PlayerIdentityEnum.LOST_PLAYER: ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+            case PlayerIdentityEnum.ACTIVE_PLAYER: ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, writeEnumValue__identity12964); break;
             }
             var __val_String_giftCode12964 = instance.giftCode;
@@ -550,8 +550,8 @@ namespace com.quareno.got.protocol
                         if(instance == null) {ProtoBuf.ProtoReader.NoteObject(instance = new UseRecallPlayerGiftCodeResponse(), reader);}
                         var __read_value__tmpidentity12964 = reader.ReadInt32();
                         switch(__read_value__tmpidentity12964) {
-                        case (int) 2: tmpidentity12964 = PlayerIdentityEnum.RECALLED; break;
-                        case (int) 3: tmpidentity12964 = PlayerIdentityEnum.RECALLER; break;
+                        case (int) 2: tmpidentity12964 = PlayerIdentityEnum.LOST_PLAYER; break;
+                        case (int) 3: tmpidentity12964 = PlayerIdentityEnum.ACTIVE_PLAYER; break;
                         default: reader.ThrowEnumException(typeof(PlayerIdentityEnum), __read_value__tmpidentity12964); break;
                         }
                         instance.identity = tmpidentity12964;

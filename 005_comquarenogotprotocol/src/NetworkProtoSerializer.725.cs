@@ -416,7 +416,7 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
 			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = P_0.warType;
-			if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM)
+			if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 				global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum2 = allianceWarTypeEnum;
@@ -424,52 +424,52 @@ namespace com.quareno.got.protocol
 				// the enum's underlying values therefore leaves the wire numbers unchanged.
 				switch (allianceWarTypeEnum2)
 				{
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.FAMILY:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.JOIN_KINGDOM_INVITATION:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.JOIN_KINGDOM_REJECTION:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.JOIN_KINGDOM_AGREEMENT:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ASSIST_APPROVED:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ASSIST_REJECTION:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ASSIST_DISMISS:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.READY_ASSIST_INSERT_KINGDOM_BY_EXISTS_WAR_INFO:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ASK_SWITCH_KINGDOM:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ASK_SWITCH_KINGDOM_REJECTION:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ASK_SWITCH_KINGDOM_AGREEMENT:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.CANCEL_ASK_SWITCH_KINGDOM:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.MEMBER_LIST:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.MOVE_MEMBER_TO_KINGDOM:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ALLIANCE_ADJUST_KINGDOM_NAME:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					global::ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
 					break;
 				default:
@@ -491,7 +491,7 @@ namespace com.quareno.got.protocol
 		{
 			int num;
 			// Starts as KINGDOM so the local holds the wire default before any field 2 is seen.
-			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM;
+			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			while ((num = P_1.ReadFieldHeader()) > 0)
 			{
 				int num2 = num;
@@ -519,52 +519,52 @@ namespace com.quareno.got.protocol
 						switch (num3)
 						{
 						case 0:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 							break;
 						case 1:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.FAMILY;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 							break;
 						case 2:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.JOIN_KINGDOM_INVITATION;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 							break;
 						case 3:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.JOIN_KINGDOM_REJECTION;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 							break;
 						case 4:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.JOIN_KINGDOM_AGREEMENT;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 							break;
 						case 5:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ASSIST_APPROVED;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 							break;
 						case 6:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ASSIST_REJECTION;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 							break;
 						case 7:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ASSIST_DISMISS;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 							break;
 						case 8:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.READY_ASSIST_INSERT_KINGDOM_BY_EXISTS_WAR_INFO;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 							break;
 						case 9:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ASK_SWITCH_KINGDOM;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 							break;
 						case 10:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ASK_SWITCH_KINGDOM_REJECTION;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 							break;
 						case 11:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ASK_SWITCH_KINGDOM_AGREEMENT;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 							break;
 						case 12:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CANCEL_ASK_SWITCH_KINGDOM;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 							break;
 						case 13:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MEMBER_LIST;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 							break;
 						case 14:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MOVE_MEMBER_TO_KINGDOM;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 							break;
 						case 15:
-							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ALLIANCE_ADJUST_KINGDOM_NAME;
+							allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 							break;
 						default:
 							P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num3);
@@ -609,58 +609,58 @@ namespace com.quareno.got.protocol
 			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = P_0.warType;
 			// Skipping the default here is what lets readers start from KINGDOM and still decode
 			// correctly.
-			if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM)
+			if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 				global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum2 = allianceWarTypeEnum;
 				switch (allianceWarTypeEnum2)
 				{
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.FAMILY:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.JOIN_KINGDOM_INVITATION:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.JOIN_KINGDOM_REJECTION:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.JOIN_KINGDOM_AGREEMENT:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ASSIST_APPROVED:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ASSIST_REJECTION:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ASSIST_DISMISS:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.READY_ASSIST_INSERT_KINGDOM_BY_EXISTS_WAR_INFO:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ASK_SWITCH_KINGDOM:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ASK_SWITCH_KINGDOM_REJECTION:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ASK_SWITCH_KINGDOM_AGREEMENT:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.CANCEL_ASK_SWITCH_KINGDOM:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.MEMBER_LIST:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.MOVE_MEMBER_TO_KINGDOM:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
 					break;
-				case global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ALLIANCE_ADJUST_KINGDOM_NAME:
+				case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					global::ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
 					break;
 				default:
@@ -678,7 +678,7 @@ namespace com.quareno.got.protocol
 		private static global::com.quareno.got.protocol.UseShieldItemResponse Read(global::com.quareno.got.protocol.UseShieldItemResponse P_0, global::ProtoBuf.ProtoReader P_1)
 		{
 			int num;
-			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM;
+			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			while ((num = P_1.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
@@ -703,52 +703,52 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.FAMILY;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.JOIN_KINGDOM_INVITATION;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.JOIN_KINGDOM_REJECTION;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.JOIN_KINGDOM_AGREEMENT;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ASSIST_APPROVED;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ASSIST_REJECTION;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ASSIST_DISMISS;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.READY_ASSIST_INSERT_KINGDOM_BY_EXISTS_WAR_INFO;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ASK_SWITCH_KINGDOM;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ASK_SWITCH_KINGDOM_REJECTION;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ASK_SWITCH_KINGDOM_AGREEMENT;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CANCEL_ASK_SWITCH_KINGDOM;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MEMBER_LIST;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.MOVE_MEMBER_TO_KINGDOM;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_ALLIANCE_ADJUST_KINGDOM_NAME;
+						allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num2);

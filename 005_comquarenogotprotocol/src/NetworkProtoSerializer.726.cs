@@ -155,52 +155,52 @@ namespace com.quareno.got.protocol
 			AllianceWarTypeEnum value = warType;
 			switch (value)
 			{
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ONE:
+			case AllianceWarTypeEnum.NONE_WAR:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWO:
+			case AllianceWarTypeEnum.AVA_WAR:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THREE:
+			case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOUR:
+			case AllianceWarTypeEnum.OVERLORD_WAR:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIVE:
+			case AllianceWarTypeEnum.RTS_WORLD:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIX:
+			case AllianceWarTypeEnum.ESSOS_WAR:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEVEN:
+			case AllianceWarTypeEnum.LOST_PLACE:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EIGHT:
+			case AllianceWarTypeEnum.NAVAL_WAR:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NINE:
+			case AllianceWarTypeEnum.GLORYWAR:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TEN:
+			case AllianceWarTypeEnum.RING_WAR:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ELEVEN:
+			case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWELVE:
+			case AllianceWarTypeEnum.LIGHT_KING_WAR:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THIRTEEN:
+			case AllianceWarTypeEnum.ALLIANCE_SECRET:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOURTEEN:
+			case AllianceWarTypeEnum.GLORY_ARENA:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIFTEEN:
+			case AllianceWarTypeEnum.RUIN_GUARD:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIXTEEN:
+			case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				ProtoWriter.WriteInt32(15, writer);
 				break;
 			default:
@@ -228,7 +228,7 @@ namespace com.quareno.got.protocol
 			int field;
 			// This local is only a placeholder. message.warType is set only when field 1 is
 			// actually present.
-			AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ONE;
+			AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
 				int raw;
@@ -247,52 +247,52 @@ namespace com.quareno.got.protocol
 					switch (raw)
 					{
 					case 0:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ONE;
+						warType = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWO;
+						warType = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THREE;
+						warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOUR;
+						warType = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIVE;
+						warType = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIX;
+						warType = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEVEN;
+						warType = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EIGHT;
+						warType = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NINE;
+						warType = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TEN;
+						warType = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ELEVEN;
+						warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWELVE;
+						warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THIRTEEN;
+						warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOURTEEN;
+						warType = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIFTEEN;
+						warType = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIXTEEN;
+						warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(AllianceWarTypeEnum), raw);
@@ -357,52 +357,52 @@ namespace com.quareno.got.protocol
 			AllianceWarTypeEnum value = warType;
 			switch (value)
 			{
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ONE:
+			case AllianceWarTypeEnum.NONE_WAR:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWO:
+			case AllianceWarTypeEnum.AVA_WAR:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THREE:
+			case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOUR:
+			case AllianceWarTypeEnum.OVERLORD_WAR:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIVE:
+			case AllianceWarTypeEnum.RTS_WORLD:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIX:
+			case AllianceWarTypeEnum.ESSOS_WAR:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEVEN:
+			case AllianceWarTypeEnum.LOST_PLACE:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EIGHT:
+			case AllianceWarTypeEnum.NAVAL_WAR:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NINE:
+			case AllianceWarTypeEnum.GLORYWAR:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TEN:
+			case AllianceWarTypeEnum.RING_WAR:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ELEVEN:
+			case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWELVE:
+			case AllianceWarTypeEnum.LIGHT_KING_WAR:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THIRTEEN:
+			case AllianceWarTypeEnum.ALLIANCE_SECRET:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOURTEEN:
+			case AllianceWarTypeEnum.GLORY_ARENA:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIFTEEN:
+			case AllianceWarTypeEnum.RUIN_GUARD:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIXTEEN:
+			case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				ProtoWriter.WriteInt32(15, writer);
 				break;
 			default:
@@ -436,7 +436,7 @@ namespace com.quareno.got.protocol
 		private static UseWhiteWalkerMiracleSkillResponse Read(UseWhiteWalkerMiracleSkillResponse message, ProtoReader reader)
 		{
 			int field;
-			AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ONE;
+			AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
 				int raw;
@@ -453,52 +453,52 @@ namespace com.quareno.got.protocol
 					switch (raw)
 					{
 					case 0:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ONE;
+						warType = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWO;
+						warType = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THREE;
+						warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOUR;
+						warType = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIVE;
+						warType = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIX;
+						warType = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEVEN;
+						warType = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EIGHT;
+						warType = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NINE;
+						warType = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TEN;
+						warType = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ELEVEN;
+						warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWELVE;
+						warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THIRTEEN;
+						warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOURTEEN;
+						warType = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIFTEEN;
+						warType = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIXTEEN;
+						warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(AllianceWarTypeEnum), raw);
@@ -587,13 +587,13 @@ namespace com.quareno.got.protocol
 			OperateType value = type;
 			switch (value)
 			{
-			case OperateType.OPERATE_SET:
+			case OperateType.NORMALLY:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case OperateType.OPERATE_ADD:
+			case OperateType.IMMEDIATELY:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case OperateType.OPERATE_REDUCE:
+			case OperateType.IMMEDIATELY_NOT_GOLD:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -628,7 +628,7 @@ namespace com.quareno.got.protocol
 		{
 			int field;
 			// This local is only a placeholder. message.type is set only when field 1 is present.
-			OperateType type = OperateType.OPERATE_SET;
+			OperateType type = OperateType.NORMALLY;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
 				int raw;
@@ -645,13 +645,13 @@ namespace com.quareno.got.protocol
 					switch (raw)
 					{
 					case 0:
-						type = OperateType.OPERATE_SET;
+						type = OperateType.NORMALLY;
 						break;
 					case 1:
-						type = OperateType.OPERATE_ADD;
+						type = OperateType.IMMEDIATELY;
 						break;
 					case 2:
-						type = OperateType.OPERATE_REDUCE;
+						type = OperateType.IMMEDIATELY_NOT_GOLD;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(OperateType), raw);
@@ -837,16 +837,16 @@ namespace com.quareno.got.protocol
 			SecondaryPasswordStatus value = status;
 			switch (value)
 			{
-			case SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_OK:
+			case SecondaryPasswordStatus.STATUS_UNSET:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_GENERATE:
+			case SecondaryPasswordStatus.STATUS_NOT_VERIFY:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_MISMATCH:
+			case SecondaryPasswordStatus.STATUS_VERIFIED:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_FREEZE:
+			case SecondaryPasswordStatus.STATUS_RESET_VERIFIED:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -862,7 +862,7 @@ namespace com.quareno.got.protocol
 			int field;
 			// If field 1 never appears, message.status is not touched. This default only feeds the
 			// switch below.
-			SecondaryPasswordStatus type = SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_OK;
+			SecondaryPasswordStatus type = SecondaryPasswordStatus.STATUS_UNSET;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
 				if (field == 1)
@@ -878,16 +878,16 @@ namespace com.quareno.got.protocol
 					switch (raw)
 					{
 					case 0:
-						type = SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_OK;
+						type = SecondaryPasswordStatus.STATUS_UNSET;
 						break;
 					case 1:
-						type = SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_GENERATE;
+						type = SecondaryPasswordStatus.STATUS_NOT_VERIFY;
 						break;
 					case 2:
-						type = SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_MISMATCH;
+						type = SecondaryPasswordStatus.STATUS_VERIFIED;
 						break;
 					case 3:
-						type = SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_FREEZE;
+						type = SecondaryPasswordStatus.STATUS_RESET_VERIFIED;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(SecondaryPasswordStatus), raw);
@@ -924,13 +924,13 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (value)
 			{
-			case VersionActivityEnum.VERSION_ACTIVITY_EMERGENCY:
+			case VersionActivityEnum.STORY_ACTIVITY:
 				ProtoWriter.WriteInt32(1, writer);
 				return;
-			case VersionActivityEnum.VERSION_ACTIVITY_ROYALBANQUET:
+			case VersionActivityEnum.BATTLE_PASS_ACTIVITY:
 				ProtoWriter.WriteInt32(2, writer);
 				return;
-			case VersionActivityEnum.VERSION_ACTIVITY_WORLD_CUP:
+			case VersionActivityEnum.CROSS_WAR:
 				ProtoWriter.WriteInt32(3, writer);
 				return;
 			default:

@@ -12,11 +12,11 @@ namespace com.quareno.got.protocol
             switch(num)
             {
             case 1:
-                    return VersionActivityEnum.VERSION_ACT_ENUM_ACTIVITY;
+                    return VersionActivityEnum.STORY_ACTIVITY;
             case 2:
-                    return VersionActivityEnum.VERSION_ACT_ENUM_EXCHANGE;
+                    return VersionActivityEnum.BATTLE_PASS_ACTIVITY;
             case 3:
-                    return VersionActivityEnum.VERSION_ACT_ENUM_EXPORT;
+                    return VersionActivityEnum.CROSS_WAR;
             default:
                     source.ThrowEnumException(typeof(VersionActivityEnum), num); break;
             }
@@ -41,11 +41,11 @@ namespace com.quareno.got.protocol
                     VersionActivityEnum __enum = tmp;
                     switch(__enum)
                     {
-                    case VersionActivityEnum.VERSION_ACT_ENUM_ACTIVITY:
+                    case VersionActivityEnum.STORY_ACTIVITY:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest); break;
-                    case VersionActivityEnum.VERSION_ACT_ENUM_EXCHANGE:
+                    case VersionActivityEnum.BATTLE_PASS_ACTIVITY:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest); break;
-                    case VersionActivityEnum.VERSION_ACT_ENUM_EXPORT:
+                    case VersionActivityEnum.CROSS_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), dest); break;
                     default:
                             // Any value outside the three named members, such as a cast from an
@@ -107,11 +107,11 @@ namespace com.quareno.got.protocol
                         switch(num)
                         {
                         case 1:
-                                instance.type = VersionActivityEnum.VERSION_ACT_ENUM_ACTIVITY; break;
+                                instance.type = VersionActivityEnum.STORY_ACTIVITY; break;
                         case 2:
-                                instance.type = VersionActivityEnum.VERSION_ACT_ENUM_EXCHANGE; break;
+                                instance.type = VersionActivityEnum.BATTLE_PASS_ACTIVITY; break;
                         case 3:
-                                instance.type = VersionActivityEnum.VERSION_ACT_ENUM_EXPORT; break;
+                                instance.type = VersionActivityEnum.CROSS_WAR; break;
                         default:
                                 source.ThrowEnumException(typeof(VersionActivityEnum), num); break;
                         }
@@ -271,7 +271,7 @@ namespace com.quareno.got.protocol
             switch(num)
             {
             case 1:
-                    return VideoGuideType.VIDEO_GUIDE_ZOOM_IN_WRONGFUL_UNIT;
+                    return VideoGuideType.NORTHWAR_GUIDE;
             default:
                     source.ThrowEnumException(typeof(VideoGuideType), num); break;
             }
@@ -285,7 +285,7 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(tmp)
             {
-            case VideoGuideType.VIDEO_GUIDE_ZOOM_IN_WRONGFUL_UNIT:
+            case VideoGuideType.NORTHWAR_GUIDE:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest); break;
             default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
@@ -370,8 +370,8 @@ namespace com.quareno.got.protocol
             {
             // Each member has a fixed wire number. Any other VillageOperate value throws after the
             // header has already gone out.
-            case VillageOperate.VILLAGE_OP_SHOW_FOR_MAIN_CITY: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest); break;
-            case VillageOperate.VILLAGE_OP_SHOW_FOR_FORTRESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest); break;
+            case VillageOperate.GIVE_UP_1: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest); break;
+            case VillageOperate.UP_GRADE_2: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
             }
         }
@@ -382,9 +382,9 @@ namespace com.quareno.got.protocol
             switch(num)
             {
             case 1:
-                    return VillageOperate.VILLAGE_OP_SHOW_FOR_MAIN_CITY;
+                    return VillageOperate.GIVE_UP_1;
             case 2:
-                    return VillageOperate.VILLAGE_OP_SHOW_FOR_FORTRESS;
+                    return VillageOperate.UP_GRADE_2;
             default:
                     // A wire value of 0 or anything above 2 throws rather than mapping to a
                     // member.

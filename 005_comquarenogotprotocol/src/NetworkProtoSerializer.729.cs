@@ -460,16 +460,16 @@ namespace com.quareno.got.protocol
             // as an undefined cast, goes to ThrowEnumException.
             switch (value)
             {
-                case VipType.Silver:
+                case VipType.WANG_ZHE_VIP:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case VipType.Gold:
+                case VipType.JIN_YING_VIP:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case VipType.Platinum:
+                case VipType.PREVIEW_VIP:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case VipType.Diamond:
+                case VipType.NONE:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -488,13 +488,13 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return VipType.Silver;
+                    return VipType.WANG_ZHE_VIP;
                 case 2:
-                    return VipType.Gold;
+                    return VipType.JIN_YING_VIP;
                 case 3:
-                    return VipType.Platinum;
+                    return VipType.PREVIEW_VIP;
                 case 4:
-                    return VipType.Diamond;
+                    return VipType.NONE;
                 // Numbers outside 1 to 4 go to ThrowEnumException. The return below it only gives
                 // that path a value.
                 default:
@@ -634,13 +634,13 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case VoteStatusEnum.VOTE_WAIT:
+                case VoteStatusEnum.VOTE_STATUS_ONGOING:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case VoteStatusEnum.VOTE_ING:
+                case VoteStatusEnum.VOTE_STATUS_STOPPED:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case VoteStatusEnum.VOTE_END:
+                case VoteStatusEnum.VOTE_STATUS_COMPLETED:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -658,11 +658,11 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return VoteStatusEnum.VOTE_WAIT;
+                    return VoteStatusEnum.VOTE_STATUS_ONGOING;
                 case 2:
-                    return VoteStatusEnum.VOTE_ING;
+                    return VoteStatusEnum.VOTE_STATUS_STOPPED;
                 case 3:
-                    return VoteStatusEnum.VOTE_END;
+                    return VoteStatusEnum.VOTE_STATUS_COMPLETED;
                 default:
                     reader.ThrowEnumException(typeof(VoteStatusEnum), num);
                     return default(VoteStatusEnum);
@@ -689,18 +689,18 @@ namespace com.quareno.got.protocol
             VoyageConsumeRewardStatus the = obj.status;
             // VcrUnAchieved is wire value 0 and is omitted like other zero defaults. Only
             // VcrAchieved (1) and VcrReceived (2) are written.
-            if (VoyageConsumeRewardStatus.VcrUnAchieved != the)
+            if (VoyageConsumeRewardStatus.VOYAGE_CAN_NOT_RECEIVE != the)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 switch (the)
                 {
-                    case VoyageConsumeRewardStatus.VcrUnAchieved:
+                    case VoyageConsumeRewardStatus.VOYAGE_CAN_NOT_RECEIVE:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case VoyageConsumeRewardStatus.VcrAchieved:
+                    case VoyageConsumeRewardStatus.VOYAGE_CAN_RECEIVE:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case VoyageConsumeRewardStatus.VcrReceived:
+                    case VoyageConsumeRewardStatus.VOYAGE_HAS_RECEIVED:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -719,7 +719,7 @@ namespace com.quareno.got.protocol
             int num;
             // Starts at VcrUnAchieved, the value the writer omits. obj.status is assigned only
             // when field 2 is present.
-            VoyageConsumeRewardStatus the = VoyageConsumeRewardStatus.VcrUnAchieved;
+            VoyageConsumeRewardStatus the = VoyageConsumeRewardStatus.VOYAGE_CAN_NOT_RECEIVE;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -747,13 +747,13 @@ namespace com.quareno.got.protocol
                         switch (num3)
                         {
                             case 0:
-                                the = VoyageConsumeRewardStatus.VcrUnAchieved;
+                                the = VoyageConsumeRewardStatus.VOYAGE_CAN_NOT_RECEIVE;
                                 break;
                             case 1:
-                                the = VoyageConsumeRewardStatus.VcrAchieved;
+                                the = VoyageConsumeRewardStatus.VOYAGE_CAN_RECEIVE;
                                 break;
                             case 2:
-                                the = VoyageConsumeRewardStatus.VcrReceived;
+                                the = VoyageConsumeRewardStatus.VOYAGE_HAS_RECEIVED;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(VoyageConsumeRewardStatus), num3);
@@ -930,13 +930,13 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case VoyageConsumeRewardStatus.VcrUnAchieved:
+                case VoyageConsumeRewardStatus.VOYAGE_CAN_NOT_RECEIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case VoyageConsumeRewardStatus.VcrAchieved:
+                case VoyageConsumeRewardStatus.VOYAGE_CAN_RECEIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case VoyageConsumeRewardStatus.VcrReceived:
+                case VoyageConsumeRewardStatus.VOYAGE_HAS_RECEIVED:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -956,14 +956,14 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 0:
-                    return VoyageConsumeRewardStatus.VcrUnAchieved;
+                    return VoyageConsumeRewardStatus.VOYAGE_CAN_NOT_RECEIVE;
                 case 1:
-                    return VoyageConsumeRewardStatus.VcrAchieved;
+                    return VoyageConsumeRewardStatus.VOYAGE_CAN_RECEIVE;
                 case 2:
-                    return VoyageConsumeRewardStatus.VcrReceived;
+                    return VoyageConsumeRewardStatus.VOYAGE_HAS_RECEIVED;
                 default:
                     reader.ThrowEnumException(typeof(VoyageConsumeRewardStatus), num);
-                    return VoyageConsumeRewardStatus.VcrUnAchieved;
+                    return VoyageConsumeRewardStatus.VOYAGE_CAN_NOT_RECEIVE;
             }
         }
 
@@ -982,16 +982,16 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (type)
             {
-                case VoyageType.GoldExplore:
+                case VoyageType.NORMAL_VOYAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case VoyageType.SilverExplore:
+                case VoyageType.LEGEND_VOYAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case VoyageType.BronzeExplore:
+                case VoyageType.NORMAL_CRYSTAL:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case VoyageType.FreeExplore:
+                case VoyageType.LEGEND_CRYSTAL:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -1026,16 +1026,16 @@ namespace com.quareno.got.protocol
                     switch (num2)
                     {
                         case 1:
-                            the = VoyageType.GoldExplore;
+                            the = VoyageType.NORMAL_VOYAGE;
                             break;
                         case 2:
-                            the = VoyageType.SilverExplore;
+                            the = VoyageType.LEGEND_VOYAGE;
                             break;
                         case 3:
-                            the = VoyageType.BronzeExplore;
+                            the = VoyageType.NORMAL_CRYSTAL;
                             break;
                         case 4:
-                            the = VoyageType.FreeExplore;
+                            the = VoyageType.LEGEND_CRYSTAL;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(VoyageType), num2);

@@ -139,13 +139,13 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (i)
             {
-                case com.quareno.got.protocol.ActivityOfTeamUp.sixteen:
+                case com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case com.quareno.got.protocol.ActivityOfTeamUp.team16:
+                case com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case com.quareno.got.protocol.ActivityOfTeamUp.team32:
+                case com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
                 // An ActivityOfTeamUp value outside the three mapped members throws while writing.
@@ -158,10 +158,10 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
             switch (j)
             {
-                case com.quareno.got.protocol.TeamTypeEnum.pub:
+                case com.quareno.got.protocol.TeamTypeEnum.TREASURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case com.quareno.got.protocol.TeamTypeEnum.gvg:
+                case com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
                 default:
@@ -187,13 +187,13 @@ namespace com.quareno.got.protocol
                         switch (r)
                         {
                             case 0:
-                                g = global::com.quareno.got.protocol.ActivityOfTeamUp.sixteen;
+                                g = global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE;
                                 break;
                             case 1:
-                                g = global::com.quareno.got.protocol.ActivityOfTeamUp.team16;
+                                g = global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE;
                                 break;
                             case 2:
-                                g = global::com.quareno.got.protocol.ActivityOfTeamUp.team32;
+                                g = global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.ActivityOfTeamUp), r);
@@ -208,10 +208,10 @@ namespace com.quareno.got.protocol
                         switch (t)
                         {
                             case 0:
-                                h = global::com.quareno.got.protocol.TeamTypeEnum.pub;
+                                h = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
                                 break;
                             case 1:
-                                h = global::com.quareno.got.protocol.TeamTypeEnum.gvg;
+                                h = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), t);
@@ -239,13 +239,13 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (i)
             {
-                case com.quareno.got.protocol.ActivityOfTeamUp.sixteen:
+                case com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case com.quareno.got.protocol.ActivityOfTeamUp.team16:
+                case com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case com.quareno.got.protocol.ActivityOfTeamUp.team32:
+                case com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
                 default:
@@ -266,10 +266,10 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
             switch (j)
             {
-                case com.quareno.got.protocol.TeamTypeEnum.pub:
+                case com.quareno.got.protocol.TeamTypeEnum.TREASURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case com.quareno.got.protocol.TeamTypeEnum.gvg:
+                case com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
                 default:
@@ -293,13 +293,13 @@ namespace com.quareno.got.protocol
                         switch (r)
                         {
                             case 0:
-                                g = global::com.quareno.got.protocol.ActivityOfTeamUp.sixteen;
+                                g = global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE;
                                 break;
                             case 1:
-                                g = global::com.quareno.got.protocol.ActivityOfTeamUp.team16;
+                                g = global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE;
                                 break;
                             case 2:
-                                g = global::com.quareno.got.protocol.ActivityOfTeamUp.team32;
+                                g = global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.ActivityOfTeamUp), r);
@@ -329,10 +329,10 @@ namespace com.quareno.got.protocol
                         switch (n)
                         {
                             case 0:
-                                h = global::com.quareno.got.protocol.TeamTypeEnum.pub;
+                                h = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
                                 break;
                             case 1:
-                                h = global::com.quareno.got.protocol.TeamTypeEnum.gvg;
+                                h = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), n);
@@ -607,16 +607,16 @@ namespace com.quareno.got.protocol
             switch (P_0)
             {
                 // Each case returns as soon as its value is written. Nothing follows the switch.
-                case AncientRuinsClearViewState.Clear:
+                case AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_IDLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     return;
-                case AncientRuinsClearViewState.Lock:
+                case AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_RUNNING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     return;
-                case AncientRuinsClearViewState.Unlock:
+                case AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_CANCELED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     return;
-                case AncientRuinsClearViewState.Ended:
+                case AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_COMPLETED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     return;
                 default:
@@ -639,13 +639,13 @@ namespace com.quareno.got.protocol
             switch (f)
             {
                 case 0:
-                    return AncientRuinsClearViewState.Clear;
+                    return AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_IDLE;
                 case 1:
-                    return AncientRuinsClearViewState.Lock;
+                    return AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_RUNNING;
                 case 2:
-                    return AncientRuinsClearViewState.Unlock;
+                    return AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_CANCELED;
                 case 3:
-                    return AncientRuinsClearViewState.Ended;
+                    return AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_COMPLETED;
                 default:
                     // ThrowEnumException is expected to throw. The default return exists only to
                     // satisfy the compiler's definite-return rule.

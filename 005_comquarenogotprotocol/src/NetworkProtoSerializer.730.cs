@@ -20,7 +20,7 @@ namespace com.quareno.got.protocol {
       ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       VoyageType typeValue = _type;
       switch(typeValue) {
-      case VoyageType.EXPLORE:
+      case VoyageType.NORMAL_VOYAGE:
         {
           // These literals must equal the numeric values of the enum members. Read matches the
           // wire value against (int)VoyageType, so changing either side alone breaks
@@ -28,17 +28,17 @@ namespace com.quareno.got.protocol {
           ProtoWriter.WriteInt32(1, writer);
           break;
         }
-      case VoyageType.FREE_EXPLORE:
+      case VoyageType.LEGEND_VOYAGE:
         {
           ProtoWriter.WriteInt32(2, writer);
           break;
         }
-      case VoyageType.CRYSTAL_EXPLORE:
+      case VoyageType.NORMAL_CRYSTAL:
         {
           ProtoWriter.WriteInt32(3, writer);
           break;
         }
-      case VoyageType.ONEKEY_EXPLORE:
+      case VoyageType.LEGEND_CRYSTAL:
         {
           ProtoWriter.WriteInt32(4, writer);
           break;
@@ -132,24 +132,24 @@ namespace com.quareno.got.protocol {
             if(value == null) ProtoReader.NoteObject(value = new VoyageExploreResponse(), reader);
             int raw = reader.ReadInt32();
             switch(raw) {
-            case (int)VoyageType.EXPLORE:
+            case (int)VoyageType.NORMAL_VOYAGE:
               {
-                type = VoyageType.EXPLORE;
+                type = VoyageType.NORMAL_VOYAGE;
                 break;
               }
-            case (int)VoyageType.FREE_EXPLORE:
+            case (int)VoyageType.LEGEND_VOYAGE:
               {
-                type = VoyageType.FREE_EXPLORE;
+                type = VoyageType.LEGEND_VOYAGE;
                 break;
               }
-            case (int)VoyageType.CRYSTAL_EXPLORE:
+            case (int)VoyageType.NORMAL_CRYSTAL:
               {
-                type = VoyageType.CRYSTAL_EXPLORE;
+                type = VoyageType.NORMAL_CRYSTAL;
                 break;
               }
-            case (int)VoyageType.ONEKEY_EXPLORE:
+            case (int)VoyageType.LEGEND_CRYSTAL:
               {
-                type = VoyageType.ONEKEY_EXPLORE;
+                type = VoyageType.LEGEND_CRYSTAL;
                 break;
               }
             default:
@@ -305,22 +305,22 @@ namespace com.quareno.got.protocol {
       ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       VoyageType typeValue = _type;
       switch(typeValue) {
-      case VoyageType.EXPLORE:
+      case VoyageType.NORMAL_VOYAGE:
         {
           ProtoWriter.WriteInt32(1, writer);
           break;
         }
-      case VoyageType.FREE_EXPLORE:
+      case VoyageType.LEGEND_VOYAGE:
         {
           ProtoWriter.WriteInt32(2, writer);
           break;
         }
-      case VoyageType.CRYSTAL_EXPLORE:
+      case VoyageType.NORMAL_CRYSTAL:
         {
           ProtoWriter.WriteInt32(3, writer);
           break;
         }
-      case VoyageType.ONEKEY_EXPLORE:
+      case VoyageType.LEGEND_CRYSTAL:
         {
           ProtoWriter.WriteInt32(4, writer);
           break;
@@ -343,24 +343,24 @@ namespace com.quareno.got.protocol {
             if(value == null) ProtoReader.NoteObject(value = new VoyageRequest(), reader);
             int raw = reader.ReadInt32();
             switch(raw) {
-            case (int)VoyageType.EXPLORE:
+            case (int)VoyageType.NORMAL_VOYAGE:
               {
-                type = VoyageType.EXPLORE;
+                type = VoyageType.NORMAL_VOYAGE;
                 break;
               }
-            case (int)VoyageType.FREE_EXPLORE:
+            case (int)VoyageType.LEGEND_VOYAGE:
               {
-                type = VoyageType.FREE_EXPLORE;
+                type = VoyageType.LEGEND_VOYAGE;
                 break;
               }
-            case (int)VoyageType.CRYSTAL_EXPLORE:
+            case (int)VoyageType.NORMAL_CRYSTAL:
               {
-                type = VoyageType.CRYSTAL_EXPLORE;
+                type = VoyageType.NORMAL_CRYSTAL;
                 break;
               }
-            case (int)VoyageType.ONEKEY_EXPLORE:
+            case (int)VoyageType.LEGEND_CRYSTAL:
               {
-                type = VoyageType.ONEKEY_EXPLORE;
+                type = VoyageType.LEGEND_CRYSTAL;
                 break;
               }
             default:
@@ -399,26 +399,26 @@ namespace com.quareno.got.protocol {
       VoyageType _type = value.type;
       // EXPLORE is the default here and is not written. A reader that finds no field 2 never
       // assigns type, so the received object keeps whatever type it already held.
-      if(_type != VoyageType.EXPLORE) {
+      if(_type != VoyageType.NORMAL_VOYAGE) {
         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         VoyageType typeValue = _type;
         switch(typeValue) {
-        case VoyageType.EXPLORE:
+        case VoyageType.NORMAL_VOYAGE:
           {
             ProtoWriter.WriteInt32(1, writer);
             break;
           }
-        case VoyageType.FREE_EXPLORE:
+        case VoyageType.LEGEND_VOYAGE:
           {
             ProtoWriter.WriteInt32(2, writer);
             break;
           }
-        case VoyageType.CRYSTAL_EXPLORE:
+        case VoyageType.NORMAL_CRYSTAL:
           {
             ProtoWriter.WriteInt32(3, writer);
             break;
           }
-        case VoyageType.ONEKEY_EXPLORE:
+        case VoyageType.LEGEND_CRYSTAL:
           {
             ProtoWriter.WriteInt32(4, writer);
             break;
@@ -478,23 +478,23 @@ namespace com.quareno.got.protocol {
       VoyageStatus _status = value.status;
       // CLOSE is the default and is not written, even though it maps to 0 on the wire. Read starts
       // its local status at CLOSE, but it only assigns value.status when field 10 arrives.
-      if(_status != VoyageStatus.CLOSE) {
+      if(_status != VoyageStatus.VOYAGE_END) {
         ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         VoyageStatus statusValue = _status;
         switch(statusValue) {
-        case VoyageStatus.CLOSE:
+        case VoyageStatus.VOYAGE_END:
           {
             // This branch can't run, because the guard above already excludes CLOSE. It keeps the
             // switch complete for every member.
             ProtoWriter.WriteInt32(0, writer);
             break;
           }
-        case VoyageStatus.OPEN:
+        case VoyageStatus.VOYAGE_PROCESSING:
           {
             ProtoWriter.WriteInt32(1, writer);
             break;
           }
-        case VoyageStatus.COUNTDOWN:
+        case VoyageStatus.VOYAGE_SHOP:
           {
             ProtoWriter.WriteInt32(2, writer);
             break;
@@ -532,7 +532,7 @@ namespace com.quareno.got.protocol {
       int field;
       VoyageType type = default(VoyageType);
       // Starting at CLOSE matches the writer, which omits CLOSE.
-      VoyageStatus status = VoyageStatus.CLOSE;
+      VoyageStatus status = VoyageStatus.VOYAGE_END;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch(field) {
         case 1:
@@ -547,24 +547,24 @@ namespace com.quareno.got.protocol {
             if(value == null) ProtoReader.NoteObject(value = new VoyageResponse(), reader);
             int raw = reader.ReadInt32();
             switch(raw) {
-            case (int)VoyageType.EXPLORE:
+            case (int)VoyageType.NORMAL_VOYAGE:
               {
-                type = VoyageType.EXPLORE;
+                type = VoyageType.NORMAL_VOYAGE;
                 break;
               }
-            case (int)VoyageType.FREE_EXPLORE:
+            case (int)VoyageType.LEGEND_VOYAGE:
               {
-                type = VoyageType.FREE_EXPLORE;
+                type = VoyageType.LEGEND_VOYAGE;
                 break;
               }
-            case (int)VoyageType.CRYSTAL_EXPLORE:
+            case (int)VoyageType.NORMAL_CRYSTAL:
               {
-                type = VoyageType.CRYSTAL_EXPLORE;
+                type = VoyageType.NORMAL_CRYSTAL;
                 break;
               }
-            case (int)VoyageType.ONEKEY_EXPLORE:
+            case (int)VoyageType.LEGEND_CRYSTAL:
               {
-                type = VoyageType.ONEKEY_EXPLORE;
+                type = VoyageType.LEGEND_CRYSTAL;
                 break;
               }
             default:
@@ -646,19 +646,19 @@ namespace com.quareno.got.protocol {
             if(value == null) ProtoReader.NoteObject(value = new VoyageResponse(), reader);
             int raw = reader.ReadInt32();
             switch(raw) {
-            case (int)VoyageStatus.CLOSE:
+            case (int)VoyageStatus.VOYAGE_END:
               {
-                status = VoyageStatus.CLOSE;
+                status = VoyageStatus.VOYAGE_END;
                 break;
               }
-            case (int)VoyageStatus.OPEN:
+            case (int)VoyageStatus.VOYAGE_PROCESSING:
               {
-                status = VoyageStatus.OPEN;
+                status = VoyageStatus.VOYAGE_PROCESSING;
                 break;
               }
-            case (int)VoyageStatus.COUNTDOWN:
+            case (int)VoyageStatus.VOYAGE_SHOP:
               {
-                status = VoyageStatus.COUNTDOWN;
+                status = VoyageStatus.VOYAGE_SHOP;
                 break;
               }
             default:
@@ -734,27 +734,27 @@ namespace com.quareno.got.protocol {
         ProtoWriter.WriteInt32(_count, writer);
       }
       VoyageType _type = value.type;
-      if(_type != VoyageType.EXPLORE) {
+      if(_type != VoyageType.NORMAL_VOYAGE) {
         ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         VoyageType typeValue = _type;
         switch(typeValue) {
-        case VoyageType.EXPLORE:
+        case VoyageType.NORMAL_VOYAGE:
           {
             // This branch can't run, because the guard above already excludes EXPLORE.
             ProtoWriter.WriteInt32(1, writer);
             break;
           }
-        case VoyageType.FREE_EXPLORE:
+        case VoyageType.LEGEND_VOYAGE:
           {
             ProtoWriter.WriteInt32(2, writer);
             break;
           }
-        case VoyageType.CRYSTAL_EXPLORE:
+        case VoyageType.NORMAL_CRYSTAL:
           {
             ProtoWriter.WriteInt32(3, writer);
             break;
           }
-        case VoyageType.ONEKEY_EXPLORE:
+        case VoyageType.LEGEND_CRYSTAL:
           {
             ProtoWriter.WriteInt32(4, writer);
             break;

@@ -79,16 +79,16 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                voyageType = VoyageType.ReserveTop1;
+                voyageType = VoyageType.NORMAL_VOYAGE;
                 break;
               case 2:
-                voyageType = VoyageType.ReserveTop2;
+                voyageType = VoyageType.LEGEND_VOYAGE;
                 break;
               case 3:
-                voyageType = VoyageType.YesterdayTop1;
+                voyageType = VoyageType.NORMAL_CRYSTAL;
                 break;
               case 4:
-                voyageType = VoyageType.YesterdayTop2;
+                voyageType = VoyageType.LEGEND_CRYSTAL;
                 break;
               default:
                 reader.ThrowEnumException(typeof (VoyageType), value);
@@ -191,12 +191,12 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (historyType)
       {
-        case VoyageRewardHistoryType.World:
+        case VoyageRewardHistoryType.PLAYER_REWARD_HISTORY:
         {
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         }
-        case VoyageRewardHistoryType.Alliance:
+        case VoyageRewardHistoryType.LOCAL_REWARD_HISTORY:
         {
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
@@ -211,22 +211,22 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       switch (voyageType)
       {
-        case VoyageType.ReserveTop1:
+        case VoyageType.NORMAL_VOYAGE:
         {
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         }
-        case VoyageType.ReserveTop2:
+        case VoyageType.LEGEND_VOYAGE:
         {
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         }
-        case VoyageType.YesterdayTop1:
+        case VoyageType.NORMAL_CRYSTAL:
         {
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         }
-        case VoyageType.YesterdayTop2:
+        case VoyageType.LEGEND_CRYSTAL:
         {
           ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
@@ -264,10 +264,10 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                historyType = VoyageRewardHistoryType.World;
+                historyType = VoyageRewardHistoryType.PLAYER_REWARD_HISTORY;
                 break;
               case 2:
-                historyType = VoyageRewardHistoryType.Alliance;
+                historyType = VoyageRewardHistoryType.LOCAL_REWARD_HISTORY;
                 break;
               default:
                 reader.ThrowEnumException(typeof (VoyageRewardHistoryType), value);
@@ -288,16 +288,16 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                voyageType = VoyageType.ReserveTop1;
+                voyageType = VoyageType.NORMAL_VOYAGE;
                 break;
               case 2:
-                voyageType = VoyageType.ReserveTop2;
+                voyageType = VoyageType.LEGEND_VOYAGE;
                 break;
               case 3:
-                voyageType = VoyageType.YesterdayTop1;
+                voyageType = VoyageType.NORMAL_CRYSTAL;
                 break;
               case 4:
-                voyageType = VoyageType.YesterdayTop2;
+                voyageType = VoyageType.LEGEND_CRYSTAL;
                 break;
               default:
                 reader.ThrowEnumException(typeof (VoyageType), value);
@@ -338,12 +338,12 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (historyType)
       {
-        case VoyageRewardHistoryType.World:
+        case VoyageRewardHistoryType.PLAYER_REWARD_HISTORY:
         {
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         }
-        case VoyageRewardHistoryType.Alliance:
+        case VoyageRewardHistoryType.LOCAL_REWARD_HISTORY:
         {
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
@@ -376,22 +376,22 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       switch (voyageType)
       {
-        case VoyageType.ReserveTop1:
+        case VoyageType.NORMAL_VOYAGE:
         {
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         }
-        case VoyageType.ReserveTop2:
+        case VoyageType.LEGEND_VOYAGE:
         {
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         }
-        case VoyageType.YesterdayTop1:
+        case VoyageType.NORMAL_CRYSTAL:
         {
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         }
-        case VoyageType.YesterdayTop2:
+        case VoyageType.LEGEND_CRYSTAL:
         {
           ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
@@ -426,10 +426,10 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                historyType = VoyageRewardHistoryType.World;
+                historyType = VoyageRewardHistoryType.PLAYER_REWARD_HISTORY;
                 break;
               case 2:
-                historyType = VoyageRewardHistoryType.Alliance;
+                historyType = VoyageRewardHistoryType.LOCAL_REWARD_HISTORY;
                 break;
               default:
                 reader.ThrowEnumException(typeof (VoyageRewardHistoryType), value);
@@ -476,16 +476,16 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                voyageType = VoyageType.ReserveTop1;
+                voyageType = VoyageType.NORMAL_VOYAGE;
                 break;
               case 2:
-                voyageType = VoyageType.ReserveTop2;
+                voyageType = VoyageType.LEGEND_VOYAGE;
                 break;
               case 3:
-                voyageType = VoyageType.YesterdayTop1;
+                voyageType = VoyageType.NORMAL_CRYSTAL;
                 break;
               case 4:
-                voyageType = VoyageType.YesterdayTop2;
+                voyageType = VoyageType.LEGEND_CRYSTAL;
                 break;
               default:
                 reader.ThrowEnumException(typeof (VoyageType), value);
@@ -525,12 +525,12 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case VoyageRewardHistoryType.World:
+        case VoyageRewardHistoryType.PLAYER_REWARD_HISTORY:
         {
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           return;
         }
-        case VoyageRewardHistoryType.Alliance:
+        case VoyageRewardHistoryType.LOCAL_REWARD_HISTORY:
         {
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           return;
@@ -554,11 +554,11 @@ namespace com.quareno.got.protocol
       {
         case 1:
         {
-          return VoyageRewardHistoryType.World;
+          return VoyageRewardHistoryType.PLAYER_REWARD_HISTORY;
         }
         case 2:
         {
-          return VoyageRewardHistoryType.Alliance;
+          return VoyageRewardHistoryType.LOCAL_REWARD_HISTORY;
         }
         default:
         {
@@ -957,17 +957,17 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case VoyageStatus.IDLE:
+        case VoyageStatus.VOYAGE_END:
         {
           ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           return;
         }
-        case VoyageStatus.GOING:
+        case VoyageStatus.VOYAGE_PROCESSING:
         {
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           return;
         }
-        case VoyageStatus.BACK:
+        case VoyageStatus.VOYAGE_SHOP:
         {
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           return;
@@ -987,22 +987,22 @@ namespace com.quareno.got.protocol
       {
         case 0:
         {
-          return VoyageStatus.IDLE;
+          return VoyageStatus.VOYAGE_END;
         }
         case 1:
         {
-          return VoyageStatus.GOING;
+          return VoyageStatus.VOYAGE_PROCESSING;
         }
         case 2:
         {
-          return VoyageStatus.BACK;
+          return VoyageStatus.VOYAGE_SHOP;
         }
         default:
         {
           reader.ThrowEnumException(typeof (VoyageStatus), raw);
           // Never reached, because ThrowEnumException throws; IDLE is returned only to satisfy the
           // compiler.
-          return VoyageStatus.IDLE;
+          return VoyageStatus.VOYAGE_END;
         }
       }
     }
@@ -1012,22 +1012,22 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case VoyageType.ReserveTop1:
+        case VoyageType.NORMAL_VOYAGE:
         {
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           return;
         }
-        case VoyageType.ReserveTop2:
+        case VoyageType.LEGEND_VOYAGE:
         {
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           return;
         }
-        case VoyageType.YesterdayTop1:
+        case VoyageType.NORMAL_CRYSTAL:
         {
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           return;
         }
-        case VoyageType.YesterdayTop2:
+        case VoyageType.LEGEND_CRYSTAL:
         {
           ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           return;
@@ -1050,19 +1050,19 @@ namespace com.quareno.got.protocol
       {
         case 1:
         {
-          return VoyageType.ReserveTop1;
+          return VoyageType.NORMAL_VOYAGE;
         }
         case 2:
         {
-          return VoyageType.ReserveTop2;
+          return VoyageType.LEGEND_VOYAGE;
         }
         case 3:
         {
-          return VoyageType.YesterdayTop1;
+          return VoyageType.NORMAL_CRYSTAL;
         }
         case 4:
         {
-          return VoyageType.YesterdayTop2;
+          return VoyageType.LEGEND_CRYSTAL;
         }
         default:
         {

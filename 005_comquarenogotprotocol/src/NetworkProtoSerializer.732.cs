@@ -594,10 +594,10 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case WallStatus.NEW:
+                case WallStatus.ON_FIRE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case WallStatus.DONE:
+                case WallStatus.ON_REPAIR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -618,10 +618,10 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    result = WallStatus.NEW;
+                    result = WallStatus.ON_FIRE;
                     break;
                 case 2:
-                    result = WallStatus.DONE;
+                    result = WallStatus.ON_REPAIR;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(WallStatus), num);
@@ -740,52 +740,52 @@ namespace com.quareno.got.protocol
             // listed here throws instead of being sent as a raw number.
             switch (allianceWarTypeEnum)
             {
-                case AllianceWarTypeEnum.DEFAULT:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.EGG:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.POLE:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.STONE:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.ALTAR:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.POW:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.FOUNTAIN:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.SNOW:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.TREEHOUSE:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.ICE_WALL:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.WATER_TOWER:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.SMALLCASTLE1:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.SMALLCASTLE2:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.SMALLCASTLE3:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.BIGCASTLE1:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.BIGCASTLE2:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -801,7 +801,7 @@ namespace com.quareno.got.protocol
             // This local holds the war type decoded from field 2. It starts at DEFAULT and is
             // copied to the instance only when a field 2 arrives. If there is no field 2, warType
             // keeps whatever the new instance holds.
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.DEFAULT;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
@@ -830,52 +830,52 @@ namespace com.quareno.got.protocol
                         switch (num4)
                         {
                             case 0:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.DEFAULT;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.EGG;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.POLE;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.STONE;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ALTAR;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.POW;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.FOUNTAIN;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.SNOW;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.TREEHOUSE;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.ICE_WALL;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.WATER_TOWER;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.SMALLCASTLE1;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.SMALLCASTLE2;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.SMALLCASTLE3;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.BIGCASTLE1;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                allianceWarTypeEnum = AllianceWarTypeEnum.BIGCASTLE2;
+                                allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(AllianceWarTypeEnum), num4);
@@ -919,52 +919,52 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum allianceWarTypeEnum = warType;
             switch (allianceWarTypeEnum)
             {
-                case AllianceWarTypeEnum.DEFAULT:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.EGG:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.POLE:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.STONE:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.ALTAR:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.POW:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.FOUNTAIN:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.SNOW:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.TREEHOUSE:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.ICE_WALL:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.WATER_TOWER:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.SMALLCASTLE1:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.SMALLCASTLE2:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.SMALLCASTLE3:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.BIGCASTLE1:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.BIGCASTLE2:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:

@@ -451,87 +451,87 @@ namespace com.quareno.got.protocol
             // the field-2 header is already in the output.
             switch (channel)
             {
-                case ChatChannel.World:
+                case ChatChannel.CHAT_WORLD:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
 
-                case ChatChannel.Sys:
+                case ChatChannel.CHAT_ALLIANCE:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
 
-                case ChatChannel.GM:
+                case ChatChannel.CHAT_PRIVATE:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
 
-                case ChatChannel.Guild:
+                case ChatChannel.CHAT_GROUP:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
 
-                case ChatChannel.Private:
+                case ChatChannel.CHAT_CROSS_GROUP:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
 
-                case ChatChannel.Battle:
+                case ChatChannel.CHAT_WHITE_WALKER:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
 
-                case ChatChannel.Tie:
+                case ChatChannel.CHAT_OVERLORD_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
 
-                case ChatChannel.VIP:
+                case ChatChannel.CHAT_MY_LANGUAGE:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
 
-                case ChatChannel.Voices:
+                case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
 
-                case ChatChannel.Record:
+                case ChatChannel.CHAT_GLORY_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
 
-                case ChatChannel.BattleTroops:
+                case ChatChannel.CHAT_ESSOS_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
 
-                case ChatChannel.Transaction:
+                case ChatChannel.CHAT_NAVAL_WAR:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
 
-                case ChatChannel.TransactionAmount:
+                case ChatChannel.CHAT_LOST_PLACE_WAR:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
 
-                case ChatChannel.Release:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
 
-                case ChatChannel.Help:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
 
-                case ChatChannel.Room:
+                case ChatChannel.CHAT_MORE_ALLIANCE:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
 
-                case ChatChannel.Guess:
+                case ChatChannel.CHAT_GLOARY_ARENA:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
 
-                case ChatChannel.Camp:
+                case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
 
-                case ChatChannel.Troop:
+                case ChatChannel.CHAT_RG_CAMP:
                     ProtoWriter.WriteInt32(19, writer);
                     break;
 
-                case ChatChannel.SingleInvite:
+                case ChatChannel.CHAT_RG_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(20, writer);
                     break;
 
-                case ChatChannel.HorseRace:
+                case ChatChannel.NORTH_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(21, writer);
                     break;
 
@@ -585,87 +585,87 @@ namespace com.quareno.got.protocol
                         switch (channelValue)
                         {
                             case 1:
-                                channel = ChatChannel.World;
+                                channel = ChatChannel.CHAT_WORLD;
                                 break;
 
                             case 2:
-                                channel = ChatChannel.Sys;
+                                channel = ChatChannel.CHAT_ALLIANCE;
                                 break;
 
                             case 3:
-                                channel = ChatChannel.GM;
+                                channel = ChatChannel.CHAT_PRIVATE;
                                 break;
 
                             case 4:
-                                channel = ChatChannel.Guild;
+                                channel = ChatChannel.CHAT_GROUP;
                                 break;
 
                             case 5:
-                                channel = ChatChannel.Private;
+                                channel = ChatChannel.CHAT_CROSS_GROUP;
                                 break;
 
                             case 6:
-                                channel = ChatChannel.Battle;
+                                channel = ChatChannel.CHAT_WHITE_WALKER;
                                 break;
 
                             case 7:
-                                channel = ChatChannel.Tie;
+                                channel = ChatChannel.CHAT_OVERLORD_WAR;
                                 break;
 
                             case 8:
-                                channel = ChatChannel.VIP;
+                                channel = ChatChannel.CHAT_MY_LANGUAGE;
                                 break;
 
                             case 9:
-                                channel = ChatChannel.Voices;
+                                channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                 break;
 
                             case 10:
-                                channel = ChatChannel.Record;
+                                channel = ChatChannel.CHAT_GLORY_WAR;
                                 break;
 
                             case 11:
-                                channel = ChatChannel.BattleTroops;
+                                channel = ChatChannel.CHAT_ESSOS_WAR;
                                 break;
 
                             case 12:
-                                channel = ChatChannel.Transaction;
+                                channel = ChatChannel.CHAT_NAVAL_WAR;
                                 break;
 
                             case 13:
-                                channel = ChatChannel.TransactionAmount;
+                                channel = ChatChannel.CHAT_LOST_PLACE_WAR;
                                 break;
 
                             case 14:
-                                channel = ChatChannel.Release;
+                                channel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                                 break;
 
                             case 15:
-                                channel = ChatChannel.Help;
+                                channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                 break;
 
                             case 16:
-                                channel = ChatChannel.Room;
+                                channel = ChatChannel.CHAT_MORE_ALLIANCE;
                                 break;
 
                             case 17:
-                                channel = ChatChannel.Guess;
+                                channel = ChatChannel.CHAT_GLOARY_ARENA;
                                 break;
 
                             case 18:
-                                channel = ChatChannel.Camp;
+                                channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                 break;
 
                             case 19:
-                                channel = ChatChannel.Troop;
+                                channel = ChatChannel.CHAT_RG_CAMP;
                                 break;
 
                             case 20:
-                                channel = ChatChannel.SingleInvite;
+                                channel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                 break;
 
                             case 21:
-                                channel = ChatChannel.HorseRace;
+                                channel = ChatChannel.NORTH_WAR_SPECTATOR;
                                 break;
 
                             // An unknown channel number is not kept as extension data the way

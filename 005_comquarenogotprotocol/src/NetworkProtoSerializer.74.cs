@@ -118,7 +118,7 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.AncientRuinsDigType digType = P_0.digType;
             // REWARD is wire value 0, the proto3 default, so it is not written. When field 3 is
             // absent, the reader leaves digType as the instance already had it.
-            if (digType != global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_REWARD)
+            if (digType != global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_UNKNOWN)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
                 // The wire codes are fixed: REWARD 0, NONE 1, BOMB 2, MISS 3. Changing them breaks
@@ -126,16 +126,16 @@ namespace com.quareno.got.protocol
                 // ThrowEnumException fail the write.
                 switch (digType)
                 {
-                    case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_REWARD:
+                    case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_UNKNOWN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_NONE:
+                    case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_SINGLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_BOMB:
+                    case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_RECTANGLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_MISS:
+                    case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_CLEAR_ALL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
                     default:
@@ -219,7 +219,7 @@ namespace com.quareno.got.protocol
             int num2;
             // Starts at REWARD, wire value 0. It is copied to the instance only inside case 3,
             // after a valid code.
-            global::com.quareno.got.protocol.AncientRuinsDigType digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_REWARD;
+            global::com.quareno.got.protocol.AncientRuinsDigType digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_UNKNOWN;
             while ((num2 = P_1.ReadFieldHeader()) > 0)
             {
                 switch (num2)
@@ -259,16 +259,16 @@ namespace com.quareno.got.protocol
                         switch (i)
                         {
                             case 0:
-                                digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_REWARD;
+                                digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_UNKNOWN;
                                 break;
                             case 1:
-                                digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_NONE;
+                                digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_SINGLE;
                                 break;
                             case 2:
-                                digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_BOMB;
+                                digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_RECTANGLE;
                                 break;
                             case 3:
-                                digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_MISS;
+                                digType = global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_CLEAR_ALL;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AncientRuinsDigType), i);
@@ -430,16 +430,16 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_REWARD:
+                case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_UNKNOWN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_NONE:
+                case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_SINGLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_BOMB:
+                case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_RECTANGLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_MISS:
+                case global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_CLEAR_ALL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
                 default:
@@ -456,18 +456,18 @@ namespace com.quareno.got.protocol
             switch (value)
             {
                 case 0:
-                    return global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_REWARD;
+                    return global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_UNKNOWN;
                 case 1:
-                    return global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_NONE;
+                    return global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_SINGLE;
                 case 2:
-                    return global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_BOMB;
+                    return global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_RECTANGLE;
                 case 3:
-                    return global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_MISS;
+                    return global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_CLEAR_ALL;
                 default:
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AncientRuinsDigType), value);
                     // ThrowEnumException throws, so this return is never reached. It exists only
                     // because C# needs every path to return a value.
-                    return global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_TYPE_REWARD;
+                    return global::com.quareno.got.protocol.AncientRuinsDigType.ANCIENT_RUINS_DIG_UNKNOWN;
             }
         }
         /// <summary>
@@ -692,15 +692,15 @@ namespace com.quareno.got.protocol
             com.quareno.got.protocol.AncientRuinsMinimapEncoding encoding = P_0.encoding;
             // Only non-RAW encodings are written. RAW maps to 1 and ZLIB to 2, and no encoding
             // uses wire value 0.
-            if (encoding != global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_ENCODING_RAW)
+            if (encoding != global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_PNG_1BIT)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 switch (encoding)
                 {
-                    case global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_ENCODING_RAW:
+                    case global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_PNG_1BIT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_ENCODING_ZLIB:
+                    case global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_RAW_BITMAP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
                     default:
@@ -771,10 +771,10 @@ namespace com.quareno.got.protocol
                         switch (i)
                         {
                             case 1:
-                                encoding = global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_ENCODING_RAW;
+                                encoding = global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_PNG_1BIT;
                                 break;
                             case 2:
-                                encoding = global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_ENCODING_ZLIB;
+                                encoding = global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_RAW_BITMAP;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AncientRuinsMinimapEncoding), i);
@@ -875,10 +875,10 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_ENCODING_RAW:
+                case global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_PNG_1BIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_ENCODING_ZLIB:
+                case global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_RAW_BITMAP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
                 default:
@@ -895,9 +895,9 @@ namespace com.quareno.got.protocol
             switch (value)
             {
                 case 1:
-                    return global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_ENCODING_RAW;
+                    return global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_PNG_1BIT;
                 case 2:
-                    return global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_ENCODING_ZLIB;
+                    return global::com.quareno.got.protocol.AncientRuinsMinimapEncoding.ANCIENT_RUINS_MINIMAP_RAW_BITMAP;
                 default:
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AncientRuinsMinimapEncoding), value);
                     // Never reached, since ThrowEnumException throws.
@@ -914,19 +914,19 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNLOCKED:
+                case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNKNOWN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_DISABLED:
+                case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_SUCCESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_LOCKED:
+                case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_REJECTED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_FINISHED:
+                case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_SERVER_BUSY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_PLAYING:
+                case global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_DIG_IN_PROGRESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
                 default:
@@ -944,18 +944,18 @@ namespace com.quareno.got.protocol
             switch (value)
             {
                 case 0:
-                    return global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNLOCKED;
+                    return global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNKNOWN;
                 case 1:
-                    return global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_DISABLED;
+                    return global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_SUCCESS;
                 case 2:
-                    return global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_LOCKED;
+                    return global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_REJECTED;
                 case 3:
-                    return global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_FINISHED;
+                    return global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_SERVER_BUSY;
                 case 4:
-                    return global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_PLAYING;
+                    return global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_DIG_IN_PROGRESS;
                 default:
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AncientRuinsOperationState), value);
-                    return global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNLOCKED;
+                    return global::com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNKNOWN;
             }
         }
 
@@ -969,13 +969,13 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_PHASE_PUNCH:
+                case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_PHASE_SCRAMBLE:
+                case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_ACTIVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_PHASE_BATTLE:
+                case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_DISPLAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
                 default:
@@ -992,14 +992,14 @@ namespace com.quareno.got.protocol
             switch (value)
             {
                 case 0:
-                    return global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_PHASE_PUNCH;
+                    return global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED;
                 case 1:
-                    return global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_PHASE_SCRAMBLE;
+                    return global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_ACTIVE;
                 case 2:
-                    return global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_PHASE_BATTLE;
+                    return global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_DISPLAY;
                 default:
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AncientRuinsPhase), value);
-                    return global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_PHASE_PUNCH;
+                    return global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED;
             }
         }
 

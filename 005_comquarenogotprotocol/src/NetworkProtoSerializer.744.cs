@@ -669,7 +669,7 @@ namespace com.quareno.got.protocol
             WesterosRewardStatus rewardStatus = value.rewardStatus;
             // UNFETCH is left off the wire. A missing field 2 leaves rewardStatus untouched on
             // read, so a fresh object keeps its initial value.
-            if (rewardStatus != WesterosRewardStatus.WESTEROS_REWARD_UNFETCH)
+            if (rewardStatus != WesterosRewardStatus.W_CAN_NOT_RECEIVE)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 WesterosRewardStatus westerosRewardStatus = rewardStatus;
@@ -677,13 +677,13 @@ namespace com.quareno.got.protocol
                 // rather than writing a number no reader accepts.
                 switch (westerosRewardStatus)
                 {
-                    case WesterosRewardStatus.WESTEROS_REWARD_UNFETCH:
+                    case WesterosRewardStatus.W_CAN_NOT_RECEIVE:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case WesterosRewardStatus.WESTEROS_REWARD_FETCH:
+                    case WesterosRewardStatus.W_CAN_RECEIVE:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case WesterosRewardStatus.WESTEROS_REWARD_FETCHED:
+                    case WesterosRewardStatus.W_HAS_RECEIVED:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -698,16 +698,16 @@ namespace com.quareno.got.protocol
             WesterosTaskStatus westerosTaskStatus = taskStatus;
             switch (westerosTaskStatus)
             {
-                case WesterosTaskStatus.WESTEROS_TASK_UNACCEPT:
+                case WesterosTaskStatus.W_PROCESSING:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case WesterosTaskStatus.WESTEROS_TASK_INPROGRESS:
+                case WesterosTaskStatus.W_FINSH:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case WesterosTaskStatus.WESTEROS_TASK_COMPLETED:
+                case WesterosTaskStatus.W_UNOPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case WesterosTaskStatus.WESTEROS_TASK_RESWARD:
+                case WesterosTaskStatus.W_FAILED:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -743,8 +743,8 @@ namespace com.quareno.got.protocol
             // These are set before the loop because the default branch of each enum switch assigns
             // nothing, and C# requires the locals to be definitely assigned. That branch throws,
             // so no default is ever stored for an unlisted number.
-            WesterosRewardStatus westerosRewardStatus = WesterosRewardStatus.WESTEROS_REWARD_UNFETCH;
-            WesterosTaskStatus westerosTaskStatus = WesterosTaskStatus.WESTEROS_TASK_UNACCEPT;
+            WesterosRewardStatus westerosRewardStatus = WesterosRewardStatus.W_CAN_NOT_RECEIVE;
+            WesterosTaskStatus westerosTaskStatus = WesterosTaskStatus.W_PROCESSING;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -775,13 +775,13 @@ namespace com.quareno.got.protocol
                         switch (rewardValue)
                         {
                             case 0:
-                                westerosRewardStatus = WesterosRewardStatus.WESTEROS_REWARD_UNFETCH;
+                                westerosRewardStatus = WesterosRewardStatus.W_CAN_NOT_RECEIVE;
                                 break;
                             case 1:
-                                westerosRewardStatus = WesterosRewardStatus.WESTEROS_REWARD_FETCH;
+                                westerosRewardStatus = WesterosRewardStatus.W_CAN_RECEIVE;
                                 break;
                             case 2:
-                                westerosRewardStatus = WesterosRewardStatus.WESTEROS_REWARD_FETCHED;
+                                westerosRewardStatus = WesterosRewardStatus.W_HAS_RECEIVED;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(WesterosRewardStatus), rewardValue);
@@ -803,16 +803,16 @@ namespace com.quareno.got.protocol
                         switch (taskValue)
                         {
                             case 0:
-                                westerosTaskStatus = WesterosTaskStatus.WESTEROS_TASK_UNACCEPT;
+                                westerosTaskStatus = WesterosTaskStatus.W_PROCESSING;
                                 break;
                             case 1:
-                                westerosTaskStatus = WesterosTaskStatus.WESTEROS_TASK_INPROGRESS;
+                                westerosTaskStatus = WesterosTaskStatus.W_FINSH;
                                 break;
                             case 2:
-                                westerosTaskStatus = WesterosTaskStatus.WESTEROS_TASK_COMPLETED;
+                                westerosTaskStatus = WesterosTaskStatus.W_UNOPEN;
                                 break;
                             case 3:
-                                westerosTaskStatus = WesterosTaskStatus.WESTEROS_TASK_RESWARD;
+                                westerosTaskStatus = WesterosTaskStatus.W_FAILED;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(WesterosTaskStatus), taskValue);

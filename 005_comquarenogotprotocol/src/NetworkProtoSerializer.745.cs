@@ -596,13 +596,13 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (obj)
 			{
-			case global::com.quareno.got.protocol.WesterosRewardStatus.ChapterNone:
+			case global::com.quareno.got.protocol.WesterosRewardStatus.W_CAN_NOT_RECEIVE:
 				ProtoWriter.WriteInt32(0, writer);
 				return;
-			case global::com.quareno.got.protocol.WesterosRewardStatus.ChapterFinished:
+			case global::com.quareno.got.protocol.WesterosRewardStatus.W_CAN_RECEIVE:
 				ProtoWriter.WriteInt32(1, writer);
 				return;
-			case global::com.quareno.got.protocol.WesterosRewardStatus.ChapterReceived:
+			case global::com.quareno.got.protocol.WesterosRewardStatus.W_HAS_RECEIVED:
 				ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
@@ -617,11 +617,11 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 0:
-				return global::com.quareno.got.protocol.WesterosRewardStatus.ChapterNone;
+				return global::com.quareno.got.protocol.WesterosRewardStatus.W_CAN_NOT_RECEIVE;
 			case 1:
-				return global::com.quareno.got.protocol.WesterosRewardStatus.ChapterFinished;
+				return global::com.quareno.got.protocol.WesterosRewardStatus.W_CAN_RECEIVE;
 			case 2:
-				return global::com.quareno.got.protocol.WesterosRewardStatus.ChapterReceived;
+				return global::com.quareno.got.protocol.WesterosRewardStatus.W_HAS_RECEIVED;
 			}
 			// Wire values outside 0..2 throw. The following return exists only to satisfy the
 			// compiler.
@@ -638,16 +638,16 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (obj)
 			{
-			case global::com.quareno.got.protocol.WesterosTaskStatus.TaskOpened:
+			case global::com.quareno.got.protocol.WesterosTaskStatus.W_PROCESSING:
 				ProtoWriter.WriteInt32(0, writer);
 				return;
-			case global::com.quareno.got.protocol.WesterosTaskStatus.TaskShouldReceive:
+			case global::com.quareno.got.protocol.WesterosTaskStatus.W_FINSH:
 				ProtoWriter.WriteInt32(1, writer);
 				return;
-			case global::com.quareno.got.protocol.WesterosTaskStatus.TaskReceived:
+			case global::com.quareno.got.protocol.WesterosTaskStatus.W_UNOPEN:
 				ProtoWriter.WriteInt32(2, writer);
 				return;
-			case global::com.quareno.got.protocol.WesterosTaskStatus.TaskClosed:
+			case global::com.quareno.got.protocol.WesterosTaskStatus.W_FAILED:
 				ProtoWriter.WriteInt32(3, writer);
 				return;
 			}
@@ -660,13 +660,13 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 0:
-				return global::com.quareno.got.protocol.WesterosTaskStatus.TaskOpened;
+				return global::com.quareno.got.protocol.WesterosTaskStatus.W_PROCESSING;
 			case 1:
-				return global::com.quareno.got.protocol.WesterosTaskStatus.TaskShouldReceive;
+				return global::com.quareno.got.protocol.WesterosTaskStatus.W_FINSH;
 			case 2:
-				return global::com.quareno.got.protocol.WesterosTaskStatus.TaskReceived;
+				return global::com.quareno.got.protocol.WesterosTaskStatus.W_UNOPEN;
 			case 3:
-				return global::com.quareno.got.protocol.WesterosTaskStatus.TaskClosed;
+				return global::com.quareno.got.protocol.WesterosTaskStatus.W_FAILED;
 			}
 			// Wire values outside 0..3 throw instead of producing an undefined enum value.
 			reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.WesterosTaskStatus), num);

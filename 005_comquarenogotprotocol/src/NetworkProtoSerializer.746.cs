@@ -125,13 +125,13 @@ namespace com.quareno.got.protocol {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(obj)
       {
-      case com.quareno.got.protocol.WhiteWalkerBigRank.WWBR_MIN:
+      case com.quareno.got.protocol.WhiteWalkerBigRank.RANK_PERSONAL:
         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
         break;
-      case com.quareno.got.protocol.WhiteWalkerBigRank.WWBR_IN:
+      case com.quareno.got.protocol.WhiteWalkerBigRank.RANK_LEAGUE:
         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
         break;
-      case com.quareno.got.protocol.WhiteWalkerBigRank.WWBR_MAX:
+      case com.quareno.got.protocol.WhiteWalkerBigRank.RANK_HISTORY:
         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
         break;
       default:
@@ -148,11 +148,11 @@ namespace com.quareno.got.protocol {
       int num = source.ReadInt32();
       switch(num) {
       case 1:
-        return com.quareno.got.protocol.WhiteWalkerBigRank.WWBR_MIN;
+        return com.quareno.got.protocol.WhiteWalkerBigRank.RANK_PERSONAL;
       case 2:
-        return com.quareno.got.protocol.WhiteWalkerBigRank.WWBR_IN;
+        return com.quareno.got.protocol.WhiteWalkerBigRank.RANK_LEAGUE;
       case 3:
-        return com.quareno.got.protocol.WhiteWalkerBigRank.WWBR_MAX;
+        return com.quareno.got.protocol.WhiteWalkerBigRank.RANK_HISTORY;
       default:
         source.ThrowEnumException(typeof(com.quareno.got.protocol.WhiteWalkerBigRank), num);
         return default(com.quareno.got.protocol.WhiteWalkerBigRank); // to please the compiler
@@ -343,19 +343,19 @@ namespace com.quareno.got.protocol {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(obj)
       {
-      case com.quareno.got.protocol.WhiteWalkerBuildingType.WWBT_MIN:
+      case com.quareno.got.protocol.WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_GREAT_WALL:
         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
         break;
-      case com.quareno.got.protocol.WhiteWalkerBuildingType.WWBT_DEF:
+      case com.quareno.got.protocol.WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_RESURRECTION:
         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
         break;
-      case com.quareno.got.protocol.WhiteWalkerBuildingType.WWBT_SP:
+      case com.quareno.got.protocol.WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_ATK_DEF:
         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
         break;
-      case com.quareno.got.protocol.WhiteWalkerBuildingType.WWBT_EAT:
+      case com.quareno.got.protocol.WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_SPEED:
         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
         break;
-      case com.quareno.got.protocol.WhiteWalkerBuildingType.WWBT_CONCEAL:
+      case com.quareno.got.protocol.WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_BUFF:
         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
         break;
       default:
@@ -372,15 +372,15 @@ namespace com.quareno.got.protocol {
       int num = source.ReadInt32();
       switch(num) {
       case 1:
-        return com.quareno.got.protocol.WhiteWalkerBuildingType.WWBT_MIN;
+        return com.quareno.got.protocol.WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_GREAT_WALL;
       case 2:
-        return com.quareno.got.protocol.WhiteWalkerBuildingType.WWBT_DEF;
+        return com.quareno.got.protocol.WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_RESURRECTION;
       case 3:
-        return com.quareno.got.protocol.WhiteWalkerBuildingType.WWBT_SP;
+        return com.quareno.got.protocol.WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_ATK_DEF;
       case 4:
-        return com.quareno.got.protocol.WhiteWalkerBuildingType.WWBT_EAT;
+        return com.quareno.got.protocol.WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_SPEED;
       case 5:
-        return com.quareno.got.protocol.WhiteWalkerBuildingType.WWBT_CONCEAL;
+        return com.quareno.got.protocol.WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_BUFF;
       default:
         source.ThrowEnumException(typeof(com.quareno.got.protocol.WhiteWalkerBuildingType), num);
         return default(com.quareno.got.protocol.WhiteWalkerBuildingType); // to please the compiler

@@ -511,17 +511,17 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			switch (bigRank)
 			{
-			case WhiteWalkerBigRank.tj_big_top1:
+			case WhiteWalkerBigRank.RANK_PERSONAL:
 			{
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
 			}
-			case WhiteWalkerBigRank.tj_big_top2:
+			case WhiteWalkerBigRank.RANK_LEAGUE:
 			{
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
 			}
-			case WhiteWalkerBigRank.tj_big_top3:
+			case WhiteWalkerBigRank.RANK_HISTORY:
 			{
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
@@ -568,17 +568,17 @@ namespace com.quareno.got.protocol
 					{
 					case 1:
 					{
-						bigRank = WhiteWalkerBigRank.tj_big_top1;
+						bigRank = WhiteWalkerBigRank.RANK_PERSONAL;
 						break;
 					}
 					case 2:
 					{
-						bigRank = WhiteWalkerBigRank.tj_big_top2;
+						bigRank = WhiteWalkerBigRank.RANK_LEAGUE;
 						break;
 					}
 					case 3:
 					{
-						bigRank = WhiteWalkerBigRank.tj_big_top3;
+						bigRank = WhiteWalkerBigRank.RANK_HISTORY;
 						break;
 					}
 					default:
@@ -671,47 +671,47 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			switch (P_0)
 			{
-			case WhiteWalkerHonorRank.tj_invalid:
+			case WhiteWalkerHonorRank.RANK_TOTAL:
 			{
 				ProtoWriter.WriteInt32(0, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor1:
+			case WhiteWalkerHonorRank.RANK_FIRST:
 			{
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor2:
+			case WhiteWalkerHonorRank.RANK_SECOND:
 			{
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor3:
+			case WhiteWalkerHonorRank.RANK_THIRD:
 			{
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor4:
+			case WhiteWalkerHonorRank.RANK_FORTH:
 			{
 				ProtoWriter.WriteInt32(4, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor5:
+			case WhiteWalkerHonorRank.RANK_FIVE:
 			{
 				ProtoWriter.WriteInt32(5, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor6:
+			case WhiteWalkerHonorRank.RANK_SIX:
 			{
 				ProtoWriter.WriteInt32(6, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor7:
+			case WhiteWalkerHonorRank.RANK_SEVEN:
 			{
 				ProtoWriter.WriteInt32(7, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor8:
+			case WhiteWalkerHonorRank.RANK_EIGHT:
 			{
 				ProtoWriter.WriteInt32(8, P_1);
 				break;
@@ -734,39 +734,39 @@ namespace com.quareno.got.protocol
 			{
 			case 0:
 			{
-				return WhiteWalkerHonorRank.tj_invalid;
+				return WhiteWalkerHonorRank.RANK_TOTAL;
 			}
 			case 1:
 			{
-				return WhiteWalkerHonorRank.tj_honor1;
+				return WhiteWalkerHonorRank.RANK_FIRST;
 			}
 			case 2:
 			{
-				return WhiteWalkerHonorRank.tj_honor2;
+				return WhiteWalkerHonorRank.RANK_SECOND;
 			}
 			case 3:
 			{
-				return WhiteWalkerHonorRank.tj_honor3;
+				return WhiteWalkerHonorRank.RANK_THIRD;
 			}
 			case 4:
 			{
-				return WhiteWalkerHonorRank.tj_honor4;
+				return WhiteWalkerHonorRank.RANK_FORTH;
 			}
 			case 5:
 			{
-				return WhiteWalkerHonorRank.tj_honor5;
+				return WhiteWalkerHonorRank.RANK_FIVE;
 			}
 			case 6:
 			{
-				return WhiteWalkerHonorRank.tj_honor6;
+				return WhiteWalkerHonorRank.RANK_SIX;
 			}
 			case 7:
 			{
-				return WhiteWalkerHonorRank.tj_honor7;
+				return WhiteWalkerHonorRank.RANK_SEVEN;
 			}
 			case 8:
 			{
-				return WhiteWalkerHonorRank.tj_honor8;
+				return WhiteWalkerHonorRank.RANK_EIGHT;
 			}
 			default:
 			{
@@ -776,7 +776,7 @@ namespace com.quareno.got.protocol
 			}
 			// This return is reached only if ThrowEnumException comes back without throwing. It is
 			// here so every path yields a value.
-			return WhiteWalkerHonorRank.tj_invalid;
+			return WhiteWalkerHonorRank.RANK_TOTAL;
 		}
 		private static void Write(WhiteWalkerHonorRankRequest P_0, ProtoBuf.ProtoWriter P_1)
 		{
@@ -795,47 +795,47 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 			switch (honorRank)
 			{
-			case WhiteWalkerHonorRank.tj_invalid:
+			case WhiteWalkerHonorRank.RANK_TOTAL:
 			{
 				ProtoWriter.WriteInt32(0, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor1:
+			case WhiteWalkerHonorRank.RANK_FIRST:
 			{
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor2:
+			case WhiteWalkerHonorRank.RANK_SECOND:
 			{
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor3:
+			case WhiteWalkerHonorRank.RANK_THIRD:
 			{
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor4:
+			case WhiteWalkerHonorRank.RANK_FORTH:
 			{
 				ProtoWriter.WriteInt32(4, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor5:
+			case WhiteWalkerHonorRank.RANK_FIVE:
 			{
 				ProtoWriter.WriteInt32(5, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor6:
+			case WhiteWalkerHonorRank.RANK_SIX:
 			{
 				ProtoWriter.WriteInt32(6, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor7:
+			case WhiteWalkerHonorRank.RANK_SEVEN:
 			{
 				ProtoWriter.WriteInt32(7, P_1);
 				break;
 			}
-			case WhiteWalkerHonorRank.tj_honor8:
+			case WhiteWalkerHonorRank.RANK_EIGHT:
 			{
 				ProtoWriter.WriteInt32(8, P_1);
 				break;
@@ -853,7 +853,7 @@ namespace com.quareno.got.protocol
 			int fieldNumber;
 			// This local starts at tj_invalid and only holds the value decoded from field 2 until
 			// it is stored.
-			WhiteWalkerHonorRank honorRank = WhiteWalkerHonorRank.tj_invalid;
+			WhiteWalkerHonorRank honorRank = WhiteWalkerHonorRank.RANK_TOTAL;
 			while ((fieldNumber = P_1.ReadFieldHeader()) > 0)
 			{
 				switch (fieldNumber)
@@ -885,47 +885,47 @@ namespace com.quareno.got.protocol
 					{
 					case 0:
 					{
-						honorRank = WhiteWalkerHonorRank.tj_invalid;
+						honorRank = WhiteWalkerHonorRank.RANK_TOTAL;
 						break;
 					}
 					case 1:
 					{
-						honorRank = WhiteWalkerHonorRank.tj_honor1;
+						honorRank = WhiteWalkerHonorRank.RANK_FIRST;
 						break;
 					}
 					case 2:
 					{
-						honorRank = WhiteWalkerHonorRank.tj_honor2;
+						honorRank = WhiteWalkerHonorRank.RANK_SECOND;
 						break;
 					}
 					case 3:
 					{
-						honorRank = WhiteWalkerHonorRank.tj_honor3;
+						honorRank = WhiteWalkerHonorRank.RANK_THIRD;
 						break;
 					}
 					case 4:
 					{
-						honorRank = WhiteWalkerHonorRank.tj_honor4;
+						honorRank = WhiteWalkerHonorRank.RANK_FORTH;
 						break;
 					}
 					case 5:
 					{
-						honorRank = WhiteWalkerHonorRank.tj_honor5;
+						honorRank = WhiteWalkerHonorRank.RANK_FIVE;
 						break;
 					}
 					case 6:
 					{
-						honorRank = WhiteWalkerHonorRank.tj_honor6;
+						honorRank = WhiteWalkerHonorRank.RANK_SIX;
 						break;
 					}
 					case 7:
 					{
-						honorRank = WhiteWalkerHonorRank.tj_honor7;
+						honorRank = WhiteWalkerHonorRank.RANK_SEVEN;
 						break;
 					}
 					case 8:
 					{
-						honorRank = WhiteWalkerHonorRank.tj_honor8;
+						honorRank = WhiteWalkerHonorRank.RANK_EIGHT;
 						break;
 					}
 					default:

@@ -16,32 +16,32 @@
 			// Each declared member is listed separately, so an integer cast into the enum outside
 			// that set throws here instead of reaching the wire.
 			switch (writeValue) {
-				case WhiteWalkerHonorRank.EMPTY_RANK: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.EMPTY_RANK, writer);
+				case WhiteWalkerHonorRank.RANK_TOTAL: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.RANK_TOTAL, writer);
 					break;
-				case WhiteWalkerHonorRank.NO_1: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.NO_1, writer);
+				case WhiteWalkerHonorRank.RANK_FIRST: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.RANK_FIRST, writer);
 					break;
-				case WhiteWalkerHonorRank.NO_2_3: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.NO_2_3, writer);
+				case WhiteWalkerHonorRank.RANK_SECOND: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.RANK_SECOND, writer);
 					break;
-				case WhiteWalkerHonorRank.NO_4_6: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.NO_4_6, writer);
+				case WhiteWalkerHonorRank.RANK_THIRD: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.RANK_THIRD, writer);
 					break;
-				case WhiteWalkerHonorRank.NO_7_10: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.NO_7_10, writer);
+				case WhiteWalkerHonorRank.RANK_FORTH: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.RANK_FORTH, writer);
 					break;
-				case WhiteWalkerHonorRank.TOP_20: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.TOP_20, writer);
+				case WhiteWalkerHonorRank.RANK_FIVE: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.RANK_FIVE, writer);
 					break;
-				case WhiteWalkerHonorRank.TOP_50: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.TOP_50, writer);
+				case WhiteWalkerHonorRank.RANK_SIX: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.RANK_SIX, writer);
 					break;
-				case WhiteWalkerHonorRank.TOP_200: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.TOP_200, writer);
+				case WhiteWalkerHonorRank.RANK_SEVEN: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.RANK_SEVEN, writer);
 					break;
-				case WhiteWalkerHonorRank.OTHERS: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.OTHERS, writer);
+				case WhiteWalkerHonorRank.RANK_EIGHT: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerHonorRank.RANK_EIGHT, writer);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, writeValue);
@@ -85,15 +85,15 @@
 						}
 						int num = reader.ReadInt32();
 						switch (((com.quareno.got.protocol.WhiteWalkerHonorRank)num)) {
-							case WhiteWalkerHonorRank.EMPTY_RANK:
-							case WhiteWalkerHonorRank.NO_1:
-							case WhiteWalkerHonorRank.NO_2_3:
-							case WhiteWalkerHonorRank.NO_4_6:
-							case WhiteWalkerHonorRank.NO_7_10:
-							case WhiteWalkerHonorRank.TOP_20:
-							case WhiteWalkerHonorRank.TOP_50:
-							case WhiteWalkerHonorRank.TOP_200:
-							case WhiteWalkerHonorRank.OTHERS:
+							case WhiteWalkerHonorRank.RANK_TOTAL:
+							case WhiteWalkerHonorRank.RANK_FIRST:
+							case WhiteWalkerHonorRank.RANK_SECOND:
+							case WhiteWalkerHonorRank.RANK_THIRD:
+							case WhiteWalkerHonorRank.RANK_FORTH:
+							case WhiteWalkerHonorRank.RANK_FIVE:
+							case WhiteWalkerHonorRank.RANK_SIX:
+							case WhiteWalkerHonorRank.RANK_SEVEN:
+							case WhiteWalkerHonorRank.RANK_EIGHT:
 								c = (com.quareno.got.protocol.WhiteWalkerHonorRank)num;
 								break;
 							default:
@@ -545,29 +545,29 @@
 			// since an enum value cannot be a subclass or hold unknown fields.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (msg) {
-				case WhiteWalkerPhase.PHASE_NONE: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.PHASE_NONE, writer);
+				case WhiteWalkerPhase.WHITE_WALKER_SEASON_IDLE: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_SEASON_IDLE, writer);
 					break;
-				case WhiteWalkerPhase.PREPARE: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.PREPARE, writer);
+				case WhiteWalkerPhase.WHITE_WALKER_APPLY: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_APPLY, writer);
 					break;
-				case WhiteWalkerPhase.WAR: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.WAR, writer);
+				case WhiteWalkerPhase.WHITE_WALKER_GROUP: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_GROUP, writer);
 					break;
-				case WhiteWalkerPhase.REST: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.REST, writer);
+				case WhiteWalkerPhase.WHITE_WALKER_READY: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_READY, writer);
 					break;
-				case WhiteWalkerPhase.FREE: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.FREE, writer);
+				case WhiteWalkerPhase.WHITE_WALKER_ENTER: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_ENTER, writer);
 					break;
-				case WhiteWalkerPhase.OPEN: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.OPEN, writer);
+				case WhiteWalkerPhase.WHITE_WALKER_BATTLE: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_BATTLE, writer);
 					break;
-				case WhiteWalkerPhase.END: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.END, writer);
+				case WhiteWalkerPhase.WHITE_WALKER_CALCULATE: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_CALCULATE, writer);
 					break;
-				case WhiteWalkerPhase.TIMEOUT: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.TIMEOUT, writer);
+				case WhiteWalkerPhase.WHITE_WALKER_RESULT: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_RESULT, writer);
 					break;
 				default:
 					// Any value outside the eight members throws instead of being written as a
@@ -581,22 +581,22 @@
 			// here.
 			int num = reader.ReadInt32();
 			switch (((com.quareno.got.protocol.WhiteWalkerPhase)num)) {
-				case WhiteWalkerPhase.PHASE_NONE:
-                	return com.quareno.got.protocol.WhiteWalkerPhase.PHASE_NONE;
-				case WhiteWalkerPhase.PREPARE:
-                	return com.quareno.got.protocol.WhiteWalkerPhase.PREPARE;
-				case WhiteWalkerPhase.WAR:
-                	return com.quareno.got.protocol.WhiteWalkerPhase.WAR;
-				case WhiteWalkerPhase.REST:
-                	return com.quareno.got.protocol.WhiteWalkerPhase.REST;
-				case WhiteWalkerPhase.FREE:
-                	return com.quareno.got.protocol.WhiteWalkerPhase.FREE;
-				case WhiteWalkerPhase.OPEN:
-                	return com.quareno.got.protocol.WhiteWalkerPhase.OPEN;
-				case WhiteWalkerPhase.END:
-                	return com.quareno.got.protocol.WhiteWalkerPhase.END;
-				case WhiteWalkerPhase.TIMEOUT:
-                	return com.quareno.got.protocol.WhiteWalkerPhase.TIMEOUT;
+				case WhiteWalkerPhase.WHITE_WALKER_SEASON_IDLE:
+                	return com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_SEASON_IDLE;
+				case WhiteWalkerPhase.WHITE_WALKER_APPLY:
+                	return com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_APPLY;
+				case WhiteWalkerPhase.WHITE_WALKER_GROUP:
+                	return com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_GROUP;
+				case WhiteWalkerPhase.WHITE_WALKER_READY:
+                	return com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_READY;
+				case WhiteWalkerPhase.WHITE_WALKER_ENTER:
+                	return com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_ENTER;
+				case WhiteWalkerPhase.WHITE_WALKER_BATTLE:
+                	return com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_BATTLE;
+				case WhiteWalkerPhase.WHITE_WALKER_CALCULATE:
+                	return com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_CALCULATE;
+				case WhiteWalkerPhase.WHITE_WALKER_RESULT:
+                	return com.quareno.got.protocol.WhiteWalkerPhase.WHITE_WALKER_RESULT;
 				default:
 					reader.ThrowEnumException(typeof(com.quareno.got.protocol.WhiteWalkerPhase), num);
                 	// ThrowEnumException throws, so this return exists only because every path
@@ -614,14 +614,14 @@
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			com.quareno.got.protocol.WhiteWalkerBigRank writeValue = local;
 			switch (writeValue) {
-				case WhiteWalkerBigRank.BIG_RANK_NO1: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerBigRank.BIG_RANK_NO1, writer);
+				case WhiteWalkerBigRank.RANK_PERSONAL: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerBigRank.RANK_PERSONAL, writer);
 					break;
-				case WhiteWalkerBigRank.BIG_RANK_NO2: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerBigRank.BIG_RANK_NO2, writer);
+				case WhiteWalkerBigRank.RANK_LEAGUE: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerBigRank.RANK_LEAGUE, writer);
 					break;
-				case WhiteWalkerBigRank.BIG_RANK_NO3: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerBigRank.BIG_RANK_NO3, writer);
+				case WhiteWalkerBigRank.RANK_HISTORY: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerBigRank.RANK_HISTORY, writer);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, writeValue);
@@ -631,14 +631,14 @@
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			com.quareno.got.protocol.WhiteWalkerSmallRank writeValue2 = local2;
 			switch (writeValue2) {
-				case WhiteWalkerSmallRank.SMALL_RANK_FORCE: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerSmallRank.SMALL_RANK_FORCE, writer);
+				case WhiteWalkerSmallRank.RANK_BEST: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerSmallRank.RANK_BEST, writer);
 					break;
-				case WhiteWalkerSmallRank.SMALL_RANK_KILL: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerSmallRank.SMALL_RANK_KILL, writer);
+				case WhiteWalkerSmallRank.RANK_HONOR: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerSmallRank.RANK_HONOR, writer);
 					break;
-				case WhiteWalkerSmallRank.SMALL_RANK_DAMAGE: 
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerSmallRank.SMALL_RANK_DAMAGE, writer);
+				case WhiteWalkerSmallRank.RANK_FLOWER: 
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) com.quareno.got.protocol.WhiteWalkerSmallRank.RANK_FLOWER, writer);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, writeValue2);
@@ -664,9 +664,9 @@
 						// accepted here.
 						int num = reader.ReadInt32();
 						switch (((com.quareno.got.protocol.WhiteWalkerBigRank)num)) {
-							case WhiteWalkerBigRank.BIG_RANK_NO1:
-							case WhiteWalkerBigRank.BIG_RANK_NO2:
-							case WhiteWalkerBigRank.BIG_RANK_NO3:
+							case WhiteWalkerBigRank.RANK_PERSONAL:
+							case WhiteWalkerBigRank.RANK_LEAGUE:
+							case WhiteWalkerBigRank.RANK_HISTORY:
 								c = (com.quareno.got.protocol.WhiteWalkerBigRank)num;
 								break;
 							default:
@@ -683,9 +683,9 @@
 							}
 							int num2 = reader.ReadInt32();
 							switch (((com.quareno.got.protocol.WhiteWalkerSmallRank)num2)) {
-								case WhiteWalkerSmallRank.SMALL_RANK_FORCE:
-								case WhiteWalkerSmallRank.SMALL_RANK_KILL:
-								case WhiteWalkerSmallRank.SMALL_RANK_DAMAGE:
+								case WhiteWalkerSmallRank.RANK_BEST:
+								case WhiteWalkerSmallRank.RANK_HONOR:
+								case WhiteWalkerSmallRank.RANK_FLOWER:
 									d = (com.quareno.got.protocol.WhiteWalkerSmallRank)num2;
 									break;
 								default:

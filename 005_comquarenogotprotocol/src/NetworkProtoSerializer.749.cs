@@ -19,13 +19,13 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (bigRank)
       {
-        case WhiteWalkerBigRank.WhiteWalkerBigRank_Season:
+        case WhiteWalkerBigRank.RANK_PERSONAL:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case WhiteWalkerBigRank.WhiteWalkerBigRank_Sword:
+        case WhiteWalkerBigRank.RANK_LEAGUE:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case WhiteWalkerBigRank.WhiteWalkerBigRank_Fighter:
+        case WhiteWalkerBigRank.RANK_HISTORY:
           ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -38,13 +38,13 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       switch (smallRank)
       {
-        case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Day:
+        case WhiteWalkerSmallRank.RANK_BEST:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Week:
+        case WhiteWalkerSmallRank.RANK_HONOR:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Season:
+        case WhiteWalkerSmallRank.RANK_FLOWER:
           ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -106,13 +106,13 @@ namespace com.quareno.got.protocol
             switch (bigRankValue)
             {
               case 1:
-                whiteWalkerBigRank = WhiteWalkerBigRank.WhiteWalkerBigRank_Season;
+                whiteWalkerBigRank = WhiteWalkerBigRank.RANK_PERSONAL;
                 break;
               case 2:
-                whiteWalkerBigRank = WhiteWalkerBigRank.WhiteWalkerBigRank_Sword;
+                whiteWalkerBigRank = WhiteWalkerBigRank.RANK_LEAGUE;
                 break;
               case 3:
-                whiteWalkerBigRank = WhiteWalkerBigRank.WhiteWalkerBigRank_Fighter;
+                whiteWalkerBigRank = WhiteWalkerBigRank.RANK_HISTORY;
                 break;
               default:
                 // An unknown number on the wire throws. The raw int is not kept, so a member added
@@ -129,13 +129,13 @@ namespace com.quareno.got.protocol
             switch (smallRankValue)
             {
               case 1:
-                whiteWalkerSmallRank = WhiteWalkerSmallRank.WhiteWalkerSmallRank_Day;
+                whiteWalkerSmallRank = WhiteWalkerSmallRank.RANK_BEST;
                 break;
               case 2:
-                whiteWalkerSmallRank = WhiteWalkerSmallRank.WhiteWalkerSmallRank_Week;
+                whiteWalkerSmallRank = WhiteWalkerSmallRank.RANK_HONOR;
                 break;
               case 3:
-                whiteWalkerSmallRank = WhiteWalkerSmallRank.WhiteWalkerSmallRank_Season;
+                whiteWalkerSmallRank = WhiteWalkerSmallRank.RANK_FLOWER;
                 break;
               default:
                 reader.ThrowEnumException(typeof (WhiteWalkerSmallRank), smallRankValue);
@@ -479,13 +479,13 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
-        case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Day:
+        case WhiteWalkerSmallRank.RANK_BEST:
           ProtoWriter.WriteInt32(1, writer);
           return;
-        case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Week:
+        case WhiteWalkerSmallRank.RANK_HONOR:
           ProtoWriter.WriteInt32(2, writer);
           return;
-        case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Season:
+        case WhiteWalkerSmallRank.RANK_FLOWER:
           ProtoWriter.WriteInt32(3, writer);
           return;
         default:
@@ -501,11 +501,11 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return WhiteWalkerSmallRank.WhiteWalkerSmallRank_Day;
+          return WhiteWalkerSmallRank.RANK_BEST;
         case 2:
-          return WhiteWalkerSmallRank.WhiteWalkerSmallRank_Week;
+          return WhiteWalkerSmallRank.RANK_HONOR;
         case 3:
-          return WhiteWalkerSmallRank.WhiteWalkerSmallRank_Season;
+          return WhiteWalkerSmallRank.RANK_FLOWER;
         default:
           reader.ThrowEnumException(typeof (WhiteWalkerSmallRank), num);
           return default (WhiteWalkerSmallRank);
@@ -586,59 +586,59 @@ namespace com.quareno.got.protocol
       AllianceWarTypeEnum warType = value.warType;
       // AW_Defend is never written, so the AW_Defend case below is never reached. When field 3 is
       // absent, this writer meant AW_Defend.
-      if (warType != AllianceWarTypeEnum.AW_Defend)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         // The wire numbers 0 to 15 come from this table, not from the C# enum's own values. They
         // must match the peer's numbering. A new enum member with no case here makes Write throw.
         switch (warType)
         {
-          case AllianceWarTypeEnum.AW_Defend:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.AW_Attack:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.AW_Occupy:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.AW_BeAttack:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.AW_Move:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.AW_MoveCentre:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.AW_RecallCentre:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.AW_SupportDefence:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.AW_GetCityResource:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.AW_BeAttackByDesert:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.AW_ExploreDungeon:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.AW_AllianceCityMove:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.AW_DefenceAssistance:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.AW_ExploreBoss:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.AW_SupportMonster:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.AW_GateBossResidence:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, writer);
             break;
           default:

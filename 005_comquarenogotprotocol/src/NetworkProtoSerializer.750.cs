@@ -57,52 +57,52 @@ namespace com.quareno.got.protocol {
 					// reader and in the writer, or it will throw on one side.
 					switch (num2) {
 					case 0:
-						warType = AllianceWarTypeEnum.getResHelperCloseRes;
+						warType = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						warType = AllianceWarTypeEnum.getPreWarRes;
+						warType = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						warType = AllianceWarTypeEnum.getDefenceRes;
+						warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						warType = AllianceWarTypeEnum.getWarRes;
+						warType = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						warType = AllianceWarTypeEnum.getPreMajorWarRes;
+						warType = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						warType = AllianceWarTypeEnum.getMajorWarRes;
+						warType = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						warType = AllianceWarTypeEnum.getDefMajorWarRes;
+						warType = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						warType = AllianceWarTypeEnum.getMiracleRes;
+						warType = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						warType = AllianceWarTypeEnum.getWeekMiracleRes;
+						warType = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						warType = AllianceWarTypeEnum.getG2DecisiveRes;
+						warType = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						warType = AllianceWarTypeEnum.getG2DefenceRes;
+						warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						warType = AllianceWarTypeEnum.getG2AttackRes;
+						warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						warType = AllianceWarTypeEnum.getG2ResourceRes;
+						warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						warType = AllianceWarTypeEnum.getWhiteWalkerWarRes;
+						warType = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						warType = AllianceWarTypeEnum.getWhiteWalkerPreRes;
+						warType = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						warType = AllianceWarTypeEnum.getG6QFRes;
+						warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						// An unmapped wire number throws here, so instance.warType never receives
@@ -146,52 +146,52 @@ namespace com.quareno.got.protocol {
 			if (warType != 0) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				switch (warType) {
-				case AllianceWarTypeEnum.getResHelperCloseRes:
+				case AllianceWarTypeEnum.NONE_WAR:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case AllianceWarTypeEnum.getPreWarRes:
+				case AllianceWarTypeEnum.AVA_WAR:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case AllianceWarTypeEnum.getDefenceRes:
+				case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case AllianceWarTypeEnum.getWarRes:
+				case AllianceWarTypeEnum.OVERLORD_WAR:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case AllianceWarTypeEnum.getPreMajorWarRes:
+				case AllianceWarTypeEnum.RTS_WORLD:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case AllianceWarTypeEnum.getMajorWarRes:
+				case AllianceWarTypeEnum.ESSOS_WAR:
 					ProtoWriter.WriteInt32(5, dest);
 					break;
-				case AllianceWarTypeEnum.getDefMajorWarRes:
+				case AllianceWarTypeEnum.LOST_PLACE:
 					ProtoWriter.WriteInt32(6, dest);
 					break;
-				case AllianceWarTypeEnum.getMiracleRes:
+				case AllianceWarTypeEnum.NAVAL_WAR:
 					ProtoWriter.WriteInt32(7, dest);
 					break;
-				case AllianceWarTypeEnum.getWeekMiracleRes:
+				case AllianceWarTypeEnum.GLORYWAR:
 					ProtoWriter.WriteInt32(8, dest);
 					break;
-				case AllianceWarTypeEnum.getG2DecisiveRes:
+				case AllianceWarTypeEnum.RING_WAR:
 					ProtoWriter.WriteInt32(9, dest);
 					break;
-				case AllianceWarTypeEnum.getG2DefenceRes:
+				case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					ProtoWriter.WriteInt32(10, dest);
 					break;
-				case AllianceWarTypeEnum.getG2AttackRes:
+				case AllianceWarTypeEnum.LIGHT_KING_WAR:
 					ProtoWriter.WriteInt32(11, dest);
 					break;
-				case AllianceWarTypeEnum.getG2ResourceRes:
+				case AllianceWarTypeEnum.ALLIANCE_SECRET:
 					ProtoWriter.WriteInt32(12, dest);
 					break;
-				case AllianceWarTypeEnum.getWhiteWalkerWarRes:
+				case AllianceWarTypeEnum.GLORY_ARENA:
 					ProtoWriter.WriteInt32(13, dest);
 					break;
-				case AllianceWarTypeEnum.getWhiteWalkerPreRes:
+				case AllianceWarTypeEnum.RUIN_GUARD:
 					ProtoWriter.WriteInt32(14, dest);
 					break;
-				case AllianceWarTypeEnum.getG6QFRes:
+				case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					ProtoWriter.WriteInt32(15, dest);
 					break;
 				default:
@@ -227,52 +227,52 @@ namespace com.quareno.got.protocol {
 				int num = source.ReadInt32();
 				switch (num) {
 				case 0:
-					warType = AllianceWarTypeEnum.getResHelperCloseRes;
+					warType = AllianceWarTypeEnum.NONE_WAR;
 					break;
 				case 1:
-					warType = AllianceWarTypeEnum.getPreWarRes;
+					warType = AllianceWarTypeEnum.AVA_WAR;
 					break;
 				case 2:
-					warType = AllianceWarTypeEnum.getDefenceRes;
+					warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 					break;
 				case 3:
-					warType = AllianceWarTypeEnum.getWarRes;
+					warType = AllianceWarTypeEnum.OVERLORD_WAR;
 					break;
 				case 4:
-					warType = AllianceWarTypeEnum.getPreMajorWarRes;
+					warType = AllianceWarTypeEnum.RTS_WORLD;
 					break;
 				case 5:
-					warType = AllianceWarTypeEnum.getMajorWarRes;
+					warType = AllianceWarTypeEnum.ESSOS_WAR;
 					break;
 				case 6:
-					warType = AllianceWarTypeEnum.getDefMajorWarRes;
+					warType = AllianceWarTypeEnum.LOST_PLACE;
 					break;
 				case 7:
-					warType = AllianceWarTypeEnum.getMiracleRes;
+					warType = AllianceWarTypeEnum.NAVAL_WAR;
 					break;
 				case 8:
-					warType = AllianceWarTypeEnum.getWeekMiracleRes;
+					warType = AllianceWarTypeEnum.GLORYWAR;
 					break;
 				case 9:
-					warType = AllianceWarTypeEnum.getG2DecisiveRes;
+					warType = AllianceWarTypeEnum.RING_WAR;
 					break;
 				case 10:
-					warType = AllianceWarTypeEnum.getG2DefenceRes;
+					warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 					break;
 				case 11:
-					warType = AllianceWarTypeEnum.getG2AttackRes;
+					warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 					break;
 				case 12:
-					warType = AllianceWarTypeEnum.getG2ResourceRes;
+					warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 					break;
 				case 13:
-					warType = AllianceWarTypeEnum.getWhiteWalkerWarRes;
+					warType = AllianceWarTypeEnum.GLORY_ARENA;
 					break;
 				case 14:
-					warType = AllianceWarTypeEnum.getWhiteWalkerPreRes;
+					warType = AllianceWarTypeEnum.RUIN_GUARD;
 					break;
 				case 15:
-					warType = AllianceWarTypeEnum.getG6QFRes;
+					warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 					break;
 				default:
 					source.ThrowEnumException(typeof(AllianceWarTypeEnum), num);
@@ -674,19 +674,19 @@ namespace com.quareno.got.protocol {
 		private static void Write(WhiteWarMapObjType instance, ProtoWriter dest) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (instance) {
-			case WhiteWarMapObjType.EMAP_OBJ_ALLIANCE:
+			case WhiteWarMapObjType.WwMine:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case WhiteWarMapObjType.EMAP_OBJ_POINT:
+			case WhiteWarMapObjType.WwRebelCamp:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case WhiteWarMapObjType.EMAP_OBJ_YARD:
+			case WhiteWarMapObjType.SkillBuilding:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case WhiteWarMapObjType.EMAP_OBJ_YARD_POINT:
+			case WhiteWarMapObjType.WwRebel:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
-			case WhiteWarMapObjType.EMAP_OBJ_WHITE_WALKER_WALL:
+			case WhiteWarMapObjType.WwGateWall:
 				ProtoWriter.WriteInt32(7, dest);
 				break;
 			default:
@@ -704,15 +704,15 @@ namespace com.quareno.got.protocol {
 			int num = source.ReadInt32();
 			switch (num) {
 			case 1:
-				return WhiteWarMapObjType.EMAP_OBJ_ALLIANCE;
+				return WhiteWarMapObjType.WwMine;
 			case 3:
-				return WhiteWarMapObjType.EMAP_OBJ_POINT;
+				return WhiteWarMapObjType.WwRebelCamp;
 			case 4:
-				return WhiteWarMapObjType.EMAP_OBJ_YARD;
+				return WhiteWarMapObjType.SkillBuilding;
 			case 6:
-				return WhiteWarMapObjType.EMAP_OBJ_YARD_POINT;
+				return WhiteWarMapObjType.WwRebel;
 			case 7:
-				return WhiteWarMapObjType.EMAP_OBJ_WHITE_WALKER_WALL;
+				return WhiteWarMapObjType.WwGateWall;
 			default:
 				source.ThrowEnumException(typeof(WhiteWarMapObjType), num);
 				return default(WhiteWarMapObjType);

@@ -27,22 +27,22 @@ namespace com.quareno.got.protocol
             com.quareno.got.protocol.AllianceWarTypeEnum valueOfP0__warTypeSwitch = valueOfP0__warType;
             switch (valueOfP0__warTypeSwitch)
             {
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_SAME_SERVER: ProtoWriter.WriteInt32(0, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_CROSS_SERVER: ProtoWriter.WriteInt32(1, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_WANT_TO_MAKE_EVIL: ProtoWriter.WriteInt32(2, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_LEGION_TROOP: ProtoWriter.WriteInt32(3, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_ALLIANCE_BUILDING: ProtoWriter.WriteInt32(4, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_BUILDOUT_KINGDOM: ProtoWriter.WriteInt32(5, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_SUCCESSION_BATTLE: ProtoWriter.WriteInt32(6, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_CROWN_WAR: ProtoWriter.WriteInt32(7, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_PUBLIC_CITY: ProtoWriter.WriteInt32(8, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_ALLAINCE_GVG: ProtoWriter.WriteInt32(9, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_POINT_WAR: ProtoWriter.WriteInt32(10, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_BATTLE_WINNER_BOSS: ProtoWriter.WriteInt32(11, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_ALLIANCE_DEATH_BATTLE: ProtoWriter.WriteInt32(12, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_WORLD_WILDING: ProtoWriter.WriteInt32(13, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_SELECTION: ProtoWriter.WriteInt32(14, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_PERSONAL_WILDLAND: ProtoWriter.WriteInt32(15, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32(0, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32(1, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32(2, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32(3, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32(4, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32(5, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32(6, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32(7, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32(8, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32(9, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32(10, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32(11, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32(12, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32(13, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32(14, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32(15, writer); break;
                 // A value with no entry in the table throws. Field 1's header has already been
                 // written by then, so the output from this call cannot be used.
                 default: ProtoWriter.ThrowEnumException(writer, valueOfP0__warTypeSwitch); break;
@@ -54,11 +54,11 @@ namespace com.quareno.got.protocol
             {
                 // Object type numbers are sparse: 1, 3, 4, 6 and 7. Numbers 2 and 5 have no member
                 // and are rejected on both write and read.
-                case com.quareno.got.protocol.WhiteWarMapObjType.Wildland: ProtoWriter.WriteInt32(1, writer); break;
-                case com.quareno.got.protocol.WhiteWarMapObjType.Wilding: ProtoWriter.WriteInt32(3, writer); break;
-                case com.quareno.got.protocol.WhiteWarMapObjType.Alliance: ProtoWriter.WriteInt32(4, writer); break;
-                case com.quareno.got.protocol.WhiteWarMapObjType.LeaderRing: ProtoWriter.WriteInt32(6, writer); break;
-                case com.quareno.got.protocol.WhiteWarMapObjType.King: ProtoWriter.WriteInt32(7, writer); break;
+                case com.quareno.got.protocol.WhiteWarMapObjType.WwMine: ProtoWriter.WriteInt32(1, writer); break;
+                case com.quareno.got.protocol.WhiteWarMapObjType.WwRebelCamp: ProtoWriter.WriteInt32(3, writer); break;
+                case com.quareno.got.protocol.WhiteWarMapObjType.SkillBuilding: ProtoWriter.WriteInt32(4, writer); break;
+                case com.quareno.got.protocol.WhiteWarMapObjType.WwRebel: ProtoWriter.WriteInt32(6, writer); break;
+                case com.quareno.got.protocol.WhiteWarMapObjType.WwGateWall: ProtoWriter.WriteInt32(7, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, valueOfP0__typeSwitch); break;
             }
             // Level is left out when it is zero. On read, a missing field 3 leaves level at
@@ -104,22 +104,22 @@ namespace com.quareno.got.protocol
                         // value.
                         switch (valueOfP1__warType)
                         {
-                            case 0: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_SAME_SERVER; break;
-                            case 1: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_CROSS_SERVER; break;
-                            case 2: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_WANT_TO_MAKE_EVIL; break;
-                            case 3: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_LEGION_TROOP; break;
-                            case 4: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_ALLIANCE_BUILDING; break;
-                            case 5: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_BUILDOUT_KINGDOM; break;
-                            case 6: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_SUCCESSION_BATTLE; break;
-                            case 7: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_CROWN_WAR; break;
-                            case 8: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_PUBLIC_CITY; break;
-                            case 9: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_ALLAINCE_GVG; break;
-                            case 10: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_POINT_WAR; break;
-                            case 11: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_BATTLE_WINNER_BOSS; break;
-                            case 12: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_ALLIANCE_DEATH_BATTLE; break;
-                            case 13: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_WORLD_WILDING; break;
-                            case 14: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_SELECTION; break;
-                            case 15: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_PERSONAL_WILDLAND; break;
+                            case 0: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                            case 1: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+                            case 2: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                            case 3: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+                            case 4: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+                            case 5: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+                            case 6: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+                            case 7: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+                            case 8: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+                            case 9: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+                            case 10: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                            case 11: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                            case 12: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                            case 13: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+                            case 14: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+                            case 15: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                             default: reader.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), valueOfP1__warType); break;
                         }
                         valueOfP0__warType = value.warType = valueOfP0__warType;
@@ -131,11 +131,11 @@ namespace com.quareno.got.protocol
                         int valueOfP1__type = reader.ReadInt32();
                         switch (valueOfP1__type)
                         {
-                            case 1: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.Wildland; break;
-                            case 3: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.Wilding; break;
-                            case 4: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.Alliance; break;
-                            case 6: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.LeaderRing; break;
-                            case 7: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.King; break;
+                            case 1: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.WwMine; break;
+                            case 3: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.WwRebelCamp; break;
+                            case 4: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.SkillBuilding; break;
+                            case 6: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.WwRebel; break;
+                            case 7: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.WwGateWall; break;
                             // Any number outside 1, 3, 4, 6 and 7 throws.
                             default: reader.ThrowEnumException(typeof(com.quareno.got.protocol.WhiteWarMapObjType), valueOfP1__type); break;
                         }
@@ -177,22 +177,22 @@ namespace com.quareno.got.protocol
             com.quareno.got.protocol.AllianceWarTypeEnum valueOfP0__warTypeSwitch = valueOfP0__warType;
             switch (valueOfP0__warTypeSwitch)
             {
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_SAME_SERVER: ProtoWriter.WriteInt32(0, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_CROSS_SERVER: ProtoWriter.WriteInt32(1, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_WANT_TO_MAKE_EVIL: ProtoWriter.WriteInt32(2, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_LEGION_TROOP: ProtoWriter.WriteInt32(3, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_ALLIANCE_BUILDING: ProtoWriter.WriteInt32(4, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_BUILDOUT_KINGDOM: ProtoWriter.WriteInt32(5, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_SUCCESSION_BATTLE: ProtoWriter.WriteInt32(6, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_CROWN_WAR: ProtoWriter.WriteInt32(7, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_PUBLIC_CITY: ProtoWriter.WriteInt32(8, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_ALLAINCE_GVG: ProtoWriter.WriteInt32(9, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_POINT_WAR: ProtoWriter.WriteInt32(10, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_BATTLE_WINNER_BOSS: ProtoWriter.WriteInt32(11, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_ALLIANCE_DEATH_BATTLE: ProtoWriter.WriteInt32(12, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_WORLD_WILDING: ProtoWriter.WriteInt32(13, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_SELECTION: ProtoWriter.WriteInt32(14, writer); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.WAR_PERSONAL_WILDLAND: ProtoWriter.WriteInt32(15, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32(0, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32(1, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32(2, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32(3, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32(4, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32(5, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32(6, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32(7, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32(8, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32(9, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32(10, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32(11, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32(12, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32(13, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32(14, writer); break;
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32(15, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, valueOfP0__warTypeSwitch); break;
             }
             com.quareno.got.protocol.WhiteWarMapObjType valueOfP0__type = value.type;
@@ -200,11 +200,11 @@ namespace com.quareno.got.protocol
             com.quareno.got.protocol.WhiteWarMapObjType valueOfP0__typeSwitch = valueOfP0__type;
             switch (valueOfP0__typeSwitch)
             {
-                case com.quareno.got.protocol.WhiteWarMapObjType.Wildland: ProtoWriter.WriteInt32(1, writer); break;
-                case com.quareno.got.protocol.WhiteWarMapObjType.Wilding: ProtoWriter.WriteInt32(3, writer); break;
-                case com.quareno.got.protocol.WhiteWarMapObjType.Alliance: ProtoWriter.WriteInt32(4, writer); break;
-                case com.quareno.got.protocol.WhiteWarMapObjType.LeaderRing: ProtoWriter.WriteInt32(6, writer); break;
-                case com.quareno.got.protocol.WhiteWarMapObjType.King: ProtoWriter.WriteInt32(7, writer); break;
+                case com.quareno.got.protocol.WhiteWarMapObjType.WwMine: ProtoWriter.WriteInt32(1, writer); break;
+                case com.quareno.got.protocol.WhiteWarMapObjType.WwRebelCamp: ProtoWriter.WriteInt32(3, writer); break;
+                case com.quareno.got.protocol.WhiteWarMapObjType.SkillBuilding: ProtoWriter.WriteInt32(4, writer); break;
+                case com.quareno.got.protocol.WhiteWarMapObjType.WwRebel: ProtoWriter.WriteInt32(6, writer); break;
+                case com.quareno.got.protocol.WhiteWarMapObjType.WwGateWall: ProtoWriter.WriteInt32(7, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, valueOfP0__typeSwitch); break;
             }
             // Unlike level in the request, grid has no zero check, so field 3 is always present in
@@ -234,22 +234,22 @@ namespace com.quareno.got.protocol
                         int valueOfP1__warType = reader.ReadInt32();
                         switch (valueOfP1__warType)
                         {
-                            case 0: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_SAME_SERVER; break;
-                            case 1: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_CROSS_SERVER; break;
-                            case 2: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_WANT_TO_MAKE_EVIL; break;
-                            case 3: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_LEGION_TROOP; break;
-                            case 4: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_ALLIANCE_BUILDING; break;
-                            case 5: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_BUILDOUT_KINGDOM; break;
-                            case 6: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_SUCCESSION_BATTLE; break;
-                            case 7: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_CROWN_WAR; break;
-                            case 8: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_PUBLIC_CITY; break;
-                            case 9: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_ALLAINCE_GVG; break;
-                            case 10: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_POINT_WAR; break;
-                            case 11: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_BATTLE_WINNER_BOSS; break;
-                            case 12: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_ALLIANCE_DEATH_BATTLE; break;
-                            case 13: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_WORLD_WILDING; break;
-                            case 14: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_KING_SELECTION; break;
-                            case 15: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WAR_PERSONAL_WILDLAND; break;
+                            case 0: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                            case 1: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+                            case 2: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                            case 3: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+                            case 4: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+                            case 5: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+                            case 6: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+                            case 7: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+                            case 8: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+                            case 9: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+                            case 10: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                            case 11: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                            case 12: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                            case 13: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+                            case 14: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+                            case 15: valueOfP0__warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                             default: reader.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), valueOfP1__warType); break;
                         }
                         valueOfP0__warType = value.warType = valueOfP0__warType;
@@ -261,11 +261,11 @@ namespace com.quareno.got.protocol
                         int valueOfP1__type = reader.ReadInt32();
                         switch (valueOfP1__type)
                         {
-                            case 1: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.Wildland; break;
-                            case 3: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.Wilding; break;
-                            case 4: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.Alliance; break;
-                            case 6: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.LeaderRing; break;
-                            case 7: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.King; break;
+                            case 1: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.WwMine; break;
+                            case 3: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.WwRebelCamp; break;
+                            case 4: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.SkillBuilding; break;
+                            case 6: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.WwRebel; break;
+                            case 7: valueOfP0__type = com.quareno.got.protocol.WhiteWarMapObjType.WwGateWall; break;
                             default: reader.ThrowEnumException(typeof(com.quareno.got.protocol.WhiteWarMapObjType), valueOfP1__type); break;
                         }
                         valueOfP0__type = value.type = valueOfP0__type;

@@ -51,7 +51,7 @@ namespace com.quareno.got.protocol
             // RankType_World is never put on the wire, so a reader that leaves rankType at its
             // default gets the same result. Every other value costs one header byte (0x20, that is
             // (4 << 3) | 0) plus one value byte.
-            if (global::com.quareno.got.protocol.RankType.RankType_World != (enm = P_0.rankType))
+            if (global::com.quareno.got.protocol.RankType.PLAYER_POWER != (enm = P_0.rankType))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
                 // The wire numbers come from this mapping, not from the enum's underlying values.
@@ -59,373 +59,373 @@ namespace com.quareno.got.protocol
                 // mapped number from 1 to 127 fits in a single varint byte.
                 switch (enm)
                 {
-                    case global::com.quareno.got.protocol.RankType.RankType_World:
+                    case global::com.quareno.got.protocol.RankType.PLAYER_POWER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Alliance:
+                    case global::com.quareno.got.protocol.RankType.LEGION_POWER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Duke:
+                    case global::com.quareno.got.protocol.RankType.PLAYER_KILL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Level:
+                    case global::com.quareno.got.protocol.RankType.LEGION_KILL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Honour:
+                    case global::com.quareno.got.protocol.RankType.ACTIVITY_SINGLE_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Sos_Person:
+                    case global::com.quareno.got.protocol.RankType.ACTIVITY_HELL_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Sos_Alliance:
+                    case global::com.quareno.got.protocol.RankType.ACTIVITY_DAILY_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Zero_Clock:
+                    case global::com.quareno.got.protocol.RankType.GUARD_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Diamond:
+                    case global::com.quareno.got.protocol.RankType.PEERAGE_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Gold:
+                    case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Wood:
+                    case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Product:
+                    case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Consume:
+                    case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE4:
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Rob:
+                    case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE5:
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Recon:
+                    case global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE6:
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Explorate:
+                    case global::com.quareno.got.protocol.RankType.GRAND_LORD_TOTAL_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_SoS_Distance:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Combat:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Alliance_HonorPoint:
+                    case global::com.quareno.got.protocol.RankType.COUNTRY_WAR_KILL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(19, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Duke_Contribution:
+                    case global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_HONOR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(20, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Hero_Glory:
+                    case global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_ROSE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(21, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Hero_Continuous_Glory:
+                    case global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_HONOR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(22, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Trap_Rob_Resource:
+                    case global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_ROSE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(23, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Trap_Exploration:
+                    case global::com.quareno.got.protocol.RankType.OVERLORD_WAR_KILL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(24, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_Trap_Avoid_Captured:
+                    case global::com.quareno.got.protocol.RankType.OVERLORD_WAR_LOSE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(25, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Alliance_Honour:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_YI:
                         global::ProtoBuf.ProtoWriter.WriteInt32(30, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Alliance_Power:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_JIA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(31, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Alliance_Kill:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_SUPER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(32, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Alliance_Contribution:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_YI:
                         global::ProtoBuf.ProtoWriter.WriteInt32(33, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Alliance_Gift:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_JIA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(34, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Alliance_Kill_All:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_SUPER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(35, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Alliance_Kill_UsBarbarian:
+                    case global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_YI:
                         global::ProtoBuf.ProtoWriter.WriteInt32(36, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Alliance_Kill_TheirBarbarian:
+                    case global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_JIA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(37, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Alliance_Kill_NormalPlayer:
+                    case global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_SUPER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(38, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Kingdom_Point:
+                    case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_YI:
                         global::ProtoBuf.ProtoWriter.WriteInt32(39, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Kingdom_KillTroop:
+                    case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_JIA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(40, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Kingdom_InjuredPercentage:
+                    case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_SUPER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(41, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_AllianceCopyTank_Kill:
+                    case global::com.quareno.got.protocol.RankType.LIGHT_KING_TRIAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(42, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_AllianceCopyTank_ActivityPoint:
+                    case global::com.quareno.got.protocol.RankType.NEW_LIGHT_KING_TRIAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(43, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_AllianceCopyTank_HealRate:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_POWER_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(44, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_AcrossServerDuke_Point:
+                    case global::com.quareno.got.protocol.RankType.PLAYER_POWER_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(45, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_AcrossServerDuke_Defence:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_YI:
                         global::ProtoBuf.ProtoWriter.WriteInt32(46, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_HalloWeen_Contribution:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_JIA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(47, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_HalloWeen_Loot:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_SUPER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(48, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_HalloWeen_Exploration:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_YI:
                         global::ProtoBuf.ProtoWriter.WriteInt32(49, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_HalloWeen_Destroy:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_JIA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(50, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_HalloWeen_Power:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_SUPER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(51, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_HalloWeen_LootResource:
+                    case global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_INFANTRYMAN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(52, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Raid_Kill:
+                    case global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_CAVALRY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(53, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Raid_AllHurtByBoss:
+                    case global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_PIKEMAN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(54, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Raid_AvgPassCopy:
+                    case global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_ALL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(55, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Raid_Double_Points:
+                    case global::com.quareno.got.protocol.RankType.TOTAL_PEERAGE_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(56, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Raid_Double_Contribution:
+                    case global::com.quareno.got.protocol.RankType.PRINCE_PEERAGE_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(57, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Raid_Double_Damage:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_CHARM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(58, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Christmas_All_Gift_Point:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_HISTORY_CHARM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(59, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Christmas_Useful_Gift_Point:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(60, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_CrossAllianceWar_Point:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(61, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_CrossAllianceWar_Destroy:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(62, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_Destroy:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(63, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_LootResource:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(64, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_Contribution:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(65, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_Point:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(66, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_Exploration:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(67, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_Captured_Count:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(68, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_Reclaim_KeyBuilding_Count:
+                    case global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_PLAYER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(69, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_KeyBuilding_Captured_Count:
+                    case global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_ALLIANCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(70, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_SpBuilding_Captured_Count:
+                    case global::com.quareno.got.protocol.RankType.PLAYER_LEVEL_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(71, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Wildingland_Damage:
+                    case global::com.quareno.got.protocol.RankType.PLAYER_CASTLE_LEVEL_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(72, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Wildingland_Defence:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_ENDLESS_MODE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(73, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Wildingland_AttackPointGrid:
+                    case global::com.quareno.got.protocol.RankType.FISHING_SCORE_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(74, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Wildingland_AttackPointPlayer:
+                    case global::com.quareno.got.protocol.RankType.FISHING_FISH_1_WEIGHT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(75, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Wildingland_Boss_Kill:
+                    case global::com.quareno.got.protocol.RankType.FISHING_FISH_2_WEIGHT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(76, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Wildingland_Hit:
+                    case global::com.quareno.got.protocol.RankType.FISHING_FISH_3_WEIGHT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(77, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_KinKingdomContest_About_Destroy:
+                    case global::com.quareno.got.protocol.RankType.FISHING_FISH_4_WEIGHT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(78, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_KinKingdomContest_SteelReward:
+                    case global::com.quareno.got.protocol.RankType.FISHING_FISH_5_WEIGHT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(79, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_KinKingdomContest_About_LootResource:
+                    case global::com.quareno.got.protocol.RankType.FISHING_FISH_6_WEIGHT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(80, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_KinKingdomContest_Exploration:
+                    case global::com.quareno.got.protocol.RankType.FISHING_FISH_7_WEIGHT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(81, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_KinKingdomContest_Point:
+                    case global::com.quareno.got.protocol.RankType.FISHING_FISH_8_WEIGHT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(82, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_KinKingdomContest_Contribution:
+                    case global::com.quareno.got.protocol.RankType.FISHING_FISH_9_WEIGHT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(83, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_SilverMineInvation_Point:
+                    case global::com.quareno.got.protocol.RankType.GLORY_ARENA_PLAYER_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(84, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_SilverMineInvation_Destroy:
+                    case global::com.quareno.got.protocol.RankType.WORLD_PVP_WAR_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(85, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_SilverMineInvation_Loot:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_RECEIVE_GIFT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(86, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_GrailWar_Point:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_DONATE_GIFT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(87, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_GrailWar_Destroy:
+                    case global::com.quareno.got.protocol.RankType.WILDING_ATTACK_ALLIANCE_POINT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(88, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_GrailWar_LootResource:
+                    case global::com.quareno.got.protocol.RankType.WORLD_AVA_JOIN_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(89, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_IWKKingdom_Points:
+                    case global::com.quareno.got.protocol.RankType.WORLD_KVK_JOIN_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(90, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_IWKKingdom_KillTroop:
+                    case global::com.quareno.got.protocol.RankType.WORLD_RTS_JOIN_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(91, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_IWKKingdom_LostTroop:
+                    case global::com.quareno.got.protocol.RankType.WORLD_GLORY_JOIN_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(92, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_CastleAllianceWar_Point:
+                    case global::com.quareno.got.protocol.RankType.WORLD_99_POWER_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(93, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_CastleAllianceWar_Destroy:
+                    case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_YI:
                         global::ProtoBuf.ProtoWriter.WriteInt32(94, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_CastleAllianceWar_LootResource:
+                    case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_JIA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(95, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Mine_Invasion_Alliance:
+                    case global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_SUPER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(96, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Mine_Invasion_Point:
+                    case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(97, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Mine_Invasion_Destroy:
+                    case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(98, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Mine_Invasion_Lootresource:
+                    case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(99, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Mine_Invasion_Exploration:
+                    case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND4:
                         global::ProtoBuf.ProtoWriter.WriteInt32(100, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_Mine_Invasion_Contribution:
+                    case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND5:
                         global::ProtoBuf.ProtoWriter.WriteInt32(101, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_WinterPartyEvent_Flower_Cnt:
+                    case global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND6:
                         global::ProtoBuf.ProtoWriter.WriteInt32(102, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_WinterPartyEvent_Firework_Cnt:
+                    case global::com.quareno.got.protocol.RankType.WORLD_GLORY_ARENA_JOIN_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(103, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_VAEvent_Killcnt:
+                    case global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TODAY_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(104, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_VAEvent_HonorCnt:
+                    case global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TOTAL_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(105, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_VAEvent_RallyCnt:
+                    case global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_PLAYER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(106, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_WSEvent_DestroyNum:
+                    case global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_ALLIANCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(107, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_WSEvent_PowerNum:
+                    case global::com.quareno.got.protocol.RankType.ALLIANCE_OVERALL_POWER_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(108, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_WSEvent_ContributeNum:
+                    case global::com.quareno.got.protocol.RankType.GAME_STACKING_DAILY_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(109, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_SXBattlePhase1_Loot:
+                    case global::com.quareno.got.protocol.RankType.GAME_STACKING_TOTAL_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(110, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_SXBattlePhase1_Recon:
+                    case global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_TOTAL_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(111, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_SXBattlePhase2_Loot:
+                    case global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_WORLD_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(112, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_SXBattlePhase2_Recon:
+                    case global::com.quareno.got.protocol.RankType.HEART_TREE_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(113, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_SXBattlePhase1AndPhase2:
+                    case global::com.quareno.got.protocol.RankType.FISHING_FISH_10_WEIGHT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(114, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_HiddenCombatPower:
+                    case global::com.quareno.got.protocol.RankType.FISHING_FISH_11_WEIGHT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(115, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_MaxRoleLv:
+                    case global::com.quareno.got.protocol.RankType.FISHING_FISH_12_WEIGHT_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(116, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_KeyBuildingOccupationRank:
+                    case global::com.quareno.got.protocol.RankType.FULL_CART_DAILY_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(117, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_CloudBattle_Total_Points:
+                    case global::com.quareno.got.protocol.RankType.FULL_CART_TOTAL_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(118, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_CloudBattle_Return_Resource:
+                    case global::com.quareno.got.protocol.RankType.SIENCE_GAMBLE_BOUNTY_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(119, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_CloudBattle_Loot_Resource:
+                    case global::com.quareno.got.protocol.RankType.HORSE_SEASON_TOTAL_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(120, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_CloudBattle_Meat_Resource:
+                    case global::com.quareno.got.protocol.RankType.HORSE_CHAMPION_TOTAL_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(121, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_CloudBattle_Destroy_Points:
+                    case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(122, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_CloudBattle_Exploration_Points:
+                    case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(123, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_IWKKingdom3_Points:
+                    case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(124, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_IWKKingdom3_KillTroop:
+                    case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_4:
                         global::ProtoBuf.ProtoWriter.WriteInt32(125, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_IWKKingdom3_LostTroop:
+                    case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_5:
                         global::ProtoBuf.ProtoWriter.WriteInt32(126, P_1);
                         break;
-                    case global::com.quareno.got.protocol.RankType.RankType_World_KingdomContest_LootResource:
+                    case global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(127, P_1);
                         break;
                     // Any value outside the mapping throws, for example an integer cast to
@@ -535,373 +535,373 @@ namespace com.quareno.got.protocol
                         switch (num2 = P_1.ReadInt32())
                         {
                             case 1:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World;
+                                enm = global::com.quareno.got.protocol.RankType.PLAYER_POWER;
                                 break;
                             case 2:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Alliance;
+                                enm = global::com.quareno.got.protocol.RankType.LEGION_POWER;
                                 break;
                             case 3:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Duke;
+                                enm = global::com.quareno.got.protocol.RankType.PLAYER_KILL;
                                 break;
                             case 4:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Level;
+                                enm = global::com.quareno.got.protocol.RankType.LEGION_KILL;
                                 break;
                             case 5:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Honour;
+                                enm = global::com.quareno.got.protocol.RankType.ACTIVITY_SINGLE_SCORE;
                                 break;
                             case 6:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Sos_Person;
+                                enm = global::com.quareno.got.protocol.RankType.ACTIVITY_HELL_SCORE;
                                 break;
                             case 7:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Sos_Alliance;
+                                enm = global::com.quareno.got.protocol.RankType.ACTIVITY_DAILY_SCORE;
                                 break;
                             case 8:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Zero_Clock;
+                                enm = global::com.quareno.got.protocol.RankType.GUARD_SCORE;
                                 break;
                             case 9:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Diamond;
+                                enm = global::com.quareno.got.protocol.RankType.PEERAGE_SCORE;
                                 break;
                             case 10:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Gold;
+                                enm = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE1;
                                 break;
                             case 11:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Wood;
+                                enm = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE2;
                                 break;
                             case 12:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Product;
+                                enm = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE3;
                                 break;
                             case 13:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Consume;
+                                enm = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE4;
                                 break;
                             case 14:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Rob;
+                                enm = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE5;
                                 break;
                             case 15:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Recon;
+                                enm = global::com.quareno.got.protocol.RankType.GRAND_LORD_STAGE6;
                                 break;
                             case 16:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Explorate;
+                                enm = global::com.quareno.got.protocol.RankType.GRAND_LORD_TOTAL_RANK;
                                 break;
                             case 17:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_SoS_Distance;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL;
                                 break;
                             case 18:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Combat;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE;
                                 break;
                             case 19:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Alliance_HonorPoint;
+                                enm = global::com.quareno.got.protocol.RankType.COUNTRY_WAR_KILL;
                                 break;
                             case 20:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Duke_Contribution;
+                                enm = global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_HONOR;
                                 break;
                             case 21:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Hero_Glory;
+                                enm = global::com.quareno.got.protocol.RankType.WHITE_WALKER_PLAYER_ROSE;
                                 break;
                             case 22:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Hero_Continuous_Glory;
+                                enm = global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_HONOR;
                                 break;
                             case 23:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Trap_Rob_Resource;
+                                enm = global::com.quareno.got.protocol.RankType.WHITE_WALKER_ALLIANCE_ROSE;
                                 break;
                             case 24:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Trap_Exploration;
+                                enm = global::com.quareno.got.protocol.RankType.OVERLORD_WAR_KILL;
                                 break;
                             case 25:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_Trap_Avoid_Captured;
+                                enm = global::com.quareno.got.protocol.RankType.OVERLORD_WAR_LOSE;
                                 break;
                             case 30:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Alliance_Honour;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_YI;
                                 break;
                             case 31:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Alliance_Power;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_JIA;
                                 break;
                             case 32:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Alliance_Kill;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_KILL_SUPER;
                                 break;
                             case 33:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Alliance_Contribution;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_YI;
                                 break;
                             case 34:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Alliance_Gift;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_JIA;
                                 break;
                             case 35:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Alliance_Kill_All;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_ALLIANCE_SCORE_SUPER;
                                 break;
                             case 36:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Alliance_Kill_UsBarbarian;
+                                enm = global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_YI;
                                 break;
                             case 37:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Alliance_Kill_TheirBarbarian;
+                                enm = global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_JIA;
                                 break;
                             case 38:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Alliance_Kill_NormalPlayer;
+                                enm = global::com.quareno.got.protocol.RankType.RTS_WAR_ALLIANCE_SCORE_SUPER;
                                 break;
                             case 39:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Kingdom_Point;
+                                enm = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_YI;
                                 break;
                             case 40:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Kingdom_KillTroop;
+                                enm = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_JIA;
                                 break;
                             case 41:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Kingdom_InjuredPercentage;
+                                enm = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYER_KILL_SUPER;
                                 break;
                             case 42:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_AllianceCopyTank_Kill;
+                                enm = global::com.quareno.got.protocol.RankType.LIGHT_KING_TRIAL;
                                 break;
                             case 43:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_AllianceCopyTank_ActivityPoint;
+                                enm = global::com.quareno.got.protocol.RankType.NEW_LIGHT_KING_TRIAL;
                                 break;
                             case 44:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_AllianceCopyTank_HealRate;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_POWER_SCORE;
                                 break;
                             case 45:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_AcrossServerDuke_Point;
+                                enm = global::com.quareno.got.protocol.RankType.PLAYER_POWER_SCORE;
                                 break;
                             case 46:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_AcrossServerDuke_Defence;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_YI;
                                 break;
                             case 47:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_HalloWeen_Contribution;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_JIA;
                                 break;
                             case 48:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_HalloWeen_Loot;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_REGULAR_PLAYER_KILL_SUPER;
                                 break;
                             case 49:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_HalloWeen_Exploration;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_YI;
                                 break;
                             case 50:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_HalloWeen_Destroy;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_JIA;
                                 break;
                             case 51:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_HalloWeen_Power;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYOFFS_PLAYER_KILL_SUPER;
                                 break;
                             case 52:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_HalloWeen_LootResource;
+                                enm = global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_INFANTRYMAN;
                                 break;
                             case 53:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Raid_Kill;
+                                enm = global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_CAVALRY;
                                 break;
                             case 54:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Raid_AllHurtByBoss;
+                                enm = global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_PIKEMAN;
                                 break;
                             case 55:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Raid_AvgPassCopy;
+                                enm = global::com.quareno.got.protocol.RankType.ARMS_REBEL_CAMP_ALL;
                                 break;
                             case 56:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Raid_Double_Points;
+                                enm = global::com.quareno.got.protocol.RankType.TOTAL_PEERAGE_SCORE;
                                 break;
                             case 57:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Raid_Double_Contribution;
+                                enm = global::com.quareno.got.protocol.RankType.PRINCE_PEERAGE_SCORE;
                                 break;
                             case 58:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Raid_Double_Damage;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_CHARM;
                                 break;
                             case 59:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Christmas_All_Gift_Point;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_HISTORY_CHARM;
                                 break;
                             case 60:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Christmas_Useful_Gift_Point;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_1;
                                 break;
                             case 61:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_CrossAllianceWar_Point;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_2;
                                 break;
                             case 62:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_CrossAllianceWar_Destroy;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_1_DIFFICULTY_3;
                                 break;
                             case 63:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_Destroy;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_1;
                                 break;
                             case 64:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_LootResource;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_2;
                                 break;
                             case 65:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_Contribution;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_2_DIFFICULTY_3;
                                 break;
                             case 66:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_Point;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_1;
                                 break;
                             case 67:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_Exploration;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_2;
                                 break;
                             case 68:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_Captured_Count;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_BOSS_3_DIFFICULTY_3;
                                 break;
                             case 69:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_Reclaim_KeyBuilding_Count;
+                                enm = global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_PLAYER;
                                 break;
                             case 70:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_KeyBuilding_Captured_Count;
+                                enm = global::com.quareno.got.protocol.RankType.OLD_PLAYER_DRAGON_INVADE_ALLIANCE;
                                 break;
                             case 71:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_RoyalBattle_SpBuilding_Captured_Count;
+                                enm = global::com.quareno.got.protocol.RankType.PLAYER_LEVEL_RANK;
                                 break;
                             case 72:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Wildingland_Damage;
+                                enm = global::com.quareno.got.protocol.RankType.PLAYER_CASTLE_LEVEL_RANK;
                                 break;
                             case 73:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Wildingland_Defence;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_SECRET_ENDLESS_MODE;
                                 break;
                             case 74:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Wildingland_AttackPointGrid;
+                                enm = global::com.quareno.got.protocol.RankType.FISHING_SCORE_RANK;
                                 break;
                             case 75:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Wildingland_AttackPointPlayer;
+                                enm = global::com.quareno.got.protocol.RankType.FISHING_FISH_1_WEIGHT_RANK;
                                 break;
                             case 76:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Wildingland_Boss_Kill;
+                                enm = global::com.quareno.got.protocol.RankType.FISHING_FISH_2_WEIGHT_RANK;
                                 break;
                             case 77:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Wildingland_Hit;
+                                enm = global::com.quareno.got.protocol.RankType.FISHING_FISH_3_WEIGHT_RANK;
                                 break;
                             case 78:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_KinKingdomContest_About_Destroy;
+                                enm = global::com.quareno.got.protocol.RankType.FISHING_FISH_4_WEIGHT_RANK;
                                 break;
                             case 79:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_KinKingdomContest_SteelReward;
+                                enm = global::com.quareno.got.protocol.RankType.FISHING_FISH_5_WEIGHT_RANK;
                                 break;
                             case 80:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_KinKingdomContest_About_LootResource;
+                                enm = global::com.quareno.got.protocol.RankType.FISHING_FISH_6_WEIGHT_RANK;
                                 break;
                             case 81:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_KinKingdomContest_Exploration;
+                                enm = global::com.quareno.got.protocol.RankType.FISHING_FISH_7_WEIGHT_RANK;
                                 break;
                             case 82:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_KinKingdomContest_Point;
+                                enm = global::com.quareno.got.protocol.RankType.FISHING_FISH_8_WEIGHT_RANK;
                                 break;
                             case 83:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_KinKingdomContest_Contribution;
+                                enm = global::com.quareno.got.protocol.RankType.FISHING_FISH_9_WEIGHT_RANK;
                                 break;
                             case 84:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_SilverMineInvation_Point;
+                                enm = global::com.quareno.got.protocol.RankType.GLORY_ARENA_PLAYER_SCORE;
                                 break;
                             case 85:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_SilverMineInvation_Destroy;
+                                enm = global::com.quareno.got.protocol.RankType.WORLD_PVP_WAR_SCORE;
                                 break;
                             case 86:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_SilverMineInvation_Loot;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_PLAYER_RECEIVE_GIFT_RANK;
                                 break;
                             case 87:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_GrailWar_Point;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_WAR_DONATE_GIFT_RANK;
                                 break;
                             case 88:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_GrailWar_Destroy;
+                                enm = global::com.quareno.got.protocol.RankType.WILDING_ATTACK_ALLIANCE_POINT_RANK;
                                 break;
                             case 89:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_GrailWar_LootResource;
+                                enm = global::com.quareno.got.protocol.RankType.WORLD_AVA_JOIN_RANK;
                                 break;
                             case 90:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_IWKKingdom_Points;
+                                enm = global::com.quareno.got.protocol.RankType.WORLD_KVK_JOIN_RANK;
                                 break;
                             case 91:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_IWKKingdom_KillTroop;
+                                enm = global::com.quareno.got.protocol.RankType.WORLD_RTS_JOIN_RANK;
                                 break;
                             case 92:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_IWKKingdom_LostTroop;
+                                enm = global::com.quareno.got.protocol.RankType.WORLD_GLORY_JOIN_RANK;
                                 break;
                             case 93:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_CastleAllianceWar_Point;
+                                enm = global::com.quareno.got.protocol.RankType.WORLD_99_POWER_RANK;
                                 break;
                             case 94:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_CastleAllianceWar_Destroy;
+                                enm = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_YI;
                                 break;
                             case 95:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_CastleAllianceWar_LootResource;
+                                enm = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_JIA;
                                 break;
                             case 96:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Mine_Invasion_Alliance;
+                                enm = global::com.quareno.got.protocol.RankType.RTS_WAR_PLAYOFFS_PLAYER_KILL_SUPER;
                                 break;
                             case 97:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Mine_Invasion_Point;
+                                enm = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND1;
                                 break;
                             case 98:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Mine_Invasion_Destroy;
+                                enm = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND2;
                                 break;
                             case 99:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Mine_Invasion_Lootresource;
+                                enm = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND3;
                                 break;
                             case 100:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Mine_Invasion_Exploration;
+                                enm = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND4;
                                 break;
                             case 101:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_Mine_Invasion_Contribution;
+                                enm = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND5;
                                 break;
                             case 102:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_WinterPartyEvent_Flower_Cnt;
+                                enm = global::com.quareno.got.protocol.RankType.SPECIAL_FIREWORK_ROUND6;
                                 break;
                             case 103:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_WinterPartyEvent_Firework_Cnt;
+                                enm = global::com.quareno.got.protocol.RankType.WORLD_GLORY_ARENA_JOIN_RANK;
                                 break;
                             case 104:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_VAEvent_Killcnt;
+                                enm = global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TODAY_RANK;
                                 break;
                             case 105:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_VAEvent_HonorCnt;
+                                enm = global::com.quareno.got.protocol.RankType.ACROSS_NORTH_TOTAL_RANK;
                                 break;
                             case 106:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_VAEvent_RallyCnt;
+                                enm = global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_PLAYER;
                                 break;
                             case 107:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_WSEvent_DestroyNum;
+                                enm = global::com.quareno.got.protocol.RankType.WORLD_OLD_PLAYER_DRAGON_INVADE_ALLIANCE;
                                 break;
                             case 108:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_WSEvent_PowerNum;
+                                enm = global::com.quareno.got.protocol.RankType.ALLIANCE_OVERALL_POWER_SCORE;
                                 break;
                             case 109:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_WSEvent_ContributeNum;
+                                enm = global::com.quareno.got.protocol.RankType.GAME_STACKING_DAILY_RANK;
                                 break;
                             case 110:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_SXBattlePhase1_Loot;
+                                enm = global::com.quareno.got.protocol.RankType.GAME_STACKING_TOTAL_RANK;
                                 break;
                             case 111:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_SXBattlePhase1_Recon;
+                                enm = global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_TOTAL_RANK;
                                 break;
                             case 112:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_SXBattlePhase2_Loot;
+                                enm = global::com.quareno.got.protocol.RankType.ICE_FIRE_BATTLE_WORLD_RANK;
                                 break;
                             case 113:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_SXBattlePhase2_Recon;
+                                enm = global::com.quareno.got.protocol.RankType.HEART_TREE_RANK;
                                 break;
                             case 114:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_SXBattlePhase1AndPhase2;
+                                enm = global::com.quareno.got.protocol.RankType.FISHING_FISH_10_WEIGHT_RANK;
                                 break;
                             case 115:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_HiddenCombatPower;
+                                enm = global::com.quareno.got.protocol.RankType.FISHING_FISH_11_WEIGHT_RANK;
                                 break;
                             case 116:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_MaxRoleLv;
+                                enm = global::com.quareno.got.protocol.RankType.FISHING_FISH_12_WEIGHT_RANK;
                                 break;
                             case 117:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_KeyBuildingOccupationRank;
+                                enm = global::com.quareno.got.protocol.RankType.FULL_CART_DAILY_RANK;
                                 break;
                             case 118:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_CloudBattle_Total_Points;
+                                enm = global::com.quareno.got.protocol.RankType.FULL_CART_TOTAL_RANK;
                                 break;
                             case 119:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_CloudBattle_Return_Resource;
+                                enm = global::com.quareno.got.protocol.RankType.SIENCE_GAMBLE_BOUNTY_RANK;
                                 break;
                             case 120:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_CloudBattle_Loot_Resource;
+                                enm = global::com.quareno.got.protocol.RankType.HORSE_SEASON_TOTAL_RANK;
                                 break;
                             case 121:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_CloudBattle_Meat_Resource;
+                                enm = global::com.quareno.got.protocol.RankType.HORSE_CHAMPION_TOTAL_RANK;
                                 break;
                             case 122:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_CloudBattle_Destroy_Points;
+                                enm = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_1;
                                 break;
                             case 123:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_CloudBattle_Exploration_Points;
+                                enm = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_2;
                                 break;
                             case 124:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_IWKKingdom3_Points;
+                                enm = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_3;
                                 break;
                             case 125:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_IWKKingdom3_KillTroop;
+                                enm = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_4;
                                 break;
                             case 126:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_IWKKingdom3_LostTroop;
+                                enm = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_DAMAGE_5;
                                 break;
                             case 127:
-                                enm = global::com.quareno.got.protocol.RankType.RankType_World_KingdomContest_LootResource;
+                                enm = global::com.quareno.got.protocol.RankType.WINTERFELL_TRIAL_ALLIANCE_TOTAL_DAMAGE;
                                 break;
                             // An unmapped number throws instead of being stored as a raw enum
                             // value. This includes 0, 26 to 29 and anything above 127.
@@ -1040,20 +1040,20 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.WildingAttackDefenseStatus enm;
             // WA_Normal is omitted from the wire. WA_Damage and WA_Complete each cost two bytes:
             // header 0x08 ((1 << 3) | 0) and the value 2 or 3.
-            if (global::com.quareno.got.protocol.WildingAttackDefenseStatus.WA_Normal != (enm = P_0.status))
+            if (global::com.quareno.got.protocol.WildingAttackDefenseStatus.WILDING_ATTACK_DEFENSE_STATUS_RESISTANCE != (enm = P_0.status))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 // The wire numbers 1, 2 and 3 are fixed by this mapping. Renumbering the enum does
                 // not change them, but editing these cases does.
                 switch (enm)
                 {
-                    case global::com.quareno.got.protocol.WildingAttackDefenseStatus.WA_Normal:
+                    case global::com.quareno.got.protocol.WildingAttackDefenseStatus.WILDING_ATTACK_DEFENSE_STATUS_RESISTANCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case global::com.quareno.got.protocol.WildingAttackDefenseStatus.WA_Damage:
+                    case global::com.quareno.got.protocol.WildingAttackDefenseStatus.WILDING_ATTACK_DEFENSE_STATUS_FAIL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
-                    case global::com.quareno.got.protocol.WildingAttackDefenseStatus.WA_Complete:
+                    case global::com.quareno.got.protocol.WildingAttackDefenseStatus.WILDING_ATTACK_DEFENSE_STATUS_SUCCESS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
                     // A status outside the three mapped values throws before anything after the

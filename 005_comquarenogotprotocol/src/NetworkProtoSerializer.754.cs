@@ -37,13 +37,13 @@ namespace com.quareno.got.protocol
             switch (statusValue)
             {
               case 1:
-                status = WildingAttackDefenseStatus.WADS_Review;
+                status = WildingAttackDefenseStatus.WILDING_ATTACK_DEFENSE_STATUS_RESISTANCE;
                 break;
               case 2:
-                status = WildingAttackDefenseStatus.WADS_Defense;
+                status = WildingAttackDefenseStatus.WILDING_ATTACK_DEFENSE_STATUS_FAIL;
                 break;
               case 3:
-                status = WildingAttackDefenseStatus.WADS_End;
+                status = WildingAttackDefenseStatus.WILDING_ATTACK_DEFENSE_STATUS_SUCCESS;
                 break;
               default:
                 reader.ThrowEnumException(typeof (WildingAttackDefenseStatus), statusValue);
@@ -93,13 +93,13 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (obj)
       {
-        case WildingAttackDefenseStatus.WADS_Review:
+        case WildingAttackDefenseStatus.WILDING_ATTACK_DEFENSE_STATUS_RESISTANCE:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case WildingAttackDefenseStatus.WADS_Defense:
+        case WildingAttackDefenseStatus.WILDING_ATTACK_DEFENSE_STATUS_FAIL:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case WildingAttackDefenseStatus.WADS_End:
+        case WildingAttackDefenseStatus.WILDING_ATTACK_DEFENSE_STATUS_SUCCESS:
           ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -118,11 +118,11 @@ namespace com.quareno.got.protocol
       switch (value)
       {
         case 1:
-          return WildingAttackDefenseStatus.WADS_Review;
+          return WildingAttackDefenseStatus.WILDING_ATTACK_DEFENSE_STATUS_RESISTANCE;
         case 2:
-          return WildingAttackDefenseStatus.WADS_Defense;
+          return WildingAttackDefenseStatus.WILDING_ATTACK_DEFENSE_STATUS_FAIL;
         case 3:
-          return WildingAttackDefenseStatus.WADS_End;
+          return WildingAttackDefenseStatus.WILDING_ATTACK_DEFENSE_STATUS_SUCCESS;
         default:
           reader.ThrowEnumException(typeof (WildingAttackDefenseStatus), value);
           return default (WildingAttackDefenseStatus);
@@ -517,18 +517,18 @@ namespace com.quareno.got.protocol
       // WAPS_OutOfControl is never sent, so a reader gets it back only if the receiving instance
       // already holds that value. The states that are sent go out as wire values 2 and 3, and any
       // enum value outside the three known members throws.
-      if (playerStatus != WildingAttackPlayerStatus.WAPS_OutOfControl)
+      if (playerStatus != WildingAttackPlayerStatus.WILDING_ATTACK_PLAYER_STATUS_INELIGIBILITY)
       {
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         switch (playerStatus)
         {
-          case WildingAttackPlayerStatus.WAPS_OutOfControl:
+          case WildingAttackPlayerStatus.WILDING_ATTACK_PLAYER_STATUS_INELIGIBILITY:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case WildingAttackPlayerStatus.WAPS_InControl:
+          case WildingAttackPlayerStatus.WILDING_ATTACK_PLAYER_STATUS_BATTLE:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case WildingAttackPlayerStatus.WAPS_Die:
+          case WildingAttackPlayerStatus.WILDING_ATTACK_PLAYER_STATUS_ELIMINATE:
             ProtoWriter.WriteInt32(3, writer);
             break;
           default:
@@ -694,13 +694,13 @@ namespace com.quareno.got.protocol
             switch (statusValue)
             {
               case 1:
-                playerStatus = WildingAttackPlayerStatus.WAPS_OutOfControl;
+                playerStatus = WildingAttackPlayerStatus.WILDING_ATTACK_PLAYER_STATUS_INELIGIBILITY;
                 break;
               case 2:
-                playerStatus = WildingAttackPlayerStatus.WAPS_InControl;
+                playerStatus = WildingAttackPlayerStatus.WILDING_ATTACK_PLAYER_STATUS_BATTLE;
                 break;
               case 3:
-                playerStatus = WildingAttackPlayerStatus.WAPS_Die;
+                playerStatus = WildingAttackPlayerStatus.WILDING_ATTACK_PLAYER_STATUS_ELIMINATE;
                 break;
               default:
                 reader.ThrowEnumException(typeof (WildingAttackPlayerStatus), statusValue);

@@ -127,16 +127,16 @@ namespace com.quareno.got.protocol
       // Off is compared here instead of the type's default, so Off is never put on the wire. A
       // reader that finds no field 3 keeps whatever status the instance already held. For a
       // freshly created instance, that is the enum's default value.
-      if(instance.status != global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_Off) {
+      if(instance.status != global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WILDING_ATTACK_OPENING_CONDITIONS_PLAYER_STATUS_1) {
         pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
         switch(instance.status) {
-          case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_Off:
+          case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WILDING_ATTACK_OPENING_CONDITIONS_PLAYER_STATUS_1:
             pb::ProtoWriter.WriteInt32((int)1, writer);
             break;
-          case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_InBattle:
+          case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WILDING_ATTACK_OPENING_CONDITIONS_PLAYER_STATUS_2:
             pb::ProtoWriter.WriteInt32((int)2, writer);
             break;
-          case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_InBattle2:
+          case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WILDING_ATTACK_OPENING_CONDITIONS_PLAYER_STATUS_3:
             pb::ProtoWriter.WriteInt32((int)3, writer);
             break;
           default:
@@ -173,13 +173,13 @@ namespace com.quareno.got.protocol
           int value = reader.ReadInt32();
           switch (value) {
             case 1:
-              status = global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_Off;
+              status = global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WILDING_ATTACK_OPENING_CONDITIONS_PLAYER_STATUS_1;
               break;
             case 2:
-              status = global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_InBattle;
+              status = global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WILDING_ATTACK_OPENING_CONDITIONS_PLAYER_STATUS_2;
               break;
             case 3:
-              status = global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_InBattle2;
+              status = global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WILDING_ATTACK_OPENING_CONDITIONS_PLAYER_STATUS_3;
               break;
             default:
               reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus), value);
@@ -207,13 +207,13 @@ namespace com.quareno.got.protocol
     private static void Write(global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus obj, pb::ProtoWriter writer) {
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       switch(obj) {
-        case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_Off:
+        case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WILDING_ATTACK_OPENING_CONDITIONS_PLAYER_STATUS_1:
           pb::ProtoWriter.WriteInt32((int)1, writer);
           break;
-        case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_InBattle:
+        case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WILDING_ATTACK_OPENING_CONDITIONS_PLAYER_STATUS_2:
           pb::ProtoWriter.WriteInt32((int)2, writer);
           break;
-        case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_InBattle2:
+        case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WILDING_ATTACK_OPENING_CONDITIONS_PLAYER_STATUS_3:
           pb::ProtoWriter.WriteInt32((int)3, writer);
           break;
         default:
@@ -230,11 +230,11 @@ namespace com.quareno.got.protocol
       int num = reader.ReadInt32();
       switch (num) {
         case 1:
-          return global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_Off;
+          return global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WILDING_ATTACK_OPENING_CONDITIONS_PLAYER_STATUS_1;
         case 2:
-          return global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_InBattle;
+          return global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WILDING_ATTACK_OPENING_CONDITIONS_PLAYER_STATUS_2;
         case 3:
-          return global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_InBattle2;
+          return global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WILDING_ATTACK_OPENING_CONDITIONS_PLAYER_STATUS_3;
         default:
           reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus), num);
           return default(global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus);
@@ -247,13 +247,13 @@ namespace com.quareno.got.protocol
     private static void Write(global::com.quareno.got.protocol.WildingAttackPlayerStatus obj, pb::ProtoWriter writer) {
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       switch(obj) {
-        case global::com.quareno.got.protocol.WildingAttackPlayerStatus.WildingAttackPlayerStatus_Off:
+        case global::com.quareno.got.protocol.WildingAttackPlayerStatus.WILDING_ATTACK_PLAYER_STATUS_INELIGIBILITY:
           pb::ProtoWriter.WriteInt32((int)1, writer);
           break;
-        case global::com.quareno.got.protocol.WildingAttackPlayerStatus.WildingAttackPlayerStatus_InBattle:
+        case global::com.quareno.got.protocol.WildingAttackPlayerStatus.WILDING_ATTACK_PLAYER_STATUS_BATTLE:
           pb::ProtoWriter.WriteInt32((int)2, writer);
           break;
-        case global::com.quareno.got.protocol.WildingAttackPlayerStatus.WildingAttackPlayerStatus_InBattle2:
+        case global::com.quareno.got.protocol.WildingAttackPlayerStatus.WILDING_ATTACK_PLAYER_STATUS_ELIMINATE:
           pb::ProtoWriter.WriteInt32((int)3, writer);
           break;
         default:
@@ -266,11 +266,11 @@ namespace com.quareno.got.protocol
       int num = reader.ReadInt32();
       switch (num) {
         case 1:
-          return global::com.quareno.got.protocol.WildingAttackPlayerStatus.WildingAttackPlayerStatus_Off;
+          return global::com.quareno.got.protocol.WildingAttackPlayerStatus.WILDING_ATTACK_PLAYER_STATUS_INELIGIBILITY;
         case 2:
-          return global::com.quareno.got.protocol.WildingAttackPlayerStatus.WildingAttackPlayerStatus_InBattle;
+          return global::com.quareno.got.protocol.WildingAttackPlayerStatus.WILDING_ATTACK_PLAYER_STATUS_BATTLE;
         case 3:
-          return global::com.quareno.got.protocol.WildingAttackPlayerStatus.WildingAttackPlayerStatus_InBattle2;
+          return global::com.quareno.got.protocol.WildingAttackPlayerStatus.WILDING_ATTACK_PLAYER_STATUS_ELIMINATE;
         default:
           reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.WildingAttackPlayerStatus), num);
           return default(global::com.quareno.got.protocol.WildingAttackPlayerStatus);
@@ -533,16 +533,16 @@ namespace com.quareno.got.protocol
       }
       // Locked maps to wire value 0, the protobuf default, so it is omitted. Only Lock (1) and
       // Unlock (2) produce field 10.
-      if(instance.state != global::com.quareno.got.protocol.WinterfellBossState.WinterfellBossState_Locked) {
+      if(instance.state != global::com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_NOT_SUMMONED) {
         pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Variant, writer);
         switch(instance.state) {
-          case global::com.quareno.got.protocol.WinterfellBossState.WinterfellBossState_Locked:
+          case global::com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_NOT_SUMMONED:
             pb::ProtoWriter.WriteInt32((int)0, writer);
             break;
-          case global::com.quareno.got.protocol.WinterfellBossState.WinterfellBossState_Lock:
+          case global::com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_ACTIVE:
             pb::ProtoWriter.WriteInt32((int)1, writer);
             break;
-          case global::com.quareno.got.protocol.WinterfellBossState.WinterfellBossState_Unlock:
+          case global::com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_FINISHED:
             pb::ProtoWriter.WriteInt32((int)2, writer);
             break;
           default:

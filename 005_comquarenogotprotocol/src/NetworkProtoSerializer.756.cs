@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
             global::System.Int32 _r0;
             // This is only a scratch value for the enum mapping below. It reaches P_0 only when
             // field 10 is present, so a message without field 10 leaves state unchanged.
-            var _sw0_ = WinterfellBossState.DEAD;
+            var _sw0_ = WinterfellBossState.WINTERFELL_BOSS_NOT_SUMMONED;
             while ((_r0 = P_1.ReadFieldHeader()) > 0)
             {
                 switch (_r0)
@@ -143,13 +143,13 @@ namespace com.quareno.got.protocol
                                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.WinterfellBossState), _r9);
                                 break;
                             case 0:
-                                _sw0_ = WinterfellBossState.DEAD;
+                                _sw0_ = WinterfellBossState.WINTERFELL_BOSS_NOT_SUMMONED;
                                 break;
                             case 1:
-                                _sw0_ = WinterfellBossState.SPAWNED;
+                                _sw0_ = WinterfellBossState.WINTERFELL_BOSS_ACTIVE;
                                 break;
                             case 2:
-                                _sw0_ = WinterfellBossState.SEALED;
+                                _sw0_ = WinterfellBossState.WINTERFELL_BOSS_FINISHED;
                                 break;
                         }
                         // The mapped value is stored on the instance. A repeated field 10
@@ -359,13 +359,13 @@ namespace com.quareno.got.protocol
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
                     break;
-                case WinterfellBossState.DEAD:
+                case WinterfellBossState.WINTERFELL_BOSS_NOT_SUMMONED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case WinterfellBossState.SPAWNED:
+                case WinterfellBossState.WINTERFELL_BOSS_ACTIVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case WinterfellBossState.SEALED:
+                case WinterfellBossState.WINTERFELL_BOSS_FINISHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
             }
@@ -385,13 +385,13 @@ namespace com.quareno.got.protocol
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.WinterfellBossState), _r0);
                     // ThrowEnumException throws, so this return only satisfies the rule that every
                     // path returns a value.
-                    return WinterfellBossState.DEAD;
+                    return WinterfellBossState.WINTERFELL_BOSS_NOT_SUMMONED;
                 case 0:
-                    return WinterfellBossState.DEAD;
+                    return WinterfellBossState.WINTERFELL_BOSS_NOT_SUMMONED;
                 case 1:
-                    return WinterfellBossState.SPAWNED;
+                    return WinterfellBossState.WINTERFELL_BOSS_ACTIVE;
                 case 2:
-                    return WinterfellBossState.SEALED;
+                    return WinterfellBossState.WINTERFELL_BOSS_FINISHED;
             }
         }
         private static void Write(WinterfellBossUpdateStatus P_0, global::ProtoBuf.ProtoWriter P_1)
@@ -402,15 +402,15 @@ namespace com.quareno.got.protocol
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
                     break;
-                case WinterfellBossUpdateStatus.DEAD:
+                case WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_UNKNOWN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case WinterfellBossUpdateStatus.ALIVE:
+                case WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
                 // REMOVED is sent as 3. Wire value 2 has no member, so reading 2 throws in the
                 // Read below, and no member ever writes it.
-                case WinterfellBossUpdateStatus.REMOVED:
+                case WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_FINISHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
             }
@@ -423,14 +423,14 @@ namespace com.quareno.got.protocol
             {
                 default:
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.WinterfellBossUpdateStatus), _r0);
-                    return WinterfellBossUpdateStatus.DEAD;
+                    return WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_UNKNOWN;
                 case 0:
-                    return WinterfellBossUpdateStatus.DEAD;
+                    return WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_UNKNOWN;
                 case 1:
-                    return WinterfellBossUpdateStatus.ALIVE;
+                    return WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_OPEN;
                 // There is no case 2, matching the writer above.
                 case 3:
-                    return WinterfellBossUpdateStatus.REMOVED;
+                    return WinterfellBossUpdateStatus.WINTERFELL_BOSS_UPDATE_FINISHED;
             }
         }
         private static void Write(WinterFellItemStatus P_0, global::ProtoBuf.ProtoWriter P_1)
@@ -441,13 +441,13 @@ namespace com.quareno.got.protocol
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
                     break;
-                case WinterFellItemStatus.CANCELED:
+                case WinterFellItemStatus.WINTER_FELL_ITEM_NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case WinterFellItemStatus.INITIALIZE:
+                case WinterFellItemStatus.WINTER_FELL_ITEM_PICK_UP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case WinterFellItemStatus.OPEN_NEW:
+                case WinterFellItemStatus.WINTER_FELL_ITEM_TRANSPORT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
             }
@@ -461,13 +461,13 @@ namespace com.quareno.got.protocol
             {
                 default:
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.WinterFellItemStatus), _r0);
-                    return WinterFellItemStatus.CANCELED;
+                    return WinterFellItemStatus.WINTER_FELL_ITEM_NONE;
                 case 0:
-                    return WinterFellItemStatus.CANCELED;
+                    return WinterFellItemStatus.WINTER_FELL_ITEM_NONE;
                 case 1:
-                    return WinterFellItemStatus.INITIALIZE;
+                    return WinterFellItemStatus.WINTER_FELL_ITEM_PICK_UP;
                 case 2:
-                    return WinterFellItemStatus.OPEN_NEW;
+                    return WinterFellItemStatus.WINTER_FELL_ITEM_TRANSPORT;
             }
         }
         /// <summary>
@@ -595,19 +595,19 @@ namespace com.quareno.got.protocol
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
                     break;
-                case WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_DEATH:
+                case WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_UNKNOWN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_REMOVE_ARMY:
+                case WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_BATTLE_FAILED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_COMPENSATION:
+                case WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_ASSEMBLY_CANCELLED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_INVALID_PRESET_ITEM:
+                case WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_TARGET_DISAPPEARED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_INVALID_ITEM_GRID:
+                case WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_MARCH_RECALLED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
             }
@@ -623,17 +623,17 @@ namespace com.quareno.got.protocol
             {
                 default:
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.WinterfellTrialItemRefundReason), _r0);
-                    return WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_DEATH;
+                    return WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_UNKNOWN;
                 case 0:
-                    return WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_DEATH;
+                    return WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_UNKNOWN;
                 case 1:
-                    return WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_REMOVE_ARMY;
+                    return WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_BATTLE_FAILED;
                 case 2:
-                    return WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_COMPENSATION;
+                    return WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_ASSEMBLY_CANCELLED;
                 case 3:
-                    return WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_INVALID_PRESET_ITEM;
+                    return WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_TARGET_DISAPPEARED;
                 case 4:
-                    return WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_INVALID_ITEM_GRID;
+                    return WinterfellTrialItemRefundReason.WINTERFELL_TRIAL_ITEM_REFUND_REASON_MARCH_RECALLED;
             }
         }
         /// <summary>

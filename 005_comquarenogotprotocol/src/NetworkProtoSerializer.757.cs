@@ -321,7 +321,7 @@ namespace com.quareno.got.protocol
         // NPC_CRYSTAL_SMALL counts as the default and is not written, even though its wire number
         // is 1. On read, an absent field 8 leaves type as the object already holds it. Changing
         // which member is the default means changing this test as well.
-        if (type != global::com.quareno.got.protocol.NPCType.NPC_CRYSTAL_SMALL)
+        if (type != global::com.quareno.got.protocol.NPCType.Mine)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             // The wire number of each member is fixed by this table, not taken from the enum's
@@ -329,88 +329,88 @@ namespace com.quareno.got.protocol
             // Numbers 11 and 12 have no member on either side.
             switch (type)
             {
-                case global::com.quareno.got.protocol.NPCType.NPC_CRYSTAL_SMALL:
+                case global::com.quareno.got.protocol.NPCType.Mine:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.NPC_CRYSTAL_MIDDLE:
+                case global::com.quareno.got.protocol.NPCType.Creature:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.NPC_CRYSTAL_LARGE:
+                case global::com.quareno.got.protocol.NPCType.Rebel:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.NPC_CAMP1:
+                case global::com.quareno.got.protocol.NPCType.RebelCamp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.NPC_CAMP2:
+                case global::com.quareno.got.protocol.NPCType.DragonCamp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.NPC_CAMP3:
+                case global::com.quareno.got.protocol.NPCType.AllianceMapFlag:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.NPC_CAMP4:
+                case global::com.quareno.got.protocol.NPCType.AllianceMapFlagLandOccupation:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.NPC_S_CAMP1:
+                case global::com.quareno.got.protocol.NPCType.LightKingBoss:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.NPC_S_CAMP2:
+                case global::com.quareno.got.protocol.NPCType.MonsterNianCamp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.NPC_S_CAMP3:
+                case global::com.quareno.got.protocol.NPCType.NavalWarShipWreck:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.MONSTER:
+                case global::com.quareno.got.protocol.NPCType.WarriroRebelCamp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.SOLDIER_RESOURCE:
+                case global::com.quareno.got.protocol.NPCType.ArmsRebelCamp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.RESOURCE:
+                case global::com.quareno.got.protocol.NPCType.ResourceDepository:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.CALLTRAP:
+                case global::com.quareno.got.protocol.NPCType.AllianceGuard:
                     global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.DECOY:
+                case global::com.quareno.got.protocol.NPCType.AssemblyCampsite:
                     global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.MATCHMAKER:
+                case global::com.quareno.got.protocol.NPCType.AllianceCampBoss:
                     global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.EVENT1:
+                case global::com.quareno.got.protocol.NPCType.KvkMiracleCamp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.EVENT2:
+                case global::com.quareno.got.protocol.NPCType.BountyTask:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.EVENT3:
+                case global::com.quareno.got.protocol.NPCType.PreciousDeposits:
                     global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.LIGHT_CASTLE:
+                case global::com.quareno.got.protocol.NPCType.SevenGodTrials:
                     global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.UNDEAD_CASTLE:
+                case global::com.quareno.got.protocol.NPCType.WildMan:
                     global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.SOUTH_CASTLE:
+                case global::com.quareno.got.protocol.NPCType.BountyPlusEventCamp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.NORTH_CASTLE:
+                case global::com.quareno.got.protocol.NPCType.BountyPlusEventRelief:
                     global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.MONSTER_BURY:
+                case global::com.quareno.got.protocol.NPCType.DragonCamp_1:
                     global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.MONSTER_MALL:
+                case global::com.quareno.got.protocol.NPCType.TrialCamp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.MONSTER_CAMP:
+                case global::com.quareno.got.protocol.NPCType.TrialCampBoss:
                     global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.MONSTER_GATE:
+                case global::com.quareno.got.protocol.NPCType.AncientDragonCamp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                     break;
-                case global::com.quareno.got.protocol.NPCType.MONSTER_SLAVE:
+                case global::com.quareno.got.protocol.NPCType.MarchAltar:
                     global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                     break;
                 // A member missing from this table, or a cast integer that is no member, throws
@@ -548,88 +548,88 @@ namespace com.quareno.got.protocol
                     switch (rawType)
                     {
                         case 1:
-                            type = global::com.quareno.got.protocol.NPCType.NPC_CRYSTAL_SMALL;
+                            type = global::com.quareno.got.protocol.NPCType.Mine;
                             break;
                         case 2:
-                            type = global::com.quareno.got.protocol.NPCType.NPC_CRYSTAL_MIDDLE;
+                            type = global::com.quareno.got.protocol.NPCType.Creature;
                             break;
                         case 3:
-                            type = global::com.quareno.got.protocol.NPCType.NPC_CRYSTAL_LARGE;
+                            type = global::com.quareno.got.protocol.NPCType.Rebel;
                             break;
                         case 4:
-                            type = global::com.quareno.got.protocol.NPCType.NPC_CAMP1;
+                            type = global::com.quareno.got.protocol.NPCType.RebelCamp;
                             break;
                         case 5:
-                            type = global::com.quareno.got.protocol.NPCType.NPC_CAMP2;
+                            type = global::com.quareno.got.protocol.NPCType.DragonCamp;
                             break;
                         case 6:
-                            type = global::com.quareno.got.protocol.NPCType.NPC_CAMP3;
+                            type = global::com.quareno.got.protocol.NPCType.AllianceMapFlag;
                             break;
                         case 7:
-                            type = global::com.quareno.got.protocol.NPCType.NPC_CAMP4;
+                            type = global::com.quareno.got.protocol.NPCType.AllianceMapFlagLandOccupation;
                             break;
                         case 8:
-                            type = global::com.quareno.got.protocol.NPCType.NPC_S_CAMP1;
+                            type = global::com.quareno.got.protocol.NPCType.LightKingBoss;
                             break;
                         case 9:
-                            type = global::com.quareno.got.protocol.NPCType.NPC_S_CAMP2;
+                            type = global::com.quareno.got.protocol.NPCType.MonsterNianCamp;
                             break;
                         case 10:
-                            type = global::com.quareno.got.protocol.NPCType.NPC_S_CAMP3;
+                            type = global::com.quareno.got.protocol.NPCType.NavalWarShipWreck;
                             break;
                         case 13:
-                            type = global::com.quareno.got.protocol.NPCType.MONSTER;
+                            type = global::com.quareno.got.protocol.NPCType.WarriroRebelCamp;
                             break;
                         case 14:
-                            type = global::com.quareno.got.protocol.NPCType.SOLDIER_RESOURCE;
+                            type = global::com.quareno.got.protocol.NPCType.ArmsRebelCamp;
                             break;
                         case 15:
-                            type = global::com.quareno.got.protocol.NPCType.RESOURCE;
+                            type = global::com.quareno.got.protocol.NPCType.ResourceDepository;
                             break;
                         case 16:
-                            type = global::com.quareno.got.protocol.NPCType.CALLTRAP;
+                            type = global::com.quareno.got.protocol.NPCType.AllianceGuard;
                             break;
                         case 17:
-                            type = global::com.quareno.got.protocol.NPCType.DECOY;
+                            type = global::com.quareno.got.protocol.NPCType.AssemblyCampsite;
                             break;
                         case 18:
-                            type = global::com.quareno.got.protocol.NPCType.MATCHMAKER;
+                            type = global::com.quareno.got.protocol.NPCType.AllianceCampBoss;
                             break;
                         case 19:
-                            type = global::com.quareno.got.protocol.NPCType.EVENT1;
+                            type = global::com.quareno.got.protocol.NPCType.KvkMiracleCamp;
                             break;
                         case 20:
-                            type = global::com.quareno.got.protocol.NPCType.EVENT2;
+                            type = global::com.quareno.got.protocol.NPCType.BountyTask;
                             break;
                         case 21:
-                            type = global::com.quareno.got.protocol.NPCType.EVENT3;
+                            type = global::com.quareno.got.protocol.NPCType.PreciousDeposits;
                             break;
                         case 22:
-                            type = global::com.quareno.got.protocol.NPCType.LIGHT_CASTLE;
+                            type = global::com.quareno.got.protocol.NPCType.SevenGodTrials;
                             break;
                         case 23:
-                            type = global::com.quareno.got.protocol.NPCType.UNDEAD_CASTLE;
+                            type = global::com.quareno.got.protocol.NPCType.WildMan;
                             break;
                         case 24:
-                            type = global::com.quareno.got.protocol.NPCType.SOUTH_CASTLE;
+                            type = global::com.quareno.got.protocol.NPCType.BountyPlusEventCamp;
                             break;
                         case 25:
-                            type = global::com.quareno.got.protocol.NPCType.NORTH_CASTLE;
+                            type = global::com.quareno.got.protocol.NPCType.BountyPlusEventRelief;
                             break;
                         case 26:
-                            type = global::com.quareno.got.protocol.NPCType.MONSTER_BURY;
+                            type = global::com.quareno.got.protocol.NPCType.DragonCamp_1;
                             break;
                         case 27:
-                            type = global::com.quareno.got.protocol.NPCType.MONSTER_MALL;
+                            type = global::com.quareno.got.protocol.NPCType.TrialCamp;
                             break;
                         case 28:
-                            type = global::com.quareno.got.protocol.NPCType.MONSTER_CAMP;
+                            type = global::com.quareno.got.protocol.NPCType.TrialCampBoss;
                             break;
                         case 29:
-                            type = global::com.quareno.got.protocol.NPCType.MONSTER_GATE;
+                            type = global::com.quareno.got.protocol.NPCType.AncientDragonCamp;
                             break;
                         case 30:
-                            type = global::com.quareno.got.protocol.NPCType.MONSTER_SLAVE;
+                            type = global::com.quareno.got.protocol.NPCType.MarchAltar;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.NPCType), rawType);

@@ -184,7 +184,7 @@ namespace com.quareno.got.protocol
             // INFLUENCE_CAMP_INVALID is treated as the default and left off the wire, so the
             // INVALID case in the switch below is never reached from here. A reader that finds no
             // field 26 gets the default of the field on its own side.
-            if (influenceCamp != InfluenceCamp.INFLUENCE_CAMP_INVALID)
+            if (influenceCamp != InfluenceCamp.INVALIDCAMP)
             {
                 // The header goes out before the value is chosen. If the switch reaches its
                 // default and throws, the header stays written with no value after it, and the
@@ -198,208 +198,208 @@ namespace com.quareno.got.protocol
                 // 0xD0 0x01).
                 switch (influenceCamp)
                 {
-                    case InfluenceCamp.INFLUENCE_CAMP_INVALID:
+                    case InfluenceCamp.INVALIDCAMP:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_MT:
+                    case InfluenceCamp.WEIQUANTIE:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_MR:
+                    case InfluenceCamp.SHUGUOTIE:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_MS:
+                    case InfluenceCamp.WUGUOTIE:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RT:
+                    case InfluenceCamp.WEIGUO:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RR:
+                    case InfluenceCamp.SHUGUO:
                         ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RS:
+                    case InfluenceCamp.WUGUO:
                         ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_ST:
+                    case InfluenceCamp.ZHONGXING:
                         ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_SR:
+                    case InfluenceCamp.QINGZHOU:
                         ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_SS:
+                    case InfluenceCamp.YONGZHOU:
                         ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_YT:
+                    case InfluenceCamp.YUZHOU:
                         ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_YV:
+                    case InfluenceCamp.LIANGZHOU:
                         ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_YD:
+                    case InfluenceCamp.JIZHOU:
                         ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_TT:
+                    case InfluenceCamp.YANZHOU:
                         ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_TR:
+                    case InfluenceCamp.WEIZHOU:
                         ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_TS:
+                    case InfluenceCamp.JINGZHOU:
                         ProtoWriter.WriteInt32(15, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RTT:
+                    case InfluenceCamp.XUZHOU:
                         ProtoWriter.WriteInt32(16, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RTR:
+                    case InfluenceCamp.YANGZHOU:
                         ProtoWriter.WriteInt32(17, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RTS:
+                    case InfluenceCamp.YIZHOU:
                         ProtoWriter.WriteInt32(18, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_QT:
+                    case InfluenceCamp.HANZHONG:
                         ProtoWriter.WriteInt32(19, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_QR:
+                    case InfluenceCamp.QUANJUN:
                         ProtoWriter.WriteInt32(20, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_QS:
+                    case InfluenceCamp.SHUZHONG:
                         ProtoWriter.WriteInt32(21, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_SG:
+                    case InfluenceCamp.MENGLI:
                         ProtoWriter.WriteInt32(22, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_SF:
+                    case InfluenceCamp.LIUHUANG:
                         ProtoWriter.WriteInt32(23, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_SH:
+                    case InfluenceCamp.ZHONGYUAN:
                         ProtoWriter.WriteInt32(24, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_UN:
+                    case InfluenceCamp.KONGZHOU:
                         ProtoWriter.WriteInt32(25, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_TTT:
+                    case InfluenceCamp.TAIHU:
                         ProtoWriter.WriteInt32(26, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_TTR:
+                    case InfluenceCamp.ZHUANGZHOU:
                         ProtoWriter.WriteInt32(27, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_TTS:
+                    case InfluenceCamp.QUANLU:
                         ProtoWriter.WriteInt32(28, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_TYT:
+                    case InfluenceCamp.HAIZHOU:
                         ProtoWriter.WriteInt32(29, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_TYR:
+                    case InfluenceCamp.HUAIBEI:
                         ProtoWriter.WriteInt32(30, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_TYS:
+                    case InfluenceCamp.YUZHANG:
                         ProtoWriter.WriteInt32(31, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RST:
+                    case InfluenceCamp.YINGZHOU:
                         ProtoWriter.WriteInt32(32, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RSR:
+                    case InfluenceCamp.LUNAN:
                         ProtoWriter.WriteInt32(33, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RSS:
+                    case InfluenceCamp.YANBEI:
                         ProtoWriter.WriteInt32(34, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_STT:
+                    case InfluenceCamp.LIZHOU:
                         ProtoWriter.WriteInt32(35, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_STR:
+                    case InfluenceCamp.NANYUAN:
                         ProtoWriter.WriteInt32(36, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_STS:
+                    case InfluenceCamp.GUIYANG:
                         ProtoWriter.WriteInt32(37, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_SRT:
+                    case InfluenceCamp.SHANGYONG:
                         ProtoWriter.WriteInt32(38, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_SRR:
+                    case InfluenceCamp.JIAOWAILANGYA:
                         ProtoWriter.WriteInt32(39, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_SRS:
+                    case InfluenceCamp.GAOLUZHONGYUAN:
                         ProtoWriter.WriteInt32(40, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_SST:
+                    case InfluenceCamp.JINGYU:
                         ProtoWriter.WriteInt32(41, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_SSR:
+                    case InfluenceCamp.HENAN:
                         ProtoWriter.WriteInt32(42, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_SSS:
+                    case InfluenceCamp.LONGXI:
                         ProtoWriter.WriteInt32(43, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_QSS:
+                    case InfluenceCamp.SHU:
                         ProtoWriter.WriteInt32(44, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_QSR:
+                    case InfluenceCamp.DONGHAI:
                         ProtoWriter.WriteInt32(45, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_QST:
+                    case InfluenceCamp.YANGXI:
                         ProtoWriter.WriteInt32(46, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RRR:
+                    case InfluenceCamp.JIAOZHOU:
                         ProtoWriter.WriteInt32(47, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RRS:
+                    case InfluenceCamp.YANCHUAN:
                         ProtoWriter.WriteInt32(48, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RRT:
+                    case InfluenceCamp.BEININGJILANG:
                         ProtoWriter.WriteInt32(49, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_QQS:
+                    case InfluenceCamp.BINGZHOU:
                         ProtoWriter.WriteInt32(50, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_QQR:
+                    case InfluenceCamp.HEZHONG:
                         ProtoWriter.WriteInt32(51, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_QQT:
+                    case InfluenceCamp.HEINAN:
                         ProtoWriter.WriteInt32(52, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_TSS:
+                    case InfluenceCamp.DAOWAILANGYA:
                         ProtoWriter.WriteInt32(53, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_TSR:
+                    case InfluenceCamp.SHANGDANG:
                         ProtoWriter.WriteInt32(54, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_TST:
+                    case InfluenceCamp.NANHAIZHUYA:
                         ProtoWriter.WriteInt32(55, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_YST:
+                    case InfluenceCamp.YEZHIZHOU:
                         ProtoWriter.WriteInt32(56, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_YSR:
+                    case InfluenceCamp.MIANDAIZHANADAO:
                         ProtoWriter.WriteInt32(57, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_YSS:
+                    case InfluenceCamp.ANNANZHIXIA:
                         ProtoWriter.WriteInt32(58, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_KR:
+                    case InfluenceCamp.DONGNANZHIXIA:
                         ProtoWriter.WriteInt32(59, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_STS_ELVES:
+                    case InfluenceCamp.MEISAGUODAO:
                         ProtoWriter.WriteInt32(60, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_STR_ELVES:
+                    case InfluenceCamp.HANZHONGPENDI:
                         ProtoWriter.WriteInt32(61, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_STT_ELVES:
+                    case InfluenceCamp.BEIZHONGGUO:
                         ProtoWriter.WriteInt32(62, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RTS_ELVES:
+                    case InfluenceCamp.NANYI:
                         ProtoWriter.WriteInt32(63, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RTR_ELVES:
+                    case InfluenceCamp.AIFUHANISITAN:
                         ProtoWriter.WriteInt32(64, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_RTT_ELVES:
+                    case InfluenceCamp.TIANZHULANGYA:
                         ProtoWriter.WriteInt32(65, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_YV_ELVES:
+                    case InfluenceCamp.AIJIBULANGYA:
                         ProtoWriter.WriteInt32(66, writer);
                         break;
-                    case InfluenceCamp.INFLUENCE_CAMP_MR_ELVES:
+                    case InfluenceCamp.CANGUANZHOU:
                         ProtoWriter.WriteInt32(67, writer);
                         break;
                     default:

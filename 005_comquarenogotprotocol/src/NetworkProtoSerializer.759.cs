@@ -16,7 +16,7 @@ namespace com.quareno.got.protocol
 			int fieldNumber;
 			// Holds the decoded camp for field 26. It starts at NullCampId, the value that wire
 			// number 0 maps to.
-			global::com.quareno.got.protocol.InfluenceCamp camp = global::com.quareno.got.protocol.InfluenceCamp.NullCampId;
+			global::com.quareno.got.protocol.InfluenceCamp camp = global::com.quareno.got.protocol.InfluenceCamp.INVALIDCAMP;
 			// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item,
 			// which ends the loop. Fields may arrive in any order. A scalar field that appears
 			// twice is simply overwritten, so the last value wins.
@@ -351,208 +351,208 @@ namespace com.quareno.got.protocol
 					switch (_camp)
 					{
 						case 0:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.NullCampId;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.INVALIDCAMP;
 						break;
 						case 1:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.ShanXi;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.WEIQUANTIE;
 						break;
 						case 2:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.HeTao;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.SHUGUOTIE;
 						break;
 						case 3:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.LongMen;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.WUGUOTIE;
 						break;
 						case 4:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.ChangAn;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.WEIGUO;
 						break;
 						case 5:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.HongNong;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.SHUGUO;
 						break;
 						case 6:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.HaiDongQing;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.WUGUO;
 						break;
 						case 7:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.Jing;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.ZHONGXING;
 						break;
 						case 8:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.Yu;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.QINGZHOU;
 						break;
 						case 9:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.Qing;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.YONGZHOU;
 						break;
 						case 10:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.LiangZhou;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.YUZHOU;
 						break;
 						case 11:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.YongZhou;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.LIANGZHOU;
 						break;
 						case 12:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.XiChuan;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.JIZHOU;
 						break;
 						case 13:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.YouZhou;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.YANZHOU;
 						break;
 						case 14:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.JingZhou;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.WEIZHOU;
 						break;
 						case 15:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.QuYi;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.JINGZHOU;
 						break;
 						case 16:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.KouKui;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.XUZHOU;
 						break;
 						case 17:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.ErHe;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.YANGZHOU;
 						break;
 						case 18:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.HengShan;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.YIZHOU;
 						break;
 						case 19:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.HuJing;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.HANZHONG;
 						break;
 						case 20:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.ShiYang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.QUANJUN;
 						break;
 						case 21:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.YangZhou;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.SHUZHONG;
 						break;
 						case 22:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.NanZhong;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.MENGLI;
 						break;
 						case 23:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.BaYu;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.LIUHUANG;
 						break;
 						case 24:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.JiaoZhou;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.ZHONGYUAN;
 						break;
 						case 25:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.GuiJi;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.KONGZHOU;
 						break;
 						case 26:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.LiYang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.TAIHU;
 						break;
 						case 27:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.ZhongChuGu;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.ZHUANGZHOU;
 						break;
 						case 28:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.Luoyang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.QUANLU;
 						break;
 						case 29:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.ZhongYuan;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.HAIZHOU;
 						break;
 						case 30:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.Dongjing;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.HUAIBEI;
 						break;
 						case 31:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.Chencang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.YUZHANG;
 						break;
 						case 32:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.ShenDong;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.YINGZHOU;
 						break;
 						case 33:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.AnXi;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.LUNAN;
 						break;
 						case 34:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.BeiDi;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.YANBEI;
 						break;
 						case 35:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.LuZhai;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.LIZHOU;
 						break;
 						case 36:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.DunHuang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.NANYUAN;
 						break;
 						case 37:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.HaiLi;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.GUIYANG;
 						break;
 						case 38:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.ShuChang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.SHANGYONG;
 						break;
 						case 39:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.DaiJun;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.JIAOWAILANGYA;
 						break;
 						case 40:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.YunZhong;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.GAOLUZHONGYUAN;
 						break;
 						case 41:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.YuYang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.JINGYU;
 						break;
 						case 42:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.LeLang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.HENAN;
 						break;
 						case 43:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.YaLu;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.LONGXI;
 						break;
 						case 44:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.DaoXian;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.SHU;
 						break;
 						case 45:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.XinZhen;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.DONGHAI;
 						break;
 						case 46:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.JiuJun;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.YANGXI;
 						break;
 						case 47:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.LuoXi;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.JIAOZHOU;
 						break;
 						case 48:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.XianZhong;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.YANCHUAN;
 						break;
 						case 49:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.YingChuan;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.BEININGJILANG;
 						break;
 						case 50:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.RuNan;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.BINGZHOU;
 						break;
 						case 51:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.HeiPao;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.HEZHONG;
 						break;
 						case 52:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.ChiFeng;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.HEINAN;
 						break;
 						case 53:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.FenGang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.DAOWAILANGYA;
 						break;
 						case 54:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.ChanYi;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.SHANGDANG;
 						break;
 						case 55:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.GaoDang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.NANHAIZHUYA;
 						break;
 						case 56:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.LuoN;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.YEZHIZHOU;
 						break;
 						case 57:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.BianLiang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.MIANDAIZHANADAO;
 						break;
 						case 58:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.QiYang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.ANNANZHIXIA;
 						break;
 						case 59:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.YiYang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.DONGNANZHIXIA;
 						break;
 						case 60:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.ChanYu;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.MEISAGUODAO;
 						break;
 						case 61:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.Nan;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.HANZHONGPENDI;
 						break;
 						case 62:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.JianOu;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.BEIZHONGGUO;
 						break;
 						case 63:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.JiangYang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.NANYI;
 						break;
 						case 64:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.XiangChing;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.AIFUHANISITAN;
 						break;
 						case 65:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.BanJiang;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.TIANZHULANGYA;
 						break;
 						case 66:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.Xiu;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.AIJIBULANGYA;
 						break;
 						case 67:
-						camp = global::com.quareno.got.protocol.InfluenceCamp.Yue;
+						camp = global::com.quareno.got.protocol.InfluenceCamp.CANGUANZHOU;
 						break;
 						default:
 						source.ThrowEnumException(typeof(global::com.quareno.got.protocol.InfluenceCamp), _camp); break;
@@ -706,7 +706,7 @@ namespace com.quareno.got.protocol
 			global::com.quareno.got.protocol.AllianceWarTypeEnum warType = instance.warType;
 			// The default war type, wire value 0, is left off the wire. The reader starts from the
 			// same default, so a round trip still yields _ContraTerm.
-			if (warType != global::com.quareno.got.protocol.AllianceWarTypeEnum._ContraTerm)
+			if (warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				WriteWarType(warType, dest);
@@ -736,52 +736,52 @@ namespace com.quareno.got.protocol
 		{
 			switch (warType)
 			{
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum._ContraTerm:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.g_ContraSingle:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_ConstraSomeTimes:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_Plunder:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_GuildBattle:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_HolyExpedition:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_HolyExpeditionMonster:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_HelpMonster:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_SiegeChengGuan:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_Rescue:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_QingXie:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_SelfDefense:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_Expel:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_Supervise:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_OccupationFood:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.G_OccupationCoins:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 				break;
 			// Any value outside the named members throws, e.g. an int cast to AllianceWarTypeEnum.
@@ -800,7 +800,7 @@ namespace com.quareno.got.protocol
 			int fieldNumber;
 			// Matches the writer, which omits _ContraTerm. An absent field 2 therefore reads back
 			// as _ContraTerm when a new instance is created.
-			global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum._ContraTerm;
+			global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			while ((fieldNumber = source.ReadFieldHeader())>0)
 			{
 				switch (fieldNumber)
@@ -828,52 +828,52 @@ namespace com.quareno.got.protocol
 					switch (_warType)
 					{
 						case 0:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum._ContraTerm;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 						break;
 						case 1:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.g_ContraSingle;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 						break;
 						case 2:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_ConstraSomeTimes;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 						case 3:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_Plunder;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 						case 4:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_GuildBattle;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 						break;
 						case 5:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_HolyExpedition;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 						case 6:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_HolyExpeditionMonster;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 						break;
 						case 7:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_HelpMonster;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 						case 8:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_SiegeChengGuan;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 						break;
 						case 9:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_Rescue;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 						break;
 						case 10:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_QingXie;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 						case 11:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_SelfDefense;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 						case 12:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_Expel;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 						case 13:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_Supervise;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 						case 14:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_OccupationFood;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 						case 15:
-						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.G_OccupationCoins;
+						warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 						default:
 						source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), _warType); break;
@@ -952,7 +952,7 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteInt32(reward, dest);
 			global::com.quareno.got.protocol.AllianceWarTypeEnum warType = instance.warType;
 			// Omitted when it is the default _ContraTerm, as in the request writer.
-			if (warType != global::com.quareno.got.protocol.AllianceWarTypeEnum._ContraTerm)
+			if (warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				WriteWarType(warType, dest);

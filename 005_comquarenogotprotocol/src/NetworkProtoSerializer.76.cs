@@ -760,67 +760,67 @@ namespace com.quareno.got.protocol
             // member needs its own case here.
             switch (chatChannel = P_0.channel)
             {
-                case ChatChannel.CHAT_CHANNEL_TYPE_PRIVATE:
+                case ChatChannel.CHAT_WORLD:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_TEAM:
+                case ChatChannel.CHAT_ALLIANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_SYSTEM:
+                case ChatChannel.CHAT_PRIVATE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_WORLD:
+                case ChatChannel.CHAT_GROUP:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_BROADCAST:
+                case ChatChannel.CHAT_CROSS_GROUP:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_SPEAKER:
+                case ChatChannel.CHAT_WHITE_WALKER:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_GM:
+                case ChatChannel.CHAT_OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_GUILD:
+                case ChatChannel.CHAT_MY_LANGUAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_GUIDE:
+                case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_BOUTIQUE:
+                case ChatChannel.CHAT_GLORY_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_FAMILY:
+                case ChatChannel.CHAT_ESSOS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_TEAM_INVITE:
+                case ChatChannel.CHAT_NAVAL_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_HORN:
+                case ChatChannel.CHAT_LOST_PLACE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_NOTICE:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP:
                     ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_SYS_USER:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_SYS_WORLD:
+                case ChatChannel.CHAT_MORE_ALLIANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_SYS_TEAM:
+                case ChatChannel.CHAT_GLOARY_ARENA:
                     ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_SYS_GROUP:
+                case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                     ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_SYS_ALL:
+                case ChatChannel.CHAT_RG_CAMP:
                     ProtoBuf.ProtoWriter.WriteInt32(19, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_GROUP:
+                case ChatChannel.CHAT_RG_WAR_SPECTATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(20, P_1);
                     break;
-                case ChatChannel.CHAT_CHANNEL_TYPE_PK:
+                case ChatChannel.NORTH_WAR_SPECTATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(21, P_1);
                     break;
                 default:

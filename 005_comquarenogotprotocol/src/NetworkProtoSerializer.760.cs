@@ -52,17 +52,17 @@ namespace com.quareno.got.protocol {
           // Wire values are mapped explicitly to members. Anything outside 0..5 raises through
           // ThrowEnumException instead of storing an unnamed enum value.
           switch (stageValue) {
-          case 0: stage = MarriageStageEnum.ms_bespeaking;
+          case 0: stage = MarriageStageEnum.MARRIAGE_STAGE_IDLE;
             break;
-          case 1: stage = MarriageStageEnum.ms_betrothal;
+          case 1: stage = MarriageStageEnum.MARRIAGE_STAGE_MARCH;
             break;
-          case 2: stage = MarriageStageEnum.ms_marrying_pro;
+          case 2: stage = MarriageStageEnum.MARRIAGE_STAGE_SITTING;
             break;
-          case 3: stage = MarriageStageEnum.ms_celebrating;
+          case 3: stage = MarriageStageEnum.MARRIAGE_STAGE_VOW;
             break;
-          case 4: stage = MarriageStageEnum.ms_finished;
+          case 4: stage = MarriageStageEnum.MARRIAGE_STAGE_TOUR;
             break;
-          case 5: stage = MarriageStageEnum.ms_maximum;
+          case 5: stage = MarriageStageEnum.MARRIAGE_STAGE_DONE;
             break;
           default:
             {
@@ -579,25 +579,25 @@ namespace com.quareno.got.protocol {
       // awt_0 counts as unset and is not written. Any other value goes through the switch, and a
       // value with no named member throws via ThrowEnumException, so nothing unnamed reaches the
       // wire.
-      if (warType != AllianceWarTypeEnum.awt_0) {
+      if (warType != AllianceWarTypeEnum.NONE_WAR) {
         ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);
         switch (warType) {
-        case AllianceWarTypeEnum.awt_0: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_0,writer); break;
-        case AllianceWarTypeEnum.awt_1: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_1,writer); break;
-        case AllianceWarTypeEnum.awt_2: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_2,writer); break;
-        case AllianceWarTypeEnum.awt_3: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_3,writer); break;
-        case AllianceWarTypeEnum.awt_4: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_4,writer); break;
-        case AllianceWarTypeEnum.awt_5: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_5,writer); break;
-        case AllianceWarTypeEnum.awt_6: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_6,writer); break;
-        case AllianceWarTypeEnum.awt_7: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_7,writer); break;
-        case AllianceWarTypeEnum.awt_8: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_8,writer); break;
-        case AllianceWarTypeEnum.awt_9: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_9,writer); break;
-        case AllianceWarTypeEnum.awt_10: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_10,writer); break;
-        case AllianceWarTypeEnum.awt_11: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_11,writer); break;
-        case AllianceWarTypeEnum.awt_12: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_12,writer); break;
-        case AllianceWarTypeEnum.awt_13: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_13,writer); break;
-        case AllianceWarTypeEnum.awt_14: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_14,writer); break;
-        case AllianceWarTypeEnum.awt_15: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_15,writer); break;
+        case AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR,writer); break;
+        case AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR,writer); break;
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR,writer); break;
+        case AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR,writer); break;
+        case AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD,writer); break;
+        case AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR,writer); break;
+        case AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE,writer); break;
+        case AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR,writer); break;
+        case AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR,writer); break;
+        case AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR,writer); break;
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR,writer); break;
+        case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR,writer); break;
+        case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET,writer); break;
+        case AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA,writer); break;
+        case AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD,writer); break;
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG,writer); break;
         default: ProtoWriter.ThrowEnumException(writer,warType); break;
         }
       }
@@ -642,37 +642,37 @@ namespace com.quareno.got.protocol {
           // Same strict mapping as the writer: only 0..15 are accepted.
           int warTypeValue = reader.ReadInt32();
           switch (warTypeValue) {
-          case 0: warType = AllianceWarTypeEnum.awt_0;
+          case 0: warType = AllianceWarTypeEnum.NONE_WAR;
             break;
-          case 1: warType = AllianceWarTypeEnum.awt_1;
+          case 1: warType = AllianceWarTypeEnum.AVA_WAR;
             break;
-          case 2: warType = AllianceWarTypeEnum.awt_2;
+          case 2: warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
             break;
-          case 3: warType = AllianceWarTypeEnum.awt_3;
+          case 3: warType = AllianceWarTypeEnum.OVERLORD_WAR;
             break;
-          case 4: warType = AllianceWarTypeEnum.awt_4;
+          case 4: warType = AllianceWarTypeEnum.RTS_WORLD;
             break;
-          case 5: warType = AllianceWarTypeEnum.awt_5;
+          case 5: warType = AllianceWarTypeEnum.ESSOS_WAR;
             break;
-          case 6: warType = AllianceWarTypeEnum.awt_6;
+          case 6: warType = AllianceWarTypeEnum.LOST_PLACE;
             break;
-          case 7: warType = AllianceWarTypeEnum.awt_7;
+          case 7: warType = AllianceWarTypeEnum.NAVAL_WAR;
             break;
-          case 8: warType = AllianceWarTypeEnum.awt_8;
+          case 8: warType = AllianceWarTypeEnum.GLORYWAR;
             break;
-          case 9: warType = AllianceWarTypeEnum.awt_9;
+          case 9: warType = AllianceWarTypeEnum.RING_WAR;
             break;
-          case 10: warType = AllianceWarTypeEnum.awt_10;
+          case 10: warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
             break;
-          case 11: warType = AllianceWarTypeEnum.awt_11;
+          case 11: warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
             break;
-          case 12: warType = AllianceWarTypeEnum.awt_12;
+          case 12: warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
             break;
-          case 13: warType = AllianceWarTypeEnum.awt_13;
+          case 13: warType = AllianceWarTypeEnum.GLORY_ARENA;
             break;
-          case 14: warType = AllianceWarTypeEnum.awt_14;
+          case 14: warType = AllianceWarTypeEnum.RUIN_GUARD;
             break;
-          case 15: warType = AllianceWarTypeEnum.awt_15;
+          case 15: warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
             break;
           default:
             {
@@ -710,25 +710,25 @@ namespace com.quareno.got.protocol {
                                                                      typeof(WorldEnterMapRequest),
                                                                      ((object)obj).GetType());
       AllianceWarTypeEnum warType = obj.warType;
-      if (warType != AllianceWarTypeEnum.awt_0) {
+      if (warType != AllianceWarTypeEnum.NONE_WAR) {
         ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
         switch (warType) {
-        case AllianceWarTypeEnum.awt_0: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_0,writer); break;
-        case AllianceWarTypeEnum.awt_1: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_1,writer); break;
-        case AllianceWarTypeEnum.awt_2: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_2,writer); break;
-        case AllianceWarTypeEnum.awt_3: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_3,writer); break;
-        case AllianceWarTypeEnum.awt_4: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_4,writer); break;
-        case AllianceWarTypeEnum.awt_5: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_5,writer); break;
-        case AllianceWarTypeEnum.awt_6: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_6,writer); break;
-        case AllianceWarTypeEnum.awt_7: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_7,writer); break;
-        case AllianceWarTypeEnum.awt_8: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_8,writer); break;
-        case AllianceWarTypeEnum.awt_9: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_9,writer); break;
-        case AllianceWarTypeEnum.awt_10: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_10,writer); break;
-        case AllianceWarTypeEnum.awt_11: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_11,writer); break;
-        case AllianceWarTypeEnum.awt_12: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_12,writer); break;
-        case AllianceWarTypeEnum.awt_13: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_13,writer); break;
-        case AllianceWarTypeEnum.awt_14: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_14,writer); break;
-        case AllianceWarTypeEnum.awt_15: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.awt_15,writer); break;
+        case AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR,writer); break;
+        case AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR,writer); break;
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR,writer); break;
+        case AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR,writer); break;
+        case AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD,writer); break;
+        case AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR,writer); break;
+        case AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE,writer); break;
+        case AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR,writer); break;
+        case AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR,writer); break;
+        case AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR,writer); break;
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR,writer); break;
+        case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR,writer); break;
+        case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET,writer); break;
+        case AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA,writer); break;
+        case AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD,writer); break;
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG,writer); break;
         default: ProtoWriter.ThrowEnumException(writer,warType); break;
         }
       }

@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
         private static WorldEnterMapRequest Read(WorldEnterMapRequest instance, ProtoBuf.ProtoReader reader)
         {
             int num;
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarType_NIL;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             // ReadFieldHeader returns 0 at the end of the message or the current sub-item. Fields
             // may arrive in any order, and if a scalar field appears twice, the later value wins.
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -36,7 +36,7 @@ namespace com.quareno.got.protocol
                             ProtoBuf.ProtoReader.NoteObject(worldEnterMapRequest, reader);
                             instance = worldEnterMapRequest;
                         }
-                        AllianceWarTypeEnum allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_NIL;
+                        AllianceWarTypeEnum allianceWarTypeEnum2 = AllianceWarTypeEnum.AVA_WAR;
                         // The wire carries a plain integer, and the switch maps it explicitly
                         // instead of casting, so the order in which AllianceWarTypeEnum declares
                         // its members has no effect on the protocol. Example: wire value 4 becomes
@@ -45,52 +45,52 @@ namespace com.quareno.got.protocol
                         switch (num2)
                         {
                             case 0:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_NIL;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_NONE;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_WORLD_COMMON;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_WORLDBOSS_LOBBY;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_WORLDBOSS_BATTLE;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_MAYASINODOUBLE_LOBBY;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_MAYASINODOUBLE_BATTLE;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_PRINCE_LOBBY;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_PRINCE_BATTLE;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_LUCIA_LOBBY;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_LUCIA_BATTLE;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.Siege_Position_Battle;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.annihilationLobby;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.annihilationBattle;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.annihilationPlot;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AW_TYPE_GOTS_JOURNEY_LOBBY;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 // Any wire number outside 0 to 15 throws and fails the whole
@@ -275,7 +275,7 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum warType = instance.warType;
             // AllianceWarType_NIL (wire 0) counts as the default and is never written. Because of
             // this, the NIL case in the switch below is never reached from this method.
-            bool flag11 = warType != AllianceWarTypeEnum.AllianceWarType_NIL;
+            bool flag11 = warType != AllianceWarTypeEnum.NONE_WAR;
             if (flag11)
             {
                 // The key byte is (11 << 3) | 0 = 88, which is field 11 with varint wire type.
@@ -285,52 +285,52 @@ namespace com.quareno.got.protocol
                 // AllianceWarType_PRINCE_BATTLE is written as 8 and read back from 8.
                 switch (allianceWarTypeEnum)
                 {
-                    case AllianceWarTypeEnum.AllianceWarType_NIL:
+                    case AllianceWarTypeEnum.NONE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case AllianceWarTypeEnum.AllianceWarType_NONE:
+                    case AllianceWarTypeEnum.AVA_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case AllianceWarTypeEnum.AllianceWarType_WORLD_COMMON:
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case AllianceWarTypeEnum.AllianceWarType_WORLDBOSS_LOBBY:
+                    case AllianceWarTypeEnum.OVERLORD_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case AllianceWarTypeEnum.AllianceWarType_WORLDBOSS_BATTLE:
+                    case AllianceWarTypeEnum.RTS_WORLD:
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case AllianceWarTypeEnum.AllianceWarType_MAYASINODOUBLE_LOBBY:
+                    case AllianceWarTypeEnum.ESSOS_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case AllianceWarTypeEnum.AllianceWarType_MAYASINODOUBLE_BATTLE:
+                    case AllianceWarTypeEnum.LOST_PLACE:
                         ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case AllianceWarTypeEnum.AllianceWarType_PRINCE_LOBBY:
+                    case AllianceWarTypeEnum.NAVAL_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case AllianceWarTypeEnum.AllianceWarType_PRINCE_BATTLE:
+                    case AllianceWarTypeEnum.GLORYWAR:
                         ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case AllianceWarTypeEnum.AllianceWarType_LUCIA_LOBBY:
+                    case AllianceWarTypeEnum.RING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case AllianceWarTypeEnum.AllianceWarType_LUCIA_BATTLE:
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case AllianceWarTypeEnum.Siege_Position_Battle:
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR:
                         ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case AllianceWarTypeEnum.annihilationLobby:
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET:
                         ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case AllianceWarTypeEnum.annihilationBattle:
+                    case AllianceWarTypeEnum.GLORY_ARENA:
                         ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case AllianceWarTypeEnum.annihilationPlot:
+                    case AllianceWarTypeEnum.RUIN_GUARD:
                         ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case AllianceWarTypeEnum.AW_TYPE_GOTS_JOURNEY_LOBBY:
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
                     default:
@@ -384,7 +384,7 @@ namespace com.quareno.got.protocol
         private static WorldEnterMapResponse Read(WorldEnterMapResponse instance, ProtoBuf.ProtoReader reader)
         {
             int num;
-            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.AllianceWarType_NIL;
+            AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -624,57 +624,57 @@ namespace com.quareno.got.protocol
                         }
                         // This mapping must match the one in the request reader and the table in
                         // the writer entry for entry. Wire 0 to 15 are the only accepted values.
-                        AllianceWarTypeEnum allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_NIL;
+                        AllianceWarTypeEnum allianceWarTypeEnum2 = AllianceWarTypeEnum.LIGHT_KING_WAR;
                         int num2 = reader.ReadInt32();
                         switch (num2)
                         {
                             case 0:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_NIL;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_NONE;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_WORLD_COMMON;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_WORLDBOSS_LOBBY;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_WORLDBOSS_BATTLE;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_MAYASINODOUBLE_LOBBY;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_MAYASINODOUBLE_BATTLE;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_PRINCE_LOBBY;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_PRINCE_BATTLE;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_LUCIA_LOBBY;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AllianceWarType_LUCIA_BATTLE;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.Siege_Position_Battle;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.annihilationLobby;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.annihilationBattle;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.annihilationPlot;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                allianceWarTypeEnum2 = AllianceWarTypeEnum.AW_TYPE_GOTS_JOURNEY_LOBBY;
+                                allianceWarTypeEnum2 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);

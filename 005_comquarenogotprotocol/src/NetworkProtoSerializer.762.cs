@@ -38,7 +38,7 @@ namespace  com.quareno.got.protocol
       global::com.quareno.got.protocol.AllianceWarTypeEnum  warType = obj.warType;
       // NotAlliance is left off the wire. On read, an absent field leaves obj.warType at the value
       // the instance already had, so both sides must treat that value as NotAlliance.
-      if(warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance)
+      if(warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
         global::com.quareno.got.protocol.AllianceWarTypeEnum  warTypeValue = warType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -48,53 +48,53 @@ namespace  com.quareno.got.protocol
           switch(warTypeValue) {
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, warTypeValue); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.Constructor:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Constructor, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.Leaguer:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Leaguer, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.GotVsGot:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GotVsGot, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.FlagCross:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.FlagCross, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.DesertStorm:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DesertStorm, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.FlagTrap:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.FlagTrap, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CollectResource:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.CollectResource, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.PrepareDeathFire:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.PrepareDeathFire, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.DeathFire:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DeathFire, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.DeathFireAnchorPoint:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DeathFireAnchorPoint, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.GetReward:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GetReward, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.BookRoadPoint:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BookRoadPoint, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.BookRoad:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BookRoad, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.Camp:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Camp, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.ShamRetreat:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ShamRetreat, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer);
                     break;
             }
 
@@ -110,7 +110,7 @@ namespace  com.quareno.got.protocol
     private static  com.quareno.got.protocol.WorldGridRequest Read(com.quareno.got.protocol.WorldGridRequest obj, ProtoBuf.ProtoReader reader)
     {
       int fieldNumber;
-      com.quareno.got.protocol.AllianceWarTypeEnum warType = com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance;
+      com.quareno.got.protocol.AllianceWarTypeEnum warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       // ReadFieldHeader returns 0 at the end of the message, which ends the loop. Fields may
       // arrive in any order, and a repeated field number overwrites the earlier value.
       while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -143,52 +143,52 @@ namespace  com.quareno.got.protocol
                 default:
                     reader.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), rawWarType); break;
                 case 0:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                     break;
                 case 1:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.Constructor;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                     break;
                 case 2:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.Leaguer;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                 case 3:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.GotVsGot;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                 case 4:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.FlagCross;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                     break;
                 case 5:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.DesertStorm;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                 case 6:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.FlagTrap;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                     break;
                 case 7:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.CollectResource;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                 case 8:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.PrepareDeathFire;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                     break;
                 case 9:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.DeathFire;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                     break;
                 case 10:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.DeathFireAnchorPoint;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                 case 11:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.GetReward;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                 case 12:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.BookRoadPoint;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                 case 13:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.BookRoad;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                 case 14:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.Camp;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                 case 15:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.ShamRetreat;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
             }
 
@@ -233,7 +233,7 @@ namespace  com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteInt32(areaId, writer);
 
       global::com.quareno.got.protocol.AllianceWarTypeEnum  warType = obj.warType;
-      if(warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance)
+      if(warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
         global::com.quareno.got.protocol.AllianceWarTypeEnum  warTypeValue = warType;
         // WorldGridResponse puts warType under field 3, whereas WorldGridRequest uses field 2. The
@@ -243,53 +243,53 @@ namespace  com.quareno.got.protocol
           switch(warTypeValue) {
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, warTypeValue); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.Constructor:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Constructor, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.Leaguer:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Leaguer, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.GotVsGot:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GotVsGot, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.FlagCross:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.FlagCross, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.DesertStorm:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DesertStorm, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.FlagTrap:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.FlagTrap, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CollectResource:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.CollectResource, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.PrepareDeathFire:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.PrepareDeathFire, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.DeathFire:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DeathFire, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.DeathFireAnchorPoint:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DeathFireAnchorPoint, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.GetReward:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GetReward, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.BookRoadPoint:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BookRoadPoint, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.BookRoad:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BookRoad, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.Camp:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Camp, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.ShamRetreat:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ShamRetreat, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer);
                     break;
             }
 
@@ -303,7 +303,7 @@ namespace  com.quareno.got.protocol
     private static  com.quareno.got.protocol.WorldGridResponse Read(com.quareno.got.protocol.WorldGridResponse obj, ProtoBuf.ProtoReader reader)
     {
       int fieldNumber;
-      com.quareno.got.protocol.AllianceWarTypeEnum warType = com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance;
+      com.quareno.got.protocol.AllianceWarTypeEnum warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1:
@@ -328,52 +328,52 @@ namespace  com.quareno.got.protocol
                 default:
                     reader.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), rawWarType); break;
                 case 0:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                     break;
                 case 1:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.Constructor;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                     break;
                 case 2:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.Leaguer;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                 case 3:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.GotVsGot;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                 case 4:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.FlagCross;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                     break;
                 case 5:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.DesertStorm;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                 case 6:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.FlagTrap;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                     break;
                 case 7:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.CollectResource;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                 case 8:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.PrepareDeathFire;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                     break;
                 case 9:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.DeathFire;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                     break;
                 case 10:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.DeathFireAnchorPoint;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                 case 11:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.GetReward;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                 case 12:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.BookRoadPoint;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                 case 13:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.BookRoad;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                 case 14:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.Camp;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                 case 15:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.ShamRetreat;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
             }
 
@@ -563,18 +563,18 @@ namespace  com.quareno.got.protocol
       global::com.quareno.got.protocol.ImmigrateActivityServerStatus  serverStatus = obj.serverStatus;
       // Unstart is never put on the wire. A reader of such a message sees no field 2, and
       // serverStatus keeps whatever value the instance already held before reading.
-      if(serverStatus != global::com.quareno.got.protocol.ImmigrateActivityServerStatus.Unstart)
+      if(serverStatus != global::com.quareno.got.protocol.ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_NOT_FULL)
       {
         global::com.quareno.got.protocol.ImmigrateActivityServerStatus  serverStatusValue = serverStatus;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
           switch(serverStatusValue) {
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, serverStatusValue); break;
-                case com.quareno.got.protocol.ImmigrateActivityServerStatus.Unstart:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ImmigrateActivityServerStatus.Unstart, writer);
+                case com.quareno.got.protocol.ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_NOT_FULL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_NOT_FULL, writer);
                     break;
-                case com.quareno.got.protocol.ImmigrateActivityServerStatus.InActivity:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ImmigrateActivityServerStatus.InActivity, writer);
+                case com.quareno.got.protocol.ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_FULL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_FULL, writer);
                     break;
             }
 
@@ -618,10 +618,10 @@ namespace  com.quareno.got.protocol
                 default:
                     reader.ThrowEnumException(typeof(com.quareno.got.protocol.ImmigrateActivityServerStatus), rawServerStatus); break;
                 case 1:
-                    serverStatus = com.quareno.got.protocol.ImmigrateActivityServerStatus.Unstart;
+                    serverStatus = com.quareno.got.protocol.ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_NOT_FULL;
                     break;
                 case 2:
-                    serverStatus = com.quareno.got.protocol.ImmigrateActivityServerStatus.InActivity;
+                    serverStatus = com.quareno.got.protocol.ImmigrateActivityServerStatus.IMMIGRATE_SERVER_STATUS_FULL;
                     break;
             }
 
@@ -658,60 +658,60 @@ namespace  com.quareno.got.protocol
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.WorldLeaveMapRequest), ((object)  obj).GetType());
       }
       global::com.quareno.got.protocol.AllianceWarTypeEnum  warType = obj.warType;
-      if(warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance)
+      if(warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
         global::com.quareno.got.protocol.AllianceWarTypeEnum  warTypeValue = warType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
           switch(warTypeValue) {
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, warTypeValue); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.Constructor:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Constructor, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.Leaguer:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Leaguer, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.GotVsGot:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GotVsGot, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.FlagCross:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.FlagCross, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.DesertStorm:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DesertStorm, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.FlagTrap:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.FlagTrap, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CollectResource:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.CollectResource, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.PrepareDeathFire:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.PrepareDeathFire, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.DeathFire:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DeathFire, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.DeathFireAnchorPoint:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DeathFireAnchorPoint, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.GetReward:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GetReward, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.BookRoadPoint:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BookRoadPoint, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.BookRoad:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BookRoad, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.Camp:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Camp, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.ShamRetreat:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ShamRetreat, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer);
                     break;
             }
 
@@ -725,7 +725,7 @@ namespace  com.quareno.got.protocol
     private static  com.quareno.got.protocol.WorldLeaveMapRequest Read(com.quareno.got.protocol.WorldLeaveMapRequest obj, ProtoBuf.ProtoReader reader)
     {
       int fieldNumber;
-      com.quareno.got.protocol.AllianceWarTypeEnum warType = com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance;
+      com.quareno.got.protocol.AllianceWarTypeEnum warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
         // Any field number other than 1 is kept as extension data.
         if (fieldNumber != 1) {
@@ -749,52 +749,52 @@ namespace  com.quareno.got.protocol
                 default:
                     reader.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), rawWarType); break;
                 case 0:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                     break;
                 case 1:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.Constructor;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                     break;
                 case 2:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.Leaguer;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                 case 3:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.GotVsGot;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                 case 4:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.FlagCross;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                     break;
                 case 5:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.DesertStorm;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                 case 6:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.FlagTrap;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                     break;
                 case 7:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.CollectResource;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                 case 8:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.PrepareDeathFire;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                     break;
                 case 9:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.DeathFire;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                     break;
                 case 10:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.DeathFireAnchorPoint;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                 case 11:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.GetReward;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                 case 12:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.BookRoadPoint;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                 case 13:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.BookRoad;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                 case 14:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.Camp;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                 case 15:
-                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.ShamRetreat;
+                    warType = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
             }
 
@@ -822,7 +822,7 @@ namespace  com.quareno.got.protocol
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.WorldLeaveMapResponse), ((object)  obj).GetType());
       }
       global::com.quareno.got.protocol.AllianceWarTypeEnum  warType = obj.warType;
-      if(warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance)
+      if(warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
         global::com.quareno.got.protocol.AllianceWarTypeEnum  warTypeValue = warType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -831,53 +831,53 @@ namespace  com.quareno.got.protocol
           switch(warTypeValue) {
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, warTypeValue); break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NotAlliance, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.Constructor:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Constructor, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.Leaguer:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Leaguer, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.GotVsGot:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GotVsGot, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.FlagCross:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.FlagCross, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.DesertStorm:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DesertStorm, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.FlagTrap:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.FlagTrap, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.CollectResource:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.CollectResource, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.PrepareDeathFire:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.PrepareDeathFire, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.DeathFire:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DeathFire, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.DeathFireAnchorPoint:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DeathFireAnchorPoint, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.GetReward:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GetReward, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.BookRoadPoint:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BookRoadPoint, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.BookRoad:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BookRoad, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.Camp:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Camp, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.ShamRetreat:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ShamRetreat, writer);
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer);
                     break;
             }
 

@@ -87,22 +87,22 @@ namespace com.quareno.got.protocol {
           // A value with no case here, such as one cast from an arbitrary int, throws instead of
           // being written.
           default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, warType); break;
-          case AllianceWarTypeEnum.AW_UNKNOWN: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-          case AllianceWarTypeEnum.AW_PLAYER: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-          case AllianceWarTypeEnum.AW_DEFENSE: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-          case AllianceWarTypeEnum.AW_FARM: ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-          case AllianceWarTypeEnum.AW_BARRACKS: ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-          case AllianceWarTypeEnum.AW_ARCHERY: ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-          case AllianceWarTypeEnum.AW_STABLES: ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-          case AllianceWarTypeEnum.AW_WORKSHOP: ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-          case AllianceWarTypeEnum.AW_WELL: ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-          case AllianceWarTypeEnum.AW_ALLIANCECENTER: ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-          case AllianceWarTypeEnum.AW_DRAGON: ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
-          case AllianceWarTypeEnum.OW_STRONGHOLD: ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
-          case AllianceWarTypeEnum.OW_SAWMILL: ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
-          case AllianceWarTypeEnum.OW_MINE: ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
-          case AllianceWarTypeEnum.OW_SALTMINE: ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
-          case AllianceWarTypeEnum.OW_ORCHARD: ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+          case AllianceWarTypeEnum.NONE_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+          case AllianceWarTypeEnum.AVA_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+          case AllianceWarTypeEnum.OVERLORD_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+          case AllianceWarTypeEnum.RTS_WORLD: ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+          case AllianceWarTypeEnum.ESSOS_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+          case AllianceWarTypeEnum.LOST_PLACE: ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+          case AllianceWarTypeEnum.NAVAL_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+          case AllianceWarTypeEnum.GLORYWAR: ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+          case AllianceWarTypeEnum.RING_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+          case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+          case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+          case AllianceWarTypeEnum.GLORY_ARENA: ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+          case AllianceWarTypeEnum.RUIN_GUARD: ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
         }
       }
 
@@ -325,22 +325,22 @@ namespace com.quareno.got.protocol {
             // Raw numbers 0 to 15 map to names. Any other number throws, so an unrecognised war
             // type fails the whole read instead of being kept as an unknown field.
             switch (rawWarType) {
-              case 0: warType = AllianceWarTypeEnum.AW_UNKNOWN; break;
-              case 1: warType = AllianceWarTypeEnum.AW_PLAYER; break;
-              case 2: warType = AllianceWarTypeEnum.AW_DEFENSE; break;
-              case 3: warType = AllianceWarTypeEnum.AW_FARM; break;
-              case 4: warType = AllianceWarTypeEnum.AW_BARRACKS; break;
-              case 5: warType = AllianceWarTypeEnum.AW_ARCHERY; break;
-              case 6: warType = AllianceWarTypeEnum.AW_STABLES; break;
-              case 7: warType = AllianceWarTypeEnum.AW_WORKSHOP; break;
-              case 8: warType = AllianceWarTypeEnum.AW_WELL; break;
-              case 9: warType = AllianceWarTypeEnum.AW_ALLIANCECENTER; break;
-              case 10: warType = AllianceWarTypeEnum.AW_DRAGON; break;
-              case 11: warType = AllianceWarTypeEnum.OW_STRONGHOLD; break;
-              case 12: warType = AllianceWarTypeEnum.OW_SAWMILL; break;
-              case 13: warType = AllianceWarTypeEnum.OW_MINE; break;
-              case 14: warType = AllianceWarTypeEnum.OW_SALTMINE; break;
-              case 15: warType = AllianceWarTypeEnum.OW_ORCHARD; break;
+              case 0: warType = AllianceWarTypeEnum.NONE_WAR; break;
+              case 1: warType = AllianceWarTypeEnum.AVA_WAR; break;
+              case 2: warType = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+              case 3: warType = AllianceWarTypeEnum.OVERLORD_WAR; break;
+              case 4: warType = AllianceWarTypeEnum.RTS_WORLD; break;
+              case 5: warType = AllianceWarTypeEnum.ESSOS_WAR; break;
+              case 6: warType = AllianceWarTypeEnum.LOST_PLACE; break;
+              case 7: warType = AllianceWarTypeEnum.NAVAL_WAR; break;
+              case 8: warType = AllianceWarTypeEnum.GLORYWAR; break;
+              case 9: warType = AllianceWarTypeEnum.RING_WAR; break;
+              case 10: warType = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+              case 11: warType = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+              case 12: warType = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+              case 13: warType = AllianceWarTypeEnum.GLORY_ARENA; break;
+              case 14: warType = AllianceWarTypeEnum.RUIN_GUARD; break;
+              case 15: warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
               default: reader.ThrowEnumException(typeof(AllianceWarTypeEnum), rawWarType); break;
             }
             // The local copy is updated together with the property. If field 7 appears more than

@@ -196,208 +196,208 @@ namespace com.quareno.got.protocol
           default:
             global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
             break;
-          case InfluenceCamp.WorldCampDefault:
+          case InfluenceCamp.INVALIDCAMP:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-          case InfluenceCamp.WorldCampWestros:
+          case InfluenceCamp.WEIQUANTIE:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case InfluenceCamp.WorldCampIBB:
+          case InfluenceCamp.SHUGUOTIE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-          case InfluenceCamp.WorldCampWhiteWalf:
+          case InfluenceCamp.WUGUOTIE:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-          case InfluenceCamp.WorldCampLhass:
+          case InfluenceCamp.WEIGUO:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
-          case InfluenceCamp.WorldCampBarratheon:
+          case InfluenceCamp.SHUGUO:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-          case InfluenceCamp.WorldCampNorth:
+          case InfluenceCamp.WUGUO:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
-          case InfluenceCamp.WorldCampKingSLanding:
+          case InfluenceCamp.ZHONGXING:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             break;
-          case InfluenceCamp.WorldCampArryn:
+          case InfluenceCamp.QINGZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
             break;
-          case InfluenceCamp.WorldCampWhiteHarbor:
+          case InfluenceCamp.YONGZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
             break;
-          case InfluenceCamp.WorldCampBlackWator:
+          case InfluenceCamp.YUZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
             break;
-          case InfluenceCamp.WorldCampDragonPit:
+          case InfluenceCamp.LIANGZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
             break;
-          case InfluenceCamp.WorldCampGoldenCompany:
+          case InfluenceCamp.JIZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
             break;
-          case InfluenceCamp.WorldCampWindingho:
+          case InfluenceCamp.YANZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
             break;
-          case InfluenceCamp.WorldCampKingdomOfTheVale:
+          case InfluenceCamp.WEIZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
             break;
-          case InfluenceCamp.WorldCampCrowsNest:
+          case InfluenceCamp.JINGZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
             break;
-          case InfluenceCamp.WorldCampTarly:
+          case InfluenceCamp.XUZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
             break;
-          case InfluenceCamp.WorldCampWhiteFall:
+          case InfluenceCamp.YANGZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
             break;
-          case InfluenceCamp.WorldCampWindingho2:
+          case InfluenceCamp.YIZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
             break;
-          case InfluenceCamp.WorldCampDoubleEntrance:
+          case InfluenceCamp.HANZHONG:
             global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
             break;
-          case InfluenceCamp.WorldCampSalty:
+          case InfluenceCamp.QUANJUN:
             global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
             break;
-          case InfluenceCamp.WorldCampCityOfBra:
+          case InfluenceCamp.SHUZHONG:
             global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
             break;
-          case InfluenceCamp.WorldCampAsshai:
+          case InfluenceCamp.MENGLI:
             global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
             break;
-          case InfluenceCamp.WorldCampMHD:
+          case InfluenceCamp.LIUHUANG:
             global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
             break;
-          case InfluenceCamp.WorldCampLHD:
+          case InfluenceCamp.ZHONGYUAN:
             global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
             break;
-          case InfluenceCamp.WorldCampCentraHD:
+          case InfluenceCamp.KONGZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
             break;
-          case InfluenceCamp.WorldCampDornHD:
+          case InfluenceCamp.TAIHU:
             global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
             break;
-          case InfluenceCamp.WorldCampIsleHD:
+          case InfluenceCamp.ZHUANGZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
             break;
-          case InfluenceCamp.WorldCampIronHD:
+          case InfluenceCamp.QUANLU:
             global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
             break;
-          case InfluenceCamp.WorldCampStormHD:
+          case InfluenceCamp.HAIZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
             break;
-          case InfluenceCamp.WorldCampBayHD:
+          case InfluenceCamp.HUAIBEI:
             global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
             break;
-          case InfluenceCamp.WorldCampQarthHD:
+          case InfluenceCamp.YUZHANG:
             global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
             break;
-          case InfluenceCamp.WorldCampMHD2:
+          case InfluenceCamp.YINGZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
             break;
-          case InfluenceCamp.WorldCampLHD2:
+          case InfluenceCamp.LUNAN:
             global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
             break;
-          case InfluenceCamp.WorldCampCentraHD2:
+          case InfluenceCamp.YANBEI:
             global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
             break;
-          case InfluenceCamp.WorldCampDornHD2:
+          case InfluenceCamp.LIZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
             break;
-          case InfluenceCamp.WorldCampIsleHD2:
+          case InfluenceCamp.NANYUAN:
             global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
             break;
-          case InfluenceCamp.WorldCampIronHD2:
+          case InfluenceCamp.GUIYANG:
             global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
             break;
-          case InfluenceCamp.WorldCampStormHD2:
+          case InfluenceCamp.SHANGYONG:
             global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
             break;
-          case InfluenceCamp.WorldCampBayHD2:
+          case InfluenceCamp.JIAOWAILANGYA:
             global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
             break;
-          case InfluenceCamp.WorldCampQarthHD2:
+          case InfluenceCamp.GAOLUZHONGYUAN:
             global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
             break;
-          case InfluenceCamp.WorldCampMHD3:
+          case InfluenceCamp.JINGYU:
             global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
             break;
-          case InfluenceCamp.WorldCampLHD3:
+          case InfluenceCamp.HENAN:
             global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
             break;
-          case InfluenceCamp.WorldCampCentraHD3:
+          case InfluenceCamp.LONGXI:
             global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
             break;
-          case InfluenceCamp.WorldCampDornHD3:
+          case InfluenceCamp.SHU:
             global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
             break;
-          case InfluenceCamp.WorldCampIsleHD3:
+          case InfluenceCamp.DONGHAI:
             global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
             break;
-          case InfluenceCamp.WorldCampIronHD3:
+          case InfluenceCamp.YANGXI:
             global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
             break;
-          case InfluenceCamp.WorldCampStormHD3:
+          case InfluenceCamp.JIAOZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
             break;
-          case InfluenceCamp.WorldCampBayHD3:
+          case InfluenceCamp.YANCHUAN:
             global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
             break;
-          case InfluenceCamp.WorldCampQarthHD3:
+          case InfluenceCamp.BEININGJILANG:
             global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
             break;
-          case InfluenceCamp.WorldCampMHD4:
+          case InfluenceCamp.BINGZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
             break;
-          case InfluenceCamp.WorldCampLHD4:
+          case InfluenceCamp.HEZHONG:
             global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
             break;
-          case InfluenceCamp.WorldCampCentraHD4:
+          case InfluenceCamp.HEINAN:
             global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
             break;
-          case InfluenceCamp.WorldCampDornHD4:
+          case InfluenceCamp.DAOWAILANGYA:
             global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
             break;
-          case InfluenceCamp.WorldCampIsleHD4:
+          case InfluenceCamp.SHANGDANG:
             global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
             break;
-          case InfluenceCamp.WorldCampIronHD4:
+          case InfluenceCamp.NANHAIZHUYA:
             global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
             break;
-          case InfluenceCamp.WorldCampStormHD4:
+          case InfluenceCamp.YEZHIZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
             break;
-          case InfluenceCamp.WorldCampBayHD4:
+          case InfluenceCamp.MIANDAIZHANADAO:
             global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
             break;
-          case InfluenceCamp.WorldCampQarthHD4:
+          case InfluenceCamp.ANNANZHIXIA:
             global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
             break;
-          case InfluenceCamp.WorldCampMHD5:
+          case InfluenceCamp.DONGNANZHIXIA:
             global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
             break;
-          case InfluenceCamp.WorldCampLHD5:
+          case InfluenceCamp.MEISAGUODAO:
             global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
             break;
-          case InfluenceCamp.WorldCampCentraHD5:
+          case InfluenceCamp.HANZHONGPENDI:
             global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
             break;
-          case InfluenceCamp.WorldCampDornHD5:
+          case InfluenceCamp.BEIZHONGGUO:
             global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
             break;
-          case InfluenceCamp.WorldCampIsleHD5:
+          case InfluenceCamp.NANYI:
             global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
             break;
-          case InfluenceCamp.WorldCampIronHD5:
+          case InfluenceCamp.AIFUHANISITAN:
             global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
             break;
-          case InfluenceCamp.WorldCampStormHD5:
+          case InfluenceCamp.TIANZHULANGYA:
             global::ProtoBuf.ProtoWriter.WriteInt32(65, dest);
             break;
-          case InfluenceCamp.WorldCampBayHD5:
+          case InfluenceCamp.AIJIBULANGYA:
             global::ProtoBuf.ProtoWriter.WriteInt32(66, dest);
             break;
-          case InfluenceCamp.WorldCampQarthHD5:
+          case InfluenceCamp.CANGUANZHOU:
             global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
             break;
         }

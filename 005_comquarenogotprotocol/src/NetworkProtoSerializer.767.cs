@@ -56,7 +56,7 @@ namespace com.quareno.got.protocol
 			AllianceWarTypeEnum warType = P_0.warType;
 			// ConflictLDZX has wire value 0 and is the default, so it is left out. Read starts
 			// from ConflictLDZX, so a missing field 6 reads back as ConflictLDZX.
-			if (warType != AllianceWarTypeEnum.ConflictLDZX)
+			if (warType != AllianceWarTypeEnum.NONE_WAR)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				// Each member has a fixed wire number here, so renaming or reordering the enum
@@ -64,52 +64,52 @@ namespace com.quareno.got.protocol
 				// unknown number.
 				switch (warType)
 				{
-				case AllianceWarTypeEnum.ConflictLDZX:
+				case AllianceWarTypeEnum.NONE_WAR:
 					ProtoWriter.WriteInt32(0, P_1);
 					break;
-				case AllianceWarTypeEnum.CrossNorth:
+				case AllianceWarTypeEnum.AVA_WAR:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case AllianceWarTypeEnum.CrossSouth:
+				case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case AllianceWarTypeEnum.CityTransfer:
+				case AllianceWarTypeEnum.OVERLORD_WAR:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case AllianceWarTypeEnum.ConflictHXZZ:
+				case AllianceWarTypeEnum.RTS_WORLD:
 					ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case AllianceWarTypeEnum.ConflictQJZL:
+				case AllianceWarTypeEnum.ESSOS_WAR:
 					ProtoWriter.WriteInt32(5, P_1);
 					break;
-				case AllianceWarTypeEnum.ConflictZHZX:
+				case AllianceWarTypeEnum.LOST_PLACE:
 					ProtoWriter.WriteInt32(6, P_1);
 					break;
-				case AllianceWarTypeEnum.ConflictZYZZ:
+				case AllianceWarTypeEnum.NAVAL_WAR:
 					ProtoWriter.WriteInt32(7, P_1);
 					break;
-				case AllianceWarTypeEnum.MiddleArea:
+				case AllianceWarTypeEnum.GLORYWAR:
 					ProtoWriter.WriteInt32(8, P_1);
 					break;
-				case AllianceWarTypeEnum.CaravanArea:
+				case AllianceWarTypeEnum.RING_WAR:
 					ProtoWriter.WriteInt32(9, P_1);
 					break;
-				case AllianceWarTypeEnum.NavalPyramidArea:
+				case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					ProtoWriter.WriteInt32(10, P_1);
 					break;
-				case AllianceWarTypeEnum.AncientTowerArea:
+				case AllianceWarTypeEnum.LIGHT_KING_WAR:
 					ProtoWriter.WriteInt32(11, P_1);
 					break;
-				case AllianceWarTypeEnum.ResourceArea:
+				case AllianceWarTypeEnum.ALLIANCE_SECRET:
 					ProtoWriter.WriteInt32(12, P_1);
 					break;
-				case AllianceWarTypeEnum.NewYearArea:
+				case AllianceWarTypeEnum.GLORY_ARENA:
 					ProtoWriter.WriteInt32(13, P_1);
 					break;
-				case AllianceWarTypeEnum.ArtefactArea:
+				case AllianceWarTypeEnum.RUIN_GUARD:
 					ProtoWriter.WriteInt32(14, P_1);
 					break;
-				case AllianceWarTypeEnum.RuinsArea:
+				case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					ProtoWriter.WriteInt32(15, P_1);
 					break;
 				default:
@@ -142,7 +142,7 @@ namespace com.quareno.got.protocol
 		private static WorldMarchInfoResponse Read(WorldMarchInfoResponse P_0, ProtoReader P_1)
 		{
 			int num;
-			AllianceWarTypeEnum warType = AllianceWarTypeEnum.ConflictLDZX;
+			AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
 			// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
 			// the loop.
 			while ((num = P_1.ReadFieldHeader()) > 0)
@@ -234,52 +234,52 @@ namespace com.quareno.got.protocol
 					switch (rawWarType)
 					{
 					case 0:
-						warType = AllianceWarTypeEnum.ConflictLDZX;
+						warType = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						warType = AllianceWarTypeEnum.CrossNorth;
+						warType = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						warType = AllianceWarTypeEnum.CrossSouth;
+						warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						warType = AllianceWarTypeEnum.CityTransfer;
+						warType = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						warType = AllianceWarTypeEnum.ConflictHXZZ;
+						warType = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						warType = AllianceWarTypeEnum.ConflictQJZL;
+						warType = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						warType = AllianceWarTypeEnum.ConflictZHZX;
+						warType = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						warType = AllianceWarTypeEnum.ConflictZYZZ;
+						warType = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						warType = AllianceWarTypeEnum.MiddleArea;
+						warType = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						warType = AllianceWarTypeEnum.CaravanArea;
+						warType = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						warType = AllianceWarTypeEnum.NavalPyramidArea;
+						warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						warType = AllianceWarTypeEnum.AncientTowerArea;
+						warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						warType = AllianceWarTypeEnum.ResourceArea;
+						warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						warType = AllianceWarTypeEnum.NewYearArea;
+						warType = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						warType = AllianceWarTypeEnum.ArtefactArea;
+						warType = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						warType = AllianceWarTypeEnum.RuinsArea;
+						warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), rawWarType);
@@ -686,57 +686,57 @@ namespace com.quareno.got.protocol
 			AllianceWarTypeEnum warType = P_0.warType;
 			// Same mapping as field 6 of WorldMarchInfoResponse, here under field 11. ConflictLDZX
 			// is the default and is left out.
-			if (warType != AllianceWarTypeEnum.ConflictLDZX)
+			if (warType != AllianceWarTypeEnum.NONE_WAR)
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
 				switch (warType)
 				{
-				case AllianceWarTypeEnum.ConflictLDZX:
+				case AllianceWarTypeEnum.NONE_WAR:
 					ProtoWriter.WriteInt32(0, P_1);
 					break;
-				case AllianceWarTypeEnum.CrossNorth:
+				case AllianceWarTypeEnum.AVA_WAR:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case AllianceWarTypeEnum.CrossSouth:
+				case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case AllianceWarTypeEnum.CityTransfer:
+				case AllianceWarTypeEnum.OVERLORD_WAR:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case AllianceWarTypeEnum.ConflictHXZZ:
+				case AllianceWarTypeEnum.RTS_WORLD:
 					ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case AllianceWarTypeEnum.ConflictQJZL:
+				case AllianceWarTypeEnum.ESSOS_WAR:
 					ProtoWriter.WriteInt32(5, P_1);
 					break;
-				case AllianceWarTypeEnum.ConflictZHZX:
+				case AllianceWarTypeEnum.LOST_PLACE:
 					ProtoWriter.WriteInt32(6, P_1);
 					break;
-				case AllianceWarTypeEnum.ConflictZYZZ:
+				case AllianceWarTypeEnum.NAVAL_WAR:
 					ProtoWriter.WriteInt32(7, P_1);
 					break;
-				case AllianceWarTypeEnum.MiddleArea:
+				case AllianceWarTypeEnum.GLORYWAR:
 					ProtoWriter.WriteInt32(8, P_1);
 					break;
-				case AllianceWarTypeEnum.CaravanArea:
+				case AllianceWarTypeEnum.RING_WAR:
 					ProtoWriter.WriteInt32(9, P_1);
 					break;
-				case AllianceWarTypeEnum.NavalPyramidArea:
+				case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					ProtoWriter.WriteInt32(10, P_1);
 					break;
-				case AllianceWarTypeEnum.AncientTowerArea:
+				case AllianceWarTypeEnum.LIGHT_KING_WAR:
 					ProtoWriter.WriteInt32(11, P_1);
 					break;
-				case AllianceWarTypeEnum.ResourceArea:
+				case AllianceWarTypeEnum.ALLIANCE_SECRET:
 					ProtoWriter.WriteInt32(12, P_1);
 					break;
-				case AllianceWarTypeEnum.NewYearArea:
+				case AllianceWarTypeEnum.GLORY_ARENA:
 					ProtoWriter.WriteInt32(13, P_1);
 					break;
-				case AllianceWarTypeEnum.ArtefactArea:
+				case AllianceWarTypeEnum.RUIN_GUARD:
 					ProtoWriter.WriteInt32(14, P_1);
 					break;
-				case AllianceWarTypeEnum.RuinsArea:
+				case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					ProtoWriter.WriteInt32(15, P_1);
 					break;
 				default:

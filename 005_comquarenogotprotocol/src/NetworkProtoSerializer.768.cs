@@ -211,52 +211,52 @@ namespace com.quareno.got.protocol
                                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), enumValue1);
                                     break;
                                 case 0:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Kill;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldKillBarbarian;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldKillPlayer;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldMoveCity;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldSupport;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Shout;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Robbing;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GoldHarvest;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ResourceHarvest;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Scout;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldReinforce;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Relay;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldDefend;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Alliancetrickery;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Ocp;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.TerritoryHarvest;
+                                    warType4 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                             }
                             // The chained assignment stores the value on the object. warType4 only
@@ -464,7 +464,7 @@ namespace com.quareno.got.protocol
             // Kill is the enum's zero value and is never written. The reader assigns warType only
             // when field 4 is present, so a Kill sent this way arrives as the value the receiving
             // object already holds.
-            if (warType7 != global::com.quareno.got.protocol.AllianceWarTypeEnum.Kill)
+            if (warType7 != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
                 global::com.quareno.got.protocol.AllianceWarTypeEnum warType8 = warType7;
@@ -475,53 +475,53 @@ namespace com.quareno.got.protocol
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, warType8);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.Kill:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.Kill, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NONE_WAR, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldKillBarbarian:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WorldKillBarbarian, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AVA_WAR, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldKillPlayer:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WorldKillPlayer, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WHITE_WALKER_WAR, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldMoveCity:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WorldMoveCity, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.OVERLORD_WAR, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldSupport:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WorldSupport, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RTS_WORLD, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.Shout:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.Shout, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ESSOS_WAR, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.Robbing:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.Robbing, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LOST_PLACE, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GoldHarvest:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GoldHarvest, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.NAVAL_WAR, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ResourceHarvest:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ResourceHarvest, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORYWAR, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.Scout:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.Scout, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RING_WAR, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldReinforce:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WorldReinforce, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.DIG_TREASURE_WAR, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.Relay:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.Relay, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.LIGHT_KING_WAR, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldDefend:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.WorldDefend, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_SECRET, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.Alliancetrickery:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.Alliancetrickery, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.GLORY_ARENA, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.Ocp:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.Ocp, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.RUIN_GUARD, P_1);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.TerritoryHarvest:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.TerritoryHarvest, P_1);
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.BOUNTY_PLUS_SLG, P_1);
                         break;
                 }
 
@@ -591,52 +591,52 @@ namespace com.quareno.got.protocol
                                 P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), enumValue1);
                                 break;
                             case 0:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Kill;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldKillBarbarian;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldKillPlayer;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldMoveCity;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldSupport;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Shout;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Robbing;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GoldHarvest;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ResourceHarvest;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Scout;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldReinforce;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Relay;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldDefend;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Alliancetrickery;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.Ocp;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.TerritoryHarvest;
+                                warType70 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                         }
                         var warType72 = warType70;

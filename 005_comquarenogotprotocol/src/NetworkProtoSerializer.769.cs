@@ -263,7 +263,7 @@ namespace com.quareno.got.protocol
       // WorldBoss is the value that maps to 0, and it is left off the wire. The reader then leaves
       // warType untouched, so reading into an existing instance whose warType is something else
       // keeps that old value rather than resetting it to WorldBoss.
-      if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldBoss)
+      if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum2 = allianceWarTypeEnum;
@@ -274,82 +274,82 @@ namespace com.quareno.got.protocol
         // case.
         switch (allianceWarTypeEnum2)
         {
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldBoss:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceRank:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CityWar:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Kof:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FirstWorldWar:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.PersonalWorldBoss:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GemMine:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RevengeWorldBoss:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Ambush:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.UnDefined:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_Factory:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_Mine:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_Sawmill:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_StoneHouse:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossRankWar:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossAllianceRankWar:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
               break;
@@ -373,7 +373,7 @@ namespace com.quareno.got.protocol
       // Holds the decoded war type only between the switch and the assignment below. This starting
       // value is never stored, because the assignment runs only after the switch has either set it
       // from the wire or thrown.
-      global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldBoss;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((num = source.ReadFieldHeader()) > 0)
       {
         switch (num)
@@ -404,82 +404,82 @@ namespace com.quareno.got.protocol
               {
                 case 0:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldBoss;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                     break;
                   }
                 case 1:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceRank;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                     break;
                   }
                 case 2:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CityWar;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                   }
                 case 3:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.Kof;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                   }
                 case 4:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.FirstWorldWar;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                     break;
                   }
                 case 5:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.PersonalWorldBoss;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                   }
                 case 6:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GemMine;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                     break;
                   }
                 case 7:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RevengeWorldBoss;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                   }
                 case 8:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.Ambush;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                     break;
                   }
                 case 9:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.UnDefined;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                     break;
                   }
                 case 10:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_Factory;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                   }
                 case 11:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_Mine;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                   }
                 case 12:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_Sawmill;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                   }
                 case 13:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_StoneHouse;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                   }
                 case 14:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossRankWar;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                   }
                 case 15:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossAllianceRankWar;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                   }
                 default:
@@ -562,7 +562,7 @@ namespace com.quareno.got.protocol
         global::ProtoBuf.ProtoWriter.WriteString(code, dest);
       }
       global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = instance.warType;
-      if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldBoss)
+      if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 
@@ -570,82 +570,82 @@ namespace com.quareno.got.protocol
         // together, or a value written by one side fails on the other.
         switch (allianceWarTypeEnum)
         {
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldBoss:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceRank:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CityWar:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Kof:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.FirstWorldWar:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.PersonalWorldBoss:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GemMine:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RevengeWorldBoss:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.Ambush:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.UnDefined:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_Factory:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_Mine:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_Sawmill:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_StoneHouse:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossRankWar:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
               break;
             }
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossAllianceRankWar:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             {
               global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
               break;
@@ -709,7 +709,7 @@ namespace com.quareno.got.protocol
     private static global::com.quareno.got.protocol.WorldMineInfoResponse Read(global::com.quareno.got.protocol.WorldMineInfoResponse instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
-      global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldBoss;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       while ((num = source.ReadFieldHeader()) > 0)
       {
         switch (num)
@@ -806,82 +806,82 @@ namespace com.quareno.got.protocol
               {
                 case 0:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WorldBoss;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                     break;
                   }
                 case 1:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceRank;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                     break;
                   }
                 case 2:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CityWar;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                   }
                 case 3:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.Kof;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                   }
                 case 4:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.FirstWorldWar;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                     break;
                   }
                 case 5:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.PersonalWorldBoss;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                   }
                 case 6:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GemMine;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                     break;
                   }
                 case 7:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RevengeWorldBoss;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                   }
                 case 8:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.Ambush;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                     break;
                   }
                 case 9:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.UnDefined;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                     break;
                   }
                 case 10:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_Factory;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                   }
                 case 11:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_Mine;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                   }
                 case 12:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_Sawmill;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                   }
                 case 13:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.SuperResPoint_StoneHouse;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                   }
                 case 14:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossRankWar;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                   }
                 case 15:
                   {
-                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CrossAllianceRankWar;
+                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                   }
                 default:

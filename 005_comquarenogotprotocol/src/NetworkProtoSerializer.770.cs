@@ -126,7 +126,7 @@ namespace com.quareno.got.protocol
             WhiteWalkerBuildingType wwBuildingType = P_0.wwBuildingType;
             // BuildingType_None is not sent at all. A reader that never sees field 15 leaves
             // wwBuildingType at whatever the instance already holds.
-            if (wwBuildingType != WhiteWalkerBuildingType.BuildingType_None)
+            if (wwBuildingType != WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_GREAT_WALL)
             {
                 ProtoWriter.WriteFieldHeader(15, WireType.Variant, P_1);
                 // Wire values are fixed by this table (1 to 5), mirroring the reader. Reordering
@@ -134,19 +134,19 @@ namespace com.quareno.got.protocol
                 // switches are kept in step. A member not listed throws.
                 switch (wwBuildingType)
                 {
-                    case WhiteWalkerBuildingType.BuildingType_None:
+                    case WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_GREAT_WALL:
                         ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case WhiteWalkerBuildingType.BuildingType_WhiteWalkers:
+                    case WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_RESURRECTION:
                         ProtoWriter.WriteInt32(2, P_1);
                         break;
-                    case WhiteWalkerBuildingType.BuildingType_WhiteWalkers_FScene:
+                    case WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_ATK_DEF:
                         ProtoWriter.WriteInt32(3, P_1);
                         break;
-                    case WhiteWalkerBuildingType.BuildingType_WhiteWalkers_FScene_Treasure:
+                    case WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_SPEED:
                         ProtoWriter.WriteInt32(4, P_1);
                         break;
-                    case WhiteWalkerBuildingType.BuildingType_WhiteWalkers_FScene_Monster:
+                    case WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_BUFF:
                         ProtoWriter.WriteInt32(5, P_1);
                         break;
                     default:
@@ -490,19 +490,19 @@ namespace com.quareno.got.protocol
                         switch (num2)
                         {
                             case 1:
-                                wwBuildingType = WhiteWalkerBuildingType.BuildingType_None;
+                                wwBuildingType = WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_GREAT_WALL;
                                 break;
                             case 2:
-                                wwBuildingType = WhiteWalkerBuildingType.BuildingType_WhiteWalkers;
+                                wwBuildingType = WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_RESURRECTION;
                                 break;
                             case 3:
-                                wwBuildingType = WhiteWalkerBuildingType.BuildingType_WhiteWalkers_FScene;
+                                wwBuildingType = WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_ATK_DEF;
                                 break;
                             case 4:
-                                wwBuildingType = WhiteWalkerBuildingType.BuildingType_WhiteWalkers_FScene_Treasure;
+                                wwBuildingType = WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_SPEED;
                                 break;
                             case 5:
-                                wwBuildingType = WhiteWalkerBuildingType.BuildingType_WhiteWalkers_FScene_Monster;
+                                wwBuildingType = WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_BUFF;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(WhiteWalkerBuildingType), num2);
@@ -813,59 +813,59 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum warType = P_0.warType;
             // AWTEType_None is omitted from the stream. The reader also maps an explicit 0 back to
             // None, so either form reads the same.
-            if (warType != AllianceWarTypeEnum.AWTEType_None)
+            if (warType != AllianceWarTypeEnum.NONE_WAR)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 // Wire values 0 to 15 follow this table and must match the reader's switch. A
                 // member added to the enum but not listed here throws on write.
                 switch (warType)
                 {
-                    case AllianceWarTypeEnum.AWTEType_None:
+                    case AllianceWarTypeEnum.NONE_WAR:
                         ProtoWriter.WriteInt32(0, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_WWUnion:
+                    case AllianceWarTypeEnum.AVA_WAR:
                         ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_WWRank:
+                    case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         ProtoWriter.WriteInt32(2, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_CastleBuilding:
+                    case AllianceWarTypeEnum.OVERLORD_WAR:
                         ProtoWriter.WriteInt32(3, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_RuinsGarrison:
+                    case AllianceWarTypeEnum.RTS_WORLD:
                         ProtoWriter.WriteInt32(4, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_Goblin:
+                    case AllianceWarTypeEnum.ESSOS_WAR:
                         ProtoWriter.WriteInt32(5, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_CampGiftMonster:
+                    case AllianceWarTypeEnum.LOST_PLACE:
                         ProtoWriter.WriteInt32(6, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_CampWhile:
+                    case AllianceWarTypeEnum.NAVAL_WAR:
                         ProtoWriter.WriteInt32(7, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_AllianceBuilding:
+                    case AllianceWarTypeEnum.GLORYWAR:
                         ProtoWriter.WriteInt32(8, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_League:
+                    case AllianceWarTypeEnum.RING_WAR:
                         ProtoWriter.WriteInt32(9, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_CampFeud:
+                    case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         ProtoWriter.WriteInt32(10, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_Treaty:
+                    case AllianceWarTypeEnum.LIGHT_KING_WAR:
                         ProtoWriter.WriteInt32(11, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_CampGiftGroundBoss:
+                    case AllianceWarTypeEnum.ALLIANCE_SECRET:
                         ProtoWriter.WriteInt32(12, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_CampGiftExclusiveBoss:
+                    case AllianceWarTypeEnum.GLORY_ARENA:
                         ProtoWriter.WriteInt32(13, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_OffWarAreaBossSingle:
+                    case AllianceWarTypeEnum.RUIN_GUARD:
                         ProtoWriter.WriteInt32(14, P_1);
                         break;
-                    case AllianceWarTypeEnum.AWTEType_OffWarAreaBossDameSum:
+                    case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         ProtoWriter.WriteInt32(15, P_1);
                         break;
                     default:
@@ -886,7 +886,7 @@ namespace com.quareno.got.protocol
         {
             int num;
             // Holds the last decoded field 2. A repeated field 2 ends with the last value read.
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.AWTEType_None;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             // Ends when ReadFieldHeader returns 0 at the end of the message.
             while ((num = P_1.ReadFieldHeader()) > 0)
             {
@@ -924,52 +924,52 @@ namespace com.quareno.got.protocol
                         switch (num2)
                         {
                             case 0:
-                                warType = AllianceWarTypeEnum.AWTEType_None;
+                                warType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType = AllianceWarTypeEnum.AWTEType_WWUnion;
+                                warType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType = AllianceWarTypeEnum.AWTEType_WWRank;
+                                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType = AllianceWarTypeEnum.AWTEType_CastleBuilding;
+                                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType = AllianceWarTypeEnum.AWTEType_RuinsGarrison;
+                                warType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType = AllianceWarTypeEnum.AWTEType_Goblin;
+                                warType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType = AllianceWarTypeEnum.AWTEType_CampGiftMonster;
+                                warType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType = AllianceWarTypeEnum.AWTEType_CampWhile;
+                                warType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType = AllianceWarTypeEnum.AWTEType_AllianceBuilding;
+                                warType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType = AllianceWarTypeEnum.AWTEType_League;
+                                warType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType = AllianceWarTypeEnum.AWTEType_CampFeud;
+                                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType = AllianceWarTypeEnum.AWTEType_Treaty;
+                                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType = AllianceWarTypeEnum.AWTEType_CampGiftGroundBoss;
+                                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType = AllianceWarTypeEnum.AWTEType_CampGiftExclusiveBoss;
+                                warType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType = AllianceWarTypeEnum.AWTEType_OffWarAreaBossSingle;
+                                warType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType = AllianceWarTypeEnum.AWTEType_OffWarAreaBossDameSum;
+                                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);

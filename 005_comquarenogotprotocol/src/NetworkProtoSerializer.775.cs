@@ -279,17 +279,17 @@ namespace com.quareno.got.protocol
             ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.WorldPreciousDeposits), value.GetType());
         global::com.quareno.got.protocol.WorldPreciousDepositsStatus status = value.status;
         // IN_PROGRESS is never put on the wire, so field 1 only appears for the other statuses.
-        if(status != global::com.quareno.got.protocol.WorldPreciousDepositsStatus.WORLD_PRECIOUS_DEPOSITS_STATUS_IN_PROGRESS)
+        if(status != global::com.quareno.got.protocol.WorldPreciousDepositsStatus.PRECIOUS_DEPOSITS_IN_PROGRESS)
         {
           ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           // Wire numbers are IN_PROGRESS = 1 and END = 2. Any other member has no number in this
           // switch, and writing it throws.
           switch(status)
           {
-            case global::com.quareno.got.protocol.WorldPreciousDepositsStatus.WORLD_PRECIOUS_DEPOSITS_STATUS_IN_PROGRESS:
+            case global::com.quareno.got.protocol.WorldPreciousDepositsStatus.PRECIOUS_DEPOSITS_IN_PROGRESS:
               ProtoWriter.WriteInt32(1, writer);
               break;
-            case global::com.quareno.got.protocol.WorldPreciousDepositsStatus.WORLD_PRECIOUS_DEPOSITS_STATUS_END:
+            case global::com.quareno.got.protocol.WorldPreciousDepositsStatus.PRECIOUS_DEPOSITS_RED_BAG:
               ProtoWriter.WriteInt32(2, writer);
               break;
             default:
@@ -385,10 +385,10 @@ namespace com.quareno.got.protocol
               switch(statusValue)
               {
                 case 1:
-                  depositsStatus = global::com.quareno.got.protocol.WorldPreciousDepositsStatus.WORLD_PRECIOUS_DEPOSITS_STATUS_IN_PROGRESS;
+                  depositsStatus = global::com.quareno.got.protocol.WorldPreciousDepositsStatus.PRECIOUS_DEPOSITS_IN_PROGRESS;
                   break;
                 case 2:
-                  depositsStatus = global::com.quareno.got.protocol.WorldPreciousDepositsStatus.WORLD_PRECIOUS_DEPOSITS_STATUS_END;
+                  depositsStatus = global::com.quareno.got.protocol.WorldPreciousDepositsStatus.PRECIOUS_DEPOSITS_RED_BAG;
                   break;
                 default:
                   reader.ThrowEnumException(typeof (global::com.quareno.got.protocol.WorldPreciousDepositsStatus), statusValue);

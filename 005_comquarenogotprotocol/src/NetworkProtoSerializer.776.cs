@@ -866,10 +866,10 @@ namespace com.quareno.got.protocol
                 default:
                     ProtoWriter.ThrowEnumException(P_1, P_0);
                     break;
-                case WorldPreciousDepositsStatus.WPDS_CREATE:
+                case WorldPreciousDepositsStatus.PRECIOUS_DEPOSITS_IN_PROGRESS:
                     ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case WorldPreciousDepositsStatus.WPDS_COMPLETE:
+                case WorldPreciousDepositsStatus.PRECIOUS_DEPOSITS_RED_BAG:
                     ProtoWriter.WriteInt32(2, P_1);
                     break;
             }
@@ -888,9 +888,9 @@ namespace com.quareno.got.protocol
                     // returns a value.
                     return default(WorldPreciousDepositsStatus);
                 case 1:
-                    return WorldPreciousDepositsStatus.WPDS_CREATE;
+                    return WorldPreciousDepositsStatus.PRECIOUS_DEPOSITS_IN_PROGRESS;
                 case 2:
-                    return WorldPreciousDepositsStatus.WPDS_COMPLETE;
+                    return WorldPreciousDepositsStatus.PRECIOUS_DEPOSITS_RED_BAG;
             }
         }
     }

@@ -282,7 +282,7 @@ namespace com.quareno.got.protocol
 			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = instance.warType;
 			// ALIANCE is never put on the wire. When field 2 is absent the reader leaves warType
 			// untouched, so the receiver's own initial value stands in for it.
-			if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALIANCE)
+			if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				// Each member has a fixed wire number from 0 to 15, and these must match the Read
@@ -291,52 +291,52 @@ namespace com.quareno.got.protocol
 				// an arbitrary integer.
 				switch (allianceWarTypeEnum)
 				{
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALIANCE:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.PEERAGE:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.PK:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.PERSON:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.CHALLENGE:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 						global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.KILL:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.PRIEST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 						global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERACTION:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.PEERAGEOCCUPY:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.WOLF:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.BACKSTAB:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMALATTACK:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMALDEFENSE:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 						global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.BORDERATTACK:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 						global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.BORDERDEFENX:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 						global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCEOVERTAKE:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 						global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 						break;
 					default:
@@ -353,7 +353,7 @@ namespace com.quareno.got.protocol
 		private static global::com.quareno.got.protocol.WorldRecallMarchRequest Read(global::com.quareno.got.protocol.WorldRecallMarchRequest instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALIANCE;
+			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			while ((num = source.ReadFieldHeader()) > 0)
 				switch (num)
 				{
@@ -380,52 +380,52 @@ namespace com.quareno.got.protocol
 						switch (enumValue)
 						{
 							case 0:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALIANCE;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 								break;
 							case 1:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.PEERAGE;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 								break;
 							case 2:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.PK;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 								break;
 							case 3:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.PERSON;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 								break;
 							case 4:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CHALLENGE;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 								break;
 							case 5:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KILL;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 								break;
 							case 6:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.PRIEST;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 								break;
 							case 7:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.TERACTION;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 								break;
 							case 8:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.PEERAGEOCCUPY;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 								break;
 							case 9:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WOLF;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 								break;
 							case 10:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BACKSTAB;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 								break;
 							case 11:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMALATTACK;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 								break;
 							case 12:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMALDEFENSE;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 								break;
 							case 13:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BORDERATTACK;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 								break;
 							case 14:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BORDERDEFENX;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 								break;
 							case 15:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCEOVERTAKE;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 								break;
 							default:
 								source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), enumValue);
@@ -470,59 +470,59 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(endTime, dest);
 			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = instance.warType;
-			if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALIANCE)
+			if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
 			{
 				// In the response, war type is field 3 (header 0x18), after EndTime, whereas the
 				// request uses field 2. Each Read mirrors its own numbering.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				switch (allianceWarTypeEnum)
 				{
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALIANCE:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.PEERAGE:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.PK:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.PERSON:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.CHALLENGE:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 						global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.KILL:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.PRIEST:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 						global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.TERACTION:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.PEERAGEOCCUPY:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.WOLF:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.BACKSTAB:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMALATTACK:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 						global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMALDEFENSE:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 						global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.BORDERATTACK:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 						global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.BORDERDEFENX:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 						global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 						break;
-					case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCEOVERTAKE:
+					case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 						global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 						break;
 					default:
@@ -536,7 +536,7 @@ namespace com.quareno.got.protocol
 		private static global::com.quareno.got.protocol.WorldRecallMarchResponse Read(global::com.quareno.got.protocol.WorldRecallMarchResponse instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALIANCE;
+			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			while ((num = source.ReadFieldHeader()) > 0)
 				switch (num)
 				{
@@ -569,52 +569,52 @@ namespace com.quareno.got.protocol
 						switch (enumValue)
 						{
 							case 0:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALIANCE;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 								break;
 							case 1:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.PEERAGE;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 								break;
 							case 2:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.PK;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 								break;
 							case 3:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.PERSON;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 								break;
 							case 4:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.CHALLENGE;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 								break;
 							case 5:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.KILL;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 								break;
 							case 6:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.PRIEST;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 								break;
 							case 7:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.TERACTION;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 								break;
 							case 8:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.PEERAGEOCCUPY;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 								break;
 							case 9:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WOLF;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 								break;
 							case 10:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BACKSTAB;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 								break;
 							case 11:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMALATTACK;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 								break;
 							case 12:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMALDEFENSE;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 								break;
 							case 13:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BORDERATTACK;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 								break;
 							case 14:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BORDERDEFENX;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 								break;
 							case 15:
-								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCEOVERTAKE;
+								allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 								break;
 							default:
 								source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), enumValue);

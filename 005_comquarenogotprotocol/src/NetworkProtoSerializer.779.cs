@@ -64,7 +64,7 @@ namespace com.quareno.got.protocol
             // RANDOM_MAP is never written. When field 6 is absent the reader leaves warType as the
             // object already holds it, so a round trip keeps RANDOM_MAP only if a new object
             // starts with that value.
-            if((warType = value.warType) != global::com.quareno.got.protocol.AllianceWarTypeEnum.RANDOM_MAP)
+            if((warType = value.warType) != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant,writer);
                 // The wire number is the enum's int value, while the reader maps wire numbers back
@@ -200,7 +200,7 @@ namespace com.quareno.got.protocol
             int fieldNumber;
             // Holds only the decoded war type between the switch and the assignment to the object;
             // it is not consulted after the loop.
-            global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RANDOM_MAP;
+            global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             // ReadFieldHeader returns 0 at the end of the current sub-item or stream, which ends
             // the loop. Fields may arrive in any order and more than once.
             while((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -285,52 +285,52 @@ namespace com.quareno.got.protocol
                         switch(warTypeValue)
                         {
                             case 0:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RANDOM_MAP;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.COUNTY;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NEWBEE_ALLIANCE_QUEST;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CHURCH_SACRIFICE;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.INTER_ALLIANCE;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_IRONMAN;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE_OB;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.COMPENSATE_FIRE;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_OB;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CONQUEST;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ANCIENT_RUINS;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_OB;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOSS_MAP;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BERLIN;
+                                warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 // An unrecognised wire number throws instead of being kept as
@@ -808,10 +808,10 @@ namespace com.quareno.got.protocol
                         switch(contentTypeValue)
                         {
                             case 1:
-                                contentType = global::com.quareno.got.protocol.HistorianContentType.HCT_WRITE;
+                                contentType = global::com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_PHOTO;
                                 break;
                             case 2:
-                                contentType = global::com.quareno.got.protocol.HistorianContentType.HCT_VIDEO;
+                                contentType = global::com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_VIDEO;
                                 break;
                             default:
                                 // Wire values other than 1 and 2 throw, so the read fails instead

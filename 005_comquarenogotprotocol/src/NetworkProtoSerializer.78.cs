@@ -159,16 +159,16 @@ namespace com.quareno.got.protocol
             // exception.
             switch (num2)
             {
-                case global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_NUMERATION:
+                case global::com.quareno.got.protocol.NkHeroEnum.KILL_HERO:
                     // Enum members go out as their numeric values, not their names. Renaming a
                     // member leaves the wire format unchanged, but renumbering one changes it.
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_NUMERATION, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NkHeroEnum.KILL_HERO, dest);
                     break;
-                case global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_SOARES:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_SOARES, dest);
+                case global::com.quareno.got.protocol.NkHeroEnum.LOST_HERO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NkHeroEnum.LOST_HERO, dest);
                     break;
-                case global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_ZROOSU:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_ZROOSU, dest);
+                case global::com.quareno.got.protocol.NkHeroEnum.MEAT_GRINDER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NkHeroEnum.MEAT_GRINDER, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num2);
@@ -238,9 +238,9 @@ namespace com.quareno.got.protocol
                         global::com.quareno.got.protocol.NkHeroEnum num4 = default(global::com.quareno.got.protocol.NkHeroEnum);
                         switch (num3)
                         {
-                            case 1: num4 = global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_NUMERATION; break;
-                            case 2: num4 = global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_SOARES; break;
-                            case 3: num4 = global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_ZROOSU; break;
+                            case 1: num4 = global::com.quareno.got.protocol.NkHeroEnum.KILL_HERO; break;
+                            case 2: num4 = global::com.quareno.got.protocol.NkHeroEnum.LOST_HERO; break;
+                            case 3: num4 = global::com.quareno.got.protocol.NkHeroEnum.MEAT_GRINDER; break;
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NkHeroEnum), num3); break;
                         }
                         instance.type = num4;
@@ -293,14 +293,14 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN, dest);
+                case global::com.quareno.got.protocol.AppearanceType.LordTitle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.LordTitle, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD, dest);
+                case global::com.quareno.got.protocol.AppearanceType.IconBox:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.IconBox, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER, dest);
+                case global::com.quareno.got.protocol.AppearanceType.ChatBubble:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.ChatBubble, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
@@ -339,9 +339,9 @@ namespace com.quareno.got.protocol
                         global::com.quareno.got.protocol.AppearanceType num3 = default(global::com.quareno.got.protocol.AppearanceType);
                         switch (num2)
                         {
-                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN; break;
-                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD; break;
-                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER; break;
+                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.LordTitle; break;
+                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.IconBox; break;
+                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.ChatBubble; break;
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AppearanceType), num2); break;
                         }
                         instance.appearanceType = num3;
@@ -385,14 +385,14 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN, dest);
+                case global::com.quareno.got.protocol.AppearanceType.LordTitle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.LordTitle, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD, dest);
+                case global::com.quareno.got.protocol.AppearanceType.IconBox:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.IconBox, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER, dest);
+                case global::com.quareno.got.protocol.AppearanceType.ChatBubble:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.ChatBubble, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
@@ -419,9 +419,9 @@ namespace com.quareno.got.protocol
                         global::com.quareno.got.protocol.AppearanceType num3 = default(global::com.quareno.got.protocol.AppearanceType);
                         switch (num2)
                         {
-                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN; break;
-                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD; break;
-                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER; break;
+                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.LordTitle; break;
+                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.IconBox; break;
+                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.ChatBubble; break;
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AppearanceType), num2); break;
                         }
                         instance.appearanceType = num3;
@@ -450,14 +450,14 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN, dest);
+                case global::com.quareno.got.protocol.AppearanceType.LordTitle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.LordTitle, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD, dest);
+                case global::com.quareno.got.protocol.AppearanceType.IconBox:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.IconBox, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER, dest);
+                case global::com.quareno.got.protocol.AppearanceType.ChatBubble:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.ChatBubble, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
@@ -483,9 +483,9 @@ namespace com.quareno.got.protocol
                         global::com.quareno.got.protocol.AppearanceType num3 = default(global::com.quareno.got.protocol.AppearanceType);
                         switch (num2)
                         {
-                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN; break;
-                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD; break;
-                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER; break;
+                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.LordTitle; break;
+                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.IconBox; break;
+                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.ChatBubble; break;
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AppearanceType), num2); break;
                         }
                         instance.appearanceType = num3;
@@ -512,14 +512,14 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN, dest);
+                case global::com.quareno.got.protocol.AppearanceType.LordTitle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.LordTitle, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD, dest);
+                case global::com.quareno.got.protocol.AppearanceType.IconBox:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.IconBox, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER, dest);
+                case global::com.quareno.got.protocol.AppearanceType.ChatBubble:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.ChatBubble, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
@@ -535,9 +535,9 @@ namespace com.quareno.got.protocol
             int num = source.ReadInt32();
             switch (num)
             {
-                case 1: return global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN;
-                case 2: return global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD;
-                case 3: return global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER;
+                case 1: return global::com.quareno.got.protocol.AppearanceType.LordTitle;
+                case 2: return global::com.quareno.got.protocol.AppearanceType.IconBox;
+                case 3: return global::com.quareno.got.protocol.AppearanceType.ChatBubble;
                 default:
                     source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AppearanceType), num);
                     // This return is unreachable once the exception is thrown. It is present only
@@ -555,14 +555,14 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN, dest);
+                case global::com.quareno.got.protocol.AppearanceType.LordTitle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.LordTitle, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD, dest);
+                case global::com.quareno.got.protocol.AppearanceType.IconBox:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.IconBox, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER, dest);
+                case global::com.quareno.got.protocol.AppearanceType.ChatBubble:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.ChatBubble, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
@@ -588,9 +588,9 @@ namespace com.quareno.got.protocol
                         global::com.quareno.got.protocol.AppearanceType num3 = default(global::com.quareno.got.protocol.AppearanceType);
                         switch (num2)
                         {
-                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN; break;
-                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD; break;
-                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER; break;
+                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.LordTitle; break;
+                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.IconBox; break;
+                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.ChatBubble; break;
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AppearanceType), num2); break;
                         }
                         instance.appearanceType = num3;
@@ -668,14 +668,14 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN, dest);
+                case global::com.quareno.got.protocol.AppearanceType.LordTitle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.LordTitle, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD, dest);
+                case global::com.quareno.got.protocol.AppearanceType.IconBox:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.IconBox, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER, dest);
+                case global::com.quareno.got.protocol.AppearanceType.ChatBubble:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.ChatBubble, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);

@@ -526,16 +526,16 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::com.quareno.got.protocol.ApplyGuardDay.One:
+                case global::com.quareno.got.protocol.ApplyGuardDay.ONE_DAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-                case global::com.quareno.got.protocol.ApplyGuardDay.Three:
+                case global::com.quareno.got.protocol.ApplyGuardDay.THREE_DAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-                case global::com.quareno.got.protocol.ApplyGuardDay.Five:
+                case global::com.quareno.got.protocol.ApplyGuardDay.FIVE_DAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-                case global::com.quareno.got.protocol.ApplyGuardDay.Seven:
+                case global::com.quareno.got.protocol.ApplyGuardDay.SEVEN_DAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;}
@@ -549,10 +549,10 @@ default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;}
             int raw = reader.ReadInt32();
             switch (raw)
             {
-                case 1: return global::com.quareno.got.protocol.ApplyGuardDay.One;
-                case 3: return global::com.quareno.got.protocol.ApplyGuardDay.Three;
-                case 5: return global::com.quareno.got.protocol.ApplyGuardDay.Five;
-                case 7: return global::com.quareno.got.protocol.ApplyGuardDay.Seven;
+                case 1: return global::com.quareno.got.protocol.ApplyGuardDay.ONE_DAY;
+                case 3: return global::com.quareno.got.protocol.ApplyGuardDay.THREE_DAY;
+                case 5: return global::com.quareno.got.protocol.ApplyGuardDay.FIVE_DAY;
+                case 7: return global::com.quareno.got.protocol.ApplyGuardDay.SEVEN_DAY;
 // ThrowEnumException throws, and the return exists only because every path must yield a value.
 default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ApplyGuardDay), raw); return default(global::com.quareno.got.protocol.ApplyGuardDay);}
         }
@@ -572,16 +572,16 @@ default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.Apply
                 // 7, or a value written here will not read back.
                 switch (group1_)
                 {
-                    case global::com.quareno.got.protocol.ApplyGuardDay.One:
+                    case global::com.quareno.got.protocol.ApplyGuardDay.ONE_DAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                    case global::com.quareno.got.protocol.ApplyGuardDay.Three:
+                    case global::com.quareno.got.protocol.ApplyGuardDay.THREE_DAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                    case global::com.quareno.got.protocol.ApplyGuardDay.Five:
+                    case global::com.quareno.got.protocol.ApplyGuardDay.FIVE_DAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                    case global::com.quareno.got.protocol.ApplyGuardDay.Seven:
+                    case global::com.quareno.got.protocol.ApplyGuardDay.SEVEN_DAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, group1_); break;
@@ -620,10 +620,10 @@ default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.Apply
                             int num4 = reader.ReadInt32();
                             switch (num4)
                             {
-                                case 1: num3 = global::com.quareno.got.protocol.ApplyGuardDay.One; break;
-                                case 3: num3 = global::com.quareno.got.protocol.ApplyGuardDay.Three; break;
-                                case 5: num3 = global::com.quareno.got.protocol.ApplyGuardDay.Five; break;
-                                case 7: num3 = global::com.quareno.got.protocol.ApplyGuardDay.Seven; break;
+                                case 1: num3 = global::com.quareno.got.protocol.ApplyGuardDay.ONE_DAY; break;
+                                case 3: num3 = global::com.quareno.got.protocol.ApplyGuardDay.THREE_DAY; break;
+                                case 5: num3 = global::com.quareno.got.protocol.ApplyGuardDay.FIVE_DAY; break;
+                                case 7: num3 = global::com.quareno.got.protocol.ApplyGuardDay.SEVEN_DAY; break;
                                 // Throwing here happens before guardDay is assigned, so an unknown
                                 // day never reaches the instance.
                                 default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ApplyGuardDay), num4); break;
@@ -865,13 +865,13 @@ default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.Apply
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::com.quareno.got.protocol.ApplyStatus.denny:
+                case global::com.quareno.got.protocol.ApplyStatus.APPLY_NULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-                case global::com.quareno.got.protocol.ApplyStatus.success:
+                case global::com.quareno.got.protocol.ApplyStatus.APPLY_ACCEPT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-                case global::com.quareno.got.protocol.ApplyStatus.cancel:
+                case global::com.quareno.got.protocol.ApplyStatus.APPLY_REJECT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;}

@@ -67,10 +67,10 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (redPointType)
       {
-        case RedPointTypeEnum.ACTIVE_UNROLL_CARD_FREE:
+        case RedPointTypeEnum.ACTIVITY_RED_POINT_CALENDAR:
           ProtoBuf.ProtoWriter.WriteInt32((int) redPointType, dest);
           break;
-        case RedPointTypeEnum.UNROLL_CARD_CHANCE:
+        case RedPointTypeEnum.ACTIVITY_RED_POINT_ANNIVERSARY:
           ProtoBuf.ProtoWriter.WriteInt32((int) redPointType, dest);
           break;
         default:
@@ -97,10 +97,10 @@ namespace com.quareno.got.protocol
             // Only wire values 1 and 2 are accepted. A 0 or any other number throws instead of
             // falling back to a default member.
             case 1:
-              redPointTypeEnum = RedPointTypeEnum.ACTIVE_UNROLL_CARD_FREE;
+              redPointTypeEnum = RedPointTypeEnum.ACTIVITY_RED_POINT_CALENDAR;
               break;
             case 2:
-              redPointTypeEnum = RedPointTypeEnum.UNROLL_CARD_CHANCE;
+              redPointTypeEnum = RedPointTypeEnum.ACTIVITY_RED_POINT_ANNIVERSARY;
               break;
             default:
               source.ThrowEnumException(typeof (RedPointTypeEnum), num1);
@@ -129,10 +129,10 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (redPointType)
       {
-        case RedPointTypeEnum.ACTIVE_UNROLL_CARD_FREE:
+        case RedPointTypeEnum.ACTIVITY_RED_POINT_CALENDAR:
           ProtoBuf.ProtoWriter.WriteInt32((int) redPointType, dest);
           break;
-        case RedPointTypeEnum.UNROLL_CARD_CHANCE:
+        case RedPointTypeEnum.ACTIVITY_RED_POINT_ANNIVERSARY:
           ProtoBuf.ProtoWriter.WriteInt32((int) redPointType, dest);
           break;
         default:
@@ -159,10 +159,10 @@ namespace com.quareno.got.protocol
             switch (num1)
             {
               case 1:
-                redPointTypeEnum = RedPointTypeEnum.ACTIVE_UNROLL_CARD_FREE;
+                redPointTypeEnum = RedPointTypeEnum.ACTIVITY_RED_POINT_CALENDAR;
                 break;
               case 2:
-                redPointTypeEnum = RedPointTypeEnum.UNROLL_CARD_CHANCE;
+                redPointTypeEnum = RedPointTypeEnum.ACTIVITY_RED_POINT_ANNIVERSARY;
                 break;
               default:
                 source.ThrowEnumException(typeof (RedPointTypeEnum), num1);
@@ -505,13 +505,13 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (instance)
       {
-        case ActivityStatus.CLOSED:
+        case ActivityStatus.ACTIVITY_UNOPEN:
           ProtoBuf.ProtoWriter.WriteInt32((int) instance, dest);
           break;
-        case ActivityStatus.OPENED:
+        case ActivityStatus.ACTIVITY_UNLOCK:
           ProtoBuf.ProtoWriter.WriteInt32((int) instance, dest);
           break;
-        case ActivityStatus.OPEN_FINISHED:
+        case ActivityStatus.ACTIVITY_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32((int) instance, dest);
           break;
         default:
@@ -527,11 +527,11 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 0:
-          return ActivityStatus.CLOSED;
+          return ActivityStatus.ACTIVITY_UNOPEN;
         case 1:
-          return ActivityStatus.OPENED;
+          return ActivityStatus.ACTIVITY_UNLOCK;
         case 2:
-          return ActivityStatus.OPEN_FINISHED;
+          return ActivityStatus.ACTIVITY_OPEN;
         default:
           source.ThrowEnumException(typeof (ActivityStatus), num);
           // ThrowEnumException throws, so this return only satisfies the compiler.
@@ -554,13 +554,13 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       switch (status)
       {
-        case ActivityTaskStatus.NO_COMMIT:
+        case ActivityTaskStatus.PREPARE_ACTIVITY_TASK_PROCESS:
           ProtoBuf.ProtoWriter.WriteInt32((int) status, dest);
           break;
-        case ActivityTaskStatus.COMMITED:
+        case ActivityTaskStatus.PREPARE_ACTIVITY_TASK_COMPLETE:
           ProtoBuf.ProtoWriter.WriteInt32((int) status, dest);
           break;
-        case ActivityTaskStatus.BONUSED:
+        case ActivityTaskStatus.PREPARE_ACTIVITY_TASK_DRAW:
           ProtoBuf.ProtoWriter.WriteInt32((int) status, dest);
           break;
         default:
@@ -601,13 +601,13 @@ namespace com.quareno.got.protocol
               // Task status wire values start at 1, so a 0 on the wire throws rather than reading
               // as a default.
               case 1:
-                activityTaskStatus = ActivityTaskStatus.NO_COMMIT;
+                activityTaskStatus = ActivityTaskStatus.PREPARE_ACTIVITY_TASK_PROCESS;
                 break;
               case 2:
-                activityTaskStatus = ActivityTaskStatus.COMMITED;
+                activityTaskStatus = ActivityTaskStatus.PREPARE_ACTIVITY_TASK_COMPLETE;
                 break;
               case 3:
-                activityTaskStatus = ActivityTaskStatus.BONUSED;
+                activityTaskStatus = ActivityTaskStatus.PREPARE_ACTIVITY_TASK_DRAW;
                 break;
               default:
                 source.ThrowEnumException(typeof (ActivityTaskStatus), num3);
@@ -631,13 +631,13 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (instance)
       {
-        case ActivityTaskStatus.NO_COMMIT:
+        case ActivityTaskStatus.PREPARE_ACTIVITY_TASK_PROCESS:
           ProtoBuf.ProtoWriter.WriteInt32((int) instance, dest);
           break;
-        case ActivityTaskStatus.COMMITED:
+        case ActivityTaskStatus.PREPARE_ACTIVITY_TASK_COMPLETE:
           ProtoBuf.ProtoWriter.WriteInt32((int) instance, dest);
           break;
-        case ActivityTaskStatus.BONUSED:
+        case ActivityTaskStatus.PREPARE_ACTIVITY_TASK_DRAW:
           ProtoBuf.ProtoWriter.WriteInt32((int) instance, dest);
           break;
         default:
@@ -652,11 +652,11 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return ActivityTaskStatus.NO_COMMIT;
+          return ActivityTaskStatus.PREPARE_ACTIVITY_TASK_PROCESS;
         case 2:
-          return ActivityTaskStatus.COMMITED;
+          return ActivityTaskStatus.PREPARE_ACTIVITY_TASK_COMPLETE;
         case 3:
-          return ActivityTaskStatus.BONUSED;
+          return ActivityTaskStatus.PREPARE_ACTIVITY_TASK_DRAW;
         default:
           source.ThrowEnumException(typeof (ActivityTaskStatus), num);
           return 0;

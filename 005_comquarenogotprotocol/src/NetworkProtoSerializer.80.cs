@@ -11,16 +11,16 @@ namespace com.quareno.got.protocol {
         private static global::com.quareno.got.protocol.ApplyStatus Read(global::com.quareno.got.protocol.ApplyStatus value, global::ProtoBuf.ProtoReader reader) {
             int fieldNumber = reader.ReadInt32();
             switch (fieldNumber) {
-                case ((int)(global::com.quareno.got.protocol.ApplyStatus.NOT_APPLY)):
-                    return global::com.quareno.got.protocol.ApplyStatus.NOT_APPLY;
-                case ((int)(global::com.quareno.got.protocol.ApplyStatus.APPLYING)):
-                    return global::com.quareno.got.protocol.ApplyStatus.APPLYING;
-                case ((int)(global::com.quareno.got.protocol.ApplyStatus.IN)):
-                    return global::com.quareno.got.protocol.ApplyStatus.IN;
+                case ((int)(global::com.quareno.got.protocol.ApplyStatus.APPLY_NULL)):
+                    return global::com.quareno.got.protocol.ApplyStatus.APPLY_NULL;
+                case ((int)(global::com.quareno.got.protocol.ApplyStatus.APPLY_ACCEPT)):
+                    return global::com.quareno.got.protocol.ApplyStatus.APPLY_ACCEPT;
+                case ((int)(global::com.quareno.got.protocol.ApplyStatus.APPLY_REJECT)):
+                    return global::com.quareno.got.protocol.ApplyStatus.APPLY_REJECT;
                 default:
                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ApplyStatus), fieldNumber);
                     // this will be thrown:
-                    return global::com.quareno.got.protocol.ApplyStatus.NOT_APPLY;
+                    return global::com.quareno.got.protocol.ApplyStatus.APPLY_NULL;
             }
         }
         
@@ -43,11 +43,11 @@ namespace com.quareno.got.protocol {
             // or ASSIST therefore aborts the whole message through ThrowEnumException rather than
             // dropping just this field.
             switch (val2) {
-                case (global::com.quareno.got.protocol.TeamTypeEnum.MAIN):
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TeamTypeEnum.MAIN, writer);
+                case (global::com.quareno.got.protocol.TeamTypeEnum.TREASURE):
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TeamTypeEnum.TREASURE, writer);
                     break;
-                case (global::com.quareno.got.protocol.TeamTypeEnum.ASSIST):
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TeamTypeEnum.ASSIST, writer);
+                case (global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE):
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE, writer);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val2);
@@ -62,7 +62,7 @@ namespace com.quareno.got.protocol {
             int num;
             // Holds the decoded team type only when field 2 is present. Without field 2, teamType
             // keeps the value the object already had.
-            global::com.quareno.got.protocol.TeamTypeEnum val2 = global::com.quareno.got.protocol.TeamTypeEnum.MAIN;
+            global::com.quareno.got.protocol.TeamTypeEnum val2 = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
             // ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, which
             // ends the loop.
             while ((num = reader.ReadFieldHeader()) > 0) {
@@ -79,11 +79,11 @@ namespace com.quareno.got.protocol {
                         if(((object)(obj)) == null) { obj = new global::com.quareno.got.protocol.ApplyTeamRequest(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         int enumVal2 = reader.ReadInt32();
                         switch (enumVal2) {
-                            case (int)(global::com.quareno.got.protocol.TeamTypeEnum.MAIN):
-                                val2 = global::com.quareno.got.protocol.TeamTypeEnum.MAIN;
+                            case (int)(global::com.quareno.got.protocol.TeamTypeEnum.TREASURE):
+                                val2 = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
                                 break;
-                            case (int)(global::com.quareno.got.protocol.TeamTypeEnum.ASSIST):
-                                val2 = global::com.quareno.got.protocol.TeamTypeEnum.ASSIST;
+                            case (int)(global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE):
+                                val2 = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), enumVal2);
@@ -125,14 +125,14 @@ namespace com.quareno.got.protocol {
             if (val3 != ((global::com.quareno.got.protocol.ActivityOfTeamUp)0)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 switch (val3) {
-                    case (global::com.quareno.got.protocol.ActivityOfTeamUp.SIMPLE):
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.ActivityOfTeamUp.SIMPLE, writer);
+                    case (global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE):
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE, writer);
                         break;
-                    case (global::com.quareno.got.protocol.ActivityOfTeamUp.ACHIEVE):
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.ActivityOfTeamUp.ACHIEVE, writer);
+                    case (global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE):
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE, writer);
                         break;
-                    case (global::com.quareno.got.protocol.ActivityOfTeamUp.TRIGGER):
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.ActivityOfTeamUp.TRIGGER, writer);
+                    case (global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE):
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE, writer);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3);
@@ -144,11 +144,11 @@ namespace com.quareno.got.protocol {
             // in a reply whose other fields are all defaults.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             switch (val4) {
-                case (global::com.quareno.got.protocol.TeamTypeEnum.MAIN):
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TeamTypeEnum.MAIN, writer);
+                case (global::com.quareno.got.protocol.TeamTypeEnum.TREASURE):
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TeamTypeEnum.TREASURE, writer);
                     break;
-                case (global::com.quareno.got.protocol.TeamTypeEnum.ASSIST):
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TeamTypeEnum.ASSIST, writer);
+                case (global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE):
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE, writer);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val4);
@@ -161,8 +161,8 @@ namespace com.quareno.got.protocol {
             int num;
             // These starting values matter only if the matching field is present. Otherwise
             // activity and teamType are never assigned.
-            global::com.quareno.got.protocol.ActivityOfTeamUp val3 = global::com.quareno.got.protocol.ActivityOfTeamUp.SIMPLE;
-            global::com.quareno.got.protocol.TeamTypeEnum val4 = global::com.quareno.got.protocol.TeamTypeEnum.MAIN;
+            global::com.quareno.got.protocol.ActivityOfTeamUp val3 = global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE;
+            global::com.quareno.got.protocol.TeamTypeEnum val4 = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
             while ((num = reader.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
@@ -180,14 +180,14 @@ namespace com.quareno.got.protocol {
                         if(((object)(obj)) == null) { obj = new global::com.quareno.got.protocol.ApplyTeamResponse(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         int enumVal3 = reader.ReadInt32();
                         switch (enumVal3) {
-                            case (int)(global::com.quareno.got.protocol.ActivityOfTeamUp.SIMPLE):
-                                val3 = global::com.quareno.got.protocol.ActivityOfTeamUp.SIMPLE;
+                            case (int)(global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE):
+                                val3 = global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE;
                                 break;
-                            case (int)(global::com.quareno.got.protocol.ActivityOfTeamUp.ACHIEVE):
-                                val3 = global::com.quareno.got.protocol.ActivityOfTeamUp.ACHIEVE;
+                            case (int)(global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE):
+                                val3 = global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE;
                                 break;
-                            case (int)(global::com.quareno.got.protocol.ActivityOfTeamUp.TRIGGER):
-                                val3 = global::com.quareno.got.protocol.ActivityOfTeamUp.TRIGGER;
+                            case (int)(global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE):
+                                val3 = global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ActivityOfTeamUp), enumVal3);
@@ -199,11 +199,11 @@ namespace com.quareno.got.protocol {
                         if(((object)(obj)) == null) { obj = new global::com.quareno.got.protocol.ApplyTeamResponse(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         int enumVal4 = reader.ReadInt32();
                         switch (enumVal4) {
-                            case (int)(global::com.quareno.got.protocol.TeamTypeEnum.MAIN):
-                                val4 = global::com.quareno.got.protocol.TeamTypeEnum.MAIN;
+                            case (int)(global::com.quareno.got.protocol.TeamTypeEnum.TREASURE):
+                                val4 = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
                                 break;
-                            case (int)(global::com.quareno.got.protocol.TeamTypeEnum.ASSIST):
-                                val4 = global::com.quareno.got.protocol.TeamTypeEnum.ASSIST;
+                            case (int)(global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE):
+                                val4 = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), enumVal4);
@@ -337,14 +337,14 @@ namespace com.quareno.got.protocol {
             if (val3 != ((global::com.quareno.got.protocol.PlayerKnightTaskStatus)1)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 switch (val3) {
-                    case (global::com.quareno.got.protocol.PlayerKnightTaskStatus.DOING):
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerKnightTaskStatus.DOING, writer);
+                    case (global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_PROCESSING):
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_PROCESSING, writer);
                         break;
-                    case (global::com.quareno.got.protocol.PlayerKnightTaskStatus.CAN_REWARD):
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerKnightTaskStatus.CAN_REWARD, writer);
+                    case (global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_FINISH):
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_FINISH, writer);
                         break;
-                    case (global::com.quareno.got.protocol.PlayerKnightTaskStatus.REWARDED):
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerKnightTaskStatus.REWARDED, writer);
+                    case (global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_AWARD):
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_AWARD, writer);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3);
@@ -382,14 +382,14 @@ namespace com.quareno.got.protocol {
                         if(((object)(obj)) == null) { obj = new global::com.quareno.got.protocol.ApprenticeBaseTask(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         int enumVal3 = reader.ReadInt32();
                         switch (enumVal3) {
-                            case (int)(global::com.quareno.got.protocol.PlayerKnightTaskStatus.DOING):
-                                val3 = global::com.quareno.got.protocol.PlayerKnightTaskStatus.DOING;
+                            case (int)(global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_PROCESSING):
+                                val3 = global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_PROCESSING;
                                 break;
-                            case (int)(global::com.quareno.got.protocol.PlayerKnightTaskStatus.CAN_REWARD):
-                                val3 = global::com.quareno.got.protocol.PlayerKnightTaskStatus.CAN_REWARD;
+                            case (int)(global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_FINISH):
+                                val3 = global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_FINISH;
                                 break;
-                            case (int)(global::com.quareno.got.protocol.PlayerKnightTaskStatus.REWARDED):
-                                val3 = global::com.quareno.got.protocol.PlayerKnightTaskStatus.REWARDED;
+                            case (int)(global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_AWARD):
+                                val3 = global::com.quareno.got.protocol.PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_AWARD;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.PlayerKnightTaskStatus), enumVal3);

@@ -536,16 +536,16 @@ namespace com.quareno.got.protocol {
       // after the header is already in the stream.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value) {
-        case ArchivesEnum.TRIAL:
+        case ArchivesEnum.KILL_ARCHIVES:
           ProtoWriter.WriteInt32(1, writer);
           return;
-        case ArchivesEnum.BATTLE_CAMP:
+        case ArchivesEnum.LOST_ARCHIVES:
           ProtoWriter.WriteInt32(2, writer);
           return;
-        case ArchivesEnum.CAN_CHALLENGE:
+        case ArchivesEnum.BOTH_LOST_ARCHIVES:
           ProtoWriter.WriteInt32(3, writer);
           return;
-        case ArchivesEnum.CHALLENGE_FINISH:
+        case ArchivesEnum.HISTORY_ARCHIVES:
           ProtoWriter.WriteInt32(4, writer);
           return;
       }
@@ -558,13 +558,13 @@ namespace com.quareno.got.protocol {
       int wireValue = reader.ReadInt32();
       switch (wireValue) {
         case 1:
-          return ArchivesEnum.TRIAL;
+          return ArchivesEnum.KILL_ARCHIVES;
         case 2:
-          return ArchivesEnum.BATTLE_CAMP;
+          return ArchivesEnum.LOST_ARCHIVES;
         case 3:
-          return ArchivesEnum.CAN_CHALLENGE;
+          return ArchivesEnum.BOTH_LOST_ARCHIVES;
         case 4:
-          return ArchivesEnum.CHALLENGE_FINISH;
+          return ArchivesEnum.HISTORY_ARCHIVES;
       }
       reader.ThrowEnumException(typeof(ArchivesEnum), wireValue);
       // Reached only if the call above returns without throwing. The return gives every path a

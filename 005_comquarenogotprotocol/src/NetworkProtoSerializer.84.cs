@@ -620,10 +620,10 @@ namespace com.quareno.got.protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case ArenaPrizeType.REGULAR:
+                case ArenaPrizeType.TIME_PRIZE:
                     ProtoWriter.WriteInt32((int) 1, dest);
                     break;
-                case ArenaPrizeType.WEEKRANK:
+                case ArenaPrizeType.WEEK_PRIZE:
                     ProtoWriter.WriteInt32((int) 2, dest);
                     break;
                 default:
@@ -642,9 +642,9 @@ namespace com.quareno.got.protocol
             switch (tmp)
             {
                 case 1:
-                    return ArenaPrizeType.REGULAR;
+                    return ArenaPrizeType.TIME_PRIZE;
                 case 2:
-                    return ArenaPrizeType.WEEKRANK;
+                    return ArenaPrizeType.WEEK_PRIZE;
                 default:
                     // ThrowEnumException raises an exception, so this return only satisfies the
                     // compiler. A wire value such as 0 or 3 fails instead of becoming the default
@@ -664,10 +664,10 @@ namespace com.quareno.got.protocol
                 // output is left partial. The remaining fields are never written.
                 switch (requestType)
                 {
-                    case RankListType.RANK:
+                    case RankListType.RANK_LIST:
                         ProtoWriter.WriteInt32((int) 1, dest);
                         break;
-                    case RankListType.INTERVAL:
+                    case RankListType.ENEMY:
                         ProtoWriter.WriteInt32((int) 2, dest);
                         break;
                     default:

@@ -28,8 +28,8 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
                 // type.
                 switch((rawValue = reader.ReadInt32()))
                 {
-                case 1: rankListType = RankListType.ALL; break;                
-                case 2: rankListType = RankListType.FRIEND; break;
+                case 1: rankListType = RankListType.RANK_LIST; break;                
+                case 2: rankListType = RankListType.ENEMY; break;
                 default: reader.ThrowEnumException(typeof(RankListType), rawValue); break;
                 } 
                 // Stores the decoded value on the instance. The chained assignment keeps the
@@ -115,8 +115,8 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);        
         switch(requestType)
         {
-        case RankListType.ALL: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;        
-        case RankListType.FRIEND: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+        case RankListType.RANK_LIST: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;        
+        case RankListType.ENEMY: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
         // Any value other than ALL or FRIEND, such as one cast from an int, throws instead of
         // being written.
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)requestType); break;
@@ -154,8 +154,8 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
                 global::System.Int32 rawValue;
                 switch((rawValue = reader.ReadInt32()))
                 {
-                case 1: rankListType = RankListType.ALL; break;                
-                case 2: rankListType = RankListType.FRIEND; break;
+                case 1: rankListType = RankListType.RANK_LIST; break;                
+                case 2: rankListType = RankListType.ENEMY; break;
                 default: reader.ThrowEnumException(typeof(RankListType), rawValue); break;
                 } 
                 rankListType = instance.requestType = rankListType;
@@ -358,8 +358,8 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         // sides must change together.
         switch(prizeType)
         {
-        case ArenaPrizeType.RANK: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;        
-        case ArenaPrizeType.DAY: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+        case ArenaPrizeType.TIME_PRIZE: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;        
+        case ArenaPrizeType.WEEK_PRIZE: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)prizeType); break;
         } 
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -375,8 +375,8 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
                 global::System.Int32 rawValue;
                 switch((rawValue = reader.ReadInt32()))
                 {
-                case 1: prizeType = ArenaPrizeType.RANK; break;                
-                case 2: prizeType = ArenaPrizeType.DAY; break;
+                case 1: prizeType = ArenaPrizeType.TIME_PRIZE; break;                
+                case 2: prizeType = ArenaPrizeType.WEEK_PRIZE; break;
                 default: reader.ThrowEnumException(typeof(ArenaPrizeType), rawValue); break;
                 } 
                 prizeType = instance.prizeType = prizeType;
@@ -402,8 +402,8 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);        
         switch(prizeType)
         {
-        case ArenaPrizeType.RANK: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;        
-        case ArenaPrizeType.DAY: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+        case ArenaPrizeType.TIME_PRIZE: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;        
+        case ArenaPrizeType.WEEK_PRIZE: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)prizeType); break;
         } 
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -426,8 +426,8 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
                 global::System.Int32 rawValue;
                 switch((rawValue = reader.ReadInt32()))
                 {
-                case 1: prizeType = ArenaPrizeType.RANK; break;                
-                case 2: prizeType = ArenaPrizeType.DAY; break;
+                case 1: prizeType = ArenaPrizeType.TIME_PRIZE; break;                
+                case 2: prizeType = ArenaPrizeType.WEEK_PRIZE; break;
                 default: reader.ThrowEnumException(typeof(ArenaPrizeType), rawValue); break;
                 } 
                 // If field 2 is absent, prizeType keeps whatever the instance already held.
@@ -553,8 +553,8 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         // field is complete.
         switch(reportType)
         {
-        case ReportType.ATTACK_REPORT: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;        
-        case ReportType.DEFEND_REPORT: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+        case ReportType.ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;        
+        case ReportType.DEFEND: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)reportType); break;
         } 
         global::System.Int32 rank = instance.rank;

@@ -81,10 +81,10 @@ namespace com.quareno.got.protocol {
                         num = reader.ReadInt32();
                         switch (num) {
                             case 1:
-                                type = ReportType.Battle;
+                                type = ReportType.ATTACK;
                                 break;
                             case 2:
-                                type = ReportType.Intrude;
+                                type = ReportType.DEFEND;
                                 break;
                             default:
                                 // Only wire values 1 and 2 are accepted. Any other number throws
@@ -443,13 +443,13 @@ namespace com.quareno.got.protocol {
             // The wire numbers are fixed: Support is 1, Footman is 2, Calvalry is 3. The matching
             // switch in the Read below must change together with this one.
             switch (soldierType) {
-                case ArmsRebelCampSoldierTypeEnum.Support:
+                case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ArmsRebelCampSoldierTypeEnum.Footman:
+                case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ArmsRebelCampSoldierTypeEnum.Calvalry:
+                case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -488,13 +488,13 @@ namespace com.quareno.got.protocol {
                         // together.
                         switch (num) {
                             case 1:
-                                soldierType = ArmsRebelCampSoldierTypeEnum.Support;
+                                soldierType = ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN;
                                 break;
                             case 2:
-                                soldierType = ArmsRebelCampSoldierTypeEnum.Footman;
+                                soldierType = ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY;
                                 break;
                             case 3:
-                                soldierType = ArmsRebelCampSoldierTypeEnum.Calvalry;
+                                soldierType = ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(ArmsRebelCampSoldierTypeEnum), num);
@@ -543,16 +543,16 @@ namespace com.quareno.got.protocol {
             // Support is never put on the wire here. The reader assigns soldierType only when
             // field 1 arrives, so Support survives a round trip only if a newly constructed
             // response already holds Support.
-            if ((soldierType != ArmsRebelCampSoldierTypeEnum.Support)) {
+            if ((soldierType != ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN)) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (soldierType) {
-                    case ArmsRebelCampSoldierTypeEnum.Support:
+                    case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case ArmsRebelCampSoldierTypeEnum.Footman:
+                    case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case ArmsRebelCampSoldierTypeEnum.Calvalry:
+                    case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
@@ -607,13 +607,13 @@ namespace com.quareno.got.protocol {
                         num = reader.ReadInt32();
                         switch (num) {
                             case 1:
-                                soldierType = ArmsRebelCampSoldierTypeEnum.Support;
+                                soldierType = ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN;
                                 break;
                             case 2:
-                                soldierType = ArmsRebelCampSoldierTypeEnum.Footman;
+                                soldierType = ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY;
                                 break;
                             case 3:
-                                soldierType = ArmsRebelCampSoldierTypeEnum.Calvalry;
+                                soldierType = ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(ArmsRebelCampSoldierTypeEnum), num);
@@ -767,13 +767,13 @@ namespace com.quareno.got.protocol {
             ArmsRebelCampSoldierTypeEnum soldierType = message.soldierType;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (soldierType) {
-                case ArmsRebelCampSoldierTypeEnum.Support:
+                case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ArmsRebelCampSoldierTypeEnum.Footman:
+                case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ArmsRebelCampSoldierTypeEnum.Calvalry:
+                case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -800,13 +800,13 @@ namespace com.quareno.got.protocol {
                     num = reader.ReadInt32();
                     switch (num) {
                         case 1:
-                            soldierType = ArmsRebelCampSoldierTypeEnum.Support;
+                            soldierType = ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN;
                             break;
                         case 2:
-                            soldierType = ArmsRebelCampSoldierTypeEnum.Footman;
+                            soldierType = ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY;
                             break;
                         case 3:
-                            soldierType = ArmsRebelCampSoldierTypeEnum.Calvalry;
+                            soldierType = ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(ArmsRebelCampSoldierTypeEnum), num);

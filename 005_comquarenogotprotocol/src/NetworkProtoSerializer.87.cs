@@ -11,25 +11,25 @@ namespace com.quareno.got.protocol
             // BAD_SOLDIER is treated as the default and left off the wire, the way a zero int is.
             // On read, a missing field 1 leaves soldierType at whatever the object already holds,
             // so both ends must agree on that starting value.
-            if( soldierType != ( ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER) )
+            if( soldierType != ( ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN) )
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ArmsRebelCampSoldierTypeEnum enumValue = soldierType;
                 switch( enumValue )
                 {
-                    case ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER:
+                    case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN:
                     {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN, writer);
                         break;
                     }
-                    case ArmsRebelCampSoldierTypeEnum.GOOD_SOLDIER:
+                    case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY:
                     {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.GOOD_SOLDIER, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY, writer);
                         break;
                     }
-                    case ArmsRebelCampSoldierTypeEnum.GIANT_BEAST:
+                    case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN:
                     {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.GIANT_BEAST, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN, writer);
                         break;
                     }
                     default:
@@ -82,17 +82,17 @@ namespace com.quareno.got.protocol
                             // trip changes the type.
                             case 1:
                             {
-                                soldierType = ( ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER);
+                                soldierType = ( ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN);
                                 break;
                             }
                             case 2:
                             {
-                                soldierType = ( ArmsRebelCampSoldierTypeEnum.GOOD_SOLDIER);
+                                soldierType = ( ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY);
                                 break;
                             }
                             case 3:
                             {
-                                soldierType = ( ArmsRebelCampSoldierTypeEnum.GIANT_BEAST);
+                                soldierType = ( ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN);
                                 break;
                             }
                             default:
@@ -271,25 +271,25 @@ namespace com.quareno.got.protocol
             // Same default-omission rule as in the assessment response: BAD_SOLDIER never appears
             // as field 1.
             ArmsRebelCampSoldierTypeEnum soldierType = value.soldierType;
-            if( soldierType != ( ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER) )
+            if( soldierType != ( ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN) )
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ArmsRebelCampSoldierTypeEnum enumValue = soldierType;
                 switch( enumValue )
                 {
-                    case ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER:
+                    case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN:
                     {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN, writer);
                         break;
                     }
-                    case ArmsRebelCampSoldierTypeEnum.GOOD_SOLDIER:
+                    case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY:
                     {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.GOOD_SOLDIER, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY, writer);
                         break;
                     }
-                    case ArmsRebelCampSoldierTypeEnum.GIANT_BEAST:
+                    case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN:
                     {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.GIANT_BEAST, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN, writer);
                         break;
                     }
                     default:
@@ -333,17 +333,17 @@ namespace com.quareno.got.protocol
                         {
                             case 1:
                             {
-                                soldierType = ( ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER);
+                                soldierType = ( ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN);
                                 break;
                             }
                             case 2:
                             {
-                                soldierType = ( ArmsRebelCampSoldierTypeEnum.GOOD_SOLDIER);
+                                soldierType = ( ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY);
                                 break;
                             }
                             case 3:
                             {
-                                soldierType = ( ArmsRebelCampSoldierTypeEnum.GIANT_BEAST);
+                                soldierType = ( ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN);
                                 break;
                             }
                             default:
@@ -580,19 +580,19 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch( value )
             {
-                case ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER:
+                case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN, writer);
                     break;
                 }
-                case ArmsRebelCampSoldierTypeEnum.GOOD_SOLDIER:
+                case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.GOOD_SOLDIER, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY, writer);
                     break;
                 }
-                case ArmsRebelCampSoldierTypeEnum.GIANT_BEAST:
+                case ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.GIANT_BEAST, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int) ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN, writer);
                     break;
                 }
                 default:
@@ -612,15 +612,15 @@ namespace com.quareno.got.protocol
             {
                 case 1:
                 {
-                    return (ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER);
+                    return (ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN);
                 }
                 case 2:
                 {
-                    return (ArmsRebelCampSoldierTypeEnum.GOOD_SOLDIER);
+                    return (ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_CAVALRY);
                 }
                 case 3:
                 {
-                    return (ArmsRebelCampSoldierTypeEnum.GIANT_BEAST);
+                    return (ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_PIKEMAN);
                 }
                 default:
                 {
@@ -837,20 +837,20 @@ namespace com.quareno.got.protocol
             // ADD is the omitted default, just as zero is for the int fields. In practice only
             // REMOVE puts field 4 on the wire: header byte 0x20, then the varint of REMOVE's
             // value.
-            if( reason != ( ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_ADD) )
+            if( reason != ( ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_NONE) )
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ArmyFormationAdviserNoticeReason enumValue = reason;
                 switch( enumValue )
                 {
-                    case ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_ADD:
+                    case ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_NONE:
                     {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_ADD, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_NONE, writer);
                         break;
                     }
-                    case ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REMOVE:
+                    case ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_BOUND_TO_OTHER_HERO:
                     {
-                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REMOVE, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32((int) ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_BOUND_TO_OTHER_HERO, writer);
                         break;
                     }
                     default:
@@ -870,7 +870,7 @@ namespace com.quareno.got.protocol
             int fieldNumber;
             // The local starts at ADD but is stored only when field 4 appears. A notice without
             // field 4 leaves value.reason at the object's initial value.
-            ArmyFormationAdviserNoticeReason reason = ( ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_ADD);
+            ArmyFormationAdviserNoticeReason reason = ( ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_NONE);
             while( (fieldNumber = reader.ReadFieldHeader()) > 0 )
             {
                 switch( fieldNumber )
@@ -923,12 +923,12 @@ namespace com.quareno.got.protocol
                             // numbers.
                             case 0:
                             {
-                                reason = ( ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_ADD);
+                                reason = ( ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_NONE);
                                 break;
                             }
                             case 1:
                             {
-                                reason = ( ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REMOVE);
+                                reason = ( ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_BOUND_TO_OTHER_HERO);
                                 break;
                             }
                             default:

@@ -230,14 +230,14 @@ namespace com.quareno.got.protocol {
 		// is not reached from here. A missing field 8 leaves the reader's status untouched rather
 		// than setting MEETING. Wire values are 1 and 2, not the enum's own numbers; any other
 		// member throws.
-		if((status = instance.status) != global::com.quareno.got.protocol.RtsAssemblyStatus.RTS_ASSEMBLY_STATUS_MEETING) {
+		if((status = instance.status) != global::com.quareno.got.protocol.RtsAssemblyStatus.PREPARING_1) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 			switch(status) {
-			    case global::com.quareno.got.protocol.RtsAssemblyStatus.RTS_ASSEMBLY_STATUS_MEETING: {
+			    case global::com.quareno.got.protocol.RtsAssemblyStatus.PREPARING_1: {
 				    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				    break;
 			    }
-			    case global::com.quareno.got.protocol.RtsAssemblyStatus.RTS_ASSEMBLY_STATUS_ACTION: {
+			    case global::com.quareno.got.protocol.RtsAssemblyStatus.DONE_2: {
 				    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				    break;
 			    }
@@ -348,11 +348,11 @@ namespace com.quareno.got.protocol {
 				    int statusValue = source.ReadInt32();
 				    switch(statusValue) {
 				    case 1: {
-					    status = global::com.quareno.got.protocol.RtsAssemblyStatus.RTS_ASSEMBLY_STATUS_MEETING;
+					    status = global::com.quareno.got.protocol.RtsAssemblyStatus.PREPARING_1;
 					    break;
 				    }
 				    case 2: {
-					    status = global::com.quareno.got.protocol.RtsAssemblyStatus.RTS_ASSEMBLY_STATUS_ACTION;
+					    status = global::com.quareno.got.protocol.RtsAssemblyStatus.DONE_2;
 					    break;
 				    }
 				    default: {
@@ -404,7 +404,7 @@ namespace com.quareno.got.protocol {
 				    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				    break;
 			    }
-			    case global::com.quareno.got.protocol.AssemblyType.ASSEMBLY_DEFEND: {
+			    case global::com.quareno.got.protocol.AssemblyType.ASSEMBLY_DEFENCE: {
 				    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				    break;
 			    }
@@ -456,7 +456,7 @@ namespace com.quareno.got.protocol {
 					    break;
 				    }
 				    case 2: {
-					    type = global::com.quareno.got.protocol.AssemblyType.ASSEMBLY_DEFEND;
+					    type = global::com.quareno.got.protocol.AssemblyType.ASSEMBLY_DEFENCE;
 					    break;
 				    }
 				    default: {
@@ -505,51 +505,51 @@ namespace com.quareno.got.protocol {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::com.quareno.got.protocol.AssemblyChatType assemblyChatType = instance;
 		switch(assemblyChatType) {
-		    case global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_START: {
+		    case global::com.quareno.got.protocol.AssemblyChatType.ATTACK_ASSEMBLY: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_MEETING: {
+		    case global::com.quareno.got.protocol.AssemblyChatType.DEFENCE_ASSEMBLY: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_RALLY: {
+		    case global::com.quareno.got.protocol.AssemblyChatType.REBEL_ASSEMBLY: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_PREPARE: {
+		    case global::com.quareno.got.protocol.AssemblyChatType.SINGLE_ATTACKED: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_MEMBERMAX: {
+		    case global::com.quareno.got.protocol.AssemblyChatType.SHARE_CREATURE: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_GO: {
+		    case global::com.quareno.got.protocol.AssemblyChatType.DRAGONCAMP_ASSEMBLY: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_UNDERWAY: {
+		    case global::com.quareno.got.protocol.AssemblyChatType.MONSTER_NIAN_ASSEMBLY: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_LOAD_OUTER: {
+		    case global::com.quareno.got.protocol.AssemblyChatType.WARRIOR_CAMP_ASSEMBLY: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_GETOUT: {
+		    case global::com.quareno.got.protocol.AssemblyChatType.ALLIANCE_CAMP_BOSS: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_CANCEL: {
+		    case global::com.quareno.got.protocol.AssemblyChatType.KVK_MIRACLE_CAMP_ASSEMBLY: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_STATE_RED_POINT: {
+		    case global::com.quareno.got.protocol.AssemblyChatType.WILD_MAN_ASSEMBLY: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_STATE_CAN_GO: {
+		    case global::com.quareno.got.protocol.AssemblyChatType.WINTERFELL_TRIAL_CAMP_ASSEMBLY: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			    break;
 		    }
@@ -572,40 +572,40 @@ namespace com.quareno.got.protocol {
 				return default(global::com.quareno.got.protocol.AssemblyChatType);
 			}
 			case 1: {
-				return global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_START;
+				return global::com.quareno.got.protocol.AssemblyChatType.ATTACK_ASSEMBLY;
 			}
 			case 2: {
-				return global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_MEETING;
+				return global::com.quareno.got.protocol.AssemblyChatType.DEFENCE_ASSEMBLY;
 			}
 			case 3: {
-				return global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_RALLY;
+				return global::com.quareno.got.protocol.AssemblyChatType.REBEL_ASSEMBLY;
 			}
 			case 4: {
-				return global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_PREPARE;
+				return global::com.quareno.got.protocol.AssemblyChatType.SINGLE_ATTACKED;
 			}
 			case 5: {
-				return global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_MEMBERMAX;
+				return global::com.quareno.got.protocol.AssemblyChatType.SHARE_CREATURE;
 			}
 			case 6: {
-				return global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_GO;
+				return global::com.quareno.got.protocol.AssemblyChatType.DRAGONCAMP_ASSEMBLY;
 			}
 			case 7: {
-				return global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_UNDERWAY;
+				return global::com.quareno.got.protocol.AssemblyChatType.MONSTER_NIAN_ASSEMBLY;
 			}
 			case 8: {
-				return global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_LOAD_OUTER;
+				return global::com.quareno.got.protocol.AssemblyChatType.WARRIOR_CAMP_ASSEMBLY;
 			}
 			case 9: {
-				return global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_GETOUT;
+				return global::com.quareno.got.protocol.AssemblyChatType.ALLIANCE_CAMP_BOSS;
 			}
 			case 10: {
-				return global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_CANCEL;
+				return global::com.quareno.got.protocol.AssemblyChatType.KVK_MIRACLE_CAMP_ASSEMBLY;
 			}
 			case 11: {
-				return global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_STATE_RED_POINT;
+				return global::com.quareno.got.protocol.AssemblyChatType.WILD_MAN_ASSEMBLY;
 			}
 			case 12: {
-				return global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_STATE_CAN_GO;
+				return global::com.quareno.got.protocol.AssemblyChatType.WINTERFELL_TRIAL_CAMP_ASSEMBLY;
 			}
 			}
     }
@@ -685,39 +685,39 @@ namespace com.quareno.got.protocol {
 		// still goes out as an explicit 0. A value with no case throws, and nothing is written
 		// after field header 2.
 		switch(warType) {
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.BATTLE: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.MOBILIZATION: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.CENTERPOINT_PRE: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.CENTERPOINT: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCEWAR: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.FIREMONSTER: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.BATTLE_BEIJI: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL_BEIJI: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: {
 			    // Wire numbers follow the switch cases, not the order the members are listed in.
 			    // NORMAL_BEIJI is listed before ALLIANCEHALLWAR but encodes as 12, while
 			    // ALLIANCEHALLWAR encodes as 8. A new member needs its own unused number here and
@@ -725,31 +725,31 @@ namespace com.quareno.got.protocol {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL_BRIEF_BEIJI: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LORDSSTORE_BEIJI: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_PVP_WAR: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCEHALLWAR: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCEHALLWAR_BEIJI: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_PVE_WAR: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			    break;
 		    }
-		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.KINGDOM_BOSS_WAR: {
+		    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: {
 			    global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			    break;
 		    }

@@ -14,7 +14,7 @@ namespace com.quareno.got.protocol
 		private static AssemblyImmediatelyStartRequest Read(AssemblyImmediatelyStartRequest instance, ProtoReader reader)
 		{
 			int num;
-			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WALL;
+			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -50,52 +50,52 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WALL;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_FLAG;
+						allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_SHRINE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_CASTLE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_KING_CITY;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						allianceWarTypeEnum = AllianceWarTypeEnum.MONSTER_CITY_WAR;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						allianceWarTypeEnum = AllianceWarTypeEnum.MIRACLE_WAR;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						allianceWarTypeEnum = AllianceWarTypeEnum.SIEGE_BY_SOLDIER;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						allianceWarTypeEnum = AllianceWarTypeEnum.KING_FIGHT;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						allianceWarTypeEnum = AllianceWarTypeEnum.COLLECT_WAR;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						allianceWarTypeEnum = AllianceWarTypeEnum.BATTLEFIELD_BONFIRE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						allianceWarTypeEnum = AllianceWarTypeEnum.AuctionHouse;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BOSS;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ACTIVITY_GVG;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BOSS_ID;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						allianceWarTypeEnum = AllianceWarTypeEnum.SIEGE_BY_FLUSH;
+						allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						// Any other number throws instead of being kept, so a war type above 15
@@ -150,52 +150,52 @@ namespace com.quareno.got.protocol
 			// declaration. An enum member not listed here throws.
 			switch (allianceWarTypeEnum2)
 			{
-			case AllianceWarTypeEnum.ALLIANCE_WAR_WALL:
+			case AllianceWarTypeEnum.NONE_WAR:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_FLAG:
+			case AllianceWarTypeEnum.AVA_WAR:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_SHRINE:
+			case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_CASTLE:
+			case AllianceWarTypeEnum.OVERLORD_WAR:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_KING_CITY:
+			case AllianceWarTypeEnum.RTS_WORLD:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case AllianceWarTypeEnum.MONSTER_CITY_WAR:
+			case AllianceWarTypeEnum.ESSOS_WAR:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case AllianceWarTypeEnum.MIRACLE_WAR:
+			case AllianceWarTypeEnum.LOST_PLACE:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case AllianceWarTypeEnum.SIEGE_BY_SOLDIER:
+			case AllianceWarTypeEnum.NAVAL_WAR:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case AllianceWarTypeEnum.KING_FIGHT:
+			case AllianceWarTypeEnum.GLORYWAR:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case AllianceWarTypeEnum.COLLECT_WAR:
+			case AllianceWarTypeEnum.RING_WAR:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case AllianceWarTypeEnum.BATTLEFIELD_BONFIRE:
+			case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case AllianceWarTypeEnum.AuctionHouse:
+			case AllianceWarTypeEnum.LIGHT_KING_WAR:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_BOSS:
+			case AllianceWarTypeEnum.ALLIANCE_SECRET:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case AllianceWarTypeEnum.ACTIVITY_GVG:
+			case AllianceWarTypeEnum.GLORY_ARENA:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_BOSS_ID:
+			case AllianceWarTypeEnum.RUIN_GUARD:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case AllianceWarTypeEnum.SIEGE_BY_FLUSH:
+			case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				ProtoWriter.WriteInt32(15, writer);
 				break;
 			default:
@@ -213,7 +213,7 @@ namespace com.quareno.got.protocol
 		private static AssemblyImmediatelyStartResponse Read(AssemblyImmediatelyStartResponse instance, ProtoReader reader)
 		{
 			int num;
-			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WALL;
+			AllianceWarTypeEnum allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -242,52 +242,52 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_WALL;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_FLAG;
+						allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_SHRINE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_CASTLE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_WAR_KING_CITY;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						allianceWarTypeEnum = AllianceWarTypeEnum.MONSTER_CITY_WAR;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						allianceWarTypeEnum = AllianceWarTypeEnum.MIRACLE_WAR;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						allianceWarTypeEnum = AllianceWarTypeEnum.SIEGE_BY_SOLDIER;
+						allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						allianceWarTypeEnum = AllianceWarTypeEnum.KING_FIGHT;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						allianceWarTypeEnum = AllianceWarTypeEnum.COLLECT_WAR;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						allianceWarTypeEnum = AllianceWarTypeEnum.BATTLEFIELD_BONFIRE;
+						allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						allianceWarTypeEnum = AllianceWarTypeEnum.AuctionHouse;
+						allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BOSS;
+						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ACTIVITY_GVG;
+						allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_BOSS_ID;
+						allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						allianceWarTypeEnum = AllianceWarTypeEnum.SIEGE_BY_FLUSH;
+						allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);
@@ -375,19 +375,19 @@ namespace com.quareno.got.protocol
 			AssemblyMarchStatus assemblyMarchStatus = instance.assemblyMarchStatus;
 			// START is never sent; ARRIVED and GATHERING go out as 2 and 3. A reader must
 			// therefore treat a missing field 9 as START.
-			if (assemblyMarchStatus != AssemblyMarchStatus.START)
+			if (assemblyMarchStatus != AssemblyMarchStatus.ASSEMBLY_ING)
 			{
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				AssemblyMarchStatus assemblyMarchStatus2 = assemblyMarchStatus;
 				switch (assemblyMarchStatus2)
 				{
-				case AssemblyMarchStatus.START:
+				case AssemblyMarchStatus.ASSEMBLY_ING:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case AssemblyMarchStatus.ARRIVED:
+				case AssemblyMarchStatus.ASSEMBLY_WAITING:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case AssemblyMarchStatus.GATHERING:
+				case AssemblyMarchStatus.ASSEMBLY_START:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
@@ -461,58 +461,58 @@ namespace com.quareno.got.protocol
 			AllianceWarTypeEnum allianceWarTypeEnum = instance.warType;
 			// WALL is the skipped default here, but the response writer always sends field 2.
 			// Field 20's tag is 160, which takes two varint bytes, 0xA0 0x01.
-			if (allianceWarTypeEnum != AllianceWarTypeEnum.ALLIANCE_WAR_WALL)
+			if (allianceWarTypeEnum != AllianceWarTypeEnum.NONE_WAR)
 			{
 				ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 				AllianceWarTypeEnum allianceWarTypeEnum2 = allianceWarTypeEnum;
 				switch (allianceWarTypeEnum2)
 				{
-				case AllianceWarTypeEnum.ALLIANCE_WAR_WALL:
+				case AllianceWarTypeEnum.NONE_WAR:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_FLAG:
+				case AllianceWarTypeEnum.AVA_WAR:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_SHRINE:
+				case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_CASTLE:
+				case AllianceWarTypeEnum.OVERLORD_WAR:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_WAR_KING_CITY:
+				case AllianceWarTypeEnum.RTS_WORLD:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
-				case AllianceWarTypeEnum.MONSTER_CITY_WAR:
+				case AllianceWarTypeEnum.ESSOS_WAR:
 					ProtoWriter.WriteInt32(5, writer);
 					break;
-				case AllianceWarTypeEnum.MIRACLE_WAR:
+				case AllianceWarTypeEnum.LOST_PLACE:
 					ProtoWriter.WriteInt32(6, writer);
 					break;
-				case AllianceWarTypeEnum.SIEGE_BY_SOLDIER:
+				case AllianceWarTypeEnum.NAVAL_WAR:
 					ProtoWriter.WriteInt32(7, writer);
 					break;
-				case AllianceWarTypeEnum.KING_FIGHT:
+				case AllianceWarTypeEnum.GLORYWAR:
 					ProtoWriter.WriteInt32(8, writer);
 					break;
-				case AllianceWarTypeEnum.COLLECT_WAR:
+				case AllianceWarTypeEnum.RING_WAR:
 					ProtoWriter.WriteInt32(9, writer);
 					break;
-				case AllianceWarTypeEnum.BATTLEFIELD_BONFIRE:
+				case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 					ProtoWriter.WriteInt32(10, writer);
 					break;
-				case AllianceWarTypeEnum.AuctionHouse:
+				case AllianceWarTypeEnum.LIGHT_KING_WAR:
 					ProtoWriter.WriteInt32(11, writer);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_BOSS:
+				case AllianceWarTypeEnum.ALLIANCE_SECRET:
 					ProtoWriter.WriteInt32(12, writer);
 					break;
-				case AllianceWarTypeEnum.ACTIVITY_GVG:
+				case AllianceWarTypeEnum.GLORY_ARENA:
 					ProtoWriter.WriteInt32(13, writer);
 					break;
-				case AllianceWarTypeEnum.ALLIANCE_BOSS_ID:
+				case AllianceWarTypeEnum.RUIN_GUARD:
 					ProtoWriter.WriteInt32(14, writer);
 					break;
-				case AllianceWarTypeEnum.SIEGE_BY_FLUSH:
+				case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 					ProtoWriter.WriteInt32(15, writer);
 					break;
 				default:

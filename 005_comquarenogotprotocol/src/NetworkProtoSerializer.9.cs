@@ -63,71 +63,71 @@ namespace com.quareno.got.protocol
             {
                 // The wire number is the enum's own constant. Renumbering a member changes what
                 // the other side decodes.
-                case ActivityType.ACTIVITY_LOGO //= 1
+                case ActivityType.SINGLE_ACTIVITY //= 1
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     return;
-                case ActivityType.ACTIVITY_RECHARGE //= 2
+                case ActivityType.HELL_ACTIVITY //= 2
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     return;
-                case ActivityType.ACTIVITY_TREASURE //= 3
+                case ActivityType.DAILY_CHALLENGE_ACTIVITY //= 3
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     return;
-                case ActivityType.ACTIVITY_ATTACH //= 4
+                case ActivityType.NEW_INFOMATION_ACTIVITY //= 4
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     return;
-                case ActivityType.ACTIVITY_NATIONALDAY //= 5
+                case ActivityType.ALLIANCE_MOBLIZATION //= 5
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     return;
-                case ActivityType.ACTIVITY_DINNER //= 6
+                case ActivityType.NATINAL_WAR_ACTIVITY //= 6
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     return;
-                case ActivityType.ACTIVITY_ONLIE //= 7
+                case ActivityType.CASTLE_UPGRADE //= 7
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     return;
-                case ActivityType.ACTIVITY_LEVELUP //= 8
+                case ActivityType.CRUSADE_ON //= 8
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     return;
-                case ActivityType.ACTIVITY_GIFTPACK //= 9
+                case ActivityType.RECRUITE_ON //= 9
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     return;
-                case ActivityType.ACTIVITY_NORMAL //= 10
+                case ActivityType.BATTLEFIELD //= 10
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     return;
-                case ActivityType.ACTIVITY_ADVENTURE //= 11
+                case ActivityType.ON_BOOST //= 11
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     return;
-                case ActivityType.ACTIVITY_WEEKEND //= 12
+                case ActivityType.GATHERING //= 12
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     return;
-                case ActivityType.ACTIVITY_NEW_USER //= 13
+                case ActivityType.REBEL_CAMP_CHALLENGE //= 13
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     return;
-                case ActivityType.ACTIVITY_POINT_SCORE //= 14
+                case ActivityType.REBEL_CAMP_ELITE //= 14
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     return;
-                case ActivityType.ACTIVITY_ANGLE_UP //= 15
+                case ActivityType.ACTIVITY_FORECAST //= 15
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     return;
-                case ActivityType.ACTIVITY_OPENSERVICE //= 16
+                case ActivityType.WORLD_STORY_LINE_ACTIVITY //= 16
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                     return;
-                case ActivityType.ACTIVITY_ADVENTURERANK //= 17
+                case ActivityType.VOYAGE //= 17
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                     return;
@@ -147,40 +147,40 @@ namespace com.quareno.got.protocol
             int num = source.ReadInt32();
             switch (num)
             {
-                case (int)(ActivityType.ACTIVITY_LOGO):
-                    return ActivityType.ACTIVITY_LOGO;
-                case (int)(ActivityType.ACTIVITY_RECHARGE):
-                    return ActivityType.ACTIVITY_RECHARGE;
-                case (int)(ActivityType.ACTIVITY_TREASURE):
-                    return ActivityType.ACTIVITY_TREASURE;
-                case (int)(ActivityType.ACTIVITY_ATTACH):
-                    return ActivityType.ACTIVITY_ATTACH;
-                case (int)(ActivityType.ACTIVITY_NATIONALDAY):
-                    return ActivityType.ACTIVITY_NATIONALDAY;
-                case (int)(ActivityType.ACTIVITY_DINNER):
-                    return ActivityType.ACTIVITY_DINNER;
-                case (int)(ActivityType.ACTIVITY_ONLIE):
-                    return ActivityType.ACTIVITY_ONLIE;
-                case (int)(ActivityType.ACTIVITY_LEVELUP):
-                    return ActivityType.ACTIVITY_LEVELUP;
-                case (int)(ActivityType.ACTIVITY_GIFTPACK):
-                    return ActivityType.ACTIVITY_GIFTPACK;
-                case (int)(ActivityType.ACTIVITY_NORMAL):
-                    return ActivityType.ACTIVITY_NORMAL;
-                case (int)(ActivityType.ACTIVITY_ADVENTURE):
-                    return ActivityType.ACTIVITY_ADVENTURE;
-                case (int)(ActivityType.ACTIVITY_WEEKEND):
-                    return ActivityType.ACTIVITY_WEEKEND;
-                case (int)(ActivityType.ACTIVITY_NEW_USER):
-                    return ActivityType.ACTIVITY_NEW_USER;
-                case (int)(ActivityType.ACTIVITY_POINT_SCORE):
-                    return ActivityType.ACTIVITY_POINT_SCORE;
-                case (int)(ActivityType.ACTIVITY_ANGLE_UP):
-                    return ActivityType.ACTIVITY_ANGLE_UP;
-                case (int)(ActivityType.ACTIVITY_OPENSERVICE):
-                    return ActivityType.ACTIVITY_OPENSERVICE;
-                case (int)(ActivityType.ACTIVITY_ADVENTURERANK):
-                    return ActivityType.ACTIVITY_ADVENTURERANK;
+                case (int)(ActivityType.SINGLE_ACTIVITY):
+                    return ActivityType.SINGLE_ACTIVITY;
+                case (int)(ActivityType.HELL_ACTIVITY):
+                    return ActivityType.HELL_ACTIVITY;
+                case (int)(ActivityType.DAILY_CHALLENGE_ACTIVITY):
+                    return ActivityType.DAILY_CHALLENGE_ACTIVITY;
+                case (int)(ActivityType.NEW_INFOMATION_ACTIVITY):
+                    return ActivityType.NEW_INFOMATION_ACTIVITY;
+                case (int)(ActivityType.ALLIANCE_MOBLIZATION):
+                    return ActivityType.ALLIANCE_MOBLIZATION;
+                case (int)(ActivityType.NATINAL_WAR_ACTIVITY):
+                    return ActivityType.NATINAL_WAR_ACTIVITY;
+                case (int)(ActivityType.CASTLE_UPGRADE):
+                    return ActivityType.CASTLE_UPGRADE;
+                case (int)(ActivityType.CRUSADE_ON):
+                    return ActivityType.CRUSADE_ON;
+                case (int)(ActivityType.RECRUITE_ON):
+                    return ActivityType.RECRUITE_ON;
+                case (int)(ActivityType.BATTLEFIELD):
+                    return ActivityType.BATTLEFIELD;
+                case (int)(ActivityType.ON_BOOST):
+                    return ActivityType.ON_BOOST;
+                case (int)(ActivityType.GATHERING):
+                    return ActivityType.GATHERING;
+                case (int)(ActivityType.REBEL_CAMP_CHALLENGE):
+                    return ActivityType.REBEL_CAMP_CHALLENGE;
+                case (int)(ActivityType.REBEL_CAMP_ELITE):
+                    return ActivityType.REBEL_CAMP_ELITE;
+                case (int)(ActivityType.ACTIVITY_FORECAST):
+                    return ActivityType.ACTIVITY_FORECAST;
+                case (int)(ActivityType.WORLD_STORY_LINE_ACTIVITY):
+                    return ActivityType.WORLD_STORY_LINE_ACTIVITY;
+                case (int)(ActivityType.VOYAGE):
+                    return ActivityType.VOYAGE;
                 default:
                     source.ThrowEnumException(typeof(ActivityType), num);
                     // ThrowEnumException throws, so this return exists only to satisfy the
@@ -197,37 +197,37 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (instance)
             {
-                case ActivityTypeEnum.DINNER_SLUTTERY //= 31
+                case ActivityTypeEnum.ACTIVITY_TYPE_NIGHT_KING //= 31
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                     return;
-                case ActivityTypeEnum.CASH_GIFT //= 34
+                case ActivityTypeEnum.ACTIVITY_TYPE_GLORY_ARENA //= 34
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                     return;
-                case ActivityTypeEnum.SAVE_FUND //= 41
+                case ActivityTypeEnum.ACTIVITY_BOUNTY //= 41
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                     return;
-                case ActivityTypeEnum.LONG_TIME_LOGIN_REWARD //= 42
+                case ActivityTypeEnum.ACTIVITY_FLOP //= 42
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                     return;
-                case ActivityTypeEnum.ONE_RECHARGE //= 43
+                case ActivityTypeEnum.ACTIVITY_PERSONAL_CARRIAGE //= 43
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                     return;
-                case ActivityTypeEnum.WEEKEND //= 48
+                case ActivityTypeEnum.ACTIVITY_NEW_LIONDRAGON //= 48
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                     return;
-                case ActivityTypeEnum.POINT_SCORE //= 51
+                case ActivityTypeEnum.ACTIVITY_KINGDOM_CHALLENGE //= 51
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                     return;
                 // As a varint, 201 takes two bytes: the low seven bits 0x49 with the continuation
                 // bit give 0xC9, then 201 >> 7 = 1 gives 0x01.
-                case ActivityTypeEnum.TITAN_BOSS //= 201
+                case ActivityTypeEnum.ACTIVITY_DAILY_CHALLENGE //= 201
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                     return;
@@ -241,22 +241,22 @@ namespace com.quareno.got.protocol
             int num = source.ReadInt32();
             switch (num)
             {
-                case (int)(ActivityTypeEnum.DINNER_SLUTTERY):
-                    return ActivityTypeEnum.DINNER_SLUTTERY;
-                case (int)(ActivityTypeEnum.CASH_GIFT):
-                    return ActivityTypeEnum.CASH_GIFT;
-                case (int)(ActivityTypeEnum.SAVE_FUND):
-                    return ActivityTypeEnum.SAVE_FUND;
-                case (int)(ActivityTypeEnum.LONG_TIME_LOGIN_REWARD):
-                    return ActivityTypeEnum.LONG_TIME_LOGIN_REWARD;
-                case (int)(ActivityTypeEnum.ONE_RECHARGE):
-                    return ActivityTypeEnum.ONE_RECHARGE;
-                case (int)(ActivityTypeEnum.WEEKEND):
-                    return ActivityTypeEnum.WEEKEND;
-                case (int)(ActivityTypeEnum.POINT_SCORE):
-                    return ActivityTypeEnum.POINT_SCORE;
-                case (int)(ActivityTypeEnum.TITAN_BOSS):
-                    return ActivityTypeEnum.TITAN_BOSS;
+                case (int)(ActivityTypeEnum.ACTIVITY_TYPE_NIGHT_KING):
+                    return ActivityTypeEnum.ACTIVITY_TYPE_NIGHT_KING;
+                case (int)(ActivityTypeEnum.ACTIVITY_TYPE_GLORY_ARENA):
+                    return ActivityTypeEnum.ACTIVITY_TYPE_GLORY_ARENA;
+                case (int)(ActivityTypeEnum.ACTIVITY_BOUNTY):
+                    return ActivityTypeEnum.ACTIVITY_BOUNTY;
+                case (int)(ActivityTypeEnum.ACTIVITY_FLOP):
+                    return ActivityTypeEnum.ACTIVITY_FLOP;
+                case (int)(ActivityTypeEnum.ACTIVITY_PERSONAL_CARRIAGE):
+                    return ActivityTypeEnum.ACTIVITY_PERSONAL_CARRIAGE;
+                case (int)(ActivityTypeEnum.ACTIVITY_NEW_LIONDRAGON):
+                    return ActivityTypeEnum.ACTIVITY_NEW_LIONDRAGON;
+                case (int)(ActivityTypeEnum.ACTIVITY_KINGDOM_CHALLENGE):
+                    return ActivityTypeEnum.ACTIVITY_KINGDOM_CHALLENGE;
+                case (int)(ActivityTypeEnum.ACTIVITY_DAILY_CHALLENGE):
+                    return ActivityTypeEnum.ACTIVITY_DAILY_CHALLENGE;
                 default:
                     source.ThrowEnumException(typeof(ActivityTypeEnum), num);
                     return default(ActivityTypeEnum);
@@ -610,11 +610,11 @@ namespace com.quareno.got.protocol
             {
                 // Zero is a real state here and is always written explicitly. A missing field on
                 // read is therefore distinct from a recorded COMPLETED.
-                case AdventureTaskStatus.ADVENTURE_COMPLETED //= 0
+                case AdventureTaskStatus.ADV_TASK_ACTIVAT //= 0
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     return;
-                case AdventureTaskStatus.ADVENTURE_FINISH //= 1
+                case AdventureTaskStatus.ADV_TASK_COMPLET //= 1
                 :
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     return;
@@ -628,10 +628,10 @@ namespace com.quareno.got.protocol
             int num = source.ReadInt32();
             switch (num)
             {
-                case (int)(AdventureTaskStatus.ADVENTURE_COMPLETED):
-                    return AdventureTaskStatus.ADVENTURE_COMPLETED;
-                case (int)(AdventureTaskStatus.ADVENTURE_FINISH):
-                    return AdventureTaskStatus.ADVENTURE_FINISH;
+                case (int)(AdventureTaskStatus.ADV_TASK_ACTIVAT):
+                    return AdventureTaskStatus.ADV_TASK_ACTIVAT;
+                case (int)(AdventureTaskStatus.ADV_TASK_COMPLET):
+                    return AdventureTaskStatus.ADV_TASK_COMPLET;
                 default:
                     source.ThrowEnumException(typeof(AdventureTaskStatus), num);
                     return default(AdventureTaskStatus);

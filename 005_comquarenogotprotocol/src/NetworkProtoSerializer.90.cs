@@ -19,7 +19,7 @@ namespace com.quareno.got.protocol
             // than 1 to 3 throw before the store.
             global::com.quareno.got.protocol.AssemblyMarchStatus assemblyMarchStatus = default(global::com.quareno.got.protocol.AssemblyMarchStatus);
             // Only a starting value. Field 20 overwrites it on every accepted wire value.
-            global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_AIRSHIP;
+            global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             // ReadFieldHeader returns 0 at the end of this message or sub-item, which ends the
             // loop. Field numbers 1 to 15 use a one-byte header. Field numbers 16 to 30 use two
             // bytes: field 16 as a varint is (16 << 3) | 0 = 128, which is 0x80 0x01.
@@ -150,13 +150,13 @@ namespace com.quareno.got.protocol
                             switch (rawStatus)
                             {
                                 case 1:
-                                    assemblyMarchStatus = global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_MARCH_STATUS_ASSEMBLY;
+                                    assemblyMarchStatus = global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_ING;
                                     break;
                                 case 2:
-                                    assemblyMarchStatus = global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_MARCH_STATUS_GATHERS;
+                                    assemblyMarchStatus = global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_WAITING;
                                     break;
                                 case 3:
-                                    assemblyMarchStatus = global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_MARCH_STATUS_MARCH;
+                                    assemblyMarchStatus = global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_START;
                                     break;
                                 // ThrowEnumException throws, so an unknown status fails the whole
                                 // read and the break is never reached.
@@ -323,52 +323,52 @@ namespace com.quareno.got.protocol
                             switch (rawWarType)
                             {
                                 case 0:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_AIRSHIP;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ALL_TIME;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BADGER;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BARRACKS;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BLACK_DEVIL;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BUILDING;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CASTRO;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CATAPULT;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CATSPEAR;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_GATE;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_GIANTFROST;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ICE;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_MOVE;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_NOTHING;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_PLAYER;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ROCK;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 // A value above 15, or a negative one, throws here. One unknown
                                 // war type from the peer fails the entire AssemblyInfo and
@@ -552,7 +552,7 @@ namespace com.quareno.got.protocol
             // AIRSHIP has wire value 0, so it is omitted from the output. A reader then never sees
             // field 1 and leaves warType as the instance already had it. An empty request
             // therefore encodes to zero bytes.
-            var hasWarType = warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_AIRSHIP;
+            var hasWarType = warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             if (hasWarType)
             {
                 // Field 1 as a varint has the header byte 0x08. ROCK, for example, is then written
@@ -563,52 +563,52 @@ namespace com.quareno.got.protocol
                 // change to a number here must be mirrored in every reader.
                 switch (warTypeValue)
                 {
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_AIRSHIP:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ALL_TIME:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BADGER:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BARRACKS:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BLACK_DEVIL:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BUILDING:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CASTRO:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CATAPULT:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CATSPEAR:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_GATE:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_GIANTFROST:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ICE:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_MOVE:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_NOTHING:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_PLAYER:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ROCK:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                         break;
                     // Reached only for a warType value with no case above, for example a cast
@@ -631,7 +631,7 @@ namespace com.quareno.got.protocol
         private static global::com.quareno.got.protocol.AssemblyInfoRequest Read(global::com.quareno.got.protocol.AssemblyInfoRequest instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
-            global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_AIRSHIP;
+            global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             // A message with no field 1 never touches warType.
             while ((num = source.ReadFieldHeader()) > 0)
                 if (num == 1)
@@ -647,52 +647,52 @@ namespace com.quareno.got.protocol
                     switch (rawWarType)
                     {
                         case 0:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_AIRSHIP;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                             break;
                         case 1:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ALL_TIME;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                             break;
                         case 2:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BADGER;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
                         case 3:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BARRACKS;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
                         case 4:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BLACK_DEVIL;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                             break;
                         case 5:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BUILDING;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                             break;
                         case 6:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CASTRO;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                             break;
                         case 7:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CATAPULT;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                             break;
                         case 8:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CATSPEAR;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                             break;
                         case 9:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_GATE;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                             break;
                         case 10:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_GIANTFROST;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
                         case 11:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ICE;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
                         case 12:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_MOVE;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
                         case 13:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_NOTHING;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                             break;
                         case 14:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_PLAYER;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                             break;
                         case 15:
-                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ROCK;
+                            allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), rawWarType);
@@ -776,7 +776,7 @@ namespace com.quareno.got.protocol
             var warType = instance.warType;
             // As in the request, AIRSHIP (wire value 0) is not written. A reader keeps its
             // existing warType when field 3 is absent.
-            var hasWarType = warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_AIRSHIP;
+            var hasWarType = warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             if (hasWarType)
             {
                 // Field 3 as a varint has the header byte 0x18, followed by a value from 0 to 15,
@@ -785,52 +785,52 @@ namespace com.quareno.got.protocol
                 var warTypeValue = warType;
                 switch (warTypeValue)
                 {
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_AIRSHIP:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ALL_TIME:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BADGER:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BARRACKS:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BLACK_DEVIL:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BUILDING:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CASTRO:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CATAPULT:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CATSPEAR:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_GATE:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_GIANTFROST:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ICE:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_MOVE:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_NOTHING:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_PLAYER:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                         break;
-                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ROCK:
+                    case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                         break;
                     default:
@@ -867,7 +867,7 @@ namespace com.quareno.got.protocol
         private static global::com.quareno.got.protocol.AssemblyInfoResponse Read(global::com.quareno.got.protocol.AssemblyInfoResponse instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
-            global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_AIRSHIP;
+            global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
             while ((num = source.ReadFieldHeader()) > 0)
                 switch (num)
                 {
@@ -940,52 +940,52 @@ namespace com.quareno.got.protocol
                             switch (rawWarType)
                             {
                                 case 0:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_AIRSHIP;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ALL_TIME;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BADGER;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BARRACKS;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BLACK_DEVIL;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_BUILDING;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CASTRO;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CATAPULT;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_CATSPEAR;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_GATE;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_GIANTFROST;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ICE;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_MOVE;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_NOTHING;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_PLAYER;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENUM_ROCK;
+                                    allianceWarTypeEnum = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), rawWarType);

@@ -14,13 +14,13 @@ namespace com.quareno.got.protocol
       // 0) followed by the varint 1.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (value) {
-        case global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_MARCH_STATUS_WAIT:
+        case global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_ING:
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
           break;
-        case global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_MARCH_STATUS_HOLD:
+        case global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_WAITING:
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
           break;
-        case global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_MARCH_STATUS_STARTED:
+        case global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_START:
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
           break;
         default:
@@ -37,11 +37,11 @@ namespace com.quareno.got.protocol
       int num = source.ReadInt32();
       switch (num) {
         case (int)1:
-          return global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_MARCH_STATUS_WAIT;
+          return global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_ING;
         case (int)2:
-          return global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_MARCH_STATUS_HOLD;
+          return global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_WAITING;
         case (int)3:
-          return global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_MARCH_STATUS_STARTED;
+          return global::com.quareno.got.protocol.AssemblyMarchStatus.ASSEMBLY_START;
         default:
           // ThrowEnumException raises a ProtoException, so the return below only satisfies the
           // compiler.
@@ -366,56 +366,56 @@ namespace com.quareno.got.protocol
       value2 = instance.warType;
       // When field 2 is missing, the reader leaves warType as the instance already holds it. For
       // example, YAO is sent as 0x10 0x01.
-      if (value2 != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NULL)
+      if (value2 != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch (value2) {
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NULL:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_YAO:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MINE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_FIERCE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_PEACE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_TEMPLE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MONSTER:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_PEACE_BOSS:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_FOG:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BOSS_BOX:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SPECIAL_EVENT_SG:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_FIGHT_TRAIN:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_SERVER_BIG_MONSTER:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WORLD_MINE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WARINIT:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BOSS_NEST_MAIN:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest);
             break;
           default:
@@ -433,7 +433,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static global::com.quareno.got.protocol.AssemblyMemberInfoRequest Read(global::com.quareno.got.protocol.AssemblyMemberInfoRequest instance, global::ProtoBuf.ProtoReader source)
     {
-      global::com.quareno.got.protocol.AllianceWarTypeEnum value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NULL;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       int num;
       while((num = source.ReadFieldHeader()) > 0)
       {
@@ -453,52 +453,52 @@ namespace com.quareno.got.protocol
               // The reader accepts an explicit 0 as ALLIANCE_WAR_TYPE_NULL, even though the writer
               // never sends it.
               case (int)0:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NULL;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                 break;
               case (int)1:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_YAO;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                 break;
               case (int)2:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MINE;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case (int)3:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_FIERCE;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case (int)4:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_PEACE;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case (int)5:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_TEMPLE;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case (int)6:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MONSTER;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case (int)7:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_PEACE_BOSS;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case (int)8:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_FOG;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                 break;
               case (int)9:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BOSS_BOX;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                 break;
               case (int)10:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SPECIAL_EVENT_SG;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case (int)11:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_FIGHT_TRAIN;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case (int)12:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_SERVER_BIG_MONSTER;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case (int)13:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WORLD_MINE;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case (int)14:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WARINIT;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case (int)15:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BOSS_NEST_MAIN;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 // Numbers above 15 or below 0 are rejected, so the instance never holds an unnamed
@@ -537,56 +537,56 @@ namespace com.quareno.got.protocol
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       value2 = instance.warType;
-      if (value2 != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NULL)
+      if (value2 != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch (value2) {
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NULL:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_YAO:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MINE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_FIERCE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_PEACE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_TEMPLE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MONSTER:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_PEACE_BOSS:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_FOG:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BOSS_BOX:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SPECIAL_EVENT_SG:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_FIGHT_TRAIN:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_SERVER_BIG_MONSTER:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WORLD_MINE:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WARINIT:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
             break;
-          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BOSS_NEST_MAIN:
+          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest);
             break;
           default:
@@ -598,7 +598,7 @@ namespace com.quareno.got.protocol
     }
     private static global::com.quareno.got.protocol.AssemblyMemberInfoResponse Read(global::com.quareno.got.protocol.AssemblyMemberInfoResponse instance, global::ProtoBuf.ProtoReader source)
     {
-      global::com.quareno.got.protocol.AllianceWarTypeEnum value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NULL;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
       int num;
       while((num = source.ReadFieldHeader()) > 0)
       {
@@ -622,52 +622,52 @@ namespace com.quareno.got.protocol
             num = source.ReadInt32();
             switch (num) {
               case (int)0:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NULL;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                 break;
               case (int)1:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_YAO;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                 break;
               case (int)2:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MINE;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case (int)3:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_FIERCE;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case (int)4:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_PEACE;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case (int)5:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_TEMPLE;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case (int)6:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MONSTER;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case (int)7:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_PEACE_BOSS;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case (int)8:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ASSEMBLY_FOG;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                 break;
               case (int)9:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BOSS_BOX;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                 break;
               case (int)10:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SPECIAL_EVENT_SG;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case (int)11:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_FIGHT_TRAIN;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case (int)12:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CROSS_SERVER_BIG_MONSTER;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case (int)13:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WORLD_MINE;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case (int)14:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WARINIT;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case (int)15:
-                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BOSS_NEST_MAIN;
+                value2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num);

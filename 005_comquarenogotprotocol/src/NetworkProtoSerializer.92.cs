@@ -39,53 +39,53 @@ namespace com.quareno.got.protocol
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val1);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.BACK_CITY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BACK_CITY, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPEL:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPEL, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.STRIDENT:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.STRIDENT, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ROB:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ROB, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DEFEND:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DEFEND, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DART_CARDS:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DART_CARDS, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.FORTRESS:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.FORTRESS, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DEMON_WILL_INVASSION:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DEMON_WILL_INVASSION, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_INVASSION:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_INVASSION, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.TRAP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.TRAP, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.INVASION_STAR_POINT:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.INVASION_STAR_POINT, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.COLLECT:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.COLLECT, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.QUESTION_DEMON:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.QUESTION_DEMON, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPLORE_COLLECT:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPLORE_COLLECT, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.EDIT_SOLDIER:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EDIT_SOLDIER, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
                 break;
         }
         // Fields that were captured as unknown when this object was read are written back here,
@@ -101,7 +101,7 @@ namespace com.quareno.got.protocol
         private static global::com.quareno.got.protocol.AssemblySoldierConditionChangeRequest Read(global::com.quareno.got.protocol.AssemblySoldierConditionChangeRequest obj, global::ProtoBuf.ProtoReader source)
         { int num;
         // Seed for the decoded enum; each matching case overwrites it before it is stored.
-        global::com.quareno.got.protocol.AllianceWarTypeEnum fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL;
+        global::com.quareno.got.protocol.AllianceWarTypeEnum fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
         while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
@@ -137,53 +137,53 @@ namespace com.quareno.got.protocol
                         default:
                             source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), val1);
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BACK_CITY:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.BACK_CITY;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPEL:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPEL;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.STRIDENT:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.STRIDENT;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ROB:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ROB;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DEFEND:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DEFEND;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DART_CARDS:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DART_CARDS;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.FORTRESS:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.FORTRESS;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DEMON_WILL_INVASSION:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DEMON_WILL_INVASSION;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_INVASSION:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_INVASSION;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.TRAP:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.TRAP;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.INVASION_STAR_POINT:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.INVASION_STAR_POINT;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.COLLECT:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.COLLECT;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.QUESTION_DEMON:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.QUESTION_DEMON;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPLORE_COLLECT:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPLORE_COLLECT;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EDIT_SOLDIER:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.EDIT_SOLDIER;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                     }
                     // warType is assigned only when field 3 is present. Without that field the
@@ -237,53 +237,53 @@ namespace com.quareno.got.protocol
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val2);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.BACK_CITY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BACK_CITY, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPEL:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPEL, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.STRIDENT:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.STRIDENT, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ROB:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ROB, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DEFEND:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DEFEND, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DART_CARDS:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DART_CARDS, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.FORTRESS:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.FORTRESS, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DEMON_WILL_INVASSION:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DEMON_WILL_INVASSION, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_INVASSION:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_INVASSION, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.TRAP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.TRAP, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.INVASION_STAR_POINT:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.INVASION_STAR_POINT, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.COLLECT:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.COLLECT, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.QUESTION_DEMON:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.QUESTION_DEMON, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPLORE_COLLECT:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPLORE_COLLECT, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, dest);
                 break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.EDIT_SOLDIER:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EDIT_SOLDIER, dest);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
                 break;
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -294,7 +294,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static global::com.quareno.got.protocol.AssemblySoldierConditionChangeResponse Read(global::com.quareno.got.protocol.AssemblySoldierConditionChangeResponse obj, global::ProtoBuf.ProtoReader source)
         { int num;
-        global::com.quareno.got.protocol.AllianceWarTypeEnum fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL;
+        global::com.quareno.got.protocol.AllianceWarTypeEnum fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
         while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
@@ -328,53 +328,53 @@ namespace com.quareno.got.protocol
                         default:
                             source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), val2);
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BACK_CITY:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.BACK_CITY;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPEL:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPEL;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.STRIDENT:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.STRIDENT;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ROB:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ROB;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DEFEND:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DEFEND;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DART_CARDS:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DART_CARDS;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.FORTRESS:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.FORTRESS;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DEMON_WILL_INVASSION:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DEMON_WILL_INVASSION;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_INVASSION:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.MONSTER_INVASSION;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.TRAP:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.TRAP;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.INVASION_STAR_POINT:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.INVASION_STAR_POINT;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.COLLECT:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.COLLECT;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.QUESTION_DEMON:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.QUESTION_DEMON;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPLORE_COLLECT:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.EXPLORE_COLLECT;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                             break;
-                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EDIT_SOLDIER:
-                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.EDIT_SOLDIER;
+                        case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                            fieldValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                             break;
                     }
                     fieldValue = obj.warType = fieldValue;
@@ -565,17 +565,17 @@ namespace com.quareno.got.protocol
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                 break;
-            case global::com.quareno.got.protocol.AssemblyStatus.MARCH_OUT:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.MARCH_OUT, dest);
+            case global::com.quareno.got.protocol.AssemblyStatus.READY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.READY, dest);
                 break;
-            case global::com.quareno.got.protocol.AssemblyStatus.MARCH_BACK_CITY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.MARCH_BACK_CITY, dest);
+            case global::com.quareno.got.protocol.AssemblyStatus.DEPARTURE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.DEPARTURE, dest);
                 break;
-            case global::com.quareno.got.protocol.AssemblyStatus.DEP_FIGHT_FAIL:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.DEP_FIGHT_FAIL, dest);
+            case global::com.quareno.got.protocol.AssemblyStatus.CANCEL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.CANCEL, dest);
                 break;
-            case global::com.quareno.got.protocol.AssemblyStatus.ATK_FIGHT_FAIL:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.ATK_FIGHT_FAIL, dest);
+            case global::com.quareno.got.protocol.AssemblyStatus.OVER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.OVER, dest);
                 break;
         }
         }
@@ -589,10 +589,10 @@ namespace com.quareno.got.protocol
         {
             default:
                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AssemblyStatus), num); return default(global::com.quareno.got.protocol.AssemblyStatus); // to keep the compiler happy
-            case (int)global::com.quareno.got.protocol.AssemblyStatus.MARCH_OUT: return global::com.quareno.got.protocol.AssemblyStatus.MARCH_OUT;
-            case (int)global::com.quareno.got.protocol.AssemblyStatus.MARCH_BACK_CITY: return global::com.quareno.got.protocol.AssemblyStatus.MARCH_BACK_CITY;
-            case (int)global::com.quareno.got.protocol.AssemblyStatus.DEP_FIGHT_FAIL: return global::com.quareno.got.protocol.AssemblyStatus.DEP_FIGHT_FAIL;
-            case (int)global::com.quareno.got.protocol.AssemblyStatus.ATK_FIGHT_FAIL: return global::com.quareno.got.protocol.AssemblyStatus.ATK_FIGHT_FAIL;
+            case (int)global::com.quareno.got.protocol.AssemblyStatus.READY: return global::com.quareno.got.protocol.AssemblyStatus.READY;
+            case (int)global::com.quareno.got.protocol.AssemblyStatus.DEPARTURE: return global::com.quareno.got.protocol.AssemblyStatus.DEPARTURE;
+            case (int)global::com.quareno.got.protocol.AssemblyStatus.CANCEL: return global::com.quareno.got.protocol.AssemblyStatus.CANCEL;
+            case (int)global::com.quareno.got.protocol.AssemblyStatus.OVER: return global::com.quareno.got.protocol.AssemblyStatus.OVER;
         }
         }
         /// <summary>
@@ -630,7 +630,7 @@ namespace com.quareno.got.protocol
         // MARCH_OUT is treated as the default state, and field 5 is left off the wire for it. A
         // notice without field 5 therefore stands for MARCH_OUT, and this guard and the reading
         // side have to agree on that member.
-        if (val2 != global::com.quareno.got.protocol.AssemblyStatus.MARCH_OUT)
+        if (val2 != global::com.quareno.got.protocol.AssemblyStatus.READY)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             switch (val2)
@@ -638,17 +638,17 @@ namespace com.quareno.got.protocol
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val2);
                     break;
-                case global::com.quareno.got.protocol.AssemblyStatus.MARCH_OUT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.MARCH_OUT, dest);
+                case global::com.quareno.got.protocol.AssemblyStatus.READY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.READY, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyStatus.MARCH_BACK_CITY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.MARCH_BACK_CITY, dest);
+                case global::com.quareno.got.protocol.AssemblyStatus.DEPARTURE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.DEPARTURE, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyStatus.DEP_FIGHT_FAIL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.DEP_FIGHT_FAIL, dest);
+                case global::com.quareno.got.protocol.AssemblyStatus.CANCEL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.CANCEL, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyStatus.ATK_FIGHT_FAIL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.ATK_FIGHT_FAIL, dest);
+                case global::com.quareno.got.protocol.AssemblyStatus.OVER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyStatus.OVER, dest);
                     break;
             }
         }
@@ -705,7 +705,7 @@ namespace com.quareno.got.protocol
         global::com.quareno.got.protocol.AssemblyChatType val9 = obj.chatType;
         // Chat type follows the same rule: ASSEMBLY_CHAT_NORMAL is never written, so a notice with
         // no field 13 is a normal one.
-        if (val9 != global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_NORMAL)
+        if (val9 != global::com.quareno.got.protocol.AssemblyChatType.ATTACK_ASSEMBLY)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             switch (val9)
@@ -713,41 +713,41 @@ namespace com.quareno.got.protocol
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val9);
                     break;
-                case global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_NORMAL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_NORMAL, dest);
+                case global::com.quareno.got.protocol.AssemblyChatType.ATTACK_ASSEMBLY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ATTACK_ASSEMBLY, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_ATKER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_ATKER, dest);
+                case global::com.quareno.got.protocol.AssemblyChatType.DEFENCE_ASSEMBLY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.DEFENCE_ASSEMBLY, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_DEFER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_DEFER, dest);
+                case global::com.quareno.got.protocol.AssemblyChatType.REBEL_ASSEMBLY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.REBEL_ASSEMBLY, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_DISPATCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_DISPATCH, dest);
+                case global::com.quareno.got.protocol.AssemblyChatType.SINGLE_ATTACKED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.SINGLE_ATTACKED, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_ATKER_SPEAK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_ATKER_SPEAK, dest);
+                case global::com.quareno.got.protocol.AssemblyChatType.SHARE_CREATURE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.SHARE_CREATURE, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_DEFER_SPEAK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_DEFER_SPEAK, dest);
+                case global::com.quareno.got.protocol.AssemblyChatType.DRAGONCAMP_ASSEMBLY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.DRAGONCAMP_ASSEMBLY, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_ATKER_DONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_ATKER_DONE, dest);
+                case global::com.quareno.got.protocol.AssemblyChatType.MONSTER_NIAN_ASSEMBLY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.MONSTER_NIAN_ASSEMBLY, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_DEFER_DONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_DEFER_DONE, dest);
+                case global::com.quareno.got.protocol.AssemblyChatType.WARRIOR_CAMP_ASSEMBLY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.WARRIOR_CAMP_ASSEMBLY, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_DISBAND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_DISBAND, dest);
+                case global::com.quareno.got.protocol.AssemblyChatType.ALLIANCE_CAMP_BOSS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ALLIANCE_CAMP_BOSS, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_AUTODEPART:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_AUTODEPART, dest);
+                case global::com.quareno.got.protocol.AssemblyChatType.KVK_MIRACLE_CAMP_ASSEMBLY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.KVK_MIRACLE_CAMP_ASSEMBLY, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_CHANGECONDITION:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_CHANGECONDITION, dest);
+                case global::com.quareno.got.protocol.AssemblyChatType.WILD_MAN_ASSEMBLY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.WILD_MAN_ASSEMBLY, dest);
                     break;
-                case global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_EXPIRED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_EXPIRED, dest);
+                case global::com.quareno.got.protocol.AssemblyChatType.WINTERFELL_TRIAL_CAMP_ASSEMBLY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AssemblyChatType.WINTERFELL_TRIAL_CAMP_ASSEMBLY, dest);
                     break;
             }
         }

@@ -106,22 +106,22 @@ namespace com.quareno.got.protocol
             {
               case 1:
               {
-                val______temp0_4_state = global::com.quareno.got.protocol.AssemblyStatus.AssemblyPrepare;
+                val______temp0_4_state = global::com.quareno.got.protocol.AssemblyStatus.READY;
                 break;
               }
               case 2:
               {
-                val______temp0_4_state = global::com.quareno.got.protocol.AssemblyStatus.AssemblyRunning;
+                val______temp0_4_state = global::com.quareno.got.protocol.AssemblyStatus.DEPARTURE;
                 break;
               }
               case 3:
               {
-                val______temp0_4_state = global::com.quareno.got.protocol.AssemblyStatus.AssemblyProceed2;
+                val______temp0_4_state = global::com.quareno.got.protocol.AssemblyStatus.CANCEL;
                 break;
               }
               case 4:
               {
-                val______temp0_4_state = global::com.quareno.got.protocol.AssemblyStatus.AssemblyTerminate;
+                val______temp0_4_state = global::com.quareno.got.protocol.AssemblyStatus.OVER;
                 break;
               }
               default:
@@ -236,62 +236,62 @@ namespace com.quareno.got.protocol
             {
               case 1:
               {
-                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.AC_Normal;
+                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.ATTACK_ASSEMBLY;
                 break;
               }
               case 2:
               {
-                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.AC_MarchReturn;
+                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.DEFENCE_ASSEMBLY;
                 break;
               }
               case 3:
               {
-                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.AC_MarchTransfer;
+                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.REBEL_ASSEMBLY;
                 break;
               }
               case 4:
               {
-                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.AC_MarchReturned;
+                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.SINGLE_ATTACKED;
                 break;
               }
               case 5:
               {
-                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.AC_MarchTransfered;
+                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.SHARE_CREATURE;
                 break;
               }
               case 6:
               {
-                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.AC_MarchCancel;
+                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.DRAGONCAMP_ASSEMBLY;
                 break;
               }
               case 7:
               {
-                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.AC_MarchBroken;
+                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.MONSTER_NIAN_ASSEMBLY;
                 break;
               }
               case 8:
               {
-                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.AC_AssemblyBlossom;
+                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.WARRIOR_CAMP_ASSEMBLY;
                 break;
               }
               case 9:
               {
-                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.AC_AssemblyWither;
+                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.ALLIANCE_CAMP_BOSS;
                 break;
               }
               case 10:
               {
-                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.AC_AssemblyFight;
+                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.KVK_MIRACLE_CAMP_ASSEMBLY;
                 break;
               }
               case 11:
               {
-                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.AC_AssemblyProceed2;
+                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.WILD_MAN_ASSEMBLY;
                 break;
               }
               case 12:
               {
-                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.AC_KickDown;
+                val______temp5_9_chatType = global::com.quareno.got.protocol.AssemblyChatType.WINTERFELL_TRIAL_CAMP_ASSEMBLY;
                 break;
               }
               default:
@@ -452,12 +452,12 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
       switch(obj)
       {
-        case global::com.quareno.got.protocol.AssemblyType.TargetAttack:
+        case global::com.quareno.got.protocol.AssemblyType.ASSEMBLY_ATTACK:
         {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           return;
         }
-        case global::com.quareno.got.protocol.AssemblyType.TargetLocation:
+        case global::com.quareno.got.protocol.AssemblyType.ASSEMBLY_DEFENCE:
         {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           return;
@@ -480,11 +480,11 @@ namespace com.quareno.got.protocol
       {
         case 1:
         {
-          return global::com.quareno.got.protocol.AssemblyType.TargetAttack;
+          return global::com.quareno.got.protocol.AssemblyType.ASSEMBLY_ATTACK;
         }
         case 2:
         {
-          return global::com.quareno.got.protocol.AssemblyType.TargetLocation;
+          return global::com.quareno.got.protocol.AssemblyType.ASSEMBLY_DEFENCE;
         }
         default:
         {
@@ -669,17 +669,17 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(val____value0stage)
       {
-        case global::com.quareno.got.protocol.AttackCityStage.AttackCityPrepare:
+        case global::com.quareno.got.protocol.AttackCityStage.ATTACK_DOOR:
         {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           break;
         }
-        case global::com.quareno.got.protocol.AttackCityStage.AttackCityBattle:
+        case global::com.quareno.got.protocol.AttackCityStage.ATTACK_HALL:
         {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           break;
         }
-        case global::com.quareno.got.protocol.AttackCityStage.AttackCityEnd:
+        case global::com.quareno.got.protocol.AttackCityStage.START_OCCUPY:
         {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
           break;
@@ -749,17 +749,17 @@ namespace com.quareno.got.protocol
             {
               case 1:
               {
-                val______temp0_9_stage = global::com.quareno.got.protocol.AttackCityStage.AttackCityPrepare;
+                val______temp0_9_stage = global::com.quareno.got.protocol.AttackCityStage.ATTACK_DOOR;
                 break;
               }
               case 2:
               {
-                val______temp0_9_stage = global::com.quareno.got.protocol.AttackCityStage.AttackCityBattle;
+                val______temp0_9_stage = global::com.quareno.got.protocol.AttackCityStage.ATTACK_HALL;
                 break;
               }
               case 3:
               {
-                val______temp0_9_stage = global::com.quareno.got.protocol.AttackCityStage.AttackCityEnd;
+                val______temp0_9_stage = global::com.quareno.got.protocol.AttackCityStage.START_OCCUPY;
                 break;
               }
               default:
@@ -882,17 +882,17 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
       switch(obj)
       {
-        case global::com.quareno.got.protocol.AttackCityStage.AttackCityPrepare:
+        case global::com.quareno.got.protocol.AttackCityStage.ATTACK_DOOR:
         {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           return;
         }
-        case global::com.quareno.got.protocol.AttackCityStage.AttackCityBattle:
+        case global::com.quareno.got.protocol.AttackCityStage.ATTACK_HALL:
         {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           return;
         }
-        case global::com.quareno.got.protocol.AttackCityStage.AttackCityEnd:
+        case global::com.quareno.got.protocol.AttackCityStage.START_OCCUPY:
         {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
           return;
@@ -914,15 +914,15 @@ namespace com.quareno.got.protocol
       {
         case 1:
         {
-          return global::com.quareno.got.protocol.AttackCityStage.AttackCityPrepare;
+          return global::com.quareno.got.protocol.AttackCityStage.ATTACK_DOOR;
         }
         case 2:
         {
-          return global::com.quareno.got.protocol.AttackCityStage.AttackCityBattle;
+          return global::com.quareno.got.protocol.AttackCityStage.ATTACK_HALL;
         }
         case 3:
         {
-          return global::com.quareno.got.protocol.AttackCityStage.AttackCityEnd;
+          return global::com.quareno.got.protocol.AttackCityStage.START_OCCUPY;
         }
         default:
         {

@@ -497,13 +497,13 @@ namespace com.quareno.got.protocol
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (enumValue)
       {
-        case global::com.quareno.got.protocol.AttackType.Default:
+        case global::com.quareno.got.protocol.AttackType.NORMAL_ATTACK_1:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           return;
-        case global::com.quareno.got.protocol.AttackType.Wall:
+        case global::com.quareno.got.protocol.AttackType.COUNTERATTACK_2:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           return;
-        case global::com.quareno.got.protocol.AttackType.NoJewelry:
+        case global::com.quareno.got.protocol.AttackType.REMAIN_3:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           return;
         default:
@@ -522,11 +522,11 @@ namespace com.quareno.got.protocol
       switch (value)
       {
         case (int)1:
-          return global::com.quareno.got.protocol.AttackType.Default;
+          return global::com.quareno.got.protocol.AttackType.NORMAL_ATTACK_1;
         case (int)2:
-          return global::com.quareno.got.protocol.AttackType.Wall;
+          return global::com.quareno.got.protocol.AttackType.COUNTERATTACK_2;
         case (int)3:
-          return global::com.quareno.got.protocol.AttackType.NoJewelry;
+          return global::com.quareno.got.protocol.AttackType.REMAIN_3;
         default:
           source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AttackType), value);
           return default(global::com.quareno.got.protocol.AttackType);
@@ -827,13 +827,13 @@ namespace com.quareno.got.protocol
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (enumValue)
         {
-          case global::com.quareno.got.protocol.ActivityOfTeamUp.Mining:
+          case global::com.quareno.got.protocol.ActivityOfTeamUp.TEAM_UP_NONE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
             break;
-          case global::com.quareno.got.protocol.ActivityOfTeamUp.Invade:
+          case global::com.quareno.got.protocol.ActivityOfTeamUp.DIG_TREASURE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
             break;
-          case global::com.quareno.got.protocol.ActivityOfTeamUp.Polar:
+          case global::com.quareno.got.protocol.ActivityOfTeamUp.RAVEN_TREASURE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
             break;
           default:
@@ -849,10 +849,10 @@ namespace com.quareno.got.protocol
         // written even at its zero value.
         switch (enumValue)
         {
-          case global::com.quareno.got.protocol.TeamTypeEnum.Auto:
+          case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
             break;
-          case global::com.quareno.got.protocol.TeamTypeEnum.Manual:
+          case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
             break;
           default:

@@ -12,8 +12,8 @@ namespace com.quareno.got.protocol
 			int field;
 			// These locals only hold the mapped value. Each case assigns them before storing, so
 			// their starting values are never written to the object.
-			ActivityOfTeamUp activity = ActivityOfTeamUp._000;
-			TeamTypeEnum teamType = TeamTypeEnum._000;
+			ActivityOfTeamUp activity = ActivityOfTeamUp.TEAM_UP_NONE;
+			TeamTypeEnum teamType = TeamTypeEnum.TREASURE;
 			while ((field = P_1.ReadFieldHeader()) > 0)
 			{
 				switch (field)
@@ -37,13 +37,13 @@ namespace com.quareno.got.protocol
 					switch (value)
 					{
 					case 0:
-						activity = ActivityOfTeamUp._000;
+						activity = ActivityOfTeamUp.TEAM_UP_NONE;
 						break;
 					case 1:
-						activity = ActivityOfTeamUp._001;
+						activity = ActivityOfTeamUp.DIG_TREASURE;
 						break;
 					case 2:
-						activity = ActivityOfTeamUp._002;
+						activity = ActivityOfTeamUp.RAVEN_TREASURE;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ActivityOfTeamUp), value);
@@ -64,10 +64,10 @@ namespace com.quareno.got.protocol
 					switch (value2)
 					{
 					case 0:
-						teamType = TeamTypeEnum._000;
+						teamType = TeamTypeEnum.TREASURE;
 						break;
 					case 1:
-						teamType = TeamTypeEnum._001;
+						teamType = TeamTypeEnum.MARRIAGE;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(TeamTypeEnum), value2);
@@ -122,10 +122,10 @@ namespace com.quareno.got.protocol
 			TeamTypeEnum teamTypeEnum = teamType;
 			switch (teamTypeEnum)
 			{
-			case TeamTypeEnum._000:
+			case TeamTypeEnum.TREASURE:
 				ProtoWriter.WriteInt32(0, P_1);
 				break;
-			case TeamTypeEnum._001:
+			case TeamTypeEnum.MARRIAGE:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
 			default:
@@ -139,13 +139,13 @@ namespace com.quareno.got.protocol
 			ActivityOfTeamUp activityOfTeamUp = activity;
 			switch (activityOfTeamUp)
 			{
-			case ActivityOfTeamUp._000:
+			case ActivityOfTeamUp.TEAM_UP_NONE:
 				ProtoWriter.WriteInt32(0, P_1);
 				break;
-			case ActivityOfTeamUp._001:
+			case ActivityOfTeamUp.DIG_TREASURE:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case ActivityOfTeamUp._002:
+			case ActivityOfTeamUp.RAVEN_TREASURE:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
 			default:
@@ -159,8 +159,8 @@ namespace com.quareno.got.protocol
 		private static AutoApplyTeamResponse Read(AutoApplyTeamResponse P_0, ProtoReader P_1)
 		{
 			int field;
-			TeamTypeEnum teamType = TeamTypeEnum._000;
-			ActivityOfTeamUp activity = ActivityOfTeamUp._000;
+			TeamTypeEnum teamType = TeamTypeEnum.TREASURE;
+			ActivityOfTeamUp activity = ActivityOfTeamUp.TEAM_UP_NONE;
 			while ((field = P_1.ReadFieldHeader()) > 0)
 			{
 				switch (field)
@@ -189,10 +189,10 @@ namespace com.quareno.got.protocol
 					switch (value)
 					{
 					case 0:
-						teamType = TeamTypeEnum._000;
+						teamType = TeamTypeEnum.TREASURE;
 						break;
 					case 1:
-						teamType = TeamTypeEnum._001;
+						teamType = TeamTypeEnum.MARRIAGE;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(TeamTypeEnum), value);
@@ -222,17 +222,17 @@ namespace com.quareno.got.protocol
 							}
 							else
 							{
-								activity = ActivityOfTeamUp._002;
+								activity = ActivityOfTeamUp.RAVEN_TREASURE;
 							}
 						}
 						else
 						{
-							activity = ActivityOfTeamUp._001;
+							activity = ActivityOfTeamUp.DIG_TREASURE;
 						}
 					}
 					else
 					{
-						activity = ActivityOfTeamUp._000;
+						activity = ActivityOfTeamUp.TEAM_UP_NONE;
 					}
 					P_0.activity = activity;
 					break;
@@ -355,28 +355,28 @@ namespace com.quareno.got.protocol
 			// below leaves target untouched when field 14 is absent, so the object's own initial
 			// value must agree with that. Any other target writes header (14 << 3) | 0 = 0x70 and
 			// then its number.
-			if (target != AutoCampTargetEnum._001)
+			if (target != AutoCampTargetEnum.AUTO_REBEL_CAMP)
 			{
 				ProtoWriter.WriteFieldHeader(14, WireType.Variant, P_1);
 				AutoCampTargetEnum autoCampTargetEnum = target;
 				switch (autoCampTargetEnum)
 				{
-				case AutoCampTargetEnum._001:
+				case AutoCampTargetEnum.AUTO_REBEL_CAMP:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case AutoCampTargetEnum._002:
+				case AutoCampTargetEnum.AUTO_DRAGON_CAMP:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case AutoCampTargetEnum._003:
+				case AutoCampTargetEnum.AUTO_DRAGON_CAMP_1:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case AutoCampTargetEnum._004:
+				case AutoCampTargetEnum.AUTO_WOLF_TRIAL:
 					ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case AutoCampTargetEnum._005:
+				case AutoCampTargetEnum.AUTO_ANCIENT_DRAGON_CAMP:
 					ProtoWriter.WriteInt32(5, P_1);
 					break;
-				case AutoCampTargetEnum._006:
+				case AutoCampTargetEnum.AUTO_MARCH_ALTAR:
 					ProtoWriter.WriteInt32(6, P_1);
 					break;
 				default:
@@ -578,22 +578,22 @@ namespace com.quareno.got.protocol
 					switch (value10)
 					{
 					case 1:
-						target = AutoCampTargetEnum._001;
+						target = AutoCampTargetEnum.AUTO_REBEL_CAMP;
 						break;
 					case 2:
-						target = AutoCampTargetEnum._002;
+						target = AutoCampTargetEnum.AUTO_DRAGON_CAMP;
 						break;
 					case 3:
-						target = AutoCampTargetEnum._003;
+						target = AutoCampTargetEnum.AUTO_DRAGON_CAMP_1;
 						break;
 					case 4:
-						target = AutoCampTargetEnum._004;
+						target = AutoCampTargetEnum.AUTO_WOLF_TRIAL;
 						break;
 					case 5:
-						target = AutoCampTargetEnum._005;
+						target = AutoCampTargetEnum.AUTO_ANCIENT_DRAGON_CAMP;
 						break;
 					case 6:
-						target = AutoCampTargetEnum._006;
+						target = AutoCampTargetEnum.AUTO_MARCH_ALTAR;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(AutoCampTargetEnum), value10);
@@ -631,31 +631,31 @@ namespace com.quareno.got.protocol
 			// numbers are 1 to 9, and there is no 0 case, so both Write and Read reject 0.
 			switch (P_0)
 			{
-			case AutoAssemblyEndReason._001:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_TIMEOUT:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case AutoAssemblyEndReason._002:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_SOLDIER:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case AutoAssemblyEndReason._003:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_HOSPITAL:
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
-			case AutoAssemblyEndReason._004:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_QUIT_ALLIANCE:
 				ProtoWriter.WriteInt32(4, P_1);
 				break;
-			case AutoAssemblyEndReason._005:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_IMMIGRATION:
 				ProtoWriter.WriteInt32(5, P_1);
 				break;
-			case AutoAssemblyEndReason._006:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_ENTER_CROSS:
 				ProtoWriter.WriteInt32(6, P_1);
 				break;
-			case AutoAssemblyEndReason._007:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_CANCEL:
 				ProtoWriter.WriteInt32(7, P_1);
 				break;
-			case AutoAssemblyEndReason._008:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_DRAGON:
 				ProtoWriter.WriteInt32(8, P_1);
 				break;
-			case AutoAssemblyEndReason._009:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_UNACTIVE:
 				ProtoWriter.WriteInt32(9, P_1);
 				break;
 			default:
@@ -671,31 +671,31 @@ namespace com.quareno.got.protocol
 			switch (value)
 			{
 			case 1:
-				result = AutoAssemblyEndReason._001;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_TIMEOUT;
 				break;
 			case 2:
-				result = AutoAssemblyEndReason._002;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_SOLDIER;
 				break;
 			case 3:
-				result = AutoAssemblyEndReason._003;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_HOSPITAL;
 				break;
 			case 4:
-				result = AutoAssemblyEndReason._004;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_QUIT_ALLIANCE;
 				break;
 			case 5:
-				result = AutoAssemblyEndReason._005;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_IMMIGRATION;
 				break;
 			case 6:
-				result = AutoAssemblyEndReason._006;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_ENTER_CROSS;
 				break;
 			case 7:
-				result = AutoAssemblyEndReason._007;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_CANCEL;
 				break;
 			case 8:
-				result = AutoAssemblyEndReason._008;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_DRAGON;
 				break;
 			case 9:
-				result = AutoAssemblyEndReason._009;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_UNACTIVE;
 				break;
 			default:
 				P_1.ThrowEnumException(typeof(AutoAssemblyEndReason), value);

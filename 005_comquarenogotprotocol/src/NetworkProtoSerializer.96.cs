@@ -211,26 +211,26 @@ namespace com.quareno.got.protocol {
             AutoAssemblyRecordType type = value.type;
             // AUTO_ASSEMBLY_RECORD_ASSEMBLY counts as the default and is not written, so a reader
             // finds field 1 absent.
-            if (type != AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ASSEMBLY) {
+            if (type != AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_START) {
                 switch (type) {
-                case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ASSEMBLY:
+                case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_START:
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     // Enum members map to fixed wire numbers, not to their numeric values in C#.
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ONEKEY_ASSEMBLY:
+                case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_END:
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_BATTERY_FORMATION:
+                case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_BATTLE:
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_AUTO_FORMATION:
+                case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_RESET:
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_DRAGONNEST_FORMATION:
+                case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_START_CROSS:
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(5, writer);
                     break;
@@ -250,41 +250,41 @@ namespace com.quareno.got.protocol {
             }
             AutoAssemblyEndReason endReason = value.endReason;
             // AUTO_ASSEMBLY_END_REASON_NORMAL counts as the default and is not written.
-            if (endReason != AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NORMAL) {
+            if (endReason != AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_TIMEOUT) {
                 switch (endReason) {
-                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NORMAL:
+                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_TIMEOUT:
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_FAILURE:
+                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_SOLDIER:
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NOT_ASSEMBLY:
+                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_HOSPITAL:
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NOT_LEVEL:
+                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_QUIT_ALLIANCE:
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_TIME:
+                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_IMMIGRATION:
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NEXTDAY:
+                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_ENTER_CROSS:
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_ITEM:
+                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_CANCEL:
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_DRAGONNEST_COMPLETE:
+                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_DRAGON:
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_DRAGONNEST_TOTAL_COMPLETE:
+                case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_UNACTIVE:
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(9, writer);
                     break;
@@ -321,8 +321,8 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static AutoAssemblyRecordInfo Read(AutoAssemblyRecordInfo value, ProtoReader reader) {
             int field;
-            AutoAssemblyRecordType type = AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ASSEMBLY;
-            AutoAssemblyEndReason endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NORMAL;
+            AutoAssemblyRecordType type = AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_START;
+            AutoAssemblyEndReason endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_TIMEOUT;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 switch (field) {
                 case 1:
@@ -336,19 +336,19 @@ namespace com.quareno.got.protocol {
                     // 0, goes to ThrowEnumException.
                     switch (rawType) {
                     case 1:
-                        type = AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ASSEMBLY;
+                        type = AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_START;
                         break;
                     case 2:
-                        type = AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ONEKEY_ASSEMBLY;
+                        type = AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_END;
                         break;
                     case 3:
-                        type = AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_BATTERY_FORMATION;
+                        type = AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_BATTLE;
                         break;
                     case 4:
-                        type = AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_AUTO_FORMATION;
+                        type = AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_RESET;
                         break;
                     case 5:
-                        type = AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_DRAGONNEST_FORMATION;
+                        type = AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_START_CROSS;
                         break;
                     default:
                         // ThrowEnumException throws, so an unrecognized rawType never reaches
@@ -378,31 +378,31 @@ namespace com.quareno.got.protocol {
                     // Wire numbers 1 through 9 are mapped explicitly. Any other number throws.
                     switch (rawEndReason) {
                     case 1:
-                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NORMAL;
+                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_TIMEOUT;
                         break;
                     case 2:
-                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_FAILURE;
+                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_SOLDIER;
                         break;
                     case 3:
-                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NOT_ASSEMBLY;
+                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_HOSPITAL;
                         break;
                     case 4:
-                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NOT_LEVEL;
+                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_QUIT_ALLIANCE;
                         break;
                     case 5:
-                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_TIME;
+                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_IMMIGRATION;
                         break;
                     case 6:
-                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NEXTDAY;
+                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_ENTER_CROSS;
                         break;
                     case 7:
-                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_ITEM;
+                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_CANCEL;
                         break;
                     case 8:
-                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_DRAGONNEST_COMPLETE;
+                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_DRAGON;
                         break;
                     case 9:
-                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_DRAGONNEST_TOTAL_COMPLETE;
+                        endReason = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_UNACTIVE;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(AutoAssemblyEndReason), rawEndReason);
@@ -681,19 +681,19 @@ namespace com.quareno.got.protocol {
         private static void Write(AutoAssemblyRecordType value, ProtoWriter writer) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value) {
-            case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ASSEMBLY:
+            case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_START:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ONEKEY_ASSEMBLY:
+            case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_END:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_BATTERY_FORMATION:
+            case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_BATTLE:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_AUTO_FORMATION:
+            case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_RESET:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_DRAGONNEST_FORMATION:
+            case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_START_CROSS:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             // Any value outside the five members throws.
@@ -710,15 +710,15 @@ namespace com.quareno.got.protocol {
             int rawValue = reader.ReadInt32();
             switch (rawValue) {
             case 1:
-                return AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ASSEMBLY;
+                return AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_START;
             case 2:
-                return AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ONEKEY_ASSEMBLY;
+                return AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_END;
             case 3:
-                return AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_BATTERY_FORMATION;
+                return AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_BATTLE;
             case 4:
-                return AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_AUTO_FORMATION;
+                return AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_RESET;
             case 5:
-                return AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_DRAGONNEST_FORMATION;
+                return AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_TYPE_START_CROSS;
             default:
                 reader.ThrowEnumException(typeof(AutoAssemblyRecordType), rawValue);
                 // ThrowEnumException throws, so this return is not reached.

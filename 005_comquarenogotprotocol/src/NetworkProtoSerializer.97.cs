@@ -611,27 +611,27 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
   private static void Write(AutoCampTargetEnum value, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (value) {
-      case AutoCampTargetEnum.AutoFillSoldier: {
+      case AutoCampTargetEnum.AUTO_REBEL_CAMP: {
         ProtoWriter.WriteInt32(1, writer);
         break;
       }
-      case AutoCampTargetEnum.NextLevel: {
+      case AutoCampTargetEnum.AUTO_DRAGON_CAMP: {
         ProtoWriter.WriteInt32(2, writer);
         break;
       }
-      case AutoCampTargetEnum.NextRoundTimePoint: {
+      case AutoCampTargetEnum.AUTO_DRAGON_CAMP_1: {
         ProtoWriter.WriteInt32(3, writer);
         break;
       }
-      case AutoCampTargetEnum.NextDragonNestLevel: {
+      case AutoCampTargetEnum.AUTO_WOLF_TRIAL: {
         ProtoWriter.WriteInt32(4, writer);
         break;
       }
-      case AutoCampTargetEnum.IsCostOre: {
+      case AutoCampTargetEnum.AUTO_ANCIENT_DRAGON_CAMP: {
         ProtoWriter.WriteInt32(5, writer);
         break;
       }
-      case AutoCampTargetEnum.PrepareSoldiers: {
+      case AutoCampTargetEnum.AUTO_MARCH_ALTAR: {
         ProtoWriter.WriteInt32(6, writer);
         break;
       }
@@ -648,22 +648,22 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
     int wireValue = reader.ReadInt32();
     switch (wireValue) {
       case 1: {
-        return AutoCampTargetEnum.AutoFillSoldier;
+        return AutoCampTargetEnum.AUTO_REBEL_CAMP;
       }
       case 2: {
-        return AutoCampTargetEnum.NextLevel;
+        return AutoCampTargetEnum.AUTO_DRAGON_CAMP;
       }
       case 3: {
-        return AutoCampTargetEnum.NextRoundTimePoint;
+        return AutoCampTargetEnum.AUTO_DRAGON_CAMP_1;
       }
       case 4: {
-        return AutoCampTargetEnum.NextDragonNestLevel;
+        return AutoCampTargetEnum.AUTO_WOLF_TRIAL;
       }
       case 5: {
-        return AutoCampTargetEnum.IsCostOre;
+        return AutoCampTargetEnum.AUTO_ANCIENT_DRAGON_CAMP;
       }
       case 6: {
-        return AutoCampTargetEnum.PrepareSoldiers;
+        return AutoCampTargetEnum.AUTO_MARCH_ALTAR;
       }
       default: {
         reader.ThrowEnumException(typeof (AutoCampTargetEnum), wireValue);
@@ -684,30 +684,30 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
       ThrowUnexpectedSubtype(typeof (AutoCampTargetSwitch), (((object) targetSwitch)).GetType());
     }
     AutoCampTargetEnum target = targetSwitch.target;
-    if (target != AutoCampTargetEnum.AutoFillSoldier) {
+    if (target != AutoCampTargetEnum.AUTO_REBEL_CAMP) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (target) {
-        case AutoCampTargetEnum.AutoFillSoldier: {
+        case AutoCampTargetEnum.AUTO_REBEL_CAMP: {
           ProtoWriter.WriteInt32(1, writer);
           break;
         }
-        case AutoCampTargetEnum.NextLevel: {
+        case AutoCampTargetEnum.AUTO_DRAGON_CAMP: {
           ProtoWriter.WriteInt32(2, writer);
           break;
         }
-        case AutoCampTargetEnum.NextRoundTimePoint: {
+        case AutoCampTargetEnum.AUTO_DRAGON_CAMP_1: {
           ProtoWriter.WriteInt32(3, writer);
           break;
         }
-        case AutoCampTargetEnum.NextDragonNestLevel: {
+        case AutoCampTargetEnum.AUTO_WOLF_TRIAL: {
           ProtoWriter.WriteInt32(4, writer);
           break;
         }
-        case AutoCampTargetEnum.IsCostOre: {
+        case AutoCampTargetEnum.AUTO_ANCIENT_DRAGON_CAMP: {
           ProtoWriter.WriteInt32(5, writer);
           break;
         }
-        case AutoCampTargetEnum.PrepareSoldiers: {
+        case AutoCampTargetEnum.AUTO_MARCH_ALTAR: {
           ProtoWriter.WriteInt32(6, writer);
           break;
         }
@@ -743,27 +743,27 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
           int wireValue = reader.ReadInt32();
           switch (wireValue) {
             case 1: {
-              target = AutoCampTargetEnum.AutoFillSoldier;
+              target = AutoCampTargetEnum.AUTO_REBEL_CAMP;
               break;
             }
             case 2: {
-              target = AutoCampTargetEnum.NextLevel;
+              target = AutoCampTargetEnum.AUTO_DRAGON_CAMP;
               break;
             }
             case 3: {
-              target = AutoCampTargetEnum.NextRoundTimePoint;
+              target = AutoCampTargetEnum.AUTO_DRAGON_CAMP_1;
               break;
             }
             case 4: {
-              target = AutoCampTargetEnum.NextDragonNestLevel;
+              target = AutoCampTargetEnum.AUTO_WOLF_TRIAL;
               break;
             }
             case 5: {
-              target = AutoCampTargetEnum.IsCostOre;
+              target = AutoCampTargetEnum.AUTO_ANCIENT_DRAGON_CAMP;
               break;
             }
             case 6: {
-              target = AutoCampTargetEnum.PrepareSoldiers;
+              target = AutoCampTargetEnum.AUTO_MARCH_ALTAR;
               break;
             }
             default: {
@@ -812,19 +812,19 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
   private static void Write(AutoHarvestStopReason value, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (value) {
-      case AutoHarvestStopReason.FullRes: {
+      case AutoHarvestStopReason.AUTO_STOP_NONE: {
         ProtoWriter.WriteInt32(0, writer);
         break;
       }
-      case AutoHarvestStopReason.EmptyRes: {
+      case AutoHarvestStopReason.AUTO_HARVEST_STOP_REASON_BATTLE: {
         ProtoWriter.WriteInt32(1, writer);
         break;
       }
-      case AutoHarvestStopReason.HighLevel: {
+      case AutoHarvestStopReason.AUTO_HARVEST_STOP_REASON_WEEK_CARD: {
         ProtoWriter.WriteInt32(2, writer);
         break;
       }
-      case AutoHarvestStopReason.NoRune: {
+      case AutoHarvestStopReason.AUTO_HARVEST_STOP_REASON_IMMIGRATION: {
         ProtoWriter.WriteInt32(3, writer);
         break;
       }
@@ -838,16 +838,16 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
     int wireValue = reader.ReadInt32();
     switch (wireValue) {
       case 0: {
-        return AutoHarvestStopReason.FullRes;
+        return AutoHarvestStopReason.AUTO_STOP_NONE;
       }
       case 1: {
-        return AutoHarvestStopReason.EmptyRes;
+        return AutoHarvestStopReason.AUTO_HARVEST_STOP_REASON_BATTLE;
       }
       case 2: {
-        return AutoHarvestStopReason.HighLevel;
+        return AutoHarvestStopReason.AUTO_HARVEST_STOP_REASON_WEEK_CARD;
       }
       case 3: {
-        return AutoHarvestStopReason.NoRune;
+        return AutoHarvestStopReason.AUTO_HARVEST_STOP_REASON_IMMIGRATION;
       }
       default: {
         reader.ThrowEnumException(typeof (AutoHarvestStopReason), wireValue);
@@ -855,7 +855,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
       }
     }
     // Reached only if the throw above did not happen. It returns FullRes, the code-0 member.
-    return AutoHarvestStopReason.FullRes;
+    return AutoHarvestStopReason.AUTO_STOP_NONE;
   }
 }
 }

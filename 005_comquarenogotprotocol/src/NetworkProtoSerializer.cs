@@ -722,13 +722,13 @@ namespace com.quareno.got.protocol
 			// The enum is mapped explicitly: Regular goes out as 0 and Nomal as 1. Any other value
 			// throws instead of being written, so a new TeamTypeEnum member needs a case here and
 			// in the matching Read switch.
-			if (num == TeamTypeEnum.Regular)
+			if (num == TeamTypeEnum.TREASURE)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 			}
 			else
 			{
-				if (num != TeamTypeEnum.Nomal)
+				if (num != TeamTypeEnum.MARRIAGE)
 				{
 					ProtoWriter.ThrowEnumException(writer, num);
 				}
@@ -749,7 +749,7 @@ namespace com.quareno.got.protocol
 		{
 			int num;
 			// Starts at Regular, the value that wire 0 maps to.
-			TeamTypeEnum teamType = TeamTypeEnum.Regular;
+			TeamTypeEnum teamType = TeamTypeEnum.TREASURE;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -768,10 +768,10 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						teamType = TeamTypeEnum.Regular;
+						teamType = TeamTypeEnum.TREASURE;
 						break;
 					case 1:
-						teamType = TeamTypeEnum.Nomal;
+						teamType = TeamTypeEnum.MARRIAGE;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(TeamTypeEnum), num2);
@@ -834,13 +834,13 @@ namespace com.quareno.got.protocol
 			TeamTypeEnum teamType = instance.teamType;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			TeamTypeEnum num = teamType;
-			if (num == TeamTypeEnum.Regular)
+			if (num == TeamTypeEnum.TREASURE)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 			}
 			else
 			{
-				if (num != TeamTypeEnum.Nomal)
+				if (num != TeamTypeEnum.MARRIAGE)
 				{
 					ProtoWriter.ThrowEnumException(writer, num);
 				}
@@ -860,7 +860,7 @@ namespace com.quareno.got.protocol
 		private static AcceptInvitationResponse Read(AcceptInvitationResponse instance, ProtoReader reader)
 		{
 			int num;
-			TeamTypeEnum teamType = TeamTypeEnum.Regular;
+			TeamTypeEnum teamType = TeamTypeEnum.TREASURE;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -877,10 +877,10 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						teamType = TeamTypeEnum.Regular;
+						teamType = TeamTypeEnum.TREASURE;
 						break;
 					case 1:
-						teamType = TeamTypeEnum.Nomal;
+						teamType = TeamTypeEnum.MARRIAGE;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(TeamTypeEnum), num2);

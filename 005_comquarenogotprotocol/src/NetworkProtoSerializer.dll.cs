@@ -29,58 +29,58 @@ namespace com.quareno.got.protocol {
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(P_1, operateActivityType);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kUnknownOperateActivityType:
+                case global::com.quareno.got.protocol.OperateActivityType.EIGHT_DAYS_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityRecharger:
+                case global::com.quareno.got.protocol.OperateActivityType.FIRST_CHARGE_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityDailyUsers:
+                case global::com.quareno.got.protocol.OperateActivityType.SEVEN_ACTIVE_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityXinUsers:
+                case global::com.quareno.got.protocol.OperateActivityType.DAILY_TASK_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityDiskLeague:
+                case global::com.quareno.got.protocol.OperateActivityType.GRAND_LORD_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityProvisionsLeague:
+                case global::com.quareno.got.protocol.OperateActivityType.FREE_BUY_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityGuildTaskLeague:
+                case global::com.quareno.got.protocol.OperateActivityType.WESTEROS_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityGuildBossLeague:
+                case global::com.quareno.got.protocol.OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityGuildBuild:
+                case global::com.quareno.got.protocol.OperateActivityType.FIRST_WEEK_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityChampionSeason:
+                case global::com.quareno.got.protocol.OperateActivityType.EPIDEMIC_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityServer24HAll:
+                case global::com.quareno.got.protocol.OperateActivityType.NEW_PVE_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityServer24HCross:
+                case global::com.quareno.got.protocol.OperateActivityType.LUCKY_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityHisUpdate:
+                case global::com.quareno.got.protocol.OperateActivityType.RECHARGE_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityHot:
+                case global::com.quareno.got.protocol.OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityCampaign:
+                case global::com.quareno.got.protocol.OperateActivityType.LIGHT_KING_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityTeamBoss:
+                case global::com.quareno.got.protocol.OperateActivityType.NEW_LIGHT_KING:
                     ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityTeamDungeons:
+                case global::com.quareno.got.protocol.OperateActivityType.NEW_EIGHT_DAYS:
                     ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
                     break;
-                case global::com.quareno.got.protocol.OperateActivityType.kOperateActivityEndless:
+                case global::com.quareno.got.protocol.OperateActivityType.BLACK_FRIDAY:
                     ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
                     break;
             }
@@ -157,58 +157,58 @@ namespace com.quareno.got.protocol {
                                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.OperateActivityType), num);
                                     break;
                                 case 1:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kUnknownOperateActivityType;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.EIGHT_DAYS_ACTIVITY;
                                     break;
                                 case 2:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityRecharger;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.FIRST_CHARGE_ACTIVITY;
                                     break;
                                 case 3:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityDailyUsers;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.SEVEN_ACTIVE_ACTIVITY;
                                     break;
                                 case 4:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityXinUsers;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.DAILY_TASK_ACTIVITY;
                                     break;
                                 case 5:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityDiskLeague;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.GRAND_LORD_ACTIVITY;
                                     break;
                                 case 6:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityProvisionsLeague;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.FREE_BUY_ACTIVITY;
                                     break;
                                 case 7:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityGuildTaskLeague;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.WESTEROS_ACTIVITY;
                                     break;
                                 case 8:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityGuildBossLeague;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY;
                                     break;
                                 case 9:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityGuildBuild;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.FIRST_WEEK_ACTIVITY;
                                     break;
                                 case 10:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityChampionSeason;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.EPIDEMIC_ACTIVITY;
                                     break;
                                 case 11:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityServer24HAll;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.NEW_PVE_ACTIVITY;
                                     break;
                                 case 12:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityServer24HCross;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.LUCKY_ACTIVITY;
                                     break;
                                 case 13:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityHisUpdate;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.RECHARGE_ACTIVITY;
                                     break;
                                 case 14:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityHot;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY;
                                     break;
                                 case 15:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityCampaign;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.LIGHT_KING_ACTIVITY;
                                     break;
                                 case 16:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityTeamBoss;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.NEW_LIGHT_KING;
                                     break;
                                 case 17:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityTeamDungeons;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.NEW_EIGHT_DAYS;
                                     break;
                                 case 18:
-                                    activityType = global::com.quareno.got.protocol.OperateActivityType.kOperateActivityEndless;
+                                    activityType = global::com.quareno.got.protocol.OperateActivityType.BLACK_FRIDAY;
                                     break;
                             }
                             // The value is stored only after the switch. An out-of-range wire
@@ -474,10 +474,10 @@ namespace com.quareno.got.protocol {
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(P_1, limitPkStatus);
                     break;
-                case global::com.quareno.got.protocol.LimitPkStatus.kLimitPkStatusOpen:
+                case global::com.quareno.got.protocol.LimitPkStatus.PK_STATUS:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.LimitPkStatus.kLimitPkStatusClose:
+                case global::com.quareno.got.protocol.LimitPkStatus.CD_STATUS:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
             }
@@ -490,9 +490,9 @@ namespace com.quareno.got.protocol {
             int num = P_1.ReadInt32();
             switch (num) {
                 case 1:
-                    return global::com.quareno.got.protocol.LimitPkStatus.kLimitPkStatusOpen;
+                    return global::com.quareno.got.protocol.LimitPkStatus.PK_STATUS;
                 case 2:
-                    return global::com.quareno.got.protocol.LimitPkStatus.kLimitPkStatusClose;
+                    return global::com.quareno.got.protocol.LimitPkStatus.CD_STATUS;
             }
             // ThrowEnumException raises a ProtoException for any number other than 1 or 2, so the
             // return below only satisfies the compiler.
@@ -510,10 +510,10 @@ namespace com.quareno.got.protocol {
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(P_1, limitPkType);
                     break;
-                case global::com.quareno.got.protocol.LimitPkType.kLimitPkTypePower:
+                case global::com.quareno.got.protocol.LimitPkType.BUILDING:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.LimitPkType.kLimitPkTypeGuild:
+                case global::com.quareno.got.protocol.LimitPkType.SCIENCE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
             }
@@ -526,9 +526,9 @@ namespace com.quareno.got.protocol {
             int num = P_1.ReadInt32();
             switch (num) {
                 case 1:
-                    return global::com.quareno.got.protocol.LimitPkType.kLimitPkTypePower;
+                    return global::com.quareno.got.protocol.LimitPkType.BUILDING;
                 case 2:
-                    return global::com.quareno.got.protocol.LimitPkType.kLimitPkTypeGuild;
+                    return global::com.quareno.got.protocol.LimitPkType.SCIENCE;
             }
             P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.LimitPkType), num);
             return default(global::com.quareno.got.protocol.LimitPkType);
@@ -904,13 +904,13 @@ namespace com.quareno.got.protocol {
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
                     break;
-                case global::com.quareno.got.protocol.LimitTimeActivityRank.kLimitTimeActivityRankCross:
+                case global::com.quareno.got.protocol.LimitTimeActivityRank.RANK_PLAYER:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.LimitTimeActivityRank.kLimitTimeActivityRankLocal:
+                case global::com.quareno.got.protocol.LimitTimeActivityRank.RANK_ALLIANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case global::com.quareno.got.protocol.LimitTimeActivityRank.kLimitTimeActivityRankSectSubUnion:
+                case global::com.quareno.got.protocol.LimitTimeActivityRank.RANK_CARNIVAL_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
             }

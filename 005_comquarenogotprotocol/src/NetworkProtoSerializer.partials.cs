@@ -633,10 +633,10 @@ bool val = obj.isWin;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(obj)
             {
-                case GloryArenaChallengeModel.DEFAULT:
+                case GloryArenaChallengeModel.CHALLENGE_CASUAL:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case GloryArenaChallengeModel.CAMPFIRE:
+                case GloryArenaChallengeModel.CHALLENGE_COMP:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 // Any other enum value, including a cast integer with no named member, is rejected
@@ -656,10 +656,10 @@ bool val = obj.isWin;
             int val = source.ReadInt32();
             switch(val)
             {
-                case (int)GloryArenaChallengeModel.DEFAULT:
-                    return GloryArenaChallengeModel.DEFAULT;
-                case (int)GloryArenaChallengeModel.CAMPFIRE:
-                    return GloryArenaChallengeModel.CAMPFIRE;
+                case (int)GloryArenaChallengeModel.CHALLENGE_CASUAL:
+                    return GloryArenaChallengeModel.CHALLENGE_CASUAL;
+                case (int)GloryArenaChallengeModel.CHALLENGE_COMP:
+                    return GloryArenaChallengeModel.CHALLENGE_COMP;
                 // An unknown number on the wire is reported as an enum error rather than mapped to
                 // a fallback member.
                 default:

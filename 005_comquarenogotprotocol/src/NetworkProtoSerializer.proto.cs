@@ -80,10 +80,10 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
       switch(P_0)
       {
-        case ArmyFormationAdviserNoticeReason.ADVISER_DIE:
+        case ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_NONE:
           ProtoWriter.WriteInt32(0, P_1);
           return;
-        case ArmyFormationAdviserNoticeReason.UNUSUAL_HERO_OUT:
+        case ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_BOUND_TO_OTHER_HERO:
           ProtoWriter.WriteInt32(1, P_1);
           return;
         default:
@@ -97,14 +97,14 @@ namespace com.quareno.got.protocol
       switch(num)
       {
         case 0:
-          return ArmyFormationAdviserNoticeReason.ADVISER_DIE;
+          return ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_NONE;
         case 1:
-          return ArmyFormationAdviserNoticeReason.UNUSUAL_HERO_OUT;
+          return ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_BOUND_TO_OTHER_HERO;
         // ThrowEnumException throws, so the return below only satisfies the return type. An
         // unknown number from a peer fails the read rather than becoming ADVISER_DIE.
         default:
           P_1.ThrowEnumException(typeof(ArmyFormationAdviserNoticeReason), num);
-          return ArmyFormationAdviserNoticeReason.ADVISER_DIE;
+          return ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_NONE;
       }
     }
     /// <summary>
@@ -396,19 +396,19 @@ namespace com.quareno.got.protocol
       ArmyFormationWeaponNoticeReason armyFormationWeaponNoticeReason;
       // WEAPON_BROKEN (wire 0) counts as the default and is never written. The reader starts from
       // the same value, so a missing field 3 does not change the outcome.
-      if(ArmyFormationWeaponNoticeReason.WEAPON_BROKEN != (armyFormationWeaponNoticeReason = P_0.reason))
+      if(ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_NONE != (armyFormationWeaponNoticeReason = P_0.reason))
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
         ArmyFormationWeaponNoticeReason armyFormationWeaponNoticeReason2 = armyFormationWeaponNoticeReason;
         switch(armyFormationWeaponNoticeReason2)
         {
-          case ArmyFormationWeaponNoticeReason.WEAPON_BROKEN:
+          case ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_NONE:
             ProtoWriter.WriteInt32(0, P_1);
             break;
-          case ArmyFormationWeaponNoticeReason.WEAPON_NO_ENOUGH:
+          case ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_BOUND_TO_OTHER_HERO:
             ProtoWriter.WriteInt32(1, P_1);
             break;
-          case ArmyFormationWeaponNoticeReason.WEAPON_NOT_MATCH:
+          case ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_SAME_NAME_WEAPON_BOUND:
             ProtoWriter.WriteInt32(2, P_1);
             break;
           default:
@@ -423,7 +423,7 @@ namespace com.quareno.got.protocol
       int num;
       // This is the same default that Write leaves out. It is declared outside the loop and is
       // only assigned to reason when field 3 is actually present.
-      ArmyFormationWeaponNoticeReason armyFormationWeaponNoticeReason = ArmyFormationWeaponNoticeReason.WEAPON_BROKEN;
+      ArmyFormationWeaponNoticeReason armyFormationWeaponNoticeReason = ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_NONE;
       while((num = P_1.ReadFieldHeader()) > 0)
         switch(num)
         {
@@ -451,13 +451,13 @@ namespace com.quareno.got.protocol
             switch(num4)
             {
               case 0:
-                armyFormationWeaponNoticeReason = com.quareno.got.protocol.ArmyFormationWeaponNoticeReason.WEAPON_BROKEN;
+                armyFormationWeaponNoticeReason = com.quareno.got.protocol.ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_NONE;
                 break;
               case 1:
-                armyFormationWeaponNoticeReason = com.quareno.got.protocol.ArmyFormationWeaponNoticeReason.WEAPON_NO_ENOUGH;
+                armyFormationWeaponNoticeReason = com.quareno.got.protocol.ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_BOUND_TO_OTHER_HERO;
                 break;
               case 2:
-                armyFormationWeaponNoticeReason = com.quareno.got.protocol.ArmyFormationWeaponNoticeReason.WEAPON_NOT_MATCH;
+                armyFormationWeaponNoticeReason = com.quareno.got.protocol.ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_SAME_NAME_WEAPON_BOUND;
                 break;
               default:
                 // ThrowEnumException throws, so a reason number outside 0 to 2 fails the read
@@ -487,13 +487,13 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
       switch(P_0)
       {
-        case ArmyFormationWeaponNoticeReason.WEAPON_BROKEN:
+        case ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_NONE:
           ProtoWriter.WriteInt32(0, P_1);
           return;
-        case ArmyFormationWeaponNoticeReason.WEAPON_NO_ENOUGH:
+        case ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_BOUND_TO_OTHER_HERO:
           ProtoWriter.WriteInt32(1, P_1);
           return;
-        case ArmyFormationWeaponNoticeReason.WEAPON_NOT_MATCH:
+        case ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_SAME_NAME_WEAPON_BOUND:
           ProtoWriter.WriteInt32(2, P_1);
           return;
         default:
@@ -507,14 +507,14 @@ namespace com.quareno.got.protocol
       switch(num)
       {
         case 0:
-          return ArmyFormationWeaponNoticeReason.WEAPON_BROKEN;
+          return ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_NONE;
         case 1:
-          return ArmyFormationWeaponNoticeReason.WEAPON_NO_ENOUGH;
+          return ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_BOUND_TO_OTHER_HERO;
         case 2:
-          return ArmyFormationWeaponNoticeReason.WEAPON_NOT_MATCH;
+          return ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_SAME_NAME_WEAPON_BOUND;
         default:
           P_1.ThrowEnumException(typeof(ArmyFormationWeaponNoticeReason), num);
-          return ArmyFormationWeaponNoticeReason.WEAPON_BROKEN;
+          return ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_NONE;
       }
     }
     private static void Write(ArmyInfo P_0, ProtoWriter P_1)

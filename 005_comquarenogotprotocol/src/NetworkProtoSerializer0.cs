@@ -39,63 +39,63 @@ namespace com.quareno.got.protocol
                         switch (enumValue)
                         {
                             case 1:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.WORLD;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
                                 break;
 
                             case 2:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.STAGE;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
                                 break;
 
                             case 3:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.MAIL;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
                                 break;
 
                             case 4:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.FRIEND;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
                                 break;
 
                             case 5:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.ALLIANCE;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
                                 break;
 
                             case 6:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.ALLIANCE_MAIL;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
                                 break;
 
                             case 7:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.ALLIANCE_INTEREST_GROUP;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
                                 break;
 
                             case 8:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.TRADE;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
                                 break;
 
                             case 9:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.WORLD_CHAT;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                 break;
 
                             case 10:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.ALLIANCE_CHAT;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
                                 break;
 
                             case 11:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.VIP_CHAT;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
                                 break;
 
                             case 12:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.WORLD_EVENT;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
                                 break;
 
                             case 13:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.PALACE;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
                                 break;
 
                             case 14:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
                                 break;
 
                             case 15:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.ANNOUNCEMENT;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                 break;
 
                             case 0x10:
@@ -115,7 +115,7 @@ namespace com.quareno.got.protocol
                                 break;
 
                             case 20:
-                                obj2 = global::com.quareno.got.protocol.ChatChannel.NOTICE;
+                                obj2 = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                 break;
 
                             case 0x15:
@@ -210,7 +210,7 @@ namespace com.quareno.got.protocol
             // None is never put on the wire; the field is simply left out. A reader then leaves id
             // at whatever value the object had before reading, so None does not cross the wire as
             // a value of its own.
-            if (id != global::com.quareno.got.protocol.TotalPreSetIDEnum.None)
+            if (id != global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1)
             {
                 // The wire value is one more than the preset number. TotalPreset1 goes out as 2,
                 // TotalPreset3 as 4 and TotalPreset7 as 8, and every reader in this class maps
@@ -220,35 +220,35 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 switch (id)
                 {
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.None:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset1:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset2:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset3:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_4:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset4:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_5:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset5:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_6:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset6:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_7:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset7:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_8:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                         break;
 
@@ -321,35 +321,35 @@ namespace com.quareno.got.protocol
                         switch (enumValue)
                         {
                             case 1:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.None;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1;
                                 break;
 
                             case 2:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset1;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_2;
                                 break;
 
                             case 3:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset2;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_3;
                                 break;
 
                             case 4:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset3;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_4;
                                 break;
 
                             case 5:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset4;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_5;
                                 break;
 
                             case 6:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset5;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_6;
                                 break;
 
                             case 7:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset6;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_7;
                                 break;
 
                             case 8:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset7;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_8;
                                 break;
 
                             default:
@@ -509,40 +509,40 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.TotalPreSetIDEnum useId = P_0.useId;
             // As with id, None is left off the wire. A reader keeps its prior useId when field 3
             // is absent.
-            if (useId != global::com.quareno.got.protocol.TotalPreSetIDEnum.None)
+            if (useId != global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
                 switch (useId)
                 {
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.None:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset1:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset2:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset3:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_4:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset4:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_5:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset5:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_6:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset6:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_7:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset7:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_8:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                         break;
 
@@ -634,35 +634,35 @@ namespace com.quareno.got.protocol
                         switch (enumValue)
                         {
                             case 1:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.None;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1;
                                 break;
 
                             case 2:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset1;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_2;
                                 break;
 
                             case 3:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset2;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_3;
                                 break;
 
                             case 4:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset3;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_4;
                                 break;
 
                             case 5:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset4;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_5;
                                 break;
 
                             case 6:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset5;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_6;
                                 break;
 
                             case 7:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset6;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_7;
                                 break;
 
                             case 8:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset7;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_8;
                                 break;
 
                             default:
@@ -705,40 +705,40 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.TotalPreSetDeleteRequest), P_0.GetType());
             }
             global::com.quareno.got.protocol.TotalPreSetIDEnum id = P_0.id;
-            if (id != global::com.quareno.got.protocol.TotalPreSetIDEnum.None)
+            if (id != global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 switch (id)
                 {
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.None:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset1:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset2:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset3:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_4:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset4:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_5:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset5:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_6:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset6:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_7:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset7:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_8:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                         break;
 
@@ -784,35 +784,35 @@ namespace com.quareno.got.protocol
                 switch (enumValue)
                 {
                     case 1:
-                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.None;
+                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1;
                         break;
 
                     case 2:
-                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset1;
+                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_2;
                         break;
 
                     case 3:
-                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset2;
+                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_3;
                         break;
 
                     case 4:
-                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset3;
+                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_4;
                         break;
 
                     case 5:
-                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset4;
+                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_5;
                         break;
 
                     case 6:
-                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset5;
+                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_6;
                         break;
 
                     case 7:
-                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset6;
+                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_7;
                         break;
 
                     case 8:
-                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset7;
+                        none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_8;
                         break;
 
                     default:
@@ -843,40 +843,40 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.TotalPreSetDeleteResponse), P_0.GetType());
             }
             global::com.quareno.got.protocol.TotalPreSetIDEnum deletedId = P_0.deletedId;
-            if (deletedId != global::com.quareno.got.protocol.TotalPreSetIDEnum.None)
+            if (deletedId != global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 switch (deletedId)
                 {
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.None:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset1:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset2:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset3:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_4:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset4:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_5:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset5:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_6:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset6:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_7:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset7:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_8:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                         break;
 
@@ -887,40 +887,40 @@ namespace com.quareno.got.protocol
             }
             // selectId is encoded the same way; None leaves field 2 off the wire.
             global::com.quareno.got.protocol.TotalPreSetIDEnum selectId = P_0.selectId;
-            if (selectId != global::com.quareno.got.protocol.TotalPreSetIDEnum.None)
+            if (selectId != global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
                 switch (selectId)
                 {
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.None:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset1:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset2:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset3:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_4:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset4:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_5:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset5:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_6:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset6:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_7:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset7:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_8:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                         break;
 
@@ -931,40 +931,40 @@ namespace com.quareno.got.protocol
             }
             // useId is encoded the same way; None leaves field 3 off the wire.
             global::com.quareno.got.protocol.TotalPreSetIDEnum useId = P_0.useId;
-            if (useId != global::com.quareno.got.protocol.TotalPreSetIDEnum.None)
+            if (useId != global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
                 switch (useId)
                 {
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.None:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset1:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset2:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset3:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_4:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset4:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_5:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset5:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_6:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset6:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_7:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                         break;
 
-                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset7:
+                    case global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_8:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                         break;
 
@@ -1003,35 +1003,35 @@ namespace com.quareno.got.protocol
                         switch (enumValue)
                         {
                             case 1:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.None;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1;
                                 break;
 
                             case 2:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset1;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_2;
                                 break;
 
                             case 3:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset2;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_3;
                                 break;
 
                             case 4:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset3;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_4;
                                 break;
 
                             case 5:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset4;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_5;
                                 break;
 
                             case 6:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset5;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_6;
                                 break;
 
                             case 7:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset6;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_7;
                                 break;
 
                             case 8:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset7;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_8;
                                 break;
 
                             default:
@@ -1054,35 +1054,35 @@ namespace com.quareno.got.protocol
                         switch (num3)
                         {
                             case 1:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.None;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1;
                                 break;
 
                             case 2:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset1;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_2;
                                 break;
 
                             case 3:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset2;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_3;
                                 break;
 
                             case 4:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset3;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_4;
                                 break;
 
                             case 5:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset4;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_5;
                                 break;
 
                             case 6:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset5;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_6;
                                 break;
 
                             case 7:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset6;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_7;
                                 break;
 
                             case 8:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset7;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_8;
                                 break;
 
                             default:
@@ -1105,35 +1105,35 @@ namespace com.quareno.got.protocol
                         switch (num5)
                         {
                             case 1:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.None;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_1;
                                 break;
 
                             case 2:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset1;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_2;
                                 break;
 
                             case 3:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset2;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_3;
                                 break;
 
                             case 4:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset3;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_4;
                                 break;
 
                             case 5:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset4;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_5;
                                 break;
 
                             case 6:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset5;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_6;
                                 break;
 
                             case 7:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset6;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_7;
                                 break;
 
                             case 8:
-                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TotalPreset7;
+                                none = global::com.quareno.got.protocol.TotalPreSetIDEnum.TOTAL_PRESET_8;
                                 break;
 
                             default:

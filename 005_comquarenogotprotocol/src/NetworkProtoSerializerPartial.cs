@@ -479,58 +479,58 @@ namespace com.quareno.got.protocol
             // member needs a case here and in the matching Read. Without one, writing throws.
             switch (f)
             {
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Hell:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Mobilization:
+                case AllianceScheduleTypeEnum.SCHEDULE_RTS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ExpeditionCity:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_WAR_TRAINING:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ExpeditionPVP:
+                case AllianceScheduleTypeEnum.SCHEDULE_RTS_WAR_TRAINING:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Smash:
+                case AllianceScheduleTypeEnum.SCHEDULE_LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_DragonBoat:
+                case AllianceScheduleTypeEnum.SCHEDULE_GLORY_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_DragonBoatExtra:
+                case AllianceScheduleTypeEnum.SCHEDULE_RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Scuffle:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_CHALLENGE:
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_HeroScene:
+                case AllianceScheduleTypeEnum.SCHEDULE_OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ActivityDungeonHurdle:
+                case AllianceScheduleTypeEnum.SCHEDULE_KVK:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Infinity:
+                case AllianceScheduleTypeEnum.SCHEDULE_NIGHT_KING_INVADE:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Moba:
+                case AllianceScheduleTypeEnum.SCHEDULE_MOBILIZATION:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ClownStore:
+                case AllianceScheduleTypeEnum.SCHEDULE_MIRACLE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_AllianceWar:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_BOSS:
                     ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_DharmaCave:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_WILD:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ExpeditionPointWar:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_HolidayCandy:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_TRADE:
                     ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_SummonerBattle:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_VOTE:
                     ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
                     break;
                 default:
@@ -551,22 +551,22 @@ namespace com.quareno.got.protocol
             // never sets status when field 3 is absent and keeps whatever the constructor
             // assigned. This only round-trips if that constructor value is Open. The Open case in
             // the switch below is never reached from here.
-            if (h != AllianceScheduleStatusEnum.AllianceScheduleStatusEnum_Open)
+            if (h != AllianceScheduleStatusEnum.SCHEDULE_STATUS_PUBLISHED)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 AllianceScheduleStatusEnum k = h;
                 switch (k)
                 {
-                    case AllianceScheduleStatusEnum.AllianceScheduleStatusEnum_Open:
+                    case AllianceScheduleStatusEnum.SCHEDULE_STATUS_PUBLISHED:
                         ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case AllianceScheduleStatusEnum.AllianceScheduleStatusEnum_Processing:
+                    case AllianceScheduleStatusEnum.SCHEDULE_STATUS_ONGOING:
                         ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
-                    case AllianceScheduleStatusEnum.AllianceScheduleStatusEnum_Ready:
+                    case AllianceScheduleStatusEnum.SCHEDULE_STATUS_COMPLETED:
                         ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                         break;
-                    case AllianceScheduleStatusEnum.AllianceScheduleStatusEnum_Close:
+                    case AllianceScheduleStatusEnum.SCHEDULE_STATUS_CANCELED:
                         ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                         break;
                     default:
@@ -619,58 +619,58 @@ namespace com.quareno.got.protocol
                         switch (i)
                         {
                             case 1:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Hell;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_WAR;
                                 break;
                             case 2:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Mobilization;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_RTS_WAR;
                                 break;
                             case 3:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ExpeditionCity;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_WAR_TRAINING;
                                 break;
                             case 4:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ExpeditionPVP;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_RTS_WAR_TRAINING;
                                 break;
                             case 5:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Smash;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_LOST_PLACE;
                                 break;
                             case 6:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_DragonBoat;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_GLORY_WAR;
                                 break;
                             case 7:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_DragonBoatExtra;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_RUIN_GUARD;
                                 break;
                             case 8:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Scuffle;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_CHALLENGE;
                                 break;
                             case 9:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_HeroScene;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_OVERLORD_WAR;
                                 break;
                             case 10:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ActivityDungeonHurdle;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_KVK;
                                 break;
                             case 11:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Infinity;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_NIGHT_KING_INVADE;
                                 break;
                             case 12:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Moba;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_MOBILIZATION;
                                 break;
                             case 13:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ClownStore;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_MIRACLE_WAR;
                                 break;
                             case 14:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_AllianceWar;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_BOSS;
                                 break;
                             case 15:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_DharmaCave;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_WILD;
                                 break;
                             case 16:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ExpeditionPointWar;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_SECRET;
                                 break;
                             case 17:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_HolidayCandy;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_TRADE;
                                 break;
                             case 18:
-                                g = AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_SummonerBattle;
+                                g = AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_VOTE;
                                 break;
                             default:
                                 // An unknown wire number throws instead of going to extension
@@ -708,16 +708,16 @@ namespace com.quareno.got.protocol
                             switch (l)
                             {
                                 case 1:
-                                    h = AllianceScheduleStatusEnum.AllianceScheduleStatusEnum_Open;
+                                    h = AllianceScheduleStatusEnum.SCHEDULE_STATUS_PUBLISHED;
                                     break;
                                 case 2:
-                                    h = AllianceScheduleStatusEnum.AllianceScheduleStatusEnum_Processing;
+                                    h = AllianceScheduleStatusEnum.SCHEDULE_STATUS_ONGOING;
                                     break;
                                 case 3:
-                                    h = AllianceScheduleStatusEnum.AllianceScheduleStatusEnum_Ready;
+                                    h = AllianceScheduleStatusEnum.SCHEDULE_STATUS_COMPLETED;
                                     break;
                                 case 4:
-                                    h = AllianceScheduleStatusEnum.AllianceScheduleStatusEnum_Close;
+                                    h = AllianceScheduleStatusEnum.SCHEDULE_STATUS_CANCELED;
                                     break;
                                 default:
                                     // As with the type, an unknown status number throws, so a
@@ -790,58 +790,58 @@ namespace com.quareno.got.protocol
             AllianceScheduleTypeEnum f = l;
             switch (f)
             {
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Hell:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Mobilization:
+                case AllianceScheduleTypeEnum.SCHEDULE_RTS_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ExpeditionCity:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_WAR_TRAINING:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ExpeditionPVP:
+                case AllianceScheduleTypeEnum.SCHEDULE_RTS_WAR_TRAINING:
                     ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Smash:
+                case AllianceScheduleTypeEnum.SCHEDULE_LOST_PLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_DragonBoat:
+                case AllianceScheduleTypeEnum.SCHEDULE_GLORY_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_DragonBoatExtra:
+                case AllianceScheduleTypeEnum.SCHEDULE_RUIN_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Scuffle:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_CHALLENGE:
                     ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_HeroScene:
+                case AllianceScheduleTypeEnum.SCHEDULE_OVERLORD_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ActivityDungeonHurdle:
+                case AllianceScheduleTypeEnum.SCHEDULE_KVK:
                     ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Infinity:
+                case AllianceScheduleTypeEnum.SCHEDULE_NIGHT_KING_INVADE:
                     ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_Moba:
+                case AllianceScheduleTypeEnum.SCHEDULE_MOBILIZATION:
                     ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ClownStore:
+                case AllianceScheduleTypeEnum.SCHEDULE_MIRACLE_WAR:
                     ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_AllianceWar:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_BOSS:
                     ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_DharmaCave:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_WILD:
                     ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_ExpeditionPointWar:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_HolidayCandy:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_TRADE:
                     ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
                     break;
-                case AllianceScheduleTypeEnum.AllianceScheduleTypeEnum_SummonerBattle:
+                case AllianceScheduleTypeEnum.SCHEDULE_ALLIANCE_VOTE:
                     ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
                     break;
                 default:

@@ -279,14 +279,14 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 switch(pnum)
                 {
-                    case global::com.quareno.got.protocol.AncientRuinsPhase.ARP_PRE_OPEN:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AncientRuinsPhase.ARP_PRE_OPEN, dest);
+                    case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED, dest);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsPhase.ARP_DIGGING:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AncientRuinsPhase.ARP_DIGGING, dest);
+                    case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_ACTIVE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_ACTIVE, dest);
                         break;
-                    case global::com.quareno.got.protocol.AncientRuinsPhase.ARP_SETTLED:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AncientRuinsPhase.ARP_SETTLED, dest);
+                    case global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_DISPLAY:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_DISPLAY, dest);
                         break;
                     default:
                         // Any phase not listed above makes the write throw instead of sending a
@@ -454,14 +454,14 @@ namespace com.quareno.got.protocol
                         var ___val = source.ReadInt32();
                         switch(___val)
                         {
-                            case (int)global::com.quareno.got.protocol.AncientRuinsPhase.ARP_PRE_OPEN:
-                                tmp_phase = global::com.quareno.got.protocol.AncientRuinsPhase.ARP_PRE_OPEN;
+                            case (int)global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED:
+                                tmp_phase = global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AncientRuinsPhase.ARP_DIGGING:
-                                tmp_phase = global::com.quareno.got.protocol.AncientRuinsPhase.ARP_DIGGING;
+                            case (int)global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_ACTIVE:
+                                tmp_phase = global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_ACTIVE;
                                 break;
-                            case (int)global::com.quareno.got.protocol.AncientRuinsPhase.ARP_SETTLED:
-                                tmp_phase = global::com.quareno.got.protocol.AncientRuinsPhase.ARP_SETTLED;
+                            case (int)global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_DISPLAY:
+                                tmp_phase = global::com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_DISPLAY;
                                 break;
                             default:
                                 // An unlisted phase number throws rather than being stored. A

@@ -294,52 +294,52 @@ namespace com.quareno.got.protocol
 			// ThrowEnumException.
 			switch (warType)
 			{
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule1:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 				ProtoWriter.WriteInt32(0, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule2:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule3:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule4:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule5:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 				ProtoWriter.WriteInt32(4, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule6:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 				ProtoWriter.WriteInt32(5, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule7:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 				ProtoWriter.WriteInt32(6, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule8:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 				ProtoWriter.WriteInt32(7, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule9:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 				ProtoWriter.WriteInt32(8, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule10:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 				ProtoWriter.WriteInt32(9, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule11:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				ProtoWriter.WriteInt32(10, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule12:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 				ProtoWriter.WriteInt32(11, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule13:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 				ProtoWriter.WriteInt32(12, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule14:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 				ProtoWriter.WriteInt32(13, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule15:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 				ProtoWriter.WriteInt32(14, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule16:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				ProtoWriter.WriteInt32(15, P_1);
 				break;
 			default:
@@ -353,7 +353,7 @@ namespace com.quareno.got.protocol
 			int num;
 			// Starts at WarTerritoryRule1, the member that wire value 0 maps to. The object's
 			// property is only set when field 1 is actually present.
-			global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule1;
+			global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 			while ((num = P_1.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
@@ -377,52 +377,52 @@ namespace com.quareno.got.protocol
 				switch (num2)
 				{
 				case 0:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule1;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 					break;
 				case 1:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule2;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 					break;
 				case 2:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule3;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 					break;
 				case 3:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule4;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 					break;
 				case 4:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule5;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 					break;
 				case 5:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule6;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 					break;
 				case 6:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule7;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 					break;
 				case 7:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule8;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 					break;
 				case 8:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule9;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 					break;
 				case 9:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule10;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 					break;
 				case 10:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule11;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 					break;
 				case 11:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule12;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 					break;
 				case 12:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule13;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 					break;
 				case 13:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule14;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 					break;
 				case 14:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule15;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 					break;
 				case 15:
-					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule16;
+					warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 					break;
 				default:
 					P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num2);
@@ -477,33 +477,33 @@ namespace com.quareno.got.protocol
 			// Camp1 is the default and is left off the wire. Any other camp goes to field 3 as its
 			// wire number, Camp2 as 2 through Camp8 as 8. A value outside the enum throws after
 			// the field header has already been written.
-			if (camp != global::com.quareno.got.protocol.LostPlaceWarCamp.Camp1)
+			if (camp != global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HEI_AN_1)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				switch (camp)
 				{
-				case global::com.quareno.got.protocol.LostPlaceWarCamp.Camp1:
+				case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HEI_AN_1:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case global::com.quareno.got.protocol.LostPlaceWarCamp.Camp2:
+				case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_HUI_MIE_2:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case global::com.quareno.got.protocol.LostPlaceWarCamp.Camp3:
+				case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LEI_TING_3:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case global::com.quareno.got.protocol.LostPlaceWarCamp.Camp4:
+				case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_WU_JIN_4:
 					ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case global::com.quareno.got.protocol.LostPlaceWarCamp.Camp5:
+				case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_LIE_YAN_5:
 					ProtoWriter.WriteInt32(5, P_1);
 					break;
-				case global::com.quareno.got.protocol.LostPlaceWarCamp.Camp6:
+				case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_YONG_HEN_6:
 					ProtoWriter.WriteInt32(6, P_1);
 					break;
-				case global::com.quareno.got.protocol.LostPlaceWarCamp.Camp7:
+				case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_BING_7:
 					ProtoWriter.WriteInt32(7, P_1);
 					break;
-				case global::com.quareno.got.protocol.LostPlaceWarCamp.Camp8:
+				case global::com.quareno.got.protocol.LostPlaceWarCamp.LP_SHEN_PAN_8:
 					ProtoWriter.WriteInt32(8, P_1);
 					break;
 				default:
@@ -538,18 +538,18 @@ namespace com.quareno.got.protocol
 			global::com.quareno.got.protocol.LostPlaceMatchLevelEnum matchLevel = P_0.matchLevel;
 			// Normal is the default and is not written. Miracle goes out as 2 and Epoch as 3 on
 			// field 6, and any other value throws.
-			if (matchLevel != global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.Normal)
+			if (matchLevel != global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				switch (matchLevel)
 				{
-				case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.Normal:
+				case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.Miracle:
+				case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.Epoch:
+				case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -571,52 +571,52 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
 			switch (warType)
 			{
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule1:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
 				ProtoWriter.WriteInt32(0, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule2:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule3:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule4:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule5:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
 				ProtoWriter.WriteInt32(4, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule6:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
 				ProtoWriter.WriteInt32(5, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule7:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
 				ProtoWriter.WriteInt32(6, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule8:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
 				ProtoWriter.WriteInt32(7, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule9:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
 				ProtoWriter.WriteInt32(8, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule10:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
 				ProtoWriter.WriteInt32(9, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule11:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				ProtoWriter.WriteInt32(10, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule12:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
 				ProtoWriter.WriteInt32(11, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule13:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
 				ProtoWriter.WriteInt32(12, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule14:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
 				ProtoWriter.WriteInt32(13, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule15:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
 				ProtoWriter.WriteInt32(14, P_1);
 				break;
-			case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarTerritoryRule16:
+			case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				ProtoWriter.WriteInt32(15, P_1);
 				break;
 			default:

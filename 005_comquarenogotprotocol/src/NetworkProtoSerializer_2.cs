@@ -19,7 +19,7 @@ namespace com.quareno.got.protocol
       int num;
       // Declared outside the loop, so if field 4 repeats, the last value wins. The WarNone start
       // value is stored on obj only when field 4 is actually present.
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.WarNone;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       while ((num = source.ReadFieldHeader()) > 0)
         switch (num)
         {
@@ -91,52 +91,52 @@ namespace com.quareno.got.protocol
                 source.ThrowEnumException(typeof(AllianceWarTypeEnum), wireValue);
                 break;
               case 0:
-                warType = AllianceWarTypeEnum.WarNone;
+                warType = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warType = AllianceWarTypeEnum.WarWorld;
+                warType = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warType = AllianceWarTypeEnum.WarFront;
+                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warType = AllianceWarTypeEnum.WarBack;
+                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warType = AllianceWarTypeEnum.BossesKilled;
+                warType = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warType = AllianceWarTypeEnum.BeWorshiped;
+                warType = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warType = AllianceWarTypeEnum.BeReplaced;
+                warType = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warType = AllianceWarTypeEnum.GoldMineHarvest;
+                warType = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warType = AllianceWarTypeEnum.DogType1;
+                warType = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warType = AllianceWarTypeEnum.DogType2;
+                warType = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warType = AllianceWarTypeEnum.DogType3;
+                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warType = AllianceWarTypeEnum.DogType4;
+                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warType = AllianceWarTypeEnum.DogType5;
+                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warType = AllianceWarTypeEnum.DogType6;
+                warType = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warType = AllianceWarTypeEnum.DogType7;
+                warType = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warType = AllianceWarTypeEnum.DogType8;
+                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
             }
             // Runs after a mapped value; for an unmapped value ThrowEnumException is reached
@@ -266,52 +266,52 @@ namespace com.quareno.got.protocol
         default:
           ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)warType);
           break;
-        case AllianceWarTypeEnum.WarNone:
+        case AllianceWarTypeEnum.NONE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case AllianceWarTypeEnum.WarWorld:
+        case AllianceWarTypeEnum.AVA_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case AllianceWarTypeEnum.WarFront:
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case AllianceWarTypeEnum.WarBack:
+        case AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case AllianceWarTypeEnum.BossesKilled:
+        case AllianceWarTypeEnum.RTS_WORLD:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case AllianceWarTypeEnum.BeWorshiped:
+        case AllianceWarTypeEnum.ESSOS_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
-        case AllianceWarTypeEnum.BeReplaced:
+        case AllianceWarTypeEnum.LOST_PLACE:
           ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
-        case AllianceWarTypeEnum.GoldMineHarvest:
+        case AllianceWarTypeEnum.NAVAL_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(7, dest);
           break;
-        case AllianceWarTypeEnum.DogType1:
+        case AllianceWarTypeEnum.GLORYWAR:
           ProtoBuf.ProtoWriter.WriteInt32(8, dest);
           break;
-        case AllianceWarTypeEnum.DogType2:
+        case AllianceWarTypeEnum.RING_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(9, dest);
           break;
-        case AllianceWarTypeEnum.DogType3:
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(10, dest);
           break;
-        case AllianceWarTypeEnum.DogType4:
+        case AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoBuf.ProtoWriter.WriteInt32(11, dest);
           break;
-        case AllianceWarTypeEnum.DogType5:
+        case AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoBuf.ProtoWriter.WriteInt32(12, dest);
           break;
-        case AllianceWarTypeEnum.DogType6:
+        case AllianceWarTypeEnum.GLORY_ARENA:
           ProtoBuf.ProtoWriter.WriteInt32(13, dest);
           break;
-        case AllianceWarTypeEnum.DogType7:
+        case AllianceWarTypeEnum.RUIN_GUARD:
           ProtoBuf.ProtoWriter.WriteInt32(14, dest);
           break;
-        case AllianceWarTypeEnum.DogType8:
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoBuf.ProtoWriter.WriteInt32(15, dest);
           break;
       }
@@ -328,7 +328,7 @@ namespace com.quareno.got.protocol
       int num;
       // As in the castle info reader, a repeated field 3 overwrites the previous value, and
       // WarNone is stored only when the field is present.
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.WarNone;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
       while ((num = source.ReadFieldHeader()) > 0)
         switch (num)
         {
@@ -375,52 +375,52 @@ namespace com.quareno.got.protocol
                 source.ThrowEnumException(typeof(AllianceWarTypeEnum), wireValue);
                 break;
               case 0:
-                warType = AllianceWarTypeEnum.WarNone;
+                warType = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warType = AllianceWarTypeEnum.WarWorld;
+                warType = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warType = AllianceWarTypeEnum.WarFront;
+                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warType = AllianceWarTypeEnum.WarBack;
+                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warType = AllianceWarTypeEnum.BossesKilled;
+                warType = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warType = AllianceWarTypeEnum.BeWorshiped;
+                warType = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warType = AllianceWarTypeEnum.BeReplaced;
+                warType = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warType = AllianceWarTypeEnum.GoldMineHarvest;
+                warType = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warType = AllianceWarTypeEnum.DogType1;
+                warType = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warType = AllianceWarTypeEnum.DogType2;
+                warType = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warType = AllianceWarTypeEnum.DogType3;
+                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warType = AllianceWarTypeEnum.DogType4;
+                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warType = AllianceWarTypeEnum.DogType5;
+                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warType = AllianceWarTypeEnum.DogType6;
+                warType = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warType = AllianceWarTypeEnum.DogType7;
+                warType = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warType = AllianceWarTypeEnum.DogType8;
+                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
             }
             obj.warType = warType;
@@ -757,7 +757,7 @@ namespace com.quareno.got.protocol
       // NotStart is not written, like the zero defaults of the scalar fields. This differs from
       // warType in the position notify, which is written even at WarNone. A reader that never sees
       // field 3 keeps its own stage.
-      if (stage != MarriageStageEnum.NotStart)
+      if (stage != MarriageStageEnum.MARRIAGE_STAGE_IDLE)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         switch (stage)
@@ -765,22 +765,22 @@ namespace com.quareno.got.protocol
           default:
             ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)stage);
             break;
-          case MarriageStageEnum.NotStart:
+          case MarriageStageEnum.MARRIAGE_STAGE_IDLE:
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-          case MarriageStageEnum.WarmUp:
+          case MarriageStageEnum.MARRIAGE_STAGE_MARCH:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case MarriageStageEnum.Onging:
+          case MarriageStageEnum.MARRIAGE_STAGE_SITTING:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-          case MarriageStageEnum.Reward:
+          case MarriageStageEnum.MARRIAGE_STAGE_VOW:
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-          case MarriageStageEnum.Countdown:
+          case MarriageStageEnum.MARRIAGE_STAGE_TOUR:
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
-          case MarriageStageEnum.Finished:
+          case MarriageStageEnum.MARRIAGE_STAGE_DONE:
             ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
         }

@@ -519,21 +519,21 @@ namespace com.quareno.got.protocol {
       AncientRuinsClearViewState ruinsClearViewState = instance.clearState;
       // None, the zero value, is omitted like any other default, so a reader that sees no field 10
       // keeps None.
-      if (ruinsClearViewState != AncientRuinsClearViewState.None)
+      if (ruinsClearViewState != AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_IDLE)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         switch (ruinsClearViewState)
         {
-          case AncientRuinsClearViewState.None:
+          case AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_IDLE:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-          case AncientRuinsClearViewState.ViewSeqStale:
+          case AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_RUNNING:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case AncientRuinsClearViewState.ClientLocalClear:
+          case AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_CANCELED:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case AncientRuinsClearViewState.SeasonChanged:
+          case AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_COMPLETED:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
           // A value outside the four named states throws rather than writing a number the peer
@@ -549,7 +549,7 @@ namespace com.quareno.got.protocol {
     private static AncientRuinsViewSnapshot Read(AncientRuinsViewSnapshot instance, ProtoBuf.ProtoReader reader) {
       // This holds the last decoded state. It starts at None so the assignment below is well
       // defined even for a value that throws.
-      AncientRuinsClearViewState ruinsClearViewState = AncientRuinsClearViewState.None;
+      AncientRuinsClearViewState ruinsClearViewState = AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_IDLE;
       int field;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
@@ -661,16 +661,16 @@ namespace com.quareno.got.protocol {
             switch (num9)
             {
               case 0:
-                ruinsClearViewState = AncientRuinsClearViewState.None;
+                ruinsClearViewState = AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_IDLE;
                 break;
               case 1:
-                ruinsClearViewState = AncientRuinsClearViewState.ViewSeqStale;
+                ruinsClearViewState = AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_RUNNING;
                 break;
               case 2:
-                ruinsClearViewState = AncientRuinsClearViewState.ClientLocalClear;
+                ruinsClearViewState = AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_CANCELED;
                 break;
               case 3:
-                ruinsClearViewState = AncientRuinsClearViewState.SeasonChanged;
+                ruinsClearViewState = AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_COMPLETED;
                 break;
               // An unknown state number throws instead of being kept as extension data. A peer
               // adding a new state breaks older readers of this message.

@@ -135,19 +135,19 @@ namespace com.quareno.got.protocol
             GloryWarSetCommanderType current = commanderType;
             switch (current)
             {
-                case GloryWarSetCommanderType.COMMANDER_TYPE_SOLDIER:
+                case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_ADD:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case GloryWarSetCommanderType.COMMANDER_TYPE_CART:
+                case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REMOVE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case GloryWarSetCommanderType.COMMANDER_TYPE_ARROW:
+                case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_TRANSFERENCE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case GloryWarSetCommanderType.COMMANDER_TYPE_ARTILLERY:
+                case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REFUSE:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case GloryWarSetCommanderType.COMMANDER_TYPE_SCOUT:
+                case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REPLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 default:
@@ -192,19 +192,19 @@ namespace com.quareno.got.protocol
                         switch (rawType)
                         {
                             case 1:
-                                commanderType = GloryWarSetCommanderType.COMMANDER_TYPE_SOLDIER;
+                                commanderType = GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_ADD;
                                 break;
                             case 2:
-                                commanderType = GloryWarSetCommanderType.COMMANDER_TYPE_CART;
+                                commanderType = GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REMOVE;
                                 break;
                             case 3:
-                                commanderType = GloryWarSetCommanderType.COMMANDER_TYPE_ARROW;
+                                commanderType = GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_TRANSFERENCE;
                                 break;
                             case 4:
-                                commanderType = GloryWarSetCommanderType.COMMANDER_TYPE_ARTILLERY;
+                                commanderType = GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REFUSE;
                                 break;
                             case 5:
-                                commanderType = GloryWarSetCommanderType.COMMANDER_TYPE_SCOUT;
+                                commanderType = GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REPLACE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(GloryWarSetCommanderType), rawType);
@@ -251,25 +251,25 @@ namespace com.quareno.got.protocol
             // which always writes field 2. A reader that sees no field 2 keeps whatever type the
             // instance already holds, so SOLDIER survives the round trip only when that starting
             // value is SOLDIER.
-            if (commanderType != GloryWarSetCommanderType.COMMANDER_TYPE_SOLDIER)
+            if (commanderType != GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_ADD)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 GloryWarSetCommanderType current = commanderType;
                 switch (current)
                 {
-                    case GloryWarSetCommanderType.COMMANDER_TYPE_SOLDIER:
+                    case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_ADD:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case GloryWarSetCommanderType.COMMANDER_TYPE_CART:
+                    case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REMOVE:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case GloryWarSetCommanderType.COMMANDER_TYPE_ARROW:
+                    case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_TRANSFERENCE:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case GloryWarSetCommanderType.COMMANDER_TYPE_ARTILLERY:
+                    case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REFUSE:
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case GloryWarSetCommanderType.COMMANDER_TYPE_SCOUT:
+                    case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REPLACE:
                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
                     default:
@@ -308,19 +308,19 @@ namespace com.quareno.got.protocol
                         switch (rawType)
                         {
                             case 1:
-                                commanderType = GloryWarSetCommanderType.COMMANDER_TYPE_SOLDIER;
+                                commanderType = GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_ADD;
                                 break;
                             case 2:
-                                commanderType = GloryWarSetCommanderType.COMMANDER_TYPE_CART;
+                                commanderType = GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REMOVE;
                                 break;
                             case 3:
-                                commanderType = GloryWarSetCommanderType.COMMANDER_TYPE_ARROW;
+                                commanderType = GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_TRANSFERENCE;
                                 break;
                             case 4:
-                                commanderType = GloryWarSetCommanderType.COMMANDER_TYPE_ARTILLERY;
+                                commanderType = GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REFUSE;
                                 break;
                             case 5:
-                                commanderType = GloryWarSetCommanderType.COMMANDER_TYPE_SCOUT;
+                                commanderType = GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REPLACE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(GloryWarSetCommanderType), rawType);
@@ -356,19 +356,19 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case GloryWarSetCommanderType.COMMANDER_TYPE_SOLDIER:
+                case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_ADD:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case GloryWarSetCommanderType.COMMANDER_TYPE_CART:
+                case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REMOVE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case GloryWarSetCommanderType.COMMANDER_TYPE_ARROW:
+                case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_TRANSFERENCE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case GloryWarSetCommanderType.COMMANDER_TYPE_ARTILLERY:
+                case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REFUSE:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case GloryWarSetCommanderType.COMMANDER_TYPE_SCOUT:
+                case GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REPLACE:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 default:
@@ -384,15 +384,15 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
                 case 1:
-                    return GloryWarSetCommanderType.COMMANDER_TYPE_SOLDIER;
+                    return GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_ADD;
                 case 2:
-                    return GloryWarSetCommanderType.COMMANDER_TYPE_CART;
+                    return GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REMOVE;
                 case 3:
-                    return GloryWarSetCommanderType.COMMANDER_TYPE_ARROW;
+                    return GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_TRANSFERENCE;
                 case 4:
-                    return GloryWarSetCommanderType.COMMANDER_TYPE_ARTILLERY;
+                    return GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REFUSE;
                 case 5:
-                    return GloryWarSetCommanderType.COMMANDER_TYPE_SCOUT;
+                    return GloryWarSetCommanderType.GLORY_WAR_SET_COMMANDER_TYPE_REPLACE;
                 default:
                     reader.ThrowEnumException(typeof(GloryWarSetCommanderType), raw);
                     // This return only satisfies the compiler, because ThrowEnumException does not
@@ -407,16 +407,16 @@ namespace com.quareno.got.protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case GloryWarSmallRank.SMALL_RANK_NONE:
+                case GloryWarSmallRank.GLORY_RANK_CAMP_POWER:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case GloryWarSmallRank.SMALL_RANK_WEEKEND_1:
+                case GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_KILL:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case GloryWarSmallRank.SMALL_RANK_WEEKEND_2:
+                case GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CONTRIBUTE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case GloryWarSmallRank.SMALL_RANK_ELIMINATION:
+                case GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CURE:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -431,13 +431,13 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
                 case 1:
-                    return GloryWarSmallRank.SMALL_RANK_NONE;
+                    return GloryWarSmallRank.GLORY_RANK_CAMP_POWER;
                 case 2:
-                    return GloryWarSmallRank.SMALL_RANK_WEEKEND_1;
+                    return GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_KILL;
                 case 3:
-                    return GloryWarSmallRank.SMALL_RANK_WEEKEND_2;
+                    return GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CONTRIBUTE;
                 case 4:
-                    return GloryWarSmallRank.SMALL_RANK_ELIMINATION;
+                    return GloryWarSmallRank.GLORY_RANK_CAMP_PLAYER_CURE;
                 default:
                     reader.ThrowEnumException(typeof(GloryWarSmallRank), raw);
                     return default(GloryWarSmallRank);

@@ -125,7 +125,9 @@ namespace com.quareno.got.protocol
       RUINS_STATE = 8,
             
       [global::ProtoBuf.ProtoEnum(Name=@"DRAW_OPEN", Value=9)]
-      DRAW_OPEN = 9
+      DRAW_OPEN = 9,
+      [global::ProtoBuf.ProtoEnum(Name = @"RGWT_Begin_Time", Value = 10)]
+      RGWT_Begin_Time = 10,
     }
   
   [global::ProtoBuf.ProtoContract(Name=@"RuinsActivityAccumulateRewardGotRequest")]

@@ -123,50 +123,50 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       switch(P_0.template)
       {
-        case PayActivityTemplate.DEFAULT:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.DEFAULT)), P_1);
+        case PayActivityTemplate.COMMON:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.COMMON)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_1001:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1001)), P_1);
+        case PayActivityTemplate.NORTH_KING:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_1002:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1002)), P_1);
+        case PayActivityTemplate.KINGDOM_CELEBRATION:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_1003:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1003)), P_1);
+        case PayActivityTemplate.CARNIVAL:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_1004:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1004)), P_1);
+        case PayActivityTemplate.ANNIVERSARY:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_1005:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1005)), P_1);
+        case PayActivityTemplate.RECALL_ACTIVITY:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_1006:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1006)), P_1);
+        case PayActivityTemplate.BIG_LOTTERY:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_1007:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1007)), P_1);
+        case PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_1008:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1008)), P_1);
+        case PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_1009:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1009)), P_1);
+        case PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_101130:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_101130)), P_1);
+        case PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_1010:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1010)), P_1);
+        case PayActivityTemplate.SEVEN_GOD_SHOP:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_101131:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_101131)), P_1);
+        case PayActivityTemplate.SEVEN_GOD_TASK:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_1011:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1011)), P_1);
+        case PayActivityTemplate.PLAYOFF_ID_GUESS:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS)), P_1);
           break;
-        case PayActivityTemplate.PAY_ACTIVITY_1012:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1012)), P_1);
+        case PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS)), P_1);
           break;
         default:
           // Any number not named in PayActivityTemplate, for example one cast from an int, throws
@@ -204,79 +204,79 @@ namespace com.quareno.got.protocol
             var __value = (int)P_1.ReadInt32();
             switch(__value)
             {
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.DEFAULT):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.COMMON):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.DEFAULT;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.COMMON;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1001):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1001;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1002):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1002;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1003):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1003;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1004):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1004;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1005):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1005;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1006):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1006;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1007):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1007;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1008):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1008;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1009):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1009;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_101130):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_101130;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1010):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1010;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_101131):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_101131;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1011):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1011;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1012):
+              case ((int)global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS):
               {
-                template = global::com.quareno.got.protocol.PayActivityTemplate.PAY_ACTIVITY_1012;
+                template = global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS;
                 break;
               }
               default:
@@ -397,68 +397,68 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       switch(P_0.channel)
       {
-        case ChatChannel.WORLD_PRIVATE:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.WORLD_PRIVATE)), P_1);
+        case ChatChannel.CHAT_WORLD:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD)), P_1);
           break;
-        case ChatChannel.UNION_PRIVATE:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.UNION_PRIVATE)), P_1);
+        case ChatChannel.CHAT_ALLIANCE:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE)), P_1);
           break;
-        case ChatChannel.UNION:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.UNION)), P_1);
+        case ChatChannel.CHAT_PRIVATE:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE)), P_1);
           break;
-        case ChatChannel.UNION_MEMBER:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.UNION_MEMBER)), P_1);
+        case ChatChannel.CHAT_GROUP:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP)), P_1);
           break;
-        case ChatChannel.WORLD_PUBLIC:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.WORLD_PUBLIC)), P_1);
+        case ChatChannel.CHAT_CROSS_GROUP:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP)), P_1);
           break;
-        case ChatChannel.WORLD_CHALLENGE:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.WORLD_CHALLENGE)), P_1);
+        case ChatChannel.CHAT_WHITE_WALKER:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER)), P_1);
           break;
-        case ChatChannel.ULTIMATE_ENEMY:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.ULTIMATE_ENEMY)), P_1);
+        case ChatChannel.CHAT_OVERLORD_WAR:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR)), P_1);
           break;
-        case ChatChannel.DUEL_RESULT:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.DUEL_RESULT)), P_1);
+        case ChatChannel.CHAT_MY_LANGUAGE:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE)), P_1);
           break;
-        case ChatChannel.RICH_MAN_MODE:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.RICH_MAN_MODE)), P_1);
+        case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR)), P_1);
           break;
-        case ChatChannel.ACTIVITY_MESSAGEBOARD:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.ACTIVITY_MESSAGEBOARD)), P_1);
+        case ChatChannel.CHAT_GLORY_WAR:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR)), P_1);
           break;
-        case ChatChannel.NICHE:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.NICHE)), P_1);
+        case ChatChannel.CHAT_ESSOS_WAR:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR)), P_1);
           break;
-        case ChatChannel.ARENA_GROUP:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.ARENA_GROUP)), P_1);
+        case ChatChannel.CHAT_NAVAL_WAR:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR)), P_1);
           break;
-        case ChatChannel.GUILD_MESSAGE:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.GUILD_MESSAGE)), P_1);
+        case ChatChannel.CHAT_LOST_PLACE_WAR:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR)), P_1);
           break;
-        case ChatChannel.ACTIVITY_HISTORY:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.ACTIVITY_HISTORY)), P_1);
+        case ChatChannel.CHAT_LOST_PLACE_CAMP:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP)), P_1);
           break;
-        case ChatChannel.BATTLE_PROPHECY_HISTORY:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.BATTLE_PROPHECY_HISTORY)), P_1);
+        case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER)), P_1);
           break;
-        case ChatChannel.INTERPOSE_RECORD_HISTORY:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.INTERPOSE_RECORD_HISTORY)), P_1);
+        case ChatChannel.CHAT_MORE_ALLIANCE:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE)), P_1);
           break;
-        case ChatChannel.ULTIMATE_CITIZEN:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.ULTIMATE_CITIZEN)), P_1);
+        case ChatChannel.CHAT_GLOARY_ARENA:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA)), P_1);
           break;
-        case ChatChannel.SERVER_QUIET_CHAT:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.SERVER_QUIET_CHAT)), P_1);
+        case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP)), P_1);
           break;
-        case ChatChannel.VETERAN_CHAT:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.VETERAN_CHAT)), P_1);
+        case ChatChannel.CHAT_RG_CAMP:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP)), P_1);
           break;
-        case ChatChannel.PRIVATE_CHAT:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.PRIVATE_CHAT)), P_1);
+        case ChatChannel.CHAT_RG_WAR_SPECTATOR:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR)), P_1);
           break;
-        case ChatChannel.GALAXI_BATTLE:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.GALAXI_BATTLE)), P_1);
+        case ChatChannel.NORTH_WAR_SPECTATOR:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR)), P_1);
           break;
         default:
           ProtoBuf.ProtoWriter.ThrowEnumException(P_1, (global::com.quareno.got.protocol.ChatChannel)P_0.channel);
@@ -499,109 +499,109 @@ namespace com.quareno.got.protocol
             // throw, and if the field repeats, the last one wins.
             switch(__value)
             {
-              case ((int)global::com.quareno.got.protocol.ChatChannel.WORLD_PRIVATE):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.WORLD_PRIVATE;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.UNION_PRIVATE):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.UNION_PRIVATE;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.UNION):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.UNION;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.UNION_MEMBER):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.UNION_MEMBER;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.WORLD_PUBLIC):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.WORLD_PUBLIC;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.WORLD_CHALLENGE):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.WORLD_CHALLENGE;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.ULTIMATE_ENEMY):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.ULTIMATE_ENEMY;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.DUEL_RESULT):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.DUEL_RESULT;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.RICH_MAN_MODE):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.RICH_MAN_MODE;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.ACTIVITY_MESSAGEBOARD):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.ACTIVITY_MESSAGEBOARD;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.NICHE):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.NICHE;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.ARENA_GROUP):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.ARENA_GROUP;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.GUILD_MESSAGE):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.GUILD_MESSAGE;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.ACTIVITY_HISTORY):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.ACTIVITY_HISTORY;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.BATTLE_PROPHECY_HISTORY):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.BATTLE_PROPHECY_HISTORY;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.INTERPOSE_RECORD_HISTORY):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.INTERPOSE_RECORD_HISTORY;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.ULTIMATE_CITIZEN):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.ULTIMATE_CITIZEN;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.SERVER_QUIET_CHAT):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.SERVER_QUIET_CHAT;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.VETERAN_CHAT):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.VETERAN_CHAT;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.PRIVATE_CHAT):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.PRIVATE_CHAT;
+                channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.ChatChannel.GALAXI_BATTLE):
+              case ((int)global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR):
               {
-                channel = global::com.quareno.got.protocol.ChatChannel.GALAXI_BATTLE;
+                channel = global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR;
                 break;
               }
               default:
@@ -708,14 +708,14 @@ namespace com.quareno.got.protocol
       // in the output.
       switch(__value)
       {
-        case PlayerSkinType.PST_ITEM:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PlayerSkinType.PST_ITEM)), P_1);
+        case PlayerSkinType.CASTLE_SKIN_ID:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PlayerSkinType.CASTLE_SKIN_ID)), P_1);
           break;
-        case PlayerSkinType.PST_COORDINATION_HALF_YEAR:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PlayerSkinType.PST_COORDINATION_HALF_YEAR)), P_1);
+        case PlayerSkinType.MARCH_SKIN_ID:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PlayerSkinType.MARCH_SKIN_ID)), P_1);
           break;
-        case PlayerSkinType.PST_COORDINATION_PERMANENT:
-          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PlayerSkinType.PST_COORDINATION_PERMANENT)), P_1);
+        case PlayerSkinType.SHIELD_SKIN_ID:
+          ProtoBuf.ProtoWriter.WriteInt32(((int)(global::com.quareno.got.protocol.PlayerSkinType.SHIELD_SKIN_ID)), P_1);
           break;
         default:
           ProtoBuf.ProtoWriter.ThrowEnumException(P_1, (global::com.quareno.got.protocol.PlayerSkinType)__value);
@@ -747,19 +747,19 @@ namespace com.quareno.got.protocol
             // Skin type numbers that PlayerSkinType does not name throw instead of being stored.
             switch(__value)
             {
-              case ((int)global::com.quareno.got.protocol.PlayerSkinType.PST_ITEM):
+              case ((int)global::com.quareno.got.protocol.PlayerSkinType.CASTLE_SKIN_ID):
               {
-                skinType = global::com.quareno.got.protocol.PlayerSkinType.PST_ITEM;
+                skinType = global::com.quareno.got.protocol.PlayerSkinType.CASTLE_SKIN_ID;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PlayerSkinType.PST_COORDINATION_HALF_YEAR):
+              case ((int)global::com.quareno.got.protocol.PlayerSkinType.MARCH_SKIN_ID):
               {
-                skinType = global::com.quareno.got.protocol.PlayerSkinType.PST_COORDINATION_HALF_YEAR;
+                skinType = global::com.quareno.got.protocol.PlayerSkinType.MARCH_SKIN_ID;
                 break;
               }
-              case ((int)global::com.quareno.got.protocol.PlayerSkinType.PST_COORDINATION_PERMANENT):
+              case ((int)global::com.quareno.got.protocol.PlayerSkinType.SHIELD_SKIN_ID):
               {
-                skinType = global::com.quareno.got.protocol.PlayerSkinType.PST_COORDINATION_PERMANENT;
+                skinType = global::com.quareno.got.protocol.PlayerSkinType.SHIELD_SKIN_ID;
                 break;
               }
               default:

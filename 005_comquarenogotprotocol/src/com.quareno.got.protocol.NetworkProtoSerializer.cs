@@ -49,46 +49,46 @@ namespace com.quareno.got.protocol
               switch(num1)
               {
                 case 1:
-                  item = YZShopType.YZ_SHOP_TYPE_BOX;
+                  item = YZShopType.BURNING_CRUSADE_SHOP;
                   break;
                 case 2:
-                  item = YZShopType.YZ_SHOP_TYPE_VIP;
+                  item = YZShopType.DRAGON_EXCHANGE_SHOP;
                   break;
                 case 3:
-                  item = YZShopType.YZ_SHOP_TYPE_DIAMOND;
+                  item = YZShopType.DRAGON_EGG_SHOP;
                   break;
                 case 4:
-                  item = YZShopType.YZ_SHOP_TYPE_ACTIVE_BOX;
+                  item = YZShopType.DRAGON_ICE_EGG_SHOP;
                   break;
                 case 5:
-                  item = YZShopType.YZ_SHOP_TYPE_ACTIVE_BALM;
+                  item = YZShopType.NEW_PVE_SHOP;
                   break;
                 case 6:
-                  item = YZShopType.YZ_SHOP_TYPE_ACTIVE_VIP;
+                  item = YZShopType.NEW_LIGHT_KING_SHOP;
                   break;
                 case 7:
-                  item = YZShopType.YZ_SHOP_TYPE_YB_PAYEASY;
+                  item = YZShopType.SUPPORT_DRAGON_SHOP;
                   break;
                 case 8:
-                  item = YZShopType.YZ_SHOP_TYPE_SP_WINTER;
+                  item = YZShopType.PVE_PLUS_SHOP;
                   break;
                 case 9:
-                  item = YZShopType.YZ_SHOP_TYPE_SP_WINGOD;
+                  item = YZShopType.SUPPORT_DRAGON_2_SHOP;
                   break;
                 case 10:
-                  item = YZShopType.YZ_SHOP_TYPE_STAR_BOX;
+                  item = YZShopType.ONE_YUAN_SHOP;
                   break;
                 case 11:
-                  item = YZShopType.YZ_SHOP_TYPE_SCRETACTIVE;
+                  item = YZShopType.SAPPHIRE_SKIN_SHOP;
                   break;
                 case 12:
-                  item = YZShopType.YZ_SHOP_TYPE_BLOODMOON;
+                  item = YZShopType.DRAGON_SKILL_SHOP;
                   break;
                 case 13:
-                  item = YZShopType.YZ_SHOP_TYPE_TREASURE;
+                  item = YZShopType.DRAGON_SKIN_SKILL_SHOP;
                   break;
                 case 14:
-                  item = YZShopType.YZ_SHOP_TYPE_CARNIVAL;
+                  item = YZShopType.DRAGON_DISCOUNT_SHOP;
                   break;
                 default:
                   // ThrowEnumException throws, so a number outside 1 to 14 aborts the whole read
@@ -115,46 +115,46 @@ namespace com.quareno.got.protocol
               switch(num)
               {
                 case 1:
-                  item = YZShopType.YZ_SHOP_TYPE_BOX;
+                  item = YZShopType.BURNING_CRUSADE_SHOP;
                   break;
                 case 2:
-                  item = YZShopType.YZ_SHOP_TYPE_VIP;
+                  item = YZShopType.DRAGON_EXCHANGE_SHOP;
                   break;
                 case 3:
-                  item = YZShopType.YZ_SHOP_TYPE_DIAMOND;
+                  item = YZShopType.DRAGON_EGG_SHOP;
                   break;
                 case 4:
-                  item = YZShopType.YZ_SHOP_TYPE_ACTIVE_BOX;
+                  item = YZShopType.DRAGON_ICE_EGG_SHOP;
                   break;
                 case 5:
-                  item = YZShopType.YZ_SHOP_TYPE_ACTIVE_BALM;
+                  item = YZShopType.NEW_PVE_SHOP;
                   break;
                 case 6:
-                  item = YZShopType.YZ_SHOP_TYPE_ACTIVE_VIP;
+                  item = YZShopType.NEW_LIGHT_KING_SHOP;
                   break;
                 case 7:
-                  item = YZShopType.YZ_SHOP_TYPE_YB_PAYEASY;
+                  item = YZShopType.SUPPORT_DRAGON_SHOP;
                   break;
                 case 8:
-                  item = YZShopType.YZ_SHOP_TYPE_SP_WINTER;
+                  item = YZShopType.PVE_PLUS_SHOP;
                   break;
                 case 9:
-                  item = YZShopType.YZ_SHOP_TYPE_SP_WINGOD;
+                  item = YZShopType.SUPPORT_DRAGON_2_SHOP;
                   break;
                 case 10:
-                  item = YZShopType.YZ_SHOP_TYPE_STAR_BOX;
+                  item = YZShopType.ONE_YUAN_SHOP;
                   break;
                 case 11:
-                  item = YZShopType.YZ_SHOP_TYPE_SCRETACTIVE;
+                  item = YZShopType.SAPPHIRE_SKIN_SHOP;
                   break;
                 case 12:
-                  item = YZShopType.YZ_SHOP_TYPE_BLOODMOON;
+                  item = YZShopType.DRAGON_SKILL_SHOP;
                   break;
                 case 13:
-                  item = YZShopType.YZ_SHOP_TYPE_TREASURE;
+                  item = YZShopType.DRAGON_SKIN_SKILL_SHOP;
                   break;
                 case 14:
-                  item = YZShopType.YZ_SHOP_TYPE_CARNIVAL;
+                  item = YZShopType.DRAGON_DISCOUNT_SHOP;
                   break;
                 default:
                   reader.ThrowEnumException(typeof (YZShopType), num);
@@ -422,13 +422,13 @@ namespace com.quareno.got.protocol
       // 0, FOREST is 1 and DRAGON is 2.
       switch(field)
       {
-        case ActivityOfTeamUp.BRAIN_POWER:
+        case ActivityOfTeamUp.TEAM_UP_NONE:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case ActivityOfTeamUp.FOREST:
+        case ActivityOfTeamUp.DIG_TREASURE:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case ActivityOfTeamUp.DRAGON:
+        case ActivityOfTeamUp.RAVEN_TREASURE:
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:
@@ -449,7 +449,7 @@ namespace com.quareno.got.protocol
     {
       int field;
       // The local starts at BRAIN_POWER and is reassigned on every field 1 the reader sees.
-      ActivityOfTeamUp activityOfTeamUp = ActivityOfTeamUp.BRAIN_POWER;
+      ActivityOfTeamUp activityOfTeamUp = ActivityOfTeamUp.TEAM_UP_NONE;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         switch(field)
@@ -467,13 +467,13 @@ namespace com.quareno.got.protocol
             switch(num1)
             {
               case 0:
-                activityOfTeamUp = ActivityOfTeamUp.BRAIN_POWER;
+                activityOfTeamUp = ActivityOfTeamUp.TEAM_UP_NONE;
                 break;
               case 1:
-                activityOfTeamUp = ActivityOfTeamUp.FOREST;
+                activityOfTeamUp = ActivityOfTeamUp.DIG_TREASURE;
                 break;
               case 2:
-                activityOfTeamUp = ActivityOfTeamUp.DRAGON;
+                activityOfTeamUp = ActivityOfTeamUp.RAVEN_TREASURE;
                 break;
               default:
                 reader.ThrowEnumException(typeof (ActivityOfTeamUp), num1);
@@ -522,13 +522,13 @@ namespace com.quareno.got.protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(field)
       {
-        case ActivityOfTeamUp.BRAIN_POWER:
+        case ActivityOfTeamUp.TEAM_UP_NONE:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case ActivityOfTeamUp.FOREST:
+        case ActivityOfTeamUp.DIG_TREASURE:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case ActivityOfTeamUp.DRAGON:
+        case ActivityOfTeamUp.RAVEN_TREASURE:
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:
@@ -544,7 +544,7 @@ namespace com.quareno.got.protocol
     private static BuyActivityTimesResponse Read(BuyActivityTimesResponse instance, ProtoReader reader)
     {
       int field;
-      ActivityOfTeamUp activityOfTeamUp = ActivityOfTeamUp.BRAIN_POWER;
+      ActivityOfTeamUp activityOfTeamUp = ActivityOfTeamUp.TEAM_UP_NONE;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         switch(field)
@@ -561,13 +561,13 @@ namespace com.quareno.got.protocol
             switch(num1)
             {
               case 0:
-                activityOfTeamUp = ActivityOfTeamUp.BRAIN_POWER;
+                activityOfTeamUp = ActivityOfTeamUp.TEAM_UP_NONE;
                 break;
               case 1:
-                activityOfTeamUp = ActivityOfTeamUp.FOREST;
+                activityOfTeamUp = ActivityOfTeamUp.DIG_TREASURE;
                 break;
               case 2:
-                activityOfTeamUp = ActivityOfTeamUp.DRAGON;
+                activityOfTeamUp = ActivityOfTeamUp.RAVEN_TREASURE;
                 break;
               default:
                 reader.ThrowEnumException(typeof (ActivityOfTeamUp), num1);

@@ -30,55 +30,55 @@ namespace protocol {
         // never assigns warType, and the object keeps whatever value it already had or was
         // constructed with. Every other member, including any added later, needs a case below or
         // it throws.
-        if(field2Copy != com.quareno.got.protocol.AllianceWarTypeEnum.Ally_Die) {
+        if(field2Copy != com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR) {
           pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
           switch(field2Copy) {
-            case com.quareno.got.protocol.AllianceWarTypeEnum.Ally_Die:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
               pb::ProtoWriter.WriteInt32((int) 0, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.AllianceStore_Attack:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
               pb::ProtoWriter.WriteInt32((int) 1, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.AllianceStore_Defense:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
               pb::ProtoWriter.WriteInt32((int) 2, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.AllianceStore_Save:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
               pb::ProtoWriter.WriteInt32((int) 3, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.AllianceStore_Get:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
               pb::ProtoWriter.WriteInt32((int) 4, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.CastleOccupy:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
               pb::ProtoWriter.WriteInt32((int) 5, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.AllianceCity_Build:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
               pb::ProtoWriter.WriteInt32((int) 6, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.AllianceCity_Upgrade:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
               pb::ProtoWriter.WriteInt32((int) 7, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.AllianceCity_Public:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
               pb::ProtoWriter.WriteInt32((int) 8, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.AllianceCity_Unlock:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
               pb::ProtoWriter.WriteInt32((int) 9, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.Allince_KingCity_Defense_Save:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
               pb::ProtoWriter.WriteInt32((int) 10, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.Allince_KingCity_Defense_Get:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
               pb::ProtoWriter.WriteInt32((int) 11, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.Alliance_KingCity_Defense_Attack:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
               pb::ProtoWriter.WriteInt32((int) 12, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.AllianceShrine_Occupy:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
               pb::ProtoWriter.WriteInt32((int) 13, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.KingCity_Defense_Revive:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
               pb::ProtoWriter.WriteInt32((int) 14, dest);
               break;
-            case com.quareno.got.protocol.AllianceWarTypeEnum.RejectJoinRequest_Pub:
+            case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
               pb::ProtoWriter.WriteInt32((int) 15, dest);
               break;
             default:
@@ -95,7 +95,7 @@ namespace protocol {
         int num;
         // This starting value only satisfies definite assignment, because every path through the
         // switch below either overwrites it or throws.
-        com.quareno.got.protocol.AllianceWarTypeEnum field2 = com.quareno.got.protocol.AllianceWarTypeEnum.Ally_Die;
+        com.quareno.got.protocol.AllianceWarTypeEnum field2 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
         // ReadFieldHeader returns 0 at the end of the message, which ends the loop. A field number
         // that appears twice is read twice, and the later value wins.
         while ((num = source.ReadFieldHeader()) > 0) {
@@ -118,22 +118,22 @@ namespace protocol {
               // new member needs a case here and in Write. Any number outside 0..15 throws instead
               // of being stored.
               switch (x) {
-                case 0: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.Ally_Die; break;
-                case 1: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.AllianceStore_Attack; break;
-                case 2: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.AllianceStore_Defense; break;
-                case 3: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.AllianceStore_Save; break;
-                case 4: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.AllianceStore_Get; break;
-                case 5: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.CastleOccupy; break;
-                case 6: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.AllianceCity_Build; break;
-                case 7: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.AllianceCity_Upgrade; break;
-                case 8: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.AllianceCity_Public; break;
-                case 9: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.AllianceCity_Unlock; break;
-                case 10: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.Allince_KingCity_Defense_Save; break;
-                case 11: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.Allince_KingCity_Defense_Get; break;
-                case 12: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.Alliance_KingCity_Defense_Attack; break;
-                case 13: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.AllianceShrine_Occupy; break;
-                case 14: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.KingCity_Defense_Revive; break;
-                case 15: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.RejectJoinRequest_Pub; break;
+                case 0: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                case 1: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+                case 2: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                case 3: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+                case 4: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+                case 5: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+                case 6: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+                case 7: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+                case 8: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+                case 9: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+                case 10: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                case 11: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                case 12: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                case 13: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+                case 14: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+                case 15: field2 = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                 default: source.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), x); break;
               }
               obj.warType = field2;
@@ -163,10 +163,10 @@ namespace protocol {
         // 0x10 and value 0x00.
         pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         switch(field2Copy) {
-          case com.quareno.got.protocol.TeamTypeEnum.Alliance:
+          case com.quareno.got.protocol.TeamTypeEnum.TREASURE:
             pb::ProtoWriter.WriteInt32((int) 0, dest);
             break;
-          case com.quareno.got.protocol.TeamTypeEnum.WorldMarch:
+          case com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
             pb::ProtoWriter.WriteInt32((int) 1, dest);
             break;
           default:
@@ -180,7 +180,7 @@ namespace protocol {
         int num;
         // This default exists only for definite assignment. If field 2 is absent, teamType on the
         // object is not touched.
-        com.quareno.got.protocol.TeamTypeEnum field2 = com.quareno.got.protocol.TeamTypeEnum.Alliance;
+        com.quareno.got.protocol.TeamTypeEnum field2 = com.quareno.got.protocol.TeamTypeEnum.TREASURE;
         while ((num = source.ReadFieldHeader()) > 0) {
           switch (num) {
             case 1: {
@@ -193,8 +193,8 @@ namespace protocol {
               if(obj == null) { global::com.quareno.got.protocol.RejectApplyRequest newObj = new global::com.quareno.got.protocol.RejectApplyRequest(); pb::ProtoReader.NoteObject(newObj, source); obj = newObj; }
               int x = source.ReadInt32();
               switch (x) {
-                case 0: field2 = com.quareno.got.protocol.TeamTypeEnum.Alliance; break;
-                case 1: field2 = com.quareno.got.protocol.TeamTypeEnum.WorldMarch; break;
+                case 0: field2 = com.quareno.got.protocol.TeamTypeEnum.TREASURE; break;
+                case 1: field2 = com.quareno.got.protocol.TeamTypeEnum.MARRIAGE; break;
                 default: source.ThrowEnumException(typeof(com.quareno.got.protocol.TeamTypeEnum), x); break;
               }
               obj.teamType = field2;
@@ -221,10 +221,10 @@ namespace protocol {
         // change together to stay compatible.
         pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         switch(field2Copy) {
-          case com.quareno.got.protocol.TeamTypeEnum.Alliance:
+          case com.quareno.got.protocol.TeamTypeEnum.TREASURE:
             pb::ProtoWriter.WriteInt32((int) 0, dest);
             break;
-          case com.quareno.got.protocol.TeamTypeEnum.WorldMarch:
+          case com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
             pb::ProtoWriter.WriteInt32((int) 1, dest);
             break;
           default:
@@ -236,7 +236,7 @@ namespace protocol {
 
     private static global::com.quareno.got.protocol.RejectApplyResponse Read(global::com.quareno.got.protocol.RejectApplyResponse obj, pb::ProtoReader source) {
         int num;
-        com.quareno.got.protocol.TeamTypeEnum field2 = com.quareno.got.protocol.TeamTypeEnum.Alliance;
+        com.quareno.got.protocol.TeamTypeEnum field2 = com.quareno.got.protocol.TeamTypeEnum.TREASURE;
         while ((num = source.ReadFieldHeader()) > 0) {
           switch (num) {
             case 1: {
@@ -249,8 +249,8 @@ namespace protocol {
               if(obj == null) { global::com.quareno.got.protocol.RejectApplyResponse newObj = new global::com.quareno.got.protocol.RejectApplyResponse(); pb::ProtoReader.NoteObject(newObj, source); obj = newObj; }
               int x = source.ReadInt32();
               switch (x) {
-                case 0: field2 = com.quareno.got.protocol.TeamTypeEnum.Alliance; break;
-                case 1: field2 = com.quareno.got.protocol.TeamTypeEnum.WorldMarch; break;
+                case 0: field2 = com.quareno.got.protocol.TeamTypeEnum.TREASURE; break;
+                case 1: field2 = com.quareno.got.protocol.TeamTypeEnum.MARRIAGE; break;
                 default: source.ThrowEnumException(typeof(com.quareno.got.protocol.TeamTypeEnum), x); break;
               }
               obj.teamType = field2;
@@ -381,19 +381,19 @@ namespace protocol {
     private static void Write(global::com.quareno.got.protocol.RejectType obj, pb::ProtoWriter dest) {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         switch(obj) {
-          case com.quareno.got.protocol.RejectType.NO_PROCESS:
+          case com.quareno.got.protocol.RejectType.REJECT_NO_MEAN:
             pb::ProtoWriter.WriteInt32((int) 0, dest);
             break;
-          case com.quareno.got.protocol.RejectType.REJECT_ALL:
+          case com.quareno.got.protocol.RejectType.REJECT_NULL:
             pb::ProtoWriter.WriteInt32((int) 1, dest);
             break;
-          case com.quareno.got.protocol.RejectType.REJECT_SPACE:
+          case com.quareno.got.protocol.RejectType.REJECT_BLACK:
             pb::ProtoWriter.WriteInt32((int) 2, dest);
             break;
-          case com.quareno.got.protocol.RejectType.RECOVER_ALL:
+          case com.quareno.got.protocol.RejectType.REJECT_NOT_FRIEND:
             pb::ProtoWriter.WriteInt32((int) 3, dest);
             break;
-          case com.quareno.got.protocol.RejectType.RECOVER_SPACE:
+          case com.quareno.got.protocol.RejectType.REJECT_GUARD_FULL:
             pb::ProtoWriter.WriteInt32((int) 4, dest);
             break;
           default:
@@ -407,11 +407,11 @@ namespace protocol {
       // header.
       int x = source.ReadInt32();
       switch (x) {
-        case 0: return com.quareno.got.protocol.RejectType.NO_PROCESS;
-        case 1: return com.quareno.got.protocol.RejectType.REJECT_ALL;
-        case 2: return com.quareno.got.protocol.RejectType.REJECT_SPACE;
-        case 3: return com.quareno.got.protocol.RejectType.RECOVER_ALL;
-        case 4: return com.quareno.got.protocol.RejectType.RECOVER_SPACE;
+        case 0: return com.quareno.got.protocol.RejectType.REJECT_NO_MEAN;
+        case 1: return com.quareno.got.protocol.RejectType.REJECT_NULL;
+        case 2: return com.quareno.got.protocol.RejectType.REJECT_BLACK;
+        case 3: return com.quareno.got.protocol.RejectType.REJECT_NOT_FRIEND;
+        case 4: return com.quareno.got.protocol.RejectType.REJECT_GUARD_FULL;
         // ThrowEnumException throws, so the return after it only satisfies the compiler.
         default: source.ThrowEnumException(typeof(com.quareno.got.protocol.RejectType), x); return default(com.quareno.got.protocol.RejectType);
       }
@@ -422,10 +422,10 @@ namespace protocol {
         switch(obj) {
           // No member maps to 0, so Relation never sends a zero. A 0 read back falls into the
           // throwing default in Read below.
-          case com.quareno.got.protocol.Relation.FRIENDOPERATIONS:
+          case com.quareno.got.protocol.Relation.FRIEND:
             pb::ProtoWriter.WriteInt32((int) 1, dest);
             break;
-          case com.quareno.got.protocol.Relation.BLACKOPERATIONS:
+          case com.quareno.got.protocol.Relation.ALLIANCE_MEMBER:
             pb::ProtoWriter.WriteInt32((int) 2, dest);
             break;
           default:
@@ -437,8 +437,8 @@ namespace protocol {
     private static global::com.quareno.got.protocol.Relation Read(global::com.quareno.got.protocol.Relation obj, pb::ProtoReader source) {
       int x = source.ReadInt32();
       switch (x) {
-        case 1: return com.quareno.got.protocol.Relation.FRIENDOPERATIONS;
-        case 2: return com.quareno.got.protocol.Relation.BLACKOPERATIONS;
+        case 1: return com.quareno.got.protocol.Relation.FRIEND;
+        case 2: return com.quareno.got.protocol.Relation.ALLIANCE_MEMBER;
         // As with RejectType, the return after the throw exists only for the compiler.
         default: source.ThrowEnumException(typeof(com.quareno.got.protocol.Relation), x); return default(com.quareno.got.protocol.Relation);
       }
@@ -607,10 +607,10 @@ namespace protocol {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         // Wire values start at 1 and no member maps to 0. Any unlisted value throws.
         switch(field1Copy) {
-          case com.quareno.got.protocol.RemoveHistorianNewMsgType.UPDATE_REPLY:
+          case com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_SUB_REPLY:
             pb::ProtoWriter.WriteInt32((int) 1, dest);
             break;
-          case com.quareno.got.protocol.RemoveHistorianNewMsgType.UPDATE_SUBREPLY:
+          case com.quareno.got.protocol.RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_TYPE_POST:
             pb::ProtoWriter.WriteInt32((int) 2, dest);
             break;
           default:

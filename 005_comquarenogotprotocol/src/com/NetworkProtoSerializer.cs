@@ -27,23 +27,23 @@ var tmp1 = new com.quareno.got.protocol.ChangeAllianceLabelRequest(); ProtoBuf.P
 int otherVal3 = source.ReadInt32();
 switch (otherVal3)
 {
-case (int)com.quareno.got.protocol.AllianceLabelType.AL_FISH:
-otherVal = com.quareno.got.protocol.AllianceLabelType.AL_FISH;
+case (int)com.quareno.got.protocol.AllianceLabelType.attack:
+otherVal = com.quareno.got.protocol.AllianceLabelType.attack;
 break;
-case (int)com.quareno.got.protocol.AllianceLabelType.AL_LETTER:
-otherVal = com.quareno.got.protocol.AllianceLabelType.AL_LETTER;
+case (int)com.quareno.got.protocol.AllianceLabelType.defense:
+otherVal = com.quareno.got.protocol.AllianceLabelType.defense;
 break;
-case (int)com.quareno.got.protocol.AllianceLabelType.AL_EXPANSION:
-otherVal = com.quareno.got.protocol.AllianceLabelType.AL_EXPANSION;
+case (int)com.quareno.got.protocol.AllianceLabelType.assist:
+otherVal = com.quareno.got.protocol.AllianceLabelType.assist;
 break;
-case (int)com.quareno.got.protocol.AllianceLabelType.AL_DEVOTION:
-otherVal = com.quareno.got.protocol.AllianceLabelType.AL_DEVOTION;
+case (int)com.quareno.got.protocol.AllianceLabelType.assemble:
+otherVal = com.quareno.got.protocol.AllianceLabelType.assemble;
 break;
-case (int)com.quareno.got.protocol.AllianceLabelType.AL_CAPITAL:
-otherVal = com.quareno.got.protocol.AllianceLabelType.AL_CAPITAL;
+case (int)com.quareno.got.protocol.AllianceLabelType.warnning:
+otherVal = com.quareno.got.protocol.AllianceLabelType.warnning;
 break;
-case (int)com.quareno.got.protocol.AllianceLabelType.AL_FRESHENED:
-otherVal = com.quareno.got.protocol.AllianceLabelType.AL_FRESHENED;
+case (int)com.quareno.got.protocol.AllianceLabelType.molest:
+otherVal = com.quareno.got.protocol.AllianceLabelType.molest;
 break;
 default:
 // An integer outside the six listed labels fails the whole read instead of producing an undeclared
@@ -81,53 +81,53 @@ var tmp3 = new com.quareno.got.protocol.ChangeAllianceLabelRequest(); ProtoBuf.P
 int otherVal6 = source.ReadInt32();
 switch (otherVal6)
 {
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_BEGIN:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_BEGIN;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SWORD:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SWORD;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_END:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_END;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_WIN:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_WIN;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_LOST:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_LOST;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_SUCCESS:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_SUCCESS;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_FAILED:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_FAILED;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_SUCCESS:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_SUCCESS;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_FAILED:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_FAILED;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIEGE_CASTLE:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIEGE_CASTLE;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PARTOF:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PARTOF;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WIN_CASTLE:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WIN_CASTLE;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 break;
 default:
 // worldType is just as strict: numbers outside the listed war types throw.
@@ -286,53 +286,53 @@ var otherVal = @instance.warType;
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 switch (otherVal)
 {
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_BEGIN:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_BEGIN, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SWORD:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SWORD, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_END:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_END, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_WIN:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_WIN, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_LOST:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_LOST, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_SUCCESS:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_SUCCESS, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_FAILED:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_FAILED, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_SUCCESS:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_SUCCESS, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_FAILED:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_FAILED, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIEGE_CASTLE:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIEGE_CASTLE, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PARTOF:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PARTOF, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WIN_CASTLE:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WIN_CASTLE, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
 break;
 default:
 // A value that matches none of the declared war types, such as an int cast to the enum, throws
@@ -364,53 +364,53 @@ var tmp14 = new com.quareno.got.protocol.ChangeAllianceWarPlayOffsWishRequest();
 var otherVal3 = source.ReadInt32();
 switch (otherVal3)
 {
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_BEGIN:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_BEGIN;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SWORD:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SWORD;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_END:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_END;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_WIN:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_WIN;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_LOST:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_LOST;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_SUCCESS:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_SUCCESS;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_FAILED:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_FAILED;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_SUCCESS:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_SUCCESS;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_FAILED:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_FAILED;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIEGE_CASTLE:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIEGE_CASTLE;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PARTOF:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PARTOF;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WIN_CASTLE:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WIN_CASTLE;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 break;
 default:
 source.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), otherVal3);
@@ -447,53 +447,53 @@ var otherVal = @instance.warType;
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 switch (otherVal)
 {
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_BEGIN:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_BEGIN, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SWORD:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SWORD, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_END:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_END, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_WIN:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_WIN, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_LOST:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_LOST, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_SUCCESS:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_SUCCESS, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_FAILED:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_FAILED, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_SUCCESS:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_SUCCESS, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_FAILED:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_FAILED, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIEGE_CASTLE:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIEGE_CASTLE, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PARTOF:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PARTOF, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, dest);
 break;
-case com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WIN_CASTLE:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WIN_CASTLE, dest);
+case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
 break;
 default:
 ProtoBuf.ProtoWriter.ThrowEnumException(dest, otherVal);
@@ -526,53 +526,53 @@ var tmp18 = new com.quareno.got.protocol.ChangeAllianceWarPlayOffsWishResponse()
 var otherVal3 = source.ReadInt32();
 switch (otherVal3)
 {
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NONE;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_BEGIN:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_BEGIN;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_INTERNAL;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SWORD:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SWORD;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_GUARD;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_CASTLE;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_END:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_END;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_WIN:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_WIN;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_LOST:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SINGLE_BATTLE_CHALLENGE_LOST;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_SUCCESS:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_SUCCESS;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_FAILED:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONATTACK_FAILED;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_SUCCESS:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_SUCCESS;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_FAILED:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_OFFSDEMONDEFEND_FAILED;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIEGE_CASTLE:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIEGE_CASTLE;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PARTOF:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_PARTOF;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 break;
-case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WIN_CASTLE:
-otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.AWT_WIN_CASTLE;
+case (int)com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+otherVal2 = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 break;
 default:
 source.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), otherVal3);
@@ -703,11 +703,11 @@ var otherVal = @instance.teamType;
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 switch (otherVal)
 {
-case com.quareno.got.protocol.TeamTypeEnum.TT_DEF:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.TT_DEF, dest);
+case com.quareno.got.protocol.TeamTypeEnum.TREASURE:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.TREASURE, dest);
 break;
-case com.quareno.got.protocol.TeamTypeEnum.TT_ATK:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.TT_ATK, dest);
+case com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.MARRIAGE, dest);
 break;
 default:
 // Only TT_DEF and TT_ATK serialize; any other value throws.
@@ -747,11 +747,11 @@ var tmp28 = new com.quareno.got.protocol.ChangeBattleDeployRequest(); ProtoBuf.P
 var otherVal4 = source.ReadInt32();
 switch (otherVal4)
 {
-case (int)com.quareno.got.protocol.TeamTypeEnum.TT_DEF:
-otherVal2 = com.quareno.got.protocol.TeamTypeEnum.TT_DEF;
+case (int)com.quareno.got.protocol.TeamTypeEnum.TREASURE:
+otherVal2 = com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 break;
-case (int)com.quareno.got.protocol.TeamTypeEnum.TT_ATK:
-otherVal2 = com.quareno.got.protocol.TeamTypeEnum.TT_ATK;
+case (int)com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+otherVal2 = com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 break;
 default:
 // Reading is equally strict: team type numbers other than TT_DEF and TT_ATK throw.
@@ -793,11 +793,11 @@ var otherVal = @instance.teamType;
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 switch (otherVal)
 {
-case com.quareno.got.protocol.TeamTypeEnum.TT_DEF:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.TT_DEF, dest);
+case com.quareno.got.protocol.TeamTypeEnum.TREASURE:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.TREASURE, dest);
 break;
-case com.quareno.got.protocol.TeamTypeEnum.TT_ATK:
-ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.TT_ATK, dest);
+case com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
+ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.MARRIAGE, dest);
 break;
 default:
 ProtoBuf.ProtoWriter.ThrowEnumException(dest, otherVal);
