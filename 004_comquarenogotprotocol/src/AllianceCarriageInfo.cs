@@ -8,6 +8,13 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"AllianceCarriageInfo")]
 	public class AllianceCarriageInfo : IExtensible
 	{
+		private readonly List<AllianceCarriageRoom> _room = new List<AllianceCarriageRoom>();
+		[ProtoBuf.ProtoMember(5, Name = @"room", DataFormat = ProtoBuf.DataFormat.Default)]
+		public List<AllianceCarriageRoom> room
+		{
+			get { return _room; }
+		}
+
 		private int _id;
 		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
 		[System.ComponentModel.DefaultValue(default(int))]
@@ -17,10 +24,10 @@ namespace com.quareno.got.protocol
 			set { _id = value; }
 		}
 
-		private int _status;
+		private AllianceCarriageStatus _status;
 		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"status", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-		[System.ComponentModel.DefaultValue(default(int))]
-		public int status
+		[System.ComponentModel.DefaultValue(default(AllianceCarriageStatus))]
+		public AllianceCarriageStatus status
 		{
 			get { return _status; }
 			set { _status = value; }

@@ -25,10 +25,9 @@ namespace com.quareno.got.protocol
 			set { _taskId = value; }
 		}
 
-		private int _claimedTaskIds;
-		[ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"claimedTaskIds", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-		[System.ComponentModel.DefaultValue(default(int))]
-		public int claimedTaskIds
+		private List<int> _claimedTaskIds;
+		[ProtoBuf.ProtoMember(3, Name = @"claimedTaskIds", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		public List<int> claimedTaskIds
 		{
 			get { return _claimedTaskIds; }
 			set { _claimedTaskIds = value; }

@@ -8,6 +8,13 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"GetOneYuanHistoryLogResponse")]
 	public class GetOneYuanHistoryLogResponse : IExtensible
 	{
+		private readonly List<OneYuanItemInfo> _items = new List<OneYuanItemInfo>();
+		[ProtoBuf.ProtoMember(4, Name = @"items", DataFormat = ProtoBuf.DataFormat.Default)]
+		public List<OneYuanItemInfo> items
+		{
+			get { return _items; }
+		}
+
 		private int _season;
 		[ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"season", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
 		public int season

@@ -8,6 +8,15 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"GloryArenaCampCastleAttackerInfoRequest")]
 	public class GloryArenaCampCastleAttackerInfoRequest : IExtensible
 	{
+		private int _buildingId;
+		[ProtoMember(1, IsRequired = false, Name = @"buildingId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(default(int))]
+		public int buildingId
+		{
+			get { return _buildingId; }
+			set { _buildingId = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{

@@ -8,10 +8,17 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"LostPlaceActivityMatchCampInfo")]
 	public class LostPlaceActivityMatchCampInfo : IExtensible
 	{
-		private int _camp;
+		private readonly List<LostPlaceActivityMatchCampAllianceInfo> _allianceInfo = new List<LostPlaceActivityMatchCampAllianceInfo>();
+		[ProtoBuf.ProtoMember(2, Name = @"allianceInfo", DataFormat = ProtoBuf.DataFormat.Default)]
+		public List<LostPlaceActivityMatchCampAllianceInfo> allianceInfo
+		{
+			get { return _allianceInfo; }
+		}
+
+		private LostPlaceWarCamp _camp;
 		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"camp", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-		[System.ComponentModel.DefaultValue(default(int))]
-		public int camp
+		[System.ComponentModel.DefaultValue(default(LostPlaceWarCamp))]
+		public LostPlaceWarCamp camp
 		{
 			get { return _camp; }
 			set { _camp = value; }

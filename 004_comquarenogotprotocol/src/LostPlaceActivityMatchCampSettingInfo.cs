@@ -8,10 +8,24 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"LostPlaceActivityMatchCampSettingInfo")]
 	public class LostPlaceActivityMatchCampSettingInfo : IExtensible
 	{
-		private int _level;
+		private readonly List<LostPlaceActivityMatchCampInfo> _campInfo = new List<LostPlaceActivityMatchCampInfo>();
+		[ProtoBuf.ProtoMember(5, Name = @"campInfo", DataFormat = ProtoBuf.DataFormat.Default)]
+		public List<LostPlaceActivityMatchCampInfo> campInfo
+		{
+			get { return _campInfo; }
+		}
+
+		private readonly List<LostPlaceActivityMatchCampAllianceInfo> _notSelectedAlliances = new List<LostPlaceActivityMatchCampAllianceInfo>();
+		[ProtoBuf.ProtoMember(6, Name = @"notSelectedAlliances", DataFormat = ProtoBuf.DataFormat.Default)]
+		public List<LostPlaceActivityMatchCampAllianceInfo> notSelectedAlliances
+		{
+			get { return _notSelectedAlliances; }
+		}
+
+		private LostPlaceMatchLevelEnum _level;
 		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"level", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-		[System.ComponentModel.DefaultValue(default(int))]
-		public int level
+		[System.ComponentModel.DefaultValue(default(LostPlaceMatchLevelEnum))]
+		public LostPlaceMatchLevelEnum level
 		{
 			get { return _level; }
 			set { _level = value; }

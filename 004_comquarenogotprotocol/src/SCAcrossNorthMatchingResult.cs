@@ -8,6 +8,20 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"SCAcrossNorthMatchingResult")]
 	public class SCAcrossNorthMatchingResult : IExtensible
 	{
+		private readonly List<AcrossNorthPlayerInfo> _playerList = new List<AcrossNorthPlayerInfo>();
+		[ProtoBuf.ProtoMember(4, Name = @"playerList", DataFormat = ProtoBuf.DataFormat.Default)]
+		public List<AcrossNorthPlayerInfo> playerList
+		{
+			get { return _playerList; }
+		}
+
+		private readonly List<AcrossNorthLevelMessage> _levels = new List<AcrossNorthLevelMessage>();
+		[ProtoBuf.ProtoMember(8, Name = @"levels", DataFormat = ProtoBuf.DataFormat.Default)]
+		public List<AcrossNorthLevelMessage> levels
+		{
+			get { return _levels; }
+		}
+
 		private int _result;
 		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"result", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
 		[System.ComponentModel.DefaultValue(default(int))]
@@ -44,10 +58,9 @@ namespace com.quareno.got.protocol
 			set { _planId = value; }
 		}
 
-		private int _randomLevels;
-		[ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"randomLevels", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-		[System.ComponentModel.DefaultValue(default(int))]
-		public int randomLevels
+		private List<int> _randomLevels;
+		[ProtoBuf.ProtoMember(6, Name = @"randomLevels", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+		public List<int> randomLevels
 		{
 			get { return _randomLevels; }
 			set { _randomLevels = value; }

@@ -18,7 +18,7 @@ namespace com.quareno.got.protocol
 
 		private CarnivalActivityRewardTimesType _type;
 		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"type", DataFormat = ProtoBuf.DataFormat.Default)]
-		[System.ComponentModel.DefaultValue(null)]
+		[System.ComponentModel.DefaultValue(default(CarnivalActivityRewardTimesType))]
 		public CarnivalActivityRewardTimesType type
 		{
 			get { return _type; }

@@ -46,7 +46,7 @@ namespace com.quareno.got.protocol
 
 		private OldPlayerActivityType _activityType;
 		[ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"activityType", DataFormat = ProtoBuf.DataFormat.Default)]
-		[System.ComponentModel.DefaultValue(null)]
+		[System.ComponentModel.DefaultValue(default(OldPlayerActivityType))]
 		public OldPlayerActivityType activityType
 		{
 			get { return _activityType; }

@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol
 	{
 		private RankType _rankType;
 		[ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"rankType", DataFormat = ProtoBuf.DataFormat.Default)]
-		[System.ComponentModel.DefaultValue(null)]
+		[System.ComponentModel.DefaultValue(default(RankType))]
 		public RankType rankType
 		{
 			get { return _rankType; }

@@ -25,9 +25,9 @@ namespace com.quareno.got.protocol
 			set { _challengeCount = value; }
 		}
 
-		private int _status;
+		private WildingAttackOpeningConditionsPlayerStatus _status;
 		[ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"status", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-		public int status
+		public WildingAttackOpeningConditionsPlayerStatus status
 		{
 			get { return _status; }
 			set { _status = value; }

@@ -121,7 +121,7 @@ namespace com.quareno.got.protocol {  public sealed partial class NetworkProtoSe
       // ThrowEnumException throws, so the return after it exists only because the compiler needs a
       // value.
       P_1.ThrowEnumException(typeof (global::com.quareno.got.protocol.CodeEnum), num);
-        return global::com.quareno.got.protocol.CodeEnum.RET_CODE_SUCCESS;
+        return global::com.quareno.got.protocol.CodeEnum.RET_CODE_NO_MONEY;
     }
      static void Write(global::com.quareno.got.protocol.CollectMailDetail P_0, ProtoWriter P_1)
      {

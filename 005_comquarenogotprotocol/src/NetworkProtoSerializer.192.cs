@@ -177,7 +177,7 @@ namespace com.quareno.got.protocol
 			// Any number other than 0 or 1 throws here, so the return below only satisfies the
 			// compiler.
 			P_1.ThrowEnumException(typeof(DisplayStatus), num);
-			return DisplayStatus.DisplayShowIm;
+			return DisplayStatus.DisplayClear;
 		}
 		private static void Write(DisplaySweepRewards P_0, ProtoBuf.ProtoWriter P_1)
 		{

@@ -691,7 +691,7 @@ namespace com.quareno.got.protocol
         case global::com.quareno.got.protocol.EqupSlot.WEAPON:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-        case global::com.quareno.got.protocol.EqupSlot.WEAPON:
+        case global::com.quareno.got.protocol.EqupSlot.HELMET:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
         case global::com.quareno.got.protocol.EqupSlot.ARMOR:
@@ -788,7 +788,7 @@ namespace com.quareno.got.protocol
                 slot = global::com.quareno.got.protocol.EqupSlot.WEAPON;
               break;
               case (int)2:
-                slot = global::com.quareno.got.protocol.EqupSlot.WEAPON;
+                slot = global::com.quareno.got.protocol.EqupSlot.HELMET;
               break;
               case (int)3:
                 slot = global::com.quareno.got.protocol.EqupSlot.ARMOR;

@@ -399,7 +399,7 @@ namespace com.quareno.got.protocol
 						}
 						else
 						{
-							eventAnnouncementEnum = EventAnnouncementEnum.KNIGHT_LEVEL_UP;
+							eventAnnouncementEnum = EventAnnouncementEnum.UNKNOWN;
 						}
 					}
 					else

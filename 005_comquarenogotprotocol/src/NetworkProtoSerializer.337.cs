@@ -33,16 +33,16 @@ namespace com.quareno.got.protocol
 			// value Write skips is not the value Read assumes, and a round trip returns a
 			// different type. For example, ActivityTypeOfStory is written as tag byte 0x20 (field
 			// 4, varint) followed by 0x02.
-			if(val2 != GotStoryActivityType.ActivityTypeOfTrained)
+			if(val2 != GotStoryActivityType.EXCHANGE_ACTIVITY_BOX)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				switch (val2)
 				{
-					case GotStoryActivityType.ActivityTypeOfTrained:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.ActivityTypeOfTrained, writer);
+					case GotStoryActivityType.EXCHANGE_ACTIVITY_BOX:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.EXCHANGE_ACTIVITY_BOX, writer);
 						break;
-					case GotStoryActivityType.ActivityTypeOfStory:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.ActivityTypeOfStory, writer);
+					case GotStoryActivityType.SCORE_ACTIVITY_BOX:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.SCORE_ACTIVITY_BOX, writer);
 						break;
 					default:
 						// A cast can put any other number into the enum. Such values throw here
@@ -102,8 +102,8 @@ namespace com.quareno.got.protocol
 						int val9 = reader.ReadInt32();
 						switch (val9)
 						{
-							case (int)GotStoryActivityType.ActivityTypeOfTrained: val2 = GotStoryActivityType.ActivityTypeOfTrained; break;
-							case (int)GotStoryActivityType.ActivityTypeOfStory: val2 = GotStoryActivityType.ActivityTypeOfStory; break;
+							case (int)GotStoryActivityType.EXCHANGE_ACTIVITY_BOX: val2 = GotStoryActivityType.EXCHANGE_ACTIVITY_BOX; break;
+							case (int)GotStoryActivityType.SCORE_ACTIVITY_BOX: val2 = GotStoryActivityType.SCORE_ACTIVITY_BOX; break;
 							// An unknown number on the wire throws instead of being kept as an
 							// unrecognised value. A peer that sends an enum member outside 1 and 2
 							// therefore makes this whole message fail to read.
@@ -133,11 +133,11 @@ namespace com.quareno.got.protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (val)
 			{
-				case GotStoryActivityType.ActivityTypeOfTrained:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.ActivityTypeOfTrained, writer);
+				case GotStoryActivityType.EXCHANGE_ACTIVITY_BOX:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.EXCHANGE_ACTIVITY_BOX, writer);
 					break;
-				case GotStoryActivityType.ActivityTypeOfStory:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.ActivityTypeOfStory, writer);
+				case GotStoryActivityType.SCORE_ACTIVITY_BOX:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.SCORE_ACTIVITY_BOX, writer);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
@@ -151,8 +151,8 @@ namespace com.quareno.got.protocol
 			int value = reader.ReadInt32();
 			switch (value)
 			{
-				case (int)GotStoryActivityType.ActivityTypeOfTrained: return GotStoryActivityType.ActivityTypeOfTrained;
-				case (int)GotStoryActivityType.ActivityTypeOfStory: return GotStoryActivityType.ActivityTypeOfStory;
+				case (int)GotStoryActivityType.EXCHANGE_ACTIVITY_BOX: return GotStoryActivityType.EXCHANGE_ACTIVITY_BOX;
+				case (int)GotStoryActivityType.SCORE_ACTIVITY_BOX: return GotStoryActivityType.SCORE_ACTIVITY_BOX;
 				default: reader.ThrowEnumException(typeof(GotStoryActivityType), value); return default(GotStoryActivityType);
 			}
 		}

@@ -302,7 +302,7 @@ namespace com.quareno.got.protocol
                 case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
                 case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
@@ -479,7 +479,7 @@ namespace com.quareno.got.protocol
                                 instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                                 case 2:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                                 case 3:
                                 instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
@@ -626,7 +626,7 @@ namespace com.quareno.got.protocol
                 case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-                case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
                 case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
@@ -832,7 +832,7 @@ namespace com.quareno.got.protocol
                                 instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                 break;
                                 case 2:
-                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
+                                instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                                 case 3:
                                 instance.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;

@@ -189,7 +189,7 @@ namespace com.quareno.got.protocol
                 typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
+                typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
                 typedValue2 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
@@ -931,7 +931,7 @@ namespace com.quareno.got.protocol
         case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(10, protoWriterP);
             break;
-        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(11, protoWriterP);
             break;
         case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:

@@ -12,7 +12,7 @@ namespace com.quareno.got.protocol
       // The exact type check rejects subclasses. A derived instance would otherwise be encoded as
       // this type and lose its extra members, so it throws instead.
       if ((object) instance.GetType() != typeof (OpenEmbassyResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenEmbassyResponse), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenEmbassyResponse), instance.GetType());
       // Field 1 is written only when wallInfo is non-null. On read, an absent field 1 leaves the
       // target's wallInfo as it was.
       WallDefenceInfo wallInfo = instance.wallInfo;
@@ -219,7 +219,7 @@ namespace com.quareno.got.protocol
     private static void Write(OpenFestRequest instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenFestRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenFestRequest), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenFestRequest), instance.GetType());
       // festId is always written, including 0, so the receiver always sees field 1. Fields such as
       // bossId below are instead skipped when 0.
       int festId = instance.festId;
@@ -256,7 +256,7 @@ namespace com.quareno.got.protocol
     private static void Write(OpenFestResponse instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenFestResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenFestResponse), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenFestResponse), instance.GetType());
       // status is always written, even when 0.
       int status = instance.status;
       ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -291,7 +291,7 @@ namespace com.quareno.got.protocol
     private static void Write(OpenReinforceRequest instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenReinforceRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenReinforceRequest), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenReinforceRequest), instance.GetType());
       // targetPlayerId is always written as a varint Int64. A small positive id is short, for
       // example 300 becomes 0xAC 0x02. Any negative id takes the full 10 bytes.
       long targetPlayerId = instance.targetPlayerId;
@@ -455,7 +455,7 @@ namespace com.quareno.got.protocol
     private static void Write(OpenReinforceResponse instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenReinforceResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenReinforceResponse), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenReinforceResponse), instance.GetType());
       // curNum and maxNum are always written, even when 0. Here warType is field 3, not 2, so
       // field numbers for the same concept differ between messages.
       int curNum = instance.curNum;
@@ -625,7 +625,7 @@ namespace com.quareno.got.protocol
     private static void Write(OpenRequest instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenRequest), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenRequest), instance.GetType());
       // pos is always written, so 0 is sent explicitly.
       int pos = instance.pos;
       ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -660,7 +660,7 @@ namespace com.quareno.got.protocol
     private static void Write(OpenResponse instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenResponse), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenResponse), instance.GetType());
       // When alchemyInfo is null, field 1 is omitted. The reader then leaves the target's
       // alchemyInfo unchanged rather than clearing it.
       AlchemyInfo alchemyInfo = instance.alchemyInfo;
@@ -708,7 +708,7 @@ namespace com.quareno.got.protocol
     private static void Write(OpenWinterfellBossRequest instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenWinterfellBossRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenWinterfellBossRequest), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenWinterfellBossRequest), instance.GetType());
       int bossId = instance.bossId;
       // A bossId of 0 is omitted, so after a round trip a 0 and an unset bossId look the same.
       if (bossId != 0)
@@ -748,7 +748,7 @@ namespace com.quareno.got.protocol
     private static void Write(OpenWinterfellBossResponse instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenWinterfellBossResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenWinterfellBossResponse), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenWinterfellBossResponse), instance.GetType());
       // Every field in this message is omitted when zero. A response with all fields zero encodes
       // as nothing but any extension data, possibly zero bytes.
       int bossId = instance.bossId;

@@ -472,7 +472,7 @@ namespace com.quareno.got.protocol
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
 
-                case PeerageType.PEERAGE_PRINCE:
+                case PeerageType.PEERAGE_ELITE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
 
@@ -561,7 +561,7 @@ namespace com.quareno.got.protocol
                                 break;
 
                             case 1:
-                                type = PeerageType.PEERAGE_PRINCE;
+                                type = PeerageType.PEERAGE_ELITE;
                                 break;
 
                             case 2:

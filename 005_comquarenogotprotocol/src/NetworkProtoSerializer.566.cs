@@ -55,27 +55,27 @@ namespace com.quareno.got.protocol
             RuinGuardWarSpecialParamType f_spType = message.spType;
             // RGWProcessPeace, which maps to wire value 1, is treated as the default and omitted.
             // Every other phase is written as its fixed number from 2 to 9.
-            if (f_spType != RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_1)
+            if (f_spType != RuinGuardWarSpecialParamType.CORPS_RANK)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 RuinGuardWarSpecialParamType typeSwitchVariable1 = f_spType;
-                if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_1)
+                if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.CORPS_RANK)
                     ProtoWriter.WriteInt32(1, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_2)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.PLAYER_RANK)
                     ProtoWriter.WriteInt32(2, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_3)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.CORPS_AUCTIONED_ITEM)
                     ProtoWriter.WriteInt32(3, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_4)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.CORPS_TASK)
                     ProtoWriter.WriteInt32(4, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_5)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.ENEMY_CORPS_RANK)
                     ProtoWriter.WriteInt32(5, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_6)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.ENEMY_CORPS_AUCTIONED_ITEM)
                     ProtoWriter.WriteInt32(6, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_7)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.PERSONAL_AUCTIONED_ITEM)
                     ProtoWriter.WriteInt32(7, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_8)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RUINS_STATE)
                     ProtoWriter.WriteInt32(8, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_9)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.DRAW_OPEN)
                     ProtoWriter.WriteInt32(9, writer);
                 else
                     ProtoWriter.ThrowEnumException(writer, typeSwitchVariable1);
@@ -240,31 +240,31 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 1:
-                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_1;
+                            f_spType = RuinGuardWarSpecialParamType.CORPS_RANK;
                             break;
                         case 2:
-                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_2;
+                            f_spType = RuinGuardWarSpecialParamType.PLAYER_RANK;
                             break;
                         case 3:
-                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_3;
+                            f_spType = RuinGuardWarSpecialParamType.CORPS_AUCTIONED_ITEM;
                             break;
                         case 4:
-                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_4;
+                            f_spType = RuinGuardWarSpecialParamType.CORPS_TASK;
                             break;
                         case 5:
-                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_5;
+                            f_spType = RuinGuardWarSpecialParamType.ENEMY_CORPS_RANK;
                             break;
                         case 6:
-                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_6;
+                            f_spType = RuinGuardWarSpecialParamType.ENEMY_CORPS_AUCTIONED_ITEM;
                             break;
                         case 7:
-                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_7;
+                            f_spType = RuinGuardWarSpecialParamType.PERSONAL_AUCTIONED_ITEM;
                             break;
                         case 8:
-                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_8;
+                            f_spType = RuinGuardWarSpecialParamType.RUINS_STATE;
                             break;
                         case 9:
-                            f_spType = RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_9;
+                            f_spType = RuinGuardWarSpecialParamType.DRAW_OPEN;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (RuinGuardWarSpecialParamType), value);

@@ -70,7 +70,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void Write(AllianceWarReportShareRequest obj, ProtoBuf.ProtoWriter writer) {
       if ((object)obj.GetType() != (object)typeof(AllianceWarReportShareRequest)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceWarReportShareRequest), (object)obj.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceWarReportShareRequest), obj.GetType());
       }
       // reportId is optional on the wire, so null writes nothing and a reader keeps whatever
       // reportId it already had. When present, field 1 with wire type String starts with tag byte
@@ -510,7 +510,7 @@ namespace com.quareno.got.protocol {
       // Only the exact type is accepted. A subclass's extra members would have nowhere to go in
       // this layout.
       if ((object)obj.GetType() != (object)typeof(AllianceWarReportShareResponse)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceWarReportShareResponse), (object)obj.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceWarReportShareResponse), obj.GetType());
       }
       AllianceWarTypeEnum _warType = obj.warType;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -764,7 +764,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void Write(AllianceWarReturnReinforceRequest obj, ProtoBuf.ProtoWriter writer) {
       if ((object)obj.GetType() != (object)typeof(AllianceWarReturnReinforceRequest)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceWarReturnReinforceRequest), (object)obj.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceWarReturnReinforceRequest), obj.GetType());
       }
       // playerId is a plain Int64 varint without zigzag encoding. For example, 300 encodes as 0x08
       // 0xAC 0x02, while any negative id takes the full 10 varint bytes.
@@ -982,7 +982,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void Write(AllianceWarReturnReinforceResponse obj, ProtoBuf.ProtoWriter writer) {
       if ((object)obj.GetType() != (object)typeof(AllianceWarReturnReinforceResponse)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceWarReturnReinforceResponse), (object)obj.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceWarReturnReinforceResponse), obj.GetType());
       }
       // Always written, including 0. A negative playerId costs 10 varint bytes, as in the request.
       long _playerId = obj.playerId;

@@ -48,10 +48,10 @@ namespace com.quareno.got.protocol
         		case com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
         		case com.quareno.got.protocol.ChatChannel.CHAT_GROUP: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
         		case com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
         		case com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
         		case com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-        		case com.quareno.got.protocol.ChatChannel.CHAT_GROUP: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+        		case com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
         		case com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
         		case com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
         		case com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
@@ -119,10 +119,10 @@ namespace com.quareno.got.protocol
         					case (int)3: val2 = com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE; break;
         					case (int)4: val2 = com.quareno.got.protocol.ChatChannel.CHAT_GROUP; break;
         					case (int)5: val2 = com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP; break;
-        					case (int)6: val2 = com.quareno.got.protocol.ChatChannel.CHAT_WORLD; break;
+        					case (int)6: val2 = com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER; break;
         					case (int)7: val2 = com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR; break;
         					case (int)8: val2 = com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE; break;
-        					case (int)9: val2 = com.quareno.got.protocol.ChatChannel.CHAT_GROUP; break;
+        					case (int)9: val2 = com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR; break;
         					case (int)10: val2 = com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR; break;
         					case (int)11: val2 = com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR; break;
         					case (int)12: val2 = com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR; break;

@@ -622,7 +622,7 @@ namespace com.quareno.got.protocol
                     return P_0;
             }
             P_1.ThrowEnumException(typeof(SuperGiftType), num);
-            return SuperGiftType.NOT_BUY;
+            return SuperGiftType.BUY_NOT_GET;
         }
 
         /// <summary>

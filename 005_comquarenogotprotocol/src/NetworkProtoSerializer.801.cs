@@ -29894,6 +29894,12 @@ namespace com.quareno.got.protocol
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(GloryArenaCampCastleAttackerInfoRequest), instance.GetType());
 			}
+			int v1 = instance.buildingId;
+			if (v1 != 0)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(v1, writer);
+			}
 			ProtoWriter.AppendExtensionData(instance, writer);
 		}
 		private static GloryWarPlayerBaseData Read(GloryWarPlayerBaseData instance, ProtoReader reader)
@@ -80790,6 +80796,536 @@ namespace com.quareno.got.protocol
 			default:
 				ProtoWriter.ThrowEnumException(writer, v2);
 				break;
+			}
+			ProtoWriter.AppendExtensionData(instance, writer);
+		}
+		private static AllianceCarriageDepartureMail Read(AllianceCarriageDepartureMail instance, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				switch (num)
+				{
+				case 1:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageDepartureMail();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					instance.leader = Read(instance.leader, reader);
+					ProtoReader.EndSubItem(token, reader);
+					break;
+				}
+				case 2:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageDepartureMail();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					List<CaravanPlayerInfo> list = instance.passengers;
+					if (list == null)
+					{
+						list = new List<CaravanPlayerInfo>();
+					}
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read((CaravanPlayerInfo)null, reader));
+					ProtoReader.EndSubItem(token, reader);
+					break;
+				}
+				case 3:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageDepartureMail();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					instance.leaderRewards = Read(instance.leaderRewards, reader);
+					ProtoReader.EndSubItem(token, reader);
+					break;
+				}
+				case 4:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageDepartureMail();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					List<DisplayAssetPackage> list = instance.passengerRewards;
+					if (list == null)
+					{
+						list = new List<DisplayAssetPackage>();
+					}
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read((DisplayAssetPackage)null, reader));
+					ProtoReader.EndSubItem(token, reader);
+					break;
+				}
+				case 5:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageDepartureMail();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					instance.carriageId = reader.ReadInt32();
+					break;
+				}
+				case 6:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageDepartureMail();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					instance.allianceCode = reader.ReadString();
+					break;
+				}
+				default:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageDepartureMail();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					reader.AppendExtensionData(instance);
+					break;
+				}
+				}
+			}
+			if (instance == null)
+			{
+				instance = new AllianceCarriageDepartureMail();
+				ProtoReader.NoteObject(instance, reader);
+			}
+			return instance;
+		}
+		private static void Write(AllianceCarriageDesignatedLeaderCancelRequest instance, ProtoWriter writer)
+		{
+			if (instance.GetType() != typeof(AllianceCarriageDesignatedLeaderCancelRequest))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCarriageDesignatedLeaderCancelRequest), instance.GetType());
+			}
+			ProtoWriter.AppendExtensionData(instance, writer);
+		}
+		private static AllianceCarriageDesignatedLeaderCancelRequest Read(AllianceCarriageDesignatedLeaderCancelRequest instance, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				switch (num)
+				{
+				default:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageDesignatedLeaderCancelRequest();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					reader.AppendExtensionData(instance);
+					break;
+				}
+				}
+			}
+			if (instance == null)
+			{
+				instance = new AllianceCarriageDesignatedLeaderCancelRequest();
+				ProtoReader.NoteObject(instance, reader);
+			}
+			return instance;
+		}
+		private static void Write(AllianceCarriageDesignatedLeaderCancelResponse instance, ProtoWriter writer)
+		{
+			if (instance.GetType() != typeof(AllianceCarriageDesignatedLeaderCancelResponse))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCarriageDesignatedLeaderCancelResponse), instance.GetType());
+			}
+			ProtoWriter.AppendExtensionData(instance, writer);
+		}
+		private static AllianceCarriageDesignatedLeaderCancelResponse Read(AllianceCarriageDesignatedLeaderCancelResponse instance, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				switch (num)
+				{
+				default:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageDesignatedLeaderCancelResponse();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					reader.AppendExtensionData(instance);
+					break;
+				}
+				}
+			}
+			if (instance == null)
+			{
+				instance = new AllianceCarriageDesignatedLeaderCancelResponse();
+				ProtoReader.NoteObject(instance, reader);
+			}
+			return instance;
+		}
+		private static void Write(AllianceCarriageDesignatedLeaderRequest instance, ProtoWriter writer)
+		{
+			if (instance.GetType() != typeof(AllianceCarriageDesignatedLeaderRequest))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCarriageDesignatedLeaderRequest), instance.GetType());
+			}
+			int v1 = instance.id;
+			if (v1 != 0)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(v1, writer);
+			}
+			long v2 = instance.playerId;
+			if (v2 != 0L)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+				ProtoWriter.WriteInt64(v2, writer);
+			}
+			ProtoWriter.AppendExtensionData(instance, writer);
+		}
+		private static AllianceCarriageDesignatedLeaderRequest Read(AllianceCarriageDesignatedLeaderRequest instance, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				switch (num)
+				{
+				case 1:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageDesignatedLeaderRequest();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					instance.id = reader.ReadInt32();
+					break;
+				}
+				case 2:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageDesignatedLeaderRequest();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					instance.playerId = reader.ReadInt64();
+					break;
+				}
+				default:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageDesignatedLeaderRequest();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					reader.AppendExtensionData(instance);
+					break;
+				}
+				}
+			}
+			if (instance == null)
+			{
+				instance = new AllianceCarriageDesignatedLeaderRequest();
+				ProtoReader.NoteObject(instance, reader);
+			}
+			return instance;
+		}
+		private static void Write(AllianceCarriageDesignatedLeaderResponse instance, ProtoWriter writer)
+		{
+			if (instance.GetType() != typeof(AllianceCarriageDesignatedLeaderResponse))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCarriageDesignatedLeaderResponse), instance.GetType());
+			}
+			ProtoWriter.AppendExtensionData(instance, writer);
+		}
+		private static AllianceCarriageDesignatedLeaderResponse Read(AllianceCarriageDesignatedLeaderResponse instance, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				switch (num)
+				{
+				default:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageDesignatedLeaderResponse();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					reader.AppendExtensionData(instance);
+					break;
+				}
+				}
+			}
+			if (instance == null)
+			{
+				instance = new AllianceCarriageDesignatedLeaderResponse();
+				ProtoReader.NoteObject(instance, reader);
+			}
+			return instance;
+		}
+		private static void Write(AllianceCarriageEnemy instance, ProtoWriter writer)
+		{
+			if (instance.GetType() != typeof(AllianceCarriageEnemy))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCarriageEnemy), instance.GetType());
+			}
+			ProtoWriter.AppendExtensionData(instance, writer);
+		}
+		private static AllianceCarriageEnemy Read(AllianceCarriageEnemy instance, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				switch (num)
+				{
+				default:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageEnemy();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					reader.AppendExtensionData(instance);
+					break;
+				}
+				}
+			}
+			if (instance == null)
+			{
+				instance = new AllianceCarriageEnemy();
+				ProtoReader.NoteObject(instance, reader);
+			}
+			return instance;
+		}
+		private static void Write(AllianceCarriageFormationInfo instance, ProtoWriter writer)
+		{
+			if (instance.GetType() != typeof(AllianceCarriageFormationInfo))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCarriageFormationInfo), instance.GetType());
+			}
+			ProtoWriter.AppendExtensionData(instance, writer);
+		}
+		private static AllianceCarriageFormationInfo Read(AllianceCarriageFormationInfo instance, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				switch (num)
+				{
+				default:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageFormationInfo();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					reader.AppendExtensionData(instance);
+					break;
+				}
+				}
+			}
+			if (instance == null)
+			{
+				instance = new AllianceCarriageFormationInfo();
+				ProtoReader.NoteObject(instance, reader);
+			}
+			return instance;
+		}
+		private static void Write(AllianceCarriageInfo instance, ProtoWriter writer)
+		{
+			if (instance.GetType() != typeof(AllianceCarriageInfo))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCarriageInfo), instance.GetType());
+			}
+			int v1 = instance.id;
+			if (v1 != 0)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(v1, writer);
+			}
+			AllianceCarriageStatus v2 = instance.status;
+			if (v2 != AllianceCarriageStatus.ACS_IDLE)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+				switch (v2)
+				{
+				case AllianceCarriageStatus.ACS_IDLE:
+					ProtoWriter.WriteInt32(0, writer);
+					break;
+				case AllianceCarriageStatus.ACS_PREPARE:
+					ProtoWriter.WriteInt32(1, writer);
+					break;
+				case AllianceCarriageStatus.ACS_MARCH:
+					ProtoWriter.WriteInt32(2, writer);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(writer, v2);
+					break;
+				}
+			}
+			List<AllianceCarriageRoom> v3 = instance.room;
+			if (v3 != null)
+			{
+				foreach (AllianceCarriageRoom item in v3)
+				{
+					ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			long v4 = instance.endTime;
+			if (v4 != 0L)
+			{
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+				ProtoWriter.WriteInt64(v4, writer);
+			}
+			ProtoWriter.AppendExtensionData(instance, writer);
+		}
+		private static AllianceCarriageInfo Read(AllianceCarriageInfo instance, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				switch (num)
+				{
+				case 1:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageInfo();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					instance.id = reader.ReadInt32();
+					break;
+				}
+				case 2:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageInfo();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					instance.status = Read(instance.status, reader);
+					break;
+				}
+				case 5:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageInfo();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					List<AllianceCarriageRoom> list = instance.room;
+					if (list == null)
+					{
+						list = new List<AllianceCarriageRoom>();
+					}
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					list.Add(Read((AllianceCarriageRoom)null, reader));
+					ProtoReader.EndSubItem(token, reader);
+					break;
+				}
+				case 6:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageInfo();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					instance.endTime = reader.ReadInt64();
+					break;
+				}
+				default:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageInfo();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					reader.AppendExtensionData(instance);
+					break;
+				}
+				}
+			}
+			if (instance == null)
+			{
+				instance = new AllianceCarriageInfo();
+				ProtoReader.NoteObject(instance, reader);
+			}
+			return instance;
+		}
+		private static void Write(AllianceCarriageLeaderFormation instance, ProtoWriter writer)
+		{
+			if (instance.GetType() != typeof(AllianceCarriageLeaderFormation))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCarriageLeaderFormation), instance.GetType());
+			}
+			int v1 = instance.pos;
+			if (v1 != 0)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(v1, writer);
+			}
+			ProtoWriter.AppendExtensionData(instance, writer);
+		}
+		private static AllianceCarriageLeaderFormation Read(AllianceCarriageLeaderFormation instance, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				switch (num)
+				{
+				case 1:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageLeaderFormation();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					instance.pos = reader.ReadInt32();
+					break;
+				}
+				default:
+				{
+					if (instance == null)
+					{
+						instance = new AllianceCarriageLeaderFormation();
+						ProtoReader.NoteObject(instance, reader);
+					}
+					reader.AppendExtensionData(instance);
+					break;
+				}
+				}
+			}
+			if (instance == null)
+			{
+				instance = new AllianceCarriageLeaderFormation();
+				ProtoReader.NoteObject(instance, reader);
+			}
+			return instance;
+		}
+		private static void Write(AllianceCarriageLeaderFormationRequest instance, ProtoWriter writer)
+		{
+			if (instance.GetType() != typeof(AllianceCarriageLeaderFormationRequest))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCarriageLeaderFormationRequest), instance.GetType());
+			}
+			AllianceCarriageFormationInfo v1 = instance.formations;
+			if (v1 != null)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(v1, writer);
+				Write(v1, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 			ProtoWriter.AppendExtensionData(instance, writer);
 		}

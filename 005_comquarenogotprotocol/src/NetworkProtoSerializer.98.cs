@@ -37,7 +37,7 @@ namespace com.quareno.got.protocol {
 			// Only the exact type is accepted. A subclass throws here rather than being written
 			// with just the base fields.
 			if((object)instance.GetType() != typeof(com.quareno.got.protocol.AutoHuntCreatureSwitchResponse)){
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AutoHuntCreatureSwitchResponse), (object)instance.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AutoHuntCreatureSwitchResponse), instance.GetType());
 			}
 			com.quareno.got.protocol.AutoHuntCreatureSetting value__ = instance.setting;
 			if(value__ != null){
@@ -223,7 +223,7 @@ namespace com.quareno.got.protocol {
 		/// </summary>
 		private static  void Write(com.quareno.got.protocol.AwakeData instance, global::ProtoBuf.ProtoWriter writer){
 			if((object)instance.GetType() != typeof(com.quareno.got.protocol.AwakeData)){
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwakeData), (object)instance.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwakeData), instance.GetType());
 			}
 			global::System.Collections.Generic.List<int> value__ = instance.@params;
 			if(value__ != null){
@@ -319,7 +319,7 @@ namespace com.quareno.got.protocol {
 
 		private static  void Write(com.quareno.got.protocol.AwardLoginRewardRequest instance, global::ProtoBuf.ProtoWriter writer){
 			if((object)instance.GetType() != typeof(com.quareno.got.protocol.AwardLoginRewardRequest)){
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardLoginRewardRequest), (object)instance.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardLoginRewardRequest), instance.GetType());
 			}
 			int value__ = instance.activityId;
 			// activityId is written only when non-zero. A negative value takes a 10-byte varint,
@@ -390,7 +390,7 @@ namespace com.quareno.got.protocol {
 
 		private static  void Write(com.quareno.got.protocol.AwardLoginRewardResponse instance, global::ProtoBuf.ProtoWriter writer){
 			if((object)instance.GetType() != typeof(com.quareno.got.protocol.AwardLoginRewardResponse)){
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardLoginRewardResponse), (object)instance.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardLoginRewardResponse), instance.GetType());
 			}
 			int value__ = instance.activityId;
 			if(value__ != 0){
@@ -458,7 +458,7 @@ namespace com.quareno.got.protocol {
 
 		private static  void Write(com.quareno.got.protocol.AwardRequest instance, global::ProtoBuf.ProtoWriter writer){
 			if((object)instance.GetType() != typeof(com.quareno.got.protocol.AwardRequest)){
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardRequest), (object)instance.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardRequest), instance.GetType());
 			}
 			int value__ = instance.pos;
 			// pos is always written, so pos 0 still produces 08 00.
@@ -492,7 +492,7 @@ namespace com.quareno.got.protocol {
 
 		private static  void Write(com.quareno.got.protocol.AwardResponse instance, global::ProtoBuf.ProtoWriter writer){
 			if((object)instance.GetType() != typeof(com.quareno.got.protocol.AwardResponse)){
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardResponse), (object)instance.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardResponse), instance.GetType());
 			}
 			// A null alchemyInfo writes no field. Otherwise the sub-message is length-prefixed
 			// through StartSubItem and EndSubItem.
@@ -539,7 +539,7 @@ namespace com.quareno.got.protocol {
 
 		private static  void Write(com.quareno.got.protocol.AwardStageSeekRequest instance, global::ProtoBuf.ProtoWriter writer){
 			if((object)instance.GetType() != typeof(com.quareno.got.protocol.AwardStageSeekRequest)){
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardStageSeekRequest), (object)instance.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardStageSeekRequest), instance.GetType());
 			}
 			int value__ = instance.awardType;
 			// awardType is always written, even when 0, while stageId is written only when
@@ -585,7 +585,7 @@ namespace com.quareno.got.protocol {
 
 		private static  void Write(com.quareno.got.protocol.AwardStageSeekResponse instance, global::ProtoBuf.ProtoWriter writer){
 			if((object)instance.GetType() != typeof(com.quareno.got.protocol.AwardStageSeekResponse)){
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardStageSeekResponse), (object)instance.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardStageSeekResponse), instance.GetType());
 			}
 			int value__ = instance.awardType;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -629,7 +629,7 @@ namespace com.quareno.got.protocol {
 
 		private static  void Write(com.quareno.got.protocol.AwardTaskActivityRequest instance, global::ProtoBuf.ProtoWriter writer){
 			if((object)instance.GetType() != typeof(com.quareno.got.protocol.AwardTaskActivityRequest)){
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardTaskActivityRequest), (object)instance.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AwardTaskActivityRequest), instance.GetType());
 			}
 			int value__ = instance.activityId;
 			// Both ids are always written, even when 0. For example, activityId 0 and taskId 5

@@ -904,13 +904,13 @@ namespace com.quareno.got.protocol {
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
                     break;
-                case global::com.quareno.got.protocol.LimitTimeActivityRank.RANK_PLAYER:
+                case global::com.quareno.got.protocol.LimitTimeActivityRank.RANK_COUNTRY:
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
-                case global::com.quareno.got.protocol.LimitTimeActivityRank.RANK_ALLIANCE:
+                case global::com.quareno.got.protocol.LimitTimeActivityRank.RANK_VIP:
                     ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                     break;
-                case global::com.quareno.got.protocol.LimitTimeActivityRank.RANK_CARNIVAL_ACTIVITY:
+                case global::com.quareno.got.protocol.LimitTimeActivityRank.RANK_GEM:
                     ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
                     break;
             }

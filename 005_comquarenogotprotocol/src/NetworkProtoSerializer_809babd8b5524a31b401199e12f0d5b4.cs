@@ -9,7 +9,7 @@ namespace com.quareno.got.protocol {
       // Only the exact type may be written. A derived instance could carry members this method
       // never emits, so it is rejected here rather than silently truncated.
       if ((object)instance.GetType() != typeof (AncientRuinsPlayerBrief))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsPlayerBrief), (object)instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsPlayerBrief), instance.GetType());
       long num1 = instance.playerId;
       // Zero is skipped, so the reader never sees this field and keeps whatever playerId it
       // already had. Merging into an existing object therefore cannot reset a value to zero.
@@ -155,7 +155,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void Write(AncientRuinsTreasureBrief instance, ProtoBuf.ProtoWriter writer) {
       if ((object)instance.GetType() != typeof (AncientRuinsTreasureBrief))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsTreasureBrief), (object)instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsTreasureBrief), instance.GetType());
       int num1 = instance.treasureId;
       if (num1 != 0) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -290,7 +290,7 @@ namespace com.quareno.got.protocol {
 
     private static void Write(AncientRuinsTreasureParticipant instance, ProtoBuf.ProtoWriter writer) {
       if ((object)instance.GetType() != typeof (AncientRuinsTreasureParticipant))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsTreasureParticipant), (object)instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsTreasureParticipant), instance.GetType());
       AncientRuinsPlayerBrief player = instance.player;
       if (player != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -378,7 +378,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void Write(AncientRuinsViewBitmap instance, ProtoBuf.ProtoWriter writer) {
       if ((object)instance.GetType() != typeof (AncientRuinsViewBitmap))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsViewBitmap), (object)instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsViewBitmap), instance.GetType());
       uint num1 = instance.openedWordMask;
       // As a varint, a uint32 takes 1 to 5 bytes. For example, 0x7F takes 1 byte and 0xFFFFFFFF
       // takes 5.
@@ -468,7 +468,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void Write(AncientRuinsViewSnapshot instance, ProtoBuf.ProtoWriter writer) {
       if ((object)instance.GetType() != typeof (AncientRuinsViewSnapshot))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsViewSnapshot), (object)instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsViewSnapshot), instance.GetType());
       int num1 = instance.seasonId;
       if (num1 != 0) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -706,7 +706,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void Write(AnniversaryBlessingInfo instance, ProtoBuf.ProtoWriter writer) {
       if ((object)instance.GetType() != typeof (AnniversaryBlessingInfo))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AnniversaryBlessingInfo), (object)instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AnniversaryBlessingInfo), instance.GetType());
       System.Collections.Generic.List<AnniversaryBlessingMiracleInfo> miracle = instance.miracle;
       if (miracle != null) {
         // A null miracle list writes nothing, the same as an empty list. Each element gets its own
