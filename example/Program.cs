@@ -23,6 +23,7 @@ static class Program
     {
         // Scene files are read with protobuf-net's own model, as Serializer does.
         ["scene"] = new Part { Assembly = typeof(com.quareno.got.scene.scene_settings).Assembly, Namespace = "com.quareno.got.scene", Model = () => RuntimeTypeModel.Default },
+        ["protocol"] = new Part { Assembly = typeof(com.quareno.got.protocol.NetworkProtoSerializer).Assembly, Namespace = "com.quareno.got.protocol", Model = () => new com.quareno.got.protocol.NetworkProtoSerializer() },
     };
 
     static int Main(string[] args)
