@@ -169,7 +169,7 @@ namespace com.quareno.got.protocol
         /// Tag 9 is not used by this class. If the peer sends a tag 9, protobuf-net keeps it in
         /// extensionObject instead of dropping it, so it still goes out again on re-serialization.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"lordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"lordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int lordId
         {
@@ -177,7 +177,7 @@ namespace com.quareno.got.protocol
             set { _lordId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int iconBox
         {
@@ -185,7 +185,7 @@ namespace com.quareno.got.protocol
             set { _iconBox = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"allianceIcon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"allianceIcon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int allianceIcon
         {
@@ -193,7 +193,7 @@ namespace com.quareno.got.protocol
             set { _allianceIcon = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"allianceName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"allianceName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string allianceName
         {
@@ -503,7 +503,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private readonly List<OverlordWarMatchingBaseInfo> _info = new List<OverlordWarMatchingBaseInfo>();
         private global::ProtoBuf.IExtension extensionObject;
-        [global::ProtoBuf.ProtoMember(1, Name = @"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, Name = @"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<OverlordWarMatchingBaseInfo> info
         {
             get { return _info; }
@@ -665,7 +665,7 @@ namespace com.quareno.got.protocol
             get { return _smallRank; }
             set { _smallRank = value; }
         }
-        [global::ProtoBuf.ProtoMember(3, Name = @"ranks", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(4, Name = @"ranks", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<RankData> ranks
         {
             get { return _ranks; }

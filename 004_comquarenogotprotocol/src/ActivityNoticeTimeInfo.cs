@@ -34,7 +34,8 @@ namespace com.quareno.got.protocol
 			set { _endTime = value; }
 		}
 
-		private ActivityTypeEnum _activityType;
+		private ActivityTypeEnum _activityType = ActivityTypeEnum.ACTIVITY_TYPE_NIGHT_KING;
+		[global::System.ComponentModel.DefaultValue(ActivityTypeEnum.ACTIVITY_TYPE_NIGHT_KING)]
 		[ProtoMember(4, IsRequired = false, Name = @"activityType", DataFormat = DataFormat.Default)]
 		public ActivityTypeEnum activityType
 		{

@@ -32,7 +32,8 @@ namespace com.quareno.got.protocol
 			get { return _activityOldPlayerTask; }
 		}
 
-		private OldPlayerActivityType _activityType;
+		private OldPlayerActivityType _activityType = OldPlayerActivityType.ALIEN_DRAGON;
+		[global::System.ComponentModel.DefaultValue(OldPlayerActivityType.ALIEN_DRAGON)]
 		[ProtoMember(4, IsRequired = false, Name = @"activityType", DataFormat = DataFormat.Default)]
 		public OldPlayerActivityType activityType
 		{

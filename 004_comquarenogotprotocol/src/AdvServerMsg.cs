@@ -63,7 +63,7 @@ namespace com.quareno.got.protocol
         /// 5 from a peer ends up in the extension object rather than in any property. Renumbering
         /// any tag breaks decoding between builds that disagree.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"cruCampNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"cruCampNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int cruCampNum
         {
@@ -72,7 +72,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _maxCampNum = default(int);
-        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"maxCampNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"maxCampNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int maxCampNum
         {
@@ -81,7 +81,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _seasonId = default(int);
-        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"seasonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"seasonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int seasonId
         {
@@ -90,7 +90,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _campId = default(int);
-        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"campId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"campId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int campId
         {

@@ -36,13 +36,13 @@ namespace com.quareno.got.protocol {
     /// order, not declaration order, so where it sits has no effect on the bytes.
     /// </summary>
     private int _speedUpSec;
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"selfItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"selfItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<global::com.quareno.got.protocol.IntPair> selfItems
     {
       get { return _selfItems; }
     }
     
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"teamItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"teamItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<global::com.quareno.got.protocol.IntPair> teamItems
     {
       get { return _teamItems; }
@@ -53,7 +53,7 @@ namespace com.quareno.got.protocol {
     /// For an int, DataFormat.Default is the same plain varint as TwosComplement: 3600 takes two
     /// bytes, while -1 takes ten.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"speedUpSec", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"speedUpSec", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int speedUpSec
 
@@ -67,7 +67,7 @@ namespace com.quareno.got.protocol {
     /// A reference member left null is not written, and an absent one reads back as null, so
     /// readers must null-check eventInfo.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"eventInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"eventInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AdviserExploreEventInfo))]
     public com.quareno.got.protocol.AdviserExploreEventInfo eventInfo
 
@@ -110,13 +110,13 @@ namespace com.quareno.got.protocol {
     /// Each IntPair is written as its own entry under number 4, and a reader sees them in the order
     /// they were added.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"selfItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"selfItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<global::com.quareno.got.protocol.IntPair> selfItems
     {
       get { return _selfItems; }
     }
     
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"teamItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"teamItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<global::com.quareno.got.protocol.IntPair> teamItems
     {
       get { return _teamItems; }
@@ -125,7 +125,7 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// A selfResNum of 0 is not sent, and a reader gets 0 either way.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"selfResNum", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"selfResNum", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int selfResNum
 
@@ -159,19 +159,19 @@ namespace com.quareno.got.protocol {
 
 }
     private int _selfResNum;
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"selfItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"selfItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<global::com.quareno.got.protocol.IntPair> selfItems
     {
       get { return _selfItems; }
     }
     
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"teamItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"teamItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<global::com.quareno.got.protocol.IntPair> teamItems
     {
       get { return _teamItems; }
     }
     
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"selfResNum", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"selfResNum", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int selfResNum
 
@@ -185,7 +185,7 @@ namespace com.quareno.got.protocol {
     /// Like selfResNum, zero is skipped here, so an add of zero and a missing field read back the
     /// same.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"addResNum", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"addResNum", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int addResNum
 
@@ -224,20 +224,20 @@ namespace com.quareno.got.protocol {
     /// heros and soilders go as two separate lists under numbers 2 and 3. Nothing in this class
     /// ties an entry in one list to an entry in the other.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"heros", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"heros", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<global::com.quareno.got.protocol.WorldMarchLeader> heros
     {
       get { return _heros; }
     }
     
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"soilders", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"soilders", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<global::com.quareno.got.protocol.WorldMarchSoilder> soilders
     {
       get { return _soilders; }
     }
     
     private int _dragonId;
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"dragonId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"dragonId", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int dragonId
 
@@ -251,7 +251,7 @@ namespace com.quareno.got.protocol {
     /// rpgAttNum uses DataFormat.Default, which for an int is the same plain varint as the
     /// TwosComplement used elsewhere, so either style gives the same bytes.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"rpgAttNum", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"rpgAttNum", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int rpgAttNum
 
@@ -283,20 +283,20 @@ namespace com.quareno.got.protocol {
       set { _fightType = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"heros", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"heros", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<global::com.quareno.got.protocol.WorldMarchLeader> heros
     {
       get { return _heros; }
     }
     
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"soilders", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"soilders", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<global::com.quareno.got.protocol.WorldMarchSoilder> soilders
     {
       get { return _soilders; }
     }
     
     private int _dragonId;
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"dragonId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"dragonId", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int dragonId
 
@@ -306,7 +306,7 @@ namespace com.quareno.got.protocol {
 
 }
     private int _attNum;
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"attNum", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"attNum", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int attNum
 

@@ -8,7 +8,8 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"AlienDragonRankEmail")]
 	public class AlienDragonRankEmail : IExtensible
 	{
-		private RankType _rankType;
+		private RankType _rankType = RankType.RANK_SERVANT;
+		[global::System.ComponentModel.DefaultValue(RankType.RANK_SERVANT)]
 		[ProtoMember(1, IsRequired = false, Name = @"rankType", DataFormat = DataFormat.Default)]
 		public RankType rankType
 		{

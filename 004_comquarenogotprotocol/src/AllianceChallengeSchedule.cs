@@ -347,21 +347,21 @@ namespace com.quareno.got.protocol {
     }
 
     private int _difficulty = default(int);
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int difficulty {
       get { return _difficulty; }
       set { _difficulty = value; }
     }
 
     private int _bossId = default(int);
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"bossId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"bossId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int bossId {
       get { return _bossId; }
       set { _bossId = value; }
     }
 
     private bool _isEndlessMode = default(bool);
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"isEndlessMode", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue(default(bool))]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"isEndlessMode", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isEndlessMode {
       get { return _isEndlessMode; }
       set { _isEndlessMode = value; }
@@ -371,7 +371,7 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// Omitted when 0, and a missing field reads back as 0.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"nextBossCreateTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(long))]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"nextBossCreateTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(long))]
     public long nextBossCreateTime {
       get { return _nextBossCreateTime; }
       set { _nextBossCreateTime = value; }
@@ -381,14 +381,14 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// Optional with default 0. A level of 0 is not sent and reads the same as an absent field.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"endlessModeLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"endlessModeLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int endlessModeLevel {
       get { return _endlessModeLevel; }
       set { _endlessModeLevel = value; }
     }
 
     private bool _isFeverMode = default(bool);
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"isFeverMode", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue(default(bool))]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"isFeverMode", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isFeverMode {
       get { return _isFeverMode; }
       set { _isFeverMode = value; }

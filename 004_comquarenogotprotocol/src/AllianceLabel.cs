@@ -17,7 +17,8 @@ namespace com.quareno.got.protocol
 			set { _playerId = value; }
 		}
 
-		private AllianceLabelType _type;
+		private AllianceLabelType _type = AllianceLabelType.attack;
+		[global::System.ComponentModel.DefaultValue(AllianceLabelType.attack)]
 		[ProtoMember(2, IsRequired = false, Name = @"type", DataFormat = DataFormat.Default)]
 		public AllianceLabelType type
 		{

@@ -40,7 +40,8 @@ namespace com.quareno.got.protocol
 			set { _round = value; }
 		}
 
-		private AllianceWarTypeEnum _warType;
+		private AllianceWarTypeEnum _warType = AllianceWarTypeEnum.ALLIANCE_WAR_NULL;
+		[global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.ALLIANCE_WAR_NULL)]
 		[ProtoMember(5, IsRequired = false, Name = @"warType", DataFormat = DataFormat.Default)]
 		public AllianceWarTypeEnum warType
 		{

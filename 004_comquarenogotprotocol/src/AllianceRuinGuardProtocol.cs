@@ -849,7 +849,7 @@ namespace com.quareno.got.protocol {
         /// RUIN_GUARD_CAMP_UNITED is never written and is restored from this initializer, so the
         /// two must stay equal. Any other camp value is sent explicitly.
         /// </summary>
-        private RuinGuardCampEnum _camp = RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED;
+        private RuinGuardCampEnum _camp = RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE;
         /// <summary>
         /// Getter-only list, never null. An empty camp sends no alliance entries and reads back as
         /// an empty list.
@@ -857,7 +857,7 @@ namespace com.quareno.got.protocol {
         private readonly global::System.Collections.Generic.List<RuinGuardCampAlliance> _alliances = new global::System.Collections.Generic.List<RuinGuardCampAlliance>();
         private long _totalPowerScore;
         private global::ProtoBuf.IExtension extensionObject;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"camp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"camp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE)]
         public RuinGuardCampEnum camp
         {
             get { return _camp; }

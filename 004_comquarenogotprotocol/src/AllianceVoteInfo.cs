@@ -43,7 +43,8 @@ namespace com.quareno.got.protocol
 			set { _duration = value; }
 		}
 
-		private VoteStatusEnum _voteStatus;
+		private VoteStatusEnum _voteStatus = VoteStatusEnum.VOTE_STATUS_ONGOING;
+		[global::System.ComponentModel.DefaultValue(VoteStatusEnum.VOTE_STATUS_ONGOING)]
 		[ProtoMember(5, IsRequired = false, Name = @"voteStatus", DataFormat = DataFormat.Default)]
 		public VoteStatusEnum voteStatus
 		{

@@ -27,7 +27,7 @@ namespace com.quareno.got.protocol
     /// name or order, so renumbering a member or reusing a number with another meaning breaks peers
     /// built from the older contract.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"targetPlayerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"targetPlayerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long targetPlayerId
     {
       get { return _targetPlayerId; }
@@ -38,13 +38,13 @@ namespace com.quareno.got.protocol
     /// existing instance rather than replacing it. An empty list writes nothing, and the receiver
     /// gets an empty list, never null.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, Name=@"soldierInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"soldierInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<WorldMarchSoilder> soldierInfo
     {
       get { return _soldierInfo; }
     }
 
-    [global::ProtoBuf.ProtoMember(4, Name=@"dragons", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(3, Name=@"dragons", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<WorldMarchDragons> dragons
     {
       get { return _dragons; }
@@ -54,7 +54,7 @@ namespace com.quareno.got.protocol
     /// TwosComplement writes the enum's underlying integer as a plain varint. A negative enum value
     /// would take ten bytes, while a small positive one takes one.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
     public AllianceWarTypeEnum warType
     {

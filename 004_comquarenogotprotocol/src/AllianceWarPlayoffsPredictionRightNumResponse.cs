@@ -19,7 +19,7 @@ namespace com.quareno.got.protocol
       set { _num = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public AllianceWarTypeEnum warType
     {
       get { return _warType; }

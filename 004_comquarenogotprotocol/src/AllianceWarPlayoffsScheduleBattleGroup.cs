@@ -39,34 +39,34 @@ namespace com.quareno.got.protocol
     /// </summary>
     private AllianceWarTypeEnum _warType;
     private AllianceWarPlayoffsGuessingTypeEnum _type;
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"roundId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"roundId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int roundId
     {
       get { return _roundId; }
       set { _roundId = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"groupId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"groupId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int groupId
     {
       get { return _groupId; }
       set { _groupId = value; }
     }
 
-      [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(AllianceWarBattleState.A_WAR_NOT_START)]
+      [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(AllianceWarBattleState.A_WAR_NOT_START)]
       public AllianceWarBattleState state
       {
         get { return _state; }
         set { _state = value; }
       }
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"allianceOne", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"allianceOne", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public AllianceWarAttendAlliance allianceOne
     {
       get { return _allianceOne; }
       set { _allianceOne = value; }
     }
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"allianceTwo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"allianceTwo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public AllianceWarAttendAlliance allianceTwo
     {
@@ -77,49 +77,49 @@ namespace com.quareno.got.protocol
       /// <summary>
       /// A long varint: 300 takes two bytes, and any negative id takes ten.
       /// </summary>
-      [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"warId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(default(long))]
+      [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"warId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(default(long))]
       public long warId
       {
         get { return _warId; }
         set { _warId = value; }
       }
 
-      [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"battleStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(default(long))]
+      [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"battleStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(default(long))]
       public long battleStartTime
       {
         get { return _battleStartTime; }
         set { _battleStartTime = value; }
       }
 
-      [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"battleEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(default(long))]
+      [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"battleEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(default(long))]
       public long battleEndTime
       {
         get { return _battleEndTime; }
         set { _battleEndTime = value; }
       }
 
-      [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"readyStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(default(long))]
+      [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"readyStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(default(long))]
       public long readyStartTime
       {
         get { return _readyStartTime; }
         set { _readyStartTime = value; }
       }
 
-      [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"readyEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(default(long))]
+      [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"readyEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(default(long))]
       public long readyEndTime
       {
         get { return _readyEndTime; }
         set { _readyEndTime = value; }
       }
 
-      [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"phase", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(AllianceWarPhase.ALLIANCE_SEASON_IDLE)]
+      [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"phase", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(AllianceWarPhase.ALLIANCE_SEASON_IDLE)]
       public AllianceWarPhase phase
       {
         get { return _phase; }
         set { _phase = value; }
       }
 
-      [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP)]
+      [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP)]
       public AllianceWarPlayoffsWinOrLoseEnum group
       {
         get { return _group; }
@@ -129,14 +129,14 @@ namespace com.quareno.got.protocol
       /// <summary>
       /// Only true is written for isEmpty and isPredictionSuccess; false travels as a missing tag.
       /// </summary>
-      [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"isEmpty", DataFormat = global::ProtoBuf.DataFormat.Default)][global::System.ComponentModel.DefaultValue(default(bool))]
+      [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"isEmpty", DataFormat = global::ProtoBuf.DataFormat.Default)][global::System.ComponentModel.DefaultValue(default(bool))]
       public bool isEmpty
       {
         get { return _isEmpty; }
         set { _isEmpty = value; }
       }
 
-      [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"isPredictionSuccess", DataFormat = global::ProtoBuf.DataFormat.Default)][global::System.ComponentModel.DefaultValue(default(bool))]
+      [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"isPredictionSuccess", DataFormat = global::ProtoBuf.DataFormat.Default)][global::System.ComponentModel.DefaultValue(default(bool))]
       public bool isPredictionSuccess
       {
         get { return _isPredictionSuccess; }
@@ -146,14 +146,14 @@ namespace com.quareno.got.protocol
       /// <summary>
       /// Tag 20, as in SCAllianceWarPlayoffsScheduleNotify.
       /// </summary>
-      [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
+      [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
       public AllianceWarTypeEnum warType
       {
         get { return _warType; }
         set { _warType = value; }
       }
 
-      [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_WIN_OR_LOSE)]
+      [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(AllianceWarPlayoffsGuessingTypeEnum.A_WAR_PLAYOFFS_GUESSING_WIN_OR_LOSE)]
       public AllianceWarPlayoffsGuessingTypeEnum type
       {
         get { return _type; }

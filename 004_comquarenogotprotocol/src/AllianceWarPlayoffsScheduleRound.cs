@@ -26,7 +26,7 @@ namespace com.quareno.got.protocol
         get { return _loserGroupsInRound; }
     }
 
-      [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"roundTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(default(long))]
+      [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"roundTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(default(long))]
       public long roundTime
       {
         get { return _roundTime; }
@@ -36,7 +36,7 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// roundId has no DefaultValue, but protobuf-net's implicit zero default still omits 0.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"roundId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"roundId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int roundId
     {
       get { return _roundId; }

@@ -8,7 +8,8 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"ArmsRebelCampFirstAssessmentResponse")]
 	public class ArmsRebelCampFirstAssessmentResponse : IExtensible
 	{
-		private ArmsRebelCampSoldierTypeEnum _soldierType;
+		private ArmsRebelCampSoldierTypeEnum _soldierType = ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN;
+		[global::System.ComponentModel.DefaultValue(ArmsRebelCampSoldierTypeEnum.ARMS_REBEL_CAMP_SOLDIER_TYPE_INFANTRYMAN)]
 		[ProtoMember(1, IsRequired = false, Name = @"soldierType", DataFormat = DataFormat.Default)]
 		public ArmsRebelCampSoldierTypeEnum soldierType
 		{

@@ -73,7 +73,7 @@ namespace com.quareno.got.protocol {
     /// and reads back as empty, never null.
     /// </summary>
     private readonly global::System.Collections.Generic.List<AutoCampTargetSwitch> _targetSwitches = new global::System.Collections.Generic.List<AutoCampTargetSwitch>();
-    [global::ProtoBuf.ProtoMember(7, Name=@"targetSwitches", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(14, Name=@"targetSwitches", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<AutoCampTargetSwitch> targetSwitches
     {
       get { return _targetSwitches; }
@@ -84,7 +84,7 @@ namespace com.quareno.got.protocol {
     /// was present, so check it before use.
     /// </summary>
     private AutoAssemblyFormationInfo _formationInfo = null;
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"formationInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"formationInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(AutoAssemblyFormationInfo))]
     public AutoAssemblyFormationInfo formationInfo
     {
@@ -92,7 +92,7 @@ namespace com.quareno.got.protocol {
       set { _formationInfo = value; }
     }
     private bool _isFormation;
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"isFormation", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"isFormation", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isFormation
     {
@@ -100,7 +100,7 @@ namespace com.quareno.got.protocol {
       set { _isFormation = value; }
     }
     private int _dragonNestLevelPos;
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"dragonNestLevelPos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"dragonNestLevelPos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int dragonNestLevelPos
     {
@@ -108,7 +108,7 @@ namespace com.quareno.got.protocol {
       set { _dragonNestLevelPos = value; }
     }
     private bool _isOnlineDontAdd;
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"isOnlineDontAdd", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"isOnlineDontAdd", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isOnlineDontAdd
     {
@@ -116,7 +116,7 @@ namespace com.quareno.got.protocol {
       set { _isOnlineDontAdd = value; }
     }
     private bool _isEnd;
-    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"isEnd", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"isEnd", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isEnd
     {
@@ -124,7 +124,7 @@ namespace com.quareno.got.protocol {
       set { _isEnd = value; }
     }
     private bool _autoFillDragonOpen;
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"autoFillDragonOpen", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"autoFillDragonOpen", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool autoFillDragonOpen
     {
@@ -132,7 +132,7 @@ namespace com.quareno.got.protocol {
       set { _autoFillDragonOpen = value; }
     }
     private int _autoFillDragonId;
-    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"autoFillDragonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"autoFillDragonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int autoFillDragonId
     {

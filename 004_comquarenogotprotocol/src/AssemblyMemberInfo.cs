@@ -60,7 +60,7 @@ namespace com.quareno.got.protocol
     /// Required fields like this one are always written, even as zero. The optional ones below are
     /// left out when they equal their default.
     /// </summary>
-    [ProtoMember(8, IsRequired = true, Name=@"State", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoMember(4, IsRequired = true, Name=@"State", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int State
     {
@@ -70,33 +70,33 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// beginTime and endTime have no DefaultValue but are required, so both are always sent.
     /// </summary>
-    [ProtoMember(9, IsRequired = true, Name=@"beginTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoMember(5, IsRequired = true, Name=@"beginTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long beginTime
     {
       get { return _beginTime; }
       set { _beginTime = value; }
     }
-    [ProtoMember(10, IsRequired = true, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoMember(6, IsRequired = true, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long endTime
     {
       get { return _endTime; }
       set { _endTime = value; }
     }
-    [ProtoMember(11, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoMember(7, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long playerId
     {
       get { return _playerId; }
       set { _playerId = value; }
     }
-    [ProtoMember(12, IsRequired = true, Name=@"queueId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoMember(8, IsRequired = true, Name=@"queueId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int queueId
     {
       get { return _queueId; }
       set { _queueId = value; }
     }
-    [ProtoMember(13, IsRequired = true, Name=@"upSpeedTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoMember(9, IsRequired = true, Name=@"upSpeedTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int upSpeedTime
     {
@@ -107,14 +107,14 @@ namespace com.quareno.got.protocol
     /// The default is "", so an empty icon is omitted and an absent one reads as "" rather than
     /// null.
     /// </summary>
-    [ProtoMember(14, IsRequired = false, Name=@"icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [ProtoMember(10, IsRequired = false, Name=@"icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string icon
     {
       get { return _icon; }
       set { _icon = value; }
     }
-    [ProtoMember(15, Name=@"dragons", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [ProtoMember(11, Name=@"dragons", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<DragonSimpleInfo> dragons
     {
       get { return _dragons; }
@@ -124,14 +124,14 @@ namespace com.quareno.got.protocol
     /// Optional with default 0, so a zero iconBox is not sent and cannot be told apart from an
     /// absent one.
     /// </summary>
-    [ProtoMember(17, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoMember(12, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int iconBox
     {
       get { return _iconBox; }
       set { _iconBox = value; }
     }
-    [ProtoMember(18, IsRequired = false, Name=@"allianceCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [ProtoMember(13, IsRequired = false, Name=@"allianceCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string allianceCode
     {

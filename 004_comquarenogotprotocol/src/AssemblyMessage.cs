@@ -91,21 +91,21 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// False is never put on the wire, so a receiver cannot tell false from an absent field.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"isBeAttack", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"isBeAttack", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isBeAttack
         {
             get { return _isBeAttack; }
             set { _isBeAttack = value;}
         }
-        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"rebelCastleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"rebelCastleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int rebelCastleId
         {
             get { return _rebelCastleId; }
             set { _rebelCastleId = value;}
         }
-        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"rebelCastlePower", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"rebelCastlePower", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int rebelCastlePower
         {
@@ -113,21 +113,21 @@ namespace com.quareno.got.protocol
             set { _rebelCastlePower = value;}
         }
         
-        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"condition", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"condition", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public AssemblySoldierConditionInfo condition
         {
             get { return _condition; }
             set { _condition = value;}
         }
-        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"isExpired", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"isExpired", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isExpired
         {
             get { return _isExpired; }
             set { _isExpired = value;}
         }
-        [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"chatType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"chatType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(AssemblyChatType.ATTACK_ASSEMBLY)]
         public AssemblyChatType chatType
         {

@@ -489,7 +489,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _score = default(int);
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"score", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"score", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int score
     {
@@ -501,7 +501,7 @@ namespace com.quareno.got.protocol {
     /// Same append-on-read rule as allOreInfo.
     /// </summary>
     private readonly global::System.Collections.Generic.List<global::com.quareno.got.protocol.FullCartClientOreInfo> _clientInfo = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.FullCartClientOreInfo>();
-    [global::ProtoBuf.ProtoMember(8, Name=@"clientInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(9, Name=@"clientInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<global::com.quareno.got.protocol.FullCartClientOreInfo> clientInfo {
       get { return _clientInfo; }
     }
@@ -516,7 +516,7 @@ namespace com.quareno.got.protocol {
     /// default still costs two bytes (tag 74 and length 0), and the reader then gets a non-null
     /// instance. Null and an empty instance therefore stay distinguishable.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"playerInfo", DataFormat = ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"playerInfo", DataFormat = ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public FullCartPlayerInfo playerInfo
     {

@@ -89,7 +89,7 @@ namespace com.quareno.got.protocol
         /// a key of 101*8+2 = 810, which takes two varint bytes. A null sender means no ChatPlayer
         /// was sent.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name=@"sender", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"sender", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public ChatPlayer sender
         {
@@ -97,7 +97,7 @@ namespace com.quareno.got.protocol
             set { _sender = value;}
         }
 
-        [global::ProtoBuf.ProtoMember(102, IsRequired = false, Name=@"senderId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"senderId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long senderId
         {
@@ -105,7 +105,7 @@ namespace com.quareno.got.protocol
             set { _senderId = value;}
         }
 
-        [global::ProtoBuf.ProtoMember(103, IsRequired = false, Name=@"chatToId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"chatToId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long chatToId
         {
@@ -113,7 +113,7 @@ namespace com.quareno.got.protocol
             set { _chatToId = value;}
         }
 
-        [global::ProtoBuf.ProtoMember(104, IsRequired = false, Name=@"rejectType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"rejectType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(RejectType.REJECT_NO_MEAN)]
         public RejectType rejectType
         {
@@ -121,7 +121,7 @@ namespace com.quareno.got.protocol
             set { _rejectType = value;}
         }
 
-        [global::ProtoBuf.ProtoMember(105, IsRequired = false, Name=@"commend", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"commend", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int commend
         {
@@ -129,7 +129,7 @@ namespace com.quareno.got.protocol
             set { _commend = value;}
         }
 
-        [global::ProtoBuf.ProtoMember(106, IsRequired = false, Name=@"isCommend", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"isCommend", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isCommend
         {
@@ -137,7 +137,7 @@ namespace com.quareno.got.protocol
             set { _isCommend = value;}
         }
 
-        [global::ProtoBuf.ProtoMember(107, IsRequired = false, Name=@"isUpdate", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"isUpdate", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isUpdate
         {
@@ -145,35 +145,35 @@ namespace com.quareno.got.protocol
             set { _isUpdate = value;}
         }
 
-        [global::ProtoBuf.ProtoMember(108, IsRequired = false, Name=@"chatGroupId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"chatGroupId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long chatGroupId
         {
             get { return _chatGroupId; }
             set { _chatGroupId = value;}
         }
-        [global::ProtoBuf.ProtoMember(109, IsRequired = false, Name=@"peerage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"peerage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int peerage
         {
             get { return _peerage; }
             set { _peerage = value;}
         }
-        [global::ProtoBuf.ProtoMember(110, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int iconBox
         {
             get { return _iconBox; }
             set { _iconBox = value;}
         }
-        [global::ProtoBuf.ProtoMember(111, IsRequired = false, Name=@"chatBubble", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"chatBubble", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int chatBubble
         {
             get { return _chatBubble; }
             set { _chatBubble = value;}
         }
-        [global::ProtoBuf.ProtoMember(112, IsRequired = false, Name=@"lordTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"lordTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int lordTitle
         {
@@ -181,35 +181,35 @@ namespace com.quareno.got.protocol
             set { _lordTitle = value;}
         }
 
-        [global::ProtoBuf.ProtoMember(113, IsRequired = false, Name=@"msgId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"msgId", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string msgId
         {
             get { return _msgId; }
             set { _msgId = value;}
         }
-        [global::ProtoBuf.ProtoMember(114, IsRequired = false, Name=@"chatMessageTag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"chatMessageTag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(ChatMessageTag.DEFAULT_MSG)]
         public ChatMessageTag chatMessageTag
         {
             get { return _chatMessageTag; }
             set { _chatMessageTag = value;}
         }
-        [global::ProtoBuf.ProtoMember(115, IsRequired = false, Name=@"topTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"topTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int topTime
         {
             get { return _topTime; }
             set { _topTime = value;}
         }
-        [global::ProtoBuf.ProtoMember(116, IsRequired = false, Name=@"isPersonalCancelTop", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"isPersonalCancelTop", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isPersonalCancelTop
         {
             get { return _isPersonalCancelTop; }
             set { _isPersonalCancelTop = value;}
         }
-        [global::ProtoBuf.ProtoMember(117, IsRequired = false, Name=@"autoTransMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"autoTransMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string autoTransMsg
         {

@@ -18,7 +18,7 @@ namespace com.quareno.got.protocol {
     }
 
     private com.quareno.got.protocol.AncientRuinsOperationState _operationState;
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"operationState", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"operationState", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNKNOWN)]
     public com.quareno.got.protocol.AncientRuinsOperationState operationState {
       get { return _operationState; }
@@ -30,7 +30,7 @@ namespace com.quareno.got.protocol {
     /// A successCount of zero is not written, so a response with no successes still reads back as
     /// zero.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"successCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"successCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int successCount {
       get { return _successCount; }
@@ -38,7 +38,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _shovelCost;
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"shovelCost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"shovelCost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int shovelCost {
       get { return _shovelCost; }
@@ -46,7 +46,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _shovelRefund;
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"shovelRefund", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"shovelRefund", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int shovelRefund {
       get { return _shovelRefund; }
@@ -57,7 +57,7 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// A null reward is left off the wire, so callers must check for null after reading.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"finalReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"finalReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.DisplayAssetPackage finalReward {
       get { return _finalReward; }
@@ -65,7 +65,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _shovelCount;
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"shovelCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"shovelCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long shovelCount {
       get { return _shovelCount; }
@@ -77,7 +77,7 @@ namespace com.quareno.got.protocol {
     /// finalPrizeWinner and finalPrizeWinnerIsMe are separate members, and nothing in this class
     /// ties them together. A false flag is not written.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"finalPrizeWinner", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"finalPrizeWinner", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AncientRuinsPlayerBrief finalPrizeWinner {
       get { return _finalPrizeWinner; }
@@ -89,7 +89,7 @@ namespace com.quareno.got.protocol {
     /// actualEndTime and displayEndTime are separate longs with the same names as in
     /// SCAncientRuinsStatusChange. Zero is not written for either.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"actualEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"actualEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long actualEndTime {
       get { return _actualEndTime; }
@@ -97,7 +97,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _displayEndTime;
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"displayEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"displayEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long displayEndTime {
       get { return _displayEndTime; }
@@ -109,7 +109,7 @@ namespace com.quareno.got.protocol {
     /// mapVersion goes out as a varint: a value below 128 takes one byte after the tag, and 300
     /// takes two.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"mapVersion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"mapVersion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long mapVersion {
       get { return _mapVersion; }
@@ -117,7 +117,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _openedCount;
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"openedCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"openedCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int openedCount {
       get { return _openedCount; }
@@ -128,7 +128,7 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// A phase equal to ANCIENT_RUINS_CLOSED is not written on the wire.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"phase", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"phase", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(com.quareno.got.protocol.AncientRuinsPhase.ANCIENT_RUINS_CLOSED)]
     public com.quareno.got.protocol.AncientRuinsPhase phase {
       get { return _phase; }

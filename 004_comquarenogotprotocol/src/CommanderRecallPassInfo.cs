@@ -8,7 +8,8 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"CommanderRecallPassInfo")]
 	public class CommanderRecallPassInfo : IExtensible
 	{
-		private CommanderRecallPassProgram _passProgram;
+		private CommanderRecallPassProgram _passProgram = CommanderRecallPassProgram.kingProgram;
+		[global::System.ComponentModel.DefaultValue(CommanderRecallPassProgram.kingProgram)]
 		[ProtoMember(1, IsRequired = false, Name = @"passProgram", DataFormat = DataFormat.Default)]
 		public CommanderRecallPassProgram passProgram
 		{

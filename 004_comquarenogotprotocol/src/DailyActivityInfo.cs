@@ -34,24 +34,24 @@ namespace com.quareno.got.protocol {
         /// Each task is written as its own field-2 entry; an empty taskInfos writes nothing and
         /// reads back empty.
         /// </summary>
-        [ProtoMember(2, Name = @"taskInfos", DataFormat = DataFormat.Default)]
+        [ProtoMember(5, Name = @"taskInfos", DataFormat = DataFormat.Default)]
         public List<DailyTaskInfo> taskInfos {
             get { return _taskInfos; }
         }
 
-        [ProtoMember(3, IsRequired = true, Name = @"dayAwardFlag", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = true, Name = @"dayAwardFlag", DataFormat = DataFormat.TwosComplement)]
         public int dayAwardFlag {
             get { return _dayAwardFlag; }
             set { _dayAwardFlag = value; }
         }
 
-        [ProtoMember(4, IsRequired = true, Name = @"weekScore", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(3, IsRequired = true, Name = @"weekScore", DataFormat = DataFormat.TwosComplement)]
         public int weekScore {
             get { return _weekScore; }
             set { _weekScore = value; }
         }
 
-        [ProtoMember(5, IsRequired = true, Name = @"weekAwardFlag", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(4, IsRequired = true, Name = @"weekAwardFlag", DataFormat = DataFormat.TwosComplement)]
         public int weekAwardFlag {
             get { return _weekAwardFlag; }
             set { _weekAwardFlag = value; }

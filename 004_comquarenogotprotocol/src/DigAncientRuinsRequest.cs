@@ -32,7 +32,7 @@ namespace com.quareno.got.protocol {
     /// Tag 3 has no member in this class. Anything received under tag 3 is kept in the extension
     /// object rather than read, and a new member needs a number not used below.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"gridId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"gridId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int gridId {
       get { return _gridId; }
@@ -43,28 +43,28 @@ namespace com.quareno.got.protocol {
     /// An edge of zero is not written, so the field alone cannot tell an edge at coordinate 0 from
     /// an unset edge.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"left", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"left", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int left {
       get { return _left; }
       set { _left = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"top", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"top", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int top {
       get { return _top; }
       set { _top = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"right", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"right", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int right {
       get { return _right; }
       set { _right = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"bottom", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"bottom", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int bottom {
       get { return _bottom; }
@@ -74,7 +74,7 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// A null bitmap leaves the field off. This class does no length or layout check on the bytes.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"knownOpenedBitmap", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"knownOpenedBitmap", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public byte[] knownOpenedBitmap {
       get { return _knownOpenedBitmap; }

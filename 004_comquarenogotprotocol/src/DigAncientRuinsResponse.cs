@@ -23,7 +23,7 @@ namespace com.quareno.got.protocol {
     /// A state equal to ANCIENT_RUINS_OPERATION_UNKNOWN is not written, so readers see the same
     /// value whether or not the server set it.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"operationState", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"operationState", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(com.quareno.got.protocol.AncientRuinsOperationState.ANCIENT_RUINS_OPERATION_UNKNOWN)]
     public com.quareno.got.protocol.AncientRuinsOperationState operationState {
       get { return _operationState; }
@@ -35,13 +35,13 @@ namespace com.quareno.got.protocol {
     /// The list is read-only and protobuf-net fills it with Add. Deserializing into an instance
     /// that already holds cells appends rather than replaces, and an empty list writes nothing.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, Name=@"openedCells", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(3, Name=@"openedCells", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<com.quareno.got.protocol.AncientRuinsCell> openedCells {
       get { return _openedCells; }
     }
   
     private int _conflictGridId;
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"conflictGridId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"conflictGridId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int conflictGridId {
       get { return _conflictGridId; }
@@ -49,7 +49,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _shovelCost;
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"shovelCost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"shovelCost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int shovelCost {
       get { return _shovelCost; }
@@ -57,7 +57,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _shovelRefund;
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"shovelRefund", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"shovelRefund", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int shovelRefund {
       get { return _shovelRefund; }
@@ -69,7 +69,7 @@ namespace com.quareno.got.protocol {
     /// The balance is a long, while cost and refund are int. Keep these widths the same as the
     /// matching fields in ClearAllAncientRuinsResponse.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"shovelCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"shovelCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long shovelCount {
       get { return _shovelCount; }
@@ -80,7 +80,7 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// A zero end time is not written, so zero and absent cannot be told apart.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"cooldownEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"cooldownEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long cooldownEndTime {
       get { return _cooldownEndTime; }
@@ -88,7 +88,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _openedCount;
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"openedCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"openedCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int openedCount {
       get { return _openedCount; }
@@ -96,7 +96,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _totalCount;
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"totalCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"totalCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int totalCount {
       get { return _totalCount; }
@@ -142,7 +142,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _cappedItemCount;
-    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"cappedItemCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"cappedItemCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int cappedItemCount {
       get { return _cappedItemCount; }

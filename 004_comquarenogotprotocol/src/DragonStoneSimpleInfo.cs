@@ -15,13 +15,13 @@ namespace com.quareno.got.protocol
     private int _level;
     private IExtension extensionObject;
     
-    [ProtoMember(2, IsRequired = true, Name=@"stoneItemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoMember(1, IsRequired = true, Name=@"stoneItemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int stoneItemId
     {
       get { return _stoneItemId; }
       set { _stoneItemId = value; }
     }
-    [ProtoMember(3, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoMember(2, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int level
     {
       get { return _level; }

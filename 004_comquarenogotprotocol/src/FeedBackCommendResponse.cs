@@ -26,7 +26,7 @@ namespace com.quareno.got.protocol
     /// Both nested messages are optional. A null is not written, and a reader that finds neither
     /// tag leaves both null, so check each one before use.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"proposeInfo")]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"proposeInfo")]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.FeedBackProposeInfo proposeInfo
     {
@@ -34,7 +34,7 @@ namespace com.quareno.got.protocol
       set { _proposeInfo = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"showInfo")]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"showInfo")]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.FeedBackShowInfo showInfo
     {

@@ -34,7 +34,7 @@ namespace com.quareno.got.protocol {
             set { _activityStartTime = value; }
         }
 
-        [ProtoMember(4, Name = @"buyInfos", DataFormat = DataFormat.Default)]
+        [ProtoMember(5, Name = @"buyInfos", DataFormat = DataFormat.Default)]
         public List<FirstWeekPurchaseBuy> buyInfos {
             get { return _buyInfos; }
         }

@@ -12,11 +12,11 @@ namespace com.quareno.got.protocol {
   public class GloryWarMarchInfo : global::ProtoBuf.IExtensible {
     private int _beginBuildingId = default(int);
     /// <summary>
-    /// ZigZag maps signed values to unsigned ones before the varint: 0→0, -1→1, 1→2, -2→3. This
-    /// keeps small negative ids to one byte. Both peers must use the same DataFormat for each tag.
-    /// A 1 written here goes out as 2, and a reader decoding tag 1 as TwosComplement would get 2.
+    /// TwosComplement writes the value as a plain varint, as the serializer does: a negative id takes
+    /// ten bytes. Both peers must use the same DataFormat for each tag. A reader decoding tag 1 as
+    /// ZigZag would turn a 2 written here into 1.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"beginBuildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"beginBuildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int beginBuildingId {
       get { return _beginBuildingId; }
@@ -24,7 +24,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _targetBuildingId = default(int);
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int targetBuildingId {
       get { return _targetBuildingId; }
@@ -51,7 +51,7 @@ namespace com.quareno.got.protocol {
     /// empty. Deserialising into an existing instance appends to the list. A message with no ids
     /// yields an empty list, never null. To replace the route, clear the list and refill it.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, Name=@"roadIds", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, Name=@"roadIds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> roadIds { get; } = new global::System.Collections.Generic.List<int>();
 
     /// <summary>
@@ -68,7 +68,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _initialMorale = default(int);
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"initialMorale", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"initialMorale", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int initialMorale {
       get { return _initialMorale; }
@@ -76,7 +76,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _startTime = default(long);
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long startTime {
       get { return _startTime; }
@@ -84,7 +84,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _endTime = default(long);
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long endTime {
       get { return _endTime; }
@@ -92,7 +92,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _arrivalsMorale = default(int);
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"arrivalsMorale", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"arrivalsMorale", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int arrivalsMorale {
       get { return _arrivalsMorale; }
@@ -101,10 +101,10 @@ namespace com.quareno.got.protocol {
 
     private long _marchId = default(long);
     /// <summary>
-    /// A marchId of 300 is written as 600, a two-byte varint, and -300 as 599. The value is ZigZag
-    /// on this tag, so readers must decode tag 10 as ZigZag too.
+    /// A marchId of 300 is written as the two-byte varint AC 02. The value is a plain varint
+    /// on this tag, so readers must not decode tag 10 as ZigZag.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"marchId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"marchId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long marchId {
       get { return _marchId; }
@@ -112,7 +112,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _campId = default(int);
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"campId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"campId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int campId {
       get { return _campId; }
@@ -124,7 +124,7 @@ namespace com.quareno.got.protocol {
     /// and an absent one reads back as "", never null.
     /// </summary>
     private string _playerName = "";
-    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"playerName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"playerName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string playerName {
       get { return _playerName; }
@@ -132,7 +132,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _allianceCode = "";
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"allianceCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"allianceCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string allianceCode {
       get { return _allianceCode; }
@@ -140,7 +140,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _playerId = default(long);
-    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long playerId {
       get { return _playerId; }
@@ -148,7 +148,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _worldId = default(long);
-    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long worldId {
       get { return _worldId; }
@@ -200,7 +200,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SCGloryWarMarchRemove")]
   public class SCGloryWarMarchRemove : global::ProtoBuf.IExtensible {
     private long _marchId = default(long);
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"marchId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"marchId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long marchId {
       get { return _marchId; }
@@ -208,7 +208,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _beginBuildingId = default(int);
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"beginBuildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"beginBuildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int beginBuildingId {
       get { return _beginBuildingId; }
@@ -216,7 +216,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _targetBuildingId = default(int);
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int targetBuildingId {
       get { return _targetBuildingId; }
@@ -249,14 +249,14 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarCreateMarchRequest")]
   public class GloryWarCreateMarchRequest : global::ProtoBuf.IExtensible {
     private int _beginBuildingId = default(int);
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"beginBuildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"beginBuildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int beginBuildingId {
       get { return _beginBuildingId; }
       set { _beginBuildingId = value; }
     }
 
     private int _targetBuildingId = default(int);
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int targetBuildingId {
       get { return _targetBuildingId; }
       set { _targetBuildingId = value; }
@@ -281,7 +281,7 @@ namespace com.quareno.got.protocol {
     public global::System.Collections.Generic.List<WorldMarchSoilder> soldiers { get; } = new global::System.Collections.Generic.List<WorldMarchSoilder>();
 
     private long _food = default(long);
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"food", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"food", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long food {
       get { return _food; }
@@ -293,7 +293,7 @@ namespace com.quareno.got.protocol {
 
     private int _formationId = default(int);
     /// <summary>
-    /// formationId is a plain varint while food above is ZigZag, so a negative formationId takes
+    /// formationId is a plain varint like food above, so a negative formationId takes
     /// ten bytes. Each tag must keep its own format to decode.
     /// </summary>
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"formationId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -315,19 +315,19 @@ namespace com.quareno.got.protocol {
     /// 0 either way.
     /// </summary>
     private long _marchID;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"marchID", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"marchID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long marchID {
       get { return _marchID; }
       set { _marchID = value; }
     }
     private long _startTime;
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long startTime {
       get { return _startTime; }
       set { _startTime = value; }
     }
     private long _endTime;
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long endTime {
       get { return _endTime; }
       set { _endTime = value; }
@@ -338,20 +338,20 @@ namespace com.quareno.got.protocol {
   }
 
   /// <summary>
-  /// One timed queue entry. uid is ZigZag here and in the cancel, removed and speed-up messages, so
+  /// One timed queue entry. uid is a plain varint here and in the cancel, removed and speed-up messages, so
   /// the same value gives the same bytes in all four.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarQueueDisplay")]
   public class GloryWarQueueDisplay : global::ProtoBuf.IExtensible {
     private long _uid;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long uid {
       get { return _uid; }
       set { _uid = value; }
     }
     private int _showType;
     /// <summary>
-    /// showType is a plain varint while param1 and param2 are ZigZag. Each must be decoded with its
+    /// showType is a plain varint, as are param1 and param2. Each must be decoded with its
     /// own format.
     /// </summary>
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"showType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -360,25 +360,25 @@ namespace com.quareno.got.protocol {
       set { _showType = value; }
     }
     private long _startTime;
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long startTime {
       get { return _startTime; }
       set { _startTime = value; }
     }
     private long _finishTime;
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"finishTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"finishTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long finishTime {
       get { return _finishTime; }
       set { _finishTime = value; }
     }
     private int _param1;
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int param1 {
       get { return _param1; }
       set { _param1 = value; }
     }
     private long _param2;
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"param2", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"param2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long param2 {
       get { return _param2; }
       set { _param2 = value; }
@@ -388,7 +388,7 @@ namespace com.quareno.got.protocol {
     /// speedupTime has an explicit DefaultValue of 0 and is left out at 0. The other members get
     /// the same treatment from protobuf-net's implicit zero default.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"speedupTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"speedupTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long speedupTime {
       get { return _speedupTime; }
@@ -416,7 +416,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarQueueCancelRequest")]
   public class GloryWarQueueCancelRequest : global::ProtoBuf.IExtensible {
     private long _uid;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long uid {
       get { return _uid; }
       set { _uid = value; }
@@ -442,7 +442,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarQueueRemoved")]
   public class GloryWarQueueRemoved : global::ProtoBuf.IExtensible {
     private long _uid;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long uid {
       get { return _uid; }
       set { _uid = value; }
@@ -455,7 +455,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarSpeedUpQueueRequest")]
   public class GloryWarSpeedUpQueueRequest : global::ProtoBuf.IExtensible {
     private long _uid;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long uid {
       get { return _uid; }
       set { _uid = value; }
@@ -493,7 +493,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarTradeRequest")]
   public class GloryWarTradeRequest : global::ProtoBuf.IExtensible {
     private int _buildingId;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"buildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"buildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int buildingId {
       get { return _buildingId; }
       set { _buildingId = value; }
@@ -517,7 +517,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarTransportHistoryRequest")]
   public class GloryWarTransportHistoryRequest : global::ProtoBuf.IExtensible {
     private int _buildingId;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"buildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"buildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int buildingId {
       get { return _buildingId; }
       set { _buildingId = value; }
@@ -530,7 +530,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarTransportHistoryResponse")]
   public class GloryWarTransportHistoryResponse : global::ProtoBuf.IExtensible {
     private int _buildingId = default(int);
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"buildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"buildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int buildingId {
       get { return _buildingId; }
@@ -568,7 +568,7 @@ namespace com.quareno.got.protocol {
 
     private int _iconBox = default(int);
     /// <summary>
-    /// iconBox is a plain varint, unlike the ZigZag worldId, times and food in this same message.
+    /// iconBox is a plain varint, like the worldId, times and food in this same message.
     /// </summary>
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -578,7 +578,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _worldId = default(long);
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long worldId {
       get { return _worldId; }
@@ -594,7 +594,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _startTime = default(long);
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long startTime {
       get { return _startTime; }
@@ -602,7 +602,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _endTime = default(long);
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long endTime {
       get { return _endTime; }
@@ -610,7 +610,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _food = default(long);
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"food", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"food", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long food {
       get { return _food; }
@@ -632,7 +632,7 @@ namespace com.quareno.got.protocol {
     }
     private int _buildingId;
     /// <summary>
-    /// Unlike the buildingId members of the other messages, this one is a plain varint rather than
+    /// Like the buildingId members of the other messages, this one is a plain varint rather than
     /// ZigZag. The same bytes decode to different numbers under the two formats, so a value must be
     /// read with the format of the tag it came from. A negative id here takes ten bytes on the
     /// wire.
@@ -647,7 +647,7 @@ namespace com.quareno.got.protocol {
     /// The tag is 4, and no member of this message uses 3. Only the number goes on the wire.
     /// Renumbering to close the gap would make peers treat endTime as an unknown field.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long endTime {
       get { return _endTime; }
@@ -738,7 +738,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarCmder")]
   public class GloryWarCmder : global::ProtoBuf.IExtensible {
     private long _worldId;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long worldId {
       get { return _worldId; }
       set { _worldId = value; }
@@ -771,7 +771,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _playerId = default(long);
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long playerId {
       get { return _playerId; }
@@ -779,7 +779,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _contribution = default(long);
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"contribution", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"contribution", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long contribution {
       get { return _contribution; }
@@ -813,7 +813,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarMarchRoadRequest")]
   public class GloryWarMarchRoadRequest : global::ProtoBuf.IExtensible {
     private int _targetBuildingId;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int targetBuildingId {
       get { return _targetBuildingId; }
       set { _targetBuildingId = value; }
@@ -826,7 +826,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarMarchRoadResponse")]
   public class GloryWarMarchRoadResponse : global::ProtoBuf.IExtensible {
     private int _targetBuildingId = default(int);
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int targetBuildingId {
       get { return _targetBuildingId; }
@@ -837,7 +837,7 @@ namespace com.quareno.got.protocol {
     /// Each GloryWarMarchRoad is written length-prefixed under tag 2. The list keeps its order and
     /// arrives empty when none are sent.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, Name=@"marchRoads", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"marchRoads", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<GloryWarMarchRoad> marchRoads { get; } = new global::System.Collections.Generic.List<GloryWarMarchRoad>();
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -848,7 +848,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarMarchRoad")]
   public class GloryWarMarchRoad : global::ProtoBuf.IExtensible {
     private int _beginBuildingId = default(int);
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"beginBuildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"beginBuildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int beginBuildingId {
       get { return _beginBuildingId; }
@@ -856,13 +856,13 @@ namespace com.quareno.got.protocol {
     }
 
     /// <summary>
-    /// These ids are repeated and ZigZag, with one tag per element, and order is kept on the wire.
+    /// These ids are repeated plain varints, with one tag per element, and order is kept on the wire.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, Name=@"roadIds", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"roadIds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> roadIds { get; } = new global::System.Collections.Generic.List<int>();
 
     private int _initialMorale = default(int);
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"initialMorale", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"initialMorale", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int initialMorale {
       get { return _initialMorale; }
@@ -870,7 +870,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _arrivalsMorale = default(int);
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"arrivalsMorale", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"arrivalsMorale", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int arrivalsMorale {
       get { return _arrivalsMorale; }
@@ -878,7 +878,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _food = default(long);
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"food", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"food", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long food {
       get { return _food; }
@@ -893,7 +893,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarTransportRoadRequest")]
   public class GloryWarTransportRoadRequest : global::ProtoBuf.IExtensible {
     private int _targetBuildingId;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int targetBuildingId {
       get { return _targetBuildingId; }
       set { _targetBuildingId = value; }
@@ -903,7 +903,7 @@ namespace com.quareno.got.protocol {
     /// A beginBuildingId of 0 is not written. The receiver sees a request without a begin building
     /// and one with begin 0 as the same bytes.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"beginBuildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"beginBuildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int beginBuildingId {
       get { return _beginBuildingId; }
@@ -918,7 +918,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GloryWarTransportRoadResponse")]
   public class GloryWarTransportRoadResponse : global::ProtoBuf.IExtensible {
     private int _targetBuildingId = default(int);
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"targetBuildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int targetBuildingId {
       get { return _targetBuildingId; }
@@ -926,7 +926,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _beginBuildingId = default(int);
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"beginBuildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"beginBuildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int beginBuildingId {
       get { return _beginBuildingId; }
@@ -937,7 +937,7 @@ namespace com.quareno.got.protocol {
     /// The ids are appended in wire order into the get-only list, which is empty rather than null
     /// when no road is sent.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, Name=@"roadIds", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"roadIds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> roadIds { get; } = new global::System.Collections.Generic.List<int>();
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -949,9 +949,9 @@ namespace com.quareno.got.protocol {
   public class GloryWarCampRequest : global::ProtoBuf.IExtensible {
     private long _gloryWarId;
     /// <summary>
-    /// gloryWarId is a ZigZag long, and a value of 0 is not written.
+    /// gloryWarId is a plain varint long, and a value of 0 is not written.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"gloryWarId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"gloryWarId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long gloryWarId {
       get { return _gloryWarId; }
       set { _gloryWarId = value; }

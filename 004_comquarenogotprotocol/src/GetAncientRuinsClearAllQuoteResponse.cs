@@ -66,7 +66,7 @@ namespace com.quareno.got.protocol {
     /// Tag 7 has no member here, and data under it lands in the extension object. A false flag is
     /// not written.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"clearAllInProgress", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"clearAllInProgress", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool clearAllInProgress {
       get { return _clearAllInProgress; }
@@ -78,7 +78,7 @@ namespace com.quareno.got.protocol {
     /// The required counts mirror consumedShovelCount (int) and consumedBlackDiamondCount (long) in
     /// the dig and clear-all responses, so keep the widths the same.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"requiredConsumedShovelCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"requiredConsumedShovelCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int requiredConsumedShovelCount {
       get { return _requiredConsumedShovelCount; }
@@ -86,7 +86,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _requiredConsumedBlackDiamondCount;
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"requiredConsumedBlackDiamondCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"requiredConsumedBlackDiamondCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long requiredConsumedBlackDiamondCount {
       get { return _requiredConsumedBlackDiamondCount; }

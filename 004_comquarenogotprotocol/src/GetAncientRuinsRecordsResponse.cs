@@ -11,13 +11,13 @@ namespace com.quareno.got.protocol {
     /// The list is read-only and filled by Add. Deserializing into a reused instance appends to
     /// earlier records instead of replacing them.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, Name=@"records", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"records", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<com.quareno.got.protocol.AncientRuinsDigRecord> records {
       get { return _records; }
     }
   
     private string _nextCursor = "";
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"nextCursor", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"nextCursor", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string nextCursor {
       get { return _nextCursor; }
@@ -25,7 +25,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _seasonId;
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"seasonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"seasonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int seasonId {
       get { return _seasonId; }
@@ -36,7 +36,7 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// A false hasMore is not written, so a missing flag reads as false.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"hasMore", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"hasMore", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool hasMore {
       get { return _hasMore; }

@@ -64,7 +64,7 @@ namespace com.quareno.got.protocol
     		/// and 8 here instead of 5 and 6.
     		/// </summary>
     		private long _bindingPid;
-    		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"bindingPid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"bindingPid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     		[global::System.ComponentModel.DefaultValue(default(long))]
     		public long bindingPid
     		{
@@ -73,7 +73,7 @@ namespace com.quareno.got.protocol
     		}
 
     		private int _lordId;
-    		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"lordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"lordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     		[global::System.ComponentModel.DefaultValue(default(int))]
     		public int lordId
     		{

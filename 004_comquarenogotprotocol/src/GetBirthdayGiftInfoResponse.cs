@@ -12,9 +12,9 @@ namespace com.quareno.got.protocol
 		private long _giftStartTime;
 		private long _giftEndTime;
 		/// <summary>
-		/// Packed, so [3, 7] goes out as tag byte 0x0A, length 2, then 3 and 7 in one block.
+		/// Not packed, so [3, 7] goes out as two entries, 18 03 and 18 07.
 		/// </summary>
-		[ProtoMember(1, DataFormat=DataFormat.TwosComplement, Name="allReceiveIds", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(3, DataFormat=DataFormat.TwosComplement, Name="allReceiveIds")]
 		public List<int> allReceiveIds
 		{
 			get
@@ -23,10 +23,10 @@ namespace com.quareno.got.protocol
 			}
 		}
 		/// <summary>
-		/// ZigZag keeps small negatives short: -1 encodes as 1, in one byte. The peer must read
-		/// this tag as ZigZag too.
+		/// A plain varint: -1 takes ten bytes. The peer must read
+		/// this tag as a plain varint too.
 		/// </summary>
-		[ProtoMember(2, IsRequired=false, Name="giftStartTime", DataFormat=DataFormat.ZigZag), DefaultValue(0L)]
+		[ProtoMember(1, IsRequired=false, Name="giftStartTime", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
 		public long giftStartTime
 		{
 			get
@@ -38,7 +38,7 @@ namespace com.quareno.got.protocol
 				this._giftStartTime = value;
 			}
 		}
-		[ProtoMember(3, IsRequired=false, Name="giftEndTime", DataFormat=DataFormat.ZigZag), DefaultValue(0L)]
+		[ProtoMember(2, IsRequired=false, Name="giftEndTime", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
 		public long giftEndTime
 		{
 			get

@@ -41,7 +41,7 @@ namespace com.quareno.got.protocol
         /// Repeated enum written unpacked: one tag and one varint per entry. An empty list writes
         /// nothing and reads back empty, never null.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, Name=@"canSelectLevel")]
+        [global::ProtoBuf.ProtoMember(5, Name=@"canSelectLevel")]
         public global::System.Collections.Generic.List<BurningCrusadeLevel> canSelectLevel
         {
             get { return _canSelectLevel; }
@@ -50,7 +50,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// This is null when field 3 is absent, so check it before reaching enemy.info.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"enemy", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"enemy", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public BurningCrusadeEnemyBaseInfo enemy
         {
@@ -62,20 +62,20 @@ namespace com.quareno.got.protocol
         /// This is getter-only, so merging a second message into the same instance appends to the
         /// existing entries.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(4, Name=@"info")]
+        [global::ProtoBuf.ProtoMember(6, Name=@"info")]
         public global::System.Collections.Generic.List<BurningCrusadeEnemyInfo> info
         {
             get { return _info; }
         }
 
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"isPass", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"isPass", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(default(bool))]
         public bool isPass
         {
             get { return _isPass; }
             set { _isPass = value; }
         }
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"refresh", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"refresh", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(default(bool))]
         public bool refresh
         {
@@ -93,7 +93,7 @@ namespace com.quareno.got.protocol
         /// Tag 8 is not bound to any member. A field 8 from the peer is kept in the extension
         /// object and written back out, not read into a property.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"sweepMaxLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"sweepMaxLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int sweepMaxLevel
         {

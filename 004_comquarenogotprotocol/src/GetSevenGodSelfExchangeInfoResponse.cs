@@ -374,12 +374,12 @@ namespace com.quareno.got.protocol {
         /// because the peer decodes by number, not by name. Field 3 is length-delimited, so each
         /// entry starts with the key byte (3 &lt;&lt; 3) | 2 = 0x1A; field 4 starts with 0x22.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"needItemIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"needItemIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::com.quareno.got.protocol.IntPair> needItemIds {
             get { return _needItemIds; }
         }
 
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"giveItemIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"giveItemIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::com.quareno.got.protocol.IntPair> giveItemIds {
             get { return _giveItemIds; }
         }
@@ -397,7 +397,7 @@ namespace com.quareno.got.protocol {
 
         private global::ProtoBuf.IExtension extensionObject;
         [global::System.ComponentModel.DefaultValue(default(int))]
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"exchangeId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"exchangeId", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public int exchangeId {
             get { return _exchangeId; }
             set { _exchangeId = value; }
@@ -408,12 +408,12 @@ namespace com.quareno.got.protocol {
         /// Bytes cut from one message cannot be reused in another, because the field numbers
         /// differ.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"needItemIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"needItemIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::com.quareno.got.protocol.IntPair> needItemIds {
             get { return _needItemIds; }
         }
 
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"giveItemIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"giveItemIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::com.quareno.got.protocol.IntPair> giveItemIds {
             get { return _giveItemIds; }
         }
@@ -575,37 +575,37 @@ namespace com.quareno.got.protocol {
             set { _logType = value; }
         }
         [global::System.ComponentModel.DefaultValue(@"")]
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"otherName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"otherName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string otherName {
             get { return _otherName; }
             set { _otherName = value; }
         }
         [global::System.ComponentModel.DefaultValue(default(long))]
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"otherWorldId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"otherWorldId", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public long otherWorldId {
             get { return _otherWorldId; }
             set { _otherWorldId = value; }
         }
         [global::System.ComponentModel.DefaultValue(@"")]
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"otherAllianceCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"otherAllianceCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string otherAllianceCode {
             get { return _otherAllianceCode; }
             set { _otherAllianceCode = value; }
         }
         [global::System.ComponentModel.DefaultValue(default(int))]
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"needItemId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"needItemId", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public int needItemId {
             get { return _needItemId; }
             set { _needItemId = value; }
         }
         [global::System.ComponentModel.DefaultValue(default(int))]
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"giveItemId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"giveItemId", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public int giveItemId {
             get { return _giveItemId; }
             set { _giveItemId = value; }
         }
         [global::System.ComponentModel.DefaultValue(default(long))]
-        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"createTime", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"createTime", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public long createTime {
             get { return _createTime; }
             set { _createTime = value; }

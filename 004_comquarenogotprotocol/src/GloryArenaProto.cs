@@ -12,11 +12,10 @@ namespace com.quareno.got.protocol
     {
         private long _teamId;
         /// <summary>
-        /// ZigZag maps signed values to small unsigned ones before varint encoding: -1 becomes 1, 1
-        /// becomes 2, -2 becomes 3. Negative ids then stay short instead of costing ten bytes. Both
-        /// sides must agree on this format, or values decode as different numbers.
+        /// TwosComplement writes a plain varint, as the serializer does, so a negative id costs ten
+        /// bytes. Both sides must agree on this format, or values decode as different numbers.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"teamId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"teamId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long teamId
         {
             get { return this._teamId; }
@@ -43,7 +42,7 @@ namespace com.quareno.got.protocol
     public class JoinGloryArenaTeamResponse : global::ProtoBuf.IExtensible
     {
         private long _teamId;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"teamId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"teamId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long teamId
         {
             get { return this._teamId; }
@@ -81,7 +80,7 @@ namespace com.quareno.got.protocol
         /// The required flag makes protobuf-net always write pid, even when it is 0.
         /// </summary>
         private long _pid;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long pid
         {
             get { return this._pid; }
@@ -96,7 +95,7 @@ namespace com.quareno.got.protocol
     public class KickGloryArenaTeamMemberResponse : global::ProtoBuf.IExtensible
     {
         private long _pid;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long pid
         {
             get { return this._pid; }
@@ -233,7 +232,7 @@ namespace com.quareno.got.protocol
             set { this._teamDesc = value; }
         }
         private int _applyGroup;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"applyGroup", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"applyGroup", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int applyGroup
         {
             get { return this._applyGroup; }
@@ -245,14 +244,14 @@ namespace com.quareno.got.protocol
         /// ints later keeps the wire layout, but a peer still reading an int cannot hold values
         /// outside int range.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"powerLimit", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"powerLimit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long powerLimit
         {
             get { return this._powerLimit; }
             set { this._powerLimit = value; }
         }
         private int _languageId;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"languageId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"languageId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int languageId
         {
             get { return this._languageId; }
@@ -270,7 +269,7 @@ namespace com.quareno.got.protocol
         /// isPrivate is required, unlike the optional bools elsewhere in this file, so false is
         /// sent explicitly.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"isPrivate", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"isPrivate", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool isPrivate
         {
             get { return this._isPrivate; }
@@ -289,7 +288,7 @@ namespace com.quareno.got.protocol
         /// result is optional with a false default, so a false result adds no bytes and reads the
         /// same as a result that was never set.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool result
         {
@@ -331,7 +330,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// teamId is omitted when 0, so a receiver reads 0 whether it was sent or not.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"teamId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"teamId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long teamId
         {
@@ -355,7 +354,7 @@ namespace com.quareno.got.protocol
     public class GloryArenaPlayerInfoInfo : global::ProtoBuf.IExtensible
     {
         private long _gloryArenaScore;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"gloryArenaScore", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"gloryArenaScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long gloryArenaScore
         {
             get { return this._gloryArenaScore; }
@@ -366,7 +365,7 @@ namespace com.quareno.got.protocol
         /// default it is not written, and the reader is left with whatever the constructor set.
         /// </summary>
         private int _gloryArenaTitle = default(int);
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"gloryArenaTitle", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"gloryArenaTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int gloryArenaTitle
         {
@@ -397,7 +396,7 @@ namespace com.quareno.got.protocol
         /// receiveWeekRewardTime is omitted at 0, so 0 is the value a receiver sees whenever none
         /// was set.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"receiveWeekRewardTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"receiveWeekRewardTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long receiveWeekRewardTime
         {
@@ -405,7 +404,7 @@ namespace com.quareno.got.protocol
             set { _receiveWeekRewardTime = value; }
         }
         private int _recommendNum;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"recommendNum", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"recommendNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int recommendNum
         {
@@ -436,7 +435,7 @@ namespace com.quareno.got.protocol
         /// oldTitle and totalKill are omitted at 0. A receiver sees 0 both for a real 0 and for an
         /// unset field.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"oldTitle", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"oldTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int oldTitle
         {
@@ -444,7 +443,7 @@ namespace com.quareno.got.protocol
             set { _oldTitle = value; }
         }
         private long _totalKill;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"totalKill", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"totalKill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long totalKill
         {
@@ -472,14 +471,14 @@ namespace com.quareno.got.protocol
         /// Same numbers, types and defaults as GloryArenaPlayerInfoInfo, but as top-level fields
         /// rather than a nested message. The two layouts are not interchangeable on the wire.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"gloryArenaScore", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"gloryArenaScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long gloryArenaScore
         {
             get { return this._gloryArenaScore; }
             set { this._gloryArenaScore = value; }
         }
         private int _gloryArenaTitle = default(int);
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"gloryArenaTitle", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"gloryArenaTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int gloryArenaTitle
         {
@@ -498,7 +497,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// season is required here and in the response, so a season of 0 is still written.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"season", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"season", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int season
         {
             get { return this._season; }
@@ -513,42 +512,42 @@ namespace com.quareno.got.protocol
     public class GloryArenaWarResult : global::ProtoBuf.IExtensible
     {
         private int _season;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"season", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"season", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int season
         {
             get { return this._season; }
             set { this._season = value; }
         }
         private int _round;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"round", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"round", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int round
         {
             get { return this._round; }
             set { this._round = value; }
         }
         private int _group;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"group", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int group
         {
             get { return this._group; }
             set { this._group = value; }
         }
         private long _warId;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"warId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"warId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long warId
         {
             get { return this._warId; }
             set { this._warId = value; }
         }
         private long _groupStart;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"groupStart", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"groupStart", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long groupStart
         {
             get { return this._groupStart; }
             set { this._groupStart = value; }
         }
         private long _groupEnd;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"groupEnd", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"groupEnd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long groupEnd
         {
             get { return this._groupEnd; }
@@ -564,7 +563,7 @@ namespace com.quareno.got.protocol
         public global::System.Collections.Generic.List<GloryArenaCampResult> campInfo => _campInfo;
 
         private int _selfCamp;
-        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"selfCamp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"selfCamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int selfCamp
         {
@@ -574,13 +573,13 @@ namespace com.quareno.got.protocol
         private readonly global::System.Collections.Generic.List<long> _specialPids = new global::System.Collections.Generic.List<long>();
         /// <summary>
         /// The list is not packed, so each pid is written with its own tag: three pids give three
-        /// tag-and-value pairs, each value ZigZag-encoded.
+        /// tag-and-value pairs, each value a plain varint.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(9, Name = @"specialPids", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(9, Name = @"specialPids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<long> specialPids => _specialPids;
 
         private bool _isMirrorMode;
-        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"isMirrorMode", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"isMirrorMode", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isMirrorMode
         {
@@ -588,7 +587,7 @@ namespace com.quareno.got.protocol
             set { _isMirrorMode = value; }
         }
         private int _roomId;
-        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"roomId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"roomId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int roomId
         {
@@ -609,7 +608,7 @@ namespace com.quareno.got.protocol
             set { _roomMode = value; }
         }
         private bool _roomIsUseSkill;
-        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"roomIsUseSkill", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"roomIsUseSkill", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool roomIsUseSkill
         {
@@ -617,7 +616,7 @@ namespace com.quareno.got.protocol
             set { _roomIsUseSkill = value; }
         }
         private long _roomStart;
-        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"roomStart", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"roomStart", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long roomStart
         {
@@ -633,7 +632,7 @@ namespace com.quareno.got.protocol
     public class GloryArenaCampResult : global::ProtoBuf.IExtensible
     {
         private int _camp;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"camp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"camp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int camp
         {
             get { return this._camp; }
@@ -644,11 +643,11 @@ namespace com.quareno.got.protocol
         /// Like the other repeated fields here, occupyCityIds is never null and is empty when
         /// nothing was sent.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, Name = @"occupyCityIds", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, Name = @"occupyCityIds", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
         public global::System.Collections.Generic.List<IntPair> occupyCityIds => _occupyCityIds;
 
         private readonly global::System.Collections.Generic.List<int> _achievementIds = new global::System.Collections.Generic.List<int>();
-        [global::ProtoBuf.ProtoMember(3, Name = @"achievementIds", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(7, Name = @"achievementIds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> achievementIds => _achievementIds;
 
         private readonly global::System.Collections.Generic.List<GloryArenaPlayerInfo> _playerInfo = new global::System.Collections.Generic.List<GloryArenaPlayerInfo>();
@@ -656,14 +655,14 @@ namespace com.quareno.got.protocol
         /// This list holds GloryArenaPlayerInfo, a different type from the GloryArenaPlayerInfoInfo
         /// used in the player-info messages.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(4, Name = @"playerInfo", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(8, Name = @"playerInfo", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
         public global::System.Collections.Generic.List<GloryArenaPlayerInfo> playerInfo => _playerInfo;
 
         private int _rank;
         /// <summary>
         /// rank and score are omitted at 0, so a rank of 0 cannot be told apart from an unset rank.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"rank", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int rank
         {
@@ -671,7 +670,7 @@ namespace com.quareno.got.protocol
             set { _rank = value; }
         }
         private int _score;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int score
         {
@@ -682,7 +681,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// campScore and campOtherScore are longs while score is an int, so each has its own range.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"campScore", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"campScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long campScore
         {
@@ -690,7 +689,7 @@ namespace com.quareno.got.protocol
             set { _campScore = value; }
         }
         private long _campOtherScore;
-        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"campOtherScore", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"campOtherScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long campOtherScore
         {
@@ -698,7 +697,7 @@ namespace com.quareno.got.protocol
             set { _campOtherScore = value; }
         }
         private bool _isMirror;
-        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"isMirror", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"isMirror", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isMirror
         {
@@ -714,7 +713,7 @@ namespace com.quareno.got.protocol
     public class GetGloryArenaHistoryResultResponse : global::ProtoBuf.IExtensible
     {
         private int _season;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"season", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"season", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int season
         {
             get { return this._season; }
@@ -729,7 +728,7 @@ namespace com.quareno.got.protocol
         public global::System.Collections.Generic.List<GloryArenaWarResult> warResult => _warResult;
 
         private int _title;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"title", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"title", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int title
         {
@@ -737,7 +736,7 @@ namespace com.quareno.got.protocol
             set { _title = value; }
         }
         private long _score;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long score
         {
@@ -748,7 +747,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// maxTitle and maxScore are sent separately from title and score and are omitted at 0.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"maxTitle", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"maxTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int maxTitle
         {
@@ -756,7 +755,7 @@ namespace com.quareno.got.protocol
             set { _maxTitle = value; }
         }
         private long _maxScore;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"maxScore", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"maxScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long maxScore
         {
@@ -764,7 +763,7 @@ namespace com.quareno.got.protocol
             set { _maxScore = value; }
         }
         private long _totalKill;
-        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"totalKill", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"totalKill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long totalKill
         {
@@ -905,7 +904,7 @@ namespace com.quareno.got.protocol
         /// miracleId is optional and omitted at 0, while buffEffectId under number 2 is required. A
         /// message with miracleId 0 carries only field 2.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"miracleId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"miracleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int miracleId
         {
@@ -913,7 +912,7 @@ namespace com.quareno.got.protocol
             set { _miracleId = value; }
         }
         private int _buffEffectId;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"buffEffectId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"buffEffectId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int buffEffectId
         {
             get { return this._buffEffectId; }
@@ -931,7 +930,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// Same layout as the request: miracleId omitted at 0, buffEffectId always written.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"miracleId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"miracleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int miracleId
         {
@@ -939,7 +938,7 @@ namespace com.quareno.got.protocol
             set { _miracleId = value; }
         }
         private int _buffEffectId;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"buffEffectId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"buffEffectId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int buffEffectId
         {
             get { return this._buffEffectId; }
@@ -957,7 +956,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// The only field is optional, so a request with miracleId 0 serializes to zero bytes.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"miracleId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"miracleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int miracleId
         {

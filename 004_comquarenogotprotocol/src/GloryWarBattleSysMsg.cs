@@ -18,23 +18,23 @@ namespace com.quareno.got.protocol
     private bool _isAtt = default(bool);
     private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// A required member is written on every send, even when it is 0. ZigZag maps 0→0, -1→1, 1→2
-    /// and -2→3 before the varint, so small values of either sign take one byte.
+    /// A required member is written on every send, even when it is 0. It is a plain varint, so a
+    /// small non-negative value takes one byte and a negative one ten.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"attCamp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"attCamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int attCamp
     {
       get { return _attCamp; }
       set { _attCamp = value; }
     }
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"defCamp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"defCamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int defCamp
     {
       get { return _defCamp; }
       set { _defCamp = value; }
     }
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"defCityId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"defCityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int defCityId
     {
@@ -49,10 +49,10 @@ namespace com.quareno.got.protocol
       set { _attIsWin = value; }
     }
     /// <summary>
-    /// ZigZag doubles a non-negative value before varint encoding. For example, 1000 goes out as
-    /// 2000, so a large positive timestamp can need one more byte than a plain varint would.
+    /// A plain varint: 1000 goes out as E8 07, and a timestamp takes as many bytes as its
+    /// magnitude needs.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"createTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"createTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long createTime
     {
@@ -88,20 +88,20 @@ namespace com.quareno.got.protocol
     private int _defCityId = default(int);
     private bool _isAtt = default(bool);
     private global::ProtoBuf.IExtension extensionObject;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"attCamp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"attCamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int attCamp
     {
       get { return _attCamp; }
       set { _attCamp = value; }
     }
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"defCamp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"defCamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int defCamp
     {
       get { return _defCamp; }
       set { _defCamp = value; }
     }
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"defCityId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"defCityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int defCityId
     {
@@ -137,7 +137,7 @@ namespace com.quareno.got.protocol
     private int _iconBox = default(int);
     private long _worldId = default(long);
     private global::ProtoBuf.IExtension extensionObject;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"winningNum", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"winningNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int winningNum
     {
@@ -168,14 +168,14 @@ namespace com.quareno.got.protocol
       get { return _playerIcon; }
       set { _playerIcon = value; }
     }
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int iconBox
     {
       get { return _iconBox; }
       set { _iconBox = value; }
     }
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long worldId
     {
@@ -222,28 +222,28 @@ namespace com.quareno.got.protocol
     /// totalNum and currentNum are separate wire fields. Nothing in this class ties currentNum to
     /// totalNum.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"totalNum", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"totalNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int totalNum
     {
       get { return _totalNum; }
       set { _totalNum = value; }
     }
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"currentNum", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"currentNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int currentNum
     {
       get { return _currentNum; }
       set { _currentNum = value; }
     }
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"campId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"campId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int campId
     {
       get { return _campId; }
       set { _campId = value; }
     }
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"buildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"buildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int buildingId
     {
@@ -251,17 +251,17 @@ namespace com.quareno.got.protocol
       set { _buildingId = value; }
     }
     /// <summary>
-    /// Not packed: every id is written with its own field-6 key and a ZigZag varint. For example,
+    /// Not packed: every id is written with its own field-6 key and a plain varint. For example,
     /// three ids give three key/value pairs. Reading into an existing instance appends to the list
     /// and does not replace it.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(6, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<long> playerId
     {
       get { return _playerId; }
     }
   
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long endTime
     {
@@ -308,7 +308,7 @@ namespace com.quareno.got.protocol
     private long _receivedTime = default(long);
     private long _playerId = default(long);
     private global::ProtoBuf.IExtension extensionObject;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long worldId
     {
@@ -336,14 +336,14 @@ namespace com.quareno.got.protocol
       get { return _playerIcon; }
       set { _playerIcon = value; }
     }
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int iconBox
     {
       get { return _iconBox; }
       set { _iconBox = value; }
     }
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"receivedTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"receivedTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long receivedTime
     {
@@ -354,7 +354,7 @@ namespace com.quareno.got.protocol
     /// playerId here is a single long. In GloryWarBuildingGiftMsg, field 6 with the same name is a
     /// repeated list.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long playerId
     {
@@ -378,13 +378,13 @@ namespace com.quareno.got.protocol
     private long _param1 = default(long);
     private long _param2 = default(long);
     private global::ProtoBuf.IExtension extensionObject;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"selfCamp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"selfCamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int selfCamp
     {
       get { return _selfCamp; }
       set { _selfCamp = value; }
     }
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"skillId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"skillId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int skillId
     {
@@ -445,9 +445,9 @@ namespace com.quareno.got.protocol
     }
   
     /// <summary>
-    /// Uses the same type and ZigZag encoding as RingWarDiamondLeagueTopPlayer.pid.
+    /// Uses the same type and plain varint encoding as RingWarDiamondLeagueTopPlayer.pid.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"winPid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"winPid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long winPid
     {
@@ -471,7 +471,7 @@ namespace com.quareno.got.protocol
     private int _rank = default(int);
     private long _pid = default(long);
     private global::ProtoBuf.IExtension extensionObject;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long worldId
     {
@@ -493,7 +493,7 @@ namespace com.quareno.got.protocol
       set { _playerName = value; }
     }
     /// <summary>
-    /// rank uses TwosComplement while pid uses ZigZag. Each field's DataFormat is part of the
+    /// rank and pid both use TwosComplement. Each field's DataFormat is part of the
     /// contract on its own.
     /// </summary>
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -503,7 +503,7 @@ namespace com.quareno.got.protocol
       get { return _rank; }
       set { _rank = value; }
     }
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"pid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long pid
     {
@@ -526,7 +526,7 @@ namespace com.quareno.got.protocol
     private ChatChannel _channel;
     private long _targetPlayerId = default(long);
     private global::ProtoBuf.IExtension extensionObject;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"weaponId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"weaponId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long weaponId
     {
       get { return _weaponId; }
@@ -542,7 +542,7 @@ namespace com.quareno.got.protocol
       get { return _channel; }
       set { _channel = value; }
     }
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"targetPlayerId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"targetPlayerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long targetPlayerId
     {
@@ -598,7 +598,7 @@ namespace com.quareno.got.protocol
     private long _targetPlayerId = default(long);
     private long _chatGroupId = default(long);
     private global::ProtoBuf.IExtension extensionObject;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"treasureId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"treasureId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long treasureId
     {
       get { return _treasureId; }
@@ -610,7 +610,7 @@ namespace com.quareno.got.protocol
       get { return _channel; }
       set { _channel = value; }
     }
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"targetPlayerId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"targetPlayerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long targetPlayerId
     {
@@ -620,7 +620,7 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// 0 is the default, so 0 is never written and cannot be told apart from absent.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"chatGroupId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"chatGroupId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long chatGroupId
     {
@@ -658,7 +658,7 @@ namespace com.quareno.got.protocol
       get { return _treasureInfo; }
       set { _treasureInfo = value; }
     }
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"senderId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"senderId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long senderId
     {
@@ -736,7 +736,7 @@ namespace com.quareno.got.protocol
       get { return _channel; }
       set { _channel = value; }
     }
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"paramLong", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"paramLong", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long paramLong
     {
@@ -769,7 +769,7 @@ namespace com.quareno.got.protocol
       set { _type = value; }
     }
     /// <summary>
-    /// TwosComplement here, while the camp fields of this message use ZigZag. A negative cityId
+    /// TwosComplement here, like the camp fields of this message. A negative cityId
     /// would take 10 bytes.
     /// </summary>
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"cityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -778,21 +778,21 @@ namespace com.quareno.got.protocol
       get { return _cityId; }
       set { _cityId = value; }
     }
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"declareCamp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"declareCamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int declareCamp
     {
       get { return _declareCamp; }
       set { _declareCamp = value; }
     }
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"defenceCamp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"defenceCamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int defenceCamp
     {
       get { return _defenceCamp; }
       set { _defenceCamp = value; }
     }
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long endTime
     {
@@ -836,13 +836,13 @@ namespace com.quareno.got.protocol
       get { return _cityId; }
       set { _cityId = value; }
     }
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long startTime
     {
       get { return _startTime; }
       set { _startTime = value; }
     }
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"warCarId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"warCarId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int warCarId
     {
       get { return _warCarId; }
@@ -875,7 +875,7 @@ namespace com.quareno.got.protocol
     private long _worldId = default(long);
     private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// A plain varint, unlike the ZigZag winningNum of GloryWarWinningNumSysMsg.
+    /// A plain varint, like the winningNum of GloryWarWinningNumSysMsg.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"winningNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -905,14 +905,14 @@ namespace com.quareno.got.protocol
       get { return _playerIcon; }
       set { _playerIcon = value; }
     }
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int iconBox
     {
       get { return _iconBox; }
       set { _iconBox = value; }
     }
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long worldId
     {
@@ -974,8 +974,8 @@ namespace com.quareno.got.protocol
       set { _playerIcon = value; }
     }
     /// <summary>
-    /// TwosComplement here, while iconBox in the other messages of this file is ZigZag. A value
-    /// copied between contracts keeps its number, but the bytes differ.
+    /// TwosComplement here, like iconBox in the other messages of this file. A value
+    /// copied between contracts keeps its number and its bytes.
     /// </summary>
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -984,14 +984,14 @@ namespace com.quareno.got.protocol
       get { return _iconBox; }
       set { _iconBox = value; }
     }
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long worldId
     {
       get { return _worldId; }
       set { _worldId = value; }
     }
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"soldierNum", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"soldierNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int soldierNum
     {
@@ -1002,20 +1002,20 @@ namespace com.quareno.got.protocol
     /// Repeated ints, not packed: each hero id carries its own field-8 key. Reading into an
     /// existing instance appends to the list.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(8, Name=@"heroId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(8, Name=@"heroId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> heroId
     {
       get { return _heroId; }
     }
   
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"dragonId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"dragonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int dragonId
     {
       get { return _dragonId; }
       set { _dragonId = value; }
     }
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"warCarId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"warCarId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int warCarId
     {
@@ -1023,8 +1023,7 @@ namespace com.quareno.got.protocol
       set { _warCarId = value; }
     }
     /// <summary>
-    /// campId and dragonRank use TwosComplement, while the other int fields of this message use
-    /// ZigZag.
+    /// campId and dragonRank use TwosComplement, like the other int fields of this message.
     /// </summary>
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"campId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -1062,7 +1061,7 @@ namespace com.quareno.got.protocol
       get { return _channel; }
       set { _channel = value; }
     }
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"marchId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"marchId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long marchId
     {
       get { return _marchId; }
@@ -1150,21 +1149,21 @@ namespace com.quareno.got.protocol
       get { return _coordinate; }
       set { _coordinate = value; }
     }
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"buildingId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"buildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int buildingId
     {
       get { return _buildingId; }
       set { _buildingId = value; }
     }
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"campId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"campId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int campId
     {
       get { return _campId; }
       set { _campId = value; }
     }
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int level
     {
@@ -1189,14 +1188,14 @@ namespace com.quareno.got.protocol
     /// Both ids default to 0 and are not written when they are 0. A message with both at 0 is empty
     /// on the wire.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int id
     {
       get { return _id; }
       set { _id = value; }
     }
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"subId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"subId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int subId
     {

@@ -8,7 +8,8 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"LostPlaceNpcSearchResponse")]
 	public class LostPlaceNpcSearchResponse : IExtensible
 	{
-		private LostPlaceNpcSearchType _type;
+		private LostPlaceNpcSearchType _type = LostPlaceNpcSearchType.LOST_PLACE_NPC_SEARCH_TYPE_NORMAL;
+		[global::System.ComponentModel.DefaultValue(LostPlaceNpcSearchType.LOST_PLACE_NPC_SEARCH_TYPE_NORMAL)]
 		[ProtoMember(1, IsRequired = false, Name = @"type", DataFormat = DataFormat.Default)]
 		public LostPlaceNpcSearchType type
 		{

@@ -37,7 +37,7 @@ namespace com.quareno.got.protocol
         /// gets no status field depends on this initializer to land on RUNNING.
         /// </summary>
         private global::com.quareno.got.protocol.LostPlaceProgressStatus _status = global::com.quareno.got.protocol.LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(global::com.quareno.got.protocol.LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING)]
         public global::com.quareno.got.protocol.LostPlaceProgressStatus status
         {
@@ -46,7 +46,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _endTime = default(long);
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long endTime
         {

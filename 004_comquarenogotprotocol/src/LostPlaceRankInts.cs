@@ -111,7 +111,7 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private int _fightTime = default(int);
 
-		[ProtoMember(4, IsRequired = false, Name = @"fightTime", DataFormat = DataFormat.TwosComplement)]
+		[ProtoMember(3, IsRequired = false, Name = @"fightTime", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int fightTime
 		{
@@ -121,7 +121,7 @@ namespace com.quareno.got.protocol
 
 		private int _beginFightTime = default(int);
 
-		[ProtoMember(5, IsRequired = false, Name = @"beginFightTime", DataFormat = DataFormat.TwosComplement)]
+		[ProtoMember(4, IsRequired = false, Name = @"beginFightTime", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int beginFightTime
 		{
@@ -131,7 +131,7 @@ namespace com.quareno.got.protocol
 
 		private bool _isLastRank;
 
-		[ProtoMember(6, IsRequired = false, Name = @"isLastRank", DataFormat = DataFormat.Default)]
+		[ProtoMember(5, IsRequired = false, Name = @"isLastRank", DataFormat = DataFormat.Default)]
 		[DefaultValue(default(bool))]
 		public bool isLastRank
 		{
@@ -141,7 +141,7 @@ namespace com.quareno.got.protocol
 
 		private bool _isRealTimeRank;
 
-		[ProtoMember(7, IsRequired = false, Name = @"isRealTimeRank", DataFormat = DataFormat.Default)]
+		[ProtoMember(6, IsRequired = false, Name = @"isRealTimeRank", DataFormat = DataFormat.Default)]
 		[DefaultValue(default(bool))]
 		public bool isRealTimeRank
 		{

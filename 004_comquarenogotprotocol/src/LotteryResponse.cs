@@ -16,9 +16,9 @@ namespace com.quareno.got.protocol
 			set { _activityId = value; }
 		}
 
-		private bool _isEnough;
+		private bool _isEnough = true;
 		[ProtoMember(2, IsRequired = false, Name = @"isEnough", DataFormat = DataFormat.Default)]
-		[DefaultValue(false)]
+		[DefaultValue(true)]
 		public bool isEnough
 		{
 			get { return _isEnough; }

@@ -68,7 +68,7 @@ namespace com.quareno.got.protocol
 				this._icon = value;
 			}
 		}
-		[ProtoMember(4, DataFormat=DataFormat.TwosComplement, Name="wishPos", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(7, DataFormat=DataFormat.TwosComplement, Name="wishPos")]
 		public List<int> wishPos
 		{
 			get
@@ -76,7 +76,7 @@ namespace com.quareno.got.protocol
 				return this._wishPos;
 			}
 		}
-		[ProtoMember(5, DataFormat=DataFormat.Default, Name="wishReward")]
+		[ProtoMember(8, DataFormat=DataFormat.Default, Name="wishReward")]
 		public List<MakeAWishRewardConfig> wishReward
 		{
 			get
@@ -84,7 +84,7 @@ namespace com.quareno.got.protocol
 				return this._wishReward;
 			}
 		}
-		[ProtoMember(6, DataFormat=DataFormat.Default, Name="accumulateReward")]
+		[ProtoMember(9, DataFormat=DataFormat.Default, Name="accumulateReward")]
 		public List<TreasuryAccumulateReward> accumulateReward
 		{
 			get
@@ -92,7 +92,7 @@ namespace com.quareno.got.protocol
 				return this._accumulateReward;
 			}
 		}
-		[ProtoMember(7, DataFormat=DataFormat.Default, Name="lotteryConsumeConfig")]
+		[ProtoMember(10, DataFormat=DataFormat.Default, Name="lotteryConsumeConfig")]
 		public List<LotteryConsumeConfig> lotteryConsumeConfig
 		{
 			get
@@ -100,7 +100,7 @@ namespace com.quareno.got.protocol
 				return this._lotteryConsumeConfig;
 			}
 		}
-		[ProtoMember(8, IsRequired=false, Name="pic", DataFormat=DataFormat.Default), DefaultValue("")]
+		[ProtoMember(4, IsRequired=false, Name="pic", DataFormat=DataFormat.Default), DefaultValue("")]
 		public string pic
 		{
 			get
@@ -115,7 +115,7 @@ namespace com.quareno.got.protocol
 		/// <summary>
 		/// name and desc are ints, and 0 is not written.
 		/// </summary>
-		[DefaultValue(0), ProtoMember(9, IsRequired=false, Name="name", DataFormat=DataFormat.TwosComplement)]
+		[DefaultValue(0), ProtoMember(5, IsRequired=false, Name="name", DataFormat=DataFormat.TwosComplement)]
 		public int name
 		{
 			get
@@ -127,7 +127,7 @@ namespace com.quareno.got.protocol
 				this._name = value;
 			}
 		}
-		[DefaultValue(0), ProtoMember(10, IsRequired=false, Name="desc", DataFormat=DataFormat.TwosComplement)]
+		[DefaultValue(0), ProtoMember(6, IsRequired=false, Name="desc", DataFormat=DataFormat.TwosComplement)]
 		public int desc
 		{
 			get

@@ -44,7 +44,7 @@ namespace com.quareno.got.protocol
 				this._accumulate = value;
 			}
 		}
-		[ProtoMember(3, DataFormat=DataFormat.TwosComplement, Name="accumulateRewardGot", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(3, DataFormat=DataFormat.TwosComplement, Name="accumulateRewardGot")]
 		public List<int> accumulateRewardGot
 		{
 			get

@@ -8,7 +8,8 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"MatureAwardTasks")]
 	public class MatureAwardTasks : IExtensible
 	{
-		private TaskTypeEnum _taskType;
+		private TaskTypeEnum _taskType = TaskTypeEnum.TASK_BUILDING;
+		[global::System.ComponentModel.DefaultValue(TaskTypeEnum.TASK_BUILDING)]
 		[ProtoMember(1, IsRequired = false, Name = @"taskType", DataFormat = DataFormat.Default)]
 		public TaskTypeEnum taskType
 		{

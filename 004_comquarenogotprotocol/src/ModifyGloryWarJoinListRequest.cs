@@ -26,7 +26,8 @@ namespace com.quareno.got.protocol
 			set { _pid = value; }
 		}
 
-		private AllianceWarTypeEnum _warType;
+		private AllianceWarTypeEnum _warType = AllianceWarTypeEnum.NONE_WAR;
+		[global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
 		[ProtoMember(3, IsRequired = false, Name = @"warType", DataFormat = DataFormat.Default)]
 		public AllianceWarTypeEnum warType
 		{

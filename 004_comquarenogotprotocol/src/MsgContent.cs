@@ -241,61 +241,61 @@ namespace com.quareno.got.protocol {
     /// goes to the extension store. A new member should take 19 only if every peer agrees on its
     /// type.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"worldPlayerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"worldPlayerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.WorldPlayerInfo worldPlayerInfo {
       get { return _worldPlayerInfo; }
       set { _worldPlayerInfo = value; }
     }
-    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"cardMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"cardMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AnniversaryCardMsg cardMsg {
       get { return _cardMsg; }
       set { _cardMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"teamInviteMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"teamInviteMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.TeamInviteMsg teamInviteMsg {
       get { return _teamInviteMsg; }
       set { _teamInviteMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"stagePhotoExchangeMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"stagePhotoExchangeMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.StagePhotoExchangeMsg stagePhotoExchangeMsg {
       get { return _stagePhotoExchangeMsg; }
       set { _stagePhotoExchangeMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"marriageInviteMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"marriageInviteMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.MarriageInviteMsg marriageInviteMsg {
       get { return _marriageInviteMsg; }
       set { _marriageInviteMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"chatAtSomeoneMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"chatAtSomeoneMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ChatAtSomeoneMsg chatAtSomeoneMsg {
       get { return _chatAtSomeoneMsg; }
       set { _chatAtSomeoneMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"marriageProposalMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"marriageProposalMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.MarriageProposalMsg marriageProposalMsg {
       get { return _marriageProposalMsg; }
       set { _marriageProposalMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"marriageEndMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"marriageEndMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.MarriageEndMsg marriageEndMsg {
       get { return _marriageEndMsg; }
       set { _marriageEndMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"marriageRedEnvelopeMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"marriageRedEnvelopeMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.MarriageRedEnvelopeMsg marriageRedEnvelopeMsg {
       get { return _marriageRedEnvelopeMsg; }
       set { _marriageRedEnvelopeMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"heroShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"heroShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.HeroShareMsg heroShareMsg {
       get { return _heroShareMsg; }
@@ -305,91 +305,91 @@ namespace com.quareno.got.protocol {
     /// Numbering jumps from 29 to 31, so tag 30 is not declared. The same rule as for 19 applies
     /// before giving it to a new member.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"allianceMapFlag", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"allianceMapFlag", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.WorldAllianceMapFlag allianceMapFlag {
       get { return _allianceMapFlag; }
       set { _allianceMapFlag = value; }
     }
-    [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"summonCrystalMineMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"summonCrystalMineMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SummonCrystalMineMsg summonCrystalMineMsg {
       get { return _summonCrystalMineMsg; }
       set { _summonCrystalMineMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name=@"strategyShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"strategyShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.StrategyShareMsg strategyShareMsg {
       get { return _strategyShareMsg; }
       set { _strategyShareMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(34, IsRequired = false, Name=@"gloryWarDeclareSysMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"gloryWarDeclareSysMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GloryWarDeclareSysMsg gloryWarDeclareSysMsg {
       get { return _gloryWarDeclareSysMsg; }
       set { _gloryWarDeclareSysMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name=@"gloryWarCmdSysMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name=@"gloryWarCmdSysMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GloryWarCmdSysMsg gloryWarCmdSysMsg {
       get { return _gloryWarCmdSysMsg; }
       set { _gloryWarCmdSysMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name=@"gloryWarBattleSysMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(34, IsRequired = false, Name=@"gloryWarBattleSysMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GloryWarBattleSysMsg gloryWarBattleSysMsg {
       get { return _gloryWarBattleSysMsg; }
       set { _gloryWarBattleSysMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(37, IsRequired = false, Name=@"gloryWarBuildingBattleStartSysMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name=@"gloryWarBuildingBattleStartSysMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GloryWarBuildingBattleStartSysMsg gloryWarBuildingBattleStartSysMsg {
       get { return _gloryWarBuildingBattleStartSysMsg; }
       set { _gloryWarBuildingBattleStartSysMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(38, IsRequired = false, Name=@"gloryWarWinningNumSysMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name=@"gloryWarWinningNumSysMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GloryWarWinningNumSysMsg gloryWarWinningNumSysMsg {
       get { return _gloryWarWinningNumSysMsg; }
       set { _gloryWarWinningNumSysMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(39, IsRequired = false, Name=@"gloryWarBuildingGiftMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(37, IsRequired = false, Name=@"gloryWarBuildingGiftMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GloryWarBuildingGiftMsg gloryWarBuildingGiftMsg {
       get { return _gloryWarBuildingGiftMsg; }
       set { _gloryWarBuildingGiftMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(40, IsRequired = false, Name=@"ringWarDiamondLeagueMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(38, IsRequired = false, Name=@"ringWarDiamondLeagueMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RingWarDiamondLeagueMsg ringWarDiamondLeagueMsg {
       get { return _ringWarDiamondLeagueMsg; }
       set { _ringWarDiamondLeagueMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name=@"ringWarReportShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(39, IsRequired = false, Name=@"ringWarReportShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RingWarReportShareMsg ringWarReportShareMsg {
       get { return _ringWarReportShareMsg; }
       set { _ringWarReportShareMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(42, IsRequired = false, Name=@"digTreasureWarReportShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(40, IsRequired = false, Name=@"digTreasureWarReportShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.DigTreasureWarReportShareMsg digTreasureWarReportShareMsg {
       get { return _digTreasureWarReportShareMsg; }
       set { _digTreasureWarReportShareMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(43, IsRequired = false, Name=@"weaponShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name=@"weaponShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.WeaponShareMsg weaponShareMsg {
       get { return _weaponShareMsg; }
       set { _weaponShareMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(44, IsRequired = false, Name=@"navalTreasureMapSharedMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(42, IsRequired = false, Name=@"navalTreasureMapSharedMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.NavalTreasureMapExchangeSharedMsg navalTreasureMapSharedMsg {
       get { return _navalTreasureMapSharedMsg; }
       set { _navalTreasureMapSharedMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(45, IsRequired = false, Name=@"lostPlaceMarchKillMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(43, IsRequired = false, Name=@"lostPlaceMarchKillMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.LostPlaceMarchKillMsg lostPlaceMarchKillMsg {
       get { return _lostPlaceMarchKillMsg; }
@@ -399,43 +399,43 @@ namespace com.quareno.got.protocol {
     /// This member and allianceSecretRtsMarchShareMsg at tag 58 share a type. Filling one does not
     /// fill the other.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(46, IsRequired = false, Name=@"rtsMarchShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(44, IsRequired = false, Name=@"rtsMarchShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsMarchShareMsg rtsMarchShareMsg {
       get { return _rtsMarchShareMsg; }
       set { _rtsMarchShareMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(47, IsRequired = false, Name=@"rtsActivelyPropertiesSkillMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(45, IsRequired = false, Name=@"rtsActivelyPropertiesSkillMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsActivelyPropertiesSkillMsg rtsActivelyPropertiesSkillMsg {
       get { return _rtsActivelyPropertiesSkillMsg; }
       set { _rtsActivelyPropertiesSkillMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(48, IsRequired = false, Name=@"buildingMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(46, IsRequired = false, Name=@"buildingMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.LostPlaceBuildingMsg buildingMsg {
       get { return _buildingMsg; }
       set { _buildingMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(49, IsRequired = false, Name=@"lostPlaceDeclareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(47, IsRequired = false, Name=@"lostPlaceDeclareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.LostPlaceCityBattleMsg lostPlaceDeclareMsg {
       get { return _lostPlaceDeclareMsg; }
       set { _lostPlaceDeclareMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(50, IsRequired = false, Name=@"lostPlaceFireAssemblyMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(48, IsRequired = false, Name=@"lostPlaceFireAssemblyMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.LostPlaceFireAssemblyMsg lostPlaceFireAssemblyMsg {
       get { return _lostPlaceFireAssemblyMsg; }
       set { _lostPlaceFireAssemblyMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(51, IsRequired = false, Name=@"nightKingInvadeRobotChatMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(49, IsRequired = false, Name=@"nightKingInvadeRobotChatMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.NightKingInvadeRobotChatMsg nightKingInvadeRobotChatMsg {
       get { return _nightKingInvadeRobotChatMsg; }
       set { _nightKingInvadeRobotChatMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(52, IsRequired = false, Name=@"lostPlaceFieldArmyShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(50, IsRequired = false, Name=@"lostPlaceFieldArmyShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.LostPlaceFieldArmyShareMsg lostPlaceFieldArmyShareMsg {
       get { return _lostPlaceFieldArmyShareMsg; }
@@ -445,163 +445,163 @@ namespace com.quareno.got.protocol {
     /// This member shares RtsLabel with allianceSecretLabelMsg at tag 57. A reader checking only
     /// one of them misses items sent under the other.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(53, IsRequired = false, Name=@"lostPlaceLabelMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(51, IsRequired = false, Name=@"lostPlaceLabelMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsLabel lostPlaceLabelMsg {
       get { return _lostPlaceLabelMsg; }
       set { _lostPlaceLabelMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(54, IsRequired = false, Name=@"allianceAssistantTipMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(52, IsRequired = false, Name=@"allianceAssistantTipMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceAssistantTipMsg allianceAssistantTipMsg {
       get { return _allianceAssistantTipMsg; }
       set { _allianceAssistantTipMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(55, IsRequired = false, Name=@"allianceAssistantGmText", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(53, IsRequired = false, Name=@"allianceAssistantGmText", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceAssistantGmText allianceAssistantGmText {
       get { return _allianceAssistantGmText; }
       set { _allianceAssistantGmText = value; }
     }
-    [global::ProtoBuf.ProtoMember(56, IsRequired = false, Name=@"allianceWarDonateReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(54, IsRequired = false, Name=@"allianceWarDonateReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceWarDonateRewardShareMsg allianceWarDonateReward {
       get { return _allianceWarDonateReward; }
       set { _allianceWarDonateReward = value; }
     }
-    [global::ProtoBuf.ProtoMember(57, IsRequired = false, Name=@"allianceSecretLabelMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(55, IsRequired = false, Name=@"allianceSecretLabelMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsLabel allianceSecretLabelMsg {
       get { return _allianceSecretLabelMsg; }
       set { _allianceSecretLabelMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(58, IsRequired = false, Name=@"allianceSecretRtsMarchShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(56, IsRequired = false, Name=@"allianceSecretRtsMarchShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsMarchShareMsg allianceSecretRtsMarchShareMsg {
       get { return _allianceSecretRtsMarchShareMsg; }
       set { _allianceSecretRtsMarchShareMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(59, IsRequired = false, Name=@"gloryWarCampSkillSysMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(57, IsRequired = false, Name=@"gloryWarCampSkillSysMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GloryWarCampSkillSysMsg gloryWarCampSkillSysMsg {
       get { return _gloryWarCampSkillSysMsg; }
       set { _gloryWarCampSkillSysMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(60, IsRequired = false, Name=@"gloaryArenaInvite", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(58, IsRequired = false, Name=@"gloaryArenaInvite", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GloaryArenaInviteMsg gloaryArenaInvite {
       get { return _gloaryArenaInvite; }
       set { _gloaryArenaInvite = value; }
     }
-    [global::ProtoBuf.ProtoMember(61, IsRequired = false, Name=@"gloryArenaReportShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(59, IsRequired = false, Name=@"gloryArenaReportShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GloryArenaReportShareMsg gloryArenaReportShareMsg {
       get { return _gloryArenaReportShareMsg; }
       set { _gloryArenaReportShareMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(62, IsRequired = false, Name=@"gloryArenaCastleCampBattleReportSharedMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(60, IsRequired = false, Name=@"gloryArenaCastleCampBattleReportSharedMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GloryArenaCastleCampBattleReportSharedMsg gloryArenaCastleCampBattleReportSharedMsg {
       get { return _gloryArenaCastleCampBattleReportSharedMsg; }
       set { _gloryArenaCastleCampBattleReportSharedMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(63, IsRequired = false, Name=@"bountyTaskMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(61, IsRequired = false, Name=@"bountyTaskMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.BountyTaskMsg bountyTaskMsg {
       get { return _bountyTaskMsg; }
       set { _bountyTaskMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(64, IsRequired = false, Name=@"escortFunctionMarchSharedInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(62, IsRequired = false, Name=@"escortFunctionMarchSharedInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.EscortFunctionMarchSharedInfo escortFunctionMarchSharedInfo {
       get { return _escortFunctionMarchSharedInfo; }
       set { _escortFunctionMarchSharedInfo = value; }
     }
-    [global::ProtoBuf.ProtoMember(65, IsRequired = false, Name=@"worldPreciousDepositsExcavateSharedMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(63, IsRequired = false, Name=@"worldPreciousDepositsExcavateSharedMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.WorldPreciousDepositsExcavateSharedMsg worldPreciousDepositsExcavateSharedMsg {
       get { return _worldPreciousDepositsExcavateSharedMsg; }
       set { _worldPreciousDepositsExcavateSharedMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(66, IsRequired = false, Name=@"worldPreciousDepositsRedBagStartSharedMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(64, IsRequired = false, Name=@"worldPreciousDepositsRedBagStartSharedMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.WorldPreciousDepositsRedBagStartSharedMsg worldPreciousDepositsRedBagStartSharedMsg {
       get { return _worldPreciousDepositsRedBagStartSharedMsg; }
       set { _worldPreciousDepositsRedBagStartSharedMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(67, IsRequired = false, Name=@"preciousDepositsRedBagDoubleSharedMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(65, IsRequired = false, Name=@"preciousDepositsRedBagDoubleSharedMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.PreciousDepositsRedBagDoubleSharedMsg preciousDepositsRedBagDoubleSharedMsg {
       get { return _preciousDepositsRedBagDoubleSharedMsg; }
       set { _preciousDepositsRedBagDoubleSharedMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(68, IsRequired = false, Name=@"gloryWarCampMatchSharedMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(66, IsRequired = false, Name=@"gloryWarCampMatchSharedMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GloryWarCampMatchSharedMsg gloryWarCampMatchSharedMsg {
       get { return _gloryWarCampMatchSharedMsg; }
       set { _gloryWarCampMatchSharedMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(69, IsRequired = false, Name=@"adviserExploreInviteMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(67, IsRequired = false, Name=@"adviserExploreInviteMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AdviserExploreInviteMsg adviserExploreInviteMsg {
       get { return _adviserExploreInviteMsg; }
       set { _adviserExploreInviteMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(70, IsRequired = false, Name=@"adviserExploreEventLogMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(68, IsRequired = false, Name=@"adviserExploreEventLogMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AdviserExploreEventLog adviserExploreEventLogMsg {
       get { return _adviserExploreEventLogMsg; }
       set { _adviserExploreEventLogMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(71, IsRequired = false, Name=@"sevenGodExchangeInviteMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(69, IsRequired = false, Name=@"sevenGodExchangeInviteMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SevenGodExchangeInviteMsg sevenGodExchangeInviteMsg {
       get { return _sevenGodExchangeInviteMsg; }
       set { _sevenGodExchangeInviteMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(72, IsRequired = false, Name=@"allianceVoteMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(70, IsRequired = false, Name=@"allianceVoteMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceVoteMsg allianceVoteMsg {
       get { return _allianceVoteMsg; }
       set { _allianceVoteMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(73, IsRequired = false, Name=@"allianceNoticeMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(71, IsRequired = false, Name=@"allianceNoticeMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceNoticeMsg allianceNoticeMsg {
       get { return _allianceNoticeMsg; }
       set { _allianceNoticeMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(74, IsRequired = false, Name=@"gameStackingHistoryLog", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(72, IsRequired = false, Name=@"gameStackingHistoryLog", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GameStackingHistoryLog gameStackingHistoryLog {
       get { return _gameStackingHistoryLog; }
       set { _gameStackingHistoryLog = value; }
     }
-    [global::ProtoBuf.ProtoMember(75, IsRequired = false, Name=@"anniversaryMemoryShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(73, IsRequired = false, Name=@"anniversaryMemoryShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AnniversaryMemoryShareMsg anniversaryMemoryShareMsg {
       get { return _anniversaryMemoryShareMsg; }
       set { _anniversaryMemoryShareMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(76, IsRequired = false, Name=@"fullCartHistoryLog", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(74, IsRequired = false, Name=@"fullCartHistoryLog", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.FullCartHistoryLog fullCartHistoryLog {
       get { return _fullCartHistoryLog; }
       set { _fullCartHistoryLog = value; }
     }
-    [global::ProtoBuf.ProtoMember(77, IsRequired = false, Name=@"ruinGuardAllianceSkillUseMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(75, IsRequired = false, Name=@"ruinGuardAllianceSkillUseMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RuinGuardAllianceSkillUseMsg ruinGuardAllianceSkillUseMsg {
       get { return _ruinGuardAllianceSkillUseMsg; }
       set { _ruinGuardAllianceSkillUseMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(78, IsRequired = false, Name=@"treasureShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(76, IsRequired = false, Name=@"treasureShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.TreasureShareMsg treasureShareMsg {
       get { return _treasureShareMsg; }
       set { _treasureShareMsg = value; }
     }
-    [global::ProtoBuf.ProtoMember(79, IsRequired = false, Name=@"horseWarInviteMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(77, IsRequired = false, Name=@"horseWarInviteMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.HorseWarInviteMsg horseWarInviteMsg {
       get { return _horseWarInviteMsg; }
@@ -611,7 +611,7 @@ namespace com.quareno.got.protocol {
     /// The highest tag still needs only a two-byte key. (80 &lt;&lt; 3) | 2 = 642, written as 0x82
     /// 0x05. Keys stay two bytes up to tag 2047.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(80, IsRequired = false, Name=@"ancientRuinsCoordinateShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(79, IsRequired = false, Name=@"ancientRuinsCoordinateShareMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AncientRuinsCoordinateShareMsg ancientRuinsCoordinateShareMsg {
       get { return _ancientRuinsCoordinateShareMsg; }

@@ -96,13 +96,13 @@ namespace com.quareno.got.protocol {
     /// uniqueness, so duplicate names travel as separate items.
     /// </summary>
     private readonly global::System.Collections.Generic.List<com.quareno.got.protocol.UnionParamItem> _items = new global::System.Collections.Generic.List<com.quareno.got.protocol.UnionParamItem>();
-    [global::ProtoBuf.ProtoMember(2, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<com.quareno.got.protocol.UnionParamItem> items {
       get { return _items; }
     }
   
     private int _type = default(int);
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int type {
       get { return _type; }
@@ -148,13 +148,13 @@ namespace com.quareno.got.protocol {
     /// other with the same items and type.
     /// </summary>
     private readonly global::System.Collections.Generic.List<com.quareno.got.protocol.UnionParamItem> _items = new global::System.Collections.Generic.List<com.quareno.got.protocol.UnionParamItem>();
-    [global::ProtoBuf.ProtoMember(2, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<com.quareno.got.protocol.UnionParamItem> items {
       get { return _items; }
     }
   
     private int _type = default(int);
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int type {
       get { return _type; }
@@ -204,7 +204,7 @@ namespace com.quareno.got.protocol {
       set { _itemId = value; }
     }
     private string _name = @"";
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(@"")]
     public string name {
       get { return _name; }
@@ -215,7 +215,7 @@ namespace com.quareno.got.protocol {
     /// The same holds for itemId and playerId.
     /// </summary>
     private long _chatGroupId = default(long);
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"chatGroupId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"chatGroupId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long chatGroupId {
       get { return _chatGroupId; }
@@ -441,21 +441,21 @@ namespace com.quareno.got.protocol {
     /// extension object, not to a member, and is written back out on reserialization.
     /// </summary>
     private string _allianceNickname = @"";
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"allianceNickname", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"allianceNickname", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(@"")]
     public string allianceNickname {
       get { return _allianceNickname; }
       set { _allianceNickname = value; }
     }
     private string _worldId = @"";
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(@"")]
     public string worldId {
       get { return _worldId; }
       set { _worldId = value; }
     }
     private string _allianceName = @"";
-    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"allianceName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"allianceName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(@"")]
     public string allianceName {
       get { return _allianceName; }
@@ -468,7 +468,7 @@ namespace com.quareno.got.protocol {
     /// initializer's value instead.
     /// </summary>
     private com.quareno.got.protocol.PlayerMark _mark = com.quareno.got.protocol.PlayerMark.NORMAL_PLAYER;
-    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"mark", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"mark", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(com.quareno.got.protocol.PlayerMark.NORMAL_PLAYER)]
     public com.quareno.got.protocol.PlayerMark mark {
       get { return _mark; }
@@ -479,84 +479,84 @@ namespace com.quareno.got.protocol {
     /// which needs a second varint byte, whereas fields 1 to 15 fit in one byte.
     /// </summary>
     private int _peerage = default(int);
-    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"peerage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"peerage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int peerage {
       get { return _peerage; }
       set { _peerage = value; }
     }
     private int _lordTitle = default(int);
-    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"lordTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"lordTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int lordTitle {
       get { return _lordTitle; }
       set { _lordTitle = value; }
     }
     private int _chatBubble = default(int);
-    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"chatBubble", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"chatBubble", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int chatBubble {
       get { return _chatBubble; }
       set { _chatBubble = value; }
     }
     private int _iconBox = default(int);
-    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int iconBox {
       get { return _iconBox; }
       set { _iconBox = value; }
     }
     private bool _isHistorian = default(bool);
-    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"isHistorian", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"isHistorian", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isHistorian {
       get { return _isHistorian; }
       set { _isHistorian = value; }
     }
     private int _campId = default(int);
-    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"campId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"campId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int campId {
       get { return _campId; }
       set { _campId = value; }
     }
     private long _allianceId = default(long);
-    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"allianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"allianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long allianceId {
       get { return _allianceId; }
       set { _allianceId = value; }
     }
     private long _moreAllianceId = default(long);
-    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"moreAllianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"moreAllianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long moreAllianceId {
       get { return _moreAllianceId; }
       set { _moreAllianceId = value; }
     }
     private int _qqGameLevel = default(int);
-    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"qqGameLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"qqGameLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int qqGameLevel {
       get { return _qqGameLevel; }
       set { _qqGameLevel = value; }
     }
     private string _serverSpecialTitle = @"";
-    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"serverSpecialTitle", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"serverSpecialTitle", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(@"")]
     public string serverSpecialTitle {
       get { return _serverSpecialTitle; }
       set { _serverSpecialTitle = value; }
     }
     private string _awShow = @"";
-    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"awShow", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"awShow", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(@"")]
     public string awShow {
       get { return _awShow; }
       set { _awShow = value; }
     }
     private bool _isVipCustomerService = default(bool);
-    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"isVipCustomerService", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"isVipCustomerService", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isVipCustomerService {
       get { return _isVipCustomerService; }
@@ -1003,14 +1003,14 @@ namespace com.quareno.got.protocol {
     /// two, and an empty one is not written.
     /// </summary>
     private string _allianceCode = "";
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"allianceCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"allianceCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string allianceCode {
       get { return _allianceCode; }
       set { _allianceCode = value; }
     }
     private int _allianceIcon = default(int);
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"allianceIcon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"allianceIcon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int allianceIcon {
       get { return _allianceIcon; }

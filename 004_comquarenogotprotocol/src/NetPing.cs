@@ -215,7 +215,7 @@ namespace com.quareno.got.protocol {
     /// Numbering jumps from 5 to 10. Only the number identifies a field on the wire, so existing
     /// numbers must not be shifted to close the gap.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"lowFps", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"lowFps", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long lowFps {
       get {
@@ -227,7 +227,7 @@ namespace com.quareno.got.protocol {
     }
     
     private float _pss = default(float);
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"pss", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"pss", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float pss {
       get {
@@ -239,7 +239,7 @@ namespace com.quareno.got.protocol {
     }
     
     private string _mono = "";
-    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"mono", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"mono", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string mono {
       get {
@@ -251,7 +251,7 @@ namespace com.quareno.got.protocol {
     }
     
     private float _cpu = default(float);
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"cpu", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"cpu", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float cpu {
       get {
@@ -263,7 +263,7 @@ namespace com.quareno.got.protocol {
     }
     
     private float _averageLoadingTime = default(float);
-    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"averageLoadingTime", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"averageLoadingTime", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float averageLoadingTime {
       get {
@@ -275,7 +275,7 @@ namespace com.quareno.got.protocol {
     }
     
     private string _loadingTimeSegment = "";
-    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"loadingTimeSegment", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"loadingTimeSegment", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string loadingTimeSegment {
       get {
@@ -291,7 +291,7 @@ namespace com.quareno.got.protocol {
     /// Field numbers from 16 up need a two-byte key, because 16 &lt;&lt; 3 = 128 does not fit in
     /// one varint byte. Fields 16 to 26 each cost one extra byte.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"sceneError", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"sceneError", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string sceneError {
       get {
@@ -303,7 +303,7 @@ namespace com.quareno.got.protocol {
     }
     
     private string _versionError = "";
-    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"versionError", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"versionError", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string versionError {
       get {
@@ -315,7 +315,7 @@ namespace com.quareno.got.protocol {
     }
     
     private long _drallcall = default(long);
-    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"drallcall", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"drallcall", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long drallcall {
       get {
@@ -327,7 +327,7 @@ namespace com.quareno.got.protocol {
     }
     
     private string _deviceModel = "";
-    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"deviceModel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"deviceModel", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string deviceModel {
       get {
@@ -339,7 +339,7 @@ namespace com.quareno.got.protocol {
     }
     
     private string _deviceName = "";
-    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"deviceName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"deviceName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string deviceName {
       get {
@@ -351,7 +351,7 @@ namespace com.quareno.got.protocol {
     }
     
     private string _deviceType = "";
-    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"deviceType", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"deviceType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string deviceType {
       get {
@@ -363,7 +363,7 @@ namespace com.quareno.got.protocol {
     }
     
     private string _operatingSystem = "";
-    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"operatingSystem", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"operatingSystem", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string operatingSystem {
       get {
@@ -375,7 +375,7 @@ namespace com.quareno.got.protocol {
     }
     
     private long _graphicsDeviceID = default(long);
-    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"graphicsDeviceID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"graphicsDeviceID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long graphicsDeviceID {
       get {
@@ -387,7 +387,7 @@ namespace com.quareno.got.protocol {
     }
     
     private string _graphicsDeviceType = "";
-    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"graphicsDeviceType", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"graphicsDeviceType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string graphicsDeviceType {
       get {
@@ -399,7 +399,7 @@ namespace com.quareno.got.protocol {
     }
     
     private string _graphicsDeviceVersion = "";
-    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"graphicsDeviceVersion", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"graphicsDeviceVersion", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string graphicsDeviceVersion {
       get {
@@ -411,7 +411,7 @@ namespace com.quareno.got.protocol {
     }
     
     private long _graphicsMemorySize = default(long);
-    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"graphicsMemorySize", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"graphicsMemorySize", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long graphicsMemorySize {
       get {
@@ -461,7 +461,7 @@ namespace com.quareno.got.protocol {
     }
     
     private string _resVersion;
-    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"resVersion", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"resVersion", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string resVersion {
       get {
         return _resVersion;
@@ -476,7 +476,7 @@ namespace com.quareno.got.protocol {
     /// The enum travels as its underlying integer in a plain varint. Renumbering ClientPlatform
     /// members changes what is sent.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"clientPlatform", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"clientPlatform", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::com.quareno.got.protocol.ClientPlatform clientPlatform {
       get {
         return _clientPlatform;
@@ -877,46 +877,6 @@ namespace com.quareno.got.protocol {
       { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
-  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GrandLordTotalRankBonusMail")]
-  public class GrandLordTotalRankBonusMail : pb::IExtensible {
-
-    private int _id;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int id {
-      get {
-        return _id;
-      }
-      set {
-        _id = value;
-      }
-    }
-    
-    private int _rank;
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int rank {
-      get {
-        return _rank;
-      }
-      set {
-        _rank = value;
-      }
-    }
-    
-    private global::com.quareno.got.protocol.DisplayAssetPackage _asset;
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"asset", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::com.quareno.got.protocol.DisplayAssetPackage asset {
-      get {
-        return _asset;
-      }
-      set {
-        _asset = value;
-      }
-    }
-    private pb::IExtension extensionObject;
-
-    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-  }
   
   /// <summary>
   /// Id and asset are required. Stage and score are optional and read back as 0 when absent, the
@@ -1402,7 +1362,7 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// Number 5 is not used in this message; the jump from 4 to 6 has no effect on the wire.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"awardTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"awardTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int awardTime {
       get {

@@ -1030,7 +1030,7 @@ namespace com.quareno.got.protocol
         private readonly List<IntPair> _useItemInfo = new List<IntPair>();
         private IExtension extensionObject;
         [global::System.ComponentModel.DefaultValue(default(int))]
-        [ProtoMember(1, IsRequired = false, Name = @"addExp", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = false, Name = @"addExp", DataFormat = DataFormat.TwosComplement)]
         public int addExp
         {
             get { return _addExp; }
@@ -1038,14 +1038,14 @@ namespace com.quareno.got.protocol
         }
 
         [global::System.ComponentModel.DefaultValue(default(long))]
-        [ProtoMember(2, IsRequired = false, Name = @"curExp", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(3, IsRequired = false, Name = @"curExp", DataFormat = DataFormat.TwosComplement)]
         public long curExp
         {
             get { return _curExp; }
             set { _curExp = value; }
         }
 
-        [ProtoMember(3, Name = @"useItemInfo", DataFormat = DataFormat.Default)]
+        [ProtoMember(1, Name = @"useItemInfo", DataFormat = DataFormat.Default)]
         public List<IntPair> useItemInfo
         {
             get { return _useItemInfo; }

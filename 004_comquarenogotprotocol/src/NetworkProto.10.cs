@@ -66,14 +66,14 @@ namespace com.quareno.got.protocol
       get { return _miracle; }
       set { _miracle = value; }
     }
-    [global::ProtoBuf.ProtoMember(4, Name=@"mines", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(5, Name=@"mines", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<RtsMineMiracle> mines
     {
       get { return _mines; }
     }
 
     private RtsWinterFellItem _items;
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public RtsWinterFellItem items
     {
@@ -209,7 +209,7 @@ namespace com.quareno.got.protocol
     /// This field is required, so peace is written even when false. Every brief encoded with this
     /// class carries it.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"peace", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"peace", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool peace
     {
       get { return _peace; }
@@ -217,7 +217,7 @@ namespace com.quareno.got.protocol
     }
 
     private long _refreshTime;
-    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"refreshTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"refreshTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long refreshTime
     {
       get { return _refreshTime; }
@@ -227,14 +227,14 @@ namespace com.quareno.got.protocol
     /// The property has the same name as its element type. C# resolves the name by context, so the
     /// field declaration at the top of the class still refers to the type.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(5, Name=@"OccupyChangeSpeedInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(7, Name=@"OccupyChangeSpeedInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<OccupyChangeSpeedInfo> OccupyChangeSpeedInfo
     {
       get { return _OccupyChangeSpeedInfo; }
     }
 
     private int _objectType;
-    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"objectType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"objectType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int objectType
     {
       get { return _objectType; }
@@ -242,7 +242,7 @@ namespace com.quareno.got.protocol
     }
 
     private int _resourceLeft;
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"resourceLeft", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"resourceLeft", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int resourceLeft
     {
@@ -838,13 +838,13 @@ namespace com.quareno.got.protocol
     private readonly global::System.Collections.Generic.List<RtsWorldDragonInfo> _dragons = new global::System.Collections.Generic.List<RtsWorldDragonInfo>();
 
     private AllianceWarTypeEnum _warType;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public AllianceWarTypeEnum warType
     {
       get { return _warType; }
       set { _warType = value; }
     }
-    [global::ProtoBuf.ProtoMember(2, Name=@"dragons", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"dragons", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<RtsWorldDragonInfo> dragons
     {
       get { return _dragons; }
@@ -1033,7 +1033,7 @@ namespace com.quareno.got.protocol
     }
 
     private int _cityHallDurable;
-    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"cityHallDurable", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"cityHallDurable", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int cityHallDurable
     {
       get { return _cityHallDurable; }
@@ -1041,7 +1041,7 @@ namespace com.quareno.got.protocol
     }
 
     private LostPlaceOccupyProcess _attackProcess;
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"attackProcess", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"attackProcess", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public LostPlaceOccupyProcess attackProcess
     {

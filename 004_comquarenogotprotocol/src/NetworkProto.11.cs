@@ -160,19 +160,19 @@ namespace com.quareno.got.protocol
     private readonly List<TeamPlayerInviteKickInfo> _inviteKickInfo = new List<TeamPlayerInviteKickInfo>();
     private TeamTypeEnum _teamType;
     
-    [ProtoMember(1, Name=@"players", DataFormat = DataFormat.Default)]
+    [ProtoMember(2, Name=@"players", DataFormat = DataFormat.Default)]
     public List<TeamInvitePlayerInfo> players
     {
       get { return _players; }
     }
 
-    [ProtoMember(2, Name=@"inviteKickInfo", DataFormat = DataFormat.Default)]
+    [ProtoMember(3, Name=@"inviteKickInfo", DataFormat = DataFormat.Default)]
     public List<TeamPlayerInviteKickInfo> inviteKickInfo
     {
       get { return _inviteKickInfo; }
     }
 
-    [ProtoMember(3, IsRequired = true, Name=@"teamType", DataFormat = DataFormat.TwosComplement)]
+    [ProtoMember(1, IsRequired = true, Name=@"teamType", DataFormat = DataFormat.TwosComplement)]
     public TeamTypeEnum teamType
     {
       get { return _teamType; }
@@ -359,13 +359,13 @@ namespace com.quareno.got.protocol
     private readonly List<TeamInvitePlayerInfo> _players = new List<TeamInvitePlayerInfo>();
     private TeamTypeEnum _teamType;
     
-    [ProtoMember(1, Name=@"players", DataFormat = DataFormat.Default)]
+    [ProtoMember(2, Name=@"players", DataFormat = DataFormat.Default)]
     public List<TeamInvitePlayerInfo> players
     {
       get { return _players; }
     }
 
-    [ProtoMember(2, IsRequired = true, Name=@"teamType", DataFormat = DataFormat.TwosComplement)]
+    [ProtoMember(1, IsRequired = true, Name=@"teamType", DataFormat = DataFormat.TwosComplement)]
     public TeamTypeEnum teamType
     {
       get { return _teamType; }

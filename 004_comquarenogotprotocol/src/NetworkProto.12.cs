@@ -229,7 +229,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private readonly List<BattleSolider> _soliders = new List<BattleSolider>();
 
-        [ProtoMember(6, Name = @"soliders", DataFormat = DataFormat.Default)]
+        [ProtoMember(7, Name = @"soliders", DataFormat = DataFormat.Default)]
         public List<BattleSolider> soliders
         {
             get { return _soliders; }
@@ -237,7 +237,7 @@ namespace com.quareno.got.protocol
 
         private readonly List<BattleAppliance> _appliances = new List<BattleAppliance>();
 
-        [ProtoMember(7, Name = @"appliances", DataFormat = DataFormat.Default)]
+        [ProtoMember(8, Name = @"appliances", DataFormat = DataFormat.Default)]
         public List<BattleAppliance> appliances
         {
             get { return _appliances; }
@@ -245,7 +245,7 @@ namespace com.quareno.got.protocol
 
         private readonly List<DragonSimpleInfo> _dragons = new List<DragonSimpleInfo>();
 
-        [ProtoMember(8, Name = @"dragons", DataFormat = DataFormat.Default)]
+        [ProtoMember(9, Name = @"dragons", DataFormat = DataFormat.Default)]
         public List<DragonSimpleInfo> dragons
         {
             get { return _dragons; }
@@ -253,7 +253,7 @@ namespace com.quareno.got.protocol
 
         private int _dragonKills;
 
-        [ProtoMember(9, IsRequired = false, Name = @"dragonKills", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
+        [ProtoMember(10, IsRequired = false, Name = @"dragonKills", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
         public int dragonKills
         {
             get

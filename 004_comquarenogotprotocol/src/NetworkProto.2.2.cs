@@ -393,7 +393,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private uint _checksum = default(uint);
     
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"checksum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"checksum", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint checksum
     {
@@ -900,7 +900,7 @@ namespace com.quareno.got.protocol {
     }
     private bool _settled = default(bool);
     
-    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"settled", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"settled", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool settled
     {
@@ -909,7 +909,7 @@ namespace com.quareno.got.protocol {
     }
     private com.quareno.got.protocol.DisplayAssetPackage _finalPrize = null;
     
-    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"finalPrize", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"finalPrize", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.DisplayAssetPackage finalPrize
     {
@@ -922,7 +922,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private com.quareno.got.protocol.AncientRuinsPlayerBrief _finalPrizeWinner = null;
     
-    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"finalPrizeWinner", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"finalPrizeWinner", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AncientRuinsPlayerBrief finalPrizeWinner
     {
@@ -931,7 +931,7 @@ namespace com.quareno.got.protocol {
     }
     private bool _finalPrizeWinnerIsMe = default(bool);
     
-    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"finalPrizeWinnerIsMe", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"finalPrizeWinnerIsMe", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool finalPrizeWinnerIsMe
     {
@@ -940,7 +940,7 @@ namespace com.quareno.got.protocol {
     }
     private int _shovelShopType = default(int);
     
-    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"shovelShopType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"shovelShopType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int shovelShopType
     {
@@ -949,7 +949,7 @@ namespace com.quareno.got.protocol {
     }
     private int _ruinsShopType = default(int);
     
-    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"ruinsShopType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"ruinsShopType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int ruinsShopType
     {
@@ -958,7 +958,7 @@ namespace com.quareno.got.protocol {
     }
     private bool _clearAllInProgress = default(bool);
     
-    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"clearAllInProgress", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"clearAllInProgress", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool clearAllInProgress
     {
@@ -967,7 +967,7 @@ namespace com.quareno.got.protocol {
     }
     private int _cappedItemCount = default(int);
     
-    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"cappedItemCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"cappedItemCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int cappedItemCount
     {

@@ -520,14 +520,14 @@ namespace com.quareno.got.protocol
     /// Tags in this class start at 2 and nothing here uses tag 1. The numbers must still line up
     /// with the peer's definition field by field.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long playerId
     {
       get { return _playerId; }
       set { _playerId = value; }
     }
     private global::com.quareno.got.protocol.AllianceWarTypeEnum _warType;
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::com.quareno.got.protocol.AllianceWarTypeEnum warType
     {
       get { return _warType; }
@@ -762,14 +762,14 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// As in AllianceWarMemberGridRequest, numbering starts at 2 and tag 1 is unused by this class.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"targetGrid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"targetGrid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int targetGrid
     {
       get { return _targetGrid; }
       set { _targetGrid = value; }
     }
     private global::com.quareno.got.protocol.AllianceWarTypeEnum _warType;
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::com.quareno.got.protocol.AllianceWarTypeEnum warType
     {
       get { return _warType; }
@@ -853,7 +853,7 @@ namespace com.quareno.got.protocol
     /// warType is the only field and is required.
     /// </summary>
     private global::com.quareno.got.protocol.AllianceWarTypeEnum _warType;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::com.quareno.got.protocol.AllianceWarTypeEnum warType
     {
       get { return _warType; }
@@ -904,7 +904,7 @@ namespace com.quareno.got.protocol
     /// that distinguishes the two.
     /// </summary>
     private global::com.quareno.got.protocol.AllianceWarTypeEnum _warType;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::com.quareno.got.protocol.AllianceWarTypeEnum warType
     {
       get { return _warType; }
@@ -984,14 +984,14 @@ namespace com.quareno.got.protocol
     /// Numbering starts at 2 here too, with tag 1 unused. The layout matches
     /// AllianceWarMemberGridRequest: playerId 2, warType 3.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long playerId
     {
       get { return _playerId; }
       set { _playerId = value; }
     }
     private global::com.quareno.got.protocol.AllianceWarTypeEnum _warType;
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::com.quareno.got.protocol.AllianceWarTypeEnum warType
     {
       get { return _warType; }

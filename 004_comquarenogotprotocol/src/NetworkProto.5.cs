@@ -604,7 +604,7 @@ namespace com.quareno.got.protocol
             set { _appliance = value; }
         }
         
-        [Proto.ProtoMember(2, Name=@"exchangeRes", DataFormat = Proto.DataFormat.Default)]
+        [Proto.ProtoMember(3, Name=@"exchangeRes", DataFormat = Proto.DataFormat.Default)]
         public global::System.Collections.Generic.List<DisplayResource> exchangeRes
         {
             get { return _exchangeRes; }
@@ -613,7 +613,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// buildType is required, so 0 is written explicitly as 0x18 0x00.
         /// </summary>
-        [Proto.ProtoMember(3, IsRequired = true, Name=@"buildType", DataFormat = Proto.DataFormat.TwosComplement)]
+        [Proto.ProtoMember(2, IsRequired = true, Name=@"buildType", DataFormat = Proto.DataFormat.TwosComplement)]
         public int buildType
         {
             get { return _buildType; }
@@ -700,7 +700,7 @@ namespace com.quareno.got.protocol
             get { return _appliance; }
         }
         
-        [Proto.ProtoMember(2, Name=@"exchangeRes", DataFormat = Proto.DataFormat.Default)]
+        [Proto.ProtoMember(3, Name=@"exchangeRes", DataFormat = Proto.DataFormat.Default)]
         public global::System.Collections.Generic.List<DisplayResource> exchangeRes
         {
             get { return _exchangeRes; }
@@ -710,7 +710,7 @@ namespace com.quareno.got.protocol
         /// repairType is required, so it is written even when it is 0. The two lists before it may
         /// be empty and are then left off.
         /// </summary>
-        [Proto.ProtoMember(3, IsRequired = true, Name=@"repairType", DataFormat = Proto.DataFormat.TwosComplement)]
+        [Proto.ProtoMember(2, IsRequired = true, Name=@"repairType", DataFormat = Proto.DataFormat.TwosComplement)]
         public int repairType
         {
             get { return _repairType; }

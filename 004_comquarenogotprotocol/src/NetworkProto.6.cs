@@ -330,7 +330,7 @@ namespace com.quareno.got.protocol
         /// varint: 1 takes one byte, but -1 takes ten, because a negative int is sign-extended to
         /// 64 bits.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int iconBox
         {
@@ -584,31 +584,31 @@ namespace com.quareno.got.protocol
             get { return _allianceIcon; }
             set { _allianceIcon = value; }
         }
-        [global::ProtoBuf.ProtoMember(6, Name = @"subjectParam")]
+        [global::ProtoBuf.ProtoMember(10, Name = @"subjectParam")]
         public global::System.Collections.Generic.List<string> subjectParam
         {
             get { return _subjectParam; }
         }
 
-        [global::ProtoBuf.ProtoMember(7), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(6), global::System.ComponentModel.DefaultValue(default(int))]
         public int streakWin
         {
             get { return _streakWin; }
             set { _streakWin = value; }
         }
-        [global::ProtoBuf.ProtoMember(8), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(7), global::System.ComponentModel.DefaultValue(default(int))]
         public int leaveSoldierPercent
         {
             get { return _leaveSoldierPercent; }
             set { _leaveSoldierPercent = value; }
         }
-        [global::ProtoBuf.ProtoMember(9), global::System.ComponentModel.DefaultValue(default(bool))]
+        [global::ProtoBuf.ProtoMember(8), global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isWin
         {
             get { return _isWin; }
             set { _isWin = value; }
         }
-        [global::ProtoBuf.ProtoMember(10), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(9), global::System.ComponentModel.DefaultValue(default(int))]
         public int mailTemplate
         {
             get { return _mailTemplate; }

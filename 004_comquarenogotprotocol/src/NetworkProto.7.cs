@@ -443,7 +443,7 @@ namespace com.quareno.got.protocol
       set { _specialGift = value; }
     }
     private uint _giftUp;
-    [ProtoMember(15, IsRequired = true, Name=@"giftUp", DataFormat = DataFormat.TwosComplement)]
+    [ProtoMember(16, IsRequired = true, Name=@"giftUp", DataFormat = DataFormat.TwosComplement)]
     public uint giftUp
     {
       get { return _giftUp; }
@@ -460,56 +460,56 @@ namespace com.quareno.got.protocol
     /// 130, which does not fit in one varint byte. Each DisplayItem goes out as its own
     /// length-prefixed entry under that key.
     /// </summary>
-    [ProtoMember(16, IsRequired = true, Name=@"items", DataFormat = DataFormat.Default)]
+    [ProtoMember(17, IsRequired = true, Name=@"items", DataFormat = DataFormat.Default)]
     public List<DisplayItem> items
     {
       get { return _items; }
     }
   
     private uint _produceId;
-    [ProtoMember(17, IsRequired = true, Name=@"produceId", DataFormat = DataFormat.TwosComplement)]
+    [ProtoMember(18, IsRequired = true, Name=@"produceId", DataFormat = DataFormat.TwosComplement)]
     public uint produceId
     {
       get { return _produceId; }
       set { _produceId = value; }
     }
     private string _produceName;
-    [ProtoMember(18, IsRequired = true, Name=@"produceName", DataFormat = DataFormat.Default)]
+    [ProtoMember(19, IsRequired = true, Name=@"produceName", DataFormat = DataFormat.Default)]
     public string produceName
     {
       get { return _produceName; }
       set { _produceName = value; }
     }
     private string _produceDesc;
-    [ProtoMember(19, IsRequired = true, Name=@"produceDesc", DataFormat = DataFormat.Default)]
+    [ProtoMember(20, IsRequired = true, Name=@"produceDesc", DataFormat = DataFormat.Default)]
     public string produceDesc
     {
       get { return _produceDesc; }
       set { _produceDesc = value; }
     }
     private string _orderTitle;
-    [ProtoMember(20, IsRequired = true, Name=@"orderTitle", DataFormat = DataFormat.Default)]
+    [ProtoMember(21, IsRequired = true, Name=@"orderTitle", DataFormat = DataFormat.Default)]
     public string orderTitle
     {
       get { return _orderTitle; }
       set { _orderTitle = value; }
     }
     private uint _pointRate;
-    [ProtoMember(21, IsRequired = true, Name=@"pointRate", DataFormat = DataFormat.TwosComplement)]
+    [ProtoMember(22, IsRequired = true, Name=@"pointRate", DataFormat = DataFormat.TwosComplement)]
     public uint pointRate
     {
       get { return _pointRate; }
       set { _pointRate = value; }
     }
     private string _pointName;
-    [ProtoMember(22, IsRequired = true, Name=@"pointName", DataFormat = DataFormat.Default)]
+    [ProtoMember(23, IsRequired = true, Name=@"pointName", DataFormat = DataFormat.Default)]
     public string pointName
     {
       get { return _pointName; }
       set { _pointName = value; }
     }
     private uint _priceRmb;
-    [ProtoMember(23, IsRequired = true, Name=@"priceRmb", DataFormat = DataFormat.TwosComplement)]
+    [ProtoMember(24, IsRequired = true, Name=@"priceRmb", DataFormat = DataFormat.TwosComplement)]
     public uint priceRmb
     {
       get { return _priceRmb; }
@@ -521,7 +521,7 @@ namespace com.quareno.got.protocol
     /// always five bytes. A float keeps about seven significant digits, so 0.99 reads back as
     /// 0.99000001. Round before showing or comparing prices.
     /// </summary>
-    [ProtoMember(24, IsRequired = true, Name=@"priceUSDollar", DataFormat = DataFormat.FixedSize)]
+    [ProtoMember(25, IsRequired = true, Name=@"priceUSDollar", DataFormat = DataFormat.FixedSize)]
     public float priceUSDollar
     {
       get { return _priceUSDollar; }
@@ -682,7 +682,7 @@ namespace com.quareno.got.protocol
   public class ChannelBindGtaResponse : IExtensible
   {
     private string _gtaAccount = "";
-    [ProtoMember(1, IsRequired = true, Name=@"gtaAccount", DataFormat = DataFormat.Default)]
+    [ProtoMember(2, IsRequired = true, Name=@"gtaAccount", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string gtaAccount
     {

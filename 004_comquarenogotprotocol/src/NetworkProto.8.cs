@@ -79,7 +79,7 @@ namespace com.quareno.got.protocol
     }
 
     private int _attackNum = default(int);
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"attackNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"attackNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int attackNum
     {
@@ -88,7 +88,7 @@ namespace com.quareno.got.protocol
     }
 
     private int _defNum = default(int);
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"defNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"defNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int defNum
     {
@@ -97,7 +97,7 @@ namespace com.quareno.got.protocol
     }
 
     private int _rearNum = default(int);
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"rearNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"rearNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int rearNum
     {
@@ -110,7 +110,7 @@ namespace com.quareno.got.protocol
     /// power -1 is written as ten bytes, while 1 takes one.
     /// </summary>
     private int _power = default(int);
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"power", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"power", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int power
     {
@@ -119,7 +119,7 @@ namespace com.quareno.got.protocol
     }
 
     private long _food = default(long);
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"food", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"food", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long food
     {
@@ -145,7 +145,7 @@ namespace com.quareno.got.protocol
     /// below 128. From 16 on, the tag needs two bytes.
     /// </summary>
     private int _castleNum = default(int);
-    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"castleNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"castleNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int castleNum
     {
@@ -220,7 +220,7 @@ namespace com.quareno.got.protocol
     /// warType reads back as GLORY_NONE_WAR when absent. That value is also never written.
     /// </summary>
     private GloryWarType _warType = GloryWarType.GLORY_NONE_WAR;
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(GloryWarType.GLORY_NONE_WAR)]
     public GloryWarType warType
     {
@@ -229,7 +229,7 @@ namespace com.quareno.got.protocol
     }
 
     private long _gloryWarId = default(long);
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"gloryWarId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"gloryWarId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long gloryWarId
     {
@@ -242,7 +242,7 @@ namespace com.quareno.got.protocol
     /// is sent as 0xA0 0x01.
     /// </summary>
     private int _campId = default(int);
-    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"campId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"campId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int campId
     {
@@ -251,7 +251,7 @@ namespace com.quareno.got.protocol
     }
 
     private bool _isParticipated = default(bool);
-    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"isParticipated", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"isParticipated", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isParticipated
     {
@@ -263,7 +263,7 @@ namespace com.quareno.got.protocol
     /// Unlike startTime and endTime, these two times are int, so they must fit in 32 bits.
     /// </summary>
     private int _stopBattleStartTime = default(int);
-    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"stopBattleStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"stopBattleStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int stopBattleStartTime
     {
@@ -272,7 +272,7 @@ namespace com.quareno.got.protocol
     }
 
     private int _stopBattleEndTime = default(int);
-    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"stopBattleEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"stopBattleEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int stopBattleEndTime
     {
@@ -281,7 +281,7 @@ namespace com.quareno.got.protocol
     }
 
     private int _curBuyWeekCardId = default(int);
-    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"curBuyWeekCardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"curBuyWeekCardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int curBuyWeekCardId
     {
@@ -290,7 +290,7 @@ namespace com.quareno.got.protocol
     }
 
     private long _dayRewardTime = default(long);
-    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"dayRewardTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"dayRewardTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long dayRewardTime
     {
@@ -299,7 +299,7 @@ namespace com.quareno.got.protocol
     }
 
     private long _phaseStartTime = default(long);
-    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"phaseStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"phaseStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long phaseStartTime
     {
@@ -308,7 +308,7 @@ namespace com.quareno.got.protocol
     }
 
     private bool _isApply = default(bool);
-    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"isApply", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"isApply", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isApply
     {
@@ -321,7 +321,7 @@ namespace com.quareno.got.protocol
     /// zoneInfo null, so readers must check it before use.
     /// </summary>
     private GloryWarZoneInfo _zoneInfo = null;
-    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"zoneInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"zoneInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GloryWarZoneInfo zoneInfo
     {
@@ -330,7 +330,7 @@ namespace com.quareno.got.protocol
     }
 
     private bool _isShow = default(bool);
-    [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"isShow", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"isShow", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isShow
     {
@@ -343,7 +343,7 @@ namespace com.quareno.got.protocol
     /// sends nothing. On the wire, that zone looks the same as "not sent".
     /// </summary>
     private GloryWarZone _applyZone = GloryWarZone.GLORY_WAR_ZONE_SUPER;
-    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"applyZone", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"applyZone", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(GloryWarZone.GLORY_WAR_ZONE_SUPER)]
     public GloryWarZone applyZone
     {
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol
     /// The same null rule as zoneInfo applies: without field 32, areaInfo stays null.
     /// </summary>
     private GloryWarZoneAreaInfo _areaInfo = null;
-    [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"areaInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"areaInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GloryWarZoneAreaInfo areaInfo
     {
@@ -364,7 +364,7 @@ namespace com.quareno.got.protocol
     }
 
     private long _bindingAllianceId = default(long);
-    [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name=@"bindingAllianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"bindingAllianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long bindingAllianceId
     {
@@ -377,7 +377,7 @@ namespace com.quareno.got.protocol
     /// two-byte tag, plus one value byte.
     /// </summary>
     private bool _willSeed = default(bool);
-    [global::ProtoBuf.ProtoMember(34, IsRequired = false, Name=@"willSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"willSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool willSeed
     {

@@ -198,7 +198,7 @@ namespace com.quareno.got.protocol {
       set { _isReward = value; }
     }
     private int _totalDay = default(int);
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"totalDay", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"totalDay", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int totalDay
     {
@@ -206,7 +206,7 @@ namespace com.quareno.got.protocol {
       set { _totalDay = value; }
     }
     private int _curDay = default(int);
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"curDay", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"curDay", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int curDay
     {
@@ -219,14 +219,14 @@ namespace com.quareno.got.protocol {
     /// one-byte key.
     /// </summary>
     private readonly global::System.Collections.Generic.List<int> _rewardDay = new global::System.Collections.Generic.List<int>();
-    [global::ProtoBuf.ProtoMember(5, Name=@"rewardDay", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(6, Name=@"rewardDay", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> rewardDay
     {
       get { return _rewardDay; }
     }
 
     private PayActivityTemplate _template = PayActivityTemplate.COMMON;
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"template", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"template", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(PayActivityTemplate.COMMON)]
     public PayActivityTemplate template
     {
@@ -432,7 +432,7 @@ namespace com.quareno.got.protocol {
       set { _isShowoff = value; }
     }
     private string _activityPic = "";
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"activityPic", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"activityPic", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string activityPic
     {
@@ -440,7 +440,7 @@ namespace com.quareno.got.protocol {
       set { _activityPic = value; }
     }
     private int _taskContentType = default(int);
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"taskContentType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"taskContentType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int taskContentType
     {
@@ -448,7 +448,7 @@ namespace com.quareno.got.protocol {
       set { _taskContentType = value; }
     }
     private int _taskDay = default(int);
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"taskDay", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"taskDay", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int taskDay
     {
@@ -456,7 +456,7 @@ namespace com.quareno.got.protocol {
       set { _taskDay = value; }
     }
     private int _guideId = default(int);
-    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"guideId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"guideId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int guideId
     {
@@ -468,7 +468,7 @@ namespace com.quareno.got.protocol {
     /// wire.
     /// </summary>
     private CarnivalTypeEnum _carnivalType = CarnivalTypeEnum.CARNIVAL_ACTIVITY;
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"carnivalType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"carnivalType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(CarnivalTypeEnum.CARNIVAL_ACTIVITY)]
     public CarnivalTypeEnum carnivalType
     {
@@ -480,7 +480,7 @@ namespace com.quareno.got.protocol {
     /// own length-prefixed entry under tag 14.
     /// </summary>
     private readonly global::System.Collections.Generic.List<CarnivalReward> _carnivalReward = new global::System.Collections.Generic.List<CarnivalReward>();
-    [global::ProtoBuf.ProtoMember(14, Name=@"carnivalReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(13, Name=@"carnivalReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<CarnivalReward> carnivalReward
     {
       get { return _carnivalReward; }
@@ -490,7 +490,7 @@ namespace com.quareno.got.protocol {
     /// Tag 15 is the highest number whose key still fits in one byte: (15 &lt;&lt; 3) = 120.
     /// </summary>
     private int _classification = default(int);
-    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"classification", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"classification", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int classification
     {
@@ -502,7 +502,7 @@ namespace com.quareno.got.protocol {
     /// From tag 16 the key needs two bytes. For a string, (16 &lt;&lt; 3) | 2 = 130, which is above
     /// 127 and takes a second varint byte.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"classificationDec", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"classificationDec", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string classificationDec
     {
@@ -510,7 +510,7 @@ namespace com.quareno.got.protocol {
       set { _classificationDec = value; }
     }
     private string _activityTitle = "";
-    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"activityTitle", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"activityTitle", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string activityTitle
     {
@@ -522,7 +522,7 @@ namespace com.quareno.got.protocol {
     /// value.
     /// </summary>
     private bool _isDuplicate = default(bool);
-    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"isDuplicate", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"isDuplicate", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isDuplicate
     {
@@ -530,7 +530,7 @@ namespace com.quareno.got.protocol {
       set { _isDuplicate = value; }
     }
     private int _allianceGiftId = default(int);
-    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"allianceGiftId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"allianceGiftId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int allianceGiftId
     {

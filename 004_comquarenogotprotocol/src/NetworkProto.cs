@@ -241,11 +241,11 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private readonly global::System.Collections.Generic.List<int> _unreadFlags = new global::System.Collections.Generic.List<int>();
     /// <summary>
-    /// Packed puts all values in one length-delimited block. For example, [1, 2, 3] goes out as one
-    /// field key, a length of 3, then the bytes 01 02 03, instead of three keyed entries. An empty
+    /// Not packed: each value goes out with its own field key. For example, [1, 2, 3] goes out as three
+    /// keyed entries, as the serializer writes them. An empty
     /// list writes nothing, despite IsRequired.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(27, IsRequired = true, Name=@"unreadFlags", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Options = global::ProtoBuf.MemberSerializationOptions.Packed)]
+    [global::ProtoBuf.ProtoMember(27, IsRequired = true, Name=@"unreadFlags", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> unreadFlags
     {
       get { return _unreadFlags; }

@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol {
     /// Tag 7 lies after memberNum's 6 even though it is declared first. The tag, not the position,
     /// decides the wire layout.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(7, Name=@"effectPlayer", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(5, Name=@"effectPlayer", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<com.quareno.got.protocol.GloryWarAllianceApplyPlayer> effectPlayer
     {
       get { return _effectPlayer; }
@@ -641,7 +641,7 @@ namespace com.quareno.got.protocol {
     /// A false check is omitted, so false and an absent field read the same, and a request with
     /// check false has an empty body.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"check", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"check", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool check
     {
@@ -662,7 +662,7 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// Same tag and rules as the request: only true is ever written.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"check", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"check", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool check
     {

@@ -99,7 +99,7 @@ namespace com.quareno.got.protocol{
         }
 
         private readonly global::System.Collections.Generic.List<NavalLightHouse> _lightHouse = new global::System.Collections.Generic.List<NavalLightHouse>();
-        [global::ProtoBuf.ProtoMember(12, Name = @"lightHouse", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(10, Name = @"lightHouse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<NavalLightHouse> lightHouse
         {
             get { return _lightHouse; }
@@ -107,14 +107,14 @@ namespace com.quareno.got.protocol{
         
 
         private readonly global::System.Collections.Generic.List<NavalWarShipwreck> _shipwrecks = new global::System.Collections.Generic.List<NavalWarShipwreck>();
-        [global::ProtoBuf.ProtoMember(13, Name = @"shipwrecks", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(11, Name = @"shipwrecks", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<NavalWarShipwreck> shipwrecks
         {
             get { return _shipwrecks; }
         }
 
         private readonly global::System.Collections.Generic.List<WildingAttackBuilding> _waBuilding = new global::System.Collections.Generic.List<WildingAttackBuilding>();
-        [global::ProtoBuf.ProtoMember(16, Name = @"waBuilding", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(12, Name = @"waBuilding", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<WildingAttackBuilding> waBuilding
         {
             get { return _waBuilding; }
@@ -146,7 +146,7 @@ namespace com.quareno.got.protocol{
     [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name = @"WorldMiracleViewResponse")]
     public class WorldMiracleViewResponse : global::ProtoBuf.IExtensible {
         private readonly global::System.Collections.Generic.List<WorldMiracle> _allviewmiracles = new global::System.Collections.Generic.List<WorldMiracle>();
-        [global::ProtoBuf.ProtoMember(1, Name = @"allviewmiracles", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(3, Name = @"allviewmiracles", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<WorldMiracle> allviewmiracles {
             get { return _allviewmiracles; }
         }
@@ -157,14 +157,14 @@ namespace com.quareno.got.protocol{
         /// distinct across a round trip.
         /// </summary>
         private string _kingName = default(string);
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"kingName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"kingName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string kingName {
             get { return _kingName; }
             set { _kingName = value; }
         }
 
         private string _serverName = default(string);
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"serverName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"serverName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string serverName {
             get { return _serverName; }
             set { _serverName = value; }
@@ -305,14 +305,14 @@ namespace com.quareno.got.protocol{
 		/// message, so code handling both responses must match fields by property, never by number.
 		/// Likewise lightHouse is 15 here and 12 there, and waBuilding is 19 here and 16 there.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(3, Name=@"allviewmarchs", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2, Name=@"allviewmarchs", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<WorldMarch> allviewmarchs
 		{
 			get { return _allviewmarchs; }
 		}
 		
 		private readonly global::System.Collections.Generic.List<WorldCastle> _allviewcastles = new global::System.Collections.Generic.List<WorldCastle>();
-		[global::ProtoBuf.ProtoMember(4, Name=@"allviewcastles", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(3, Name=@"allviewcastles", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<WorldCastle> allviewcastles
 		{
 			get { return _allviewcastles; }
@@ -323,7 +323,7 @@ namespace com.quareno.got.protocol{
 		/// There is no initializer, so a fresh instance sends 0 unless set.
 		/// </summary>
 		private int _CastleGrid;
-		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"CastleGrid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"CastleGrid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int CastleGrid
 		{
 			get { return _CastleGrid; }
@@ -331,7 +331,7 @@ namespace com.quareno.got.protocol{
 		}
 
         private readonly global::System.Collections.Generic.List<WorldMiracle> _allviewmiracles = new global::System.Collections.Generic.List<WorldMiracle>();
-        [global::ProtoBuf.ProtoMember(6, Name = @"allviewmiracles", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(5, Name = @"allviewmiracles", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<WorldMiracle> allviewmiracles
         {
             get { return _allviewmiracles; }
@@ -341,7 +341,7 @@ namespace com.quareno.got.protocol{
 		/// Tag 10 here but tag 6 in WorldMapViewResponse. Optional, so an area id of 0 is dropped.
 		/// </summary>
 		private int _areaId = default(int);
-		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"areaId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"areaId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int areaId
 		{
@@ -350,7 +350,7 @@ namespace com.quareno.got.protocol{
 		}
 
 		private readonly global::System.Collections.Generic.List<WorldChurch> _allViewChurches = new global::System.Collections.Generic.List<WorldChurch>();
-		[global::ProtoBuf.ProtoMember(11, Name=@"allViewChurches", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(7, Name=@"allViewChurches", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<WorldChurch> allViewChurches
 		{
 			get { return _allViewChurches; }
@@ -360,7 +360,7 @@ namespace com.quareno.got.protocol{
 		/// 0 is dropped on the wire, so 0 and absent look the same to the reader.
 		/// </summary>
 		private int _warWeatherId = default(int);
-		[global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"warWeatherId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"warWeatherId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int warWeatherId
 		{
@@ -369,14 +369,14 @@ namespace com.quareno.got.protocol{
 		}
 		
 		private readonly global::System.Collections.Generic.List<WorldAllianceMapFlag> _allAllianceFlags = new global::System.Collections.Generic.List<WorldAllianceMapFlag>();
-		[global::ProtoBuf.ProtoMember(13, Name=@"allAllianceFlags", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(9, Name=@"allAllianceFlags", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<WorldAllianceMapFlag> allAllianceFlags
 		{
 			get { return _allAllianceFlags; }
 		}
 
         private readonly global::System.Collections.Generic.List<WorldChampionStatue> _statues = new global::System.Collections.Generic.List<WorldChampionStatue>();
-        [global::ProtoBuf.ProtoMember(14, Name = @"statues", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(10, Name = @"statues", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<WorldChampionStatue> statues
         {
             get { return _statues; }
@@ -388,7 +388,7 @@ namespace com.quareno.got.protocol{
 		/// source order, so moving this block changes nothing on the wire. Changing the number
 		/// breaks every peer.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
 		public AllianceWarTypeEnum warType
 		{
@@ -397,21 +397,21 @@ namespace com.quareno.got.protocol{
 		}
 
         private readonly global::System.Collections.Generic.List<NavalLightHouse> _lightHouse = new global::System.Collections.Generic.List<NavalLightHouse>();
-        [global::ProtoBuf.ProtoMember(15, Name = @"lightHouse", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(12, Name = @"lightHouse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<NavalLightHouse> lightHouse
         {
             get { return _lightHouse; }
         }
 
         private readonly global::System.Collections.Generic.List<NavalWarShipwreck> _shipwrecks = new global::System.Collections.Generic.List<NavalWarShipwreck>();
-        [global::ProtoBuf.ProtoMember(16, Name = @"shipwrecks", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(13, Name = @"shipwrecks", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<NavalWarShipwreck> shipwrecks
         {
             get { return _shipwrecks; }
         }
 
         private readonly global::System.Collections.Generic.List<WildingAttackBuilding> _waBuilding = new global::System.Collections.Generic.List<WildingAttackBuilding>();
-        [global::ProtoBuf.ProtoMember(19, Name = @"waBuilding", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(14, Name = @"waBuilding", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<WildingAttackBuilding> waBuilding
         {
             get { return _waBuilding; }
@@ -463,7 +463,7 @@ namespace com.quareno.got.protocol{
         }
 
         private AllianceWarTypeEnum _warType = AllianceWarTypeEnum.NONE_WAR;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
         public AllianceWarTypeEnum warType {
             get { return _warType; }
@@ -567,7 +567,7 @@ namespace com.quareno.got.protocol{
 		/// ResType and ResRemain are required and always written, even when 0. TotalCollect and
 		/// resAmount are optional and drop 0.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"ResType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"ResType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int ResType
 		{
 			get { return _ResType; }
@@ -575,7 +575,7 @@ namespace com.quareno.got.protocol{
 		}
 		
 		private int _ResRemain = default(int);
-		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"ResRemain", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"ResRemain", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int ResRemain
 		{
 			get { return _ResRemain; }
@@ -583,7 +583,7 @@ namespace com.quareno.got.protocol{
 		}
 		
 		private int _TotalCollect = default(int);
-		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"TotalCollect", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"TotalCollect", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int TotalCollect
 		{
@@ -595,7 +595,7 @@ namespace com.quareno.got.protocol{
 		/// Same handling as HolderName: "" is not sent and an absent field reads as "".
 		/// </summary>
 		private string _Code = "";
-		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"Code", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"Code", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string Code
 		{
@@ -604,7 +604,7 @@ namespace com.quareno.got.protocol{
 		}
 		
 		private AllianceWarTypeEnum _warType = AllianceWarTypeEnum.NONE_WAR;
-		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
 		public AllianceWarTypeEnum warType
 		{
@@ -613,7 +613,7 @@ namespace com.quareno.got.protocol{
 		}
 		
 		private long _AllianceID = default(long);
-		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"AllianceID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"AllianceID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long AllianceID
 		{
@@ -622,7 +622,7 @@ namespace com.quareno.got.protocol{
 		}
 		
 		private long _StartTime = default(long);
-		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"StartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"StartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long StartTime
 		{
@@ -631,7 +631,7 @@ namespace com.quareno.got.protocol{
 		}
 		
 		private long _EndTime = default(long);
-		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"EndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"EndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long EndTime
 		{
@@ -640,7 +640,7 @@ namespace com.quareno.got.protocol{
 		}
 		
 		private long _moreAllianceId = default(long);
-		[global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"moreAllianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"moreAllianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long moreAllianceId
 		{
@@ -652,7 +652,7 @@ namespace com.quareno.got.protocol{
 		/// false is never sent, so absent and false are the same to the reader.
 		/// </summary>
 		private bool _isNightMode = default(bool);
-		[global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"isNightMode", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"isNightMode", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(default(bool))]
 		public bool isNightMode
 		{
@@ -661,7 +661,7 @@ namespace com.quareno.got.protocol{
 		}
 		
 		private int _resAmount = default(int);
-		[global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"resAmount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"resAmount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int resAmount
 		{
@@ -750,21 +750,21 @@ namespace com.quareno.got.protocol{
         /// This list and soliderMap are get-only and never null; empty lists carry no bytes.
         /// </summary>
         private readonly global::System.Collections.Generic.List<TargetDragonEffectInfo> _effectInfo = new global::System.Collections.Generic.List<TargetDragonEffectInfo>();
-        [global::ProtoBuf.ProtoMember(4, Name = @"effectInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(6, Name = @"effectInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<TargetDragonEffectInfo> effectInfo
         {
             get { return _effectInfo; }
         }
 
         private readonly global::System.Collections.Generic.List<WorldSolidMapInfo> _soliderMap = new global::System.Collections.Generic.List<WorldSolidMapInfo>();
-        [global::ProtoBuf.ProtoMember(5, Name = @"soliderMap", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(7, Name = @"soliderMap", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<WorldSolidMapInfo> soliderMap
         {
             get { return _soliderMap; }
         }
 		
 		private AllianceWarTypeEnum _warType = AllianceWarTypeEnum.NONE_WAR;
-		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
 		public AllianceWarTypeEnum warType
 		{
@@ -776,7 +776,7 @@ namespace com.quareno.got.protocol{
 		/// Optional. Stays null when the peer leaves tag 7 out, so it needs a null check.
 		/// </summary>
 		private WorldPlayerExtInfo _playerExtInfo = null;
-		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"playerExtInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"playerExtInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public WorldPlayerExtInfo playerExtInfo
 		{
@@ -866,7 +866,7 @@ namespace com.quareno.got.protocol{
 	{
 		
 		private int _Grid = default(int);
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"Grid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"Grid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int Grid
 		{
 			get { return _Grid; }

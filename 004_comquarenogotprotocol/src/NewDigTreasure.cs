@@ -21,10 +21,10 @@ namespace com.quareno.got.protocol
         private int _page;
         /// <summary>
         /// Optional with a DefaultValue of 0, so protobuf-net leaves page off the wire when it is
-        /// 0. A receiver therefore cannot tell a zero page from an absent one. ZigZag maps -1 to 1
-        /// and 1 to 2, so small negative values also fit in one byte.
+        /// 0. A receiver therefore cannot tell a zero page from an absent one. It is a plain varint,
+        /// so a negative value takes ten bytes.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int page
         {
@@ -32,7 +32,7 @@ namespace com.quareno.got.protocol
             set { _page = value; }
         }
         private int _id;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int id
         {
@@ -40,7 +40,7 @@ namespace com.quareno.got.protocol
             set { _id = value; }
         }
         private int _configId;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"configId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"configId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int configId
         {
@@ -62,10 +62,10 @@ namespace com.quareno.got.protocol
         }
         private long _canAttackTime;
         /// <summary>
-        /// A long written with ZigZag. A value of 0 is not sent, so an unset time and a time of 0
+        /// A long written as a plain varint. A value of 0 is not sent, so an unset time and a time of 0
         /// read back the same.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"canAttackTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"canAttackTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long canAttackTime
         {
@@ -73,7 +73,7 @@ namespace com.quareno.got.protocol
             set { _canAttackTime = value; }
         }
         private long _attackStartTime;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"attackStartTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"attackStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long attackStartTime
         {
@@ -81,7 +81,7 @@ namespace com.quareno.got.protocol
             set { _attackStartTime = value; }
         }
         private long _collectionStartTime;
-        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"collectionStartTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"collectionStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long collectionStartTime
         {
@@ -89,7 +89,7 @@ namespace com.quareno.got.protocol
             set { _collectionStartTime = value; }
         }
         private long _collectionEndTime;
-        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"collectionEndTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"collectionEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long collectionEndTime
         {
@@ -109,7 +109,7 @@ namespace com.quareno.got.protocol
             set { _playerName = value; }
         }
         private long _playerWorldId;
-        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"playerWorldId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"playerWorldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long playerWorldId
         {
@@ -125,7 +125,7 @@ namespace com.quareno.got.protocol
             set { _playerAllianceCode = value; }
         }
         private long _playerAllianceId;
-        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"playerAllianceId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"playerAllianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long playerAllianceId
         {
@@ -133,7 +133,7 @@ namespace com.quareno.got.protocol
             set { _playerAllianceId = value; }
         }
         private long _extensionTime;
-        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"extensionTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"extensionTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long extensionTime
         {
@@ -141,7 +141,7 @@ namespace com.quareno.got.protocol
             set { _extensionTime = value; }
         }
         private int _collapseSpeed;
-        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"collapseSpeed", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"collapseSpeed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int collapseSpeed
         {
@@ -149,7 +149,7 @@ namespace com.quareno.got.protocol
             set { _collapseSpeed = value; }
         }
         private long _playerId;
-        [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long playerId
         {
@@ -157,7 +157,7 @@ namespace com.quareno.got.protocol
             set { _playerId = value; }
         }
         private long _moreAllianceId;
-        [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"moreAllianceId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"moreAllianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long moreAllianceId
         {
@@ -165,7 +165,7 @@ namespace com.quareno.got.protocol
             set { _moreAllianceId = value; }
         }
         private long _occupationTime;
-        [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"occupationTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"occupationTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long occupationTime
         {
@@ -173,7 +173,7 @@ namespace com.quareno.got.protocol
             set { _occupationTime = value; }
         }
         private int _occupiedSeconds;
-        [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"occupiedSeconds", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"occupiedSeconds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int occupiedSeconds
         {
@@ -181,7 +181,7 @@ namespace com.quareno.got.protocol
             set { _occupiedSeconds = value; }
         }
         private int _wearinessBuffId;
-        [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"wearinessBuffId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"wearinessBuffId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int wearinessBuffId
         {
@@ -193,7 +193,7 @@ namespace com.quareno.got.protocol
         /// 2,147,483,647.
         /// </summary>
         private int _occupiedSecondsLastUpdateTime;
-        [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"occupiedSecondsLastUpdateTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"occupiedSecondsLastUpdateTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int occupiedSecondsLastUpdateTime
         {
@@ -302,7 +302,7 @@ namespace com.quareno.got.protocol
         public DigTreasureBattleBriefRecordInfo() {}
         
         private int _id;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int id
         {
@@ -321,7 +321,7 @@ namespace com.quareno.got.protocol
             set { _isCross = value; }
         }
         private int _mineConfigId;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"mineConfigId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"mineConfigId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int mineConfigId
         {
@@ -329,7 +329,7 @@ namespace com.quareno.got.protocol
             set { _mineConfigId = value; }
         }
         private long _time;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long time
         {
@@ -353,7 +353,7 @@ namespace com.quareno.got.protocol
             set { _playerName = value; }
         }
         private long _playerWorldId;
-        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"playerWorldId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"playerWorldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long playerWorldId
         {
@@ -431,7 +431,7 @@ namespace com.quareno.got.protocol
             set { _isWin = value; }
         }
         private int _battleId;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"battleId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"battleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int battleId
         {
@@ -439,7 +439,7 @@ namespace com.quareno.got.protocol
             set { _battleId = value; }
         }
         private int _winCount;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"winCount", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"winCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int winCount
         {
@@ -461,7 +461,7 @@ namespace com.quareno.got.protocol
         /// Required, so id is written even when it is 0 and carries no DefaultValue. The server
         /// receives an explicit 0 rather than an absent field.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int id
         {
             get { return _id; }
@@ -481,7 +481,7 @@ namespace com.quareno.got.protocol
         public DigTreasureBattleReportResponse() {}
         
         private int _id;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int id
         {
@@ -536,14 +536,14 @@ namespace com.quareno.got.protocol
         /// Here page and id are required and always written. In the matching response they are
         /// optional, and a 0 is left off the wire.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int page
         {
             get { return _page; }
             set { _page = value; }
         }
         private int _id;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int id
         {
             get { return _id; }
@@ -611,7 +611,7 @@ namespace com.quareno.got.protocol
         /// 0 is the DefaultValue and is never sent. A zero fill and an omitted field therefore look
         /// identical to the server.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"fillQuantity", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"fillQuantity", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int fillQuantity
         {
@@ -619,14 +619,14 @@ namespace com.quareno.got.protocol
             set { _fillQuantity = value; }
         }
         private int _page;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int page
         {
             get { return _page; }
             set { _page = value; }
         }
         private int _id;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int id
         {
             get { return _id; }
@@ -664,14 +664,14 @@ namespace com.quareno.got.protocol
         public DigTreasureWarReturnMarchRequest() {}
         
         private int _page;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int page
         {
             get { return _page; }
             set { _page = value; }
         }
         private int _id;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int id
         {
             get { return _id; }
@@ -692,7 +692,7 @@ namespace com.quareno.got.protocol
         public DigTreasureWarReturnMarchResponse() {}
         
         private int _page;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int page
         {
@@ -700,7 +700,7 @@ namespace com.quareno.got.protocol
             set { _page = value; }
         }
         private int _id;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int id
         {
@@ -708,7 +708,7 @@ namespace com.quareno.got.protocol
             set { _id = value; }
         }
         private long _marchId;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"marchId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"marchId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long marchId
         {
@@ -729,14 +729,14 @@ namespace com.quareno.got.protocol
         public DigTreasureWarAddCollapseTimeRequest() {}
         
         private int _page;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int page
         {
             get { return _page; }
             set { _page = value; }
         }
         private int _id;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int id
         {
             get { return _id; }
@@ -747,7 +747,7 @@ namespace com.quareno.got.protocol
         /// as an absent field.
         /// </summary>
         private int _type;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int type
         {
@@ -768,7 +768,7 @@ namespace com.quareno.got.protocol
         public DigTreasureWarAddCollapseTimeResponse() {}
         
         private int _page;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int page
         {
@@ -776,7 +776,7 @@ namespace com.quareno.got.protocol
             set { _page = value; }
         }
         private int _id;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int id
         {
@@ -842,11 +842,10 @@ namespace com.quareno.got.protocol
   
         private readonly global::System.Collections.Generic.List<int> _showItemIds = new global::System.Collections.Generic.List<int>();
         /// <summary>
-        /// Not packed, so each id is written with its own tag after ZigZag encoding. For example,
-        /// id 150 becomes 300, which takes two bytes plus one tag byte. Negative ids also stay
-        /// short.
+        /// Not packed, so each id is written with its own tag as a plain varint. For example,
+        /// id 150 takes two bytes plus one tag byte. A negative id takes ten.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, Name=@"showItemIds", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, Name=@"showItemIds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> showItemIds
         {
             get { return _showItemIds; }
@@ -896,7 +895,7 @@ namespace com.quareno.got.protocol
         public TreasureDropInfo() {}
         
         private int _treasureType;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"treasureType", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"treasureType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int treasureType
         {
@@ -905,10 +904,10 @@ namespace com.quareno.got.protocol
         }
         private readonly global::System.Collections.Generic.List<int> _itemIds = new global::System.Collections.Generic.List<int>();
         /// <summary>
-        /// Uses the same unpacked ZigZag encoding as showItemIds. Because this is a List,
+        /// Uses the same unpacked plain varint encoding as showItemIds. Because this is a List,
         /// duplicates and order are carried exactly as given.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, Name=@"itemIds", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, Name=@"itemIds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> itemIds
         {
             get { return _itemIds; }
@@ -923,7 +922,7 @@ namespace com.quareno.got.protocol
     public partial class TreasureLog : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// One log row. worldId and time are long ZigZag values. amount is int, so it holds at most
+        /// One log row. worldId and time are long plain varint values. amount is int, so it holds at most
         /// 2,147,483,647, and an amount of 0 is absent on the wire.
         /// </summary>
         public TreasureLog() {}
@@ -937,7 +936,7 @@ namespace com.quareno.got.protocol
             set { _playerName = value; }
         }
         private long _worldId;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long worldId
         {
@@ -945,7 +944,7 @@ namespace com.quareno.got.protocol
             set { _worldId = value; }
         }
         private int _treasureType;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"treasureType", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"treasureType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int treasureType
         {
@@ -953,7 +952,7 @@ namespace com.quareno.got.protocol
             set { _treasureType = value; }
         }
         private int _itemId;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"itemId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int itemId
         {
@@ -961,7 +960,7 @@ namespace com.quareno.got.protocol
             set { _itemId = value; }
         }
         private int _amount;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"amount", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int amount
         {
@@ -969,7 +968,7 @@ namespace com.quareno.got.protocol
             set { _amount = value; }
         }
         private long _time;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long time
         {
@@ -1024,7 +1023,7 @@ namespace com.quareno.got.protocol
         public NewDigTreasureTaskInfo() {}
         
         private int _taskId;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"taskId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"taskId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int taskId
         {
@@ -1032,7 +1031,7 @@ namespace com.quareno.got.protocol
             set { _taskId = value; }
         }
         private long _value;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long value
         {

@@ -488,7 +488,7 @@ namespace com.quareno.got.protocol
 			set { _grid = value; }
 		}
 		private long _expireTime = default(long);
-		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"expireTime", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"expireTime", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long expireTime
 		{
@@ -496,7 +496,7 @@ namespace com.quareno.got.protocol
 			set { _expireTime = value; }
 		}
 		private long _totalDamage = default(long);
-		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"totalDamage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"totalDamage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long totalDamage
 		{
@@ -504,7 +504,7 @@ namespace com.quareno.got.protocol
 			set { _totalDamage = value; }
 		}
 		private bool _unlocked = default(bool);
-		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"unlocked", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"unlocked", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(default(bool))]
 		public bool unlocked
 		{
@@ -512,7 +512,7 @@ namespace com.quareno.got.protocol
 			set { _unlocked = value; }
 		}
 		private int _myTimesLeft = default(int);
-		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"myTimesLeft", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"myTimesLeft", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int myTimesLeft
 		{
@@ -520,7 +520,7 @@ namespace com.quareno.got.protocol
 			set { _myTimesLeft = value; }
 		}
 		private long _worldId = default(long);
-		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long worldId
 		{
@@ -528,7 +528,7 @@ namespace com.quareno.got.protocol
 			set { _worldId = value; }
 		}
 		private long _targetUniqueId = default(long);
-		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"targetUniqueId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"targetUniqueId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long targetUniqueId
 		{
@@ -542,7 +542,7 @@ namespace com.quareno.got.protocol
 		/// omitted state read differently on each side.
 		/// </summary>
 		private WinterfellBossState _state = global::com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_NOT_SUMMONED;
-		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(global::com.quareno.got.protocol.WinterfellBossState.WINTERFELL_BOSS_NOT_SUMMONED)]
 		public WinterfellBossState state
 		{
@@ -550,7 +550,7 @@ namespace com.quareno.got.protocol
 			set { _state = value; }
 		}
 		private int _unlockQualifiedMemberCount = default(int);
-		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"unlockQualifiedMemberCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"unlockQualifiedMemberCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int unlockQualifiedMemberCount
 		{
@@ -586,7 +586,7 @@ namespace com.quareno.got.protocol
 		/// repeated fields.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<WinterfellBossInfo> _bosses = new global::System.Collections.Generic.List<WinterfellBossInfo>();
-		[global::ProtoBuf.ProtoMember(2, Name=@"bosses", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(3, Name=@"bosses", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<WinterfellBossInfo> bosses
 		{
 			get { return _bosses; }

@@ -62,7 +62,13 @@ namespace com.quareno.got.protocol
         SEVEN_GOD_SHOP = 1011,
             
         [global::ProtoBuf.ProtoEnum(Name = @"SEVEN_GOD_TASK", Value = 1012)]
-        SEVEN_GOD_TASK = 1012
+        SEVEN_GOD_TASK = 1012,
+        [global::ProtoBuf.ProtoEnum(Name = @"ONE_HUNDRED_AND_THIRTY_THREE_FIRSTCHARGE", Value = 101394)]
+        ONE_HUNDRED_AND_THIRTY_THREE_FIRSTCHARGE = 101394,
+        [global::ProtoBuf.ProtoEnum(Name = @"ONE_HUNDRED_AND_THIRTY_THREE_SINGLECHARGE", Value = 101395)]
+        ONE_HUNDRED_AND_THIRTY_THREE_SINGLECHARGE = 101395,
+        [global::ProtoBuf.ProtoEnum(Name = @"PAY_ACTIVITY_TEMPLATE_1", Value = 101146)]
+        PAY_ACTIVITY_TEMPLATE_1 = 101146,
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

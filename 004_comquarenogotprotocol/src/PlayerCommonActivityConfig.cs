@@ -36,7 +36,7 @@ namespace com.quareno.got.protocol
 		/// <summary>
 		/// Each sub-config is a separate length-delimited entry, and list order is kept.
 		/// </summary>
-		[ProtoMember(2, DataFormat=DataFormat.Default, Name="subConfigs")]
+		[ProtoMember(4, DataFormat=DataFormat.Default, Name="subConfigs")]
 		public List<PlayerCommonActivitySubConfig> subConfigs
 		{
 			get
@@ -45,10 +45,10 @@ namespace com.quareno.got.protocol
 			}
 		}
 		/// <summary>
-		/// ZigZag, unlike StoryLineEvent.endTime. Both sides must use the same encoding for this
+		/// A plain varint, like StoryLineEvent.endTime. Both sides must use the same encoding for this
 		/// tag or the value is misread.
 		/// </summary>
-		[ProtoMember(3, IsRequired=false, Name="startTime", DataFormat=DataFormat.ZigZag), DefaultValue(0L)]
+		[ProtoMember(2, IsRequired=false, Name="startTime", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
 		public long startTime
 		{
 			get
@@ -60,7 +60,7 @@ namespace com.quareno.got.protocol
 				this._startTime = value;
 			}
 		}
-		[ProtoMember(4, IsRequired=false, Name="endTime", DataFormat=DataFormat.ZigZag), DefaultValue(0L)]
+		[ProtoMember(3, IsRequired=false, Name="endTime", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
 		public long endTime
 		{
 			get

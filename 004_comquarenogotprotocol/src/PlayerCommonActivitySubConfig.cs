@@ -58,9 +58,9 @@ namespace com.quareno.got.protocol
 			}
 		}
 		/// <summary>
-		/// startTime and endTime are ZigZag longs, so -1 is sent as 1 in a single byte.
+		/// startTime and endTime are plain varint longs, so -1 takes ten bytes.
 		/// </summary>
-		[ProtoMember(3, IsRequired=false, Name="startTime", DataFormat=DataFormat.ZigZag), DefaultValue(0L)]
+		[ProtoMember(3, IsRequired=false, Name="startTime", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
 		public long startTime
 		{
 			get
@@ -72,7 +72,7 @@ namespace com.quareno.got.protocol
 				this._startTime = value;
 			}
 		}
-		[ProtoMember(4, IsRequired=false, Name="endTime", DataFormat=DataFormat.ZigZag), DefaultValue(0L)]
+		[ProtoMember(4, IsRequired=false, Name="endTime", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
 		public long endTime
 		{
 			get

@@ -40,35 +40,35 @@ set { _playerId = value; }
 /// Tags 12 to 15 and 20 identify these fields on the wire, so renumbering breaks peers. A null
 /// payload is omitted.
 /// </summary>
-[global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"csPayload", DataFormat = global::ProtoBuf.DataFormat.Default)]
+[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"csPayload", DataFormat = global::ProtoBuf.DataFormat.Default)]
 [global::System.ComponentModel.DefaultValue(null)]
 public CSMessage csPayload
 {
 get { return _csPayload; }
 set { _csPayload = value; }
 }
-[global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"csPayload1", DataFormat = global::ProtoBuf.DataFormat.Default)]
+[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"csPayload1", DataFormat = global::ProtoBuf.DataFormat.Default)]
 [global::System.ComponentModel.DefaultValue(null)]
 public CSMessage_1 csPayload1
 {
 get { return _csPayload1; }
 set { _csPayload1 = value; }
 }
-[global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"csPayload2", DataFormat = global::ProtoBuf.DataFormat.Default)]
+[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"csPayload2", DataFormat = global::ProtoBuf.DataFormat.Default)]
 [global::System.ComponentModel.DefaultValue(null)]
 public CSMessage_2 csPayload2
 {
 get { return _csPayload2; }
 set { _csPayload2 = value; }
 }
-[global::ProtoBuf.ProtoMember(15, IsRequired = false, Name = @"csPayload3", DataFormat = global::ProtoBuf.DataFormat.Default)]
+[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"csPayload3", DataFormat = global::ProtoBuf.DataFormat.Default)]
 [global::System.ComponentModel.DefaultValue(null)]
 public CSMessage_3 csPayload3
 {
 get { return _csPayload3; }
 set { _csPayload3 = value; }
 }
-[global::ProtoBuf.ProtoMember(20, IsRequired = false, Name = @"traced", DataFormat = global::ProtoBuf.DataFormat.Default)]
+[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"traced", DataFormat = global::ProtoBuf.DataFormat.Default)]
 [global::System.ComponentModel.DefaultValue(null)]
 public ProtoTracedEnvelop traced
 {

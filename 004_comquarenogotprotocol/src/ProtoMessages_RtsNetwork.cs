@@ -119,7 +119,7 @@ namespace com.quareno.got.protocol
 			set { _type = value;}
 		}		
 		private bool _isRefreshView;
-		[ProtoMember(3, IsRequired = false, Name="isRefreshView", DataFormat = DataFormat.Default)]
+		[ProtoMember(4, IsRequired = false, Name="isRefreshView", DataFormat = DataFormat.Default)]
 		public bool isRefreshView
 		{
 			get { return _isRefreshView;}
@@ -473,21 +473,21 @@ namespace com.quareno.got.protocol
 			set { _allianceID = value;}
 		}		
 		private bool _peace;
-		[ProtoMember(4, IsRequired = false, Name="peace", DataFormat = DataFormat.Default)]
+		[ProtoMember(8, IsRequired = false, Name="peace", DataFormat = DataFormat.Default)]
 		public bool peace
 		{
 			get { return _peace;}
 			set { _peace = value;}
 		}
 		private long _refreshTime;
-		[ProtoMember(5, IsRequired = false, Name="refreshTime", DataFormat = DataFormat.TwosComplement), DefaultValue(0L)]
+		[ProtoMember(9, IsRequired = false, Name="refreshTime", DataFormat = DataFormat.TwosComplement), DefaultValue(0L)]
 		public long refreshTime
 		{
 			get { return _refreshTime;}
 			set { _refreshTime = value;}
 		}
 		private int _firstOwnScore;
-		[ProtoMember(6, IsRequired = false, Name="firstOwnScore", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
+		[ProtoMember(10, IsRequired = false, Name="firstOwnScore", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
 		public int firstOwnScore
 		{
 			get { return _firstOwnScore;}
@@ -497,7 +497,7 @@ namespace com.quareno.got.protocol
 		/// One entry per alliance; see OccupyChangeSpeedInfo. Elements are appended on read, as
 		/// with the other lists.
 		/// </summary>
-		[ProtoMember(7, Name="occupyChangeSpeedInfo", DataFormat = DataFormat.Default)]
+		[ProtoMember(11, Name="occupyChangeSpeedInfo", DataFormat = DataFormat.Default)]
 		public List<OccupyChangeSpeedInfo> occupyChangeSpeedInfo
 		{
 			get { return _occupyChangeSpeedInfo; }
@@ -508,35 +508,35 @@ namespace com.quareno.got.protocol
 		/// Keep the two equal.
 		/// </summary>
 		private RtsWarWinterFellStatus _winterFellStatus = RtsWarWinterFellStatus.RTS_WINTER_FELL_REFRESH;
-		[ProtoMember(8, IsRequired = false, Name="winterFellStatus", DataFormat = DataFormat.TwosComplement), DefaultValue(RtsWarWinterFellStatus.RTS_WINTER_FELL_REFRESH)]
+		[ProtoMember(12, IsRequired = false, Name="winterFellStatus", DataFormat = DataFormat.TwosComplement), DefaultValue(RtsWarWinterFellStatus.RTS_WINTER_FELL_REFRESH)]
 		public RtsWarWinterFellStatus winterFellStatus
 		{
 			get { return _winterFellStatus;}
 			set { _winterFellStatus = value;}
 		}		
 		private long _winterFellItemRefreshTime;
-		[ProtoMember(9, IsRequired = false, Name="winterFellItemRefreshTime", DataFormat = DataFormat.TwosComplement), DefaultValue(0L)]
+		[ProtoMember(13, IsRequired = false, Name="winterFellItemRefreshTime", DataFormat = DataFormat.TwosComplement), DefaultValue(0L)]
 		public long winterFellItemRefreshTime
 		{
 			get { return _winterFellItemRefreshTime;}
 			set { _winterFellItemRefreshTime = value;}
 		}
 		private int _winterFellItemScore;
-		[ProtoMember(10, IsRequired = false, Name="winterFellItemScore", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
+		[ProtoMember(14, IsRequired = false, Name="winterFellItemScore", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
 		public int winterFellItemScore
 		{
 			get { return _winterFellItemScore;}
 			set { _winterFellItemScore = value;}
 		}
 		private bool _isBattle;
-		[ProtoMember(11, IsRequired = false, Name="isBattle", DataFormat = DataFormat.Default), DefaultValue(false)]
+		[ProtoMember(15, IsRequired = false, Name="isBattle", DataFormat = DataFormat.Default), DefaultValue(false)]
 		public bool isBattle
 		{
 			get { return _isBattle;}
 			set { _isBattle = value;}
 		}
 		private bool _isRemove;
-		[ProtoMember(12, IsRequired = false, Name="isRemove", DataFormat = DataFormat.Default), DefaultValue(false)]
+		[ProtoMember(16, IsRequired = false, Name="isRemove", DataFormat = DataFormat.Default), DefaultValue(false)]
 		public bool isRemove
 		{
 			get { return _isRemove;}

@@ -109,7 +109,7 @@ namespace com.quareno.got.protocol {
     /// Uses tag 20, leaving 13 to 19 unused in this class. A new member must not take 20.
     /// </summary>
     private NewQueueMarchData _newMarchData;
-    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"newMarchData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"newMarchData", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NewQueueMarchData newMarchData
     {

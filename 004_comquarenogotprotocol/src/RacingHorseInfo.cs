@@ -33,7 +33,8 @@ namespace com.quareno.got.protocol
 			get { return _speed; }
 		}
 
-		private HorseIdEnum _horseId;
+		private HorseIdEnum _horseId = HorseIdEnum.HIGH_HORSE;
+		[global::System.ComponentModel.DefaultValue(HorseIdEnum.HIGH_HORSE)]
 		[ProtoMember(4, IsRequired = false, Name = @"horseId", DataFormat = DataFormat.Default)]
 		public HorseIdEnum horseId
 		{

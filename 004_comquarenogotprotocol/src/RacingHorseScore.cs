@@ -44,7 +44,8 @@ namespace com.quareno.got.protocol
 			set { _score = value; }
 		}
 
-		private HorseIdEnum _horseId;
+		private HorseIdEnum _horseId = HorseIdEnum.HIGH_HORSE;
+		[global::System.ComponentModel.DefaultValue(HorseIdEnum.HIGH_HORSE)]
 		[ProtoMember(5, IsRequired = true, Name = @"horseId", DataFormat = DataFormat.Default)]
 		public HorseIdEnum horseId
 		{

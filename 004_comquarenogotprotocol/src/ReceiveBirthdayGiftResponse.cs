@@ -11,10 +11,10 @@ namespace com.quareno.got.protocol
 		private readonly List<int> _allReceiveIds = new List<int>();
 		private int _receiveId;
 		/// <summary>
-		/// Packed ints go in one length-prefixed block. An empty list writes nothing and reads back
+		/// Each int goes out with its own field key, not packed. An empty list writes nothing and reads back
 		/// empty, not null.
 		/// </summary>
-		[ProtoMember(1, DataFormat=DataFormat.TwosComplement, Name="allReceiveIds", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(2, DataFormat=DataFormat.TwosComplement, Name="allReceiveIds")]
 		public List<int> allReceiveIds
 		{
 			get
@@ -25,7 +25,7 @@ namespace com.quareno.got.protocol
 		/// <summary>
 		/// A receiveId of 0 is not sent, so it cannot be told apart from an absent field.
 		/// </summary>
-		[ProtoMember(2, IsRequired=false, Name="receiveId", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+		[ProtoMember(1, IsRequired=false, Name="receiveId", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
 		public int receiveId
 		{
 			get

@@ -17,7 +17,8 @@ namespace com.quareno.got.protocol
 			set { _time = value; }
 		}
 
-		private RuinGuardPersonScoreType _type;
+		private RuinGuardPersonScoreType _type = RuinGuardPersonScoreType.RG_SCORE_KILL;
+		[global::System.ComponentModel.DefaultValue(RuinGuardPersonScoreType.RG_SCORE_KILL)]
 		[ProtoMember(2, IsRequired = false, Name = @"type", DataFormat = DataFormat.Default)]
 		public RuinGuardPersonScoreType type
 		{

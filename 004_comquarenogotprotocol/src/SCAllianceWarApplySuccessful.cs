@@ -8,7 +8,8 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"SCAllianceWarApplySuccessful")]
 	public class SCAllianceWarApplySuccessful : IExtensible
 	{
-		private AllianceWarApplyEnum _type;
+		private AllianceWarApplyEnum _type = AllianceWarApplyEnum.FIRST_TIME;
+		[global::System.ComponentModel.DefaultValue(AllianceWarApplyEnum.FIRST_TIME)]
 		[ProtoMember(1, IsRequired = false, Name = @"type", DataFormat = DataFormat.Default)]
 		public AllianceWarApplyEnum type
 		{

@@ -39,7 +39,7 @@ namespace com.quareno.got.protocol
       /// NONE_WAR is omitted on write. Without an initializer, a missing tag 20 leaves _warType at
       /// enum value 0.
       /// </summary>
-      [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
+      [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)][global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
       public AllianceWarTypeEnum warType
       {
         get { return _warType; }

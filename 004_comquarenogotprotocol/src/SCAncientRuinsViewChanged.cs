@@ -105,14 +105,14 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// openedCount uses tag 12 and totalCount tag 13, and both are omitted at zero.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"openedCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"openedCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int openedCount {
       get { return _openedCount; }
       set { _openedCount = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"totalCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"totalCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int totalCount {
       get { return _totalCount; }

@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
         /// Required, so it is always written, even when equal to DefaultValue. A freshly built
         /// message holds CHECK_REVIEW_REJECT until result is set.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(PhotoChangeResultEnum.CHECK_REVIEW_REJECT)]
         public PhotoChangeResultEnum result
         {
@@ -29,7 +29,7 @@ namespace com.quareno.got.protocol
         /// Optional nested message. It is null unless sent, and skipped on write while null.
         /// </summary>
         private HistorianPhotoWrapper _wrapper = null;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"wrapper", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"wrapper", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public HistorianPhotoWrapper wrapper
         {

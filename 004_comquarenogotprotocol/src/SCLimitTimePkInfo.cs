@@ -45,7 +45,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 我方gs
         /// </summary>
-        [ProtoMember(5, IsRequired = false, Name = @"myPowerUp", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(4, IsRequired = false, Name = @"myPowerUp", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int myPowerUp
         {
@@ -58,7 +58,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 敌方gs
         /// </summary>
-        [ProtoMember(6, IsRequired = false, Name = @"robotPowerUp", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(5, IsRequired = false, Name = @"robotPowerUp", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int robotPowerUp
         {
@@ -71,7 +71,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 机器人联盟简称
         /// </summary>
-        [ProtoMember(7, IsRequired = false, Name = @"robotAllianceCode", DataFormat = DataFormat.Default)]
+        [ProtoMember(6, IsRequired = false, Name = @"robotAllianceCode", DataFormat = DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string robotAllianceCode
         {
@@ -82,7 +82,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 机器人玩家昵称
         /// </summary>
-        [ProtoMember(8, IsRequired = false, Name = @"robotNickname", DataFormat = DataFormat.Default)]
+        [ProtoMember(7, IsRequired = false, Name = @"robotNickname", DataFormat = DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string robotNickname
         {
@@ -93,7 +93,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 玩家头像
         /// </summary>
-        [ProtoMember(9, IsRequired = false, Name = @"icon", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(8, IsRequired = false, Name = @"icon", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int icon
         {
@@ -105,7 +105,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 战斗开始时间
         /// </summary>
-        [ProtoMember(10, IsRequired = false, Name = @"startTime", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(9, IsRequired = false, Name = @"startTime", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int startTime
         {
@@ -118,7 +118,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 是否领取按钮状态
         /// </summary>
-        [ProtoMember(11, IsRequired = false, Name = @"isGot", DataFormat = DataFormat.Default)]
+        [ProtoMember(10, IsRequired = false, Name = @"isGot", DataFormat = DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isGot
         {
@@ -131,7 +131,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 是否登录
         /// </summary>
-        [ProtoMember(12, IsRequired = false, Name = @"isLogin", DataFormat = DataFormat.Default)]
+        [ProtoMember(11, IsRequired = false, Name = @"isLogin", DataFormat = DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isLogin
         {

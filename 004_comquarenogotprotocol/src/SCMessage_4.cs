@@ -5,8 +5,8 @@ using ProtoBuf;
 namespace com.quareno.got.protocol
 {
 	/// <summary>
-	/// Wrapper whose members are all optional replies or pushes, each under its own tag from 1 to
-	/// 61. protobuf-net writes only the members that are not null, so an instance with nothing set
+	/// Wrapper whose members are all optional replies or pushes, each under the tag of its request in
+	/// CSMessage_4. protobuf-net writes only the members that are not null, so an instance with nothing set
 	/// serializes to zero bytes. A reader must null-check each member. Nothing in this class limits
 	/// how many members are set at once.
 	/// </summary>
@@ -17,10 +17,10 @@ namespace com.quareno.got.protocol
 		/// <summary>
 		/// The wire carries only the ProtoMember number, never the property or Name text. Renaming
 		/// keeps old peers compatible. Changing a number, or reusing one that was dropped, makes
-		/// peers decode the bytes as a different type. The next free tag is 62.
+		/// peers decode the bytes as a different type. A new member takes its request's tag.
 		/// </summary>
 		[DefaultValue(null)]
-		[ProtoMember(1, IsRequired = false, Name = "castleSkinTopResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(23008, IsRequired = false, Name = "castleSkinTopResponse", DataFormat = DataFormat.Default)]
 		public CastleSkinTopResponse castleSkinTopResponse
 		{
 			get
@@ -34,11 +34,11 @@ namespace com.quareno.got.protocol
 		}
 
 		/// <summary>
-		/// Tags 2 to 4 hold the auto-hunt replies. Tags 1 to 15 need a one-byte field key. For
-		/// example, tag 2 sent as a length-delimited message gives (2 &lt;&lt; 3) | 2 = 18.
+		/// Tags 46561 to 46563 hold the auto-hunt replies. Every tag here needs a three-byte field key. For
+		/// example, tag 46561 sent as a length-delimited message gives (46561 &lt;&lt; 3) | 2 = 372490.
 		/// </summary>
 		[DefaultValue(null)]
-		[ProtoMember(2, IsRequired = false, Name = "autoHuntCreatureInfoResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46561, IsRequired = false, Name = "autoHuntCreatureInfoResponse", DataFormat = DataFormat.Default)]
 		public AutoHuntCreatureInfoResponse autoHuntCreatureInfoResponse
 		{
 			get
@@ -52,7 +52,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(3, IsRequired = false, Name = "autoHuntCreatureSettingSaveResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46562, IsRequired = false, Name = "autoHuntCreatureSettingSaveResponse", DataFormat = DataFormat.Default)]
 		public AutoHuntCreatureSettingSaveResponse autoHuntCreatureSettingSaveResponse
 		{
 			get
@@ -66,7 +66,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(4, IsRequired = false, Name = "autoHuntCreatureSwitchResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46563, IsRequired = false, Name = "autoHuntCreatureSwitchResponse", DataFormat = DataFormat.Default)]
 		public AutoHuntCreatureSwitchResponse autoHuntCreatureSwitchResponse
 		{
 			get
@@ -80,10 +80,10 @@ namespace com.quareno.got.protocol
 		}
 
 		/// <summary>
-		/// Tags 5 to 7 hold the alchemy replies.
+		/// Tags 46575 to 46577 hold the alchemy replies.
 		/// </summary>
 		[DefaultValue(null)]
-		[ProtoMember(5, IsRequired = false, Name = "getAlchemyFilterResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46575, IsRequired = false, Name = "getAlchemyFilterResponse", DataFormat = DataFormat.Default)]
 		public GetAlchemyFilterResponse getAlchemyFilterResponse
 		{
 			get
@@ -97,7 +97,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(6, IsRequired = false, Name = "setAlchemyFilterResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46576, IsRequired = false, Name = "setAlchemyFilterResponse", DataFormat = DataFormat.Default)]
 		public SetAlchemyFilterResponse setAlchemyFilterResponse
 		{
 			get
@@ -111,7 +111,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(7, IsRequired = false, Name = "checkAlchemyBoxCapacityResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46577, IsRequired = false, Name = "checkAlchemyBoxCapacityResponse", DataFormat = DataFormat.Default)]
 		public CheckAlchemyBoxCapacityResponse checkAlchemyBoxCapacityResponse
 		{
 			get
@@ -125,10 +125,10 @@ namespace com.quareno.got.protocol
 		}
 
 		/// <summary>
-		/// Tags 8 and 9 hold the alliance log replies.
+		/// Tags 46001 and 46002 hold the alliance log replies.
 		/// </summary>
 		[DefaultValue(null)]
-		[ProtoMember(8, IsRequired = false, Name = "setAlliancePveLogResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46001, IsRequired = false, Name = "setAlliancePveLogResponse", DataFormat = DataFormat.Default)]
 		public SetAlliancePveLogResponse setAlliancePveLogResponse
 		{
 			get
@@ -142,7 +142,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(9, IsRequired = false, Name = "alliancePveCustomLogResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46002, IsRequired = false, Name = "alliancePveCustomLogResponse", DataFormat = DataFormat.Default)]
 		public AlliancePveCustomLogResponse alliancePveCustomLogResponse
 		{
 			get
@@ -156,7 +156,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(10, IsRequired = false, Name = "treasureBatchCraftingResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46415, IsRequired = false, Name = "treasureBatchCraftingResponse", DataFormat = DataFormat.Default)]
 		public TreasureBatchCraftingResponse treasureBatchCraftingResponse
 		{
 			get
@@ -170,7 +170,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(11, IsRequired = false, Name = "getPresetSortResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46519, IsRequired = false, Name = "getPresetSortResponse", DataFormat = DataFormat.Default)]
 		public GetPresetSortResponse getPresetSortResponse
 		{
 			get
@@ -184,7 +184,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(12, IsRequired = false, Name = "setPresetSortResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46520, IsRequired = false, Name = "setPresetSortResponse", DataFormat = DataFormat.Default)]
 		public SetPresetSortResponse setPresetSortResponse
 		{
 			get
@@ -198,11 +198,11 @@ namespace com.quareno.got.protocol
 		}
 
 		/// <summary>
-		/// Tags 13 to 27 hold the trial replies and pushes. Tag 13 still has a one-byte key: (13
-		/// &lt;&lt; 3) | 2 = 106.
+		/// Tags 46601 to 46641 hold the trial replies and pushes. Tag 46601 has a three-byte key:
+		/// (46601 &lt;&lt; 3) | 2 = 372810.
 		/// </summary>
 		[DefaultValue(null)]
-		[ProtoMember(13, IsRequired = false, Name = "getWinterfellTrialInfoResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46601, IsRequired = false, Name = "getWinterfellTrialInfoResponse", DataFormat = DataFormat.Default)]
 		public GetWinterfellTrialInfoResponse getWinterfellTrialInfoResponse
 		{
 			get
@@ -216,7 +216,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(14, IsRequired = false, Name = "selectWinterfellDifficultyResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46602, IsRequired = false, Name = "selectWinterfellDifficultyResponse", DataFormat = DataFormat.Default)]
 		public SelectWinterfellDifficultyResponse selectWinterfellDifficultyResponse
 		{
 			get
@@ -230,7 +230,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(15, IsRequired = false, Name = "summonWinterfellTrialCampResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46603, IsRequired = false, Name = "summonWinterfellTrialCampResponse", DataFormat = DataFormat.Default)]
 		public SummonWinterfellTrialCampResponse summonWinterfellTrialCampResponse
 		{
 			get
@@ -244,12 +244,11 @@ namespace com.quareno.got.protocol
 		}
 
 		/// <summary>
-		/// Tag 16 is the first member whose key takes two bytes, because (16 &lt;&lt; 3) | 2 = 130
-		/// is above 127. Each member from here on costs one more byte each time it is sent than the
-		/// members above.
+		/// Tag 46604's key is (46604 &lt;&lt; 3) | 2 = 372834, above 16383, so it takes three bytes
+		/// like every other member of this class.
 		/// </summary>
 		[DefaultValue(null)]
-		[ProtoMember(16, IsRequired = false, Name = "receiveWinterfellProgressRewardResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46604, IsRequired = false, Name = "receiveWinterfellProgressRewardResponse", DataFormat = DataFormat.Default)]
 		public ReceiveWinterfellProgressRewardResponse receiveWinterfellProgressRewardResponse
 		{
 			get
@@ -267,7 +266,7 @@ namespace com.quareno.got.protocol
 		/// them no separate slot or marker.
 		/// </summary>
 		[DefaultValue(null)]
-		[ProtoMember(17, IsRequired = false, Name = "scWinterfellTrialStatusChange", DataFormat = DataFormat.Default)]
+		[ProtoMember(46606, IsRequired = false, Name = "scWinterfellTrialStatusChange", DataFormat = DataFormat.Default)]
 		public SCWinterfellTrialStatusChange scWinterfellTrialStatusChange
 		{
 			get
@@ -281,7 +280,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(18, IsRequired = false, Name = "receiveWinterfellTrialItemResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46607, IsRequired = false, Name = "receiveWinterfellTrialItemResponse", DataFormat = DataFormat.Default)]
 		public ReceiveWinterfellTrialItemResponse receiveWinterfellTrialItemResponse
 		{
 			get
@@ -295,7 +294,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(19, IsRequired = false, Name = "requestWinterfellAssistResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46621, IsRequired = false, Name = "requestWinterfellAssistResponse", DataFormat = DataFormat.Default)]
 		public RequestWinterfellAssistResponse requestWinterfellAssistResponse
 		{
 			get
@@ -309,7 +308,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(20, IsRequired = false, Name = "cancelWinterfellAssistResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46622, IsRequired = false, Name = "cancelWinterfellAssistResponse", DataFormat = DataFormat.Default)]
 		public CancelWinterfellAssistResponse cancelWinterfellAssistResponse
 		{
 			get
@@ -323,7 +322,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(21, IsRequired = false, Name = "getWinterfellAssistListResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46623, IsRequired = false, Name = "getWinterfellAssistListResponse", DataFormat = DataFormat.Default)]
 		public GetWinterfellAssistListResponse getWinterfellAssistListResponse
 		{
 			get
@@ -337,7 +336,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(22, IsRequired = false, Name = "scWinterfellAssistUpdate", DataFormat = DataFormat.Default)]
+		[ProtoMember(46624, IsRequired = false, Name = "scWinterfellAssistUpdate", DataFormat = DataFormat.Default)]
 		public SCWinterfellAssistUpdate scWinterfellAssistUpdate
 		{
 			get
@@ -351,7 +350,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(23, IsRequired = false, Name = "getWinterfellAllianceTrialInfoResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46636, IsRequired = false, Name = "getWinterfellAllianceTrialInfoResponse", DataFormat = DataFormat.Default)]
 		public GetWinterfellAllianceTrialInfoResponse getWinterfellAllianceTrialInfoResponse
 		{
 			get
@@ -365,7 +364,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(24, IsRequired = false, Name = "openWinterfellBossResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46637, IsRequired = false, Name = "openWinterfellBossResponse", DataFormat = DataFormat.Default)]
 		public OpenWinterfellBossResponse openWinterfellBossResponse
 		{
 			get
@@ -379,7 +378,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(25, IsRequired = false, Name = "scWinterfellBossUpdate", DataFormat = DataFormat.Default)]
+		[ProtoMember(46639, IsRequired = false, Name = "scWinterfellBossUpdate", DataFormat = DataFormat.Default)]
 		public SCWinterfellBossUpdate scWinterfellBossUpdate
 		{
 			get
@@ -393,7 +392,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(26, IsRequired = false, Name = "getWinterfellBossRankResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46640, IsRequired = false, Name = "getWinterfellBossRankResponse", DataFormat = DataFormat.Default)]
 		public GetWinterfellBossRankResponse getWinterfellBossRankResponse
 		{
 			get
@@ -407,7 +406,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(27, IsRequired = false, Name = "scWinterfellBossRankChanged", DataFormat = DataFormat.Default)]
+		[ProtoMember(46641, IsRequired = false, Name = "scWinterfellBossRankChanged", DataFormat = DataFormat.Default)]
 		public SCWinterfellBossRankChanged scWinterfellBossRankChanged
 		{
 			get
@@ -421,7 +420,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(28, IsRequired = false, Name = "recycleHeroAwakeSoulResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46651, IsRequired = false, Name = "recycleHeroAwakeSoulResponse", DataFormat = DataFormat.Default)]
 		public RecycleHeroAwakeSoulResponse recycleHeroAwakeSoulResponse
 		{
 			get
@@ -435,7 +434,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(29, IsRequired = false, Name = "adviserBindResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46233, IsRequired = false, Name = "adviserBindResponse", DataFormat = DataFormat.Default)]
 		public AdviserBindResponse adviserBindResponse
 		{
 			get
@@ -449,7 +448,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(30, IsRequired = false, Name = "adviserUnbindResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46234, IsRequired = false, Name = "adviserUnbindResponse", DataFormat = DataFormat.Default)]
 		public AdviserUnbindResponse adviserUnbindResponse
 		{
 			get
@@ -463,7 +462,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(31, IsRequired = false, Name = "cmdWeaponBindResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46257, IsRequired = false, Name = "cmdWeaponBindResponse", DataFormat = DataFormat.Default)]
 		public CmdWeaponBindResponse cmdWeaponBindResponse
 		{
 			get
@@ -477,7 +476,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(32, IsRequired = false, Name = "cmdWeaponUnbindResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46258, IsRequired = false, Name = "cmdWeaponUnbindResponse", DataFormat = DataFormat.Default)]
 		public CmdWeaponUnbindResponse cmdWeaponUnbindResponse
 		{
 			get
@@ -491,7 +490,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(33, IsRequired = false, Name = "clearArmyFormationWeaponNoticeResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(10092, IsRequired = false, Name = "clearArmyFormationWeaponNoticeResponse", DataFormat = DataFormat.Default)]
 		public ClearArmyFormationWeaponNoticeResponse clearArmyFormationWeaponNoticeResponse
 		{
 			get
@@ -505,7 +504,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(34, IsRequired = false, Name = "clearArmyFormationAdviserNoticeResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(10093, IsRequired = false, Name = "clearArmyFormationAdviserNoticeResponse", DataFormat = DataFormat.Default)]
 		public ClearArmyFormationAdviserNoticeResponse clearArmyFormationAdviserNoticeResponse
 		{
 			get
@@ -519,10 +518,10 @@ namespace com.quareno.got.protocol
 		}
 
 		/// <summary>
-		/// Tags 35 to 54 hold the ruins replies and pushes.
+		/// Tags 46800 to 46819 hold the ruins replies and pushes.
 		/// </summary>
 		[DefaultValue(null)]
-		[ProtoMember(35, IsRequired = false, Name = "getAncientRuinsInfoResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46800, IsRequired = false, Name = "getAncientRuinsInfoResponse", DataFormat = DataFormat.Default)]
 		public GetAncientRuinsInfoResponse getAncientRuinsInfoResponse
 		{
 			get
@@ -536,7 +535,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(36, IsRequired = false, Name = "setAncientRuinsViewCenterResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46801, IsRequired = false, Name = "setAncientRuinsViewCenterResponse", DataFormat = DataFormat.Default)]
 		public SetAncientRuinsViewCenterResponse setAncientRuinsViewCenterResponse
 		{
 			get
@@ -550,7 +549,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(37, IsRequired = false, Name = "digAncientRuinsResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46802, IsRequired = false, Name = "digAncientRuinsResponse", DataFormat = DataFormat.Default)]
 		public DigAncientRuinsResponse digAncientRuinsResponse
 		{
 			get
@@ -564,7 +563,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(38, IsRequired = false, Name = "getAncientRuinsClearAllQuoteResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46803, IsRequired = false, Name = "getAncientRuinsClearAllQuoteResponse", DataFormat = DataFormat.Default)]
 		public GetAncientRuinsClearAllQuoteResponse getAncientRuinsClearAllQuoteResponse
 		{
 			get
@@ -578,7 +577,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(39, IsRequired = false, Name = "clearAllAncientRuinsResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46804, IsRequired = false, Name = "clearAllAncientRuinsResponse", DataFormat = DataFormat.Default)]
 		public ClearAllAncientRuinsResponse clearAllAncientRuinsResponse
 		{
 			get
@@ -592,7 +591,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(40, IsRequired = false, Name = "getAncientRuinsRecordsResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46805, IsRequired = false, Name = "getAncientRuinsRecordsResponse", DataFormat = DataFormat.Default)]
 		public GetAncientRuinsRecordsResponse getAncientRuinsRecordsResponse
 		{
 			get
@@ -606,7 +605,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(41, IsRequired = false, Name = "claimAncientRuinsShovelsResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46806, IsRequired = false, Name = "claimAncientRuinsShovelsResponse", DataFormat = DataFormat.Default)]
 		public ClaimAncientRuinsShovelsResponse claimAncientRuinsShovelsResponse
 		{
 			get
@@ -620,7 +619,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(42, IsRequired = false, Name = "getAncientRuinsMinimapResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46807, IsRequired = false, Name = "getAncientRuinsMinimapResponse", DataFormat = DataFormat.Default)]
 		public GetAncientRuinsMinimapResponse getAncientRuinsMinimapResponse
 		{
 			get
@@ -634,7 +633,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(43, IsRequired = false, Name = "shareAncientRuinsCoordinateResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46808, IsRequired = false, Name = "shareAncientRuinsCoordinateResponse", DataFormat = DataFormat.Default)]
 		public ShareAncientRuinsCoordinateResponse shareAncientRuinsCoordinateResponse
 		{
 			get
@@ -648,7 +647,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(44, IsRequired = false, Name = "leaveAncientRuinsViewResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46809, IsRequired = false, Name = "leaveAncientRuinsViewResponse", DataFormat = DataFormat.Default)]
 		public LeaveAncientRuinsViewResponse leaveAncientRuinsViewResponse
 		{
 			get
@@ -662,7 +661,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(45, IsRequired = false, Name = "scAncientRuinsViewChanged", DataFormat = DataFormat.Default)]
+		[ProtoMember(46810, IsRequired = false, Name = "scAncientRuinsViewChanged", DataFormat = DataFormat.Default)]
 		public SCAncientRuinsViewChanged scAncientRuinsViewChanged
 		{
 			get
@@ -676,7 +675,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(46, IsRequired = false, Name = "scAncientRuinsStatusChange", DataFormat = DataFormat.Default)]
+		[ProtoMember(46811, IsRequired = false, Name = "scAncientRuinsStatusChange", DataFormat = DataFormat.Default)]
 		public SCAncientRuinsStatusChange scAncientRuinsStatusChange
 		{
 			get
@@ -690,7 +689,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(47, IsRequired = false, Name = "scAncientRuinsClearAllStateChanged", DataFormat = DataFormat.Default)]
+		[ProtoMember(46812, IsRequired = false, Name = "scAncientRuinsClearAllStateChanged", DataFormat = DataFormat.Default)]
 		public SCAncientRuinsClearAllStateChanged scAncientRuinsClearAllStateChanged
 		{
 			get
@@ -704,7 +703,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(48, IsRequired = false, Name = "scAncientRuinsActivityEnded", DataFormat = DataFormat.Default)]
+		[ProtoMember(46813, IsRequired = false, Name = "scAncientRuinsActivityEnded", DataFormat = DataFormat.Default)]
 		public SCAncientRuinsActivityEnded scAncientRuinsActivityEnded
 		{
 			get
@@ -718,7 +717,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(49, IsRequired = false, Name = "getAncientRuinsFogResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46814, IsRequired = false, Name = "getAncientRuinsFogResponse", DataFormat = DataFormat.Default)]
 		public GetAncientRuinsFogResponse getAncientRuinsFogResponse
 		{
 			get
@@ -732,7 +731,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(50, IsRequired = false, Name = "scAncientRuinsRedPointChanged", DataFormat = DataFormat.Default)]
+		[ProtoMember(46815, IsRequired = false, Name = "scAncientRuinsRedPointChanged", DataFormat = DataFormat.Default)]
 		public SCAncientRuinsRedPointChanged scAncientRuinsRedPointChanged
 		{
 			get
@@ -746,7 +745,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(51, IsRequired = false, Name = "getAncientRuinsGridOwnerResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46816, IsRequired = false, Name = "getAncientRuinsGridOwnerResponse", DataFormat = DataFormat.Default)]
 		public GetAncientRuinsGridOwnerResponse getAncientRuinsGridOwnerResponse
 		{
 			get
@@ -760,7 +759,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(52, IsRequired = false, Name = "getAncientRuinsTreasureParticipantsResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46817, IsRequired = false, Name = "getAncientRuinsTreasureParticipantsResponse", DataFormat = DataFormat.Default)]
 		public GetAncientRuinsTreasureParticipantsResponse getAncientRuinsTreasureParticipantsResponse
 		{
 			get
@@ -774,7 +773,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(53, IsRequired = false, Name = "scAncientRuinsTreasureProgressChanged", DataFormat = DataFormat.Default)]
+		[ProtoMember(46818, IsRequired = false, Name = "scAncientRuinsTreasureProgressChanged", DataFormat = DataFormat.Default)]
 		public SCAncientRuinsTreasureProgressChanged scAncientRuinsTreasureProgressChanged
 		{
 			get
@@ -788,7 +787,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(54, IsRequired = false, Name = "getAncientRuinsMyTreasuresResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46819, IsRequired = false, Name = "getAncientRuinsMyTreasuresResponse", DataFormat = DataFormat.Default)]
 		public GetAncientRuinsMyTreasuresResponse getAncientRuinsMyTreasuresResponse
 		{
 			get
@@ -802,7 +801,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(55, IsRequired = false, Name = "deleteEquipSlotRefinePlanResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(44543, IsRequired = false, Name = "deleteEquipSlotRefinePlanResponse", DataFormat = DataFormat.Default)]
 		public DeleteEquipSlotRefinePlanResponse deleteEquipSlotRefinePlanResponse
 		{
 			get
@@ -816,7 +815,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(56, IsRequired = false, Name = "totalPreSetDeleteResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(45015, IsRequired = false, Name = "totalPreSetDeleteResponse", DataFormat = DataFormat.Default)]
 		public TotalPreSetDeleteResponse totalPreSetDeleteResponse
 		{
 			get
@@ -830,10 +829,10 @@ namespace com.quareno.got.protocol
 		}
 
 		/// <summary>
-		/// Tags 57 to 59 hold the bounty members.
+		/// Tags 45043 to 45045 hold the bounty members.
 		/// </summary>
 		[DefaultValue(null)]
-		[ProtoMember(57, IsRequired = false, Name = "bountyQuickDispatchResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(45043, IsRequired = false, Name = "bountyQuickDispatchResponse", DataFormat = DataFormat.Default)]
 		public BountyQuickDispatchResponse bountyQuickDispatchResponse
 		{
 			get
@@ -847,7 +846,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(58, IsRequired = false, Name = "scBountyTaskListRefresh", DataFormat = DataFormat.Default)]
+		[ProtoMember(45044, IsRequired = false, Name = "scBountyTaskListRefresh", DataFormat = DataFormat.Default)]
 		public SCBountyTaskListRefresh scBountyTaskListRefresh
 		{
 			get
@@ -861,7 +860,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(59, IsRequired = false, Name = "scBountyQuickAssistResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(45045, IsRequired = false, Name = "scBountyQuickAssistResponse", DataFormat = DataFormat.Default)]
 		public SCBountyQuickAssistResponse scBountyQuickAssistResponse
 		{
 			get
@@ -875,7 +874,7 @@ namespace com.quareno.got.protocol
 		}
 
 		[DefaultValue(null)]
-		[ProtoMember(60, IsRequired = false, Name = "ruinsActivityExploreSettingResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(45156, IsRequired = false, Name = "ruinsActivityExploreSettingResponse", DataFormat = DataFormat.Default)]
 		public RuinsActivityExploreSettingResponse ruinsActivityExploreSettingResponse
 		{
 			get
@@ -889,11 +888,11 @@ namespace com.quareno.got.protocol
 		}
 
 		/// <summary>
-		/// Tag 61 is the highest in use. Its key is (61 &lt;&lt; 3) | 2 = 490, still two bytes.
-		/// Two-byte keys reach up to tag 2047.
+		/// Tag 46819 is the highest in use. Its key is (46819 &lt;&lt; 3) | 2 = 374554, three bytes.
+		/// Three-byte keys reach up to tag 262143.
 		/// </summary>
 		[DefaultValue(null)]
-		[ProtoMember(61, IsRequired = false, Name = "heroRelationQuickUpgradeResponse", DataFormat = DataFormat.Default)]
+		[ProtoMember(46012, IsRequired = false, Name = "heroRelationQuickUpgradeResponse", DataFormat = DataFormat.Default)]
 		public HeroRelationQuickUpgradeResponse heroRelationQuickUpgradeResponse
 		{
 			get
@@ -908,7 +907,7 @@ namespace com.quareno.got.protocol
 
 		/// <summary>
 		/// protobuf-net keeps fields with unknown tags in extensionObject. A member that a newer
-		/// peer adds after tag 61 therefore survives a read and a rewrite instead of being dropped.
+		/// peer adds under a new tag therefore survives a read and a rewrite instead of being dropped.
 		/// With createIfMissing false, the call returns null if nothing was stored.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)

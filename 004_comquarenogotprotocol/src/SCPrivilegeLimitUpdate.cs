@@ -8,7 +8,8 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"SCPrivilegeLimitUpdate")]
 	public class SCPrivilegeLimitUpdate : IExtensible
 	{
-		private PrivilegeUnlockType _privilegeUnlockType;
+		private PrivilegeUnlockType _privilegeUnlockType = PrivilegeUnlockType.WORLD_TEAM_AMOUNT;
+		[global::System.ComponentModel.DefaultValue(PrivilegeUnlockType.WORLD_TEAM_AMOUNT)]
 		[ProtoMember(1, IsRequired = false, Name = @"privilegeUnlockType", DataFormat = DataFormat.Default)]
 		public PrivilegeUnlockType privilegeUnlockType
 		{

@@ -59,7 +59,7 @@ namespace com.quareno.got.protocol
         /// No initializer, so config is null until assigned or read.
         /// </summary>
         private SurpriseGiftCfg _config;
-        [ProtoMember(6, IsRequired = true, Name=@"config", DataFormat = DataFormat.Default)]
+        [ProtoMember(10, IsRequired = true, Name=@"config", DataFormat = DataFormat.Default)]
         public SurpriseGiftCfg config
         {
             get { return _config; }

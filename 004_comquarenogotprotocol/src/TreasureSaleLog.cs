@@ -98,7 +98,8 @@ namespace com.quareno.got.protocol
 			set { _createTime = value; }
 		}
 
-		private TreasureSaleLogType _type;
+		private TreasureSaleLogType _type = TreasureSaleLogType.LOG_BUY;
+		[global::System.ComponentModel.DefaultValue(TreasureSaleLogType.LOG_BUY)]
 		[ProtoMember(12, IsRequired = false, Name = @"type", DataFormat = DataFormat.Default)]
 		public TreasureSaleLogType type
 		{

@@ -396,7 +396,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 活动开始时间
         /// </summary>
-        [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long startTime
         {
@@ -407,7 +407,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 活动结束时间
         /// </summary>
-        [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name = @"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long endTime
         {
@@ -840,7 +840,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 掉落上限
         /// </summary>
-        [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"dropMax", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"dropMax", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int dropMax
         {
@@ -851,7 +851,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 对应援军派遣的引导与编号 需加入讨伐中立刻派遣援军 的引导按钮
         /// </summary>
-        [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name = @"guideId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"guideId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int guideId
         {
@@ -862,7 +862,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 对应的任务
         /// </summary>
-        [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name = @"dropTaskValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name = @"dropTaskValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int dropTaskValue
         {
@@ -873,7 +873,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// 对应的相关的道具作为援军活动结束后的删除目标
         /// </summary>
-        [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name = @"deleteItemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name = @"deleteItemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int deleteItemId
         {

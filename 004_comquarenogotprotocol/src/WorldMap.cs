@@ -401,7 +401,7 @@ namespace com.quareno.got.protocol
       }
 
       private int _star = default(int);
-      [ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"star")]
+      [ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"star")]
       public int star
       {
         get { return _star; }
@@ -412,7 +412,7 @@ namespace com.quareno.got.protocol
       /// A bool goes out as a varint 0 or 1. false matches the declared default and is omitted.
       /// </summary>
       private bool _isLord = default(bool);
-      [ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"isLord")]
+      [ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"isLord")]
       [global::System.ComponentModel.DefaultValue(default(bool))]
       public bool isLord
       {
@@ -421,7 +421,7 @@ namespace com.quareno.got.protocol
       }
 
       private int _atkSpeed = default(int);
-      [ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"atkSpeed")]
+      [ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"atkSpeed")]
       public int atkSpeed
       {
         get { return _atkSpeed; }
@@ -429,7 +429,7 @@ namespace com.quareno.got.protocol
       }
 
       private int _rank = default(int);
-      [ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"rank")]
+      [ProtoMember(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"rank")]
       public int rank
       {
         get { return _rank; }
@@ -437,7 +437,7 @@ namespace com.quareno.got.protocol
       }
 
       private int _lv = default(int);
-      [ProtoMember(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"lv")]
+      [ProtoMember(11, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"lv")]
       public int lv
       {
         get { return _lv; }
@@ -445,7 +445,7 @@ namespace com.quareno.got.protocol
       }
 
       private int _awakeLevel = default(int);
-      [ProtoMember(11, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"awakeLevel")]
+      [ProtoMember(12, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"awakeLevel")]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int awakeLevel
       {
@@ -458,7 +458,7 @@ namespace com.quareno.got.protocol
       /// missing.
       /// </summary>
       private WeaponInfo _weaponInfo = null;
-      [ProtoMember(12, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"weaponInfo")]
+      [ProtoMember(13, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"weaponInfo")]
       [global::System.ComponentModel.DefaultValue(default(WeaponInfo))]
       public WeaponInfo weaponInfo
       {
@@ -547,7 +547,7 @@ namespace com.quareno.got.protocol
       /// Adding or removing this attribute does not change the bytes written.
       /// </summary>
       private int _heroId = default(int);
-      [ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"heroId")]
+      [ProtoMember(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"heroId")]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int heroId
       {
@@ -556,7 +556,7 @@ namespace com.quareno.got.protocol
       }
 
       private int _wallIdx = default(int);
-      [ProtoMember(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"wallIdx")]
+      [ProtoMember(11, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"wallIdx")]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int wallIdx
       {
@@ -565,7 +565,7 @@ namespace com.quareno.got.protocol
       }
 
       private readonly global::System.Collections.Generic.List<IntPair> _attributes = new global::System.Collections.Generic.List<IntPair>();
-      [ProtoMember(11, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"attributes")]
+      [ProtoMember(12, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"attributes")]
       public List<IntPair> attributes
       {
         get { return _attributes; }
@@ -887,7 +887,7 @@ namespace com.quareno.got.protocol
   public class BattleReportList : IExtensible
     {
       private readonly global::System.Collections.Generic.List<PBBattleReport> _report = new global::System.Collections.Generic.List<PBBattleReport>();
-      [ProtoMember(2, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"report")]
+      [ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"report")]
       public List<PBBattleReport> report
       {
         get { return _report; }
@@ -1080,7 +1080,7 @@ namespace com.quareno.got.protocol
       /// even when it is 0. attNum behaves the same way.
       /// </summary>
       private int _creatrueId;
-      [ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"creatrueId")]
+      [ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"creatrueId")]
       [global::System.ComponentModel.DefaultValue(default(int))]
         public int creatrueId
      {
@@ -1089,7 +1089,7 @@ namespace com.quareno.got.protocol
      }
 
      private int _attNum;
-     [ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"attNum")]
+     [ProtoMember(3, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"attNum")]
      [global::System.ComponentModel.DefaultValue(default(int))]
      public int attNum
      {
@@ -1101,7 +1101,7 @@ namespace com.quareno.got.protocol
      /// Optional long. A value of 0 is omitted and read back as 0.
      /// </summary>
      private long _lastAttTime = 0;
-     [ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"lastAttTime")]
+     [ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"lastAttTime")]
      [global::System.ComponentModel.DefaultValue(default(long))]
      public long lastAttTime
      {
@@ -1110,7 +1110,7 @@ namespace com.quareno.got.protocol
      }
 
      private int _mapPos = 0;
-     [ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"mapPos")]
+     [ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"mapPos")]
      [global::System.ComponentModel.DefaultValue(default(int))]
      public int mapPos
      {
@@ -1122,7 +1122,7 @@ namespace com.quareno.got.protocol
      /// Not written when null. Readers get null when tag 6 is absent.
      /// </summary>
      private MarchCostAndSpeedInfo _marchInfo = null;
-     [ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"marchInfo")]
+     [ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"marchInfo")]
      [global::System.ComponentModel.DefaultValue(default(MarchCostAndSpeedInfo))]
      public MarchCostAndSpeedInfo marchInfo
      {
@@ -1155,14 +1155,14 @@ namespace com.quareno.got.protocol
         set { _score = value; }
       }
       private long _maxScore = 0;
-      [ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"maxScore")]
+      [ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"maxScore")]
       [global::System.ComponentModel.DefaultValue(default(long))]
       public long maxScore
       {
         get { return _maxScore; }
         set { _maxScore = value; }
       }
-    [ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"logs")]
+    [ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"logs")]
     [global::System.ComponentModel.DefaultValue("")]
     public string logs
     {

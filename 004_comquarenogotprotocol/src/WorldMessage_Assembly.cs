@@ -115,14 +115,14 @@ namespace com.quareno.got.protocol
         /// must not change.
         /// </summary>
         private string _allianceCode = "";
-        [ProtoMember(14, IsRequired = false, Name = @"allianceCode", DataFormat = DataFormat.Default), DefaultValue("")]
+        [ProtoMember(13, IsRequired = false, Name = @"allianceCode", DataFormat = DataFormat.Default), DefaultValue("")]
         public string allianceCode
         {
             get { return _allianceCode; }
             set { _allianceCode = value; }
         }
         private string _targetAllianceCode = "";
-        [ProtoMember(15, IsRequired = false, Name = @"targetAllianceCode", DataFormat = DataFormat.Default), DefaultValue("")]
+        [ProtoMember(14, IsRequired = false, Name = @"targetAllianceCode", DataFormat = DataFormat.Default), DefaultValue("")]
         public string targetAllianceCode
         {
             get { return _targetAllianceCode; }
@@ -133,21 +133,21 @@ namespace com.quareno.got.protocol
         /// when tag 16 is absent. Callers must check for null before using it.
         /// </summary>
         private AssemblyArmyInfo _armyInfo = null;
-        [ProtoMember(16, IsRequired = false, Name = @"armyInfo", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(15, IsRequired = false, Name = @"armyInfo", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AssemblyArmyInfo armyInfo
         {
             get { return _armyInfo; }
             set { _armyInfo = value; }
         }
         private int _targetGrid = default(int);
-        [ProtoMember(17, IsRequired = false, Name = @"targetGrid", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        [ProtoMember(16, IsRequired = false, Name = @"targetGrid", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
         public int targetGrid
         {
             get { return _targetGrid; }
             set { _targetGrid = value; }
         }
         private string _assemblyDeclaration = "";
-        [ProtoMember(18, IsRequired = false, Name = @"assemblyDeclaration", DataFormat = DataFormat.Default), DefaultValue("")]
+        [ProtoMember(17, IsRequired = false, Name = @"assemblyDeclaration", DataFormat = DataFormat.Default), DefaultValue("")]
         public string assemblyDeclaration
         {
             get { return _assemblyDeclaration; }
@@ -157,14 +157,14 @@ namespace com.quareno.got.protocol
         /// false is the default and is not written, so false and absent read the same.
         /// </summary>
         private bool _isIgnore = default(bool);
-        [ProtoMember(19, IsRequired = false, Name = @"isIgnore", DataFormat = DataFormat.Default), DefaultValue(default(bool))]
+        [ProtoMember(18, IsRequired = false, Name = @"isIgnore", DataFormat = DataFormat.Default), DefaultValue(default(bool))]
         public bool isIgnore
         {
             get { return _isIgnore; }
             set { _isIgnore = value; }
         }
         private int _iconBox = default(int);
-        [ProtoMember(20, IsRequired = false, Name = @"iconBox", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        [ProtoMember(19, IsRequired = false, Name = @"iconBox", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
         public int iconBox
         {
             get { return _iconBox; }
@@ -176,7 +176,7 @@ namespace com.quareno.got.protocol
         /// three, warType is required and has no initializer.
         /// </summary>
         private AllianceWarTypeEnum _warType = AllianceWarTypeEnum.NONE_WAR;
-        [ProtoMember(21, IsRequired = false, Name = @"warType", DataFormat = DataFormat.TwosComplement), DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
+        [ProtoMember(20, IsRequired = false, Name = @"warType", DataFormat = DataFormat.TwosComplement), DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
         public AllianceWarTypeEnum warType
         {
             get { return _warType; }
@@ -186,7 +186,7 @@ namespace com.quareno.got.protocol
         /// Optional with default 0, so a count of 0 is not sent.
         /// </summary>
         private int _conditionChangeNumber = default(int);
-        [ProtoMember(22, IsRequired = false, Name = @"conditionChangeNumber", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        [ProtoMember(21, IsRequired = false, Name = @"conditionChangeNumber", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
         public int conditionChangeNumber
         {
             get { return _conditionChangeNumber; }
@@ -197,28 +197,28 @@ namespace com.quareno.got.protocol
         /// arrive without a condition.
         /// </summary>
         private AssemblySoldierConditionInfo _condition = null;
-        [ProtoMember(23, IsRequired = false, Name = @"condition", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(22, IsRequired = false, Name = @"condition", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AssemblySoldierConditionInfo condition
         {
             get { return _condition; }
             set { _condition = value; }
         }
         private int _castleGrid = default(int);
-        [ProtoMember(24, IsRequired = false, Name = @"castleGrid", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        [ProtoMember(23, IsRequired = false, Name = @"castleGrid", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
         public int castleGrid
         {
             get { return _castleGrid; }
             set { _castleGrid = value; }
         }
         private long _miracleOwnerId = default(long);
-        [ProtoMember(25, IsRequired = false, Name = @"miracleOwnerId", DataFormat = DataFormat.TwosComplement), DefaultValue(default(long))]
+        [ProtoMember(24, IsRequired = false, Name = @"miracleOwnerId", DataFormat = DataFormat.TwosComplement), DefaultValue(default(long))]
         public long miracleOwnerId
         {
             get { return _miracleOwnerId; }
             set { _miracleOwnerId = value; }
         }
         private int _targetIconBox = default(int);
-        [ProtoMember(26, IsRequired = false, Name = @"targetIconBox", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        [ProtoMember(25, IsRequired = false, Name = @"targetIconBox", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
         public int targetIconBox
         {
             get { return _targetIconBox; }
@@ -228,7 +228,7 @@ namespace com.quareno.got.protocol
         /// Optional with default 0, and separate from the required playerId at tag 3.
         /// </summary>
         private long _createPlayerId = default(long);
-        [ProtoMember(28, IsRequired = false, Name = @"createPlayerId", DataFormat = DataFormat.TwosComplement), DefaultValue(default(long))]
+        [ProtoMember(26, IsRequired = false, Name = @"createPlayerId", DataFormat = DataFormat.TwosComplement), DefaultValue(default(long))]
         public long createPlayerId
         {
             get { return _createPlayerId; }
@@ -239,28 +239,28 @@ namespace com.quareno.got.protocol
         /// unset.
         /// </summary>
         private long _moreAllianceId = default(long);
-        [ProtoMember(29, IsRequired = false, Name = @"moreAllianceId", DataFormat = DataFormat.TwosComplement), DefaultValue(default(long))]
+        [ProtoMember(27, IsRequired = false, Name = @"moreAllianceId", DataFormat = DataFormat.TwosComplement), DefaultValue(default(long))]
         public long moreAllianceId
         {
             get { return _moreAllianceId; }
             set { _moreAllianceId = value; }
         }
         private bool _canLeaveImmediately = default(bool);
-        [ProtoMember(30, IsRequired = false, Name = @"canLeaveImmediately", DataFormat = DataFormat.Default), DefaultValue(default(bool))]
+        [ProtoMember(28, IsRequired = false, Name = @"canLeaveImmediately", DataFormat = DataFormat.Default), DefaultValue(default(bool))]
         public bool canLeaveImmediately
         {
             get { return _canLeaveImmediately; }
             set { _canLeaveImmediately = value; }
         }
         private int _campId = default(int);
-        [ProtoMember(31, IsRequired = false, Name = @"campId", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        [ProtoMember(29, IsRequired = false, Name = @"campId", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
         public int campId
         {
             get { return _campId; }
             set { _campId = value; }
         }
         private bool _isBountyPlus = default(bool);
-        [ProtoMember(32, IsRequired = false, Name = @"isBountyPlus", DataFormat = DataFormat.Default), DefaultValue(default(bool))]
+        [ProtoMember(30, IsRequired = false, Name = @"isBountyPlus", DataFormat = DataFormat.Default), DefaultValue(default(bool))]
         public bool isBountyPlus
         {
             get { return _isBountyPlus; }
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol
         /// wire does not matter to a protobuf reader.
         /// </summary>
         private readonly List<AdviserAssistantInfo> _advisers = new List<AdviserAssistantInfo>();
-        [ProtoMember(1, Name = @"advisers", DataFormat = DataFormat.Default)]
+        [ProtoMember(2, Name = @"advisers", DataFormat = DataFormat.Default)]
         public List<AdviserAssistantInfo> advisers
         {
             get { return _advisers; }
@@ -365,7 +365,7 @@ namespace com.quareno.got.protocol
         /// Optional with default 0, so an entry with heroId 0 sends no tag 2.
         /// </summary>
         private int _heroId = default(int);
-        [ProtoMember(2, IsRequired = false, Name = @"heroId", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        [ProtoMember(1, IsRequired = false, Name = @"heroId", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
         public int heroId
         {
             get { return _heroId; }
@@ -738,7 +738,7 @@ namespace com.quareno.got.protocol
         /// no bytes.
         /// </summary>
         private AllianceWarTypeEnum _warType = AllianceWarTypeEnum.NONE_WAR;
-        [ProtoMember(1, IsRequired = false, Name = @"warType", DataFormat = DataFormat.TwosComplement), DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
+        [ProtoMember(6, IsRequired = false, Name = @"warType", DataFormat = DataFormat.TwosComplement), DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
         public AllianceWarTypeEnum warType
         {
             get { return _warType; }
@@ -782,7 +782,7 @@ namespace com.quareno.got.protocol
         /// Optional with default NONE_WAR. An empty payload reads back as NONE_WAR.
         /// </summary>
         private AllianceWarTypeEnum _warType = AllianceWarTypeEnum.NONE_WAR;
-        [ProtoMember(1, IsRequired = false, Name = @"warType", DataFormat = DataFormat.TwosComplement), DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
+        [ProtoMember(2, IsRequired = false, Name = @"warType", DataFormat = DataFormat.TwosComplement), DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
         public AllianceWarTypeEnum warType
         {
             get { return _warType; }

@@ -209,7 +209,7 @@ namespace com.quareno.got.protocol {
     /// into a reused instance adds to the old entries.
     /// </summary>
     private readonly global::System.Collections.Generic.List<RuinGuardBuildingTime> _rgBuildingTime = new global::System.Collections.Generic.List<RuinGuardBuildingTime>();
-    [global::ProtoBuf.ProtoMember(24, Name=@"rgBuildingTime")]
+    [global::ProtoBuf.ProtoMember(26, Name=@"rgBuildingTime")]
     public global::System.Collections.Generic.List<RuinGuardBuildingTime> rgBuildingTime {
       get { return _rgBuildingTime; }
     }
@@ -218,7 +218,7 @@ namespace com.quareno.got.protocol {
     /// Same rules as rgBuildingTime: never null and appended on decode.
     /// </summary>
     private readonly global::System.Collections.Generic.List<IntPair> _lostSystemSoldier = new global::System.Collections.Generic.List<IntPair>();
-    [global::ProtoBuf.ProtoMember(25, Name=@"lostSystemSoldier")]
+    [global::ProtoBuf.ProtoMember(27, Name=@"lostSystemSoldier")]
     public global::System.Collections.Generic.List<IntPair> lostSystemSoldier {
       get { return _lostSystemSoldier; }
     }
@@ -227,7 +227,7 @@ namespace com.quareno.got.protocol {
     /// Null when absent. A null member is skipped on write, so check it before use.
     /// </summary>
     private AssemblySoldierConditionInfo _conditionInfo;
-    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"conditionInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"conditionInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public AssemblySoldierConditionInfo conditionInfo
     {
@@ -238,7 +238,7 @@ namespace com.quareno.got.protocol {
     /// Omitted on the wire at 0 under DefaultValue.
     /// </summary>
     private int _conditionChangeNumber;
-    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"conditionChangeNumber", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"conditionChangeNumber", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int conditionChangeNumber
     {

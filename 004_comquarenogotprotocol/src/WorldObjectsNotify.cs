@@ -6,11 +6,11 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"WorldObjectsNotify")]
   public class WorldObjectsNotify : global::ProtoBuf.IExtensible {
     /// <summary>
-    /// Grid ids use ZigZag, so -1 is one byte on the wire instead of ten. Both ends must use the
+    /// Grid ids are plain varints, so -1 takes ten bytes on the wire. Both ends must use the
     /// same format, so changing it breaks decoding.
     /// </summary>
     private readonly global::System.Collections.Generic.List<int> _delgrids = new global::System.Collections.Generic.List<int>();
-    [global::ProtoBuf.ProtoMember(1, Name=@"delgrids", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"delgrids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> delgrids {
       get { return _delgrids; }
     }

@@ -197,7 +197,7 @@ namespace com.quareno.got.protocol
         /// Number 15 follows 13, and 14 is unused by this class. Giving 14 or any existing number a
         /// different meaning would break decoding against peers built on the current numbering.
         /// </summary>
-        [global::ProtoBuf.ProtoMemberAttribute(15, IsRequired = false, Name=@"ext1", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(14, IsRequired = false, Name=@"ext1", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string ext1
         {
@@ -210,7 +210,7 @@ namespace com.quareno.got.protocol
         /// Field 16 is the first whose tag needs two bytes: 16 shifted left by three, plus wire
         /// type 2, is 130.
         /// </summary>
-        [global::ProtoBuf.ProtoMemberAttribute(16, IsRequired = false, Name=@"ext2", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(15, IsRequired = false, Name=@"ext2", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string ext2
         {
@@ -327,7 +327,7 @@ namespace com.quareno.got.protocol
         /// fields on the wire, so a peer sending warType as 3 would have it land in the extension
         /// store and this property would stay NONE_WAR.
         /// </summary>
-        [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)]
         public com.quareno.got.protocol.AllianceWarTypeEnum warType
         {
@@ -395,7 +395,7 @@ namespace com.quareno.got.protocol
         /// Also numbered 4 with 3 unused, while MiracleReinforceRequest carries warType as 2. Each
         /// message numbers its fields on its own.
         /// </summary>
-        [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)]
         public com.quareno.got.protocol.AllianceWarTypeEnum warType
         {
@@ -1009,12 +1009,11 @@ namespace com.quareno.got.protocol
         }
         private readonly global::System.Collections.Generic.List<int> _soldierLevels = new global::System.Collections.Generic.List<int>();
         /// <summary>
-        /// Packed: all levels go out as one length-delimited block rather than one tag per value.
-        /// Levels 1, 2, 3 take 5 bytes packed (tag, length 3, three one-byte values) against 6
-        /// unpacked. Parsers that follow the protobuf spec accept either form, but both ends still
+        /// Not packed: each level goes out with its own tag, as the serializer writes it. Levels 1, 2, 3
+        /// take 6 bytes. Parsers that follow the protobuf spec accept either form, but both ends still
         /// have to agree that field 2 holds ints.
         /// </summary>
-        [global::ProtoBuf.ProtoMemberAttribute(2, Name=@"soldierLevels", IsPacked=true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(2, Name=@"soldierLevels", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> soldierLevels
         {
             get { return _soldierLevels; }
@@ -1209,7 +1208,7 @@ namespace com.quareno.got.protocol
         /// shifted left by three is 808, a two-byte varint, so each written power costs one extra
         /// tag byte.
         /// </summary>
-        [global::ProtoBuf.ProtoMemberAttribute(101, IsRequired = false, Name=@"power", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(17, IsRequired = false, Name=@"power", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long power
         {

@@ -542,7 +542,7 @@ namespace com.quareno.got.protocol
     /// the same.
     /// </summary>
     private OperateActivityType _oaType = OperateActivityType.EIGHT_DAYS_ACTIVITY;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"oaType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"oaType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(OperateActivityType.EIGHT_DAYS_ACTIVITY)]
     public OperateActivityType oaType
     {
@@ -550,7 +550,7 @@ namespace com.quareno.got.protocol
       set { _oaType = value; }
     }
     private int _boxId = default(int);
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"boxId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"boxId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int boxId
     {
       get { return _boxId; }
@@ -571,7 +571,7 @@ namespace com.quareno.got.protocol
     /// differ, an echoed EIGHT_DAYS_ACTIVITY is read back as the receiver's default instead.
     /// </summary>
     private OperateActivityType _oaType = OperateActivityType.EIGHT_DAYS_ACTIVITY;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"oaType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"oaType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(OperateActivityType.EIGHT_DAYS_ACTIVITY)]
     public OperateActivityType oaType
     {
@@ -579,7 +579,7 @@ namespace com.quareno.got.protocol
       set { _oaType = value; }
     }
     private int _boxId = default(int);
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"boxId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"boxId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int boxId
     {
       get { return _boxId; }

@@ -170,7 +170,7 @@ namespace com.quareno.got.protocol
     /// 1, and the reader still gets an empty list.
     /// </summary>
     private readonly List<long> _historianId = new List<long>();
-    [ProtoMember(1, IsRequired = false, Name=@"historianId", DataFormat = DataFormat.TwosComplement)]
+    [ProtoMember(2, IsRequired = false, Name=@"historianId", DataFormat = DataFormat.TwosComplement)]
     public List<long> historianId
     {
       get { return _historianId; }
@@ -181,7 +181,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private int _subReplyNum = default(int);
     [DefaultValue(default(int))]
-    [ProtoMember(2, IsRequired = false, Name=@"subReplyNum", DataFormat = DataFormat.TwosComplement)]
+    [ProtoMember(1, IsRequired = false, Name=@"subReplyNum", DataFormat = DataFormat.TwosComplement)]
     public int subReplyNum
     {
       get { return _subReplyNum; }
@@ -809,7 +809,7 @@ namespace com.quareno.got.protocol
     /// An empty cards list writes nothing for field 10, and the reader still gets an empty list.
     /// </summary>
     private readonly List<HorseCard> _cards = new List<HorseCard>();
-    [ProtoMember(10, IsRequired = false, Name=@"cards", DataFormat = DataFormat.Default)]
+    [ProtoMember(11, IsRequired = false, Name=@"cards", DataFormat = DataFormat.Default)]
     public List<HorseCard> cards
     {
       get { return _cards; }
@@ -817,7 +817,7 @@ namespace com.quareno.got.protocol
   
     private bool _isHost = default(bool);
     [DefaultValue(default(bool))]
-    [ProtoMember(11, IsRequired = false, Name=@"isHost", DataFormat = DataFormat.Default)]
+    [ProtoMember(10, IsRequired = false, Name=@"isHost", DataFormat = DataFormat.Default)]
     public bool isHost
     {
       get { return _isHost; }

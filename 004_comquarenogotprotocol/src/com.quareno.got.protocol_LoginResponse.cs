@@ -50,7 +50,7 @@ namespace com.quareno.got.protocol
             set { _servertime = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
         public string serverkey
         {
             get { return _serverkey; }
@@ -61,7 +61,7 @@ namespace com.quareno.got.protocol
         /// LOGIN_SUCCESS is both initializer and default. Success is therefore never written, and
         /// any reply that omits tag 5 reads as success.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false), global::System.ComponentModel.DefaultValue(LoginResult.LOGIN_SUCCESS)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false), global::System.ComponentModel.DefaultValue(LoginResult.LOGIN_SUCCESS)]
         public LoginResult result
         {
             get { return _result; }
@@ -79,7 +79,7 @@ namespace com.quareno.got.protocol
         /// Tag 101 stands apart from tags 1 to 6. It is repeated, so each StringPair is written as
         /// its own entry, and the list is never null but may be empty.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(101, Name = @"tracerHeaders", IsRequired = false)]
+        [global::ProtoBuf.ProtoMember(7, Name = @"tracerHeaders", IsRequired = false)]
         public List<StringPair> tracerHeaders
         {
             get { return _tracerHeaders; }

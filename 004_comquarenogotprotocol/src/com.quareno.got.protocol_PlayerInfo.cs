@@ -180,28 +180,28 @@ namespace com.quareno.got.protocol
         /// Optional: 0 is not written. A player whose allianceId is 0 and a message without tag 10
         /// both read as 0, while 12 is written as tag 10 with value 12.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(10, IsRequired = false), System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false), System.ComponentModel.DefaultValue(default(long))]
         public long allianceId
         {
             get { return _allianceId; }
             set { _allianceId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(11, IsRequired = true)]
+        [global::ProtoBuf.ProtoMember(12, IsRequired = true)]
         public int castleGrid
         {
             get { return _castleGrid; }
             set { _castleGrid = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(12, IsRequired = true)]
+        [global::ProtoBuf.ProtoMember(13, IsRequired = true)]
         public long power
         {
             get { return _power; }
             set { _power = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(13, IsRequired = true)]
+        [global::ProtoBuf.ProtoMember(14, IsRequired = true)]
         public long createTime
         {
             get { return _createTime; }
@@ -212,126 +212,126 @@ namespace com.quareno.got.protocol
         /// The empty string is the default and is not written. An absent tag 14 reads back as "",
         /// not null.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(14, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
+        [global::ProtoBuf.ProtoMember(15, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
         public string outMail
         {
             get { return _outMail; }
             set { _outMail = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(15, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(16, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long playerId
         {
             get { return _playerId; }
             set { _playerId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(16, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(17, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long allianceWorldId
         {
             get { return _allianceWorldId; }
             set { _allianceWorldId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(17, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(18, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long onlineAddictionTime
         {
             get { return _onlineAddictionTime; }
             set { _onlineAddictionTime = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(18, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(19, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int antiAddicationFlag
         {
             get { return _antiAddicationFlag; }
             set { _antiAddicationFlag = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(19, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(20, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int title
         {
             get { return _title; }
             set { _title = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(20, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
+        [global::ProtoBuf.ProtoMember(21, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isJoinedAlliance
         {
             get { return _isJoinedAlliance; }
             set { _isJoinedAlliance = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(21, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
+        [global::ProtoBuf.ProtoMember(22, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
         public string chatRoomId
         {
             get { return _chatRoomId; }
             set { _chatRoomId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(22, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(23, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int appDown
         {
             get { return _appDown; }
             set { _appDown = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(23, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
+        [global::ProtoBuf.ProtoMember(24, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
         public string moodDesc
         {
             get { return _moodDesc; }
             set { _moodDesc = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(24, IsRequired = false)]
+        [global::ProtoBuf.ProtoMember(25, IsRequired = false)]
         public PlayerMark mark
         {
             get { return _mark; }
             set { _mark = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(25, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(26, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long fromWorldId
         {
             get { return _fromWorldId; }
             set { _fromWorldId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(26, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
+        [global::ProtoBuf.ProtoMember(27, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isUasIdentified
         {
             get { return _isUasIdentified; }
             set { _isUasIdentified = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(27, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
+        [global::ProtoBuf.ProtoMember(28, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isNeedUasIdentified
         {
             get { return _isNeedUasIdentified; }
             set { _isNeedUasIdentified = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(28, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(29, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int iconBox
         {
             get { return _iconBox; }
             set { _iconBox = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(29, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(30, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long allianceWarId
         {
             get { return _allianceWarId; }
             set { _allianceWarId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(30, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(31, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int guideMemberMoveState
         {
             get { return _guideMemberMoveState; }
             set { _guideMemberMoveState = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(31, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(32, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long whiteWalkerWarId
         {
             get { return _whiteWalkerWarId; }
@@ -342,126 +342,126 @@ namespace com.quareno.got.protocol
         /// An absent tag 32 decodes as NONE_WAR, and NONE_WAR is never written, so it also stands
         /// for "not sent".
         /// </summary>
-        [global::ProtoBuf.ProtoMember(32, IsRequired = false), global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
+        [global::ProtoBuf.ProtoMember(33, IsRequired = false), global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
         public AllianceWarTypeEnum lastEnterMapType
         {
             get { return _lastEnterMapType; }
             set { _lastEnterMapType = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(33, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(34, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int myLanguageChatRoomId
         {
             get { return _myLanguageChatRoomId; }
             set { _myLanguageChatRoomId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(34, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(35, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int activeNum
         {
             get { return _activeNum; }
             set { _activeNum = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(35, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(36, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long overlordWarId
         {
             get { return _overlordWarId; }
             set { _overlordWarId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(36, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(37, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int overlordTitleId
         {
             get { return _overlordTitleId; }
             set { _overlordTitleId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(37, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(38, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int firstChangeGender
         {
             get { return _firstChangeGender; }
             set { _firstChangeGender = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(38, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(39, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long nextAppWeekGiftTime
         {
             get { return _nextAppWeekGiftTime; }
             set { _nextAppWeekGiftTime = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(39, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(40, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long rtsWorldId
         {
             get { return _rtsWorldId; }
             set { _rtsWorldId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(40, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(41, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long bornWorldId
         {
             get { return _bornWorldId; }
             set { _bornWorldId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(41, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(42, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long gloryWarId
         {
             get { return _gloryWarId; }
             set { _gloryWarId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(42, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(43, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int gloryWarCamp
         {
             get { return _gloryWarCamp; }
             set { _gloryWarCamp = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(43, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
+        [global::ProtoBuf.ProtoMember(44, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isConnectGloryWar
         {
             get { return _isConnectGloryWar; }
             set { _isConnectGloryWar = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(44, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(45, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long ringWarId
         {
             get { return _ringWarId; }
             set { _ringWarId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(45, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(46, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long essosWorldId
         {
             get { return _essosWorldId; }
             set { _essosWorldId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(46, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
+        [global::ProtoBuf.ProtoMember(47, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isOpenRpgBattleGuide
         {
             get { return _isOpenRpgBattleGuide; }
             set { _isOpenRpgBattleGuide = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(47, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(48, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int bornWorldOpenTime
         {
             get { return _bornWorldOpenTime; }
             set { _bornWorldOpenTime = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(48, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(49, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int worldOpenTime
         {
             get { return _worldOpenTime; }
             set { _worldOpenTime = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(49, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(50, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long navalWorldId
         {
             get { return _navalWorldId; }
@@ -473,76 +473,76 @@ namespace com.quareno.got.protocol
         /// Decoding appends, so decoding twice into one instance accumulates ids from both
         /// messages.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(50, Name = @"guideNewBIds", IsRequired = false)]
+        [global::ProtoBuf.ProtoMember(51, Name = @"guideNewBIds", IsRequired = false)]
         public List<int> guideNewBIds
         {
             get { return _guideNewBIds; }
         }
 
-        [global::ProtoBuf.ProtoMember(51, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
+        [global::ProtoBuf.ProtoMember(52, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
         public string casualGamesUrl
         {
             get { return _casualGamesUrl; }
             set { _casualGamesUrl = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(52, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(53, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long lostPlayerId
         {
             get { return _lostPlayerId; }
             set { _lostPlayerId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(53, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
+        [global::ProtoBuf.ProtoMember(54, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
         public bool shortcutReward
         {
             get { return _shortcutReward; }
             set { _shortcutReward = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(54, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
+        [global::ProtoBuf.ProtoMember(55, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
         public string bingPhoneNumber
         {
             get { return _bingPhoneNumber; }
             set { _bingPhoneNumber = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(55, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
+        [global::ProtoBuf.ProtoMember(56, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
         public string worldName
         {
             get { return _worldName; }
             set { _worldName = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(56, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(57, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int worldNumber
         {
             get { return _worldNumber; }
             set { _worldNumber = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(57, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(58, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long moreAllianceId
         {
             get { return _moreAllianceId; }
             set { _moreAllianceId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(58, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(59, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long allianceSecretId
         {
             get { return _allianceSecretId; }
             set { _allianceSecretId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(59, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(60, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int taskStoryAdjust
         {
             get { return _taskStoryAdjust; }
             set { _taskStoryAdjust = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(60, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(61, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long gloryArenaId
         {
             get { return _gloryArenaId; }
@@ -554,35 +554,35 @@ namespace com.quareno.got.protocol
         /// extension object, not to a property. A new member given one of these numbers would start
         /// reading whatever peers send there.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(63, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(62, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int miniGameId
         {
             get { return _miniGameId; }
             set { _miniGameId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(64, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(63, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int artStyleTest
         {
             get { return _artStyleTest; }
             set { _artStyleTest = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(65, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(64, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long acrossNorthWarId
         {
             get { return _acrossNorthWarId; }
             set { _acrossNorthWarId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(66, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(65, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long adviserExploreTeamId
         {
             get { return _adviserExploreTeamId; }
             set { _adviserExploreTeamId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(67, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(66, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long ruinGuardWarId
         {
             get { return _ruinGuardWarId; }
@@ -592,14 +592,14 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// Tag 68 is also not declared; data under it is kept only in the extension object.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(69, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
+        [global::ProtoBuf.ProtoMember(67, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isVipCustomerService
         {
             get { return _isVipCustomerService; }
             set { _isVipCustomerService = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(70, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
+        [global::ProtoBuf.ProtoMember(68, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isCastleLevelNewUpgrade
         {
             get { return _isCastleLevelNewUpgrade; }
@@ -610,35 +610,35 @@ namespace com.quareno.got.protocol
         /// An absent tag 71 reads as STATUS_UNSET, which is also the one value that is never
         /// written.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(71, IsRequired = false), global::System.ComponentModel.DefaultValue(SecondaryPasswordStatus.STATUS_UNSET)]
+        [global::ProtoBuf.ProtoMember(69, IsRequired = false), global::System.ComponentModel.DefaultValue(SecondaryPasswordStatus.STATUS_UNSET)]
         public SecondaryPasswordStatus secondaryPassStatus
         {
             get { return _secondaryPassStatus; }
             set { _secondaryPassStatus = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(72, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
+        [global::ProtoBuf.ProtoMember(70, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
         public string treasureIconPrefix
         {
             get { return _treasureIconPrefix; }
             set { _treasureIconPrefix = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(73, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(71, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int anniversaryBadge
         {
             get { return _anniversaryBadge; }
             set { _anniversaryBadge = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(74, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
+        [global::ProtoBuf.ProtoMember(72, IsRequired = false), global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isFirstLoginD1R
         {
             get { return _isFirstLoginD1R; }
             set { _isFirstLoginD1R = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(75, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(73, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long horseWarId
         {
             get { return _horseWarId; }

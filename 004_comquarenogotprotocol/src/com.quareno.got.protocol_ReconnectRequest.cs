@@ -33,14 +33,14 @@ namespace com.quareno.got.protocol
             set { _account = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
         public string clientIp
         {
             get { return _clientIp; }
             set { _clientIp = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(3, IsRequired = true)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true)]
         public string serverid
         {
             get { return _serverid; }
@@ -64,7 +64,7 @@ namespace com.quareno.got.protocol
             set { _digest = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
         public string clientpubkey
         {
             get { return _clientpubkey; }

@@ -39,21 +39,21 @@ namespace com.quareno.got.protocol
             set { _playerId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false), global::System.ComponentModel.DefaultValue(default(int))]
         public int timeZone
         {
             get { return _timeZone; }
             set { _timeZone = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false), global::System.ComponentModel.DefaultValue(default(long))]
         public long servertime
         {
             get { return _servertime; }
             set { _servertime = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false), global::System.ComponentModel.DefaultValue("")]
         public string serverkey
         {
             get { return _serverkey; }
@@ -64,7 +64,7 @@ namespace com.quareno.got.protocol
         /// Optional, with the same PlayerInfo shape as in LoginResponse. It is null whenever tag 6
         /// was not sent.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false), global::System.ComponentModel.DefaultValue(null)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false), global::System.ComponentModel.DefaultValue(null)]
         public PlayerInfo playerInfo
         {
             get { return _playerInfo; }

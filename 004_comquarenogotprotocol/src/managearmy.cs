@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
         /// response therefore goes on the wire as an empty message, and the receiver cannot tell it
         /// apart from an unset field.
         /// </summary>
-        [DefaultValue(AllianceWarTypeEnum.NONE_WAR),ProtoMember(1, IsRequired = false, Name=@"warType", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(AllianceWarTypeEnum.NONE_WAR),ProtoMember(3, IsRequired = false, Name=@"warType", DataFormat = DataFormat.TwosComplement)]
         public AllianceWarTypeEnum warType { get; set; }
 
         /// <summary>
@@ -206,16 +206,16 @@ namespace com.quareno.got.protocol
     public class ArmyFormationWeaponNotice : IExtensible
     {
         /// <summary>
-        /// FixedSize makes this a fixed32, so it always takes 4 bytes when written. The peer must
-        /// also declare fixed32/sfixed32, or the wire types disagree.
+        /// TwosComplement makes this a varint, as the serializer writes it. The peer must also declare
+        /// int32, or the wire types disagree.
         /// </summary>
-        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"heroPos", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"heroPos", DataFormat = DataFormat.TwosComplement)]
         public int heroPos { get; set; }
 
         /// <summary>
-        /// FixedSize on a long is a fixed64, 8 bytes whenever it is non-zero.
+        /// TwosComplement on a long is a varint, written only when it is non-zero.
         /// </summary>
-        [DefaultValue(default(long)),ProtoMember(2, IsRequired = false, Name=@"removedWeaponKeyId", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(long)),ProtoMember(2, IsRequired = false, Name=@"removedWeaponKeyId", DataFormat = DataFormat.TwosComplement)]
         public long removedWeaponKeyId { get; set; }
 
         [DefaultValue(ArmyFormationWeaponNoticeReason.ARMY_FORMATION_WEAPON_NOTICE_REASON_NONE),ProtoMember(3, IsRequired = false, Name=@"reason", DataFormat = DataFormat.TwosComplement)]
@@ -230,17 +230,17 @@ namespace com.quareno.got.protocol
     public class ArmyFormationAdviserNotice : IExtensible
     {
         /// <summary>
-        /// Fields 1 and 2 use the same numbers and FixedSize format as
+        /// Fields 1 and 2 use the same numbers and varint format as
         /// ArmyFormationAdviserNoticeKey. A notice's heroId/adviserPos pair can therefore be copied
         /// straight into a key for the clear request.
         /// </summary>
-        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"heroId", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"heroId", DataFormat = DataFormat.TwosComplement)]
         public int heroId { get; set; }
 
-        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"adviserPos", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"adviserPos", DataFormat = DataFormat.TwosComplement)]
         public int adviserPos { get; set; }
 
-        [DefaultValue(default(int)),ProtoMember(3, IsRequired = false, Name=@"removedAdviserId", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(3, IsRequired = false, Name=@"removedAdviserId", DataFormat = DataFormat.TwosComplement)]
         public int removedAdviserId { get; set; }
 
         [DefaultValue(ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_REASON_NONE),ProtoMember(4, IsRequired = false, Name=@"reason", DataFormat = DataFormat.TwosComplement)]
@@ -252,8 +252,8 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// One saved line-up. pos and formationId are separate fields with different encodings (fixed32
-    /// and varint), so neither can be decoded with the other's format.
+    /// One saved line-up. pos and formationId are separate fields, both varints, so neither
+    /// can stand in for the other.
     /// </summary>
     [Serializable, ProtoContract(Name = @"ArmyFormationInfo")]
     public class ArmyFormationInfo : IExtensible
@@ -262,7 +262,7 @@ namespace com.quareno.got.protocol
         /// There is no DefaultValue, so the attribute does not suppress position 0. Any skipping
         /// comes from the serializer's zero handling.
         /// </summary>
-        [ProtoMember(1, IsRequired = false, Name=@"pos", DataFormat = DataFormat.FixedSize)]
+        [ProtoMember(1, IsRequired = false, Name=@"pos", DataFormat = DataFormat.TwosComplement)]
         public int pos { get; set; }
 
         /// <summary>
@@ -319,14 +319,14 @@ namespace com.quareno.got.protocol
         /// (ClearArmyFormationAdviserNoticeRequest), so saving a line-up leaves them in place.
         /// </summary>
         private readonly global::System.Collections.Generic.List<ArmyFormationAdviserNotice> _adviserNotices = new global::System.Collections.Generic.List<ArmyFormationAdviserNotice>();
-        [ProtoMember(9, Name=@"adviserNotices", DataFormat = DataFormat.Default)]
+        [ProtoMember(10, Name=@"adviserNotices", DataFormat = DataFormat.Default)]
         public global::System.Collections.Generic.List<ArmyFormationAdviserNotice> adviserNotices
         {
             get { return _adviserNotices; }
         }
 
         private readonly global::System.Collections.Generic.List<ArmyFormationWeaponNotice> _weaponNotices = new global::System.Collections.Generic.List<ArmyFormationWeaponNotice>();
-        [ProtoMember(10, Name=@"weaponNotices", DataFormat = DataFormat.Default)]
+        [ProtoMember(9, Name=@"weaponNotices", DataFormat = DataFormat.Default)]
         public global::System.Collections.Generic.List<ArmyFormationWeaponNotice> weaponNotices
         {
             get { return _weaponNotices; }
@@ -341,8 +341,8 @@ namespace com.quareno.got.protocol
     public class AdviserFormation : IExtensible
     {
         /// <summary>
-        /// Unlike the FixedSize positions in the notice messages, pos and adviserId here are
-        /// varints. The same logical value encodes differently in the two places.
+        /// Like the positions in the notice messages, pos and adviserId here are
+        /// varints. The same logical value encodes the same in both places.
         /// </summary>
         [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"pos", DataFormat = DataFormat.TwosComplement)]
         public int pos { get; set; }
@@ -377,10 +377,10 @@ namespace com.quareno.got.protocol
     public class GetArmyFormationRequest : IExtensible
     {
         /// <summary>
-        /// type is fixed32 in every formation request and response. The response echoes it, so
+        /// type is a varint here and a fixed32 in the save request and response. The response echoes it, so
         /// replies can be matched to the request that asked for that type.
         /// </summary>
-        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
         public int type { get; set; }
 
         private IExtension extensionObject;
@@ -398,7 +398,7 @@ namespace com.quareno.got.protocol
             get { return _armyFormationInfos; }
         }
 
-        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
         public int type { get; set; }
 
         private IExtension extensionObject;
@@ -427,7 +427,7 @@ namespace com.quareno.got.protocol
     [Serializable, ProtoContract(Name = @"SaveArmyFormationResponse")]
     public class SaveArmyFormationResponse : IExtensible
     {
-        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = DataFormat.FixedSize)]
         public int type { get; set; }
 
         private IExtension extensionObject;
@@ -442,13 +442,13 @@ namespace com.quareno.got.protocol
     [Serializable, ProtoContract(Name = @"ClearArmyFormationWeaponNoticeRequest")]
     public class ClearArmyFormationWeaponNoticeRequest : IExtensible
     {
-        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
         public int type { get; set; }
 
-        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"formationPos", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"formationPos", DataFormat = DataFormat.TwosComplement)]
         public int formationPos { get; set; }
 
-        [DefaultValue(default(int)),ProtoMember(3, IsRequired = false, Name=@"heroPos", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(3, IsRequired = false, Name=@"heroPos", DataFormat = DataFormat.TwosComplement)]
         public int heroPos { get; set; }
 
         private IExtension extensionObject;
@@ -463,13 +463,13 @@ namespace com.quareno.got.protocol
     [Serializable, ProtoContract(Name = @"ClearArmyFormationWeaponNoticeResponse")]
     public class ClearArmyFormationWeaponNoticeResponse : IExtensible
     {
-        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
         public int type { get; set; }
 
-        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"formationPos", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"formationPos", DataFormat = DataFormat.TwosComplement)]
         public int formationPos { get; set; }
 
-        [DefaultValue(default(int)),ProtoMember(3, IsRequired = false, Name=@"heroPos", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(3, IsRequired = false, Name=@"heroPos", DataFormat = DataFormat.TwosComplement)]
         public int heroPos { get; set; }
 
         private IExtension extensionObject;
@@ -484,10 +484,10 @@ namespace com.quareno.got.protocol
     [Serializable, ProtoContract(Name = @"ArmyFormationAdviserNoticeKey")]
     public class ArmyFormationAdviserNoticeKey : IExtensible
     {
-        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"heroId", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"heroId", DataFormat = DataFormat.TwosComplement)]
         public int heroId { get; set; }
 
-        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"adviserPos", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"adviserPos", DataFormat = DataFormat.TwosComplement)]
         public int adviserPos { get; set; }
 
         private IExtension extensionObject;
@@ -498,10 +498,10 @@ namespace com.quareno.got.protocol
     [Serializable, ProtoContract(Name = @"ClearArmyFormationAdviserNoticeRequest")]
     public class ClearArmyFormationAdviserNoticeRequest : IExtensible
     {
-        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
         public int type { get; set; }
 
-        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"formationPos", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"formationPos", DataFormat = DataFormat.TwosComplement)]
         public int formationPos { get; set; }
 
         /// <summary>
@@ -523,10 +523,10 @@ namespace com.quareno.got.protocol
     [Serializable, ProtoContract(Name = @"ClearArmyFormationAdviserNoticeResponse")]
     public class ClearArmyFormationAdviserNoticeResponse : IExtensible
     {
-        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
         public int type { get; set; }
 
-        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"formationPos", DataFormat = DataFormat.FixedSize)]
+        [DefaultValue(default(int)),ProtoMember(2, IsRequired = false, Name=@"formationPos", DataFormat = DataFormat.TwosComplement)]
         public int formationPos { get; set; }
 
         private readonly global::System.Collections.Generic.List<ArmyFormationAdviserNoticeKey> _adviserNotices = new global::System.Collections.Generic.List<ArmyFormationAdviserNoticeKey>();

@@ -626,10 +626,10 @@ namespace com.quareno.got.protocol
     private long _weaponKeyId;
 
     /// <summary>
-    /// This is tag 2 and the message has no tag 1. The peer matches on the tag number, not on
-    /// declaration position, so the number must stay 2 for both sides to agree.
+    /// This is tag 1, the number the serializer writes. The peer matches on the tag number, not on
+    /// declaration position, so the number must stay 1 for both sides to agree.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long weaponKeyId
     {
       get { return _weaponKeyId; }
@@ -790,10 +790,10 @@ namespace com.quareno.got.protocol
     private bool _isShowTip;
 
     /// <summary>
-    /// Tags start at 2 here, and the message declares no weaponKeyId. Only tags 2 to 4 are read
+    /// Tags start at 1 here, and the message declares no weaponKeyId. Only tags 1 to 3 are read
     /// into members, and any other tag goes to the extension store.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int heroId
     {
       get { return _heroId; }
@@ -803,14 +803,14 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// A key of 0 is not written. Absent and 0 are indistinguishable to the reader.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0)]
     public long offWeaponKeyId
     {
       get { return _offWeaponKeyId; }
       set { _offWeaponKeyId = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(false)]
     public bool isShowTip
     {
@@ -852,11 +852,10 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// FixedSize makes protobuf-net write this flag as a fixed-width 32-bit value instead of the
-    /// varint that every other bool in this file uses. The peer's definition of tag 3 must use the
-    /// same wire type, or this field will not decode as this bool.
+    /// This flag is a varint like every other bool in this file. The peer's definition of tag 3
+    /// must use the same wire type, or this field will not decode as this bool.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(false)]
     public bool isLocked
     {
@@ -937,17 +936,17 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// Current attributes; decoded entries are appended to this readonly list.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public List<WeaponAttribute> weaponAttribute
     {
       get { return _weaponAttribute; }
     }
 
     /// <summary>
-    /// Separate list from weaponAttribute under tag 7. It is filled independently and is empty when
+    /// Separate list from weaponAttribute under tag 6. It is filled independently and is empty when
     /// the sender omits it.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public List<WeaponAttribute> weaponAttributeTemp
     {
       get { return _weaponAttributeTemp; }
@@ -957,21 +956,21 @@ namespace com.quareno.got.protocol
     /// Starts as "" to match its default. An empty string is not sent, and absence reads as empty,
     /// not null.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue("")]
     public string paramIds
     {
       get { return _paramIds; }
       set { _paramIds = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int wholeArmyAttr
     {
       get { return _wholeArmyAttr; }
       set { _wholeArmyAttr = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(false)]
     public bool isCollected
     {
@@ -979,7 +978,7 @@ namespace com.quareno.got.protocol
       set { _isCollected = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(false)]
     public bool isNew
     {
@@ -990,7 +989,7 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// False matches the declared default and is not written.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(12, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(false)]
     public bool isWeaponLocked
     {
@@ -1002,7 +1001,7 @@ namespace com.quareno.got.protocol
     /// Although the backing field is declared beside wearedHeroId, this member is tag 13. No member
     /// of WeaponInfo uses tag 5, so wire identity follows these numbers and not field order.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int bindHeroId
     {
       get { return _bindHeroId; }

@@ -451,7 +451,7 @@ namespace com.quareno.got.protocol {
     /// Decoding into an existing instance appends to the list instead of replacing it.
     /// </summary>
     private readonly global::System.Collections.Generic.List<com.quareno.got.protocol.PrepareActivityTaskInfo> _prepareActivityTaskInfo = new global::System.Collections.Generic.List<com.quareno.got.protocol.PrepareActivityTaskInfo>();
-    [global::ProtoBuf.ProtoMember(1, Name=@"prepareActivityTaskInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(3, Name=@"prepareActivityTaskInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<com.quareno.got.protocol.PrepareActivityTaskInfo> prepareActivityTaskInfo {
       get { return _prepareActivityTaskInfo; }
     }
@@ -730,7 +730,7 @@ namespace com.quareno.got.protocol {
     /// unset player id from player id 0 by whether the field is present.
     /// </summary>
     private long _playerId = default(long);
-    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long playerId {
       get { return _playerId; }
@@ -738,7 +738,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.CSMessage _csPayload = null;
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"csPayload", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"csPayload", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CSMessage csPayload {
       get { return _csPayload; }
@@ -746,7 +746,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.CSMessage_1 _csPayload1 = null;
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"csPayload1", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"csPayload1", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CSMessage_1 csPayload1 {
       get { return _csPayload1; }
@@ -754,7 +754,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.CSMessage_2 _csPayload2 = null;
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"csPayload2", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"csPayload2", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CSMessage_2 csPayload2 {
       get { return _csPayload2; }
@@ -766,7 +766,7 @@ namespace com.quareno.got.protocol {
     /// DefaultValue and is not written, and a receiver that sees no tag 11 reads 0.
     /// </summary>
     private int _warType = default(int);
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int warType {
       get { return _warType; }
@@ -774,7 +774,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.CSMessage_3 _csPayload3 = null;
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"csPayload3", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"csPayload3", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CSMessage_3 csPayload3 {
       get { return _csPayload3; }
@@ -782,7 +782,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.ProtoTracedEnvelop _traced = null;
-    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"traced", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"traced", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ProtoTracedEnvelop traced {
       get { return _traced; }
@@ -790,7 +790,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.CSMessage_4 _csPayload4 = null;
-    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"csPayload4", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"csPayload4", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CSMessage_4 csPayload4 {
       get { return _csPayload4; }
@@ -820,7 +820,7 @@ namespace com.quareno.got.protocol {
     }
     
     private long _playerId = default(long);
-    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long playerId {
       get { return _playerId; }
@@ -828,7 +828,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.CSMessage _csPayload = null;
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"csPayload", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"csPayload", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CSMessage csPayload {
       get { return _csPayload; }
@@ -836,7 +836,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.CSMessage_1 _csPayload1 = null;
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"csPayload1", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"csPayload1", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CSMessage_1 csPayload1 {
       get { return _csPayload1; }
@@ -844,7 +844,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.CSMessage_2 _csPayload2 = null;
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"csPayload2", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"csPayload2", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CSMessage_2 csPayload2 {
       get { return _csPayload2; }
@@ -852,7 +852,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.CSMessage_3 _csPayload3 = null;
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"csPayload3", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"csPayload3", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CSMessage_3 csPayload3 {
       get { return _csPayload3; }
@@ -860,7 +860,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.ProtoTracedEnvelop _traced = null;
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"traced", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"traced", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ProtoTracedEnvelop traced {
       get { return _traced; }
@@ -868,7 +868,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.CSMessage_4 _csPayload4 = null;
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"csPayload4", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"csPayload4", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CSMessage_4 csPayload4 {
       get { return _csPayload4; }
@@ -896,6 +896,94 @@ namespace com.quareno.got.protocol {
     }
     
     private long _playerId = default(long);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long playerId {
+      get { return _playerId; }
+      set { _playerId = value; }
+    }
+    
+    private com.quareno.got.protocol.CSMessage _csPayload = null;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"csPayload", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public com.quareno.got.protocol.CSMessage csPayload {
+      get { return _csPayload; }
+      set { _csPayload = value; }
+    }
+    
+    private com.quareno.got.protocol.CSMessage_1 _csPayload1 = null;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"csPayload1", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public com.quareno.got.protocol.CSMessage_1 csPayload1 {
+      get { return _csPayload1; }
+      set { _csPayload1 = value; }
+    }
+    
+    private com.quareno.got.protocol.CSMessage_2 _csPayload2 = null;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"csPayload2", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public com.quareno.got.protocol.CSMessage_2 csPayload2 {
+      get { return _csPayload2; }
+      set { _csPayload2 = value; }
+    }
+    
+    private com.quareno.got.protocol.CSMessage_3 _csPayload3 = null;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"csPayload3", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public com.quareno.got.protocol.CSMessage_3 csPayload3 {
+      get { return _csPayload3; }
+      set { _csPayload3 = value; }
+    }
+    
+    private com.quareno.got.protocol.ProtoTracedEnvelop _traced = null;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"traced", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public com.quareno.got.protocol.ProtoTracedEnvelop traced {
+      get { return _traced; }
+      set { _traced = value; }
+    }
+    
+    /// <summary>
+    /// Optional with an empty-string default. An empty language is not written, and a receiver that
+    /// gets no tag 9 reads "".
+    /// </summary>
+    private string _language = "";
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"language", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string language {
+      get { return _language; }
+      set { _language = value; }
+    }
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  /// <summary>
+  /// Tags start at 2 and skip 5–7 and 12; only 2–4, 8–11, 13 and 14 are mapped. Like the other
+  /// envelopes, this one has no csPayload4 slot in common with the player, world and alliance
+  /// envelopes.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ProtoAllianceWarEnvelope")]
+  public class ProtoAllianceWarEnvelope : global::ProtoBuf.IExtensible {
+    public ProtoAllianceWarEnvelope() {}
+    
+    private long _warId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"warId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public long warId {
+      get { return _warId; }
+      set { _warId = value; }
+    }
+    
+    private long _allianceId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"allianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public long allianceId {
+      get { return _allianceId; }
+      set { _allianceId = value; }
+    }
+    
+    private long _playerId = default(long);
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long playerId {
@@ -919,107 +1007,19 @@ namespace com.quareno.got.protocol {
       set { _csPayload1 = value; }
     }
     
-    private com.quareno.got.protocol.CSMessage_2 _csPayload2 = null;
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"csPayload2", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
-    public com.quareno.got.protocol.CSMessage_2 csPayload2 {
-      get { return _csPayload2; }
-      set { _csPayload2 = value; }
-    }
-    
-    private com.quareno.got.protocol.CSMessage_3 _csPayload3 = null;
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"csPayload3", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
-    public com.quareno.got.protocol.CSMessage_3 csPayload3 {
-      get { return _csPayload3; }
-      set { _csPayload3 = value; }
-    }
-    
-    private com.quareno.got.protocol.ProtoTracedEnvelop _traced = null;
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"traced", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
-    public com.quareno.got.protocol.ProtoTracedEnvelop traced {
-      get { return _traced; }
-      set { _traced = value; }
-    }
-    
-    /// <summary>
-    /// Optional with an empty-string default. An empty language is not written, and a receiver that
-    /// gets no tag 9 reads "".
-    /// </summary>
-    private string _language = "";
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"language", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
-    public string language {
-      get { return _language; }
-      set { _language = value; }
-    }
-    
-    private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-  }
-
-  /// <summary>
-  /// Tags start at 2 and skip 5–7 and 12; only 2–4, 8–11, 13 and 14 are mapped. Like the other
-  /// envelopes, this one has no csPayload4 slot in common with the player, world and alliance
-  /// envelopes.
-  /// </summary>
-  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ProtoAllianceWarEnvelope")]
-  public class ProtoAllianceWarEnvelope : global::ProtoBuf.IExtensible {
-    public ProtoAllianceWarEnvelope() {}
-    
-    private long _warId;
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"warId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public long warId {
-      get { return _warId; }
-      set { _warId = value; }
-    }
-    
-    private long _allianceId;
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"allianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public long allianceId {
-      get { return _allianceId; }
-      set { _allianceId = value; }
-    }
-    
-    private long _playerId = default(long);
-    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(long))]
-    public long playerId {
-      get { return _playerId; }
-      set { _playerId = value; }
-    }
-    
-    private com.quareno.got.protocol.CSMessage _csPayload = null;
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"csPayload", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
-    public com.quareno.got.protocol.CSMessage csPayload {
-      get { return _csPayload; }
-      set { _csPayload = value; }
-    }
-    
-    private com.quareno.got.protocol.CSMessage_1 _csPayload1 = null;
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"csPayload1", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
-    public com.quareno.got.protocol.CSMessage_1 csPayload1 {
-      get { return _csPayload1; }
-      set { _csPayload1 = value; }
-    }
-    
     /// <summary>
     /// Required with no initializer or DefaultValue, so warType is always written, 0 included. The
     /// world envelope's warType is the opposite and omits 0.
     /// </summary>
     private int _warType;
-    [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int warType {
       get { return _warType; }
       set { _warType = value; }
     }
   
     private com.quareno.got.protocol.CSMessage_2 _csPayload2 = null;
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"csPayload2", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"csPayload2", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CSMessage_2 csPayload2 {
       get { return _csPayload2; }
@@ -1027,7 +1027,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.CSMessage_3 _csPayload3 = null;
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"csPayload3", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"csPayload3", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CSMessage_3 csPayload3 {
       get { return _csPayload3; }
@@ -1035,7 +1035,7 @@ namespace com.quareno.got.protocol {
     }
     
     private com.quareno.got.protocol.ProtoTracedEnvelop _traced = null;
-    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"traced", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"traced", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ProtoTracedEnvelop traced {
       get { return _traced; }

@@ -237,7 +237,7 @@ namespace com.quareno.got.protocol
 		/// class gives meaning to any bits in it.
 		/// </summary>
 		private long _rewardFlag;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"rewardFlag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"rewardFlag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public long rewardFlag
 		{
 			get { return _rewardFlag; }
@@ -318,7 +318,7 @@ namespace com.quareno.got.protocol
 		/// Tag 5 is not used by this class. Its tags run 1 to 4, then 6 to 8, and only the numbers
 		/// matter on the wire.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"battleReport", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"battleReport", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public EmailSummary battleReport
 		{
@@ -329,14 +329,14 @@ namespace com.quareno.got.protocol
 		/// These are generic long slots with default 0. A zero value is omitted and reads back as
 		/// 0.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue((long)0)]
 		public long param1
 		{
 			get { return _param1; }
 			set { _param1 = value; }
 		}
-		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"param2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"param2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue((long)0)]
 		public long param2
 		{

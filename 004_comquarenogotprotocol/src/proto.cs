@@ -328,7 +328,7 @@ namespace com.quareno.got.protocol {
     /// This message maps only tag 2. A field 1 received here matches no member and is held in the
     /// extension object.
     /// </summary>
-    [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"warType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
     public AllianceWarTypeEnum warType
     {
@@ -485,7 +485,7 @@ namespace com.quareno.got.protocol {
     /// extension object instead of being dropped, and it is written back out if this instance is
     /// serialized again.
     /// </summary>
-    [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"allianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"allianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long allianceId
     {
@@ -493,14 +493,14 @@ namespace com.quareno.got.protocol {
       set { _allianceId = value; }
     }
     private int _warCarId = default(int);
-    [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"warCarId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"warCarId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int warCarId
     {
       get { return _warCarId; }
       set { _warCarId = value; }
     }
-    [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(RtsAssemblyStatus.PREPARING_1)]
     public RtsAssemblyStatus status
     {
@@ -511,7 +511,7 @@ namespace com.quareno.got.protocol {
     /// condition stays null unless tag 10 arrives, so readers have to allow for null.
     /// </summary>
     private AssemblySoldierConditionInfo _condition = null;
-    [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"condition", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"condition", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public AssemblySoldierConditionInfo condition
     {
@@ -522,7 +522,7 @@ namespace com.quareno.got.protocol {
     /// 0 is not written; a receiver sees 0 either way.
     /// </summary>
     private int _conditionChangeNumber = default(int);
-    [global::ProtoBuf.ProtoMemberAttribute(11, IsRequired = false, Name=@"conditionChangeNumber", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"conditionChangeNumber", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int conditionChangeNumber
     {
@@ -701,7 +701,7 @@ namespace com.quareno.got.protocol {
     /// bytes. A negative int is sign-extended and takes ten bytes for the value.
     /// </summary>
     private readonly global::System.Collections.Generic.List<int> _soldierIds = new global::System.Collections.Generic.List<int>();
-    [global::ProtoBuf.ProtoMemberAttribute(11, Name=@"soldierIds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMemberAttribute(14, Name=@"soldierIds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public List<int> soldierIds {
       get { return _soldierIds; }
     }
@@ -710,7 +710,7 @@ namespace com.quareno.got.protocol {
     /// carInfo stays null unless tag 12 arrives.
     /// </summary>
     private RtsMarchCarInfo _carInfo = null;
-    [global::ProtoBuf.ProtoMemberAttribute(12, IsRequired = false, Name=@"carInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMemberAttribute(11, IsRequired = false, Name=@"carInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public RtsMarchCarInfo carInfo
     {
@@ -722,7 +722,7 @@ namespace com.quareno.got.protocol {
     /// assistantHero2.
     /// </summary>
     private int _assistantHero1 = default(int);
-    [global::ProtoBuf.ProtoMemberAttribute(13, IsRequired = false, Name=@"assistantHero1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMemberAttribute(12, IsRequired = false, Name=@"assistantHero1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int assistantHero1
     {
@@ -730,7 +730,7 @@ namespace com.quareno.got.protocol {
       set { _assistantHero1 = value; }
     }
     private int _assistantHero2 = default(int);
-    [global::ProtoBuf.ProtoMemberAttribute(14, IsRequired = false, Name=@"assistantHero2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMemberAttribute(13, IsRequired = false, Name=@"assistantHero2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int assistantHero2
     {

@@ -59,7 +59,7 @@ namespace com.quareno.got.protocol {
     /// Each sub config carries its own start and end time, separate from the parent's.
     /// </summary>
     private readonly List<global::com.quareno.got.protocol.DragonHistorySubActivityConfig> _subConfigs = new List<global::com.quareno.got.protocol.DragonHistorySubActivityConfig>();
-    [global::ProtoBuf.ProtoMember(4, Name=@"subConfigs", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(8, Name=@"subConfigs", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<com.quareno.got.protocol.DragonHistorySubActivityConfig> subConfigs {
       get { return _subConfigs; }
     }

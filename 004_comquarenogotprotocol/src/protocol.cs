@@ -67,7 +67,7 @@ namespace com.quareno.got.protocol {
       set { _planName = value; }
     }
     private global::com.quareno.got.protocol.DragonStonePresetData _dragonStoneData = null;
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"dragonStoneData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"dragonStoneData", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.DragonStonePresetData dragonStoneData
     {
@@ -75,7 +75,7 @@ namespace com.quareno.got.protocol {
       set { _dragonStoneData = value; }
     }
     private global::com.quareno.got.protocol.EquipAssemble _equipData = null;
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"equipData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"equipData", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.EquipAssemble equipData
     {
@@ -83,7 +83,7 @@ namespace com.quareno.got.protocol {
       set { _equipData = value; }
     }
     private global::com.quareno.got.protocol.EquipAssembleGem _gemData = null;
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"gemData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"gemData", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.EquipAssembleGem gemData
     {
@@ -91,7 +91,7 @@ namespace com.quareno.got.protocol {
       set { _gemData = value; }
     }
     private global::com.quareno.got.protocol.TalentPage _talentData = null;
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"talentData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"talentData", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.TalentPage talentData
     {
@@ -99,7 +99,7 @@ namespace com.quareno.got.protocol {
       set { _talentData = value; }
     }
     private global::com.quareno.got.protocol.EquipSlotRefineInfo _slotRefineData = null;
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"slotRefineData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"slotRefineData", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.EquipSlotRefineInfo slotRefineData
     {
@@ -107,7 +107,7 @@ namespace com.quareno.got.protocol {
       set { _slotRefineData = value; }
     }
     private global::com.quareno.got.protocol.PlayerSkinPlan _skinPlan = null;
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"skinPlan", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"skinPlan", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.PlayerSkinPlan skinPlan
     {
@@ -118,7 +118,7 @@ namespace com.quareno.got.protocol {
     /// Negative values take ten bytes under TwosComplement. Zero is not written.
     /// </summary>
     private int _LordId = default(int);
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"LordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"LordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int LordId
     {
@@ -126,7 +126,7 @@ namespace com.quareno.got.protocol {
       set { _LordId = value; }
     }
     private global::com.quareno.got.protocol.ArmyFormationInfo _cityDefenceInfo = null;
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"cityDefenceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"cityDefenceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.ArmyFormationInfo cityDefenceInfo
     {
@@ -134,7 +134,7 @@ namespace com.quareno.got.protocol {
       set { _cityDefenceInfo = value; }
     }
     private global::com.quareno.got.protocol.TreasureEquipPlan _treasureEquipData = null;
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"treasureEquipData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"treasureEquipData", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.TreasureEquipPlan treasureEquipData
     {
@@ -272,7 +272,7 @@ namespace com.quareno.got.protocol {
       set { _function = value; }
     }
     private readonly global::System.Collections.Generic.List<global::com.quareno.got.protocol.TotalPreSetFunctionData> _functionData = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.TotalPreSetFunctionData>();
-    [global::ProtoBuf.ProtoMember(2, Name=@"functionData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(3, Name=@"functionData", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::com.quareno.got.protocol.TotalPreSetFunctionData> functionData
     {
       get { return _functionData; }

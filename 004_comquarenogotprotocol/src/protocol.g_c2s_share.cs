@@ -176,7 +176,7 @@ namespace com.quareno.got.protocol
       set { _battle = value; }
     }
     [global::System.ComponentModel.DefaultValue(null)]
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"postChange", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"postChange", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceAssistantPostChange postChange
     {
       get { return _postChange; }
@@ -517,7 +517,7 @@ namespace com.quareno.got.protocol
       set { _channel = value; }
     }
     [global::System.ComponentModel.DefaultValue(default(long))]
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"receiverId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"receiverId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long receiverId
     {
       get { return _receiverId; }
@@ -544,13 +544,13 @@ namespace com.quareno.got.protocol
     
     public GloryArenaTeamChatShareRequest() {}
     
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"shareType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"shareType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int shareType
     {
       get { return _shareType; }
       set { _shareType = value; }
     }
-    [global::ProtoBuf.ProtoMember(3, Name=@"reqList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"reqList", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<GloryArenaShareReq> reqList
     {
       get { return _reqList; }
@@ -690,7 +690,7 @@ namespace com.quareno.got.protocol
     /// Tag 7. A reader that sees tag 6 puts it in the extension store, not in param1.
     /// </summary>
     [global::System.ComponentModel.DefaultValue(default(long))]
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long param1
     {
       get { return _param1; }
@@ -941,14 +941,14 @@ namespace com.quareno.got.protocol
       get { return _taskId; }
       set { _taskId = value; }
     }
-    [global::ProtoBuf.ProtoMember(3, Name=@"reqList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"reqList", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<GloryArenaShareReq> reqList
     {
       get { return _reqList; }
     }
   
     [global::System.ComponentModel.DefaultValue(default(long))]
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long pid
     {
       get { return _pid; }
@@ -977,7 +977,7 @@ namespace com.quareno.got.protocol
       set { _taskId = value; }
     }
     [global::System.ComponentModel.DefaultValue(default(long))]
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long pid
     {
       get { return _pid; }

@@ -157,14 +157,14 @@ namespace com.quareno.got.protocol
             set { _taskType = value; }
         }
         private GameStackingTaskState _state = GameStackingTaskState.TASK_STATE_UNFINISHED;
-        [ProtoMember(3, IsRequired = true, Name=@"state", DataFormat = DataFormat.TwosComplement)][DefaultValue(GameStackingTaskState.TASK_STATE_UNFINISHED)]
+        [ProtoMember(4, IsRequired = true, Name=@"state", DataFormat = DataFormat.TwosComplement)][DefaultValue(GameStackingTaskState.TASK_STATE_UNFINISHED)]
         public GameStackingTaskState state
         {
             get { return _state; }
             set { _state = value; }
         }
         private int _curCount = default(int);
-        [ProtoMember(4, IsRequired = true, Name=@"curCount", DataFormat = DataFormat.TwosComplement)][DefaultValue(default(int))]
+        [ProtoMember(3, IsRequired = true, Name=@"curCount", DataFormat = DataFormat.TwosComplement)][DefaultValue(default(int))]
         public int curCount
         {
             get { return _curCount; }
@@ -447,13 +447,13 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// For length-delimited tag 9 the key byte is (9 &lt;&lt; 3) | 2 = 74.
         /// </summary>
-        [ProtoMember(9, Name=@"rewardInfo", DataFormat = DataFormat.Default)]
+        [ProtoMember(8, Name=@"rewardInfo", DataFormat = DataFormat.Default)]
         public List<IntPair> rewardInfo
         {
             get { return _rewardInfo; }
         }
         private readonly List<GameStackingClientFloorInfo> _clientInfo = new List<GameStackingClientFloorInfo>();
-        [ProtoMember(10, Name=@"clientInfo", DataFormat = DataFormat.Default)]
+        [ProtoMember(9, Name=@"clientInfo", DataFormat = DataFormat.Default)]
         public List<GameStackingClientFloorInfo> clientInfo
         {
             get { return _clientInfo; }
@@ -463,7 +463,7 @@ namespace com.quareno.got.protocol
         /// GetGameStackingHistoryLogResponse, so either, both or neither may be null.
         /// </summary>
         private GameStackingPlayerInfo _playerInfo = null;
-        [ProtoMember(11, IsRequired = false, Name=@"playerInfo", DataFormat = DataFormat.Default)]
+        [ProtoMember(10, IsRequired = false, Name=@"playerInfo", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GameStackingPlayerInfo playerInfo
         {
@@ -918,7 +918,7 @@ namespace com.quareno.got.protocol
         /// Each element is a nested IntPair message. An empty list writes nothing.
         /// </summary>
         private readonly List<IntPair> _cardIds = new List<IntPair>();
-        [ProtoMember(6, Name=@"cardIds", DataFormat = DataFormat.Default)]
+        [ProtoMember(7, Name=@"cardIds", DataFormat = DataFormat.Default)]
         public List<IntPair> cardIds
         {
             get { return _cardIds; }

@@ -97,7 +97,7 @@ namespace com.quareno.got.protocol
         /// Tag 3 is not used by this class. If a peer sends field 3, it is kept in the extension
         /// object, not in a property.
         /// </summary>
-        [ProtoMember(4, IsRequired = true, Name = @"grade", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(3, IsRequired = true, Name = @"grade", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(MemberGrade.R5)]
         public MemberGrade grade
         {
@@ -107,7 +107,7 @@ namespace com.quareno.got.protocol
 
         private string _playerName = "";
 
-        [ProtoMember(5, IsRequired = true, Name = @"playerName", DataFormat = DataFormat.Default)]
+        [ProtoMember(4, IsRequired = true, Name = @"playerName", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string playerName
         {
@@ -117,7 +117,7 @@ namespace com.quareno.got.protocol
 
         private int _queueId;
 
-        [ProtoMember(6, IsRequired = true, Name = @"queueId", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(5, IsRequired = true, Name = @"queueId", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int queueId
         {
@@ -127,7 +127,7 @@ namespace com.quareno.got.protocol
 
         private int _mainType;
 
-        [ProtoMember(7, IsRequired = true, Name = @"mainType", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(6, IsRequired = true, Name = @"mainType", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int mainType
         {
@@ -137,7 +137,7 @@ namespace com.quareno.got.protocol
 
         private int _subType;
 
-        [ProtoMember(8, IsRequired = true, Name = @"subType", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(7, IsRequired = true, Name = @"subType", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int subType
         {
@@ -147,7 +147,7 @@ namespace com.quareno.got.protocol
 
         private int _helpCount;
 
-        [ProtoMember(9, IsRequired = true, Name = @"helpCount", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(8, IsRequired = true, Name = @"helpCount", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int helpCount
         {
@@ -161,7 +161,7 @@ namespace com.quareno.got.protocol
         /// The two counts are independent fields. Any relation between them, such as helpCount not
         /// exceeding maxHelpCount, is up to the sender.
         /// </summary>
-        [ProtoMember(10, IsRequired = true, Name = @"maxHelpCount", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(9, IsRequired = true, Name = @"maxHelpCount", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int maxHelpCount
         {
@@ -171,7 +171,7 @@ namespace com.quareno.got.protocol
 
         private int _projectId;
 
-        [ProtoMember(11, IsRequired = true, Name = @"projectId", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(10, IsRequired = true, Name = @"projectId", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int projectId
         {
@@ -181,7 +181,7 @@ namespace com.quareno.got.protocol
 
         private int _projectLevel;
 
-        [ProtoMember(12, IsRequired = true, Name = @"projectLevel", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(11, IsRequired = true, Name = @"projectLevel", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int projectLevel
         {
@@ -195,7 +195,7 @@ namespace com.quareno.got.protocol
         /// Optional with default 0, like MemberRankInfo.iconBox: zero is omitted, and an absent
         /// field decodes as zero.
         /// </summary>
-        [ProtoMember(13, IsRequired = false, Name = @"iconBox", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(12, IsRequired = false, Name = @"iconBox", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int iconBox
         {

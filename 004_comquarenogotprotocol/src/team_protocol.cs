@@ -629,7 +629,7 @@ namespace com.quareno.got.protocol
         /// peer must read it as tag 3. Neither the property order nor the Name string affects
         /// decoding.
         /// </summary>
-        [ProtoMember(3, IsRequired = true, Name = @"teamType", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = true, Name = @"teamType", DataFormat = DataFormat.TwosComplement)]
         public TeamTypeEnum teamType
         {
             get { return this._teamType; }
@@ -832,7 +832,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _overTime = default(long);
-        [ProtoMember(2, IsRequired = false, Name = @"overTime", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(3, IsRequired = false, Name = @"overTime", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long overTime
         {
@@ -898,7 +898,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _lordId = default(int);
-        [ProtoMember(5, IsRequired = false, Name = @"lordId", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(6, IsRequired = false, Name = @"lordId", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int lordId
         {
@@ -907,7 +907,7 @@ namespace com.quareno.got.protocol
         }
 
         private string _photoUrl = "";
-        [ProtoMember(6, IsRequired = false, Name = @"photoUrl", DataFormat = DataFormat.Default)]
+        [ProtoMember(7, IsRequired = false, Name = @"photoUrl", DataFormat = DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string photoUrl
         {
@@ -916,7 +916,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _iconBox = default(int);
-        [ProtoMember(7, IsRequired = false, Name = @"iconBox", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(8, IsRequired = false, Name = @"iconBox", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int iconBox
         {
@@ -925,7 +925,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _power = default(long);
-        [ProtoMember(8, IsRequired = false, Name = @"power", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(11, IsRequired = false, Name = @"power", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long power
         {
@@ -938,7 +938,7 @@ namespace com.quareno.got.protocol
         /// false.
         /// </summary>
         private bool _ready = default(bool);
-        [ProtoMember(9, IsRequired = false, Name = @"ready", DataFormat = DataFormat.Default)]
+        [ProtoMember(12, IsRequired = false, Name = @"ready", DataFormat = DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool ready
         {
@@ -950,7 +950,7 @@ namespace com.quareno.got.protocol
         /// A null rewards package writes nothing for tag 10 and reads back as null.
         /// </summary>
         private DisplayAssetPackage _rewards = null;
-        [ProtoMember(10, IsRequired = false, Name = @"rewards", DataFormat = DataFormat.Default)]
+        [ProtoMember(13, IsRequired = false, Name = @"rewards", DataFormat = DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public DisplayAssetPackage rewards
         {
@@ -959,7 +959,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _soldierTotalNum = default(long);
-        [ProtoMember(11, IsRequired = false, Name = @"soldierTotalNum", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(14, IsRequired = false, Name = @"soldierTotalNum", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long soldierTotalNum
         {
@@ -968,7 +968,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _lordLevel = default(int);
-        [ProtoMember(12, IsRequired = false, Name = @"lordLevel", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(15, IsRequired = false, Name = @"lordLevel", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int lordLevel
         {
@@ -982,14 +982,14 @@ namespace com.quareno.got.protocol
         /// The @ prefix is needed only because params is a C# keyword. The wire name stays "params"
         /// and the tag stays 13.
         /// </summary>
-        [ProtoMember(13, Name = @"params", DataFormat = DataFormat.Default)]
+        [ProtoMember(16, Name = @"params", DataFormat = DataFormat.Default)]
         public List<ActivityParam> @params
         {
             get { return this._params; }
         }
 
         private long _totalPower = default(long);
-        [ProtoMember(14, IsRequired = false, Name = @"totalPower", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(17, IsRequired = false, Name = @"totalPower", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long totalPower
         {
@@ -998,7 +998,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _corpsBase = default(long);
-        [ProtoMember(15, IsRequired = false, Name = @"corpsBase", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(18, IsRequired = false, Name = @"corpsBase", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long corpsBase
         {
@@ -1011,7 +1011,7 @@ namespace com.quareno.got.protocol
         /// dragons under tag 16.
         /// </summary>
         private TeamPlayerBattleInfo _battleInfo = null;
-        [ProtoMember(16, IsRequired = false, Name = @"battleInfo", DataFormat = DataFormat.Default)]
+        [ProtoMember(19, IsRequired = false, Name = @"battleInfo", DataFormat = DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TeamPlayerBattleInfo battleInfo
         {
@@ -1020,7 +1020,7 @@ namespace com.quareno.got.protocol
         }
 
         private bool _isAFK = default(bool);
-        [ProtoMember(17, IsRequired = false, Name = @"isAFK", DataFormat = DataFormat.Default)]
+        [ProtoMember(20, IsRequired = false, Name = @"isAFK", DataFormat = DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isAFK
         {
@@ -1029,7 +1029,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _lastInviteGuestTime = default(int);
-        [ProtoMember(18, IsRequired = false, Name = @"lastInviteGuestTime", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(21, IsRequired = false, Name = @"lastInviteGuestTime", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int lastInviteGuestTime
         {
@@ -1038,7 +1038,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _lastAlertTime = default(int);
-        [ProtoMember(19, IsRequired = false, Name = @"lastAlertTime", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(22, IsRequired = false, Name = @"lastAlertTime", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int lastAlertTime
         {

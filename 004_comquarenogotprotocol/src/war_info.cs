@@ -140,7 +140,7 @@ namespace com.quareno.got.protocol
         /// writes nothing.
         /// </summary>
         private readonly List<WorldMarchSoilder> _soldierInfo = new List<WorldMarchSoilder>();
-        [ProtoMember(3, Name=@"soldierInfo", DataFormat = DataFormat.Default)]
+        [ProtoMember(5, Name=@"soldierInfo", DataFormat = DataFormat.Default)]
         public List<WorldMarchSoilder> soldierInfo
         {
             get { return _soldierInfo; }
@@ -150,7 +150,7 @@ namespace com.quareno.got.protocol
         /// If read as seconds, an int32 holds up to 2147483647, about 68 years.
         /// </summary>
         private int _marchSecs;
-        [ProtoMember(4, IsRequired = true, Name=@"marchSecs", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(3, IsRequired = true, Name=@"marchSecs", DataFormat = DataFormat.TwosComplement)]
         public int marchSecs
         {
             get { return _marchSecs; }
@@ -161,7 +161,7 @@ namespace com.quareno.got.protocol
         /// A long with TwosComplement: negative values encode in ten bytes.
         /// </summary>
         private long _speedAddition;
-        [ProtoMember(5, IsRequired = true, Name=@"speedAddition", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(4, IsRequired = true, Name=@"speedAddition", DataFormat = DataFormat.TwosComplement)]
         public long speedAddition
         {
             get { return _speedAddition; }

@@ -91,10 +91,10 @@ namespace com.quareno.got.protocol
       // has 0x10, so grid = 5 encodes as 0x10 0x05. A negative grid is sign-extended by WriteInt32
       // to a ten-byte varint.
       long num = (long)P_0.worldId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
       int num2 = (int)P_0.grid;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
       // Extension data is appended last, so preserved unknown fields follow the known ones on the
       // wire.
@@ -243,31 +243,31 @@ namespace com.quareno.got.protocol
       int num = P_0.endlessModeLevel;
       if (num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       long num2 = P_0.passTime;
       if (num2 != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(num2, P_1);
       }
       int num3 = P_0.myDamageRank;
       if (num3 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
       }
       int num4 = P_0.myCureRank;
       if (num4 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
       }
       int num5 = P_0.myEnduranceRank;
       if (num5 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num5, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -439,15 +439,15 @@ namespace com.quareno.got.protocol
       // allianceSecretId and status are written even when zero. The remaining fields are skipped
       // at zero or false.
       long num = P_0.allianceSecretId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
       int num2 = P_0.status;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
       long num3 = P_0.endTime;
       if (num3 != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(num3, P_1);
       }
       // Field number 4 is not mapped in either direction. If it arrives, Read keeps it as
@@ -455,13 +455,13 @@ namespace com.quareno.got.protocol
       int num4 = P_0.difficulty;
       if (num4 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
       }
       int num5 = P_0.bossId;
       if (num5 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num5, P_1);
       }
       // Booleans are written only when true, as a one-byte varint 1. Field 7 then takes two bytes,
@@ -469,26 +469,26 @@ namespace com.quareno.got.protocol
       bool flag = P_0.isEndlessMode;
       if (flag)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(flag, P_1);
       }
       long num6 = P_0.nextBossCreateTime;
       if (num6 != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(num6, P_1);
       }
       int num7 = P_0.endlessModeLevel;
       if (num7 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num7, P_1);
       }
       bool flag2 = P_0.isFeverMode;
       if (flag2)
       {
         // The header for field 10 is (10 << 3) | 0 = 80, which still fits in one byte.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(flag2, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -635,13 +635,13 @@ namespace com.quareno.got.protocol
       int num = P_0.season;
       if (num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       long num2 = P_0.totalScore;
       if (num2 != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(num2, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -782,49 +782,49 @@ namespace com.quareno.got.protocol
       // A type of L_1 is not written at all, so the reader sees field 1 as absent and keeps the
       // value its instance was built with. Because of this check, the L_1 case inside the switch
       // is never taken.
-      if (allianceWarApplyEnum != com.quareno.got.protocol.AllianceWarApplyEnum.L_1)
+      if (allianceWarApplyEnum != com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         com.quareno.got.protocol.AllianceWarApplyEnum _5 = allianceWarApplyEnum;
         // Every declared member of AllianceWarApplyEnum has its own case. Any other value, such as
         // one made by casting an int, reaches the default branch, and ThrowEnumException throws
         // after the field 1 header is already in the output. A new enum member needs a case here
         // and another in the timeList loop below, or writing it throws.
         switch (_5) {
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_1: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_1, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_2: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_2, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_3: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_3, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_4: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_4, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_5: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_5, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_6: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_6, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_7: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_7, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_8: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_8, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME, P_1);
             break;
           }
-          case com.quareno.got.protocol.AllianceWarApplyEnum.L_9: {
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_9, P_1);
+          case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME, P_1);
             break;
           }
           default: {
@@ -836,71 +836,71 @@ namespace com.quareno.got.protocol
       com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = P_0.warType;
       // Unlike type, warType is written even when it holds L_1, so field 2 is present in every
       // message this method produces.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
       com.quareno.got.protocol.AllianceWarTypeEnum _6 = allianceWarTypeEnum;
       switch (_6) {
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_1: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_1, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_2: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_2, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_3: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_3, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_4: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_4, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_5: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_5, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_6: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_6, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_7: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_7, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_8: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_8, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_9: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_9, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_10: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_10, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_11: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_11, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_12: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_12, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_13: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_13, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_14: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_14, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_15: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_15, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, P_1);
           break;
         }
-        case com.quareno.got.protocol.AllianceWarTypeEnum.L_16: {
-          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.L_16, P_1);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: {
+          ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, P_1);
           break;
         }
         default: {
@@ -920,45 +920,45 @@ namespace com.quareno.got.protocol
           // The list is written unpacked. Each element repeats the field 3 header and is followed
           // by its own varint, so three elements cost three headers. Elements go out in list
           // order.
-          ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
           com.quareno.got.protocol.AllianceWarApplyEnum _8 = allianceWarApplyEnum2;
           // This uses the same rule as the type switch. An undeclared value throws partway through
           // the list, after the earlier elements and this element's header have been written.
           switch (_8) {
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_1: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_1, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.FIRST_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_2: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_2, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.SECOND_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_3: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_3, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.THIRD_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_4: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_4, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.FOURTH_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_5: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_5, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIRST_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_6: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_6, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_SECOND_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_7: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_7, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_THIRD_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_8: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_8, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FOURTH_TIME, P_1);
               break;
             }
-            case com.quareno.got.protocol.AllianceWarApplyEnum.L_9: {
-              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.L_9, P_1);
+            case com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME: {
+              ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarApplyEnum.PLAYOFFS_FIFTH_TIME, P_1);
               break;
             }
             default: {

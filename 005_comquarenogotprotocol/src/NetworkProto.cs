@@ -42,6 +42,7 @@ namespace com.quareno.got.protocol
 
     [global::ProtoBuf.ProtoContract(Name=@"SelectChapterHardResponse")]
   public partial class SelectChapterHardResponse : global::ProtoBuf.IExtensible {
+    [global::System.ComponentModel.DefaultValue(BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE)]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public BurningCrusadeLevel level {
       // Same BURNING_CRUSADE_SIMPLE fallback as in the request. The serializer does not write BURNING_CRUSADE_SIMPLE for this

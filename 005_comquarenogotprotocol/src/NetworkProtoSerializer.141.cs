@@ -38,67 +38,67 @@ namespace com.quareno.got.protocol
                         switch(channelValue)
                         {
                             case 1:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.All;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WORLD;
                                 break;
                             case 2:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.System;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE;
                                 break;
                             case 3:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.World;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_PRIVATE;
                                 break;
                             case 4:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.Private;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GROUP;
                                 break;
                             case 5:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.Church;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_CROSS_GROUP;
                                 break;
                             case 6:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.BlastEscort;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_WHITE_WALKER;
                                 break;
                             case 7:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.ArmyRecord;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_OVERLORD_WAR;
                                 break;
                             case 8:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.WarRoom;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MY_LANGUAGE;
                                 break;
                             case 9:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.AskArmsRoom;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                 break;
                             case 10:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.BlumburghOrder;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLORY_WAR;
                                 break;
                             case 11:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.BlumburghVip;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_ESSOS_WAR;
                                 break;
                             case 12:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.BlumburghDiscord;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_NAVAL_WAR;
                                 break;
                             case 13:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.LordStruggle;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_WAR;
                                 break;
                             case 14:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.LordStruggleFactionDiscord;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP;
                                 break;
                             case 15:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.LordStruggleCampDiscord;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                 break;
                             case 16:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.CClub;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_MORE_ALLIANCE;
                                 break;
                             case 17:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.ConfidantChannel;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA;
                                 break;
                             case 18:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.ChurchDiscord;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                 break;
                             case 19:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.GloryAlliance;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_CAMP;
                                 break;
                             case 20:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.GloryCamp;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                 break;
                             case 21:
-                                _channel = global::com.quareno.got.protocol.ChatChannel.GloryApplyCamp;
+                                _channel = global::com.quareno.got.protocol.ChatChannel.NORTH_WAR_SPECTATOR;
                                 break;
                             default:
                                 // Any value outside 1 to 21, including 0, throws instead of
@@ -141,7 +141,7 @@ namespace com.quareno.got.protocol
             // logoutTime is written even when zero, so it always costs at least two bytes: header
             // 0x08 (field 1, varint) and value 0x00.
             global::System.Int64 logoutTime = instance.logoutTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(logoutTime, dest);
             global::System.Collections.Generic.List<global::com.quareno.got.protocol.ChatMessage> msgList = instance.msgList;
             // A null list writes nothing. Each message gets its own field 2 header, so a list of
@@ -222,7 +222,7 @@ namespace com.quareno.got.protocol
             global::System.Int64 chatGroupId = instance.chatGroupId;
             if(chatGroupId != default(global::System.Int64))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(chatGroupId, dest);
             }
             // Each icon string is written as its own field 2 entry. A null list writes nothing.
@@ -246,13 +246,13 @@ namespace com.quareno.got.protocol
             global::System.Int32 memberNum = instance.memberNum;
             if(memberNum != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(memberNum, dest);
             }
             global::System.Boolean isIgnore = instance.isIgnore;
             if(isIgnore != default(global::System.Boolean))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isIgnore, dest);
             }
             // lastMsg is nested as a length-delimited sub-message in field 6, and a null lastMsg
@@ -268,41 +268,41 @@ namespace com.quareno.got.protocol
             global::System.Boolean isClose = instance.isClose;
             if(isClose != default(global::System.Boolean))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isClose, dest);
             }
             global::com.quareno.got.protocol.ChatGroupType type = instance.type;
             // GroupDefault is not written, and on read an absent field 8 leaves type as it was.
             // Every other member maps by name to wire values 2 to 8. A value that matches no named
             // member throws.
-            if(type != global::com.quareno.got.protocol.ChatGroupType.GroupDefault)
+            if(type != global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_NORMAL)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::com.quareno.got.protocol.ChatGroupType typeValue = type;
                 switch (typeValue)
                 {
-                    case ChatGroupType.GroupDefault:
+                    case ChatGroupType.CHAT_GROUP_NORMAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case ChatGroupType.GroupJoin:
+                    case ChatGroupType.CHAT_GROUP_MARRIAGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case ChatGroupType.GroupAlliance:
+                    case ChatGroupType.CHAT_GROUP_TREASURE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case ChatGroupType.GroupFaction:
+                    case ChatGroupType.CHAT_GROUP_GLORY_WAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case ChatGroupType.GroupJoinAmry:
+                    case ChatGroupType.CHAT_GROUP_NEW_SPREAD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case ChatGroupType.GroupLover:
+                    case ChatGroupType.CHAT_GROUP_GLORY_ARENA_TEAM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
-                    case ChatGroupType.GroupWarCanal:
+                    case ChatGroupType.CHAT_GROUP_ADVISER_EXPLORE_TEAM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                         break;
-                    case ChatGroupType.GroupMasterStudent:
+                    case ChatGroupType.CHAT_GROUP_GLORY_ARENA_ROOM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                         break;
                     default:
@@ -317,50 +317,50 @@ namespace com.quareno.got.protocol
             {
                 foreach(global::System.Int64 manager in managers)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt64(manager, dest);
                 }
             }
             global::System.Int32 churchId = instance.churchId;
             if(churchId != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(churchId, dest);
             }
             global::System.Int32 marriageEndTime = instance.marriageEndTime;
             if(marriageEndTime != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(marriageEndTime, dest);
             }
             global::System.Int32 joinTime = instance.joinTime;
             if(joinTime != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(joinTime, dest);
             }
             global::System.Int64 gloryWarId = instance.gloryWarId;
             if(gloryWarId != default(global::System.Int64))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(gloryWarId, dest);
             }
             global::System.Int32 gloryCampId = instance.gloryCampId;
             if(gloryCampId != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(gloryCampId, dest);
             }
             global::System.Int64 param1 = instance.param1;
             if(param1 != default(global::System.Int64))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(param1, dest);
             }
             global::System.Int64 param2 = instance.param2;
             if(param2 != default(global::System.Int64))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(param2, dest);
             }
             // Unknown fields kept from an earlier read are written after all known fields.
@@ -445,28 +445,28 @@ namespace com.quareno.got.protocol
                         switch(typeValue)
                         {
                             case 1:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupDefault;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_NORMAL;
                                 break;
                             case 2:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupJoin;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_MARRIAGE;
                                 break;
                             case 3:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupAlliance;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_TREASURE;
                                 break;
                             case 4:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupFaction;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_GLORY_WAR;
                                 break;
                             case 5:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupJoinAmry;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_NEW_SPREAD;
                                 break;
                             case 6:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupLover;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_GLORY_ARENA_TEAM;
                                 break;
                             case 7:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupWarCanal;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_ADVISER_EXPLORE_TEAM;
                                 break;
                             case 8:
-                                _type = global::com.quareno.got.protocol.ChatGroupType.GroupMasterStudent;
+                                _type = global::com.quareno.got.protocol.ChatGroupType.CHAT_GROUP_GLORY_ARENA_ROOM;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.ChatGroupType), typeValue);
@@ -487,7 +487,7 @@ namespace com.quareno.got.protocol
                         if(source.WireType == ProtoBuf.WireType.String)
                         {
                             SubItemToken managersToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             {
                                 managers.Add(source.ReadInt64());
                             }
@@ -554,7 +554,7 @@ namespace com.quareno.got.protocol
                  ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.ChatGroupChangeNameRequest), ((object)instance).GetType());
             }
             global::System.Int64 chatGroupId = instance.chatGroupId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(chatGroupId, dest);
             global::System.String name = instance.name;
             if (name != null)
@@ -611,7 +611,7 @@ namespace com.quareno.got.protocol
             global::System.Int64 chatGroupId = instance.chatGroupId;
             if(chatGroupId != default(global::System.Int64))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(chatGroupId, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -735,7 +735,7 @@ namespace com.quareno.got.protocol
             global::System.Int64 chatGroupId = instance.chatGroupId;
             if(chatGroupId != default(global::System.Int64))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(chatGroupId, dest);
             }
             global::com.quareno.got.protocol.ChatGroupBaseInfo info = instance.info;

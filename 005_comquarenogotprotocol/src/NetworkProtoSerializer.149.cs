@@ -33,9 +33,9 @@ namespace com.quareno.got.protocol
                         // anything else, such as 3, throws.
                         switch (value)
                         {
-                            case 0: type = OperateType.APPLY; break;
-                            case 1: type = OperateType.CANCEL; break;
-                            case 2: type = OperateType.FREE_APPLY; break;
+                            case 0: type = OperateType.NORMALLY; break;
+                            case 1: type = OperateType.IMMEDIATELY; break;
+                            case 2: type = OperateType.IMMEDIATELY_NOT_GOLD; break;
                             default: reader.ThrowEnumException(typeof(OperateType), value); break;
                         }
                         // A repeated field 1 overwrites the earlier one, so the last occurrence
@@ -148,8 +148,8 @@ ProtoWriter.AppendExtensionData(instance, dest);
     {
         var type=instance.GetType();
         if(type!=typeof(com.quareno.got.protocol.CityBuildingDestroyRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(com.quareno.got.protocol.CityBuildingDestroyRequest), type);
-        { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
-        { if(instance.demolition_item!=0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.demolition_item, dest); } }
+        { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
+        { if(instance.demolition_item!=0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.demolition_item, dest); } }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -191,9 +191,9 @@ ProtoWriter.AppendExtensionData(instance, dest);
     {
         var type=instance.GetType();
         if(type!=typeof(com.quareno.got.protocol.CityBuildingDestroyResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(com.quareno.got.protocol.CityBuildingDestroyResponse), type);
-        { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
-        { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.buildingId, dest); }
-        { if(instance.immediateRemove) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteBoolean((bool)instance.immediateRemove, dest); } }
+        { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
+        { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.buildingId, dest); }
+        { if(instance.immediateRemove) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteBoolean((bool)instance.immediateRemove, dest); } }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static com.quareno.got.protocol.CityBuildingDestroyResponse Read(com.quareno.got.protocol.CityBuildingDestroyResponse instance, ProtoBuf.ProtoReader reader)
@@ -238,18 +238,18 @@ ProtoWriter.AppendExtensionData(instance, dest);
         var type=instance.GetType();
         if(type!=typeof(com.quareno.got.protocol.CityBuildingLevelUpRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(com.quareno.got.protocol.CityBuildingLevelUpRequest), type);
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Mirrors the read mapping. An undefined value such as (OperateType)7 throws rather
             // than going out as its raw number.
             switch ((OperateType) instance.type)
             {
-                case OperateType.APPLY: ProtoWriter.WriteInt32(0, dest); break;
-                case OperateType.CANCEL: ProtoWriter.WriteInt32(1, dest); break;
-                case OperateType.FREE_APPLY: ProtoWriter.WriteInt32(2, dest); break;
+                case OperateType.NORMALLY: ProtoWriter.WriteInt32(0, dest); break;
+                case OperateType.IMMEDIATELY: ProtoWriter.WriteInt32(1, dest); break;
+                case OperateType.IMMEDIATELY_NOT_GOLD: ProtoWriter.WriteInt32(2, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, instance.type ); break;
             }
         }
-        { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
+        { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
               { System.Collections.Generic.List<DisplayResource> list = instance.exchangeRes;
                         // Each entry gets its own field 3 header (byte (3 << 3) | 2 = 26) and
                         // length prefix. A null list writes nothing and reads back as no entries.
@@ -274,9 +274,9 @@ ProtoWriter.AppendExtensionData(instance, dest);
                         int value = reader.ReadInt32();
                         switch (value)
                         {
-                            case 0: type = OperateType.APPLY; break;
-                            case 1: type = OperateType.CANCEL; break;
-                            case 2: type = OperateType.FREE_APPLY; break;
+                            case 0: type = OperateType.NORMALLY; break;
+                            case 1: type = OperateType.IMMEDIATELY; break;
+                            case 2: type = OperateType.IMMEDIATELY_NOT_GOLD; break;
                             default: reader.ThrowEnumException(typeof(OperateType), value); break;
                         }
                         // A repeated field 1 overwrites the earlier one, so the last occurrence
@@ -361,8 +361,8 @@ ProtoWriter.AppendExtensionData(instance, dest);
     {
         var type=instance.GetType();
         if(type!=typeof(com.quareno.got.protocol.CityBuildingUnlockRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(com.quareno.got.protocol.CityBuildingUnlockRequest), type);
-        { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
-        { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.buildingId, dest); }
+        { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
+        { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.buildingId, dest); }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static com.quareno.got.protocol.CityBuildingUnlockRequest Read(com.quareno.got.protocol.CityBuildingUnlockRequest instance, ProtoBuf.ProtoReader reader)
@@ -438,7 +438,7 @@ ProtoWriter.AppendExtensionData(instance, dest);
     {
         var type=instance.GetType();
         if(type!=typeof(com.quareno.got.protocol.ClaimAncientRuinsShovelsRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(com.quareno.got.protocol.ClaimAncientRuinsShovelsRequest), type);
-        { if(instance.seasonId!=0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.seasonId, dest); } }
+        { if(instance.seasonId!=0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.seasonId, dest); } }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static com.quareno.got.protocol.ClaimAncientRuinsShovelsRequest Read(com.quareno.got.protocol.ClaimAncientRuinsShovelsRequest instance, ProtoBuf.ProtoReader reader)
@@ -472,10 +472,10 @@ ProtoWriter.AppendExtensionData(instance, dest);
     {
         var type=instance.GetType();
         if(type!=typeof(com.quareno.got.protocol.ClaimAncientRuinsShovelsResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(com.quareno.got.protocol.ClaimAncientRuinsShovelsResponse), type);
-        { if(instance.seasonId!=0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.seasonId, dest); } }
-        { if(instance.claimedCount!=0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.claimedCount, dest); } }
-        { if(instance.shovelCount!=0L) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt64((long)instance.shovelCount, dest); } }
-        { if(instance.freeShovelClaimed) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteBoolean((bool)instance.freeShovelClaimed, dest); } }
+        { if(instance.seasonId!=0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.seasonId, dest); } }
+        { if(instance.claimedCount!=0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.claimedCount, dest); } }
+        { if(instance.shovelCount!=0L) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt64((long)instance.shovelCount, dest); } }
+        { if(instance.freeShovelClaimed) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteBoolean((bool)instance.freeShovelClaimed, dest); } }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static com.quareno.got.protocol.ClaimAncientRuinsShovelsResponse Read(com.quareno.got.protocol.ClaimAncientRuinsShovelsResponse instance, ProtoBuf.ProtoReader reader)

@@ -280,10 +280,10 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.EmailUnReadContent), message.GetType());
       }
       int mailType = message.mailType;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(mailType, writer);
       int count = message.num;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(count, writer);
       // Extension data kept by Read is appended after the known fields, so unrecognised fields
       // survive a read followed by a write.
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.EmailWriteRequest), message.GetType());
       }
       int mailTemplate = message.mailTemplate;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(mailTemplate, writer);
       List<string> subjectParam = message.subjectParam;
       if (subjectParam != null)
@@ -378,18 +378,18 @@ namespace com.quareno.got.protocol
       // The enum members map to explicit wire numbers 1, 2 and 3. This table and the switch in
       // Read must list the same pairs. Any other value goes to ThrowEnumException.
       SendType sendType = message.sendType;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       switch (sendType)
       {
-        case SendType.SendToUser:
+        case SendType.PRIVATE_EMAIL:
           ProtoWriter.WriteInt32(1, writer);
           break;
 
-        case SendType.SendToAlliance:
+        case SendType.ALLIANCE_EMAIL:
           ProtoWriter.WriteInt32(2, writer);
           break;
 
-        case SendType.SendToAllianceWorkbench:
+        case SendType.ALLIANCE_MANAGER_EMAIL:
           ProtoWriter.WriteInt32(3, writer);
           break;
 
@@ -409,19 +409,19 @@ namespace com.quareno.got.protocol
       // held before.
       if (receiverId != 0L)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt64(receiverId, writer);
       }
       long flag = message.flag;
       if (flag != 0L)
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt64(flag, writer);
       }
       long allianceId = message.allianceId;
       if (allianceId != 0L)
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt64(allianceId, writer);
       }
       ProtoWriter.AppendExtensionData(message, writer);
@@ -499,15 +499,15 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                sendType = SendType.SendToUser;
+                sendType = SendType.PRIVATE_EMAIL;
                 break;
 
               case 2:
-                sendType = SendType.SendToAlliance;
+                sendType = SendType.ALLIANCE_EMAIL;
                 break;
 
               case 3:
-                sendType = SendType.SendToAllianceWorkbench;
+                sendType = SendType.ALLIANCE_MANAGER_EMAIL;
                 break;
 
               default:
@@ -638,14 +638,14 @@ namespace com.quareno.got.protocol
       // CHAT and DIALOG map to wire numbers 1 and 2. The same pairs appear in every emoji reader
       // and writer here, and all of them must change together.
       EmojiTypeEnum type = message.type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (type)
       {
-        case EmojiTypeEnum.CHAT:
+        case EmojiTypeEnum.MAP_EMOJI:
           ProtoWriter.WriteInt32(1, writer);
           break;
 
-        case EmojiTypeEnum.DIALOG:
+        case EmojiTypeEnum.CHAT_EMOJI:
           ProtoWriter.WriteInt32(2, writer);
           break;
 
@@ -654,7 +654,7 @@ namespace com.quareno.got.protocol
           break;
       }
       int emojiId = message.emojiId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(emojiId, writer);
       ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -680,11 +680,11 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                emojiType = EmojiTypeEnum.CHAT;
+                emojiType = EmojiTypeEnum.MAP_EMOJI;
                 break;
 
               case 2:
-                emojiType = EmojiTypeEnum.DIALOG;
+                emojiType = EmojiTypeEnum.CHAT_EMOJI;
                 break;
 
               default:
@@ -736,14 +736,14 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.EmojiBuyResponse), message.GetType());
       }
       EmojiTypeEnum type = message.type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (type)
       {
-        case EmojiTypeEnum.CHAT:
+        case EmojiTypeEnum.MAP_EMOJI:
           ProtoWriter.WriteInt32(1, writer);
           break;
 
-        case EmojiTypeEnum.DIALOG:
+        case EmojiTypeEnum.CHAT_EMOJI:
           ProtoWriter.WriteInt32(2, writer);
           break;
 
@@ -752,7 +752,7 @@ namespace com.quareno.got.protocol
           break;
       }
       int emojiId = message.emojiId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(emojiId, writer);
       ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -777,11 +777,11 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                emojiType = EmojiTypeEnum.CHAT;
+                emojiType = EmojiTypeEnum.MAP_EMOJI;
                 break;
 
               case 2:
-                emojiType = EmojiTypeEnum.DIALOG;
+                emojiType = EmojiTypeEnum.CHAT_EMOJI;
                 break;
 
               default:
@@ -833,14 +833,14 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.EmojiGetRequest), message.GetType());
       }
       EmojiTypeEnum type = message.type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (type)
       {
-        case EmojiTypeEnum.CHAT:
+        case EmojiTypeEnum.MAP_EMOJI:
           ProtoWriter.WriteInt32(1, writer);
           break;
 
-        case EmojiTypeEnum.DIALOG:
+        case EmojiTypeEnum.CHAT_EMOJI:
           ProtoWriter.WriteInt32(2, writer);
           break;
 
@@ -872,11 +872,11 @@ namespace com.quareno.got.protocol
           switch (value)
           {
             case 1:
-              emojiType = EmojiTypeEnum.CHAT;
+              emojiType = EmojiTypeEnum.MAP_EMOJI;
               break;
 
             case 2:
-              emojiType = EmojiTypeEnum.DIALOG;
+              emojiType = EmojiTypeEnum.CHAT_EMOJI;
               break;
 
             default:
@@ -910,14 +910,14 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.EmojiGetResponse), message.GetType());
       }
       EmojiTypeEnum type = message.type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (type)
       {
-        case EmojiTypeEnum.CHAT:
+        case EmojiTypeEnum.MAP_EMOJI:
           ProtoWriter.WriteInt32(1, writer);
           break;
 
-        case EmojiTypeEnum.DIALOG:
+        case EmojiTypeEnum.CHAT_EMOJI:
           ProtoWriter.WriteInt32(2, writer);
           break;
 
@@ -964,11 +964,11 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 1:
-                emojiType = EmojiTypeEnum.CHAT;
+                emojiType = EmojiTypeEnum.MAP_EMOJI;
                 break;
 
               case 2:
-                emojiType = EmojiTypeEnum.DIALOG;
+                emojiType = EmojiTypeEnum.CHAT_EMOJI;
                 break;
 
               default:
@@ -1042,13 +1042,13 @@ namespace com.quareno.got.protocol
       int emojiId = message.emojiId;
       if (emojiId != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(emojiId, writer);
       }
       long lastUseTime = message.lastUseTime;
       if (lastUseTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(lastUseTime, writer);
       }
       ProtoWriter.AppendExtensionData(message, writer);

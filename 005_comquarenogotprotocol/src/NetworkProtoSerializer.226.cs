@@ -244,16 +244,16 @@ namespace com.quareno.got.protocol
 		}
 
 		/// <summary>
-		/// Enum values travel as 1 for UNKNOWN and 2 for KNIGHT_LEVEL_UP, not as their C# numeric
+		/// Enum values travel as 1 for SHORT_EXIST and 2 for CONTINUE_EXIST, their C# numeric
 		/// values. Any other value throws instead of writing a number the reader would reject.
 		/// </summary>
 		private static void Write(EventAnnouncementEnum value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			EventAnnouncementEnum eventAnnouncementEnum = value;
-			if (eventAnnouncementEnum != EventAnnouncementEnum.UNKNOWN)
+			if (eventAnnouncementEnum != EventAnnouncementEnum.SHORT_EXIST)
 			{
-				if (eventAnnouncementEnum != EventAnnouncementEnum.KNIGHT_LEVEL_UP)
+				if (eventAnnouncementEnum != EventAnnouncementEnum.CONTINUE_EXIST)
 				{
 					ProtoWriter.ThrowEnumException(writer, value);
 				}
@@ -269,7 +269,7 @@ namespace com.quareno.got.protocol
 		}
 
 		/// <summary>
-		/// Inverse of the mapping in Write: wire 1 is UNKNOWN, wire 2 is KNIGHT_LEVEL_UP, and
+		/// Inverse of the mapping in Write: wire 1 is SHORT_EXIST, wire 2 is CONTINUE_EXIST, and
 		/// anything else, including 0, throws.
 		/// </summary>
 		private static EventAnnouncementEnum Read(EventAnnouncementEnum value, ProtoReader reader)
@@ -277,7 +277,7 @@ namespace com.quareno.got.protocol
 			int num = reader.ReadInt32();
 			if (num == 1)
 			{
-				return EventAnnouncementEnum.UNKNOWN;
+				return EventAnnouncementEnum.SHORT_EXIST;
 			}
 			if (num != 2)
 			{
@@ -286,7 +286,7 @@ namespace com.quareno.got.protocol
 				// still be returned here.
 				return default(EventAnnouncementEnum);
 			}
-			return EventAnnouncementEnum.KNIGHT_LEVEL_UP;
+			return EventAnnouncementEnum.CONTINUE_EXIST;
 		}
 
 		private static void Write(EventAnnouncementInfo value, ProtoWriter writer)
@@ -314,15 +314,15 @@ namespace com.quareno.got.protocol
 				}
 			}
 			EventAnnouncementEnum type = value.type;
-			// A type of UNKNOWN is not written, so reading it back leaves type as it is when no
+			// A type of SHORT_EXIST is not written, so reading it back leaves type as it is when no
 			// field 3 arrives.
-			if (type != EventAnnouncementEnum.UNKNOWN)
+			if (type != EventAnnouncementEnum.SHORT_EXIST)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				EventAnnouncementEnum eventAnnouncementEnum = type;
-				if (eventAnnouncementEnum != EventAnnouncementEnum.UNKNOWN)
+				if (eventAnnouncementEnum != EventAnnouncementEnum.SHORT_EXIST)
 				{
-					if (eventAnnouncementEnum != EventAnnouncementEnum.KNIGHT_LEVEL_UP)
+					if (eventAnnouncementEnum != EventAnnouncementEnum.CONTINUE_EXIST)
 					{
 						ProtoWriter.ThrowEnumException(writer, type);
 					}
@@ -388,8 +388,8 @@ namespace com.quareno.got.protocol
 						ProtoReader.NoteObject(eventAnnouncementInfo, reader);
 						value = eventAnnouncementInfo;
 					}
-					// Same wire mapping as the enum on its own: 1 is UNKNOWN, 2 is
-					// KNIGHT_LEVEL_UP, and anything else throws.
+					// Same wire mapping as the enum on its own: 1 is SHORT_EXIST, 2 is
+					// CONTINUE_EXIST, and anything else throws.
 					int num3 = reader.ReadInt32();
 					if (num3 != 1)
 					{
@@ -399,12 +399,12 @@ namespace com.quareno.got.protocol
 						}
 						else
 						{
-							eventAnnouncementEnum = EventAnnouncementEnum.KNIGHT_LEVEL_UP;
+							eventAnnouncementEnum = EventAnnouncementEnum.CONTINUE_EXIST;
 						}
 					}
 					else
 					{
-						eventAnnouncementEnum = EventAnnouncementEnum.UNKNOWN;
+						eventAnnouncementEnum = EventAnnouncementEnum.SHORT_EXIST;
 					}
 					eventAnnouncementEnum = (value.type = eventAnnouncementEnum);
 					break;

@@ -4,7 +4,7 @@ namespace com.quareno.got.protocol {
   /// pair must match each other and the peer's schema, or the other side will misread fields or
   /// keep them as unknown data.
   /// </summary>
-  public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(GainMoblizationRewardRequest sub, ProtoBuf.ProtoWriter dest) {
       // Only the exact type is accepted. A subclass throws here instead of being written as its
       // base type, because this writer knows only the base type's fields.
@@ -54,7 +54,7 @@ namespace com.quareno.got.protocol {
           System.Collections.Generic.List<com.quareno.got.protocol.GradeGainReward> target = list;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
           // Passing null makes the nested Read create a fresh element for each entry.
-          com.quareno.got.protocol.GradeGainReward item = Read(null, source);
+          com.quareno.got.protocol.GradeGainReward item = Read((com.quareno.got.protocol.GradeGainReward)null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
           target.Add(item);
         } while (source.TryReadFieldHeader(fieldNumber));
@@ -120,13 +120,13 @@ namespace com.quareno.got.protocol {
     private static void Write(GalleryChapterType value, ProtoBuf.ProtoWriter dest) {
       // The enum writes its own field 1 header before the value.
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-      // Wire values are fixed: Story is 1 and Battle is 2. Any other value, including the enum's
+      // Wire values are fixed: GALLERY_CHAPTER_COMMON is 1 and GALLERY_CHAPTER_TIME_CAPSULE is 2. Any other value, including the enum's
       // default, throws rather than writing a number the peer cannot map.
       switch (value) {
-      case @GalleryChapterType.Story:
+      case @GalleryChapterType.GALLERY_CHAPTER_COMMON:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case @GalleryChapterType.Battle:
+      case @GalleryChapterType.GALLERY_CHAPTER_TIME_CAPSULE:
         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
       default:
@@ -140,10 +140,10 @@ namespace com.quareno.got.protocol {
       int number = source.ReadInt32();
       switch (number) {
       case 1:
-        result = @GalleryChapterType.Story;
+        result = @GalleryChapterType.GALLERY_CHAPTER_COMMON;
         break;
       case 2:
-        result = @GalleryChapterType.Battle;
+        result = @GalleryChapterType.GALLERY_CHAPTER_TIME_CAPSULE;
         break;
       default:
         source.ThrowEnumException(typeof(GalleryChapterType), number);
@@ -323,7 +323,7 @@ namespace com.quareno.got.protocol {
         do {
           System.Collections.Generic.List<com.quareno.got.protocol.IntPair> target = list;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          com.quareno.got.protocol.IntPair item = Read(null, source);
+          com.quareno.got.protocol.IntPair item = Read((com.quareno.got.protocol.IntPair)null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
           target.Add(item);
         } while (source.TryReadFieldHeader(fieldNumber));
@@ -434,7 +434,7 @@ namespace com.quareno.got.protocol {
         do {
           System.Collections.Generic.List<com.quareno.got.protocol.GameStackingShareReq> target = list;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          com.quareno.got.protocol.GameStackingShareReq item = Read(null, source);
+          com.quareno.got.protocol.GameStackingShareReq item = Read((com.quareno.got.protocol.GameStackingShareReq)null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
           target.Add(item);
         } while (source.TryReadFieldHeader(fieldNumber));

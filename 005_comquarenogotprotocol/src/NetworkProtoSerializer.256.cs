@@ -15,7 +15,7 @@ namespace com.quareno.got.protocol
       bool isTop1 = value.isTop1;
       // Field 1 is written even when false, so this request always has at least one field on the
       // wire.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(isTop1, writer);
       ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -72,7 +72,7 @@ namespace com.quareno.got.protocol
       // false, so omitting it decodes the same as sending false.
       if (isTop1)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isTop1, writer);
       }
       List<RankData> rankList = value.rankList;
@@ -210,7 +210,7 @@ namespace com.quareno.got.protocol
       // Zero is omitted. On a fresh instance, a decoded 0 means the value was either 0 or absent.
       if (lastSecretPassLevel != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lastSecretPassLevel, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);
@@ -283,15 +283,15 @@ namespace com.quareno.got.protocol
       // secretId and difficulty are always written, even when zero, unlike isTop1 below, which is
       // written only when true.
       int secretId = value.secretId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(secretId, writer);
       int difficulty = value.difficulty;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(difficulty, writer);
       bool isTop1 = value.isTop1;
       if (isTop1)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isTop1, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);
@@ -359,15 +359,15 @@ namespace com.quareno.got.protocol
       if (value.GetType() != typeof (GetAllianceSecretRankResponse))
         TypeModel.ThrowUnexpectedSubtype(typeof (GetAllianceSecretRankResponse), value.GetType());
       int secretId = value.secretId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(secretId, writer);
       int difficulty = value.difficulty;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(difficulty, writer);
       bool isTop1 = value.isTop1;
       if (isTop1)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isTop1, writer);
       }
       List<RankData> rankList = value.rankList;
@@ -705,58 +705,58 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof (GetAllianceWarFormationRequest), value.GetType());
       // Field 1 is always written, including for the member that maps to 0.
       AllianceWarTypeEnum warType = value.warType;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Each enum member is mapped to a fixed wire number rather than cast, so the bytes on the
       // wire stay the same even if the C# members are reordered or renumbered. Changing a number
       // here breaks agreement with the other side of the connection. NORMAL_LEAGUE goes out as 0.
       switch (warType)
       {
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL_LEAGUE:
+        case AllianceWarTypeEnum.NONE_WAR:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ENDLSS:
+        case AllianceWarTypeEnum.AVA_WAR:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_GROUP:
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CARD:
+        case AllianceWarTypeEnum.OVERLORD_WAR:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CHALLENGE:
+        case AllianceWarTypeEnum.RTS_WORLD:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SECRET_TREASURE_PLUNDER:
+        case AllianceWarTypeEnum.ESSOS_WAR:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_DRAGONBALL:
+        case AllianceWarTypeEnum.LOST_PLACE:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NOTICE:
+        case AllianceWarTypeEnum.NAVAL_WAR:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ADVENTURE:
+        case AllianceWarTypeEnum.GLORYWAR:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ELITE_ADVENTURE:
+        case AllianceWarTypeEnum.RING_WAR:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SECRET:
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR:
           ProtoWriter.WriteInt32(10, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WIPE:
+        case AllianceWarTypeEnum.LIGHT_KING_WAR:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_BATTLE_90:
+        case AllianceWarTypeEnum.ALLIANCE_SECRET:
           ProtoWriter.WriteInt32(12, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_BATTLE:
+        case AllianceWarTypeEnum.GLORY_ARENA:
           ProtoWriter.WriteInt32(13, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TRAIN:
+        case AllianceWarTypeEnum.RUIN_GUARD:
           ProtoWriter.WriteInt32(14, writer);
           break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MONSTER:
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
           ProtoWriter.WriteInt32(15, writer);
           break;
         // A warType that matches none of the listed members is rejected with an exception instead
@@ -768,15 +768,15 @@ namespace com.quareno.got.protocol
       // Field 2 is always written, so type must hold one of the two mapped members even when the
       // caller has nothing specific to request.
       PlayerFormationType type = value.type;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       // Only MY_WAR_TEAM (1) and WAR_HISTORY_ENEMY (2) can be encoded. No member maps to 0, and
       // any other value throws.
       switch (type)
       {
-        case PlayerFormationType.MY_WAR_TEAM:
+        case PlayerFormationType.ATTACK_FORMATION:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case PlayerFormationType.WAR_HISTORY_ENEMY:
+        case PlayerFormationType.DEFENSE_FORMATION:
           ProtoWriter.WriteInt32(2, writer);
           break;
         default:

@@ -45,58 +45,58 @@ namespace com.quareno.got.protocol {
                         // or a negative number, throws instead of being kept as extension data.
                         switch (rawValue) {
                             case 1:
-                                activityType = OperateActivityType.ActivityTypeRecharge;
+                                activityType = OperateActivityType.EIGHT_DAYS_ACTIVITY;
                                 break;
                             case 2:
-                                activityType = OperateActivityType.ActivityTypeVIP;
+                                activityType = OperateActivityType.FIRST_CHARGE_ACTIVITY;
                                 break;
                             case 3:
-                                activityType = OperateActivityType.ActivityTypeLandMark;
+                                activityType = OperateActivityType.SEVEN_ACTIVE_ACTIVITY;
                                 break;
                             case 4:
-                                activityType = OperateActivityType.ActivityTypeGuild;
+                                activityType = OperateActivityType.DAILY_TASK_ACTIVITY;
                                 break;
                             case 5:
-                                activityType = OperateActivityType.ActivityTypeNewPlayer;
+                                activityType = OperateActivityType.GRAND_LORD_ACTIVITY;
                                 break;
                             case 6:
-                                activityType = OperateActivityType.ActivityTypeLvUp;
+                                activityType = OperateActivityType.FREE_BUY_ACTIVITY;
                                 break;
                             case 7:
-                                activityType = OperateActivityType.ActivityTypePVP;
+                                activityType = OperateActivityType.WESTEROS_ACTIVITY;
                                 break;
                             case 8:
-                                activityType = OperateActivityType.ActivityTypeArena;
+                                activityType = OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY;
                                 break;
                             case 9:
-                                activityType = OperateActivityType.ActivityTypeAroundBoss;
+                                activityType = OperateActivityType.FIRST_WEEK_ACTIVITY;
                                 break;
                             case 10:
-                                activityType = OperateActivityType.ActivityTypeDailyMission;
+                                activityType = OperateActivityType.EPIDEMIC_ACTIVITY;
                                 break;
                             case 11:
-                                activityType = OperateActivityType.ActivityTypeWorldBoss;
+                                activityType = OperateActivityType.NEW_PVE_ACTIVITY;
                                 break;
                             case 12:
-                                activityType = OperateActivityType.ActivityTypeGiftLeader;
+                                activityType = OperateActivityType.LUCKY_ACTIVITY;
                                 break;
                             case 13:
-                                activityType = OperateActivityType.ActivityTypeGiftLabour;
+                                activityType = OperateActivityType.RECHARGE_ACTIVITY;
                                 break;
                             case 14:
-                                activityType = OperateActivityType.ActivityTypeGiftRenown;
+                                activityType = OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY;
                                 break;
                             case 15:
-                                activityType = OperateActivityType.ActivityTypeAssistance;
+                                activityType = OperateActivityType.LIGHT_KING_ACTIVITY;
                                 break;
                             case 16:
-                                activityType = OperateActivityType.ActivityTypeMonthCard;
+                                activityType = OperateActivityType.NEW_LIGHT_KING;
                                 break;
                             case 17:
-                                activityType = OperateActivityType.ActivityTypeTemple;
+                                activityType = OperateActivityType.NEW_EIGHT_DAYS;
                                 break;
                             case 18:
-                                activityType = OperateActivityType.ActivityTypeSpringReplay;
+                                activityType = OperateActivityType.BLACK_FRIDAY;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(OperateActivityType), rawValue);
@@ -134,68 +134,68 @@ namespace com.quareno.got.protocol {
             }
             // boxId is always written, even when it is 0, so field 1 is present on every message.
             // Example: boxId 5 encodes as 08 05.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.boxId, writer);
             OperateActivityType activityType = message.oaType;
             // Recharge, wire value 1, is treated as the default, so field 2 is skipped for it. A
             // reader that then sees no field 2 leaves oaType at whatever the instance already
             // holds. This guard and the receiving side's starting value of oaType must agree, or
             // Recharge will not survive a round trip.
-            if ((activityType != OperateActivityType.ActivityTypeRecharge)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            if ((activityType != OperateActivityType.EIGHT_DAYS_ACTIVITY)) {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (activityType) {
-                    case OperateActivityType.ActivityTypeRecharge:
+                    case OperateActivityType.EIGHT_DAYS_ACTIVITY:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case OperateActivityType.ActivityTypeVIP:
+                    case OperateActivityType.FIRST_CHARGE_ACTIVITY:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case OperateActivityType.ActivityTypeLandMark:
+                    case OperateActivityType.SEVEN_ACTIVE_ACTIVITY:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case OperateActivityType.ActivityTypeGuild:
+                    case OperateActivityType.DAILY_TASK_ACTIVITY:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case OperateActivityType.ActivityTypeNewPlayer:
+                    case OperateActivityType.GRAND_LORD_ACTIVITY:
                         ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case OperateActivityType.ActivityTypeLvUp:
+                    case OperateActivityType.FREE_BUY_ACTIVITY:
                         ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case OperateActivityType.ActivityTypePVP:
+                    case OperateActivityType.WESTEROS_ACTIVITY:
                         ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case OperateActivityType.ActivityTypeArena:
+                    case OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY:
                         ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case OperateActivityType.ActivityTypeAroundBoss:
+                    case OperateActivityType.FIRST_WEEK_ACTIVITY:
                         ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case OperateActivityType.ActivityTypeDailyMission:
+                    case OperateActivityType.EPIDEMIC_ACTIVITY:
                         ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case OperateActivityType.ActivityTypeWorldBoss:
+                    case OperateActivityType.NEW_PVE_ACTIVITY:
                         ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case OperateActivityType.ActivityTypeGiftLeader:
+                    case OperateActivityType.LUCKY_ACTIVITY:
                         ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case OperateActivityType.ActivityTypeGiftLabour:
+                    case OperateActivityType.RECHARGE_ACTIVITY:
                         ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case OperateActivityType.ActivityTypeGiftRenown:
+                    case OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY:
                         ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case OperateActivityType.ActivityTypeAssistance:
+                    case OperateActivityType.LIGHT_KING_ACTIVITY:
                         ProtoWriter.WriteInt32(15, writer);
                         break;
-                    case OperateActivityType.ActivityTypeMonthCard:
+                    case OperateActivityType.NEW_LIGHT_KING:
                         ProtoWriter.WriteInt32(16, writer);
                         break;
-                    case OperateActivityType.ActivityTypeTemple:
+                    case OperateActivityType.NEW_EIGHT_DAYS:
                         ProtoWriter.WriteInt32(17, writer);
                         break;
-                    case OperateActivityType.ActivityTypeSpringReplay:
+                    case OperateActivityType.BLACK_FRIDAY:
                         ProtoWriter.WriteInt32(18, writer);
                         break;
                     default:
@@ -235,58 +235,58 @@ namespace com.quareno.got.protocol {
                         int rawValue = reader.ReadInt32();
                         switch (rawValue) {
                             case 1:
-                                activityType = OperateActivityType.ActivityTypeRecharge;
+                                activityType = OperateActivityType.EIGHT_DAYS_ACTIVITY;
                                 break;
                             case 2:
-                                activityType = OperateActivityType.ActivityTypeVIP;
+                                activityType = OperateActivityType.FIRST_CHARGE_ACTIVITY;
                                 break;
                             case 3:
-                                activityType = OperateActivityType.ActivityTypeLandMark;
+                                activityType = OperateActivityType.SEVEN_ACTIVE_ACTIVITY;
                                 break;
                             case 4:
-                                activityType = OperateActivityType.ActivityTypeGuild;
+                                activityType = OperateActivityType.DAILY_TASK_ACTIVITY;
                                 break;
                             case 5:
-                                activityType = OperateActivityType.ActivityTypeNewPlayer;
+                                activityType = OperateActivityType.GRAND_LORD_ACTIVITY;
                                 break;
                             case 6:
-                                activityType = OperateActivityType.ActivityTypeLvUp;
+                                activityType = OperateActivityType.FREE_BUY_ACTIVITY;
                                 break;
                             case 7:
-                                activityType = OperateActivityType.ActivityTypePVP;
+                                activityType = OperateActivityType.WESTEROS_ACTIVITY;
                                 break;
                             case 8:
-                                activityType = OperateActivityType.ActivityTypeArena;
+                                activityType = OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY;
                                 break;
                             case 9:
-                                activityType = OperateActivityType.ActivityTypeAroundBoss;
+                                activityType = OperateActivityType.FIRST_WEEK_ACTIVITY;
                                 break;
                             case 10:
-                                activityType = OperateActivityType.ActivityTypeDailyMission;
+                                activityType = OperateActivityType.EPIDEMIC_ACTIVITY;
                                 break;
                             case 11:
-                                activityType = OperateActivityType.ActivityTypeWorldBoss;
+                                activityType = OperateActivityType.NEW_PVE_ACTIVITY;
                                 break;
                             case 12:
-                                activityType = OperateActivityType.ActivityTypeGiftLeader;
+                                activityType = OperateActivityType.LUCKY_ACTIVITY;
                                 break;
                             case 13:
-                                activityType = OperateActivityType.ActivityTypeGiftLabour;
+                                activityType = OperateActivityType.RECHARGE_ACTIVITY;
                                 break;
                             case 14:
-                                activityType = OperateActivityType.ActivityTypeGiftRenown;
+                                activityType = OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY;
                                 break;
                             case 15:
-                                activityType = OperateActivityType.ActivityTypeAssistance;
+                                activityType = OperateActivityType.LIGHT_KING_ACTIVITY;
                                 break;
                             case 16:
-                                activityType = OperateActivityType.ActivityTypeMonthCard;
+                                activityType = OperateActivityType.NEW_LIGHT_KING;
                                 break;
                             case 17:
-                                activityType = OperateActivityType.ActivityTypeTemple;
+                                activityType = OperateActivityType.NEW_EIGHT_DAYS;
                                 break;
                             case 18:
-                                activityType = OperateActivityType.ActivityTypeSpringReplay;
+                                activityType = OperateActivityType.BLACK_FRIDAY;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(OperateActivityType), rawValue);
@@ -318,7 +318,7 @@ namespace com.quareno.got.protocol {
             }
             // targetPlayerId goes out as a 64-bit varint. A negative id takes the full ten bytes,
             // while a small positive id such as 300 takes two (AC 02).
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(message.targetPlayerId, writer);
             // A null string is left out entirely, but an empty string is still written as a
             // zero-length field. On read, an absent field leaves the instance's current value in
@@ -330,9 +330,9 @@ namespace com.quareno.got.protocol {
             // conditionId and isBroadcast are always written, so 0 and false are sent explicitly.
             // isBroadcast true encodes as 20 01, because the header for field 4 is 4 << 3 | 0 =
             // 0x20.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.conditionId, writer);
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(message.isBroadcast, writer);
             // In the request, msg is field 5. In the response, field 5 is giveCount and msg moves
             // to field 6, so the two layouts are not interchangeable.
@@ -417,19 +417,19 @@ namespace com.quareno.got.protocol {
             if ((object.ReferenceEquals(message.GetType(), typeof(GiveSuperGiftResponse)) == false)) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(GiveSuperGiftResponse), message.GetType());
             }
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(message.targetPlayerId, writer);
             if ((message.activeId != null)) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 ProtoWriter.WriteString(message.activeId, writer);
             }
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.conditionId, writer);
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(message.isBroadcast, writer);
             // giveCount takes field 5, which the request uses for msg. A request body read as a
             // response would therefore find a length-delimited string where a varint is expected.
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.giveCount, writer);
             if ((message.msg != null)) {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
@@ -520,7 +520,7 @@ namespace com.quareno.got.protocol {
             }
             // useItemNum is written even when it is 0. As an int32, a negative count such as -1 is
             // sign-extended into a ten-byte varint.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.useItemNum, writer);
             ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -560,11 +560,11 @@ namespace com.quareno.got.protocol {
             }
             // All three counters are always written, zeros included, so the reader can tell a sent
             // 0 from a message that left the instance's value untouched.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.useItemNum, writer);
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.curTrialAction, writer);
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.addTrialAction, writer);
             ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -649,7 +649,7 @@ namespace com.quareno.got.protocol {
             }
             // status is always written, so a status of 0 is sent explicitly rather than inferred
             // from absence.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.status, writer);
             ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -777,24 +777,24 @@ namespace com.quareno.got.protocol {
             // This method emits its own header for field 1. Example: GlobalOpenTypeTempleCurse
             // goes out as 08 EE 07. The header is 1 << 3 | 0 = 0x08, then 1006 follows as a
             // two-byte varint: 0x6E with the continuation bit set (0xEE), then 0x07.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value) {
-                case GlobalOpenType.GlobalOpenTypeReConnect:
+                case GlobalOpenType.OPEN_DRAGON:
                     ProtoWriter.WriteInt32(1001, writer);
                     break;
-                case GlobalOpenType.GlobalOpenTypeRpgCd:
+                case GlobalOpenType.OPEN_ICE_DRAGON:
                     ProtoWriter.WriteInt32(1002, writer);
                     break;
-                case GlobalOpenType.GlobalOpenTypeBeauty2Item:
+                case GlobalOpenType.OPEN_DRAGON_BLESSING:
                     ProtoWriter.WriteInt32(1003, writer);
                     break;
-                case GlobalOpenType.GlobalOpenTypeBeauty5Item:
+                case GlobalOpenType.OPEN_SUPPORT_DRAGON:
                     ProtoWriter.WriteInt32(1004, writer);
                     break;
-                case GlobalOpenType.GlobalOpenTypeTempleFrequency:
+                case GlobalOpenType.OPEN_MARCH_SIMPLE:
                     ProtoWriter.WriteInt32(1005, writer);
                     break;
-                case GlobalOpenType.GlobalOpenTypeTempleCurse:
+                case GlobalOpenType.OPEN_CHAT_AUTO_TRANSLATE:
                     ProtoWriter.WriteInt32(1006, writer);
                     break;
                 default:
@@ -812,17 +812,17 @@ namespace com.quareno.got.protocol {
             int rawValue = reader.ReadInt32();
             switch (rawValue) {
                 case 1001:
-                    return GlobalOpenType.GlobalOpenTypeReConnect;
+                    return GlobalOpenType.OPEN_DRAGON;
                 case 1002:
-                    return GlobalOpenType.GlobalOpenTypeRpgCd;
+                    return GlobalOpenType.OPEN_ICE_DRAGON;
                 case 1003:
-                    return GlobalOpenType.GlobalOpenTypeBeauty2Item;
+                    return GlobalOpenType.OPEN_DRAGON_BLESSING;
                 case 1004:
-                    return GlobalOpenType.GlobalOpenTypeBeauty5Item;
+                    return GlobalOpenType.OPEN_SUPPORT_DRAGON;
                 case 1005:
-                    return GlobalOpenType.GlobalOpenTypeTempleFrequency;
+                    return GlobalOpenType.OPEN_MARCH_SIMPLE;
                 case 1006:
-                    return GlobalOpenType.GlobalOpenTypeTempleCurse;
+                    return GlobalOpenType.OPEN_CHAT_AUTO_TRANSLATE;
                 default:
                     reader.ThrowEnumException(typeof(GlobalOpenType), rawValue);
                     // ThrowEnumException throws, so this return is never reached; it only gives

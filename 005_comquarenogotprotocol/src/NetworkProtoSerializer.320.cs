@@ -58,9 +58,9 @@ namespace com.quareno.got.protocol
                 global::System.Collections.Generic.List<System.Int64>.Enumerator enumerator;
                 enumerator = playerIds.GetEnumerator();
                 {
-                    while (((global::System.Collections.Generic.List<System.Int64>.Enumerator)enumerator).MoveNext())
+                    while (enumerator.MoveNext())
                     {
-                        System.Int64 playerId = ((global::System.Collections.Generic.List<System.Int64>.Enumerator)enumerator).Current;
+                        System.Int64 playerId = enumerator.Current;
                         {
                             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                             global::ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
@@ -84,9 +84,9 @@ namespace com.quareno.got.protocol
                 global::System.Collections.Generic.List<com.quareno.got.protocol.GloryWarBuildingGiftReceivedPlayer>.Enumerator enumerator;
                 enumerator = receivedPlayers.GetEnumerator();
                 {
-                    while (((global::System.Collections.Generic.List<com.quareno.got.protocol.GloryWarBuildingGiftReceivedPlayer>.Enumerator)enumerator).MoveNext())
+                    while (enumerator.MoveNext())
                     {
-                        com.quareno.got.protocol.GloryWarBuildingGiftReceivedPlayer receivedPlayer = ((global::System.Collections.Generic.List<com.quareno.got.protocol.GloryWarBuildingGiftReceivedPlayer>.Enumerator)enumerator).Current;
+                        com.quareno.got.protocol.GloryWarBuildingGiftReceivedPlayer receivedPlayer = enumerator.Current;
                         {
                             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
                             global::ProtoBuf.SubItemToken receivedPlayerToken = global::ProtoBuf.ProtoWriter.StartSubItem(receivedPlayer, writer);
@@ -280,7 +280,7 @@ namespace com.quareno.got.protocol
                                 // Passing null makes every entry a new instance, so entries are
                                 // never merged into existing elements. They are added after any
                                 // already present in the list, in wire order.
-                                com.quareno.got.protocol.GloryWarBuildingGiftReceivedPlayer receivedPlayer = Read(null, reader);
+                                com.quareno.got.protocol.GloryWarBuildingGiftReceivedPlayer receivedPlayer = Read((com.quareno.got.protocol.GloryWarBuildingGiftReceivedPlayer)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(receivedPlayerToken, reader);
                                 targetList.Add(receivedPlayer);
                             }
@@ -510,22 +510,22 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((status))
             {
-                case com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_NONE_STATUS:
+                case com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_UNLOCK:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     return;
                 }
-                case com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_SHOW_STATUS:
+                case com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLE_ABLE:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     return;
                 }
-                case com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_SELLING_STATUS:
+                case com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLED:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     return;
                 }
-                case com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_SELLED_STATUS:
+                case com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLING:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     return;
@@ -549,24 +549,24 @@ namespace com.quareno.got.protocol
             {
                 case 0:
                 {
-                    return com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_NONE_STATUS;
+                    return com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_UNLOCK;
                 }
                 case 1:
                 {
-                    return com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_SHOW_STATUS;
+                    return com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLE_ABLE;
                 }
                 case 2:
                 {
-                    return com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_SELLING_STATUS;
+                    return com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLED;
                 }
                 case 3:
                 {
-                    return com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_SELLED_STATUS;
+                    return com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_BATTLING;
                 }
                 default:
                 {
                     reader.ThrowEnumException(typeof(com.quareno.got.protocol.GloryWarBuildingStatus), value);
-                    return com.quareno.got.protocol.GloryWarBuildingStatus.ED_BUILDING_GIFT_NONE_STATUS;
+                    return com.quareno.got.protocol.GloryWarBuildingStatus.GLORY_WAR_BUILDING_UNLOCK;
                 }
             }
         }
@@ -880,9 +880,9 @@ namespace com.quareno.got.protocol
                 global::System.Collections.Generic.List<com.quareno.got.protocol.GloryWarAllianceBrief>.Enumerator enumerator;
                 enumerator = joinAlliances.GetEnumerator();
                 {
-                    while (((global::System.Collections.Generic.List<com.quareno.got.protocol.GloryWarAllianceBrief>.Enumerator)enumerator).MoveNext())
+                    while (enumerator.MoveNext())
                     {
-                        com.quareno.got.protocol.GloryWarAllianceBrief joinAlliance = ((global::System.Collections.Generic.List<com.quareno.got.protocol.GloryWarAllianceBrief>.Enumerator)enumerator).Current;
+                        com.quareno.got.protocol.GloryWarAllianceBrief joinAlliance = enumerator.Current;
                         {
                             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                             global::ProtoBuf.SubItemToken joinAllianceToken = global::ProtoBuf.ProtoWriter.StartSubItem(joinAlliance, writer);
@@ -898,9 +898,9 @@ namespace com.quareno.got.protocol
                 global::System.Collections.Generic.List<com.quareno.got.protocol.GloryWarAllianceBrief>.Enumerator enumerator;
                 enumerator = applyAlliances.GetEnumerator();
                 {
-                    while (((global::System.Collections.Generic.List<com.quareno.got.protocol.GloryWarAllianceBrief>.Enumerator)enumerator).MoveNext())
+                    while (enumerator.MoveNext())
                     {
-                        com.quareno.got.protocol.GloryWarAllianceBrief applyAlliance = ((global::System.Collections.Generic.List<com.quareno.got.protocol.GloryWarAllianceBrief>.Enumerator)enumerator).Current;
+                        com.quareno.got.protocol.GloryWarAllianceBrief applyAlliance = enumerator.Current;
                         {
                             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
                             global::ProtoBuf.SubItemToken applyAllianceToken = global::ProtoBuf.ProtoWriter.StartSubItem(applyAlliance, writer);

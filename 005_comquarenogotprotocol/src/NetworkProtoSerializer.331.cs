@@ -26,14 +26,14 @@ namespace com.quareno.got.protocol
             // Zero is never written. A receiver cannot tell an explicit zero from an absent field.
             if (beginBuildingId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(beginBuildingId, writer);
             }
 
             Int32 targetBuildingId = value.targetBuildingId;
             if (targetBuildingId != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(targetBuildingId, writer);
             }
 
@@ -42,21 +42,21 @@ namespace com.quareno.got.protocol
             GloryWarMarchType marchType = value.type;
             // GWMT_UNKNOWN is treated as "not set" and produces no bytes, just like a zero
             // integer.
-            if (marchType != GloryWarMarchType.GWMT_UNKNOWN)
+            if (marchType != GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (marchType)
                 {
-                    case GloryWarMarchType.GWMT_UNKNOWN:
-                        typeValue = (Int32)GloryWarMarchType.GWMT_UNKNOWN;
+                    case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK:
+                        typeValue = (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK;
                         ProtoWriter.WriteInt32(typeValue, writer);
                         break;
-                    case GloryWarMarchType.GWMT_NORMAL:
-                        typeValue = (Int32)GloryWarMarchType.GWMT_NORMAL;
+                    case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE:
+                        typeValue = (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE;
                         ProtoWriter.WriteInt32(typeValue, writer);
                         break;
-                    case GloryWarMarchType.GWMT_VIP:
-                        typeValue = (Int32)GloryWarMarchType.GWMT_VIP;
+                    case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT:
+                        typeValue = (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT;
                         ProtoWriter.WriteInt32(typeValue, writer);
                         break;
                     // A value outside the listed members throws. The field header is already
@@ -81,7 +81,7 @@ namespace com.quareno.got.protocol
                     while (roadEnumerator.MoveNext())
                     {
                         roadId = roadEnumerator.Current;
-                        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(roadId, writer);
                     }
                 }
@@ -95,21 +95,21 @@ namespace com.quareno.got.protocol
 
             GloryWarMarchStatus marchStatus = value.status;
             // GWMS_UNKNOWN is treated as "not set" and is skipped, as the march type is.
-            if (marchStatus != GloryWarMarchStatus.GWMS_UNKNOWN)
+            if (marchStatus != GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 switch (marchStatus)
                 {
-                    case GloryWarMarchStatus.GWMS_UNKNOWN:
-                        statusValue = (Int32)GloryWarMarchStatus.GWMS_UNKNOWN;
+                    case GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING:
+                        statusValue = (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING;
                         ProtoWriter.WriteInt32(statusValue, writer);
                         break;
-                    case GloryWarMarchStatus.GWMS_MARCH:
-                        statusValue = (Int32)GloryWarMarchStatus.GWMS_MARCH;
+                    case GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN:
+                        statusValue = (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN;
                         ProtoWriter.WriteInt32(statusValue, writer);
                         break;
-                    case GloryWarMarchStatus.GWMS_RETURN:
-                        statusValue = (Int32)GloryWarMarchStatus.GWMS_RETURN;
+                    case GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY:
+                        statusValue = (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY;
                         ProtoWriter.WriteInt32(statusValue, writer);
                         break;
                     // A status outside the listed members throws after its header has been
@@ -125,7 +125,7 @@ namespace com.quareno.got.protocol
             Int32 initialMorale = value.initialMorale;
             if (initialMorale != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(initialMorale, writer);
             }
 
@@ -133,49 +133,49 @@ namespace com.quareno.got.protocol
             Int64 startTime = value.startTime;
             if (startTime != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(startTime, writer);
             }
 
             Int64 endTime = value.endTime;
             if (endTime != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(endTime, writer);
             }
 
             Int32 arrivalsMorale = value.arrivalsMorale;
             if (arrivalsMorale != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(arrivalsMorale, writer);
             }
 
             Int64 marchId = value.marchId;
             if (marchId != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(marchId, writer);
             }
 
             Int32 campId = value.campId;
             if (campId != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(campId, writer);
             }
 
             Int64 playerId = value.playerId;
             if (playerId != 0)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(playerId, writer);
             }
 
             Int64 worldId = value.worldId;
             if (worldId != 0)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(worldId, writer);
             }
 
@@ -260,16 +260,16 @@ namespace com.quareno.got.protocol
                         // the whole message fail to decode.
                         switch (typeNumber)
                         {
-                            case (Int32)GloryWarMarchType.GWMT_UNKNOWN:
-                                marchType = GloryWarMarchType.GWMT_UNKNOWN;
+                            case (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK:
+                                marchType = GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK;
                                 break;
 
-                            case (Int32)GloryWarMarchType.GWMT_NORMAL:
-                                marchType = GloryWarMarchType.GWMT_NORMAL;
+                            case (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE:
+                                marchType = GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE;
                                 break;
 
-                            case (Int32)GloryWarMarchType.GWMT_VIP:
-                                marchType = GloryWarMarchType.GWMT_VIP;
+                            case (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT:
+                                marchType = GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT;
                                 break;
 
                             default:
@@ -321,7 +321,7 @@ namespace com.quareno.got.protocol
                                 roadToken = ProtoReader.StartSubItem(reader);
                                 // Values are read until the packed block's length is used up. A
                                 // zero-length block adds nothing.
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     roadIds.Add(reader.ReadInt32());
                                 }
@@ -341,16 +341,16 @@ namespace com.quareno.got.protocol
                             Int32 statusNumber = reader.ReadInt32();
                             switch (statusNumber)
                             {
-                                case (Int32)GloryWarMarchStatus.GWMS_UNKNOWN:
-                                    marchStatus = GloryWarMarchStatus.GWMS_UNKNOWN;
+                                case (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING:
+                                    marchStatus = GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING;
                                     break;
 
-                                case (Int32)GloryWarMarchStatus.GWMS_MARCH:
-                                    marchStatus = GloryWarMarchStatus.GWMS_MARCH;
+                                case (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN:
+                                    marchStatus = GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN;
                                     break;
 
-                                case (Int32)GloryWarMarchStatus.GWMS_RETURN:
-                                    marchStatus = GloryWarMarchStatus.GWMS_RETURN;
+                                case (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY:
+                                    marchStatus = GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY;
                                     break;
 
                                 default:
@@ -540,7 +540,7 @@ namespace com.quareno.got.protocol
             Int32 beginBuildingId = value.beginBuildingId;
             if (beginBuildingId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(beginBuildingId, writer);
             }
 
@@ -556,7 +556,7 @@ namespace com.quareno.got.protocol
                     while (roadEnumerator.MoveNext())
                     {
                         roadId = roadEnumerator.Current;
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(roadId, writer);
                     }
                 }
@@ -569,14 +569,14 @@ namespace com.quareno.got.protocol
             Int32 initialMorale = value.initialMorale;
             if (initialMorale != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(initialMorale, writer);
             }
 
             Int32 arrivalsMorale = value.arrivalsMorale;
             if (arrivalsMorale != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(arrivalsMorale, writer);
             }
 
@@ -584,7 +584,7 @@ namespace com.quareno.got.protocol
             Int64 food = value.food;
             if (food != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(food, writer);
             }
 
@@ -641,7 +641,7 @@ namespace com.quareno.got.protocol
                         else
                         {
                             roadToken = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 roadIds.Add(reader.ReadInt32());
                             }
@@ -723,7 +723,7 @@ namespace com.quareno.got.protocol
             // Unlike the other integer fields, this one is written even when it is zero, so the
             // field is always present in the encoded request.
             Int32 targetBuildingId = value.targetBuildingId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetBuildingId, writer);
 
             ProtoWriter.AppendExtensionData(value, writer);
@@ -808,7 +808,7 @@ namespace com.quareno.got.protocol
             Int32 targetBuildingId = value.targetBuildingId;
             if (targetBuildingId != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(targetBuildingId, writer);
             }
 
@@ -892,19 +892,19 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(GloryWarMarchStatus value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case GloryWarMarchStatus.GWMS_UNKNOWN:
-                    ProtoWriter.WriteInt32((Int32)GloryWarMarchStatus.GWMS_UNKNOWN, writer);
+                case GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING:
+                    ProtoWriter.WriteInt32((Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING, writer);
                     return;
 
-                case GloryWarMarchStatus.GWMS_MARCH:
-                    ProtoWriter.WriteInt32((Int32)GloryWarMarchStatus.GWMS_MARCH, writer);
+                case GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN:
+                    ProtoWriter.WriteInt32((Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN, writer);
                     return;
 
-                case GloryWarMarchStatus.GWMS_RETURN:
-                    ProtoWriter.WriteInt32((Int32)GloryWarMarchStatus.GWMS_RETURN, writer);
+                case GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY:
+                    ProtoWriter.WriteInt32((Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY, writer);
                     return;
 
                 default:
@@ -922,20 +922,20 @@ namespace com.quareno.got.protocol
             Int32 number = reader.ReadInt32();
             switch (number)
             {
-                case (Int32)GloryWarMarchStatus.GWMS_UNKNOWN:
-                    return GloryWarMarchStatus.GWMS_UNKNOWN;
+                case (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING:
+                    return GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING;
 
-                case (Int32)GloryWarMarchStatus.GWMS_MARCH:
-                    return GloryWarMarchStatus.GWMS_MARCH;
+                case (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN:
+                    return GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_RETURN;
 
-                case (Int32)GloryWarMarchStatus.GWMS_RETURN:
-                    return GloryWarMarchStatus.GWMS_RETURN;
+                case (Int32)GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY:
+                    return GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_READY;
 
                 default:
                     // An unlisted number throws. The return after it is never reached and only
                     // satisfies the compiler.
                     reader.ThrowEnumException(typeof(GloryWarMarchStatus), number);
-                    return GloryWarMarchStatus.GWMS_UNKNOWN;
+                    return GloryWarMarchStatus.GLORY_WAR_MARCH_STATUS_MARCHING;
             }
         }
 
@@ -945,19 +945,19 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(GloryWarMarchType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case GloryWarMarchType.GWMT_UNKNOWN:
-                    ProtoWriter.WriteInt32((Int32)GloryWarMarchType.GWMT_UNKNOWN, writer);
+                case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK:
+                    ProtoWriter.WriteInt32((Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK, writer);
                     return;
 
-                case GloryWarMarchType.GWMT_NORMAL:
-                    ProtoWriter.WriteInt32((Int32)GloryWarMarchType.GWMT_NORMAL, writer);
+                case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE:
+                    ProtoWriter.WriteInt32((Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE, writer);
                     return;
 
-                case GloryWarMarchType.GWMT_VIP:
-                    ProtoWriter.WriteInt32((Int32)GloryWarMarchType.GWMT_VIP, writer);
+                case GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT:
+                    ProtoWriter.WriteInt32((Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT, writer);
                     return;
 
                 default:
@@ -975,18 +975,18 @@ namespace com.quareno.got.protocol
             Int32 number = reader.ReadInt32();
             switch (number)
             {
-                case (Int32)GloryWarMarchType.GWMT_UNKNOWN:
-                    return GloryWarMarchType.GWMT_UNKNOWN;
+                case (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK:
+                    return GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK;
 
-                case (Int32)GloryWarMarchType.GWMT_NORMAL:
-                    return GloryWarMarchType.GWMT_NORMAL;
+                case (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE:
+                    return GloryWarMarchType.GLORY_WAR_MARCH_TYPE_REINFORCE;
 
-                case (Int32)GloryWarMarchType.GWMT_VIP:
-                    return GloryWarMarchType.GWMT_VIP;
+                case (Int32)GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT:
+                    return GloryWarMarchType.GLORY_WAR_MARCH_TYPE_TRANSPORT;
 
                 default:
                     reader.ThrowEnumException(typeof(GloryWarMarchType), number);
-                    return GloryWarMarchType.GWMT_UNKNOWN;
+                    return GloryWarMarchType.GLORY_WAR_MARCH_TYPE_ATTACK;
             }
         }
 
@@ -996,31 +996,31 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(GloryWarPhase value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case GloryWarPhase.GWP_IDLE:
-                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GWP_IDLE, writer);
+                case GloryWarPhase.GLORY_WAR_IDLE:
+                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GLORY_WAR_IDLE, writer);
                     return;
 
-                case GloryWarPhase.GWP_PREPARE_BEING:
-                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GWP_PREPARE_BEING, writer);
+                case GloryWarPhase.GLORY_WAR_APPLY:
+                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GLORY_WAR_APPLY, writer);
                     return;
 
-                case GloryWarPhase.GWP_PREPARE_END:
-                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GWP_PREPARE_END, writer);
+                case GloryWarPhase.GLORY_WAR_MATCH:
+                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GLORY_WAR_MATCH, writer);
                     return;
 
-                case GloryWarPhase.GWP_WAR_BEING:
-                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GWP_WAR_BEING, writer);
+                case GloryWarPhase.GLORY_WAR_MATCH_RESULT:
+                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GLORY_WAR_MATCH_RESULT, writer);
                     return;
 
-                case GloryWarPhase.GWP_WAR_END:
-                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GWP_WAR_END, writer);
+                case GloryWarPhase.GLORY_WAR_BATTLE:
+                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GLORY_WAR_BATTLE, writer);
                     return;
 
-                case GloryWarPhase.GWP_CLOSE:
-                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GWP_CLOSE, writer);
+                case GloryWarPhase.GLORY_WAR_SETTLE:
+                    ProtoWriter.WriteInt32((Int32)GloryWarPhase.GLORY_WAR_SETTLE, writer);
                     return;
 
                 default:
@@ -1038,27 +1038,27 @@ namespace com.quareno.got.protocol
             Int32 number = reader.ReadInt32();
             switch (number)
             {
-                case (Int32)GloryWarPhase.GWP_IDLE:
-                    return GloryWarPhase.GWP_IDLE;
+                case (Int32)GloryWarPhase.GLORY_WAR_IDLE:
+                    return GloryWarPhase.GLORY_WAR_IDLE;
 
-                case (Int32)GloryWarPhase.GWP_PREPARE_BEING:
-                    return GloryWarPhase.GWP_PREPARE_BEING;
+                case (Int32)GloryWarPhase.GLORY_WAR_APPLY:
+                    return GloryWarPhase.GLORY_WAR_APPLY;
 
-                case (Int32)GloryWarPhase.GWP_PREPARE_END:
-                    return GloryWarPhase.GWP_PREPARE_END;
+                case (Int32)GloryWarPhase.GLORY_WAR_MATCH:
+                    return GloryWarPhase.GLORY_WAR_MATCH;
 
-                case (Int32)GloryWarPhase.GWP_WAR_BEING:
-                    return GloryWarPhase.GWP_WAR_BEING;
+                case (Int32)GloryWarPhase.GLORY_WAR_MATCH_RESULT:
+                    return GloryWarPhase.GLORY_WAR_MATCH_RESULT;
 
-                case (Int32)GloryWarPhase.GWP_WAR_END:
-                    return GloryWarPhase.GWP_WAR_END;
+                case (Int32)GloryWarPhase.GLORY_WAR_BATTLE:
+                    return GloryWarPhase.GLORY_WAR_BATTLE;
 
-                case (Int32)GloryWarPhase.GWP_CLOSE:
-                    return GloryWarPhase.GWP_CLOSE;
+                case (Int32)GloryWarPhase.GLORY_WAR_SETTLE:
+                    return GloryWarPhase.GLORY_WAR_SETTLE;
 
                 default:
                     reader.ThrowEnumException(typeof(GloryWarPhase), number);
-                    return GloryWarPhase.GWP_IDLE;
+                    return GloryWarPhase.GLORY_WAR_IDLE;
             }
         }
 
@@ -1074,7 +1074,7 @@ namespace com.quareno.got.protocol
 
             // The world id is written even when it is zero, so field 1 is always present.
             Int64 worldId = value.worldId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(worldId, writer);
 
             String playerIcon = value.playerIcon;
@@ -1089,7 +1089,7 @@ namespace com.quareno.got.protocol
             Int32 iconBox = value.iconBox;
             if (iconBox != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(iconBox, writer);
             }
 
@@ -1103,7 +1103,7 @@ namespace com.quareno.got.protocol
             Int64 playerId = value.playerId;
             if (playerId != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(playerId, writer);
             }
 
@@ -1118,14 +1118,14 @@ namespace com.quareno.got.protocol
             Boolean isFortressBlack = value.isFortressBlack;
             if (isFortressBlack)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isFortressBlack, writer);
             }
 
             Int64 food = value.food;
             if (food != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(food, writer);
             }
 
@@ -1133,14 +1133,14 @@ namespace com.quareno.got.protocol
             Int64 power = value.power;
             if (power != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(power, writer);
             }
 
             Boolean isCommander = value.isCommander;
             if (isCommander)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isCommander, writer);
             }
 

@@ -1,52 +1,5 @@
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GotScoreBoxResponse")]
-	public partial class GotScoreBoxResponse : global::ProtoBuf.IExtensible
-	{
-		private int _activityId = default(int);
-		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int activityId
-		{
-			get { return _activityId; }
-			set { _activityId = value; }
-		}
-		private int _conditionId = default(int);
-		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"conditionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int conditionId
-		{
-			get { return _conditionId; }
-			set { _conditionId = value; }
-		}
-		private int _index = default(int);
-		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int index
-		{
-			get { return _index; }
-			set { _index = value; }
-		}
-		/// <summary>
-		/// The default is ActivityTypeOfTrained, not 0, because the enum has no 0 member. Write
-		/// leaves Trained off the wire, so a reader that sees no field 4 keeps Trained.
-		/// </summary>
-		private GotStoryActivityType _type = GotStoryActivityType.ActivityTypeOfTrained;
-		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(GotStoryActivityType.ActivityTypeOfTrained)]
-		public GotStoryActivityType type
-		{
-			get { return _type; }
-			set { _type = value; }
-		}
-		private global::ProtoBuf.IExtension extensionObject;
-		/// <summary>
-		/// The extension store is only created when createIfMissing asks for it, so messages
-		/// without unknown fields carry no extra object.
-		/// </summary>
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    private static void Write(GotScoreBoxResponse obj, global::ProtoBuf.ProtoWriter writer)
@@ -60,19 +13,19 @@ namespace com.quareno.got.protocol
 			// after the tag.
 			if(num != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			int num2 = obj.conditionId;
 			if(num2 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 			}
 			int num3 = obj.index;
 			if(num3 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 			}
 			GotStoryActivityType val2 = obj.type;
@@ -80,16 +33,16 @@ namespace com.quareno.got.protocol
 			// value Write skips is not the value Read assumes, and a round trip returns a
 			// different type. For example, ActivityTypeOfStory is written as tag byte 0x20 (field
 			// 4, varint) followed by 0x02.
-			if(val2 != GotStoryActivityType.ActivityTypeOfTrained)
+			if(val2 != GotStoryActivityType.EXCHANGE_ACTIVITY_BOX)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				switch (val2)
 				{
-					case GotStoryActivityType.ActivityTypeOfTrained:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.ActivityTypeOfTrained, writer);
+					case GotStoryActivityType.EXCHANGE_ACTIVITY_BOX:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.EXCHANGE_ACTIVITY_BOX, writer);
 						break;
-					case GotStoryActivityType.ActivityTypeOfStory:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.ActivityTypeOfStory, writer);
+					case GotStoryActivityType.SCORE_ACTIVITY_BOX:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.SCORE_ACTIVITY_BOX, writer);
 						break;
 					default:
 						// A cast can put any other number into the enum. Such values throw here
@@ -149,8 +102,8 @@ namespace com.quareno.got.protocol
 						int val9 = reader.ReadInt32();
 						switch (val9)
 						{
-							case (int)GotStoryActivityType.ActivityTypeOfTrained: val2 = GotStoryActivityType.ActivityTypeOfTrained; break;
-							case (int)GotStoryActivityType.ActivityTypeOfStory: val2 = GotStoryActivityType.ActivityTypeOfStory; break;
+							case (int)GotStoryActivityType.EXCHANGE_ACTIVITY_BOX: val2 = GotStoryActivityType.EXCHANGE_ACTIVITY_BOX; break;
+							case (int)GotStoryActivityType.SCORE_ACTIVITY_BOX: val2 = GotStoryActivityType.SCORE_ACTIVITY_BOX; break;
 							// An unknown number on the wire throws instead of being kept as an
 							// unrecognised value. A peer that sends an enum member outside 1 and 2
 							// therefore makes this whole message fail to read.
@@ -169,20 +122,6 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	/// <summary>
-	/// Values 1 and 2 are the wire numbers. Write and both Read routines map each member by its
-	/// explicit value, so renumbering a member changes the bytes on the wire.
-	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GotStoryActivityType")]
-	public enum GotStoryActivityType
-	{
-			
-		[global::ProtoBuf.ProtoEnum(Name = @"ActivityTypeOfTrained", Value = 1)]
-		ActivityTypeOfTrained = 1,
-			
-		[global::ProtoBuf.ProtoEnum(Name = @"ActivityTypeOfStory", Value = 2)]
-		ActivityTypeOfStory = 2
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    /// <summary>
@@ -191,14 +130,14 @@ namespace com.quareno.got.protocol
 	    /// </summary>
 	    private static void Write(GotStoryActivityType val, global::ProtoBuf.ProtoWriter writer)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (val)
 			{
-				case GotStoryActivityType.ActivityTypeOfTrained:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.ActivityTypeOfTrained, writer);
+				case GotStoryActivityType.EXCHANGE_ACTIVITY_BOX:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.EXCHANGE_ACTIVITY_BOX, writer);
 					break;
-				case GotStoryActivityType.ActivityTypeOfStory:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.ActivityTypeOfStory, writer);
+				case GotStoryActivityType.SCORE_ACTIVITY_BOX:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)GotStoryActivityType.SCORE_ACTIVITY_BOX, writer);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
@@ -212,8 +151,8 @@ namespace com.quareno.got.protocol
 			int value = reader.ReadInt32();
 			switch (value)
 			{
-				case (int)GotStoryActivityType.ActivityTypeOfTrained: return GotStoryActivityType.ActivityTypeOfTrained;
-				case (int)GotStoryActivityType.ActivityTypeOfStory: return GotStoryActivityType.ActivityTypeOfStory;
+				case (int)GotStoryActivityType.EXCHANGE_ACTIVITY_BOX: return GotStoryActivityType.EXCHANGE_ACTIVITY_BOX;
+				case (int)GotStoryActivityType.SCORE_ACTIVITY_BOX: return GotStoryActivityType.SCORE_ACTIVITY_BOX;
 				default: reader.ThrowEnumException(typeof(GotStoryActivityType), value); return default(GotStoryActivityType);
 			}
 		}
@@ -221,13 +160,6 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GotThreeStarRewardRequest")]
-	public partial class GotThreeStarRewardRequest : global::ProtoBuf.IExtensible
-	{
-		private global::ProtoBuf.IExtension extensionObject;
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    /// <summary>
@@ -266,10 +198,10 @@ namespace com.quareno.got.protocol
 			int val1 = obj.grade;
 			// The field is written unconditionally, so a grade of 0 still costs two bytes: 0x08
 			// 0x00.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
 			int val2 = obj.rewardId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -312,7 +244,7 @@ namespace com.quareno.got.protocol
 		{
 			if(obj.GetType() != typeof(GradeRewardInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GradeRewardInfo), obj.GetType());
 			int val1 = obj.grade;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
 			if (obj.rewardInfo != null)
 			{
@@ -334,7 +266,7 @@ namespace com.quareno.got.protocol
 			// bytes 0x18 0x01.
 			if(val3 != default(bool))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(val3, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -392,122 +324,35 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GrandLordActivity")]
-	public partial class GrandLordActivity : global::ProtoBuf.IExtensible
-	{
-		private int _id;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int id
-		{
-			get { return _id; }
-			set { _id = value; }
-		}
-		private int _type;
-		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int type
-		{
-			get { return _type; }
-			set { _type = value; }
-		}
-		private long _openMillis = default(long);
-		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"openMillis", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(long))]
-		public long openMillis
-		{
-			get { return _openMillis; }
-			set { _openMillis = value; }
-		}
-		private long _closeMillis = default(long);
-		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"closeMillis", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(long))]
-		public long closeMillis
-		{
-			get { return _closeMillis; }
-			set { _closeMillis = value; }
-		}
-		private long _totalScore = default(long);
-		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"totalScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(long))]
-		public long totalScore
-		{
-			get { return _totalScore; }
-			set { _totalScore = value; }
-		}
-		/// <summary>
-		/// Null means absent. Write skips field 6 when it is null, and Read only stores a non-null
-		/// result.
-		/// </summary>
-		private com.quareno.got.protocol.ActivityStageInfo _stageInfo = null;
-		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"stageInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue(null)]
-		public com.quareno.got.protocol.ActivityStageInfo stageInfo
-		{
-			get { return _stageInfo; }
-			set { _stageInfo = value; }
-		}
-		private readonly global::System.Collections.Generic.List<com.quareno.got.protocol.ActivityStageInfo> _oldStageInfo = new global::System.Collections.Generic.List<com.quareno.got.protocol.ActivityStageInfo>();
-		[global::ProtoBuf.ProtoMember(7, Name = @"oldStageInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::System.Collections.Generic.List<com.quareno.got.protocol.ActivityStageInfo> oldStageInfo
-		{
-			get { return _oldStageInfo; }
-		}
-		private int _rank = default(int);
-		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int rank
-		{
-			get { return _rank; }
-			set { _rank = value; }
-		}
-		private int _historyId = default(int);
-		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"historyId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int historyId
-		{
-			get { return _historyId; }
-			set { _historyId = value; }
-		}
-		private int _version = default(int);
-		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int version
-		{
-			get { return _version; }
-			set { _version = value; }
-		}
-		private global::ProtoBuf.IExtension extensionObject;
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    private static void Write(GrandLordActivity obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			if(obj.GetType() != typeof(GrandLordActivity)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GrandLordActivity), obj.GetType());
 			int val1 = obj.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
 			int val2 = obj.type;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
 			// openMillis, closeMillis and totalScore use 64-bit varints, and 0 is omitted. A value
 			// of 300, for example, encodes as 0xAC 0x02 after the tag.
 			long num = obj.openMillis;
 			if(num != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 			}
 			long num2 = obj.closeMillis;
 			if(num2 != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
 			}
 			long num3 = obj.totalScore;
 			if(num3 != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
 			}
 			var val6 = obj.stageInfo;
@@ -533,20 +378,20 @@ namespace com.quareno.got.protocol
 			int val10 = obj.rank;
 			if(val10 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val10, writer);
 			}
 			int val11 = obj.historyId;
 			if(val11 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val11, writer);
 			}
 			int val12 = obj.version;
 			// Field 10 has tag byte 0x50. Field numbers 1 to 15 fit in a one-byte tag.
 			if(val12 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val12, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -657,55 +502,13 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GrandLordNotReceiveBonusMail")]
-	public partial class GrandLordNotReceiveBonusMail : global::ProtoBuf.IExtensible
-	{
-		private int _id;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int id
-		{
-			get { return _id; }
-			set { _id = value; }
-		}
-		/// <summary>
-		/// asset is optional and null by default. Write leaves field 2 out when it is null, and
-		/// Read keeps the existing value unless a non-null result comes back.
-		/// </summary>
-		private com.quareno.got.protocol.DisplayAssetPackage _asset = null;
-		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"asset", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue(null)]
-		public com.quareno.got.protocol.DisplayAssetPackage asset
-		{
-			get { return _asset; }
-			set { _asset = value; }
-		}
-		private int _stage = default(int);
-		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"stage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int stage
-		{
-			get { return _stage; }
-			set { _stage = value; }
-		}
-		private long _score = default(long);
-		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(long))]
-		public long score
-		{
-			get { return _score; }
-			set { _score = value; }
-		}
-		private global::ProtoBuf.IExtension extensionObject;
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    private static void Write(GrandLordNotReceiveBonusMail obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			if(obj.GetType() != typeof(GrandLordNotReceiveBonusMail)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GrandLordNotReceiveBonusMail), obj.GetType());
 			int val1 = obj.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
 			var val2 = obj.asset;
 			if (val2 != null)
@@ -718,13 +521,13 @@ namespace com.quareno.got.protocol
 			int num3 = obj.stage;
 			if(num3 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 			}
 			long num4 = obj.score;
 			if(num4 != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -780,59 +583,19 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GrandLordStageRankBonusMail")]
-	public partial class GrandLordStageRankBonusMail : global::ProtoBuf.IExtensible
-	{
-		private int _id;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int id
-		{
-			get { return _id; }
-			set { _id = value; }
-		}
-		private int _stage;
-		/// <summary>
-		/// stage and rank are required here, so Write emits them even as 0. In
-		/// GrandLordNotReceiveBonusMail, by contrast, a stage of 0 is omitted.
-		/// </summary>
-		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"stage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int stage
-		{
-			get { return _stage; }
-			set { _stage = value; }
-		}
-		private int _rank;
-		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int rank
-		{
-			get { return _rank; }
-			set { _rank = value; }
-		}
-		private com.quareno.got.protocol.DisplayAssetPackage _asset = null;
-		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"asset", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue(null)]
-		public com.quareno.got.protocol.DisplayAssetPackage asset
-		{
-			get { return _asset; }
-			set { _asset = value; }
-		}
-		private global::ProtoBuf.IExtension extensionObject;
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    private static void Write(GrandLordStageRankBonusMail obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			if(obj.GetType() != typeof(GrandLordStageRankBonusMail)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GrandLordStageRankBonusMail), obj.GetType());
 			int val1 = obj.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
 			int val2 = obj.stage;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
 			int val3 = obj.rank;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
 			var val4 = obj.asset;
 			if (val4 != null)
@@ -895,52 +658,18 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GrandLordTotalRankBonusMail")]
-	public partial class GrandLordTotalRankBonusMail : global::ProtoBuf.IExtensible
-	{
-		private int _id;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int id
-		{
-			get { return _id; }
-			set { _id = value; }
-		}
-		private int _rank;
-		/// <summary>
-		/// The field numbers here are 1, 3 and 4, with 2 unassigned. Fields are identified on the
-		/// wire by these numbers, not by member order, so they must not be shifted to close the
-		/// gap.
-		/// </summary>
-		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int rank
-		{
-			get { return _rank; }
-			set { _rank = value; }
-		}
-		private com.quareno.got.protocol.DisplayAssetPackage _asset = null;
-		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"asset", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue(null)]
-		public com.quareno.got.protocol.DisplayAssetPackage asset
-		{
-			get { return _asset; }
-			set { _asset = value; }
-		}
-		private global::ProtoBuf.IExtension extensionObject;
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    private static void Write(GrandLordTotalRankBonusMail obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			if(obj.GetType() != typeof(GrandLordTotalRankBonusMail)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GrandLordTotalRankBonusMail), obj.GetType());
 			int val1 = obj.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
 			int val3 = obj.rank;
 			// This uses field 3, matching the ProtoMember number on rank rather than its position
 			// as the second member.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
 			var val4 = obj.asset;
 			if (val4 != null)

@@ -58,67 +58,67 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         // opId, startTime and endTime are written even when zero. There is no default-value
         // skipping, so these fields are always present in the output.
         int opId = instance.opId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(opId, dest);
         global::com.quareno.got.protocol.OperateActivityType val = instance.activityType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // Wire numbers are spelled out per member, so they do not depend on the C# underlying
         // values of OperateActivityType. Reordering the enum leaves the wire format unchanged, but
         // a new member must get its own case here and in Read. Otherwise writing it throws.
         switch(val)
         {
-            case OperateActivityType.GrandTotalRechargeAct:
+            case OperateActivityType.EIGHT_DAYS_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
                 break;
-            case OperateActivityType.DragonMallAct:
+            case OperateActivityType.FIRST_CHARGE_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                 break;
-            case OperateActivityType.DragonFeastAct:
+            case OperateActivityType.SEVEN_ACTIVE_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                 break;
-            case OperateActivityType.LuckyWheelAct:
+            case OperateActivityType.DAILY_TASK_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
                 break;
-            case OperateActivityType.LuckyTurntableAct:
+            case OperateActivityType.GRAND_LORD_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
                 break;
-            case OperateActivityType.WeekStepAct:
+            case OperateActivityType.FREE_BUY_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
                 break;
-            case OperateActivityType.GemshopAct:
+            case OperateActivityType.WESTEROS_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
                 break;
-            case OperateActivityType.GetFreeGiftAct:
+            case OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
                 break;
-            case OperateActivityType.RedBagAct:
+            case OperateActivityType.FIRST_WEEK_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
                 break;
-            case OperateActivityType.UCoinAct:
+            case OperateActivityType.EPIDEMIC_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
                 break;
-            case OperateActivityType.MissionActivityAct:
+            case OperateActivityType.NEW_PVE_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
                 break;
-            case OperateActivityType.LordRebirthAct:
+            case OperateActivityType.LUCKY_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
                 break;
-            case OperateActivityType.AnnouncementAct:
+            case OperateActivityType.RECHARGE_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
                 break;
-            case OperateActivityType.GrandCampaignAct:
+            case OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
                 break;
-            case OperateActivityType.CampaignDaysAct:
+            case OperateActivityType.LIGHT_KING_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest);
                 break;
-            case OperateActivityType.LookGiftAct:
+            case OperateActivityType.NEW_LIGHT_KING:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
                 break;
-            case OperateActivityType.UTalentAct:
+            case OperateActivityType.NEW_EIGHT_DAYS:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 17, dest);
                 break;
-            case OperateActivityType.SingleRechargeAct:
+            case OperateActivityType.BLACK_FRIDAY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 18, dest);
                 break;
             default:
@@ -127,12 +127,12 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         }
 
         long val2 = instance.startTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         // A negative time value still costs 10 bytes as an int64 varint. For example, -1 encodes
         // as nine 0xFF bytes followed by 0x01.
         global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
         long val3 = instance.endTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val3, dest);
         // Each award is written as its own length-delimited field-5 entry. Start/EndSubItem must
         // bracket Write so the length prefix covers exactly that award. A null list writes no
@@ -178,58 +178,58 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                         switch(num3)
                         {
                             case 1:
-                                sourceValue = OperateActivityType.GrandTotalRechargeAct;
+                                sourceValue = OperateActivityType.EIGHT_DAYS_ACTIVITY;
                                 break;
                             case 2:
-                                sourceValue = OperateActivityType.DragonMallAct;
+                                sourceValue = OperateActivityType.FIRST_CHARGE_ACTIVITY;
                                 break;
                             case 3:
-                                sourceValue = OperateActivityType.DragonFeastAct;
+                                sourceValue = OperateActivityType.SEVEN_ACTIVE_ACTIVITY;
                                 break;
                             case 4:
-                                sourceValue = OperateActivityType.LuckyWheelAct;
+                                sourceValue = OperateActivityType.DAILY_TASK_ACTIVITY;
                                 break;
                             case 5:
-                                sourceValue = OperateActivityType.LuckyTurntableAct;
+                                sourceValue = OperateActivityType.GRAND_LORD_ACTIVITY;
                                 break;
                             case 6:
-                                sourceValue = OperateActivityType.WeekStepAct;
+                                sourceValue = OperateActivityType.FREE_BUY_ACTIVITY;
                                 break;
                             case 7:
-                                sourceValue = OperateActivityType.GemshopAct;
+                                sourceValue = OperateActivityType.WESTEROS_ACTIVITY;
                                 break;
                             case 8:
-                                sourceValue = OperateActivityType.GetFreeGiftAct;
+                                sourceValue = OperateActivityType.ANNIVERSARY_FREE_BUY_ACTIVITY;
                                 break;
                             case 9:
-                                sourceValue = OperateActivityType.RedBagAct;
+                                sourceValue = OperateActivityType.FIRST_WEEK_ACTIVITY;
                                 break;
                             case 10:
-                                sourceValue = OperateActivityType.UCoinAct;
+                                sourceValue = OperateActivityType.EPIDEMIC_ACTIVITY;
                                 break;
                             case 11:
-                                sourceValue = OperateActivityType.MissionActivityAct;
+                                sourceValue = OperateActivityType.NEW_PVE_ACTIVITY;
                                 break;
                             case 12:
-                                sourceValue = OperateActivityType.LordRebirthAct;
+                                sourceValue = OperateActivityType.LUCKY_ACTIVITY;
                                 break;
                             case 13:
-                                sourceValue = OperateActivityType.AnnouncementAct;
+                                sourceValue = OperateActivityType.RECHARGE_ACTIVITY;
                                 break;
                             case 14:
-                                sourceValue = OperateActivityType.GrandCampaignAct;
+                                sourceValue = OperateActivityType.GRAND_TOTAL_RECHARGE_ACTIVITY;
                                 break;
                             case 15:
-                                sourceValue = OperateActivityType.CampaignDaysAct;
+                                sourceValue = OperateActivityType.LIGHT_KING_ACTIVITY;
                                 break;
                             case 16:
-                                sourceValue = OperateActivityType.LookGiftAct;
+                                sourceValue = OperateActivityType.NEW_LIGHT_KING;
                                 break;
                             case 17:
-                                sourceValue = OperateActivityType.UTalentAct;
+                                sourceValue = OperateActivityType.NEW_EIGHT_DAYS;
                                 break;
                             case 18:
-                                sourceValue = OperateActivityType.SingleRechargeAct;
+                                sourceValue = OperateActivityType.BLACK_FRIDAY;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.OperateActivityType), num3);
@@ -302,15 +302,15 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         // silently lost.
         if(instance.GetType() != typeof(global::com.quareno.got.protocol.GreetFriendRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GreetFriendRequest), instance.GetType());
         global::com.quareno.got.protocol.PlayerIdentityEnum val = instance.identity;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // The identity is written as 2 or 3, matching the numbers Read accepts. Any other member
         // value throws instead of producing a message the reader would refuse.
         switch(val)
         {
-            case PlayerIdentityEnum.MYSELF:
+            case PlayerIdentityEnum.LOST_PLAYER:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                 break;
-            case PlayerIdentityEnum.FRIEND:
+            case PlayerIdentityEnum.ACTIVE_PLAYER:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                 break;
             default:
@@ -326,7 +326,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
             // zig-zag encoded.
             foreach(long val2 in instance.playerIds)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
             }
 
@@ -351,10 +351,10 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                         switch(num3)
                         {
                             case 2:
-                                sourceValue = PlayerIdentityEnum.MYSELF;
+                                sourceValue = PlayerIdentityEnum.LOST_PLAYER;
                                 break;
                             case 3:
-                                sourceValue = PlayerIdentityEnum.FRIEND;
+                                sourceValue = PlayerIdentityEnum.ACTIVE_PLAYER;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.PlayerIdentityEnum), num3);
@@ -380,7 +380,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                         // two separate field-2 entries, and both give the same two longs.
                         if (source.WireType == ProtoBuf.WireType.String) {
                             var tmp4 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                 playerIds_.Add(source.ReadInt64());
                             }
 
@@ -415,13 +415,13 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         // Only the exact GreetFriendResponse type is accepted.
         if(instance.GetType() != typeof(global::com.quareno.got.protocol.GreetFriendResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GreetFriendResponse), instance.GetType());
         global::com.quareno.got.protocol.PlayerIdentityEnum val = instance.identity;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(val)
         {
-            case PlayerIdentityEnum.MYSELF:
+            case PlayerIdentityEnum.LOST_PLAYER:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                 break;
-            case PlayerIdentityEnum.FRIEND:
+            case PlayerIdentityEnum.ACTIVE_PLAYER:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                 break;
             default:
@@ -434,7 +434,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         {
             foreach(long val2 in instance.playerIds)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
             }
 
@@ -457,10 +457,10 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                         switch(num3)
                         {
                             case 2:
-                                sourceValue = PlayerIdentityEnum.MYSELF;
+                                sourceValue = PlayerIdentityEnum.LOST_PLAYER;
                                 break;
                             case 3:
-                                sourceValue = PlayerIdentityEnum.FRIEND;
+                                sourceValue = PlayerIdentityEnum.ACTIVE_PLAYER;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.PlayerIdentityEnum), num3);
@@ -483,7 +483,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                         // ids are both accepted.
                         if (source.WireType == ProtoBuf.WireType.String) {
                             var tmp4 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                 playerIds_.Add(source.ReadInt64());
                             }
 
@@ -516,10 +516,10 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         // Both GridHero fields are always written, zero included. A negative int32 varint takes 10
         // bytes.
         int val = instance.source;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         int val2 = instance.heroId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -553,16 +553,16 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
     {
         // A bare GroupChangeType is written as field 1 holding its wire number 1..3. Any other
         // member value throws.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(instance)
         {
-            case GroupChangeType.INIT:
+            case GroupChangeType.GROUP_CHANGE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
                 break;
-            case GroupChangeType.CHANGED:
+            case GroupChangeType.GROUP_DISMISS:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                 break;
-            case GroupChangeType.QUIT_GROUP:
+            case GroupChangeType.GROUP_JOIN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                 break;
             default:
@@ -579,11 +579,11 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         switch(num)
         {
             case 1:
-                return GroupChangeType.INIT;
+                return GroupChangeType.GROUP_CHANGE;
             case 2:
-                return GroupChangeType.CHANGED;
+                return GroupChangeType.GROUP_DISMISS;
             case 3:
-                return GroupChangeType.QUIT_GROUP;
+                return GroupChangeType.GROUP_JOIN;
             default:
                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GroupChangeType), num);
                 // ThrowEnumException throws, so this return is not reached for an unknown number.
@@ -597,7 +597,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         if(instance.GetType() != typeof(global::com.quareno.got.protocol.GroupInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GroupInfo), instance.GetType());
         // groupId and icon are always written, zero included.
         int val = instance.groupId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         string val2 = instance.name;
         // A null name leaves field 2 out entirely. An empty string is still written, as a
@@ -616,7 +616,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         }
 
         int val4 = instance.icon;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -671,13 +671,13 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
     {
         // A bare GroupPost is written as field 1 holding 1 (LEADER) or 2 (MAMABER). Any other
         // member value throws.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(instance)
         {
-            case GroupPost.LEADER:
+            case GroupPost.MANAGER:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
                 break;
-            case GroupPost.MAMABER:
+            case GroupPost.ORDINARY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                 break;
             default:
@@ -694,9 +694,9 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         switch(num)
         {
             case 1:
-                return GroupPost.LEADER;
+                return GroupPost.MANAGER;
             case 2:
-                return GroupPost.MAMABER;
+                return GroupPost.ORDINARY;
             default:
                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GroupPost), num);
                 // Not reached for an unknown number, because ThrowEnumException throws.
@@ -728,7 +728,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         if(instance.GetType() != typeof(global::com.quareno.got.protocol.GtaCloseGiftResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GtaCloseGiftResponse), instance.GetType());
         // status is always written as field 1, zero included.
         int val = instance.status;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -776,7 +776,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         if(instance.GetType() != typeof(global::com.quareno.got.protocol.GtaCloseResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GtaCloseResponse), instance.GetType());
         // isReceived is an int written as field 1. It is always emitted, zero included.
         int val = instance.isReceived;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

@@ -39,7 +39,7 @@ namespace com.quareno.got.protocol
             }
             // A message with no fields, including a zero-length one, still yields a new instance
             // rather than null.
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HatchResponse(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HatchResponse(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HeavyPlayer P_0, global::ProtoBuf.ProtoWriter P_1)
         {
@@ -102,7 +102,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HeavyPlayer(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HeavyPlayer(), P_1); return P_0;
         }
         /// <summary>
         /// Request and response use the same field numbers and wire types, so the bytes of one
@@ -160,7 +160,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HelpFinishQueueRequest(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HelpFinishQueueRequest(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HelpFinishQueueResponse P_0, global::ProtoBuf.ProtoWriter P_1)
         {
@@ -206,7 +206,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HelpFinishQueueResponse(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HelpFinishQueueResponse(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HelpMarchUpSpeedRequest P_0, global::ProtoBuf.ProtoWriter P_1)
         {
@@ -288,7 +288,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HelpMarchUpSpeedRequest(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HelpMarchUpSpeedRequest(), P_1); return P_0;
         }
         /// <summary>
         /// Both fields are always written, zero or not. Unlike the request, there is no item list.
@@ -334,7 +334,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HelpMarchUpSpeedResponse(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HelpMarchUpSpeedResponse(), P_1); return P_0;
         }
         /// <summary>
         /// Writes the enum as a single varint in field 1, using fixed wire numbers rather than the
@@ -347,13 +347,13 @@ namespace com.quareno.got.protocol
             // change what is sent. A new member needs a case here and in Read, or it throws.
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.HelpStatu.HURRYING:
+                case global::com.quareno.got.protocol.HelpStatu.ASK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
                     break;
-                case global::com.quareno.got.protocol.HelpStatu.IGNORED:
+                case global::com.quareno.got.protocol.HelpStatu.UPDATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
                     break;
-                case global::com.quareno.got.protocol.HelpStatu.FINISHED:
+                case global::com.quareno.got.protocol.HelpStatu.REMOVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, P_1);
                     break;
                 // Any value outside the listed members, including an integer cast to the enum,
@@ -370,9 +370,9 @@ namespace com.quareno.got.protocol
             int val = P_1.ReadInt32();
             switch (val)
             {
-                case (int)1: return global::com.quareno.got.protocol.HelpStatu.HURRYING;
-                case (int)2: return global::com.quareno.got.protocol.HelpStatu.IGNORED;
-                case (int)3: return global::com.quareno.got.protocol.HelpStatu.FINISHED;
+                case (int)1: return global::com.quareno.got.protocol.HelpStatu.ASK;
+                case (int)2: return global::com.quareno.got.protocol.HelpStatu.UPDATE;
+                case (int)3: return global::com.quareno.got.protocol.HelpStatu.REMOVE;
             }
             P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.HelpStatu), val);
             // This return only satisfies the compiler; the call above reports the bad value by
@@ -384,16 +384,16 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.HelpType.TYPE_TRAIN:
+                case global::com.quareno.got.protocol.HelpType.HelpApply:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, P_1);
                     break;
-                case global::com.quareno.got.protocol.HelpType.TYPE_GARRISON:
+                case global::com.quareno.got.protocol.HelpType.HelpCancel:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, P_1);
                     break;
-                case global::com.quareno.got.protocol.HelpType.TYPE_BUILD:
+                case global::com.quareno.got.protocol.HelpType.HelpMax:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, P_1);
                     break;
-                case global::com.quareno.got.protocol.HelpType.TYPE_STUDY:
+                case global::com.quareno.got.protocol.HelpType.HelpExpire:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, P_1);
                     break;
                 default:
@@ -407,10 +407,10 @@ namespace com.quareno.got.protocol
             int val = P_1.ReadInt32();
             switch (val)
             {
-                case (int)1: return global::com.quareno.got.protocol.HelpType.TYPE_TRAIN;
-                case (int)2: return global::com.quareno.got.protocol.HelpType.TYPE_GARRISON;
-                case (int)3: return global::com.quareno.got.protocol.HelpType.TYPE_BUILD;
-                case (int)4: return global::com.quareno.got.protocol.HelpType.TYPE_STUDY;
+                case (int)1: return global::com.quareno.got.protocol.HelpType.HelpApply;
+                case (int)2: return global::com.quareno.got.protocol.HelpType.HelpCancel;
+                case (int)3: return global::com.quareno.got.protocol.HelpType.HelpMax;
+                case (int)4: return global::com.quareno.got.protocol.HelpType.HelpExpire;
             }
             P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.HelpType), val);
             return default(global::com.quareno.got.protocol.HelpType);
@@ -486,7 +486,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HeroAddExp(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HeroAddExp(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HeroAdviserFormationInfo P_0, global::ProtoBuf.ProtoWriter P_1)
         {
@@ -551,7 +551,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HeroAdviserFormationInfo(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HeroAdviserFormationInfo(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HeroAdviserInfo P_0, global::ProtoBuf.ProtoWriter P_1)
         {
@@ -611,7 +611,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HeroAdviserInfo(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HeroAdviserInfo(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HeroAdviserPosInfo P_0, global::ProtoBuf.ProtoWriter P_1)
         {
@@ -671,7 +671,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HeroAdviserPosInfo(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HeroAdviserPosInfo(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HeroAdviserSetInfo P_0, global::ProtoBuf.ProtoWriter P_1)
         {

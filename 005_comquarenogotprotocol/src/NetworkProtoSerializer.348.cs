@@ -9,7 +9,7 @@ namespace com.quareno.got.protocol {
     /// or decodes fields by number. Each enum has its own pair that maps members to fixed wire
     /// numbers.
     /// </summary>
-    public sealed class NetworkProtoSerializer : TypeModel {
+    public sealed partial class NetworkProtoSerializer : TypeModel {
         private static void Write(HeroTopResponse P_0, ProtoWriter P_1) {
             // Only the exact type is accepted. An instance of a derived type throws; it is not
             // written with only the base members.
@@ -18,14 +18,14 @@ namespace com.quareno.got.protocol {
             }
             System.Int32 num = P_0.heroId;
             if (num != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num, P_1);
             }
             // isTop is written only when true. A false value and an absent field decode the same
             // way.
             System.Boolean flag = P_0.isTop;
             if (flag) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag, P_1);
             }
             // Unknown fields captured by Read are written back after the known ones. A message
@@ -92,11 +92,11 @@ namespace com.quareno.got.protocol {
             System.Int32 num = P_0.heroId;
             // heroId is written even when zero, so field 1 is always present. addLevel is dropped
             // at zero.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num, P_1);
             System.Int32 num2 = P_0.addLevel;
             if (num2 != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
@@ -158,19 +158,19 @@ namespace com.quareno.got.protocol {
             }
             System.Int32 num = P_0.costExp;
             if (num != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num, P_1);
             }
             System.Int64 num2 = P_0.curExp;
             // Skipped only when exactly 0. A negative curExp is still written and takes the full
             // 10-byte varint. Negative Int32 values written with WriteInt32 also take 10 bytes.
             if (num2 != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(num2, P_1);
             }
             System.Int32 num3 = P_0.addLevel;
             if (num3 != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num3, P_1);
             }
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
@@ -255,7 +255,7 @@ namespace com.quareno.got.protocol {
             System.Int64 num = P_0.pid;
             // pid is written even when zero, so field 2 is always present. A zero pid still costs
             // the two bytes 0x10 0x00.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             System.String text = P_0.name;
             if (text != null) {
@@ -270,16 +270,16 @@ namespace com.quareno.got.protocol {
             System.Int32 num2 = P_0.iconBox;
             // iconBox, worldId, language and heat are always written, like pid. Only fields 10 to
             // 13 are dropped at their zero or false defaults.
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num2, P_1);
             System.Int64 num3 = P_0.worldId;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num3, P_1);
             System.Int32 num4 = P_0.language;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num4, P_1);
             System.Int64 num5 = P_0.heat;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num5, P_1);
             System.Collections.Generic.List<System.Int64> list = P_0.manageWorldIds;
             if (list != null) {
@@ -287,7 +287,7 @@ namespace com.quareno.got.protocol {
                 // list both write nothing, so the reader cannot tell them apart.
                 foreach (System.Int64 num6 in list) {
                     System.Int64 num7 = num6;
-                    ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
                     ProtoWriter.WriteInt64(num7, P_1);
                 }
             }
@@ -295,23 +295,23 @@ namespace com.quareno.got.protocol {
             // instance's existing values.
             System.Int32 num8 = P_0.curWritePostNum;
             if (num8 != 0) {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num8, P_1);
             }
             System.Int32 num9 = P_0.lastWritePostTime;
             if (num9 != 0) {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num9, P_1);
             }
             System.Int32 num10 = P_0.totalWritePostNum;
             if (num10 != 0) {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num10, P_1);
             }
             // canSendVideo is written only when true.
             System.Boolean flag = P_0.canSendVideo;
             if (flag) {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag, P_1);
             }
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
@@ -423,7 +423,7 @@ namespace com.quareno.got.protocol {
                             while (P_1.TryReadFieldHeader(num7));
                         } else {
                             SubItemToken token = ProtoReader.StartSubItem(P_1);
-                            while (ProtoReader.HasSubValue(WireType.Varint, P_1)) {
+                            while (ProtoReader.HasSubValue(WireType.Variant, P_1)) {
                                 System.Int64 num9 = P_1.ReadInt64();
                                 list.Add(num9);
                             }
@@ -496,10 +496,10 @@ namespace com.quareno.got.protocol {
             // pos and bulletinId are always written, zero included. photoName and photoUrl are
             // written whenever they are non-null, an empty string included.
             System.Int32 num = P_0.pos;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num, P_1);
             System.Int64 num2 = P_0.bulletinId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num2, P_1);
             System.String text = P_0.photoName;
             if (text != null) {
@@ -515,14 +515,14 @@ namespace com.quareno.got.protocol {
             // DISPLAY counts as the default and is not written. When field 5 is absent, the reader
             // leaves outType as the instance already had it. Every member other than DISPLAY and
             // URL reaches the default arm and throws, NONE included.
-            if (historianOutUrlType != global::com.quareno.got.protocol.HistorianOutUrlType.DISPLAY) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+            if (historianOutUrlType != global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_WEB) {
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
                 switch (historianOutUrlType) {
-                    case global::com.quareno.got.protocol.HistorianOutUrlType.DISPLAY: {
+                    case global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_WEB: {
                         ProtoWriter.WriteInt32(1, P_1);
                         break;
                     }
-                    case global::com.quareno.got.protocol.HistorianOutUrlType.URL: {
+                    case global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_VIDEO: {
                         ProtoWriter.WriteInt32(2, P_1);
                         break;
                     }
@@ -541,7 +541,7 @@ namespace com.quareno.got.protocol {
             // isRed is written only when true. When field 7 is absent, the reader leaves the
             // instance's value unchanged.
             if (flag) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag, P_1);
             }
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
@@ -551,7 +551,7 @@ namespace com.quareno.got.protocol {
             // Declared outside the loop, so it keeps the last value decoded for field 5. The inner
             // default arm throws, so every value stored into outType from the wire is DISPLAY or
             // URL.
-            global::com.quareno.got.protocol.HistorianOutUrlType historianOutUrlType = global::com.quareno.got.protocol.HistorianOutUrlType.NONE;
+            global::com.quareno.got.protocol.HistorianOutUrlType historianOutUrlType = global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_VIDEO;
             while ((num = P_1.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
@@ -609,11 +609,11 @@ namespace com.quareno.got.protocol {
                         // throw. They are not kept as extension data.
                         switch (num4) {
                             case 1: {
-                                historianOutUrlType = global::com.quareno.got.protocol.HistorianOutUrlType.DISPLAY;
+                                historianOutUrlType = global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_WEB;
                                 break;
                             }
                             case 2: {
-                                historianOutUrlType = global::com.quareno.got.protocol.HistorianOutUrlType.URL;
+                                historianOutUrlType = global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_VIDEO;
                                 break;
                             }
                             default: {
@@ -671,13 +671,13 @@ namespace com.quareno.got.protocol {
         /// AUDIT as 2. Every other member throws, BANNER included. Example: AUDIT is 0x08 0x02.
         /// </summary>
         private static void Write(HistorianBulletinType P_0, ProtoWriter P_1) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
-                case global::com.quareno.got.protocol.HistorianBulletinType.RANKING: {
+                case global::com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_ROLLING: {
                     ProtoWriter.WriteInt32(1, P_1);
                     return;
                 }
-                case global::com.quareno.got.protocol.HistorianBulletinType.AUDIT: {
+                case global::com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_PROMOTIONAL: {
                     ProtoWriter.WriteInt32(2, P_1);
                     return;
                 }
@@ -692,16 +692,16 @@ namespace com.quareno.got.protocol {
             int num = P_1.ReadInt32();
             switch (num) {
                 case 1: {
-                    return global::com.quareno.got.protocol.HistorianBulletinType.RANKING;
+                    return global::com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_ROLLING;
                 }
                 case 2: {
-                    return global::com.quareno.got.protocol.HistorianBulletinType.AUDIT;
+                    return global::com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_PROMOTIONAL;
                 }
             }
             P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.HistorianBulletinType), num);
             // ThrowEnumException throws, so this return is never reached. BANNER has no wire
             // number and is never produced by this Read.
-            return global::com.quareno.got.protocol.HistorianBulletinType.BANNER;
+            return global::com.quareno.got.protocol.HistorianBulletinType.BULLETIN_TYPE_PROMOTIONAL;
         }
         private static void Write(HistorianConcernRequest P_0, ProtoWriter P_1) {
             if (((object) P_0).GetType() != typeof(HistorianConcernRequest)) {
@@ -710,7 +710,7 @@ namespace com.quareno.got.protocol {
             // The request has a single field, numbered 2. A field 1 on the wire is kept as
             // extension data by Read.
             System.Int64 num = P_0.historianPid;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
         }
@@ -755,7 +755,7 @@ namespace com.quareno.got.protocol {
                 ThrowUnexpectedSubtype(typeof(HistorianConcernResponse), ((object) P_0).GetType());
             }
             System.Int64 num = P_0.historianPid;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
         }
@@ -796,13 +796,13 @@ namespace com.quareno.got.protocol {
         /// Read never yields it.
         /// </summary>
         private static void Write(HistorianContentType P_0, ProtoWriter P_1) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
-                case global::com.quareno.got.protocol.HistorianContentType.IMAGE: {
+                case global::com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_PHOTO: {
                     ProtoWriter.WriteInt32(1, P_1);
                     return;
                 }
-                case global::com.quareno.got.protocol.HistorianContentType.VIDEO: {
+                case global::com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_VIDEO: {
                     ProtoWriter.WriteInt32(2, P_1);
                     return;
                 }
@@ -813,28 +813,28 @@ namespace com.quareno.got.protocol {
             int num = P_1.ReadInt32();
             switch (num) {
                 case 1: {
-                    return global::com.quareno.got.protocol.HistorianContentType.IMAGE;
+                    return global::com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_PHOTO;
                 }
                 case 2: {
-                    return global::com.quareno.got.protocol.HistorianContentType.VIDEO;
+                    return global::com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_VIDEO;
                 }
             }
             P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.HistorianContentType), num);
             // Reached only after ThrowEnumException, which throws. No input produces TEXT here.
-            return global::com.quareno.got.protocol.HistorianContentType.TEXT;
+            return global::com.quareno.got.protocol.HistorianContentType.HISTORIAN_CONTENT_TYPE_VIDEO;
         }
         /// <summary>
         /// Uses the same mapping as field 5 of HistorianBulletinInfo. NONE has no wire number, so
         /// writing it throws.
         /// </summary>
         private static void Write(HistorianOutUrlType P_0, ProtoWriter P_1) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
-                case global::com.quareno.got.protocol.HistorianOutUrlType.DISPLAY: {
+                case global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_WEB: {
                     ProtoWriter.WriteInt32(1, P_1);
                     return;
                 }
-                case global::com.quareno.got.protocol.HistorianOutUrlType.URL: {
+                case global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_VIDEO: {
                     ProtoWriter.WriteInt32(2, P_1);
                     return;
                 }
@@ -845,16 +845,16 @@ namespace com.quareno.got.protocol {
             int num = P_1.ReadInt32();
             switch (num) {
                 case 1: {
-                    return global::com.quareno.got.protocol.HistorianOutUrlType.DISPLAY;
+                    return global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_WEB;
                 }
                 case 2: {
-                    return global::com.quareno.got.protocol.HistorianOutUrlType.URL;
+                    return global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_VIDEO;
                 }
             }
             P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.HistorianOutUrlType), num);
             // Reached only after ThrowEnumException, which throws. NONE is never produced from the
             // wire.
-            return global::com.quareno.got.protocol.HistorianOutUrlType.NONE;
+            return global::com.quareno.got.protocol.HistorianOutUrlType.HISTORIAN_OUT_URL_TYPE_VIDEO;
         }
         private static void Write(HistorianPhotoWrapper P_0, ProtoWriter P_1) {
             if (((object) P_0).GetType() != typeof(HistorianPhotoWrapper)) {
@@ -863,13 +863,13 @@ namespace com.quareno.got.protocol {
             // historianId, postId and pos are always written, even when zero. Only url is
             // optional.
             System.Int64 num = P_0.historianId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             System.Int64 num2 = P_0.postId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num2, P_1);
             System.Int32 num3 = P_0.pos;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num3, P_1);
             System.String text = P_0.url;
             // Unlike every other string in this file, url is also skipped when empty. Both "" and

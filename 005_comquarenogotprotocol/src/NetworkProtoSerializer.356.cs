@@ -13,13 +13,13 @@ namespace com.quareno.got.protocol
         {
             // Field 1 with the varint wire type gives the header byte (1 << 3) | 0 = 0x08. The
             // value byte comes right after it.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.IceFestivalActivityStage.NOT_YET:
+                case global::com.quareno.got.protocol.IceFestivalActivityStage.ICE_ACTIVITY_STAGE_CLOSE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityStage.UNDERWAY:
+                case global::com.quareno.got.protocol.IceFestivalActivityStage.ICE_ACTIVITY_STAGE_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
                     return;
                 // Only the two listed members are ever written. ThrowEnumException raises an error
@@ -38,14 +38,14 @@ namespace com.quareno.got.protocol
             int num;
             switch (num=P_1.ReadInt32())
             {
-                case (int) 0: return global::com.quareno.got.protocol.IceFestivalActivityStage.NOT_YET;
-                case (int) 1: return global::com.quareno.got.protocol.IceFestivalActivityStage.UNDERWAY;
+                case (int) 0: return global::com.quareno.got.protocol.IceFestivalActivityStage.ICE_ACTIVITY_STAGE_CLOSE;
+                case (int) 1: return global::com.quareno.got.protocol.IceFestivalActivityStage.ICE_ACTIVITY_STAGE_OPEN;
                 // An unlisted number, for example one a newer peer sends, throws rather than being
                 // mapped. ThrowEnumException raises first, so the return after it only gives the
                 // compiler a value on every path.
                 default:
                     P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.IceFestivalActivityStage), num);
-                    return global::com.quareno.got.protocol.IceFestivalActivityStage.NOT_YET;
+                    return global::com.quareno.got.protocol.IceFestivalActivityStage.ICE_ACTIVITY_STAGE_CLOSE;
             }
         }
         /// <summary>
@@ -55,73 +55,73 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.IceFestivalActivityType P_0, ProtoBuf.ProtoWriter P_1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
-                case global::com.quareno.got.protocol.IceFestivalActivityType.HOARD_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SIGN:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.DRAW_OVERLORD_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_HOARD:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 2, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.BUNDLE_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_EGG:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 3, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.FREE_WISH_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_AWAKE_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 4, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.TIME_LIMIT_BUNDLE_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_AWAKE_TURNTABLE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 5, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.VIP_DIAMOND_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_JUMP:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 6, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.CUSTOM_HERO_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 7, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.MERLIN_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_MULTI_WHEEL_LOTTERY:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 8, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.FREE_WISH_DIAMOND_REDUCE_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_DROP:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 9, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.DISCOUNT_CHARGE_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_EXCHANGE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 10, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.LORD_EXP_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ANNIVERSARY_SPECIAL_DROP:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 11, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.DAILY_TIME_LIMIT_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ANNIVERSARY_MALL:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 12, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.DISCOUNT_DIAMOND_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_QGKZ:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 13, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.COMMON_SALE_DIAMOND_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SHOP:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 14, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.OVERLORD_SALE_DIAMOND_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_NOTICE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 15, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.LORD_HEAD_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_MEMOIRS:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 16, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.LORD_FRAME_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_FIRE_BATTLE_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 17, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.GIFT_PACK_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_ACTIVITY_2:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 18, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.DISCOUNT_GIFT_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_ACTIVITY_3:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 19, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.CUSTOM_AVATAR_FRAME_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SIENCE_GAMBLE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 20, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_FESTIVAL_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_PASS:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 21, P_1);
                     return;
-                case global::com.quareno.got.protocol.IceFestivalActivityType.GLORY_MOON_ACTIVITY:
+                case global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_RECHARGE:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 22, P_1);
                     return;
                 default:
@@ -138,28 +138,28 @@ namespace com.quareno.got.protocol
             int num;
             switch (num=P_1.ReadInt32())
             {
-                case (int) 1: return global::com.quareno.got.protocol.IceFestivalActivityType.HOARD_ACTIVITY;
-                case (int) 2: return global::com.quareno.got.protocol.IceFestivalActivityType.DRAW_OVERLORD_ACTIVITY;
-                case (int) 3: return global::com.quareno.got.protocol.IceFestivalActivityType.BUNDLE_ACTIVITY;
-                case (int) 4: return global::com.quareno.got.protocol.IceFestivalActivityType.FREE_WISH_ACTIVITY;
-                case (int) 5: return global::com.quareno.got.protocol.IceFestivalActivityType.TIME_LIMIT_BUNDLE_ACTIVITY;
-                case (int) 6: return global::com.quareno.got.protocol.IceFestivalActivityType.VIP_DIAMOND_ACTIVITY;
-                case (int) 7: return global::com.quareno.got.protocol.IceFestivalActivityType.CUSTOM_HERO_ACTIVITY;
-                case (int) 8: return global::com.quareno.got.protocol.IceFestivalActivityType.MERLIN_ACTIVITY;
-                case (int) 9: return global::com.quareno.got.protocol.IceFestivalActivityType.FREE_WISH_DIAMOND_REDUCE_ACTIVITY;
-                case (int) 10: return global::com.quareno.got.protocol.IceFestivalActivityType.DISCOUNT_CHARGE_ACTIVITY;
-                case (int) 11: return global::com.quareno.got.protocol.IceFestivalActivityType.LORD_EXP_ACTIVITY;
-                case (int) 12: return global::com.quareno.got.protocol.IceFestivalActivityType.DAILY_TIME_LIMIT_ACTIVITY;
-                case (int) 13: return global::com.quareno.got.protocol.IceFestivalActivityType.DISCOUNT_DIAMOND_ACTIVITY;
-                case (int) 14: return global::com.quareno.got.protocol.IceFestivalActivityType.COMMON_SALE_DIAMOND_ACTIVITY;
-                case (int) 15: return global::com.quareno.got.protocol.IceFestivalActivityType.OVERLORD_SALE_DIAMOND_ACTIVITY;
-                case (int) 16: return global::com.quareno.got.protocol.IceFestivalActivityType.LORD_HEAD_ACTIVITY;
-                case (int) 17: return global::com.quareno.got.protocol.IceFestivalActivityType.LORD_FRAME_ACTIVITY;
-                case (int) 18: return global::com.quareno.got.protocol.IceFestivalActivityType.GIFT_PACK_ACTIVITY;
-                case (int) 19: return global::com.quareno.got.protocol.IceFestivalActivityType.DISCOUNT_GIFT_ACTIVITY;
-                case (int) 20: return global::com.quareno.got.protocol.IceFestivalActivityType.CUSTOM_AVATAR_FRAME_ACTIVITY;
-                case (int) 21: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_FESTIVAL_ACTIVITY;
-                case (int) 22: return global::com.quareno.got.protocol.IceFestivalActivityType.GLORY_MOON_ACTIVITY;
+                case (int) 1: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SIGN;
+                case (int) 2: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_HOARD;
+                case (int) 3: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_EGG;
+                case (int) 4: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_AWAKE_TASK;
+                case (int) 5: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_AWAKE_TURNTABLE;
+                case (int) 6: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_JUMP;
+                case (int) 7: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_TASK;
+                case (int) 8: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_MULTI_WHEEL_LOTTERY;
+                case (int) 9: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_DROP;
+                case (int) 10: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_EXCHANGE;
+                case (int) 11: return global::com.quareno.got.protocol.IceFestivalActivityType.ANNIVERSARY_SPECIAL_DROP;
+                case (int) 12: return global::com.quareno.got.protocol.IceFestivalActivityType.ANNIVERSARY_MALL;
+                case (int) 13: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_QGKZ;
+                case (int) 14: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SHOP;
+                case (int) 15: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_NOTICE;
+                case (int) 16: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_MEMOIRS;
+                case (int) 17: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_FIRE_BATTLE_ACTIVITY;
+                case (int) 18: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_ACTIVITY_2;
+                case (int) 19: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_ANNIVERSARY_ACTIVITY_3;
+                case (int) 20: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_SIENCE_GAMBLE;
+                case (int) 21: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_PASS;
+                case (int) 22: return global::com.quareno.got.protocol.IceFestivalActivityType.ICE_ACTIVITY_TYPE_RECHARGE;
                 // default(...) is returned only to satisfy the compiler, because
                 // ThrowEnumException raises before it.
                 default:
@@ -180,10 +180,10 @@ namespace com.quareno.got.protocol
             // Fields 1 and 2 are written even when zero, so a reader always receives them. A
             // negative int32 is sign-extended on the wire and costs ten bytes.
             global::System.Int32 val1 = P_0.curHoardNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val1, P_1);
             global::System.Int32 val2 = P_0.curScore;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val2, P_1);
             // A null list writes nothing, the same as an empty one, so a reader cannot tell the
             // two apart.
@@ -199,7 +199,7 @@ namespace com.quareno.got.protocol
                 while (i < len)
                 {
                     nextItem = arr[i++];
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteBoolean(nextItem, P_1);
                 }
             }
@@ -277,7 +277,7 @@ namespace com.quareno.got.protocol
                     // block 1A 03 01 00 01 yields true, false, true, and an empty block 1A 00 adds
                     // nothing.
                     ProtoBuf.SubItemToken oneof1 = ProtoBuf.ProtoReader.StartSubItem(P_1);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, P_1))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, P_1))
                     {
                         global::System.Boolean nextItem = P_1.ReadBoolean();
                         oneof0.Add(nextItem);
@@ -322,7 +322,7 @@ namespace com.quareno.got.protocol
         {
             if (P_0.GetType() != typeof(global::com.quareno.got.protocol.IceFestivalHoardRequest)) ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.IceFestivalHoardRequest), P_0.GetType());
             global::com.quareno.got.protocol.IceFestivalActivityGroup val1 = P_0.activityGroup;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             // The only group numbers written are 1 through 50 and 1000. The case order puts 1000
             // between 43 and 44, but each case writes its own number, so the order does not
             // matter. 0 and any other value throw. 1000 takes two varint bytes, E8 07, so the
@@ -690,13 +690,13 @@ namespace com.quareno.got.protocol
             // Fields 1 and 2 are written even when zero, and a negative value costs ten bytes on
             // the wire.
             global::System.Int32 val1 = P_0.curScore;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val1, P_1);
             global::System.Int32 val2 = P_0.hoardNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val2, P_1);
             global::com.quareno.got.protocol.IceFestivalActivityGroup val3 = P_0.activityGroup;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
             // This uses the same numeric set as the request writer and reader: 1 through 50 and
             // 1000. A group added in one switch has to be added in all three, or the message
             // throws on whichever side lacks it.

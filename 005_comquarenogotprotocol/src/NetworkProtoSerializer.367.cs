@@ -13,7 +13,7 @@ namespace com.quareno.got.protocol
             // this message is never empty on the wire. A zero result encodes as the two bytes 0x08
             // 0x00.
             int tmp1 = obj.Result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // A negative Result is also sign-extended to 64 bits, so -1 takes 10 bytes after the
             // key.
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
@@ -60,19 +60,19 @@ namespace com.quareno.got.protocol
             long tmp1 = obj.teamId;
             // teamId is written even when it is zero. Field 1 with the varint wire type has the
             // key byte 0x08.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Varints carry 7 bits per byte, so 300 encodes as 0xAC 0x02. A negative id is
             // sign-extended and takes 10 bytes.
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, writer);
             TeamTypeEnum tmp2 = obj.teamType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // The enum is mapped to explicit wire numbers rather than cast, so the wire values
-            // stay 0 and 1 whatever the C# enum's numbering is. Any value other than ALLIANCE or
-            // FACTION throws instead of being written.
+            // stay 0 and 1 whatever the C# enum's numbering is. Any value other than TREASURE or
+            // MARRIAGE throws instead of being written.
             switch (tmp2)
             {
-                case (TeamTypeEnum)TeamTypeEnum.ALLIANCE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case (TeamTypeEnum)TeamTypeEnum.FACTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                case (TeamTypeEnum)TeamTypeEnum.TREASURE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                case (TeamTypeEnum)TeamTypeEnum.MARRIAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp2); break;
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -97,8 +97,8 @@ namespace com.quareno.got.protocol
                         var tmp2a = reader.ReadInt32();
                         switch (tmp2a)
                         {
-                            case 0: tmp2 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.ALLIANCE; break;
-                            case 1: tmp2 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.FACTION; break;
+                            case 0: tmp2 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.TREASURE; break;
+                            case 1: tmp2 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.MARRIAGE; break;
                             // Any wire value other than 0 or 1 throws and ends the whole message
                             // read. A peer that sends a new team type therefore fails decoding
                             // here until a case is added.
@@ -122,11 +122,11 @@ namespace com.quareno.got.protocol
             TeamTypeEnum tmp2 = obj.teamType;
             // teamType is field 1 here but field 2 in InvitationLogRequest, so the two messages
             // cannot share a reader.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (tmp2)
             {
-                case (TeamTypeEnum)TeamTypeEnum.ALLIANCE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case (TeamTypeEnum)TeamTypeEnum.FACTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                case (TeamTypeEnum)TeamTypeEnum.TREASURE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                case (TeamTypeEnum)TeamTypeEnum.MARRIAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp2); break;
             }
             var tmp3 = obj.players;
@@ -175,8 +175,8 @@ namespace com.quareno.got.protocol
                         var tmp2a = reader.ReadInt32();
                         switch (tmp2a)
                         {
-                            case 0: tmp2 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.ALLIANCE; break;
-                            case 1: tmp2 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.FACTION; break;
+                            case 0: tmp2 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.TREASURE; break;
+                            case 1: tmp2 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.MARRIAGE; break;
                             default: reader.ThrowEnumException(typeof(TeamTypeEnum), tmp2a); break;
                         }
                         break;
@@ -319,13 +319,13 @@ namespace com.quareno.got.protocol
             // holds.
             if (tmp1 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, writer);
             }
             int tmp2 = obj.lordId;
             if (tmp2 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
             }
             string tmp3 = obj.icon;
@@ -351,26 +351,26 @@ namespace com.quareno.got.protocol
             long tmp6 = obj.honorScore;
             if (tmp6 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp6, writer);
             }
             bool tmp7 = obj.isInvited;
             // Only true is written, because false is the omitted default.
             if (tmp7 != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp7, writer);
             }
             long tmp8 = obj.recallTime;
             if (tmp8 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp8, writer);
             }
             long tmp9 = obj.lastGreenTime;
             if (tmp9 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp9, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -453,13 +453,13 @@ namespace com.quareno.got.protocol
         {
             if (obj.GetType() != typeof(InvitePlayerListRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InvitePlayerListRequest), obj.GetType());
             TeamTypeEnum tmp1 = obj.teamType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (tmp1)
             {
-                // This uses the same mapping as the log messages, with ALLIANCE as 0 and FACTION
+                // This uses the same mapping as the log messages, with TREASURE as 0 and MARRIAGE
                 // as 1. Both sides must keep these numbers in step.
-                case (TeamTypeEnum)TeamTypeEnum.ALLIANCE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case (TeamTypeEnum)TeamTypeEnum.FACTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                case (TeamTypeEnum)TeamTypeEnum.TREASURE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                case (TeamTypeEnum)TeamTypeEnum.MARRIAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp1); break;
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -478,8 +478,8 @@ namespace com.quareno.got.protocol
                         var tmp1a = reader.ReadInt32();
                         switch (tmp1a)
                         {
-                            case 0: tmp1 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.ALLIANCE; break;
-                            case 1: tmp1 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.FACTION; break;
+                            case 0: tmp1 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.TREASURE; break;
+                            case 1: tmp1 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.MARRIAGE; break;
                             default: reader.ThrowEnumException(typeof(TeamTypeEnum), tmp1a); break;
                         }
                         break;
@@ -498,11 +498,11 @@ namespace com.quareno.got.protocol
         {
             if (obj.GetType() != typeof(InvitePlayerListResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InvitePlayerListResponse), obj.GetType());
             TeamTypeEnum tmp2 = obj.teamType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (tmp2)
             {
-                case (TeamTypeEnum)TeamTypeEnum.ALLIANCE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case (TeamTypeEnum)TeamTypeEnum.FACTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                case (TeamTypeEnum)TeamTypeEnum.TREASURE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                case (TeamTypeEnum)TeamTypeEnum.MARRIAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp2); break;
             }
             var tmp3 = obj.players;
@@ -532,8 +532,8 @@ namespace com.quareno.got.protocol
                         var tmp2a = reader.ReadInt32();
                         switch (tmp2a)
                         {
-                            case 0: tmp2 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.ALLIANCE; break;
-                            case 1: tmp2 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.FACTION; break;
+                            case 0: tmp2 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.TREASURE; break;
+                            case 1: tmp2 = obj.teamType = (TeamTypeEnum)TeamTypeEnum.MARRIAGE; break;
                             default: reader.ThrowEnumException(typeof(TeamTypeEnum), tmp2a); break;
                         }
                         break;
@@ -569,7 +569,7 @@ namespace com.quareno.got.protocol
             long tmp1 = obj.playerId;
             // Unlike InvitePlayerRecallResponse, the request always writes playerId, so a zero id
             // still goes on the wire.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
@@ -605,7 +605,7 @@ namespace com.quareno.got.protocol
             // empty message. The reader then leaves playerId at the new instance's initial value.
             if (tmp1 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -640,7 +640,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(InviteReplyType obj, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
                 case InviteReplyType.REFUSE: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;

@@ -25,13 +25,13 @@ namespace com.quareno.got.protocol
 
 
             var paramId = value.paramId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // A negative int32 is sign-extended to a ten-byte varint, as in standard protobuf
             // int32 encoding.
             ProtoWriter.WriteInt32(paramId, writer);
 
             var addValue = value.addValue;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Field 2 carries the full 64-bit range. A reader that treats field 2 as int32 would
             // truncate large values.
             ProtoWriter.WriteInt64(addValue, writer);
@@ -225,11 +225,11 @@ namespace com.quareno.got.protocol
 
 
             var id = value.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
 
             var itemId = value.itemId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(itemId, writer);
 
             ProtoWriter.AppendExtensionData((IExtensible)value, writer);
@@ -295,35 +295,35 @@ namespace com.quareno.got.protocol
             // member reaches the default branch and throws, so an object whose slot was never set
             // cannot be serialized.
             EqupSlot slotField = value.slot;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             EqupSlot slot = slotField;
             switch (slot)
             {
-                case EqupSlot.EQUP_SLOT_1:
+                case EqupSlot.WEAPON:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_2:
+                case EqupSlot.HELMET:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_3:
+                case EqupSlot.ARMOR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_4:
+                case EqupSlot.LEG:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_5:
+                case EqupSlot.ASSISTANT:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_6:
+                case EqupSlot.JEWELRY1:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_7:
+                case EqupSlot.JEWELRY2:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_8:
+                case EqupSlot.JEWELRY3:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_9:
+                case EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
                 default:
@@ -336,28 +336,28 @@ namespace com.quareno.got.protocol
             // unchanged, so merging into an existing object never resets a gem slot to zero.
             if (gemSlot1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gemSlot1, writer);
             }
 
             int gemSlot2 = value.gemSlot2;
             if (gemSlot2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gemSlot2, writer);
             }
 
             int gemSlot3 = value.gemSlot3;
             if (gemSlot3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gemSlot3, writer);
             }
 
             int gemSlot4 = value.gemSlot4;
             if (gemSlot4 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gemSlot4, writer);
             }
 
@@ -366,28 +366,28 @@ namespace com.quareno.got.protocol
             bool gemSlot1Invalid = value.gemSlot1Invalid;
             if (gemSlot1Invalid)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(gemSlot1Invalid, writer);
             }
 
             bool gemSlot2Invalid = value.gemSlot2Invalid;
             if (gemSlot2Invalid)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(gemSlot2Invalid, writer);
             }
 
             bool gemSlot3Invalid = value.gemSlot3Invalid;
             if (gemSlot3Invalid)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(gemSlot3Invalid, writer);
             }
 
             bool gemSlot4Invalid = value.gemSlot4Invalid;
             if (gemSlot4Invalid)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(gemSlot4Invalid, writer);
             }
 
@@ -416,31 +416,31 @@ namespace com.quareno.got.protocol
                             switch (val)
                             {
                                 case 1:
-                                    slot = EqupSlot.EQUP_SLOT_1;
+                                    slot = EqupSlot.WEAPON;
                                     break;
                                 case 2:
-                                    slot = EqupSlot.EQUP_SLOT_2;
+                                    slot = EqupSlot.HELMET;
                                     break;
                                 case 3:
-                                    slot = EqupSlot.EQUP_SLOT_3;
+                                    slot = EqupSlot.ARMOR;
                                     break;
                                 case 4:
-                                    slot = EqupSlot.EQUP_SLOT_4;
+                                    slot = EqupSlot.LEG;
                                     break;
                                 case 5:
-                                    slot = EqupSlot.EQUP_SLOT_5;
+                                    slot = EqupSlot.ASSISTANT;
                                     break;
                                 case 6:
-                                    slot = EqupSlot.EQUP_SLOT_6;
+                                    slot = EqupSlot.JEWELRY1;
                                     break;
                                 case 7:
-                                    slot = EqupSlot.EQUP_SLOT_7;
+                                    slot = EqupSlot.JEWELRY2;
                                     break;
                                 case 8:
-                                    slot = EqupSlot.EQUP_SLOT_8;
+                                    slot = EqupSlot.JEWELRY3;
                                     break;
                                 case 9:
-                                    slot = EqupSlot.EQUP_SLOT_9;
+                                    slot = EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS;
                                     break;
                                 default:
 
@@ -547,35 +547,35 @@ namespace com.quareno.got.protocol
 
 
             EqupSlot slotField = value.slot;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             EqupSlot slot = slotField;
             switch (slot)
             {
-                case EqupSlot.EQUP_SLOT_1:
+                case EqupSlot.WEAPON:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_2:
+                case EqupSlot.HELMET:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_3:
+                case EqupSlot.ARMOR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_4:
+                case EqupSlot.LEG:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_5:
+                case EqupSlot.ASSISTANT:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_6:
+                case EqupSlot.JEWELRY1:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_7:
+                case EqupSlot.JEWELRY2:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_8:
+                case EqupSlot.JEWELRY3:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case EqupSlot.EQUP_SLOT_9:
+                case EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
                 default:
@@ -612,31 +612,31 @@ namespace com.quareno.got.protocol
                             switch (val)
                             {
                                 case 1:
-                                    slot = EqupSlot.EQUP_SLOT_1;
+                                    slot = EqupSlot.WEAPON;
                                     break;
                                 case 2:
-                                    slot = EqupSlot.EQUP_SLOT_2;
+                                    slot = EqupSlot.HELMET;
                                     break;
                                 case 3:
-                                    slot = EqupSlot.EQUP_SLOT_3;
+                                    slot = EqupSlot.ARMOR;
                                     break;
                                 case 4:
-                                    slot = EqupSlot.EQUP_SLOT_4;
+                                    slot = EqupSlot.LEG;
                                     break;
                                 case 5:
-                                    slot = EqupSlot.EQUP_SLOT_5;
+                                    slot = EqupSlot.ASSISTANT;
                                     break;
                                 case 6:
-                                    slot = EqupSlot.EQUP_SLOT_6;
+                                    slot = EqupSlot.JEWELRY1;
                                     break;
                                 case 7:
-                                    slot = EqupSlot.EQUP_SLOT_7;
+                                    slot = EqupSlot.JEWELRY2;
                                     break;
                                 case 8:
-                                    slot = EqupSlot.EQUP_SLOT_8;
+                                    slot = EqupSlot.JEWELRY3;
                                     break;
                                 case 9:
-                                    slot = EqupSlot.EQUP_SLOT_9;
+                                    slot = EqupSlot.EQUIP_SLOT_MARRIAGE_RINGS;
                                     break;
                                 default:
 

@@ -21,18 +21,18 @@ namespace com.quareno.got.protocol {
             // A field header is the varint of (fieldNumber << 3) | wireType. Here (1 << 3) | 0 =
             // 8, one byte. Fields 1 to 15 fit in one header byte; from field 16 up the header
             // takes two.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
             int lordId = response.lordId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // WriteInt32 writes a plain varint, not zigzag. 300 takes two bytes, but any negative
             // value is sign-extended to 64 bits and takes ten.
             ProtoBuf.ProtoWriter.WriteInt32(lordId, writer);
             int lordLv = response.lordLv;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lordLv, writer);
             int lordQuality = response.lordQuality;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lordQuality, writer);
             // Unlike the other strings, nickname is checked only against null. An empty nickname
             // is still written as a zero-length field 5.
@@ -43,14 +43,14 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.ProtoWriter.WriteString(nickname, writer);
             }
             int vip = response.vip;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(vip, writer);
             // Zero is treated as "no alliance id" and skipped. A reader sees no field 7 and keeps
             // whatever default the member has.
             long allianceId = response.allianceId;
             if (allianceId != (long)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(allianceId, writer);
             }
             string alliance = response.alliance;
@@ -70,7 +70,7 @@ namespace com.quareno.got.protocol {
             int allianceLv = response.allianceLv;
             if (allianceLv != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(allianceLv, writer);
             }
             string allianceNickname = response.allianceNickname;
@@ -80,16 +80,16 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.ProtoWriter.WriteString(allianceNickname, writer);
             }
             long power = response.power;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(power, writer);
             long kill = response.kill;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(kill, writer);
             int lv = response.lv;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lv, writer);
             int exp = response.exp;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
             EquipAssemble defaultAssemble = response.defaultAssemble;
             if (defaultAssemble != null)
@@ -113,24 +113,24 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.ProtoWriter.EndSubItem(infoToken, writer);
             }
             int guardScore = response.guardScore;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(guardScore, writer);
             int castleLevel = response.castleLevel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(castleLevel, writer);
             long worldId = response.worldId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(worldId, writer);
             int alliancePost = response.alliancePost;
             if (alliancePost != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(alliancePost, writer);
             }
             int allianceIcon = response.allianceIcon;
             if (allianceIcon != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(allianceIcon, writer);
             }
             string playerIcon = response.playerIcon;
@@ -140,67 +140,67 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.ProtoWriter.WriteString(playerIcon, writer);
             }
             int lordStar = response.lordStar;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lordStar, writer);
             // Booleans are written only when true. false is never on the wire and is read back as
             // the member's default.
             bool allianceAvailable = response.allianceAvailable;
             if (allianceAvailable)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(allianceAvailable, writer);
             }
             int peerage = response.peerage;
             if (peerage != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(peerage, writer);
             }
             long peerageScore = response.peerageScore;
             if (peerageScore != (long)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(peerageScore, writer);
             }
             int castleSkin = response.castleSkin;
             if (castleSkin != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(castleSkin, writer);
             }
             int iconBox = response.iconBox;
             if (iconBox != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(iconBox, writer);
             }
             int honorLevel = response.honorLevel;
             if (honorLevel != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(honorLevel, writer);
             }
             int sex = response.sex;
             if (sex != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(sex, writer);
             }
             // None is the default and is skipped. Otherwise the enum goes out as a fixed wire
             // number: Lover is 1 and Wait is 2.
             LordLoveStateEnum loveStatus = response.loveStatus;
-            if (loveStatus != LordLoveStateEnum.None)
+            if (loveStatus != LordLoveStateEnum.LOVE_STATE_SINGLE)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
                 switch (loveStatus)
                 {
-                    case LordLoveStateEnum.None:
+                    case LordLoveStateEnum.LOVE_STATE_SINGLE:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case LordLoveStateEnum.Lover:
+                    case LordLoveStateEnum.LOVE_STATE_MARRIED:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case LordLoveStateEnum.Wait:
+                    case LordLoveStateEnum.LOVE_STATE_UNMARRIED:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     // A value outside the three named members throws instead of writing its raw
@@ -232,43 +232,43 @@ namespace com.quareno.got.protocol {
             int weaponID = response.weaponID;
             if (weaponID != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(weaponID, writer);
             }
             int castleShowSkin = response.castleShowSkin;
             if (castleShowSkin != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(castleShowSkin, writer);
             }
             long totalPeerageScore = response.totalPeerageScore;
             if (totalPeerageScore != (long)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(totalPeerageScore, writer);
             }
             bool isSP = response.isSP;
             if (isSP)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(isSP, writer);
             }
             int decoration1Id = response.decoration1Id;
             if (decoration1Id != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(decoration1Id, writer);
             }
             int decoration2Id = response.decoration2Id;
             if (decoration2Id != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(decoration2Id, writer);
             }
             int anniversaryBadge = response.anniversaryBadge;
             if (anniversaryBadge != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(anniversaryBadge, writer);
             }
             // Unknown fields captured on read are appended after all known fields. This lets a
@@ -283,7 +283,7 @@ namespace com.quareno.got.protocol {
         private static LordLookResponse Read(LordLookResponse response, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            LordLoveStateEnum loveStatus = LordLoveStateEnum.None;
+            LordLoveStateEnum loveStatus = LordLoveStateEnum.LOVE_STATE_SINGLE;
             // ReadFieldHeader returns 0 or less at the end of the stream or of the enclosing
             // sub-item, which ends the loop.
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -716,13 +716,13 @@ namespace com.quareno.got.protocol {
                             switch (rawLoveStatus)
                             {
                                 case 0:
-                                    loveStatus = LordLoveStateEnum.None;
+                                    loveStatus = LordLoveStateEnum.LOVE_STATE_SINGLE;
                                     break;
                                 case 1:
-                                    loveStatus = LordLoveStateEnum.Lover;
+                                    loveStatus = LordLoveStateEnum.LOVE_STATE_MARRIED;
                                     break;
                                 case 2:
-                                    loveStatus = LordLoveStateEnum.Wait;
+                                    loveStatus = LordLoveStateEnum.LOVE_STATE_UNMARRIED;
                                     break;
                                 default:
                                     // Any other number throws. An unrecognised love status fails
@@ -883,16 +883,16 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static void Write(LordLoveStateEnum state, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (state)
             {
-                case LordLoveStateEnum.None:
+                case LordLoveStateEnum.LOVE_STATE_SINGLE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case LordLoveStateEnum.Lover:
+                case LordLoveStateEnum.LOVE_STATE_MARRIED:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case LordLoveStateEnum.Wait:
+                case LordLoveStateEnum.LOVE_STATE_UNMARRIED:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -911,16 +911,16 @@ namespace com.quareno.got.protocol {
             switch (rawState)
             {
                 case 0:
-                    return LordLoveStateEnum.None;
+                    return LordLoveStateEnum.LOVE_STATE_SINGLE;
                 case 1:
-                    return LordLoveStateEnum.Lover;
+                    return LordLoveStateEnum.LOVE_STATE_MARRIED;
                 case 2:
-                    return LordLoveStateEnum.Wait;
+                    return LordLoveStateEnum.LOVE_STATE_UNMARRIED;
                 default:
                     // Numbers outside 0 to 2 throw rather than being coerced.
                     reader.ThrowEnumException(typeof(LordLoveStateEnum), rawState);
                     // This return keeps every path of the switch returning a value.
-                    return LordLoveStateEnum.None;
+                    return LordLoveStateEnum.LOVE_STATE_SINGLE;
             }
         }
         /// <summary>
@@ -934,26 +934,26 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LordPhotoWrapper), ((object)wrapper).GetType());
             }
             int lordId = wrapper.lordId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lordId, writer);
             PhotoEnum photoEnum = wrapper.photoEnum;
             // World is the skipped default, yet its wire number is 1, not 0. A reader that finds
             // no field 2 must treat the photo as World, not as whatever enum member has the value
             // 0.
-            if (photoEnum != PhotoEnum.World)
+            if (photoEnum != PhotoEnum.CHECKED)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 // Wire numbers here are World 1, Alliance 2, Local 3. Alliance therefore goes out
                 // as header (2 << 3) | 0 = 16 followed by the varint 2.
                 switch (photoEnum)
                 {
-                    case PhotoEnum.World:
+                    case PhotoEnum.CHECKED:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case PhotoEnum.Alliance:
+                    case PhotoEnum.UNCHECKED:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case PhotoEnum.Local:
+                    case PhotoEnum.DEFAULT:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:

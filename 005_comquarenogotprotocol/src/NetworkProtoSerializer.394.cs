@@ -103,28 +103,28 @@ namespace com.quareno.got.protocol
                             switch (num3)
                             {
                                 case 1:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.OU;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_HEI_AN_1;
                                     break;
                                 case 2:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.PA;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_HUI_MIE_2;
                                     break;
                                 case 3:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.HE;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_LEI_TING_3;
                                     break;
                                 case 4:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.GR;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_WU_JIN_4;
                                     break;
                                 case 5:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.UA;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_LIE_YAN_5;
                                     break;
                                 case 6:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.SO;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_YONG_HEN_6;
                                     break;
                                 case 7:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.PR;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_BING_7;
                                     break;
                                 case 8:
-                                    lostPlaceWarCampEnum = LostPlaceWarCamp.HA;
+                                    lostPlaceWarCampEnum = LostPlaceWarCamp.LP_SHEN_PAN_8;
                                     break;
                                 default:
                                     protoReader.ThrowEnumException(typeof(LostPlaceWarCamp), num3);
@@ -195,13 +195,13 @@ namespace com.quareno.got.protocol
                             switch (num6)
                             {
                                 case 1:
-                                    lostPlaceMatchLevelEnum = LostPlaceMatchLevelEnum.ONE;
+                                    lostPlaceMatchLevelEnum = LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE;
                                     break;
                                 case 2:
-                                    lostPlaceMatchLevelEnum = LostPlaceMatchLevelEnum.TWO;
+                                    lostPlaceMatchLevelEnum = LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE;
                                     break;
                                 case 3:
-                                    lostPlaceMatchLevelEnum = LostPlaceMatchLevelEnum.THREE;
+                                    lostPlaceMatchLevelEnum = LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE;
                                     break;
                                 default:
                                     protoReader.ThrowEnumException(typeof(LostPlaceMatchLevelEnum), num6);
@@ -235,52 +235,52 @@ namespace com.quareno.got.protocol
                             switch (num7)
                             {
                                 case 0:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_NOT_WAR;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_UNLOCK;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_UNION_STATE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_UNION_PREPARE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_WAR_PREPARE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_PVE_STATE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_WAR1_SCORE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_WAR2_SCORE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_PVP_TARGET;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_WAR_STATE1;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_WAR_STATE2;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_WAR_STATE3;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_WAR_STATE4;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_WAR_STATE5;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_MATCH_PREPARE;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    allianceWarTypeEnum = AllianceWarTypeEnum.TYPE_ALLIANCE_MATCH_TO_WAR;
+                                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     protoReader.ThrowEnumException(typeof(AllianceWarTypeEnum), num7);
@@ -330,14 +330,14 @@ namespace com.quareno.got.protocol
             {
                 // The header for field 1 as a varint is (1 << 3) | 0 = 0x08. For id = 300 the
                 // bytes are 08 AC 02.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
                 // A negative id is sign-extended to 64 bits and takes 10 bytes.
                 ProtoWriter.WriteInt32(id, protoWriter);
             }
             int cfgId = LostPlaceGarageProductionData.cfgId;
             if (cfgId != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt32(cfgId, protoWriter);
             }
             long cruProgress = LostPlaceGarageProductionData.cruProgress;
@@ -345,13 +345,13 @@ namespace com.quareno.got.protocol
             // negative values also take 10 bytes.
             if (cruProgress != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt64(cruProgress, protoWriter);
             }
             long speed = LostPlaceGarageProductionData.speed;
             if (speed != 0L)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt64(speed, protoWriter);
             }
             // Re-emits the unknown fields kept by Read, after all known fields.
@@ -444,7 +444,7 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(LostPlaceImpeachStartRequest), LostPlaceImpeachStartRequest.GetType());
             }
             long playerId = LostPlaceImpeachStartRequest.playerId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt64(playerId, protoWriter);
             ProtoWriter.AppendExtensionData(LostPlaceImpeachStartRequest, protoWriter);
         }
@@ -496,7 +496,7 @@ namespace com.quareno.got.protocol
             // Skipped at 0, in which case a reader leaves playerId at the value it already holds.
             if (playerId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt64(playerId, protoWriter);
             }
             ProtoWriter.AppendExtensionData(LostPlaceImpeachStartResponse, protoWriter);
@@ -542,17 +542,17 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(LostPlaceImpeachStatus LostPlaceImpeachStatus, ProtoWriter protoWriter)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             switch (LostPlaceImpeachStatus)
             {
                 // Wire values are PEACEFUL = 0, NEW = 1 and PROCESSING = 2.
-                case LostPlaceImpeachStatus.PEACEFUL:
+                case LostPlaceImpeachStatus.LostPlace_IMPEACH_CD:
                     ProtoWriter.WriteInt32(0, protoWriter);
                     return;
-                case LostPlaceImpeachStatus.NEW:
+                case LostPlaceImpeachStatus.LostPlace_CAN_IMPEACH:
                     ProtoWriter.WriteInt32(1, protoWriter);
                     return;
-                case LostPlaceImpeachStatus.PROCESSING:
+                case LostPlaceImpeachStatus.LostPlace_IMPEACHING:
                     ProtoWriter.WriteInt32(2, protoWriter);
                     return;
                 default:
@@ -572,16 +572,16 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 0:
-                    return LostPlaceImpeachStatus.PEACEFUL;
+                    return LostPlaceImpeachStatus.LostPlace_IMPEACH_CD;
                 case 1:
-                    return LostPlaceImpeachStatus.NEW;
+                    return LostPlaceImpeachStatus.LostPlace_CAN_IMPEACH;
                 case 2:
-                    return LostPlaceImpeachStatus.PROCESSING;
+                    return LostPlaceImpeachStatus.LostPlace_IMPEACHING;
                 default:
                     // ThrowEnumException does not return normally, so this assignment only gives
                     // the compiler a definite value and is never actually returned.
                     protoReader.ThrowEnumException(typeof(LostPlaceImpeachStatus), num);
-                    result = LostPlaceImpeachStatus.PEACEFUL;
+                    result = LostPlaceImpeachStatus.LostPlace_IMPEACH_CD;
                     break;
             }
             return result;
@@ -619,32 +619,32 @@ namespace com.quareno.got.protocol
             int voteNum = LostPlaceImpeachVoteInfo.voteNum;
             if (voteNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt32(voteNum, protoWriter);
             }
             long endTime = LostPlaceImpeachVoteInfo.endTime;
             if (endTime != 0L)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt64(endTime, protoWriter);
             }
             bool isNew = LostPlaceImpeachVoteInfo.isNew;
             if (isNew)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
                 // WriteBoolean writes true as varint 1, so a true isNew costs two bytes: 28 01.
                 ProtoWriter.WriteBoolean(isNew, protoWriter);
             }
             bool isVote = LostPlaceImpeachVoteInfo.isVote;
             if (isVote)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
                 ProtoWriter.WriteBoolean(isVote, protoWriter);
             }
             int againstNum = LostPlaceImpeachVoteInfo.againstNum;
             if (againstNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt32(againstNum, protoWriter);
             }
             ProtoWriter.AppendExtensionData(LostPlaceImpeachVoteInfo, protoWriter);
@@ -786,9 +786,9 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(LostPlaceImpeachVoteRequest), LostPlaceImpeachVoteRequest.GetType());
             }
             long playerId = LostPlaceImpeachVoteRequest.playerId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt64(playerId, protoWriter);
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
             ProtoWriter.WriteBoolean(LostPlaceImpeachVoteRequest.agree, protoWriter);
             ProtoWriter.AppendExtensionData(LostPlaceImpeachVoteRequest, protoWriter);
         }
@@ -859,13 +859,13 @@ namespace com.quareno.got.protocol
             long playerId = LostPlaceImpeachVoteResponse.playerId;
             if (playerId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt64(playerId, protoWriter);
             }
             bool agree = LostPlaceImpeachVoteResponse.agree;
             if (agree)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
                 ProtoWriter.WriteBoolean(agree, protoWriter);
             }
             ProtoWriter.AppendExtensionData(LostPlaceImpeachVoteResponse, protoWriter);
@@ -932,16 +932,16 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(LostPlaceIntelligenceRequest), LostPlaceIntelligenceRequest.GetType());
             }
             IntelligenceType type = LostPlaceIntelligenceRequest.type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             switch (type)
             {
-                case IntelligenceType.ALL:
+                case IntelligenceType.MONSTER:
                     ProtoWriter.WriteInt32(1, protoWriter);
                     break;
-                case IntelligenceType.OWN:
+                case IntelligenceType.WORLD_BOSS:
                     ProtoWriter.WriteInt32(2, protoWriter);
                     break;
-                case IntelligenceType.OTHER:
+                case IntelligenceType.ALLIANCE_BOSS:
                     ProtoWriter.WriteInt32(3, protoWriter);
                     break;
                 default:

@@ -18,20 +18,20 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 0:
-				return LostPlacePhase.LOST_PLACE_INACTIVED;
+				return LostPlacePhase.LOST_PLACE_SEASON_IDLE;
 			case 1:
-				return LostPlacePhase.LOST_PLACE_OPEN_APPLY;
+				return LostPlacePhase.LOST_PLACE_APPLY;
 			case 2:
-				return LostPlacePhase.LOST_PLACE_OPEN;
+				return LostPlacePhase.LOST_PLACE_MATCH_WAR;
 			case 3:
-				return LostPlacePhase.LOST_PLACE_LOCKED;
+				return LostPlacePhase.LOST_PLACE_MATCH_CAMP_SETTING;
 			case 4:
-				return LostPlacePhase.LOST_PLACE_SETTLING;
+				return LostPlacePhase.LOST_PLACE_BATTLE;
 			case 5:
-				return LostPlacePhase.LOST_PLACE_CLOSED;
+				return LostPlacePhase.LOST_PLACE_SETTLE;
 			default:
 				reader.ThrowEnumException(typeof(LostPlacePhase), num);
-				return LostPlacePhase.LOST_PLACE_INACTIVED;
+				return LostPlacePhase.LOST_PLACE_SEASON_IDLE;
 			}
 		}
 
@@ -49,7 +49,7 @@ namespace com.quareno.got.protocol
 			long worldId = obj.worldId;
 			if (worldId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(worldId, writer);
 			}
 			string playerIcon = obj.playerIcon;
@@ -63,7 +63,7 @@ namespace com.quareno.got.protocol
 			int iconBox = obj.iconBox;
 			if (iconBox != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(iconBox, writer);
 			}
 			string playerName = obj.playerName;
@@ -75,7 +75,7 @@ namespace com.quareno.got.protocol
 			long playerId = obj.playerId;
 			if (playerId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(playerId, writer);
 			}
 			string allianceCode = obj.allianceCode;
@@ -87,30 +87,30 @@ namespace com.quareno.got.protocol
 			int lordId = obj.lordId;
 			if (lordId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(lordId, writer);
 			}
 			long bindingAllianceId = obj.bindingAllianceId;
 			if (bindingAllianceId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(bindingAllianceId, writer);
 			}
 			LostPlacePlayerType playerType = obj.playerType;
 			// LORD is treated as this field's default and is never put on the wire. A reader that
 			// finds no field 9 keeps whatever playerType the target object already holds.
-			if (playerType != LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_LORD)
+			if (playerType != LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_NORMAL)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				switch (playerType)
 				{
-				case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_LORD:
+				case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_NORMAL:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_MEMBER:
+				case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_COMMANDER:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_LEADER_CANDIDATE:
+				case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ADJUTANT:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
@@ -123,16 +123,16 @@ namespace com.quareno.got.protocol
 			// one of the three mapped members, or the write throws and the message is abandoned.
 			if (impeachStatus != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				switch (impeachStatus)
 				{
-				case LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_UNKOWN:
+				case LostPlaceImpeachStatus.LostPlace_IMPEACH_CD:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_ACCEPTED:
+				case LostPlaceImpeachStatus.LostPlace_CAN_IMPEACH:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_REJECTED:
+				case LostPlaceImpeachStatus.LostPlace_IMPEACHING:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				default:
@@ -143,26 +143,26 @@ namespace com.quareno.got.protocol
 			long nextCanImpeachTime = obj.nextCanImpeachTime;
 			if (nextCanImpeachTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(nextCanImpeachTime, writer);
 			}
 			long mainPlayerId = obj.mainPlayerId;
 			if (mainPlayerId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(mainPlayerId, writer);
 			}
 			long killScore = obj.killScore;
 			if (killScore != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(killScore, writer);
 			}
 			// Only true is written; false is indicated by the field being absent.
 			bool inBlackList = obj.inBlackList;
 			if (inBlackList)
 			{
-				ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(inBlackList, writer);
 			}
 			// Fields that were captured as unknown during a read are re-emitted after the known
@@ -175,7 +175,7 @@ namespace com.quareno.got.protocol
 		{
 			int num;
 			LostPlacePlayerType playerType = default(LostPlacePlayerType);
-			LostPlaceImpeachStatus impeachStatus = LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_UNKOWN;
+			LostPlaceImpeachStatus impeachStatus = LostPlaceImpeachStatus.LostPlace_IMPEACH_CD;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -303,13 +303,13 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						playerType = LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_LORD;
+						playerType = LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_NORMAL;
 						break;
 					case 2:
-						playerType = LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_MEMBER;
+						playerType = LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_COMMANDER;
 						break;
 					case 3:
-						playerType = LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_LEADER_CANDIDATE;
+						playerType = LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ADJUTANT;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(LostPlacePlayerType), num2);
@@ -332,13 +332,13 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 0:
-						impeachStatus = LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_UNKOWN;
+						impeachStatus = LostPlaceImpeachStatus.LostPlace_IMPEACH_CD;
 						break;
 					case 1:
-						impeachStatus = LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_ACCEPTED;
+						impeachStatus = LostPlaceImpeachStatus.LostPlace_CAN_IMPEACH;
 						break;
 					case 2:
-						impeachStatus = LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_REJECTED;
+						impeachStatus = LostPlaceImpeachStatus.LostPlace_IMPEACHING;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(LostPlaceImpeachStatus), num2);
@@ -430,7 +430,7 @@ namespace com.quareno.got.protocol
 			int type = obj.type;
 			// Unlike the zero checks in the other writers, field 1 is written even when type is 0,
 			// so the receiver always sees it.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(type, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -545,19 +545,19 @@ namespace com.quareno.got.protocol
 			int type = obj.type;
 			if (type != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(type, writer);
 			}
 			int id = obj.id;
 			if (id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(id, writer);
 			}
 			long value = obj.value;
 			if (value != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(value, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
@@ -771,19 +771,19 @@ namespace com.quareno.got.protocol
 
 		private static void Write(LostPlacePlayerType obj, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The wire number comes from this switch, not from the enum's underlying value.
 			// Reordering or renumbering the enum members in code therefore leaves the encoding
 			// unchanged, but every new member needs a case here and in the matching Read.
 			switch (obj)
 			{
-			case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_LORD:
+			case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_NORMAL:
 				ProtoWriter.WriteInt32(1, writer);
 				return;
-			case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_MEMBER:
+			case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_COMMANDER:
 				ProtoWriter.WriteInt32(2, writer);
 				return;
-			case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_LEADER_CANDIDATE:
+			case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ADJUTANT:
 				ProtoWriter.WriteInt32(3, writer);
 				return;
 			default:
@@ -801,11 +801,11 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_LORD;
+				return LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_NORMAL;
 			case 2:
-				return LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_MEMBER;
+				return LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_COMMANDER;
 			case 3:
-				return LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ALLIANCE_LEADER_CANDIDATE;
+				return LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_ADJUTANT;
 			default:
 				reader.ThrowEnumException(typeof(LostPlacePlayerType), num);
 				return default(LostPlacePlayerType);
@@ -821,16 +821,16 @@ namespace com.quareno.got.protocol
 			CampTaskEnum type = obj.type;
 			// All three fields are always written, zeros included. type must be one of the three
 			// mapped members, or the write throws before cityId and buildingId are emitted.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (type)
 			{
-			case CampTaskEnum.AVA_CITY_TASK_WORLD:
+			case CampTaskEnum.BUILDING_TASK:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case CampTaskEnum.AVA_CITY_TASK_CITY:
+			case CampTaskEnum.REBUILD_VILLAGE:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case CampTaskEnum.AVA_CITY_TASK_BUILDING:
+			case CampTaskEnum.UPGRADE_VILLAGE:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -838,10 +838,10 @@ namespace com.quareno.got.protocol
 				break;
 			}
 			int cityId = obj.cityId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cityId, writer);
 			int buildingId = obj.buildingId;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(buildingId, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -868,13 +868,13 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						type = CampTaskEnum.AVA_CITY_TASK_WORLD;
+						type = CampTaskEnum.BUILDING_TASK;
 						break;
 					case 2:
-						type = CampTaskEnum.AVA_CITY_TASK_CITY;
+						type = CampTaskEnum.REBUILD_VILLAGE;
 						break;
 					case 3:
-						type = CampTaskEnum.AVA_CITY_TASK_BUILDING;
+						type = CampTaskEnum.UPGRADE_VILLAGE;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(CampTaskEnum), num2);

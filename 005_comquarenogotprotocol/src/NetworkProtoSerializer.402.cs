@@ -12,20 +12,20 @@ namespace com.quareno.got.protocol {
       CampTaskEnum __pb__type = instance.type;
       // Field 1 has no default check, so it is always emitted, even for the first member; its key
       // byte is (1 << 3) | 0 = 0x08.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (__pb__type) {
-        case CampTaskEnum.logistics: ProtoWriter.WriteInt32((int)1, writer); break;
-        case CampTaskEnum.intelligence: ProtoWriter.WriteInt32((int)2, writer); break;
-        case CampTaskEnum.train: ProtoWriter.WriteInt32((int)3, writer); break;
+        case CampTaskEnum.BUILDING_TASK: ProtoWriter.WriteInt32((int)1, writer); break;
+        case CampTaskEnum.REBUILD_VILLAGE: ProtoWriter.WriteInt32((int)2, writer); break;
+        case CampTaskEnum.UPGRADE_VILLAGE: ProtoWriter.WriteInt32((int)3, writer); break;
         default: ProtoWriter.ThrowEnumException(writer, __pb__type); break;
       }
       // cityId and buildingId are also written even when zero. A negative int32 is sign-extended
       // and takes ten bytes as a varint.
       int __pb__cityId = instance.cityId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(__pb__cityId, writer);
       int __pb__buildingId = instance.buildingId;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(__pb__buildingId, writer);
       // Unknown fields kept by the reader are written after the known ones, so a read-then-write
       // round trip keeps fields this code does not handle.
@@ -54,9 +54,9 @@ namespace com.quareno.got.protocol {
           // Only wire values 1 to 3 are accepted; 0 or 4 throws rather than being stored as an
           // unnamed enum value.
           default: reader.ThrowEnumException(typeof(CampTaskEnum), __pb__value); break;
-          case 1: __pb__type = CampTaskEnum.logistics; break;
-          case 2: __pb__type = CampTaskEnum.intelligence; break;
-          case 3: __pb__type = CampTaskEnum.train; break;
+          case 1: __pb__type = CampTaskEnum.BUILDING_TASK; break;
+          case 2: __pb__type = CampTaskEnum.REBUILD_VILLAGE; break;
+          case 3: __pb__type = CampTaskEnum.UPGRADE_VILLAGE; break;
         }
         instance.type = __pb__type;
         continue;
@@ -108,37 +108,37 @@ namespace com.quareno.got.protocol {
       ThrowUnexpectedSubtype(typeof(LostPlaceProgress), instance.GetType());
       int __pb__id = instance.id;
       if (__pb__id != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(__pb__id, writer);
       }
       // value and endTime are int64; a negative value still costs ten bytes, and zero costs none
       // because it is skipped.
       long __pb__value = instance.value;
       if (__pb__value != default(long)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(__pb__value, writer);
       }
       long __pb__endTime = instance.endTime;
       if (__pb__endTime != default(long)) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(__pb__endTime, writer);
       }
       LostPlaceProgressStatus __pb__status = instance.status;
       // NotStart is never written, so a reader sees no field 4 and leaves status as the target
       // object already holds it; Starting, Complete and Close go out as 2, 3 and 4.
-      if (__pb__status != LostPlaceProgressStatus.NotStart) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      if (__pb__status != LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING) {
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         switch (__pb__status) {
-          case LostPlaceProgressStatus.NotStart: ProtoWriter.WriteInt32((int)1, writer); break;
-          case LostPlaceProgressStatus.Starting: ProtoWriter.WriteInt32((int)2, writer); break;
-          case LostPlaceProgressStatus.Complete: ProtoWriter.WriteInt32((int)3, writer); break;
-          case LostPlaceProgressStatus.Close: ProtoWriter.WriteInt32((int)4, writer); break;
+          case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING: ProtoWriter.WriteInt32((int)1, writer); break;
+          case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING_COMPLETE: ProtoWriter.WriteInt32((int)2, writer); break;
+          case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_OVER: ProtoWriter.WriteInt32((int)3, writer); break;
+          case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_COMPLETE: ProtoWriter.WriteInt32((int)4, writer); break;
           default: ProtoWriter.ThrowEnumException(writer, __pb__status); break;
         }
       }
       bool __pb__isGot = instance.isGot;
       if (__pb__isGot) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(__pb__isGot, writer);
       }
       ProtoWriter.AppendExtensionData(instance, writer);
@@ -193,10 +193,10 @@ namespace com.quareno.got.protocol {
         int __pb__value = reader.ReadInt32();
         switch (__pb__value) {
           default: reader.ThrowEnumException(typeof(LostPlaceProgressStatus), __pb__value); break;
-          case 1: __pb__status = LostPlaceProgressStatus.NotStart; break;
-          case 2: __pb__status = LostPlaceProgressStatus.Starting; break;
-          case 3: __pb__status = LostPlaceProgressStatus.Complete; break;
-          case 4: __pb__status = LostPlaceProgressStatus.Close; break;
+          case 1: __pb__status = LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING; break;
+          case 2: __pb__status = LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING_COMPLETE; break;
+          case 3: __pb__status = LostPlaceProgressStatus.LOST_PLACE_PROGRESS_OVER; break;
+          case 4: __pb__status = LostPlaceProgressStatus.LOST_PLACE_PROGRESS_COMPLETE; break;
         }
         instance.status = __pb__status;
         continue;
@@ -272,12 +272,12 @@ namespace com.quareno.got.protocol {
       LostPlaceMatchLevelEnum __pb__level = instance.level;
       // Low is omitted like NotStart, so it reads back as whatever level the object already holds;
       // Middle and Heigh go out as 2 and 3.
-      if (__pb__level != LostPlaceMatchLevelEnum.Low) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      if (__pb__level != LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE) {
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (__pb__level) {
-          case LostPlaceMatchLevelEnum.Low: ProtoWriter.WriteInt32((int)1, writer); break;
-          case LostPlaceMatchLevelEnum.Middle: ProtoWriter.WriteInt32((int)2, writer); break;
-          case LostPlaceMatchLevelEnum.Heigh: ProtoWriter.WriteInt32((int)3, writer); break;
+          case LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE: ProtoWriter.WriteInt32((int)1, writer); break;
+          case LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE: ProtoWriter.WriteInt32((int)2, writer); break;
+          case LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE: ProtoWriter.WriteInt32((int)3, writer); break;
           default: ProtoWriter.ThrowEnumException(writer, __pb__level); break;
         }
       }
@@ -325,9 +325,9 @@ namespace com.quareno.got.protocol {
           // Values outside 1 to 3 throw, so an unknown level aborts the whole message rather than
           // being skipped.
           default: reader.ThrowEnumException(typeof(LostPlaceMatchLevelEnum), __pb__value); break;
-          case 1: __pb__level = LostPlaceMatchLevelEnum.Low; break;
-          case 2: __pb__level = LostPlaceMatchLevelEnum.Middle; break;
-          case 3: __pb__level = LostPlaceMatchLevelEnum.Heigh; break;
+          case 1: __pb__level = LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE; break;
+          case 2: __pb__level = LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE; break;
+          case 3: __pb__level = LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE; break;
         }
         instance.level = __pb__level;
         }
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol {
       // id is written unconditionally here, unlike in the reply, so a zero id still appears on the
       // wire as the bytes 08 00.
       int __pb__id = instance.id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(__pb__id, writer);
       ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -397,7 +397,7 @@ namespace com.quareno.got.protocol {
       int __pb__id = instance.id;
       // A zero id is omitted, so the reply for id 0 carries only extension data.
       if (__pb__id != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(__pb__id, writer);
       }
       ProtoWriter.AppendExtensionData(instance, writer);
@@ -439,12 +439,12 @@ namespace com.quareno.got.protocol {
     /// 1 instead of omitting it.
     /// </summary>
     private static void Write(LostPlaceProgressStatus status, ProtoWriter writer) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (status) {
-        case LostPlaceProgressStatus.NotStart: ProtoWriter.WriteInt32((int)1, writer); break;
-        case LostPlaceProgressStatus.Starting: ProtoWriter.WriteInt32((int)2, writer); break;
-        case LostPlaceProgressStatus.Complete: ProtoWriter.WriteInt32((int)3, writer); break;
-        case LostPlaceProgressStatus.Close: ProtoWriter.WriteInt32((int)4, writer); break;
+        case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING: ProtoWriter.WriteInt32((int)1, writer); break;
+        case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING_COMPLETE: ProtoWriter.WriteInt32((int)2, writer); break;
+        case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_OVER: ProtoWriter.WriteInt32((int)3, writer); break;
+        case LostPlaceProgressStatus.LOST_PLACE_PROGRESS_COMPLETE: ProtoWriter.WriteInt32((int)4, writer); break;
         default: ProtoWriter.ThrowEnumException(writer, status); break;
       }
     }
@@ -456,10 +456,10 @@ namespace com.quareno.got.protocol {
     private static LostPlaceProgressStatus Read(LostPlaceProgressStatus status, ProtoReader reader) {
       int num = reader.ReadInt32();
       switch (num) {
-        case 1: return LostPlaceProgressStatus.NotStart;
-        case 2: return LostPlaceProgressStatus.Starting;
-        case 3: return LostPlaceProgressStatus.Complete;
-        case 4: return LostPlaceProgressStatus.Close;
+        case 1: return LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING;
+        case 2: return LostPlaceProgressStatus.LOST_PLACE_PROGRESS_RUNNING_COMPLETE;
+        case 3: return LostPlaceProgressStatus.LOST_PLACE_PROGRESS_OVER;
+        case 4: return LostPlaceProgressStatus.LOST_PLACE_PROGRESS_COMPLETE;
         default: reader.ThrowEnumException(typeof(LostPlaceProgressStatus), num); return default(LostPlaceProgressStatus);
       }
     }
@@ -470,69 +470,69 @@ namespace com.quareno.got.protocol {
       // rankEnum is always written; its twenty members map to wire values 1 to 20 in declaration
       // order and anything else throws.
       LostPlaceActivityRankEnum __pb__rankEnum = instance.rankEnum;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (__pb__rankEnum) {
-        case LostPlaceActivityRankEnum.LastTimeDecreaseOfExp: ProtoWriter.WriteInt32((int)1, writer); break;
-        case LostPlaceActivityRankEnum.ThisTimeIncreaseOfExp: ProtoWriter.WriteInt32((int)2, writer); break;
-        case LostPlaceActivityRankEnum.LastTimeDecreaseOfDamage: ProtoWriter.WriteInt32((int)3, writer); break;
-        case LostPlaceActivityRankEnum.ThisTimeIncreaseOfDamage: ProtoWriter.WriteInt32((int)4, writer); break;
-        case LostPlaceActivityRankEnum.LastTimeDecreaseOfKill: ProtoWriter.WriteInt32((int)5, writer); break;
-        case LostPlaceActivityRankEnum.ThisTimeIncreaseOfKill: ProtoWriter.WriteInt32((int)6, writer); break;
-        case LostPlaceActivityRankEnum.LastTimeDecreaseOfResource: ProtoWriter.WriteInt32((int)7, writer); break;
-        case LostPlaceActivityRankEnum.ThisTimeIncreaseOfResource: ProtoWriter.WriteInt32((int)8, writer); break;
-        case LostPlaceActivityRankEnum.LastTimeDecreaseOfTask: ProtoWriter.WriteInt32((int)9, writer); break;
-        case LostPlaceActivityRankEnum.ThisTimeIncreaseOfTask: ProtoWriter.WriteInt32((int)10, writer); break;
-        case LostPlaceActivityRankEnum.LastTimeDecreaseOfProgress: ProtoWriter.WriteInt32((int)11, writer); break;
-        case LostPlaceActivityRankEnum.ThisTimeIncreaseOfProgress: ProtoWriter.WriteInt32((int)12, writer); break;
-        case LostPlaceActivityRankEnum.LastAllianceDecreaseOfExp: ProtoWriter.WriteInt32((int)13, writer); break;
-        case LostPlaceActivityRankEnum.AllianceIncreaseOfExp: ProtoWriter.WriteInt32((int)14, writer); break;
-        case LostPlaceActivityRankEnum.ArmorDestoreyLastAllianceRank: ProtoWriter.WriteInt32((int)15, writer); break;
-        case LostPlaceActivityRankEnum.ThisAllianceIncreaseOfDamage: ProtoWriter.WriteInt32((int)16, writer); break;
-        case LostPlaceActivityRankEnum.LastAllianceDecreaseOfDamage: ProtoWriter.WriteInt32((int)17, writer); break;
-        case LostPlaceActivityRankEnum.ArmorDestoreyThisAllianceRank: ProtoWriter.WriteInt32((int)18, writer); break;
-        case LostPlaceActivityRankEnum.LastAllianceDecreaseOfProgress: ProtoWriter.WriteInt32((int)19, writer); break;
-        case LostPlaceActivityRankEnum.ThisAllianceIncreaseOfProgress: ProtoWriter.WriteInt32((int)20, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_SCORE: ProtoWriter.WriteInt32((int)1, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CAMP_KILL: ProtoWriter.WriteInt32((int)2, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL: ProtoWriter.WriteInt32((int)3, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_BY_CAMP: ProtoWriter.WriteInt32((int)4, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_KILL_GLOBAL: ProtoWriter.WriteInt32((int)5, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_CURE_BY_CAMP: ProtoWriter.WriteInt32((int)6, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_SUPPLY_ALLIES_ENDURANCE_BY_CAMP: ProtoWriter.WriteInt32((int)7, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_COLLECTION_BY_CAMP: ProtoWriter.WriteInt32((int)8, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_BUILDING_CAR_BY_CAMP: ProtoWriter.WriteInt32((int)9, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_REBUILD_VILLAGE_BY_CAMP: ProtoWriter.WriteInt32((int)10, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_HURT: ProtoWriter.WriteInt32((int)11, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_BE_HURT: ProtoWriter.WriteInt32((int)12, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_DUNGEON_CURE: ProtoWriter.WriteInt32((int)13, writer); break;
+        case LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_HURT: ProtoWriter.WriteInt32((int)14, writer); break;
+        case LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_BE_HURT: ProtoWriter.WriteInt32((int)15, writer); break;
+        case LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_CURE: ProtoWriter.WriteInt32((int)16, writer); break;
+        case LostPlaceActivityRankEnum.ALLIANCE_SECRET_ACTIVITY_RANK_DUNGEON_ENDURANCE: ProtoWriter.WriteInt32((int)17, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE: ProtoWriter.WriteInt32((int)18, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CURE_BY_CAMP: ProtoWriter.WriteInt32((int)19, writer); break;
+        case LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_PLAYER_CONTRIBUTE_BY_CAMP: ProtoWriter.WriteInt32((int)20, writer); break;
         default: ProtoWriter.ThrowEnumException(writer, __pb__rankEnum); break;
       }
       // Omitted when 0, so a reader cannot tell zero from unset.
       int __pb__smallRanEnum = instance.smallRanEnum;
       if (__pb__smallRanEnum != default(int)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(__pb__smallRanEnum, writer);
       }
       // Both flags are sent only when true; a false flag adds no bytes.
       bool __pb__isLastRank = instance.isLastRank;
       if (__pb__isLastRank) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(__pb__isLastRank, writer);
       }
       bool __pb__isRealTimeRank = instance.isRealTimeRank;
       if (__pb__isRealTimeRank) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(__pb__isRealTimeRank, writer);
       }
       AllianceWarTypeEnum __pb__warType = instance.warType;
       // AllianceFight maps to wire 0 and is omitted, which matches the protobuf default of 0; the
       // other members go out as 1 to 15.
-      if (__pb__warType != AllianceWarTypeEnum.AllianceFight) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      if (__pb__warType != AllianceWarTypeEnum.NONE_WAR) {
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         switch (__pb__warType) {
-          case AllianceWarTypeEnum.AllianceFight: ProtoWriter.WriteInt32((int)0, writer); break;
-          case AllianceWarTypeEnum.GroupWar: ProtoWriter.WriteInt32((int)1, writer); break;
-          case AllianceWarTypeEnum.GroupWarKnockout: ProtoWriter.WriteInt32((int)2, writer); break;
-          case AllianceWarTypeEnum.GroupWarRace: ProtoWriter.WriteInt32((int)3, writer); break;
-          case AllianceWarTypeEnum.BossStage1: ProtoWriter.WriteInt32((int)4, writer); break;
-          case AllianceWarTypeEnum.BossStage2: ProtoWriter.WriteInt32((int)5, writer); break;
-          case AllianceWarTypeEnum.BossStage3: ProtoWriter.WriteInt32((int)6, writer); break;
-          case AllianceWarTypeEnum.WarZoneOccupy: ProtoWriter.WriteInt32((int)7, writer); break;
-          case AllianceWarTypeEnum.WarZoneReplied: ProtoWriter.WriteInt32((int)8, writer); break;
-          case AllianceWarTypeEnum.WarZoneContinuousOccupied: ProtoWriter.WriteInt32((int)9, writer); break;
-          case AllianceWarTypeEnum.Karuak: ProtoWriter.WriteInt32((int)10, writer); break;
-          case AllianceWarTypeEnum.SouthMap: ProtoWriter.WriteInt32((int)11, writer); break;
-          case AllianceWarTypeEnum.ScourgeFight1: ProtoWriter.WriteInt32((int)12, writer); break;
-          case AllianceWarTypeEnum.ScourgeFight2: ProtoWriter.WriteInt32((int)13, writer); break;
-          case AllianceWarTypeEnum.ScourgeFight3: ProtoWriter.WriteInt32((int)14, writer); break;
-          case AllianceWarTypeEnum.Tournament: ProtoWriter.WriteInt32((int)15, writer); break;
+          case AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32((int)0, writer); break;
+          case AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32((int)1, writer); break;
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32((int)2, writer); break;
+          case AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32((int)3, writer); break;
+          case AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32((int)4, writer); break;
+          case AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32((int)5, writer); break;
+          case AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32((int)6, writer); break;
+          case AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32((int)7, writer); break;
+          case AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32((int)8, writer); break;
+          case AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32((int)9, writer); break;
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32((int)10, writer); break;
+          case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32((int)11, writer); break;
+          case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32((int)12, writer); break;
+          case AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32((int)13, writer); break;
+          case AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32((int)14, writer); break;
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32((int)15, writer); break;
           default: ProtoWriter.ThrowEnumException(writer, __pb__warType); break;
         }
       }

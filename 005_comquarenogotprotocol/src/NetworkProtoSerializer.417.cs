@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using com.quareno.got.protocol;
-using com.quareno.got.protocol.action;
-using com.quareno.got.protocol.action.result;
 
 namespace com.quareno.got.protocol
 {
@@ -12,7 +10,7 @@ namespace com.quareno.got.protocol
     /// types in each Write must match the cases in its Read. A changed number lands in extension
     /// data, and a changed wire type no longer parses as the expected value.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Reads a MakeAWishConfig, merging into P_0 when one is given. The object is created only

@@ -13,13 +13,13 @@ namespace com.quareno.got.protocol
             // The header is written before the value is checked. An unmapped enum value throws
             // with the field header already in the output. Wire numbers start at 1, so
             // MapEmojiHelp encodes as 08 02 and no member is sent as 0.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case MapEmojiType.MapEmojiAttack:
+                case MapEmojiType.MARCH_EMOJI:
                     ProtoWriter.WriteInt32(1, writer);
                     return;
-                case MapEmojiType.MapEmojiHelp:
+                case MapEmojiType.CASTLE_EMOJI:
                     ProtoWriter.WriteInt32(2, writer);
                     return;
                 default:
@@ -36,9 +36,9 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return MapEmojiType.MapEmojiAttack;
+                    return MapEmojiType.MARCH_EMOJI;
                 case 2:
-                    return MapEmojiType.MapEmojiHelp;
+                    return MapEmojiType.CASTLE_EMOJI;
                 default:
                     // Only 1 and 2 are accepted; any other number, 0 included, throws. The return
                     // after it only satisfies the compiler.
@@ -68,10 +68,10 @@ namespace com.quareno.got.protocol
             int num = obj.targetGrid;
             // Numeric fields are always written, zero included, so every field is present on the
             // wire. A negative Int32 or Int64 is sign-extended and takes 10 bytes as a varint.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             long num2 = obj.worldId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
             ActionType actionType = obj.actionType;
             if (actionType != null)
@@ -85,13 +85,13 @@ namespace com.quareno.got.protocol
                 ProtoWriter.EndSubItem(subItemToken, writer);
             }
             int num3 = obj.source;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
             long num4 = obj.beginTime;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num4, writer);
             long num5 = obj.endTime;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num5, writer);
             // Unknown fields captured by the reader's default case are written back last. A
             // message that is read and then rewritten therefore keeps fields this class does not
@@ -240,10 +240,10 @@ namespace com.quareno.got.protocol
             }
             // Both fields are always written, so a zero cost time still goes out as 08 00.
             int num = obj.costTime;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.speedup;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -310,7 +310,7 @@ namespace com.quareno.got.protocol
             }
             // The march id is always sent, even when it is 0.
             long num = obj.marchid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -440,7 +440,7 @@ namespace com.quareno.got.protocol
                 // nothing at all, so on the wire an empty list and null cannot be told apart.
                 foreach (int num in leaderIDs)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
             }
@@ -509,7 +509,7 @@ namespace com.quareno.got.protocol
                         if (reader.WireType == WireType.String)
                         {
                             subItemToken = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 leaderIDs.Add(reader.ReadInt32());
                             }
@@ -603,13 +603,13 @@ namespace com.quareno.got.protocol
         {
             // As with MapEmojiType, the header goes out before the value is checked. MQ_START
             // encodes as 08 01 and MQ_END as 08 02.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case MarchQueueStatus.MQ_START:
+                case MarchQueueStatus.MARCH_QUEUE_STATUS_NONE:
                     ProtoWriter.WriteInt32(1, writer);
                     return;
-                case MarchQueueStatus.MQ_END:
+                case MarchQueueStatus.MARCH_QUEUE_STATUS_BATTLE:
                     ProtoWriter.WriteInt32(2, writer);
                     return;
                 default:
@@ -626,9 +626,9 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return MarchQueueStatus.MQ_START;
+                    return MarchQueueStatus.MARCH_QUEUE_STATUS_NONE;
                 case 2:
-                    return MarchQueueStatus.MQ_END;
+                    return MarchQueueStatus.MARCH_QUEUE_STATUS_BATTLE;
                 default:
                     reader.ThrowEnumException(typeof(MarchQueueStatus), num);
                     return default(MarchQueueStatus);
@@ -645,67 +645,67 @@ namespace com.quareno.got.protocol
             // Marchtype, Source and Target are always written, as fields 1 to 3, each as a plain
             // varint.
             int num = obj.Marchtype;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.Source;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             int num3 = obj.Target;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
             AllianceWarTypeEnum warType = obj.warType;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             // Each member must map to the same number the reader below maps back from, so both
             // tables have to change together. WAR_TYPE_NONE is sent explicitly as 0 rather than
             // omitted. With field header (4 << 3) | 0 = 0x20, it encodes as 20 00.
             switch (warType)
             {
-                case AllianceWarTypeEnum.WAR_TYPE_NONE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_MELIE:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SINGLE_CITY:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TOWER:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_BIG_CITY:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_MOUND:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_EXTREME_SPACE:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_0:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_1:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_2:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_3:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_NEW_ABYSSAL:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.NEW_ABYSSAL_EXCHANGE:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.WarTypeSandTable:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_NEW_ABYSSAL:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_WITCH_TOWER:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:
@@ -722,7 +722,7 @@ namespace com.quareno.got.protocol
             MarchTimeRequest created;
             // This local holds the mapped value only between the read and the assignment within
             // case 4. Its initial value is never stored on its own.
-            AllianceWarTypeEnum warTypeNone = AllianceWarTypeEnum.WAR_TYPE_NONE;
+            AllianceWarTypeEnum warTypeNone = AllianceWarTypeEnum.NONE_WAR;
             int num;
             int source;
             int target;
@@ -772,52 +772,52 @@ namespace com.quareno.got.protocol
                         switch (num2)
                         {
                             case 0:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_NONE;
+                                warTypeNone = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             case 1:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_MELIE;
+                                warTypeNone = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             case 2:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_SINGLE_CITY;
+                                warTypeNone = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             case 3:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_TOWER;
+                                warTypeNone = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             case 4:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_BIG_CITY;
+                                warTypeNone = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             case 5:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_MOUND;
+                                warTypeNone = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             case 6:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_EXTREME_SPACE;
+                                warTypeNone = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             case 7:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_TITAN_0;
+                                warTypeNone = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             case 8:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_TITAN_1;
+                                warTypeNone = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             case 9:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_TITAN_2;
+                                warTypeNone = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             case 10:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_TITAN_3;
+                                warTypeNone = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             case 11:
-                                warTypeNone = AllianceWarTypeEnum.WAR_TYPE_NEW_ABYSSAL;
+                                warTypeNone = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             case 12:
-                                warTypeNone = AllianceWarTypeEnum.NEW_ABYSSAL_EXCHANGE;
+                                warTypeNone = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             case 13:
-                                warTypeNone = AllianceWarTypeEnum.WarTypeSandTable;
+                                warTypeNone = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             case 14:
-                                warTypeNone = AllianceWarTypeEnum.WAR_NEW_ABYSSAL;
+                                warTypeNone = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             case 15:
-                                warTypeNone = AllianceWarTypeEnum.WAR_WITCH_TOWER;
+                                warTypeNone = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             default:
                                 // Only 0..15 are accepted. An unmapped war type makes the whole
@@ -862,63 +862,63 @@ namespace com.quareno.got.protocol
             // MarchCostAndSpeedInfo. Its reader would therefore parse these bytes and keep field 3
             // as extension data.
             int num = obj.Costtime;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.Speedup;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             AllianceWarTypeEnum warType = obj.warType;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // This is the same 0..15 table as in MarchTimeRequest, but here war type is field 3,
             // with header byte 0x18. For example, WAR_TYPE_MOUND encodes as 18 05.
             switch (warType)
             {
-                case AllianceWarTypeEnum.WAR_TYPE_NONE:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_MELIE:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_SINGLE_CITY:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TOWER:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_BIG_CITY:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_MOUND:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_EXTREME_SPACE:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_0:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_1:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_2:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_TITAN_3:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_TYPE_NEW_ABYSSAL:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case AllianceWarTypeEnum.NEW_ABYSSAL_EXCHANGE:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case AllianceWarTypeEnum.WarTypeSandTable:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_NEW_ABYSSAL:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case AllianceWarTypeEnum.WAR_WITCH_TOWER:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 default:

@@ -20,13 +20,13 @@ namespace com.quareno.got.protocol
             int num1 = P_0.chapterId;
             if (num1 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             }
             int num2 = P_0.processScore;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             DisplayAssetPackage displayAssetPackage = P_0.reward;
@@ -53,19 +53,19 @@ namespace com.quareno.got.protocol
             // type produces no field 5. The reader then leaves type exactly as the new object was
             // constructed. The two sides agree only while that constructed value is
             // GalleryChapterTypeReward.
-            if (galleryChapterType != GalleryChapterType.GalleryChapterTypeReward)
+            if (galleryChapterType != GalleryChapterType.GALLERY_CHAPTER_COMMON)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
                 // The wire numbers are Reward → 1 and Scene → 2, and the reader's case 5 holds the
                 // inverse map. The two switches must change together. Any other value throws, but
                 // the field-5 header has already been written by then, so the writer holds a
                 // partial field.
                 switch (galleryChapterType)
                 {
-                    case GalleryChapterType.GalleryChapterTypeReward:
+                    case GalleryChapterType.GALLERY_CHAPTER_COMMON:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                         break;
-                    case GalleryChapterType.GalleryChapterTypeScene:
+                    case GalleryChapterType.GALLERY_CHAPTER_TIME_CAPSULE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                         break;
                     default:
@@ -76,13 +76,13 @@ namespace com.quareno.got.protocol
             int num3 = P_0.name;
             if (num3 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             }
             int num4 = P_0.desc;
             if (num4 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
             }
             // Unknown fields captured when this object was read are appended after the known ones,
@@ -183,10 +183,10 @@ namespace com.quareno.got.protocol
                         switch (num3)
                         {
                             case 1:
-                                galleryChapterType = GalleryChapterType.GalleryChapterTypeReward;
+                                galleryChapterType = GalleryChapterType.GALLERY_CHAPTER_COMMON;
                                 break;
                             case 2:
-                                galleryChapterType = GalleryChapterType.GalleryChapterTypeScene;
+                                galleryChapterType = GalleryChapterType.GALLERY_CHAPTER_TIME_CAPSULE;
                                 break;
                             default:
                                 P_1.ThrowEnumException(typeof(GalleryChapterType), num3);
@@ -256,10 +256,10 @@ namespace com.quareno.got.protocol
             // on the wire. For example, id = 0 costs two bytes: the header 0x08 (field 1 shifted
             // left three bits, wire type 0) and the value byte 0x00. The response writer further
             // down omits zeros instead.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             int num2 = P_0.chapterId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             string str = P_0.content;
             if (str != null && !(str == ""))
@@ -348,13 +348,13 @@ namespace com.quareno.got.protocol
             int num1 = P_0.id;
             if (num1 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             }
             int num2 = P_0.chapterId;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
@@ -426,7 +426,7 @@ namespace com.quareno.got.protocol
             int num1 = P_0.id;
             if (num1 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             }
             List<MemoryGalleryDonateData> galleryDonateDataList = P_0.donateData;
@@ -475,9 +475,9 @@ namespace com.quareno.got.protocol
             PayActivityTemplate payActivityTemplate = P_0.template;
             // NONE_TEMPLATE (wire 0) is skipped, so case NONE_TEMPLATE below is never reached. A
             // reader given no field 7 leaves template as the object was constructed.
-            if (payActivityTemplate != PayActivityTemplate.NONE_TEMPLATE)
+            if (payActivityTemplate != PayActivityTemplate.COMMON)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
                 // PayActivityTemplate wire numbers are fixed here and mirrored in the reader's
                 // case 7, so both switches must change together. They are not in member order:
                 // RankReward (101130) and PaySuperCard (101131) sit between BOX (1009) and
@@ -485,49 +485,49 @@ namespace com.quareno.got.protocol
                 // varints, 1012 takes two bytes and 101130 takes three.
                 switch (payActivityTemplate)
                 {
-                    case PayActivityTemplate.NONE_TEMPLATE:
+                    case PayActivityTemplate.COMMON:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                         break;
-                    case PayActivityTemplate.HAPPY_WHEEL:
+                    case PayActivityTemplate.NORTH_KING:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1001, P_1);
                         break;
-                    case PayActivityTemplate.RMB_WHEEL:
+                    case PayActivityTemplate.KINGDOM_CELEBRATION:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1002, P_1);
                         break;
-                    case PayActivityTemplate.SCRATCHCARD:
+                    case PayActivityTemplate.CARNIVAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1003, P_1);
                         break;
-                    case PayActivityTemplate.SALE_GIFT:
+                    case PayActivityTemplate.ANNIVERSARY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1004, P_1);
                         break;
-                    case PayActivityTemplate.CLIMP:
+                    case PayActivityTemplate.RECALL_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1005, P_1);
                         break;
-                    case PayActivityTemplate.CROSSINGEVENT:
+                    case PayActivityTemplate.BIG_LOTTERY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1006, P_1);
                         break;
-                    case PayActivityTemplate.HANDBOOK:
+                    case PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1007, P_1);
                         break;
-                    case PayActivityTemplate.DRAWCARD:
+                    case PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1008, P_1);
                         break;
-                    case PayActivityTemplate.BOX:
+                    case PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1009, P_1);
                         break;
-                    case PayActivityTemplate.RankReward:
+                    case PayActivityTemplate.PLAYOFF_ID_GUESS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(101130, P_1);
                         break;
-                    case PayActivityTemplate.MONTH_CARD_TEMPLATE:
+                    case PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1010, P_1);
                         break;
-                    case PayActivityTemplate.PaySuperCard:
+                    case PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(101131, P_1);
                         break;
-                    case PayActivityTemplate.TEMPLATE_WORLD_WHEEL:
+                    case PayActivityTemplate.SEVEN_GOD_SHOP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1011, P_1);
                         break;
-                    case PayActivityTemplate.MEMORY_GALLERY:
+                    case PayActivityTemplate.SEVEN_GOD_TASK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1012, P_1);
                         break;
                     default:
@@ -540,7 +540,7 @@ namespace com.quareno.got.protocol
             int num2 = P_0.donateTimes;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
@@ -556,7 +556,7 @@ namespace com.quareno.got.protocol
             int num;
             // The local starts at NONE_TEMPLATE and is overwritten only by a recognised wire
             // value. An unrecognised value throws before P_0.template is assigned.
-            PayActivityTemplate payActivityTemplate = PayActivityTemplate.NONE_TEMPLATE;
+            PayActivityTemplate payActivityTemplate = PayActivityTemplate.COMMON;
 
             while ((num = P_1.ReadFieldHeader()) > 0)
             {
@@ -681,49 +681,49 @@ namespace com.quareno.got.protocol
                             switch (num2)
                             {
                                 case 0:
-                                    payActivityTemplate = PayActivityTemplate.NONE_TEMPLATE;
+                                    payActivityTemplate = PayActivityTemplate.COMMON;
                                     break;
                                 case 1001:
-                                    payActivityTemplate = PayActivityTemplate.HAPPY_WHEEL;
+                                    payActivityTemplate = PayActivityTemplate.NORTH_KING;
                                     break;
                                 case 1002:
-                                    payActivityTemplate = PayActivityTemplate.RMB_WHEEL;
+                                    payActivityTemplate = PayActivityTemplate.KINGDOM_CELEBRATION;
                                     break;
                                 case 1003:
-                                    payActivityTemplate = PayActivityTemplate.SCRATCHCARD;
+                                    payActivityTemplate = PayActivityTemplate.CARNIVAL;
                                     break;
                                 case 1004:
-                                    payActivityTemplate = PayActivityTemplate.SALE_GIFT;
+                                    payActivityTemplate = PayActivityTemplate.ANNIVERSARY;
                                     break;
                                 case 1005:
-                                    payActivityTemplate = PayActivityTemplate.CLIMP;
+                                    payActivityTemplate = PayActivityTemplate.RECALL_ACTIVITY;
                                     break;
                                 case 1006:
-                                    payActivityTemplate = PayActivityTemplate.CROSSINGEVENT;
+                                    payActivityTemplate = PayActivityTemplate.BIG_LOTTERY;
                                     break;
                                 case 1007:
-                                    payActivityTemplate = PayActivityTemplate.HANDBOOK;
+                                    payActivityTemplate = PayActivityTemplate.DRAGON_HISTORY_ACTIVITY;
                                     break;
                                 case 1008:
-                                    payActivityTemplate = PayActivityTemplate.DRAWCARD;
+                                    payActivityTemplate = PayActivityTemplate.PLAYER_COMMON_ACTIVITY;
                                     break;
                                 case 1009:
-                                    payActivityTemplate = PayActivityTemplate.BOX;
+                                    payActivityTemplate = PayActivityTemplate.ICE_FESTIVAL_ACTIVITY;
                                     break;
                                 case 101130:
-                                    payActivityTemplate = PayActivityTemplate.RankReward;
+                                    payActivityTemplate = PayActivityTemplate.PLAYOFF_ID_GUESS;
                                     break;
                                 case 1010:
-                                    payActivityTemplate = PayActivityTemplate.MONTH_CARD_TEMPLATE;
+                                    payActivityTemplate = PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY;
                                     break;
                                 case 101131:
-                                    payActivityTemplate = PayActivityTemplate.PaySuperCard;
+                                    payActivityTemplate = PayActivityTemplate.RTS_PLAYOFF_ID_GUESS;
                                     break;
                                 case 1011:
-                                    payActivityTemplate = PayActivityTemplate.TEMPLATE_WORLD_WHEEL;
+                                    payActivityTemplate = PayActivityTemplate.SEVEN_GOD_SHOP;
                                     break;
                                 case 1012:
-                                    payActivityTemplate = PayActivityTemplate.MEMORY_GALLERY;
+                                    payActivityTemplate = PayActivityTemplate.SEVEN_GOD_TASK;
                                     break;
                                 default:
                                     P_1.ThrowEnumException(typeof(PayActivityTemplate), num2);
@@ -777,7 +777,7 @@ namespace com.quareno.got.protocol
             int num = P_0.score;
             if (num != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             }
             DisplayAssetPackage displayAssetPackage = P_0.reward;
@@ -864,10 +864,10 @@ namespace com.quareno.got.protocol
             int num1 = P_0.id;
             // As in the chapter reward request, id and num are always written, even when zero. The
             // receiver therefore sees both fields present rather than absent.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             int num2 = P_0.num;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
         }
@@ -937,19 +937,19 @@ namespace com.quareno.got.protocol
             int num1 = P_0.id;
             if (num1 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             }
             int num2 = P_0.score;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             long num3 = P_0.processScore;
             if (num3 != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
                 // processScore is a long here and goes out through WriteInt64, while
                 // MemoryGalleryChapterConfig carries processScore as an int written with
                 // WriteInt32. Whatever reads field 3 of this response must decode it as 64-bit. A
@@ -960,7 +960,7 @@ namespace com.quareno.got.protocol
             int num4 = P_0.chapterId;
             if (num4 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);

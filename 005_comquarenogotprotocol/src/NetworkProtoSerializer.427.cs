@@ -163,7 +163,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         TypeModel.ThrowUnexpectedSubtype(typeof(MiracleGarrisonRequest), instance.GetType());
         // targetGrid is written even when it is 0, so the receiver always sees field 1.
         int VtargetGrid = (int)instance.targetGrid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(VtargetGrid, dest);
         // Extension data goes last, after the known fields in ascending field order.
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -234,10 +234,10 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         // The layout matches MiracleReturnMyselfRequest: grid in field 1 and march id in field 2,
         // both always written. The two messages differ only by type.
         int VtargetGrid = (int)instance.targetGrid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(VtargetGrid, dest);
         long VmarchId = (long)instance.marchId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(VmarchId, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -271,7 +271,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         TypeModel.ThrowUnexpectedSubtype(typeof(MiracleOwnerReturnResponse), instance.GetType());
         // The response carries only the march id, in field 1, written even when 0.
         long VmarchId = (long)instance.marchId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(VmarchId, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -296,7 +296,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         if(instance.GetType()!=typeof(MiracleReinforceRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof(MiracleReinforceRequest), instance.GetType());
         int VtargetGrid = (int)instance.targetGrid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(VtargetGrid, dest);
         AllianceWarTypeEnum VwarType = (AllianceWarTypeEnum)instance.warType;
         // The war type is left off the wire only when its numeric C# value is 0. Every other field
@@ -304,55 +304,55 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         // number, so the wire value need not equal the member's C# value.
         if(VwarType != (AllianceWarTypeEnum)0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch(VwarType)
             {
-                case AllianceWarTypeEnum.SECESS:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN_FREE_MARCH:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN_FREE_MARCH:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN_FREE_MARCH:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY_FREE_MARCH:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_CITY:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_CITY_FREE_MARCH:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_LIUXUE:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_PASSGATE:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_RETURN:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_NONE:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_BATTLE:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
                 default:
@@ -385,52 +385,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch(enumValue)
                 {
                     case 0:
-                        VwarType = AllianceWarTypeEnum.SECESS;
+                        VwarType = AllianceWarTypeEnum.NONE_WAR;
                         break;
                     case 1:
-                        VwarType = AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN;
+                        VwarType = AllianceWarTypeEnum.AVA_WAR;
                         break;
                     case 2:
-                        VwarType = AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                         break;
                     case 3:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN;
+                        VwarType = AllianceWarTypeEnum.OVERLORD_WAR;
                         break;
                     case 4:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.RTS_WORLD;
                         break;
                     case 5:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN;
+                        VwarType = AllianceWarTypeEnum.ESSOS_WAR;
                         break;
                     case 6:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.LOST_PLACE;
                         break;
                     case 7:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY;
+                        VwarType = AllianceWarTypeEnum.NAVAL_WAR;
                         break;
                     case 8:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.GLORYWAR;
                         break;
                     case 9:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_CITY;
+                        VwarType = AllianceWarTypeEnum.RING_WAR;
                         break;
                     case 10:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_CITY_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                         break;
                     case 11:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_LIUXUE;
+                        VwarType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                         break;
                     case 12:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_PASSGATE;
+                        VwarType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                         break;
                     case 13:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_RETURN;
+                        VwarType = AllianceWarTypeEnum.GLORY_ARENA;
                         break;
                     case 14:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_NONE;
+                        VwarType = AllianceWarTypeEnum.RUIN_GUARD;
                         break;
                     case 15:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_BATTLE;
+                        VwarType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                         break;
                     default:
                         // A wire number outside 0 to 15 throws here instead of being kept as
@@ -459,64 +459,64 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         // curNum is an int32 while limit is an int64. The reader below uses ReadInt64 for field 2,
         // so limits above int.MaxValue round-trip.
         int VcurNum = (int)instance.curNum;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(VcurNum, dest);
         long Vlimit = (long)instance.limit;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(Vlimit, dest);
         AllianceWarTypeEnum VwarType = (AllianceWarTypeEnum)instance.warType;
         // Skipped when numeric 0, exactly as in MiracleReinforceRequest.
         if(VwarType != (AllianceWarTypeEnum)0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch(VwarType)
             {
-                case AllianceWarTypeEnum.SECESS:
+                case AllianceWarTypeEnum.NONE_WAR:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN:
+                case AllianceWarTypeEnum.AVA_WAR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN_FREE_MARCH:
+                case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN:
+                case AllianceWarTypeEnum.OVERLORD_WAR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN_FREE_MARCH:
+                case AllianceWarTypeEnum.RTS_WORLD:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN:
+                case AllianceWarTypeEnum.ESSOS_WAR:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN_FREE_MARCH:
+                case AllianceWarTypeEnum.LOST_PLACE:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY:
+                case AllianceWarTypeEnum.NAVAL_WAR:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY_FREE_MARCH:
+                case AllianceWarTypeEnum.GLORYWAR:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_CITY:
+                case AllianceWarTypeEnum.RING_WAR:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case AllianceWarTypeEnum.MIRACLE_ATTACK_CITY_FREE_MARCH:
+                case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_LIUXUE:
+                case AllianceWarTypeEnum.LIGHT_KING_WAR:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_PASSGATE:
+                case AllianceWarTypeEnum.ALLIANCE_SECRET:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_RETURN:
+                case AllianceWarTypeEnum.GLORY_ARENA:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_NONE:
+                case AllianceWarTypeEnum.RUIN_GUARD:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case AllianceWarTypeEnum.MONSTER_NIENSHOU_BATTLE:
+                case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
                 default:
@@ -552,52 +552,52 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch(enumValue)
                 {
                     case 0:
-                        VwarType = AllianceWarTypeEnum.SECESS;
+                        VwarType = AllianceWarTypeEnum.NONE_WAR;
                         break;
                     case 1:
-                        VwarType = AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN;
+                        VwarType = AllianceWarTypeEnum.AVA_WAR;
                         break;
                     case 2:
-                        VwarType = AllianceWarTypeEnum.POINT_ATTACK_MOUNTAIN_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                         break;
                     case 3:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN;
+                        VwarType = AllianceWarTypeEnum.OVERLORD_WAR;
                         break;
                     case 4:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_MOUNTAIN_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.RTS_WORLD;
                         break;
                     case 5:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN;
+                        VwarType = AllianceWarTypeEnum.ESSOS_WAR;
                         break;
                     case 6:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_MOUNTAIN_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.LOST_PLACE;
                         break;
                     case 7:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY;
+                        VwarType = AllianceWarTypeEnum.NAVAL_WAR;
                         break;
                     case 8:
-                        VwarType = AllianceWarTypeEnum.SUPER_POWER_ATTACK_CITY_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.GLORYWAR;
                         break;
                     case 9:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_CITY;
+                        VwarType = AllianceWarTypeEnum.RING_WAR;
                         break;
                     case 10:
-                        VwarType = AllianceWarTypeEnum.MIRACLE_ATTACK_CITY_FREE_MARCH;
+                        VwarType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                         break;
                     case 11:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_LIUXUE;
+                        VwarType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                         break;
                     case 12:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_PASSGATE;
+                        VwarType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                         break;
                     case 13:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_RETURN;
+                        VwarType = AllianceWarTypeEnum.GLORY_ARENA;
                         break;
                     case 14:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_NONE;
+                        VwarType = AllianceWarTypeEnum.RUIN_GUARD;
                         break;
                     case 15:
-                        VwarType = AllianceWarTypeEnum.MONSTER_NIENSHOU_BATTLE;
+                        VwarType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                         break;
                     default:
                         // Same rule as the request reader: an unlisted number throws, and these
@@ -623,10 +623,10 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         // The wire layout is identical to MiracleOwnerReturnRequest. Only the message type
         // distinguishes the two recalls.
         int VtargetGrid = (int)instance.targetGrid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(VtargetGrid, dest);
         long VmarchId = (long)instance.marchId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(VmarchId, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }

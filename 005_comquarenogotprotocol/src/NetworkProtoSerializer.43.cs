@@ -9,34 +9,34 @@ namespace com.quareno.got.protocol {
     /// instead of being sent.
     /// </summary>
     private static void Write(AllianceStatusFlag value, ProtoBuf.ProtoWriter writer) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (value) {
-        case global::com.quareno.got.protocol.AllianceStatusFlag.StartUp:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.StartUp, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.NORMAL_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.NORMAL_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.Normal:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.Normal, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.CREATE_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.CREATE_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.Honor:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.Honor, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.JOIN_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.JOIN_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.March:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.March, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.DISSOLVE_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.DISSOLVE_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.Duty:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.Duty, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.KICK_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.KICK_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.CreateRoom:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.CreateRoom, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.LEAVE_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.LEAVE_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.Diplomacy:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.Diplomacy, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.MORE_ALLIANCE_JOIN_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.MORE_ALLIANCE_JOIN_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.Message:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.Message, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.MORE_ALLIANCE_QUIT_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.MORE_ALLIANCE_QUIT_STATUS, writer);
           break;
-        case global::com.quareno.got.protocol.AllianceStatusFlag.Shop:
-          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.Shop, writer);
+        case global::com.quareno.got.protocol.AllianceStatusFlag.MORE_ALLIANCE_DISSOLVE_STATUS:
+          ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.MORE_ALLIANCE_DISSOLVE_STATUS, writer);
           break;
         default:
           ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -52,28 +52,28 @@ namespace com.quareno.got.protocol {
       int number = reader.ReadInt32();
       switch (number) {
         case 0:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.StartUp;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.NORMAL_STATUS;
         case 1:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.Normal;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.CREATE_STATUS;
         case 2:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.Honor;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.JOIN_STATUS;
         case 3:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.March;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.DISSOLVE_STATUS;
         case 4:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.Duty;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.KICK_STATUS;
         case 5:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.CreateRoom;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.LEAVE_STATUS;
         case 6:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.Diplomacy;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.MORE_ALLIANCE_JOIN_STATUS;
         case 7:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.Message;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.MORE_ALLIANCE_QUIT_STATUS;
         case 8:
-          return global::com.quareno.got.protocol.AllianceStatusFlag.Shop;
+          return global::com.quareno.got.protocol.AllianceStatusFlag.MORE_ALLIANCE_DISSOLVE_STATUS;
       }
       // Any number outside 0..8, including negatives, ends here.
       reader.ThrowEnumException(typeof(AllianceStatusFlag), number);
       // Present only to satisfy the compiler, because the call above throws.
-      return AllianceStatusFlag.StartUp;
+      return AllianceStatusFlag.MORE_ALLIANCE_DISSOLVE_STATUS;
     }
     /// <summary>
     /// Writes fields 1 to 6 in ascending order. Scalars are always written, even when zero, so
@@ -86,10 +86,10 @@ namespace com.quareno.got.protocol {
       if (value.GetType() != typeof(AllianceTradeInfo))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceTradeInfo), value.GetType());
       int tradeId = value.tradeId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(tradeId, writer);
       long playerId = value.playerId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
       WorldMarchResource sellRes;
       // A null sub-message is left out entirely, and the reader then keeps whatever sellRes the
@@ -118,7 +118,7 @@ namespace com.quareno.got.protocol {
         ProtoBuf.ProtoWriter.EndSubItem(rateToken, writer);
       }
       long expireTime = value.expireTime;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(expireTime, writer);
       // Emitted last. It replays fields the reader did not recognise and stored on the object, so
       // a message passed through keeps data from a peer that knows more fields.
@@ -237,7 +237,7 @@ namespace com.quareno.got.protocol {
       if (value.GetType() != typeof(AllianceTransportLogVisibilityRequest))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceTransportLogVisibilityRequest), value.GetType());
       bool onlyOfficer = value.onlyOfficer;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteBoolean(onlyOfficer, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
     }
@@ -272,7 +272,7 @@ namespace com.quareno.got.protocol {
       if (value.GetType() != typeof(AllianceTransportLogVisibilityResponse))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceTransportLogVisibilityResponse), value.GetType());
       bool onlyOfficer = value.onlyOfficer;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteBoolean(onlyOfficer, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
     }
@@ -354,7 +354,7 @@ namespace com.quareno.got.protocol {
         ProtoBuf.ProtoWriter.EndSubItem(totalToken, writer);
       }
       bool onlyOfficer = value.onlyOfficer;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteBoolean(onlyOfficer, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
     }
@@ -438,7 +438,7 @@ namespace com.quareno.got.protocol {
       if (value.GetType() != typeof(AllianceUpdateGroupRequest))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceUpdateGroupRequest), value.GetType());
       int groupId = value.groupId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(groupId, writer);
       string name = value.name;
       if (name != null) {
@@ -451,7 +451,7 @@ namespace com.quareno.got.protocol {
         ProtoBuf.ProtoWriter.WriteString(declaration, writer);
       }
       int icon = value.icon;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(icon, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
     }
@@ -548,7 +548,7 @@ namespace com.quareno.got.protocol {
       if (value.GetType() != typeof(AllianceVoteDetailRequest))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceVoteDetailRequest), value.GetType());
       int voteId = value.voteId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(voteId, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
     }
@@ -636,38 +636,38 @@ namespace com.quareno.got.protocol {
       if (value.GetType() != typeof(AllianceVoteInfo))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceVoteInfo), value.GetType());
       int voteId = value.voteId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(voteId, writer);
       long creatorId = value.creatorId;
       if (creatorId != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(creatorId, writer);
       }
       long createTime = value.createTime;
       if (createTime != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(createTime, writer);
       }
       int duration = value.duration;
       if (duration != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(duration, writer);
       }
       VoteStatusEnum voteStatus = value.voteStatus;
       // START is the default and is never sent. Only MIDDLE, END or a value outside the enum reach
       // the switch, and an undefined value throws after the field-5 header has already been
       // written.
-      if (voteStatus != VoteStatusEnum.START) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+      if (voteStatus != VoteStatusEnum.VOTE_STATUS_ONGOING) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         switch (voteStatus) {
-          case global::com.quareno.got.protocol.VoteStatusEnum.START:
-            ProtoBuf.ProtoWriter.WriteInt32((int)VoteStatusEnum.START, writer);
+          case global::com.quareno.got.protocol.VoteStatusEnum.VOTE_STATUS_ONGOING:
+            ProtoBuf.ProtoWriter.WriteInt32((int)VoteStatusEnum.VOTE_STATUS_ONGOING, writer);
             break;
-          case global::com.quareno.got.protocol.VoteStatusEnum.MIDDLE:
-            ProtoBuf.ProtoWriter.WriteInt32((int)VoteStatusEnum.MIDDLE, writer);
+          case global::com.quareno.got.protocol.VoteStatusEnum.VOTE_STATUS_STOPPED:
+            ProtoBuf.ProtoWriter.WriteInt32((int)VoteStatusEnum.VOTE_STATUS_STOPPED, writer);
             break;
-          case global::com.quareno.got.protocol.VoteStatusEnum.END:
-            ProtoBuf.ProtoWriter.WriteInt32((int)VoteStatusEnum.END, writer);
+          case global::com.quareno.got.protocol.VoteStatusEnum.VOTE_STATUS_COMPLETED:
+            ProtoBuf.ProtoWriter.WriteInt32((int)VoteStatusEnum.VOTE_STATUS_COMPLETED, writer);
             break;
           default:
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, voteStatus);
@@ -676,7 +676,7 @@ namespace com.quareno.got.protocol {
       }
       bool isMultiChoice = value.isMultiChoice;
       if (isMultiChoice) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(isMultiChoice, writer);
       }
       string title = value.title;
@@ -687,7 +687,7 @@ namespace com.quareno.got.protocol {
       }
       int joinNum = value.joinNum;
       if (joinNum != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(joinNum, writer);
       }
       // Options go out as repeated field 9 in list order, each framed as a length-delimited
@@ -706,12 +706,12 @@ namespace com.quareno.got.protocol {
       if (isTop) {
         // The field 10 key is (10<<3)|0 = 80, still a single byte. Keys stay one byte up to field
         // 15.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(isTop, writer);
       }
       int msgId = value.msgId;
       if (msgId != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(msgId, writer);
       }
       string creatorName = value.creatorName;

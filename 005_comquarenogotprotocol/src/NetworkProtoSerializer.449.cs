@@ -12,17 +12,17 @@ namespace com.quareno.got.protocol
                 var tmp = instance.taskType;
                 // The header for field 1 with wire type varint is the single byte (1 << 3) | 0 =
                 // 0x08.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Only the listed members are written. Any other value, including an integer cast
                 // to the enum, throws instead of reaching the wire. A new member needs a case here
                 // and in each matching Read.
                 switch (tmp)
                 {
-                    case NewPveTaskType.NewPveTaskTypeAlliance:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)NewPveTaskType.NewPveTaskTypeAlliance, dest);
+                    case NewPveTaskType.NEW_PVE_TASK_PASS:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)NewPveTaskType.NEW_PVE_TASK_PASS, dest);
                         break;
-                    case NewPveTaskType.NewPveTaskTypeTroops:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)NewPveTaskType.NewPveTaskTypeTroops, dest);
+                    case NewPveTaskType.NEW_PVE_TASK_DAILY:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)NewPveTaskType.NEW_PVE_TASK_DAILY, dest);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -33,7 +33,7 @@ namespace com.quareno.got.protocol
                 int val = instance.taskId;
                 // taskId is written even when it is zero. For example, 300 goes out as 0x10 0xAC
                 // 0x02: the header (2 << 3) = 0x10, then 300 as a two-byte varint.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // A negative int is sign-extended to 64 bits before varint encoding, so it takes
                 // ten bytes.
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -41,27 +41,27 @@ namespace com.quareno.got.protocol
             {
                 long val = instance.compAmount;
                 // compAmount is always written. A negative value also takes ten bytes.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             {
                 var tmp = instance.status;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 // Four status members are accepted. Anything else throws, so the wire never
                 // carries an unlisted status.
                 switch (tmp)
                 {
-                    case global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusNotArrived:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusNotArrived, dest);
+                    case global::com.quareno.got.protocol.TaskStatusEnum.INIT:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.INIT, dest);
                         break;
-                    case global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusOccupying:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusOccupying, dest);
+                    case global::com.quareno.got.protocol.TaskStatusEnum.PROCESSING:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.PROCESSING, dest);
                         break;
-                    case global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusFinished:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusFinished, dest);
+                    case global::com.quareno.got.protocol.TaskStatusEnum.FINSH:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.FINSH, dest);
                         break;
-                    case global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusOccupyAwarded:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusOccupyAwarded, dest);
+                    case global::com.quareno.got.protocol.TaskStatusEnum.AWARD:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskStatusEnum.AWARD, dest);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -74,7 +74,7 @@ namespace com.quareno.got.protocol
                 // whatever the instance already holds; it is not set to zero.
                 if (val != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -108,11 +108,11 @@ namespace com.quareno.got.protocol
                         var tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case (int)NewPveTaskType.NewPveTaskTypeAlliance:
-                                _ = NewPveTaskType.NewPveTaskTypeAlliance;
+                            case (int)NewPveTaskType.NEW_PVE_TASK_PASS:
+                                _ = NewPveTaskType.NEW_PVE_TASK_PASS;
                                 break;
-                            case (int)NewPveTaskType.NewPveTaskTypeTroops:
-                                _ = NewPveTaskType.NewPveTaskTypeTroops;
+                            case (int)NewPveTaskType.NEW_PVE_TASK_DAILY:
+                                _ = NewPveTaskType.NEW_PVE_TASK_DAILY;
                                 break;
                             default:
                                 // ThrowEnumException throws, so an unknown number is never stored
@@ -145,17 +145,17 @@ namespace com.quareno.got.protocol
                         var tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusNotArrived:
-                                __ = TaskStatusEnum.TaskStatusNotArrived;
+                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.INIT:
+                                __ = TaskStatusEnum.INIT;
                                 break;
-                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusOccupying:
-                                __ = TaskStatusEnum.TaskStatusOccupying;
+                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.PROCESSING:
+                                __ = TaskStatusEnum.PROCESSING;
                                 break;
-                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusFinished:
-                                __ = TaskStatusEnum.TaskStatusFinished;
+                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.FINSH:
+                                __ = TaskStatusEnum.FINSH;
                                 break;
-                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.TaskStatusOccupyAwarded:
-                                __ = TaskStatusEnum.TaskStatusOccupyAwarded;
+                            case (int)global::com.quareno.got.protocol.TaskStatusEnum.AWARD:
+                                __ = TaskStatusEnum.AWARD;
                                 break;
                             default:
                                 // An unknown status number throws instead of being stored as a raw
@@ -196,14 +196,14 @@ namespace com.quareno.got.protocol
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.NewPveTaskAwardRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NewPveTaskAwardRequest), instance.GetType());
             {
                 var tmp = instance.taskType;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch (tmp)
                 {
-                    case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance, dest);
+                    case global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS, dest);
                         break;
-                    case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops, dest);
+                    case global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY, dest);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -212,7 +212,7 @@ namespace com.quareno.got.protocol
             }
             {
                 int val = instance.taskId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -231,11 +231,11 @@ namespace com.quareno.got.protocol
                         var tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance:
-                                _ = global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance;
+                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS:
+                                _ = global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS;
                                 break;
-                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops:
-                                _ = global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops;
+                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY:
+                                _ = global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NewPveTaskType), tmp);
@@ -271,14 +271,14 @@ namespace com.quareno.got.protocol
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.NewPveTaskAwardResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NewPveTaskAwardResponse), instance.GetType());
             {
                 var tmp = instance.taskType;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch (tmp)
                 {
-                    case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance, dest);
+                    case global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS, dest);
                         break;
-                    case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops, dest);
+                    case global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY, dest);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -287,7 +287,7 @@ namespace com.quareno.got.protocol
             }
             {
                 int val = instance.taskId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -306,11 +306,11 @@ namespace com.quareno.got.protocol
                         var tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance:
-                                _ = global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance;
+                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS:
+                                _ = global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS;
                                 break;
-                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops:
-                                _ = global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops;
+                            case (int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY:
+                                _ = global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NewPveTaskType), tmp);
@@ -345,14 +345,14 @@ namespace com.quareno.got.protocol
         static void Write(global::com.quareno.got.protocol.NewPveTaskType instance, global::ProtoBuf.ProtoWriter dest)
         {
             var tmp = instance;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (tmp)
             {
-                case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance, dest);
+                case global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_PASS, dest);
                     break;
-                case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeTroops, dest);
+                case global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NewPveTaskType.NEW_PVE_TASK_DAILY, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -368,8 +368,8 @@ namespace com.quareno.got.protocol
             var tmp = source.ReadInt32();
             switch (tmp)
             {
-                case (int)NewPveTaskType.NewPveTaskTypeAlliance: return NewPveTaskType.NewPveTaskTypeAlliance;
-                case (int)NewPveTaskType.NewPveTaskTypeTroops: return NewPveTaskType.NewPveTaskTypeTroops;
+                case (int)NewPveTaskType.NEW_PVE_TASK_PASS: return NewPveTaskType.NEW_PVE_TASK_PASS;
+                case (int)NewPveTaskType.NEW_PVE_TASK_DAILY: return NewPveTaskType.NEW_PVE_TASK_DAILY;
                 default:
                     source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NewPveTaskType), tmp);
                     // This return only satisfies the compiler, because the call above does not
@@ -494,12 +494,12 @@ namespace com.quareno.got.protocol
             {
                 long val = instance.id;
                 // id is written even when it is zero, so a reader always receives field 2.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             {
                 int val = instance.rank;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
@@ -508,7 +508,7 @@ namespace com.quareno.got.protocol
                 // that never set it.
                 if (val != default(long))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
                 }
             }
@@ -534,7 +534,7 @@ namespace com.quareno.got.protocol
                 long val = instance.worldId;
                 if (val != default(long))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
                 }
             }
@@ -542,7 +542,7 @@ namespace com.quareno.got.protocol
                 int val = instance.iconBox;
                 if (val != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -550,7 +550,7 @@ namespace com.quareno.got.protocol
                 int val = instance.winTimes;
                 if (val != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -558,7 +558,7 @@ namespace com.quareno.got.protocol
                 long val = instance.power;
                 if (val != default(long))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
                 }
             }
@@ -566,7 +566,7 @@ namespace com.quareno.got.protocol
                 int val = instance.campId;
                 if (val != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -575,7 +575,7 @@ namespace com.quareno.got.protocol
                 if (val != default(long))
                 {
                     // The header for field 12 is (12 << 3) | 0 = 0x60, still a single byte.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
                 }
             }
@@ -697,12 +697,12 @@ namespace com.quareno.got.protocol
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.NewRtsBattleReport)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NewRtsBattleReport), instance.GetType());
             {
                 long val = instance.startTime;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             {
                 long val = instance.endTime;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             {
@@ -721,57 +721,57 @@ namespace com.quareno.got.protocol
                 // nonzero values reach the cases below.
                 if (val != default(global::com.quareno.got.protocol.AllianceWarTypeEnum))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     // Any member not listed below throws instead of being written as a raw number.
                     switch (val)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeInvalid:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeInvalid, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeCOTWHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeCOTWHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypePVPHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypePVPHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeInvadeHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeInvadeHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeBarbarianInvasionHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeBarbarianInvasionHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWCupBattleHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWCupBattleHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWLastCountBattleHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWLastCountBattleHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWMonumentHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWMonumentHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWUpBattleHistory:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeTWUpBattleHistory, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeDeathCampKing:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeDeathCampKing, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeDeathCampPoint:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeDeathCampPoint, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeDeathCampStranglePoint:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeDeathCampStranglePoint, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeSiegePointWar:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeSiegePointWar, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeAllianceTerritoryWar:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeAllianceTerritoryWar, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeBossAttack:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeBossAttack, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, dest);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeReclaimBossAttack:
-                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeReclaimBossAttack, dest);
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, dest);
                             break;
                         default:
                             global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);

@@ -12,7 +12,7 @@ namespace com.quareno.got.protocol
       // The exact type check rejects subclasses. A derived instance would otherwise be encoded as
       // this type and lose its extra members, so it throws instead.
       if ((object) instance.GetType() != typeof (OpenEmbassyResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenEmbassyResponse), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenEmbassyResponse), instance.GetType());
       // Field 1 is written only when wallInfo is non-null. On read, an absent field 1 leaves the
       // target's wallInfo as it was.
       WallDefenceInfo wallInfo = instance.wallInfo;
@@ -32,61 +32,61 @@ namespace com.quareno.got.protocol
       // NORMAL encodes as 0, the wire default, and is left out entirely, so a reader must treat a
       // missing field 2 as NORMAL. For example, KING_DEFENCE goes out as the two bytes 0x10 0x01:
       // header (2 << 3) | 0, then the value.
-      if (warType != AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         AllianceWarTypeEnum key = warType;
         // Each member is mapped to its wire number explicitly rather than cast. A new member must
         // be added here and in every matching Read switch, or it falls into the default branch and
         // throws.
         switch (key)
         {
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_DEFENCE:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MASTER_SPRINGS:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CASTLE_BATTLE:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FRONTIER_CASTLE:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORGE:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICE_FIRE_GIANT:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SWAMP_MIST:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BURNING_VISTA:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PURIFY_MONSTER:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_STABLE_DREAM:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MON:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKY_HOST:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_REVIVAL_CASTLE:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WILD_BOAR:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_LUCIUS_LIBRARY:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, writer);
             break;
           default:
@@ -109,7 +109,7 @@ namespace com.quareno.got.protocol
     private static OpenEmbassyResponse Read(OpenEmbassyResponse instance, ProtoReader reader)
     {
       int fieldNumber;
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       // ReadFieldHeader returns 0 at the end of the stream or of the current sub-item, which ends
       // the loop.
       while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -144,52 +144,52 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 0:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+                warType = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_DEFENCE;
+                warType = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MASTER_SPRINGS;
+                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CASTLE_BATTLE;
+                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FRONTIER_CASTLE;
+                warType = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORGE;
+                warType = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICE_FIRE_GIANT;
+                warType = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SWAMP_MIST;
+                warType = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BURNING_VISTA;
+                warType = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PURIFY_MONSTER;
+                warType = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_STABLE_DREAM;
+                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MON;
+                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKY_HOST;
+                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_REVIVAL_CASTLE;
+                warType = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WILD_BOAR;
+                warType = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_LUCIUS_LIBRARY;
+                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 // A number outside 0 to 15 fails the whole message. It is not kept as extension
@@ -219,11 +219,11 @@ namespace com.quareno.got.protocol
     private static void Write(OpenFestRequest instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenFestRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenFestRequest), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenFestRequest), instance.GetType());
       // festId is always written, including 0, so the receiver always sees field 1. Fields such as
       // bossId below are instead skipped when 0.
       int festId = instance.festId;
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(festId, writer);
       ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
     }
@@ -256,10 +256,10 @@ namespace com.quareno.got.protocol
     private static void Write(OpenFestResponse instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenFestResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenFestResponse), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenFestResponse), instance.GetType());
       // status is always written, even when 0.
       int status = instance.status;
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(status, writer);
       ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
     }
@@ -291,67 +291,67 @@ namespace com.quareno.got.protocol
     private static void Write(OpenReinforceRequest instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenReinforceRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenReinforceRequest), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenReinforceRequest), instance.GetType());
       // targetPlayerId is always written as a varint Int64. A small positive id is short, for
       // example 300 becomes 0xAC 0x02. Any negative id takes the full 10 bytes.
       long targetPlayerId = instance.targetPlayerId;
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt64(targetPlayerId, writer);
       // The same member-to-number mapping as the warType field in OpenEmbassyResponse. It is again
       // omitted when NORMAL.
       AllianceWarTypeEnum warType = instance.warType;
-      if (warType != AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         AllianceWarTypeEnum key = warType;
         switch (key)
         {
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_DEFENCE:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MASTER_SPRINGS:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CASTLE_BATTLE:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FRONTIER_CASTLE:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORGE:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICE_FIRE_GIANT:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SWAMP_MIST:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BURNING_VISTA:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PURIFY_MONSTER:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_STABLE_DREAM:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MON:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKY_HOST:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_REVIVAL_CASTLE:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WILD_BOAR:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_LUCIUS_LIBRARY:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, writer);
             break;
           default:
@@ -367,7 +367,7 @@ namespace com.quareno.got.protocol
       int fieldNumber;
       // A missing field 2 leaves instance.warType untouched. This local only carries the value
       // decoded by the switch.
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
         switch (fieldNumber)
@@ -387,52 +387,52 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 0:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+                warType = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_DEFENCE;
+                warType = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MASTER_SPRINGS;
+                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CASTLE_BATTLE;
+                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FRONTIER_CASTLE;
+                warType = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORGE;
+                warType = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICE_FIRE_GIANT;
+                warType = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SWAMP_MIST;
+                warType = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BURNING_VISTA;
+                warType = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PURIFY_MONSTER;
+                warType = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_STABLE_DREAM;
+                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MON;
+                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKY_HOST;
+                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_REVIVAL_CASTLE;
+                warType = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WILD_BOAR;
+                warType = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_LUCIUS_LIBRARY;
+                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 reader.ThrowEnumException(typeof (AllianceWarTypeEnum), value);
@@ -455,69 +455,69 @@ namespace com.quareno.got.protocol
     private static void Write(OpenReinforceResponse instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenReinforceResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenReinforceResponse), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenReinforceResponse), instance.GetType());
       // curNum and maxNum are always written, even when 0. Here warType is field 3, not 2, so
       // field numbers for the same concept differ between messages.
       int curNum = instance.curNum;
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(curNum, writer);
       int maxNum = instance.maxNum;
-      ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(maxNum, writer);
       AllianceWarTypeEnum warType = instance.warType;
-      if (warType != AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
         // The header for field 3 as a varint is (3 << 3) | 0 = 0x18.
-        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         AllianceWarTypeEnum key = warType;
         switch (key)
         {
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_DEFENCE:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MASTER_SPRINGS:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CASTLE_BATTLE:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FRONTIER_CASTLE:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORGE:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICE_FIRE_GIANT:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SWAMP_MIST:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BURNING_VISTA:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PURIFY_MONSTER:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_STABLE_DREAM:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MON:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKY_HOST:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_REVIVAL_CASTLE:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WILD_BOAR:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_LUCIUS_LIBRARY:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, writer);
             break;
           default:
@@ -531,7 +531,7 @@ namespace com.quareno.got.protocol
     private static OpenReinforceResponse Read(OpenReinforceResponse instance, ProtoReader reader)
     {
       int fieldNumber;
-      AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+      AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
         switch (fieldNumber)
@@ -557,52 +557,52 @@ namespace com.quareno.got.protocol
             switch (value)
             {
               case 0:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL;
+                warType = AllianceWarTypeEnum.NONE_WAR;
                 break;
               case 1:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_KING_DEFENCE;
+                warType = AllianceWarTypeEnum.AVA_WAR;
                 break;
               case 2:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MASTER_SPRINGS;
+                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                 break;
               case 3:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_CASTLE_BATTLE;
+                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                 break;
               case 4:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FRONTIER_CASTLE;
+                warType = AllianceWarTypeEnum.RTS_WORLD;
                 break;
               case 5:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FORGE;
+                warType = AllianceWarTypeEnum.ESSOS_WAR;
                 break;
               case 6:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ICE_FIRE_GIANT;
+                warType = AllianceWarTypeEnum.LOST_PLACE;
                 break;
               case 7:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SWAMP_MIST;
+                warType = AllianceWarTypeEnum.NAVAL_WAR;
                 break;
               case 8:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_BURNING_VISTA;
+                warType = AllianceWarTypeEnum.GLORYWAR;
                 break;
               case 9:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_PURIFY_MONSTER;
+                warType = AllianceWarTypeEnum.RING_WAR;
                 break;
               case 10:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_STABLE_DREAM;
+                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                 break;
               case 11:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MON;
+                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                 break;
               case 12:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SKY_HOST;
+                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                 break;
               case 13:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ALLIANCE_REVIVAL_CASTLE;
+                warType = AllianceWarTypeEnum.GLORY_ARENA;
                 break;
               case 14:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_WILD_BOAR;
+                warType = AllianceWarTypeEnum.RUIN_GUARD;
                 break;
               case 15:
-                warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_LUCIUS_LIBRARY;
+                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                 break;
               default:
                 reader.ThrowEnumException(typeof (AllianceWarTypeEnum), value);
@@ -625,10 +625,10 @@ namespace com.quareno.got.protocol
     private static void Write(OpenRequest instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenRequest), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenRequest), instance.GetType());
       // pos is always written, so 0 is sent explicitly.
       int pos = instance.pos;
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(pos, writer);
       ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
     }
@@ -660,7 +660,7 @@ namespace com.quareno.got.protocol
     private static void Write(OpenResponse instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenResponse), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenResponse), instance.GetType());
       // When alchemyInfo is null, field 1 is omitted. The reader then leaves the target's
       // alchemyInfo unchanged rather than clearing it.
       AlchemyInfo alchemyInfo = instance.alchemyInfo;
@@ -708,12 +708,12 @@ namespace com.quareno.got.protocol
     private static void Write(OpenWinterfellBossRequest instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenWinterfellBossRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenWinterfellBossRequest), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenWinterfellBossRequest), instance.GetType());
       int bossId = instance.bossId;
       // A bossId of 0 is omitted, so after a round trip a 0 and an unset bossId look the same.
       if (bossId != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(bossId, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
@@ -748,19 +748,19 @@ namespace com.quareno.got.protocol
     private static void Write(OpenWinterfellBossResponse instance, ProtoWriter writer)
     {
       if ((object) instance.GetType() != typeof (OpenWinterfellBossResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenWinterfellBossResponse), (object) instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenWinterfellBossResponse), instance.GetType());
       // Every field in this message is omitted when zero. A response with all fields zero encodes
       // as nothing but any extension data, possibly zero bytes.
       int bossId = instance.bossId;
       if (bossId != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(bossId, writer);
       }
       int grid = instance.grid;
       if (grid != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(grid, writer);
       }
       long expireTime = instance.expireTime;
@@ -768,7 +768,7 @@ namespace com.quareno.got.protocol
       // tell "no expiry sent" from "expires at 0".
       if (expireTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(expireTime, writer);
       }
       // worldId and targetUniqueId use Int64 varints. A negative value always costs 10 bytes, but
@@ -776,14 +776,14 @@ namespace com.quareno.got.protocol
       long worldId = instance.worldId;
       if (worldId != 0L)
       {
-        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(worldId, writer);
       }
       long targetUniqueId = instance.targetUniqueId;
       if (targetUniqueId != 0L)
       {
         // The header for field 5 as a varint is (5 << 3) | 0 = 0x28.
-        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(targetUniqueId, writer);
       }
       // Extension data goes last, after all known fields, as in the other Write methods.

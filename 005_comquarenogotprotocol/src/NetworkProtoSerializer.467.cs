@@ -24,10 +24,10 @@ namespace com.quareno.got.protocol
             // negative heroId costs ten value bytes, because int32 varints are sign-extended to 64
             // bits.
             int num = instance.operateType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.heroId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
             // A null title writes nothing. On read, an absent field 3 leaves the instance's title
             // as it was.
@@ -124,20 +124,20 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(OperateType value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case OperateType.normal:
+                case OperateType.NORMALLY:
                     {
                         ProtoWriter.WriteInt32(0, dest);
                         break;
                     }
-                case OperateType.wreak:
+                case OperateType.IMMEDIATELY:
                     {
                         ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                case OperateType.confer:
+                case OperateType.IMMEDIATELY_NOT_GOLD:
                     {
                         ProtoWriter.WriteInt32(2, dest);
                         break;
@@ -162,22 +162,22 @@ namespace com.quareno.got.protocol
             {
                 case 0:
                     {
-                        return OperateType.normal;
+                        return OperateType.NORMALLY;
                     }
                 case 1:
                     {
-                        return OperateType.wreak;
+                        return OperateType.IMMEDIATELY;
                     }
                 case 2:
                     {
-                        return OperateType.confer;
+                        return OperateType.IMMEDIATELY_NOT_GOLD;
                     }
                 default:
                     {
                         source.ThrowEnumException(typeof(OperateType), num);
                         // ThrowEnumException raises an exception, so this return is never reached;
                         // it only gives every path a value.
-                        return OperateType.normal;
+                        return OperateType.NORMALLY;
                     }
             }
         }
@@ -192,14 +192,14 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(OtherBattleEmail), instance.GetType());
             }
             int num = instance.grid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             long num2 = instance.worldId;
             // Zero and absent look the same on the wire, so a worldId of 0 cannot be told apart
             // from an unset one.
             if (num2 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num2, dest);
             }
             string reportId = instance.reportId;
@@ -213,13 +213,13 @@ namespace com.quareno.got.protocol
             int num3 = instance.catchValue;
             if (num3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
             }
             int num4 = instance.LordExp;
             if (num4 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num4, dest);
             }
 
@@ -281,7 +281,7 @@ namespace com.quareno.got.protocol
             long winPid = instance.winPid;
             if (winPid != 0L)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(winPid, dest);
             }
             // Kept unknown fields are re-emitted after field 11.
@@ -486,64 +486,64 @@ namespace com.quareno.got.protocol
             BattleGamePlayType playType = instance.playType;
             // CHESS is treated as the default and is never written. A reader that sees no field 1
             // keeps the instance's own playType.
-            if (playType != BattleGamePlayType.CHESS)
+            if (playType != BattleGamePlayType.GAME_PLAY_DIG_TREASURE)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // Only CHESS through RELATION have wire numbers (1 to 11). Any other value, NORMAL
                 // included, goes to ThrowEnumException.
                 switch (playType)
                 {
-                    case BattleGamePlayType.CHESS:
+                    case BattleGamePlayType.GAME_PLAY_DIG_TREASURE:
                         {
                             ProtoWriter.WriteInt32(1, dest);
                             break;
                         }
-                    case BattleGamePlayType.REBEL:
+                    case BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION:
                         {
                             ProtoWriter.WriteInt32(2, dest);
                             break;
                         }
-                    case BattleGamePlayType.FREE_FIGHT:
+                    case BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE:
                         {
                             ProtoWriter.WriteInt32(3, dest);
                             break;
                         }
-                    case BattleGamePlayType.POWER:
+                    case BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE:
                         {
                             ProtoWriter.WriteInt32(4, dest);
                             break;
                         }
-                    case BattleGamePlayType.TREASURE:
+                    case BattleGamePlayType.GAME_PLAY_RING_ATTACK:
                         {
                             ProtoWriter.WriteInt32(5, dest);
                             break;
                         }
-                    case BattleGamePlayType.MARCHING:
+                    case BattleGamePlayType.GAME_PLAY_RING_DEFENSE:
                         {
                             ProtoWriter.WriteInt32(6, dest);
                             break;
                         }
-                    case BattleGamePlayType.ARENA:
+                    case BattleGamePlayType.GAME_PLAY_GLORY_WAR:
                         {
                             ProtoWriter.WriteInt32(7, dest);
                             break;
                         }
-                    case BattleGamePlayType.REBELTOLORD:
+                    case BattleGamePlayType.GAME_PLAY_OVERLORD_WAR:
                         {
                             ProtoWriter.WriteInt32(8, dest);
                             break;
                         }
-                    case BattleGamePlayType.STARMAP:
+                    case BattleGamePlayType.GAME_PLAY_NAVAL_WAR:
                         {
                             ProtoWriter.WriteInt32(9, dest);
                             break;
                         }
-                    case BattleGamePlayType.FORGE:
+                    case BattleGamePlayType.GAME_PLAY_ESSOS_WAR:
                         {
                             ProtoWriter.WriteInt32(10, dest);
                             break;
                         }
-                    case BattleGamePlayType.RELATION:
+                    case BattleGamePlayType.GAME_PLAY_CASTLE_WALL:
                         {
                             ProtoWriter.WriteInt32(11, dest);
                             break;
@@ -576,7 +576,7 @@ namespace com.quareno.got.protocol
             int heroState = instance.heroState;
             if (heroState != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(heroState, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -607,57 +607,57 @@ namespace com.quareno.got.protocol
                             {
                                 case 1:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.CHESS;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_DIG_TREASURE;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.REBEL;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.FREE_FIGHT;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.POWER;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.TREASURE;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_RING_ATTACK;
                                         break;
                                     }
                                 case 6:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.MARCHING;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_RING_DEFENSE;
                                         break;
                                     }
                                 case 7:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.ARENA;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_GLORY_WAR;
                                         break;
                                     }
                                 case 8:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.REBELTOLORD;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_OVERLORD_WAR;
                                         break;
                                     }
                                 case 9:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.STARMAP;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_NAVAL_WAR;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.FORGE;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_ESSOS_WAR;
                                         break;
                                     }
                                 case 11:
                                     {
-                                        battleGamePlayType = BattleGamePlayType.RELATION;
+                                        battleGamePlayType = BattleGamePlayType.GAME_PLAY_CASTLE_WALL;
                                         break;
                                     }
                                 default:
@@ -742,20 +742,20 @@ namespace com.quareno.got.protocol
             int activityCross = instance.activityCross;
             if (activityCross != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(activityCross, dest);
             }
             // The open and close values are 64-bit. Zero means the field is not sent at all.
             long activityCrossOpen = instance.activityCrossOpen;
             if (activityCrossOpen != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(activityCrossOpen, dest);
             }
             long activityCrossClose = instance.activityCrossClose;
             if (activityCrossClose != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(activityCrossClose, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -941,10 +941,10 @@ namespace com.quareno.got.protocol
             // worldId is a 64-bit varint. A rankType of 0 still costs two bytes: header 0x10, then
             // 0x00.
             long num = instance.worldId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num, dest);
             int num2 = instance.rankType;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }

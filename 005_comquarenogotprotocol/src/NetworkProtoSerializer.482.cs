@@ -16,7 +16,7 @@ namespace com.quareno.got.protocol
             // Unlike the scalar fields of the messages, this enum is always written with its
             // header, even for PeerageWhite (wire 0). The header byte is (1 << 3) | 0 = 0x08, so
             // PeeragePurple encodes as 0x08 0x02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Each member is mapped to a fixed wire number. Reordering or renumbering the C# enum
             // must not change these numbers, and Read must map the same numbers back.
             switch (value)
@@ -25,13 +25,13 @@ namespace com.quareno.got.protocol
                     // An undefined member throws after the header byte has already been emitted.
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                     break;
-                case PeerageType.PeerageWhite:
+                case PeerageType.PEERAGE_NORMAL:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case PeerageType.PeerageGreen:
+                case PeerageType.PEERAGE_ELITE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case PeerageType.PeeragePurple:
+                case PeerageType.PEERAGE_PRINCE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
             }
@@ -50,13 +50,13 @@ namespace com.quareno.got.protocol
                     reader.ThrowEnumException(typeof(PeerageType), number);
                     // ThrowEnumException throws. This return exists only because the compiler
                     // cannot see that the call never returns.
-                    return PeerageType.PeerageWhite;
+                    return PeerageType.PEERAGE_NORMAL;
                 case 0:
-                    return PeerageType.PeerageWhite;
+                    return PeerageType.PEERAGE_NORMAL;
                 case 1:
-                    return PeerageType.PeerageGreen;
+                    return PeerageType.PEERAGE_ELITE;
                 case 2:
-                    return PeerageType.PeeragePurple;
+                    return PeerageType.PEERAGE_PRINCE;
             }
         }
 
@@ -169,7 +169,7 @@ namespace com.quareno.got.protocol
             // into an existing response, a 0 therefore cannot replace an earlier nonzero value.
             if (departureNum != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 // A negative Int32 is sign-extended to 64 bits before varint encoding, so -1 takes
                 // 10 bytes after the 0x10 header.
                 ProtoBuf.ProtoWriter.WriteInt32(departureNum, writer);
@@ -252,7 +252,7 @@ namespace com.quareno.got.protocol
             // pos is written even when it is 0, unlike pos in PersonalCarriageInfo. A receiver
             // therefore always finds field 1, and merging into an existing request overwrites its
             // pos with 0. pos 3 encodes as 0x08 0x03, and pos 300 as 0x08 0xAC 0x02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
         }
@@ -388,7 +388,7 @@ namespace com.quareno.got.protocol
             // false is never written. Only true reaches the wire, as the bytes 0x10 0x01.
             if (isTrack)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(isTrack, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
@@ -469,7 +469,7 @@ namespace com.quareno.got.protocol
             Int32 pos = value.pos;
             if (pos != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
             }
             PersonalCarriageStatus status = value.status;
@@ -477,22 +477,22 @@ namespace com.quareno.got.protocol
             // status at its default. The Normal case in the switch below cannot be reached from
             // this branch, but it keeps the mapping complete. Any member not listed throws after
             // the field header has already been written.
-            if (status != PersonalCarriageStatus.PersonalCarriageStatusNormal)
+            if (status != PersonalCarriageStatus.PCS_IDLE)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 switch (status)
                 {
                     // An undefined status throws here, with the field 2 header already written.
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(writer, status);
                         break;
-                    case PersonalCarriageStatus.PersonalCarriageStatusNormal:
+                    case PersonalCarriageStatus.PCS_IDLE:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case PersonalCarriageStatus.PersonalCarriageStatusMarching:
+                    case PersonalCarriageStatus.PCS_MARCH:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case PersonalCarriageStatus.PersonalCarriageStatusWaitRefresh:
+                    case PersonalCarriageStatus.PCS_REWARD:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                 }
@@ -500,7 +500,7 @@ namespace com.quareno.got.protocol
             Int32 id = value.id;
             if (id != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(id, writer);
             }
             DisplayAssetPackage asset1 = value.asset1;
@@ -547,7 +547,7 @@ namespace com.quareno.got.protocol
             // The status is decoded into this local, which starts at Normal (wire 0), and only
             // then copied into value.status. ThrowEnumException throws for an unknown number, so
             // value.status is never set from a number that failed to decode.
-            PersonalCarriageStatus status = PersonalCarriageStatus.PersonalCarriageStatusNormal;
+            PersonalCarriageStatus status = PersonalCarriageStatus.PCS_REWARD;
             for (int field = reader.ReadFieldHeader(); field > 0; field = reader.ReadFieldHeader())
             {
                 switch (field)
@@ -585,13 +585,13 @@ namespace com.quareno.got.protocol
                                 reader.ThrowEnumException(typeof(PersonalCarriageStatus), number);
                                 break;
                             case 0:
-                                status = PersonalCarriageStatus.PersonalCarriageStatusNormal;
+                                status = PersonalCarriageStatus.PCS_IDLE;
                                 break;
                             case 1:
-                                status = PersonalCarriageStatus.PersonalCarriageStatusMarching;
+                                status = PersonalCarriageStatus.PCS_MARCH;
                                 break;
                             case 2:
-                                status = PersonalCarriageStatus.PersonalCarriageStatusWaitRefresh;
+                                status = PersonalCarriageStatus.PCS_REWARD;
                                 break;
                         }
                         // This chained assignment updates both the instance and the local. The
@@ -730,13 +730,13 @@ namespace com.quareno.got.protocol
             // bytes after the 0x08 header, and any negative value takes 10 bytes.
             if (startTime != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
             }
             Int64 endTime = value.endTime;
             if (endTime != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
             }
             // marchId is Int64 while id in PersonalCarriageInfo is Int32. Read must use ReadInt64
@@ -744,7 +744,7 @@ namespace com.quareno.got.protocol
             Int64 marchId = value.marchId;
             if (marchId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(marchId, writer);
             }
             EscortFunctionBattleCopyData battleData = value.battleData;
@@ -759,7 +759,7 @@ namespace com.quareno.got.protocol
             Int32 hit = value.hit;
             if (hit != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(hit, writer);
             }
             CarriagePlayerBaseInfo player = value.player;
@@ -902,7 +902,7 @@ namespace com.quareno.got.protocol
             Int32 pos = value.pos;
             // This follows the same rule as the draw-reward request: field 1 is written
             // unconditionally, including when pos is 0.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
         }
@@ -968,13 +968,13 @@ namespace com.quareno.got.protocol
             Int64 lastRefreshQualityTime = value.lastRefreshQualityTime;
             if (lastRefreshQualityTime != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(lastRefreshQualityTime, writer);
             }
             Int32 freeRefreshNum = value.freeRefreshNum;
             if (freeRefreshNum != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(freeRefreshNum, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);

@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
       int num3 = P_0.cureType;
       // cureType is written even when it is zero, so field 1 is always on the wire. Its header
       // byte is (1 << 3) | 0 = 0x08. A negative value costs a ten-byte varint.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Varint, P_1 );
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Variant, P_1 );
       global::ProtoBuf.ProtoWriter.WriteInt32( num3, P_1 );
       {
         var prop = P_0.soldiers;
@@ -39,58 +39,58 @@ namespace com.quareno.got.protocol
       {
         // warType is always written, so ATTACK still appears on the wire as the varint 0.
         AllianceWarTypeEnum prop = P_0.warType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Varint, P_1 );
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Variant, P_1 );
         // This table fixes the wire numbers, not the numeric values of the C# enum members. Every
         // Read below must map the same numbers back. An enum member with no case here makes the
         // write throw.
         switch (prop)
         {
-            case AllianceWarTypeEnum.ATTACK:
+            case AllianceWarTypeEnum.NONE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 0, P_1 );
                 break;
-            case AllianceWarTypeEnum.DEFEND:
+            case AllianceWarTypeEnum.AVA_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 1, P_1 );
                 break;
-            case AllianceWarTypeEnum.ASSEMBLE_ATTACK:
+            case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 2, P_1 );
                 break;
-            case AllianceWarTypeEnum.ASSEMBLE_ATTACK_JIONER:
+            case AllianceWarTypeEnum.OVERLORD_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 3, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_ATTACK:
+            case AllianceWarTypeEnum.RTS_WORLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 4, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_ATTACK_JIONER:
+            case AllianceWarTypeEnum.ESSOS_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 5, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_DEFEND:
+            case AllianceWarTypeEnum.LOST_PLACE:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 6, P_1 );
                 break;
-            case AllianceWarTypeEnum.PALACE_FORCE_WAR_ATTACK:
+            case AllianceWarTypeEnum.NAVAL_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 7, P_1 );
                 break;
-            case AllianceWarTypeEnum.PALACE_FORCE_WAR_DEFEND:
+            case AllianceWarTypeEnum.GLORYWAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 8, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK:
+            case AllianceWarTypeEnum.RING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 9, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFEND:
+            case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 10, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_MATCH_DEFEND:
+            case AllianceWarTypeEnum.LIGHT_KING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 11, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_FORT_CITY:
+            case AllianceWarTypeEnum.ALLIANCE_SECRET:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 12, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_PLAYER_CITY:
+            case AllianceWarTypeEnum.GLORY_ARENA:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 13, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_FORT_CITY:
+            case AllianceWarTypeEnum.RUIN_GUARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 14, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_PLAYER_CITY:
+            case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 15, P_1 );
                 break;
             default:
@@ -104,7 +104,7 @@ namespace com.quareno.got.protocol
         // instance. For example, 300 goes out after the 0x20 header as the two bytes 0xAC 0x02.
         if( prop != default(long) )
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 4, global::ProtoBuf.WireType.Varint, P_1 );
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 4, global::ProtoBuf.WireType.Variant, P_1 );
           global::ProtoBuf.ProtoWriter.WriteInt64( prop, P_1 );
         }
       }
@@ -163,52 +163,52 @@ value3 = P_1.ReadInt32();
             switch (value3)
             {
                 case 0: // ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                     break;
                 case 1: // DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                     break;
                 case 2: // ASSEMBLE_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ASSEMBLE_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                 case 3: // ASSEMBLE_ATTACK_JIONER
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ASSEMBLE_ATTACK_JIONER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                 case 4: // CROSS_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                     break;
                 case 5: // CROSS_WAR_ATTACK_JIONER
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_ATTACK_JIONER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                 case 6: // CROSS_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                     break;
                 case 7: // PALACE_FORCE_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.PALACE_FORCE_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                 case 8: // PALACE_FORCE_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.PALACE_FORCE_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                     break;
                 case 9: // COUNTRY_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                     break;
                 case 10: // COUNTRY_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                 case 11: // CROSS_WAR_MATCH_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_MATCH_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                 case 12: // COUNTRY_WAR_DEFENSE_FORT_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_FORT_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                 case 13: // COUNTRY_WAR_DEFENSE_PLAYER_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_PLAYER_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                 case 14: // COUNTRY_WAR_ATTACK_FORT_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_FORT_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                 case 15: // COUNTRY_WAR_ATTACK_PLAYER_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_PLAYER_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                 default:
                     P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), value3);
@@ -262,55 +262,55 @@ value3 = P_1.ReadInt32();
       {
         // Always written, so field 2 (header 0x10) is present even for ATTACK.
         AllianceWarTypeEnum prop = P_0.warType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 2, global::ProtoBuf.WireType.Varint, P_1 );
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 2, global::ProtoBuf.WireType.Variant, P_1 );
         switch (prop)
         {
-            case AllianceWarTypeEnum.ATTACK:
+            case AllianceWarTypeEnum.NONE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 0, P_1 );
                 break;
-            case AllianceWarTypeEnum.DEFEND:
+            case AllianceWarTypeEnum.AVA_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 1, P_1 );
                 break;
-            case AllianceWarTypeEnum.ASSEMBLE_ATTACK:
+            case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 2, P_1 );
                 break;
-            case AllianceWarTypeEnum.ASSEMBLE_ATTACK_JIONER:
+            case AllianceWarTypeEnum.OVERLORD_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 3, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_ATTACK:
+            case AllianceWarTypeEnum.RTS_WORLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 4, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_ATTACK_JIONER:
+            case AllianceWarTypeEnum.ESSOS_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 5, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_DEFEND:
+            case AllianceWarTypeEnum.LOST_PLACE:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 6, P_1 );
                 break;
-            case AllianceWarTypeEnum.PALACE_FORCE_WAR_ATTACK:
+            case AllianceWarTypeEnum.NAVAL_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 7, P_1 );
                 break;
-            case AllianceWarTypeEnum.PALACE_FORCE_WAR_DEFEND:
+            case AllianceWarTypeEnum.GLORYWAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 8, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK:
+            case AllianceWarTypeEnum.RING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 9, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFEND:
+            case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 10, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_MATCH_DEFEND:
+            case AllianceWarTypeEnum.LIGHT_KING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 11, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_FORT_CITY:
+            case AllianceWarTypeEnum.ALLIANCE_SECRET:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 12, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_PLAYER_CITY:
+            case AllianceWarTypeEnum.GLORY_ARENA:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 13, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_FORT_CITY:
+            case AllianceWarTypeEnum.RUIN_GUARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 14, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_PLAYER_CITY:
+            case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 15, P_1 );
                 break;
             default:
@@ -323,7 +323,7 @@ value3 = P_1.ReadInt32();
         // Omitted when zero. When present it uses header (3 << 3) | 0 = 0x18.
         if( prop != default(long) )
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Varint, P_1 );
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Variant, P_1 );
           global::ProtoBuf.ProtoWriter.WriteInt64( prop, P_1 );
         }
       }
@@ -366,52 +366,52 @@ value3 = P_1.ReadInt32();
             switch (value3)
             {
                 case 0: // ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                     break;
                 case 1: // DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                     break;
                 case 2: // ASSEMBLE_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ASSEMBLE_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                 case 3: // ASSEMBLE_ATTACK_JIONER
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ASSEMBLE_ATTACK_JIONER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                 case 4: // CROSS_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                     break;
                 case 5: // CROSS_WAR_ATTACK_JIONER
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_ATTACK_JIONER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                 case 6: // CROSS_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                     break;
                 case 7: // PALACE_FORCE_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.PALACE_FORCE_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                 case 8: // PALACE_FORCE_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.PALACE_FORCE_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                     break;
                 case 9: // COUNTRY_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                     break;
                 case 10: // COUNTRY_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                 case 11: // CROSS_WAR_MATCH_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_MATCH_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                 case 12: // COUNTRY_WAR_DEFENSE_FORT_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_FORT_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                 case 13: // COUNTRY_WAR_DEFENSE_PLAYER_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_PLAYER_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                 case 14: // COUNTRY_WAR_ATTACK_FORT_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_FORT_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                 case 15: // COUNTRY_WAR_ATTACK_PLAYER_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_PLAYER_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                 default:
                     P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), value3);
@@ -448,12 +448,12 @@ value3 = P_1.ReadInt32();
       {
         // No zero check here, so field 1 is present even for pid 0.
         long prop = P_0.pid;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Varint, P_1 );
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Variant, P_1 );
         global::ProtoBuf.ProtoWriter.WriteInt64( prop, P_1 );
       }
       {
         int prop = P_0.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 2, global::ProtoBuf.WireType.Varint, P_1 );
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 2, global::ProtoBuf.WireType.Variant, P_1 );
         global::ProtoBuf.ProtoWriter.WriteInt32( prop, P_1 );
       }
       {
@@ -461,7 +461,7 @@ value3 = P_1.ReadInt32();
         var prop = P_0.totalNum;
         if( prop != default(int) )
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Varint, P_1 );
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Variant, P_1 );
           global::ProtoBuf.ProtoWriter.WriteInt32( prop, P_1 );
         }
       }
@@ -473,7 +473,7 @@ value3 = P_1.ReadInt32();
         {
           foreach( var item in prop )
           {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader( 4, global::ProtoBuf.WireType.Varint, P_1 );
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader( 4, global::ProtoBuf.WireType.Variant, P_1 );
             global::ProtoBuf.ProtoWriter.WriteInt64( item, P_1 );
           }
         }
@@ -482,7 +482,7 @@ value3 = P_1.ReadInt32();
         var prop = P_0.endTime;
         if( prop != default(long) )
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 5, global::ProtoBuf.WireType.Varint, P_1 );
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 5, global::ProtoBuf.WireType.Variant, P_1 );
           global::ProtoBuf.ProtoWriter.WriteInt64( prop, P_1 );
         }
       }
@@ -490,7 +490,7 @@ value3 = P_1.ReadInt32();
         var prop = P_0.boxId;
         if( prop != default(int) )
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 6, global::ProtoBuf.WireType.Varint, P_1 );
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 6, global::ProtoBuf.WireType.Variant, P_1 );
           global::ProtoBuf.ProtoWriter.WriteInt32( prop, P_1 );
         }
       }
@@ -553,7 +553,7 @@ value3 = P_1.ReadInt32();
               global::ProtoBuf.SubItemToken token_0 = global::ProtoBuf.ProtoReader.StartSubItem( P_1 );
               // HasSubValue turns false once the block's length is used up, so an empty packed
               // block adds nothing.
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, P_1))
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, P_1))
               {
                 long item = P_1.ReadInt64();
                 list.Add(item);
@@ -599,7 +599,7 @@ value3 = P_1.ReadInt32();
         // false is still written as the varint 0 after header 0x08, so field 1 is present either
         // way.
         bool prop = P_0.isEnter;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Varint, P_1 );
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Variant, P_1 );
         global::ProtoBuf.ProtoWriter.WriteBoolean( prop, P_1 );
       }
       {
@@ -619,55 +619,55 @@ value3 = P_1.ReadInt32();
         // Same wire table as the other messages. Keep all four switches in step when the enum
         // changes.
         AllianceWarTypeEnum prop = P_0.warType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Varint, P_1 );
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Variant, P_1 );
         switch (prop)
         {
-            case AllianceWarTypeEnum.ATTACK:
+            case AllianceWarTypeEnum.NONE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 0, P_1 );
                 break;
-            case AllianceWarTypeEnum.DEFEND:
+            case AllianceWarTypeEnum.AVA_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 1, P_1 );
                 break;
-            case AllianceWarTypeEnum.ASSEMBLE_ATTACK:
+            case AllianceWarTypeEnum.WHITE_WALKER_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 2, P_1 );
                 break;
-            case AllianceWarTypeEnum.ASSEMBLE_ATTACK_JIONER:
+            case AllianceWarTypeEnum.OVERLORD_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 3, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_ATTACK:
+            case AllianceWarTypeEnum.RTS_WORLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 4, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_ATTACK_JIONER:
+            case AllianceWarTypeEnum.ESSOS_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 5, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_DEFEND:
+            case AllianceWarTypeEnum.LOST_PLACE:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 6, P_1 );
                 break;
-            case AllianceWarTypeEnum.PALACE_FORCE_WAR_ATTACK:
+            case AllianceWarTypeEnum.NAVAL_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 7, P_1 );
                 break;
-            case AllianceWarTypeEnum.PALACE_FORCE_WAR_DEFEND:
+            case AllianceWarTypeEnum.GLORYWAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 8, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK:
+            case AllianceWarTypeEnum.RING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 9, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFEND:
+            case AllianceWarTypeEnum.DIG_TREASURE_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 10, P_1 );
                 break;
-            case AllianceWarTypeEnum.CROSS_WAR_MATCH_DEFEND:
+            case AllianceWarTypeEnum.LIGHT_KING_WAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 11, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_FORT_CITY:
+            case AllianceWarTypeEnum.ALLIANCE_SECRET:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 12, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_PLAYER_CITY:
+            case AllianceWarTypeEnum.GLORY_ARENA:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 13, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_FORT_CITY:
+            case AllianceWarTypeEnum.RUIN_GUARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 14, P_1 );
                 break;
-            case AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_PLAYER_CITY:
+            case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                 global::ProtoBuf.ProtoWriter.WriteInt32( 15, P_1 );
                 break;
             default:
@@ -724,52 +724,52 @@ value3 = P_1.ReadInt32();
             switch (value3)
             {
                 case 0: // ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NONE_WAR;
                     break;
                 case 1: // DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.AVA_WAR;
                     break;
                 case 2: // ASSEMBLE_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ASSEMBLE_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                     break;
                 case 3: // ASSEMBLE_ATTACK_JIONER
-                    allianceWarTypeEnum = AllianceWarTypeEnum.ASSEMBLE_ATTACK_JIONER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.OVERLORD_WAR;
                     break;
                 case 4: // CROSS_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RTS_WORLD;
                     break;
                 case 5: // CROSS_WAR_ATTACK_JIONER
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_ATTACK_JIONER;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ESSOS_WAR;
                     break;
                 case 6: // CROSS_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LOST_PLACE;
                     break;
                 case 7: // PALACE_FORCE_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.PALACE_FORCE_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.NAVAL_WAR;
                     break;
                 case 8: // PALACE_FORCE_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.PALACE_FORCE_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORYWAR;
                     break;
                 case 9: // COUNTRY_WAR_ATTACK
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RING_WAR;
                     break;
                 case 10: // COUNTRY_WAR_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                     break;
                 case 11: // CROSS_WAR_MATCH_DEFEND
-                    allianceWarTypeEnum = AllianceWarTypeEnum.CROSS_WAR_MATCH_DEFEND;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.LIGHT_KING_WAR;
                     break;
                 case 12: // COUNTRY_WAR_DEFENSE_FORT_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_FORT_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.ALLIANCE_SECRET;
                     break;
                 case 13: // COUNTRY_WAR_DEFENSE_PLAYER_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_DEFENSE_PLAYER_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.GLORY_ARENA;
                     break;
                 case 14: // COUNTRY_WAR_ATTACK_FORT_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_FORT_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.RUIN_GUARD;
                     break;
                 case 15: // COUNTRY_WAR_ATTACK_PLAYER_CITY
-                    allianceWarTypeEnum = AllianceWarTypeEnum.COUNTRY_WAR_ATTACK_PLAYER_CITY;
+                    allianceWarTypeEnum = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                     break;
                 default:
                     P_1.ThrowEnumException(typeof(AllianceWarTypeEnum), value3);

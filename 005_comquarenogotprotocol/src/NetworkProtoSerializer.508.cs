@@ -101,7 +101,7 @@ namespace com.quareno.got.protocol{
             long worldId = value.worldId;
             // The request always writes field 1, even when worldId is 0, so zero costs two bytes
             // (0x08 0x00). The response below omits zero instead.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(worldId, writer);
             // Extension data is written last, after the known fields, so unknown fields captured
             // by Read are emitted again on the way out.
@@ -157,7 +157,7 @@ namespace com.quareno.got.protocol{
             // the reader keeps its initial value.
             if(worldId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(worldId, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -207,26 +207,26 @@ namespace com.quareno.got.protocol{
             PvpWarStage stage = value.stage;
             // PwsUnknow is left off the wire. A reader that sees no field 1 keeps the instance's
             // existing stage.
-            if(stage != PvpWarStage.PwsUnknow)
+            if(stage != PvpWarStage.PVP_WAR_STAGE_OFF_SEASON)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 PvpWarStage stageToWrite = stage;
                 // The mapping goes through explicit cases, so the wire numbers stay 0, 1 and 2
                 // even if the enum members are renumbered. An undefined value such as
                 // (PvpWarStage)7 throws.
                 switch(stageToWrite)
                 {
-                    case PvpWarStage.PwsUnknow:
+                    case PvpWarStage.PVP_WAR_STAGE_OFF_SEASON:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                    case PvpWarStage.PwsUnlock:
+                    case PvpWarStage.PVP_WAR_STAGE_BATTLE:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                    case PvpWarStage.PwsOpen:
+                    case PvpWarStage.PVP_WAR_STAGE_SHOW:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
@@ -243,13 +243,13 @@ namespace com.quareno.got.protocol{
             long startTime = value.startTime;
             if(startTime != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
             }
             long endTime = value.endTime;
             if(endTime != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
             }
             List<WorldBrief> worldBrief = value.worldBrief;
@@ -280,25 +280,25 @@ namespace com.quareno.got.protocol{
             {
                 // A negative rank becomes a 10-byte varint, because int32 values are sign-extended
                 // to 64 bits on the wire.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(allianceRank, writer);
             }
             long allianceScore = value.allianceScore;
             if(allianceScore != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(allianceScore, writer);
             }
             int seasonId = value.seasonId;
             if(seasonId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(seasonId, writer);
             }
             long allianceTargetWorldId = value.allianceTargetWorldId;
             if(allianceTargetWorldId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(allianceTargetWorldId, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -310,7 +310,7 @@ namespace com.quareno.got.protocol{
         /// </summary>
         static PvpWarActivityInfo Read(PvpWarActivityInfo value, ProtoBuf.ProtoReader reader){
             int field;
-            PvpWarStage stage = PvpWarStage.PwsUnknow;
+            PvpWarStage stage = PvpWarStage.PVP_WAR_STAGE_OFF_SEASON;
             while((field = reader.ReadFieldHeader()) > 0)
             {
                 switch(field)
@@ -330,17 +330,17 @@ namespace com.quareno.got.protocol{
                         {
                             case 0:
                             {
-                                stage = PvpWarStage.PwsUnknow;
+                                stage = PvpWarStage.PVP_WAR_STAGE_OFF_SEASON;
                                 break;
                             }
                             case 1:
                             {
-                                stage = PvpWarStage.PwsUnlock;
+                                stage = PvpWarStage.PVP_WAR_STAGE_BATTLE;
                                 break;
                             }
                             case 2:
                             {
-                                stage = PvpWarStage.PwsOpen;
+                                stage = PvpWarStage.PVP_WAR_STAGE_SHOW;
                                 break;
                             }
                             default:
@@ -487,7 +487,7 @@ namespace com.quareno.got.protocol{
             int season = value.season;
             // Zero is still written here (0x08 0x00), so a zero season and an absent season differ
             // on the wire.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(season, writer);
             PVPWarKingInfo kingInfo = value.kingInfo;
             if(kingInfo != null)
@@ -716,7 +716,7 @@ namespace com.quareno.got.protocol{
             }
             long pid = value.pid;
             // Always present on the wire, so a zero pid still costs two bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(pid, writer);
             string icon = value.icon;
             // A non-null icon is written even when empty. "" costs two bytes (tag 0x12, length 0)
@@ -736,13 +736,13 @@ namespace com.quareno.got.protocol{
             int iconBox = value.iconBox;
             if(iconBox != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(iconBox, writer);
             }
             long allianceId = value.allianceId;
             if(allianceId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(allianceId, writer);
             }
             string allianceCode = value.allianceCode;
@@ -895,21 +895,21 @@ namespace com.quareno.got.protocol{
             // Writes the status as a one-field message. There is no case for PwssUnknow, so
             // writing it, or any unlisted value, throws from the default branch. The wire values
             // are only 1 to 3.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             PvpWarServerStatus status = value;
             switch(status)
             {
-                case PvpWarServerStatus.PwssUnActivity:
+                case PvpWarServerStatus.PVP_WAR_SERVER_STATUS_SMOOTH:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case PvpWarServerStatus.PwssActivity:
+                case PvpWarServerStatus.PVP_WAR_SERVER_STATUS_CONGESTION:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-                case PvpWarServerStatus.PwssClose:
+                case PvpWarServerStatus.PVP_WAR_SERVER_STATUS_FULL:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
@@ -931,15 +931,15 @@ namespace com.quareno.got.protocol{
             {
                 case 1:
                 {
-                    return PvpWarServerStatus.PwssUnActivity;
+                    return PvpWarServerStatus.PVP_WAR_SERVER_STATUS_SMOOTH;
                 }
                 case 2:
                 {
-                    return PvpWarServerStatus.PwssActivity;
+                    return PvpWarServerStatus.PVP_WAR_SERVER_STATUS_CONGESTION;
                 }
                 case 3:
                 {
-                    return PvpWarServerStatus.PwssClose;
+                    return PvpWarServerStatus.PVP_WAR_SERVER_STATUS_FULL;
                 }
                 default:
                 {
@@ -955,21 +955,21 @@ namespace com.quareno.got.protocol{
         /// PvpWarActivityInfo.
         /// </summary>
         static void Write(PvpWarStage value, ProtoBuf.ProtoWriter writer){
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             PvpWarStage stage = value;
             switch(stage)
             {
-                case PvpWarStage.PwsUnknow:
+                case PvpWarStage.PVP_WAR_STAGE_OFF_SEASON:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-                case PvpWarStage.PwsUnlock:
+                case PvpWarStage.PVP_WAR_STAGE_BATTLE:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case PvpWarStage.PwsOpen:
+                case PvpWarStage.PVP_WAR_STAGE_SHOW:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
@@ -988,22 +988,22 @@ namespace com.quareno.got.protocol{
             {
                 case 0:
                 {
-                    return PvpWarStage.PwsUnknow;
+                    return PvpWarStage.PVP_WAR_STAGE_OFF_SEASON;
                 }
                 case 1:
                 {
-                    return PvpWarStage.PwsUnlock;
+                    return PvpWarStage.PVP_WAR_STAGE_BATTLE;
                 }
                 case 2:
                 {
-                    return PvpWarStage.PwsOpen;
+                    return PvpWarStage.PVP_WAR_STAGE_SHOW;
                 }
                 default:
                 {
                     // Wire values above 2, or negative ones, throw. The return only satisfies the
                     // compiler.
                     reader.ThrowEnumException(typeof(PvpWarStage), rawStage);
-                    return PvpWarStage.PwsUnknow;
+                    return PvpWarStage.PVP_WAR_STAGE_OFF_SEASON;
                 }
             }
         }
@@ -1016,33 +1016,33 @@ namespace com.quareno.got.protocol{
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QqGameGotRewardRequest), value.GetType());
             }
             QqGameGotRewardType type = value.type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             QqGameGotRewardType typeToWrite = type;
             // The five members map to wire values 1 to 5, independent of their numeric values in
             // the enum. Any member without a case throws.
             switch(typeToWrite)
             {
-                case QqGameGotRewardType.QggrtGrowth:
+                case QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_EXCLUSIVE:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case QqGameGotRewardType.QggrtNewbie:
+                case QqGameGotRewardType.QQ_GAME_GOT_REWARD_TYPE_WEEKLY:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-                case QqGameGotRewardType.QggrtTask:
+                case QqGameGotRewardType.QQ_GAME_NEW_PLAYER_GIFT:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-                case QqGameGotRewardType.QggrtActivity:
+                case QqGameGotRewardType.QQ_GAME_EVERYDAY_GIFT:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
-                case QqGameGotRewardType.QggrtGuideUpgrade:
+                case QqGameGotRewardType.QQ_GAME_LEVEL_GIFT:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
@@ -1057,7 +1057,7 @@ namespace com.quareno.got.protocol{
             // A rewardId of 0 is omitted, so a reader keeps its initial value for that field.
             if(rewardId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(rewardId, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);

@@ -14,22 +14,22 @@ namespace com.quareno.got.protocol
             queryEnum = value.queryEnum;
             // Field 1 is written every time, with no default-value skip. Its header byte is (1 <<
             // 3) | 0 = 0x08.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::com.quareno.got.protocol.KnightQueryEnum current = queryEnum;
             switch (current)
             {
-            case com.quareno.got.protocol.KnightQueryEnum.__ATTACK:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_APPLY:
                 // Wire numbers 1 to 4 are fixed here, separately from the C# enum's own values.
                 // Read must map them back through the same table.
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case com.quareno.got.protocol.KnightQueryEnum.__DEFEND:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_INVITE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case com.quareno.got.protocol.KnightQueryEnum.__AIDE:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_SUPERIOR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case com.quareno.got.protocol.KnightQueryEnum.__FORT:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_PRIMARY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
             default:
@@ -83,16 +83,16 @@ namespace com.quareno.got.protocol
                     switch (raw)
                     {
                     case 1:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__ATTACK);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_APPLY);
                         break;
                     case 2:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__DEFEND);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_INVITE);
                         break;
                     case 3:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__AIDE);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_SUPERIOR);
                         break;
                     case 4:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__FORT);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_PRIMARY);
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.KnightQueryEnum), raw);
@@ -131,20 +131,20 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.KnightQueryEnum queryEnum;
             global::System.Collections.Generic.List<global::com.quareno.got.protocol.PlayerKnightSampleInfo> sampleInfos;
             queryEnum = value.queryEnum;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::com.quareno.got.protocol.KnightQueryEnum current = queryEnum;
             switch (current)
             {
-            case com.quareno.got.protocol.KnightQueryEnum.__ATTACK:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_APPLY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case com.quareno.got.protocol.KnightQueryEnum.__DEFEND:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_INVITE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case com.quareno.got.protocol.KnightQueryEnum.__AIDE:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_SUPERIOR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case com.quareno.got.protocol.KnightQueryEnum.__FORT:
+            case com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_PRIMARY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
             default:
@@ -201,16 +201,16 @@ namespace com.quareno.got.protocol
                     switch (raw)
                     {
                     case 1:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__ATTACK);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_APPLY);
                         break;
                     case 2:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__DEFEND);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_INVITE);
                         break;
                     case 3:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__AIDE);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_SUPERIOR);
                         break;
                     case 4:
-                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.__FORT);
+                        queryEnum = (com.quareno.got.protocol.KnightQueryEnum.KNIGHT_RELATION_PRIMARY);
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.KnightQueryEnum), raw);
@@ -267,16 +267,16 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.QueryRankType value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-            case com.quareno.got.protocol.QueryRankType.__NAME:
+            case com.quareno.got.protocol.QueryRankType.LOCAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case com.quareno.got.protocol.QueryRankType.__HEROREIGN:
+            case com.quareno.got.protocol.QueryRankType.GLOBAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case com.quareno.got.protocol.QueryRankType.__CPOWER:
+            case com.quareno.got.protocol.QueryRankType.CROSS_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
             default:
@@ -295,11 +295,11 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
             case 1:
-                return com.quareno.got.protocol.QueryRankType.__NAME;
+                return com.quareno.got.protocol.QueryRankType.LOCAL;
             case 2:
-                return com.quareno.got.protocol.QueryRankType.__HEROREIGN;
+                return com.quareno.got.protocol.QueryRankType.GLOBAL;
             case 3:
-                return com.quareno.got.protocol.QueryRankType.__CPOWER;
+                return com.quareno.got.protocol.QueryRankType.CROSS_ACTIVITY;
             default:
                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.QueryRankType), raw);
                 break;
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol
                 {
                     // Ints are written unpacked, each with its own header. For example, mapSet [5,
                     // 300] becomes 08 05 08 AC 02. A negative int takes ten bytes as a varint.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)item, writer);
                 }
             }
@@ -410,7 +410,7 @@ namespace com.quareno.got.protocol
                         global::ProtoBuf.SubItemToken token = (global::ProtoBuf.ProtoReader.StartSubItem(reader));
                         // Varints are read until the packed block's length is used up, so an empty
                         // block adds nothing.
-                        while ((global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)))
+                        while ((global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)))
                         {
                             mapSet.Add(reader.ReadInt32());
                         }
@@ -453,10 +453,10 @@ namespace com.quareno.got.protocol
             startTime = value.startTime;
             // Both times are written even when 0, as int64 varints, and a negative value takes ten
             // bytes.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)startTime, writer);
             endTime = value.endTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)endTime, writer);
             isFinish = value.isFinish;
             // false is never written, so a reader that finds no field 4 keeps its instance's
@@ -464,7 +464,7 @@ namespace com.quareno.got.protocol
             // 0x01.
             if ((isFinish != false))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isFinish, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
@@ -766,38 +766,38 @@ namespace com.quareno.got.protocol
             int paidQueue;
             com.quareno.got.protocol.AllianceWarTypeEnum warType;
             uid = value.uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)uid, writer);
             mainType = value.main_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)mainType, writer);
             subType = value.sub_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)subType, writer);
             startTime = value.start_time;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)startTime, writer);
             finishTime = value.finish_time;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)finishTime, writer);
             speedupSeconds = value.speedup_seconds;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)speedupSeconds, writer);
             helpCount = value.help_count;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)helpCount, writer);
             param1 = value.param1;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)param1, writer);
             // param2, param3 and param4 are written as int64 and param1 as int32, so a reader must
             // decode each with the matching width.
             param2 = value.param2;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)param2, writer);
             param3 = value.param3;
             // Field numbers 1 to 15 fit in a one-byte header. For example, field 10 as a varint is
             // (10 << 3) | 0 = 0x50, and a field number of 16 or more would need two header bytes.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)param3, writer);
             param4 = value.param4;
             // param4 and paidQueue are written only when nonzero, while fields 1 to 10 are written
@@ -805,13 +805,13 @@ namespace com.quareno.got.protocol
             // alike.
             if ((param4 != (long)0))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64((long)param4, writer);
             }
             paidQueue = value.paidQueue;
             if ((paidQueue != 0))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)paidQueue, writer);
             }
             warType = value.warType;
@@ -820,59 +820,59 @@ namespace com.quareno.got.protocol
             // therefore runs only for a nonzero underlying value.
             if ((warType != 0))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 global::com.quareno.got.protocol.AllianceWarTypeEnum current = warType;
                 // Each member is sent under the wire number listed here (0 to 15), not under its
                 // C# value. Any reader of field 13 must use the same table. The header byte for
                 // field 13 as a varint is (13 << 3) | 0 = 0x68.
                 switch (current)
                 {
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__UNKNOWN:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARPATROL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARINSPIRE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARATTACK:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARHELP:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARPLAYERIDSEEKALLIANCE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARPLAYERSETDEEPPATROL:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__STARTWAR:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__ENDWAR:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARPLAYERMARCHTOEND:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARPACKUP:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARPICKLACERESOURCE:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARGLORYRANKING:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARKILLRANKING:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARGLORYGETWHOLEALLIANCERANK:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                     break;
-                case com.quareno.got.protocol.AllianceWarTypeEnum.__WARGLORYGETWHOLEPLAYERRANK:
+                case com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                     break;
                 default:

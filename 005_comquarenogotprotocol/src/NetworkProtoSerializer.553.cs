@@ -186,23 +186,23 @@ namespace com.quareno.got.protocol
             // assemblyId and status are written unconditionally, so a zero id and the default
             // status still go on the wire. Fields 3 to 7, by contrast, are skipped when null or
             // zero.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(instance.assemblyId, dest);
             // The header is written before the status is checked, so an unmapped status throws
             // after the header is already in dest and leaves this message partly written.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             RtsAssemblyStatus rtsAssemblyStatu1 = instance.status;
-            // Each enum member maps to an explicit wire number, Waiting to 1 and ReserveTroops to
+            // Each enum member maps to an explicit wire number, PREPARING_1 to 1 and DONE_2 to
             // 2. The encoding does not depend on the enum's underlying values. Any other value
             // throws.
             switch (rtsAssemblyStatu1)
             {
-                case RtsAssemblyStatus.Waiting:
+                case RtsAssemblyStatus.PREPARING_1:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                case RtsAssemblyStatus.ReserveTroops:
+                case RtsAssemblyStatus.DONE_2:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
@@ -245,7 +245,7 @@ namespace com.quareno.got.protocol
                         // Members are written unpacked, with one header per value. For members [7,
                         // 300] this emits 0x28 0x07 and then 0x28 0xAC 0x02. 0x28 is (5 << 3) | 0,
                         // meaning field 5 with wire type Varint, and 300 needs two varint bytes.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                         global::ProtoBuf.ProtoWriter.WriteInt64(current, dest);
                     }
                 }
@@ -263,7 +263,7 @@ namespace com.quareno.got.protocol
             // on a new instance zero and absent decode the same.
             if (num != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             // Extension data goes after all known fields, so unknown fields follow fields 1 to 7
@@ -304,7 +304,7 @@ namespace com.quareno.got.protocol
                             int num2 = source.ReadInt32();
                             if (num2 == 1)
                             {
-                                rtsAssemblyStatu = RtsAssemblyStatus.Waiting;
+                                rtsAssemblyStatu = RtsAssemblyStatus.PREPARING_1;
                             }
                             else if (num2 != 2)
                             {
@@ -312,7 +312,7 @@ namespace com.quareno.got.protocol
                             }
                             else
                             {
-                                rtsAssemblyStatu = RtsAssemblyStatus.ReserveTroops;
+                                rtsAssemblyStatu = RtsAssemblyStatus.DONE_2;
                             }
                             // Only 1 and 2 reach this assignment, because ThrowEnumException
                             // throws for any other number. So instance.status is never set to an
@@ -376,7 +376,7 @@ namespace com.quareno.got.protocol
                                 global::ProtoBuf.SubItemToken subItemToken2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // This reads varints until the length-delimited block is used up.
                                 // An empty packed block adds nothing to the list.
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     nums.Add(source.ReadInt64());
                                 }
@@ -449,7 +449,7 @@ namespace com.quareno.got.protocol
             }
             // assemblyId is always written, even when zero. It is the only known field of this
             // request.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(instance.assemblyId, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -494,7 +494,7 @@ namespace com.quareno.got.protocol
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RtsAssemblyDetailResponse), instance.GetType());
             }
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(instance.assemblyId, dest);
             // A null list and an empty list both write no field 2 entries, and the two are
             // indistinguishable to a reader.
@@ -690,12 +690,12 @@ namespace com.quareno.got.protocol
             }
             // playerId is always written. Every other member field is omitted when it is 0, null
             // or an empty string.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(instance.playerId, dest);
             long num = instance.worldId;
             if (num != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
             }
             string str = instance.nickname;
@@ -709,7 +709,7 @@ namespace com.quareno.got.protocol
             int num1 = instance.iconBox;
             if (num1 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
             }
             string str1 = instance.allianceCode;
@@ -727,7 +727,7 @@ namespace com.quareno.got.protocol
             long num2 = instance.allianceId;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -846,22 +846,22 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(RtsAssemblyStatus value, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case RtsAssemblyStatus.Waiting:
+                case RtsAssemblyStatus.PREPARING_1:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         return;
                     }
-                case RtsAssemblyStatus.ReserveTroops:
+                case RtsAssemblyStatus.DONE_2:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         return;
                     }
                 default:
                     {
-                        // Values other than Waiting and ReserveTroops throw. The field header has
+                        // Values other than PREPARING_1 and DONE_2 throw. The field header has
                         // already been written when that happens.
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                         return;
@@ -871,14 +871,14 @@ namespace com.quareno.got.protocol
 
         /// <summary>
         /// This reads a single int32 at the current position without reading a field header. 1 maps
-        /// to Waiting and 2 to ReserveTroops.
+        /// to PREPARING_1 and 2 to DONE_2.
         /// </summary>
         private static RtsAssemblyStatus Read(RtsAssemblyStatus value, global::ProtoBuf.ProtoReader source)
         {
             int num = source.ReadInt32();
             if (num == 1)
             {
-                return RtsAssemblyStatus.Waiting;
+                return RtsAssemblyStatus.PREPARING_1;
             }
             // Any number other than 1 or 2 is passed to ThrowEnumException.
             if (num != 2)
@@ -888,7 +888,7 @@ namespace com.quareno.got.protocol
             }
             else
             {
-                return RtsAssemblyStatus.ReserveTroops;
+                return RtsAssemblyStatus.DONE_2;
             }
         }
 

@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol
     /// pair. The field numbers, wire types and enum wire numbers used here are the contract with
     /// the other side, so changing any of them changes the format.
     /// </summary>
-    public sealed class NetworkProtoSerializer : TypeModel
+    public sealed partial class NetworkProtoSerializer : TypeModel
     {
         static void Write(RuinGuardBuildingTime message, ProtoWriter writer)
         {
@@ -22,22 +22,22 @@ namespace com.quareno.got.protocol
             // reader keeps whatever type the new object already holds, and Unknow survives a round
             // trip only if that initial value is Unknow. The Unknow branch below is therefore
             // never reached from this method.
-            if (f__type != RuinGuardBuildingTimeType.Unknow)
+            if (f__type != RuinGuardBuildingTimeType.RG_BT_PURIFICATION)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 RuinGuardBuildingTimeType typeSwitchVariable0 = f__type;
                 // The wire numbers 1 to 4 come from this explicit mapping, not from the enum's
                 // underlying values. Reordering or renumbering the enum members does not change
                 // the encoding, but changing any number here breaks agreement with the peer and
                 // with Read below. Any value outside the four members, such as a cast integer,
                 // throws instead of being written.
-                if (typeSwitchVariable0 == RuinGuardBuildingTimeType.Unknow)
+                if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_PURIFICATION)
                     ProtoWriter.WriteInt32(1, writer);
-                else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.MARCH_IN)
+                else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_SPECIAL_PARAM)
                     ProtoWriter.WriteInt32(2, writer);
-                else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.MARCH_OUT)
+                else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_BUILDING)
                     ProtoWriter.WriteInt32(3, writer);
-                else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RETREAT)
+                else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_MINE_COLLECT)
                     ProtoWriter.WriteInt32(4, writer);
                 else
                     ProtoWriter.ThrowEnumException(writer, typeSwitchVariable0);
@@ -47,7 +47,7 @@ namespace com.quareno.got.protocol
             // reader cannot tell "set to zero" from "not sent".
             if (f_endTime != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // Values are plain varints, not zigzag-encoded. A value of 300 takes two bytes,
                 // while any negative value takes the full ten bytes.
                 ProtoWriter.WriteInt64(f_endTime, writer);
@@ -55,27 +55,27 @@ namespace com.quareno.got.protocol
             RuinGuardWarSpecialParamType f_spType = message.spType;
             // RGWProcessPeace, which maps to wire value 1, is treated as the default and omitted.
             // Every other phase is written as its fixed number from 2 to 9.
-            if (f_spType != RuinGuardWarSpecialParamType.RGWProcessPeace)
+            if (f_spType != RuinGuardWarSpecialParamType.CORPS_RANK)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 RuinGuardWarSpecialParamType typeSwitchVariable1 = f_spType;
-                if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessPeace)
+                if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.CORPS_RANK)
                     ProtoWriter.WriteInt32(1, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessWarPush)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.PLAYER_RANK)
                     ProtoWriter.WriteInt32(2, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessWarReport)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.CORPS_AUCTIONED_ITEM)
                     ProtoWriter.WriteInt32(3, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessWarKill)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.CORPS_TASK)
                     ProtoWriter.WriteInt32(4, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessWarGroupReward)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.ENEMY_CORPS_RANK)
                     ProtoWriter.WriteInt32(5, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessWarAllianceBonus)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.ENEMY_CORPS_AUCTIONED_ITEM)
                     ProtoWriter.WriteInt32(6, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessWarDisplay)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.PERSONAL_AUCTIONED_ITEM)
                     ProtoWriter.WriteInt32(7, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessSettle)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RUINS_STATE)
                     ProtoWriter.WriteInt32(8, writer);
-                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessRankReward)
+                else if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.DRAW_OPEN)
                     ProtoWriter.WriteInt32(9, writer);
                 else
                     ProtoWriter.ThrowEnumException(writer, typeSwitchVariable1);
@@ -83,7 +83,7 @@ namespace com.quareno.got.protocol
             int f_miracleHp = message.miracleHp;
             if (f_miracleHp != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 // WriteInt32 writes a plain varint. Negative numbers are sign-extended to 64 bits
                 // and take ten bytes, and non-negative values below 128 take one byte.
                 ProtoWriter.WriteInt32(f_miracleHp, writer);
@@ -91,37 +91,37 @@ namespace com.quareno.got.protocol
             int f_miracleMaxHp = message.miracleMaxHp;
             if (f_miracleMaxHp != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_miracleMaxHp, writer);
             }
             long f_occupyTime = message.occupyTime;
             if (f_occupyTime != 0L)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_occupyTime, writer);
             }
             int f_marchSkin = message.marchSkin;
             if (f_marchSkin != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_marchSkin, writer);
             }
             int f_buildState = message.buildState;
             if (f_buildState != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_buildState, writer);
             }
             int f_buildProgress = message.buildProgress;
             if (f_buildProgress != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_buildProgress, writer);
             }
             long f_builderPlayerId = message.builderPlayerId;
             if (f_builderPlayerId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_builderPlayerId, writer);
             }
             string f_builderPlayerName = message.builderPlayerName;
@@ -140,26 +140,26 @@ namespace com.quareno.got.protocol
                 // which is one byte per id on top of its varint.
                 foreach (long subValue in f_builderPlayerIds)
                 {
-                    ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(subValue, writer);
                 }
             }
             int f_builderCount = message.builderCount;
             if (f_builderCount != 0)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_builderCount, writer);
             }
             long f_collectAmount = message.collectAmount;
             if (f_collectAmount != 0L)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_collectAmount, writer);
             }
             long f_collectSpeed = message.collectSpeed;
             if (f_collectSpeed != 0L)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_collectSpeed, writer);
             }
             int f_collectorNum = message.collectorNum;
@@ -167,13 +167,13 @@ namespace com.quareno.got.protocol
             {
                 // Field numbers 16 and up need a two-byte tag. For example, 16 << 3 = 128 exceeds
                 // the one-byte varint limit of 127, so fields 16 and 17 each cost one extra byte.
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_collectorNum, writer);
             }
             long f_createTime = message.createTime;
             if (f_createTime != 0L)
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_createTime, writer);
             }
             // Retained unknown fields are emitted last, after field 17. The output order is
@@ -204,16 +204,16 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 1:
-                            f__type = RuinGuardBuildingTimeType.Unknow;
+                            f__type = RuinGuardBuildingTimeType.RG_BT_PURIFICATION;
                             break;
                         case 2:
-                            f__type = RuinGuardBuildingTimeType.MARCH_IN;
+                            f__type = RuinGuardBuildingTimeType.RG_BT_SPECIAL_PARAM;
                             break;
                         case 3:
-                            f__type = RuinGuardBuildingTimeType.MARCH_OUT;
+                            f__type = RuinGuardBuildingTimeType.RG_BT_BUILDING;
                             break;
                         case 4:
-                            f__type = RuinGuardBuildingTimeType.RETREAT;
+                            f__type = RuinGuardBuildingTimeType.RG_BT_MINE_COLLECT;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (RuinGuardBuildingTimeType), value);
@@ -240,31 +240,31 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 1:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessPeace;
+                            f_spType = RuinGuardWarSpecialParamType.CORPS_RANK;
                             break;
                         case 2:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessWarPush;
+                            f_spType = RuinGuardWarSpecialParamType.PLAYER_RANK;
                             break;
                         case 3:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessWarReport;
+                            f_spType = RuinGuardWarSpecialParamType.CORPS_AUCTIONED_ITEM;
                             break;
                         case 4:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessWarKill;
+                            f_spType = RuinGuardWarSpecialParamType.CORPS_TASK;
                             break;
                         case 5:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessWarGroupReward;
+                            f_spType = RuinGuardWarSpecialParamType.ENEMY_CORPS_RANK;
                             break;
                         case 6:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessWarAllianceBonus;
+                            f_spType = RuinGuardWarSpecialParamType.ENEMY_CORPS_AUCTIONED_ITEM;
                             break;
                         case 7:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessWarDisplay;
+                            f_spType = RuinGuardWarSpecialParamType.PERSONAL_AUCTIONED_ITEM;
                             break;
                         case 8:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessSettle;
+                            f_spType = RuinGuardWarSpecialParamType.RUINS_STATE;
                             break;
                         case 9:
-                            f_spType = RuinGuardWarSpecialParamType.RGWProcessRankReward;
+                            f_spType = RuinGuardWarSpecialParamType.DRAW_OPEN;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (RuinGuardWarSpecialParamType), value);
@@ -354,7 +354,7 @@ namespace com.quareno.got.protocol
                         if (reader.WireType == WireType.String)
                         {
                             SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 list.Add(reader.ReadInt64());
                             }
@@ -435,15 +435,15 @@ namespace com.quareno.got.protocol
         /// </summary>
         static void Write(RuinGuardBuildingTimeType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             RuinGuardBuildingTimeType typeSwitchVariable0 = value;
-            if (typeSwitchVariable0 == RuinGuardBuildingTimeType.Unknow)
+            if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_PURIFICATION)
                 ProtoWriter.WriteInt32(1, writer);
-            else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.MARCH_IN)
+            else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_SPECIAL_PARAM)
                 ProtoWriter.WriteInt32(2, writer);
-            else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.MARCH_OUT)
+            else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_BUILDING)
                 ProtoWriter.WriteInt32(3, writer);
-            else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RETREAT)
+            else if (typeSwitchVariable0 == RuinGuardBuildingTimeType.RG_BT_MINE_COLLECT)
                 ProtoWriter.WriteInt32(4, writer);
             else
                 ProtoWriter.ThrowEnumException(writer, typeSwitchVariable0);
@@ -459,13 +459,13 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
                 case 1:
-                return RuinGuardBuildingTimeType.Unknow;
+                return RuinGuardBuildingTimeType.RG_BT_PURIFICATION;
             case 2:
-                return RuinGuardBuildingTimeType.MARCH_IN;
+                return RuinGuardBuildingTimeType.RG_BT_SPECIAL_PARAM;
             case 3:
-                return RuinGuardBuildingTimeType.MARCH_OUT;
+                return RuinGuardBuildingTimeType.RG_BT_BUILDING;
             case 4:
-                return RuinGuardBuildingTimeType.RETREAT;
+                return RuinGuardBuildingTimeType.RG_BT_MINE_COLLECT;
             default:
                 reader.ThrowEnumException(typeof (RuinGuardBuildingTimeType), raw);
                 // Reached only if ThrowEnumException does not throw. The result is then the enum's
@@ -481,7 +481,7 @@ namespace com.quareno.got.protocol
             long f_allianceId = message.allianceId;
             if (f_allianceId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_allianceId, writer);
             }
             string f_allianceCode = message.allianceCode;
@@ -494,25 +494,25 @@ namespace com.quareno.got.protocol
             long f_allianceScore = message.allianceScore;
             if (f_allianceScore != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_allianceScore, writer);
             }
             int f_attendNum = message.attendNum;
             if (f_attendNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_attendNum, writer);
             }
             int f_buildingNum = message.buildingNum;
             if (f_buildingNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_buildingNum, writer);
             }
             int f_specialBuildingNum = message.specialBuildingNum;
             if (f_specialBuildingNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_specialBuildingNum, writer);
             }
             string f_allianceName = message.allianceName;
@@ -611,13 +611,13 @@ namespace com.quareno.got.protocol
             RuinGuardCampEnum f_camp = message.camp;
             // RGCamp_Attack, which is wire value 1, is the omitted default. A side is written only
             // when it is RGCamp_Defend.
-            if (f_camp != RuinGuardCampEnum.RGCamp_Attack)
+            if (f_camp != RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 RuinGuardCampEnum typeSwitchVariable0 = f_camp;
-                if (typeSwitchVariable0 == RuinGuardCampEnum.RGCamp_Attack)
+                if (typeSwitchVariable0 == RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED)
                     ProtoWriter.WriteInt32(1, writer);
-                else if (typeSwitchVariable0 == RuinGuardCampEnum.RGCamp_Defend)
+                else if (typeSwitchVariable0 == RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE)
                     ProtoWriter.WriteInt32(2, writer);
                 else
                     ProtoWriter.ThrowEnumException(writer, typeSwitchVariable0);
@@ -639,25 +639,25 @@ namespace com.quareno.got.protocol
             int f_attendNum = message.attendNum;
             if (f_attendNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_attendNum, writer);
             }
             int f_buildingNum = message.buildingNum;
             if (f_buildingNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_buildingNum, writer);
             }
             int f_specialBuildingNum = message.specialBuildingNum;
             if (f_specialBuildingNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_specialBuildingNum, writer);
             }
             long f_allianceMat = message.allianceMat;
             if (f_allianceMat != 0L)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_allianceMat, writer);
             }
             ProtoWriter.AppendExtensionData(message, writer);
@@ -682,10 +682,10 @@ namespace com.quareno.got.protocol
                         switch (value)
                         {
                             case 1:
-                            f_camp = RuinGuardCampEnum.RGCamp_Attack;
+                            f_camp = RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED;
                             break;
                         case 2:
-                            f_camp = RuinGuardCampEnum.RGCamp_Defend;
+                            f_camp = RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (RuinGuardCampEnum), value);
@@ -768,11 +768,11 @@ namespace com.quareno.got.protocol
         /// </summary>
         static void Write(RuinGuardCampEnum value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             RuinGuardCampEnum typeSwitchVariable0 = value;
-            if (typeSwitchVariable0 == RuinGuardCampEnum.RGCamp_Attack)
+            if (typeSwitchVariable0 == RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED)
                 ProtoWriter.WriteInt32(1, writer);
-            else if (typeSwitchVariable0 == RuinGuardCampEnum.RGCamp_Defend)
+            else if (typeSwitchVariable0 == RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE)
                 ProtoWriter.WriteInt32(2, writer);
             else
                 ProtoWriter.ThrowEnumException(writer, typeSwitchVariable0);
@@ -788,9 +788,9 @@ namespace com.quareno.got.protocol
             switch (raw)
             {
                 case 1:
-                return RuinGuardCampEnum.RGCamp_Attack;
+                return RuinGuardCampEnum.RUIN_GUARD_CAMP_UNITED;
             case 2:
-                return RuinGuardCampEnum.RGCamp_Defend;
+                return RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE;
             default:
                 reader.ThrowEnumException(typeof (RuinGuardCampEnum), raw);
                 return default(RuinGuardCampEnum);

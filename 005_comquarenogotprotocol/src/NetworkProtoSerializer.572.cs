@@ -20,7 +20,7 @@ namespace com.quareno.got.protocol
             // buildId is written even when it is 0, so field 1 is always present. With buildId 0
             // the output begins 08 00, the header for field 1 as a varint followed by 0.
             t = obj.buildId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(t, writer);
             {
                 // A null list writes nothing, the same as an empty list, so a reader cannot tell
@@ -32,7 +32,7 @@ namespace com.quareno.got.protocol
                     {
                         // Each element gets its own header. A negative id is sign-extended to 64
                         // bits and takes ten bytes after the header.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                     }
                 }
@@ -43,7 +43,7 @@ namespace com.quareno.got.protocol
                 // warType at its default, so the round trip still holds.
                 if (tmp != default(global::com.quareno.got.protocol.AllianceWarTypeEnum))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     var tmpI32 = tmp;
                     // The wire number comes from this table by member name, not from the enum's
                     // underlying value, so reordering or renumbering enum members does not change
@@ -51,22 +51,22 @@ namespace com.quareno.got.protocol
                     // Read, or writing it throws.
                     switch (tmpI32)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.HERO_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ARMY_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.HOT_SPRING: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.CENTER: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BURNING_THE_SHIP: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AST_RALLY: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIQUID_CHALK: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GEM_ROB: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ANNIHILATED_AFTERMATH: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.THRONE_TOWER: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FIGHT_AT_THE_KEEP: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LEGEND: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.MOON_GIFT: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.COOPERATION_RALLY: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GREAT_WEAPON: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.SOULTREE: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
                         // A value with no case, such as an integer cast to the enum, throws rather
                         // than writing an undefined number.
                         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmpI32); break;
@@ -124,7 +124,7 @@ namespace com.quareno.got.protocol
                                 var len = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Reads varints until the packed block's length is used up. An
                                 // empty block adds nothing.
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                 {
                                     targetIds.Add(reader.ReadInt32());
                                 }
@@ -141,22 +141,22 @@ namespace com.quareno.got.protocol
                             var rawWarType = reader.ReadInt32();
                             switch (rawWarType)
                             {
-                                case 0: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.HERO_WAR; break;
-                                case 1: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ARMY_ATTACK; break;
-                                case 2: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.HOT_SPRING; break;
-                                case 3: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.CENTER; break;
-                                case 4: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.BURNING_THE_SHIP; break;
-                                case 5: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AST_RALLY; break;
-                                case 6: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIQUID_CHALK; break;
-                                case 7: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GEM_ROB; break;
-                                case 8: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ANNIHILATED_AFTERMATH; break;
-                                case 9: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.THRONE_TOWER; break;
-                                case 10: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.FIGHT_AT_THE_KEEP; break;
-                                case 11: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LEGEND; break;
-                                case 12: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.MOON_GIFT; break;
-                                case 13: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.COOPERATION_RALLY; break;
-                                case 14: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GREAT_WEAPON; break;
-                                case 15: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.SOULTREE; break;
+                                case 0: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+                                case 1: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+                                case 2: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+                                case 3: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+                                case 4: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+                                case 5: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+                                case 6: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+                                case 7: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+                                case 8: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+                                case 9: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+                                case 10: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+                                case 11: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+                                case 12: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+                                case 13: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+                                case 14: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+                                case 15: warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
                                 default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), rawWarType); break;
                             }
                             // If field 3 appears more than once, the last value wins.
@@ -203,7 +203,7 @@ namespace com.quareno.got.protocol
                 // type 0 is not written, so the reader leaves it at 0.
                 if (tmp != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -255,7 +255,7 @@ namespace com.quareno.got.protocol
                 int tmp = obj.type;
                 if (tmp != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -296,7 +296,7 @@ namespace com.quareno.got.protocol
             // Unlike the response, the request writes activityId even when it is 0. activityId 0
             // yields 08 00 here but no bytes at all in SaveCommonSelectGiftIndexResponse.
             t = obj.activityId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(t, writer);
             {
                 var tmp = obj.index;
@@ -306,7 +306,7 @@ namespace com.quareno.got.protocol
                     {
                         // Elements go out in list order and duplicates are kept, so [0, 0] gives
                         // 10 00 10 00.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                     }
                 }
@@ -315,7 +315,7 @@ namespace com.quareno.got.protocol
                 int tmp = obj.type;
                 if (tmp != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -353,7 +353,7 @@ namespace com.quareno.got.protocol
                             else
                             {
                                 var len = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                 {
                                     indexList.Add(reader.ReadInt32());
                                 }
@@ -386,7 +386,7 @@ namespace com.quareno.got.protocol
                 int tmp = obj.activityId;
                 if (tmp != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -396,7 +396,7 @@ namespace com.quareno.got.protocol
                 {
                     foreach (var val in tmp)
                     {
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                     }
                 }
@@ -405,7 +405,7 @@ namespace com.quareno.got.protocol
                 int tmp = obj.type;
                 if (tmp != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -441,7 +441,7 @@ namespace com.quareno.got.protocol
                             else
                             {
                                 var len = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                 {
                                     indexList.Add(reader.ReadInt32());
                                 }
@@ -568,7 +568,7 @@ namespace com.quareno.got.protocol
             // status is written even when it is 0, so field 2 is always present. status 0 gives 10
             // 00.
             t = obj.status;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(t, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -620,7 +620,7 @@ namespace com.quareno.got.protocol
             int t;
             // status is written even when it is 0, as in SaveGuideRequest.
             t = obj.status;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(t, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }

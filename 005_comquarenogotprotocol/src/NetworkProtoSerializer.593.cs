@@ -49,22 +49,22 @@ namespace com.quareno.got.protocol {
 					// rather than being stored as a raw number.
 					int enumValue = source.ReadInt32();
 					switch (enumValue) {
-						case 0: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnumNone; break;
-						case 1: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnumPlayerPlayer; break;
-						case 2: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnumAllianceArena; break;
-						case 3: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceSquareDonate; break;
-						case 4: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceKing; break;
-						case 5: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceLegion; break;
-						case 6: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceDragonRun; break;
-						case 7: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceCelebrate; break;
-						case 8: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceKTNest; break;
-						case 9: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceJiShaEvent; break;
-						case 10: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceArena; break;
-						case 11: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWitchcraft; break;
-						case 12: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceCityUnknown; break;
-						case 13: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceFortressLittle; break;
-						case 14: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceHateWantedList; break;
-						case 15: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceKuaFu; break;
+						case 0: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR; break;
+						case 1: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR; break;
+						case 2: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+						case 3: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR; break;
+						case 4: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD; break;
+						case 5: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR; break;
+						case 6: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE; break;
+						case 7: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR; break;
+						case 8: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR; break;
+						case 9: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR; break;
+						case 10: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+						case 11: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+						case 12: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+						case 13: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA; break;
+						case 14: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD; break;
+						case 15: value=global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
 						default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), enumValue); break;
 					}
 					}
@@ -78,7 +78,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCChatChannelChange(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCChatChannelChange(), source); return instance;
 		}
 		/// <summary>
 		/// Only the exact type is accepted. A subclass could carry members that this method never
@@ -101,12 +101,12 @@ namespace com.quareno.got.protocol {
 			// GroupChangeUpdate counts as the default and is not sent. A reader that finds no
 			// field 2 keeps whatever type the new instance starts with. The other members are
 			// written as their numeric values.
-			if (dePara!=global::com.quareno.got.protocol.GroupChangeType.GroupChangeUpdate) {
+			if (dePara!=global::com.quareno.got.protocol.GroupChangeType.GROUP_CHANGE) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				switch(dePara) {
-					case com.quareno.got.protocol.GroupChangeType.GroupChangeUpdate: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.GroupChangeType.GroupChangeUpdate, dest); break;
-					case com.quareno.got.protocol.GroupChangeType.GroupChangeCreate: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.GroupChangeType.GroupChangeCreate, dest); break;
-					case com.quareno.got.protocol.GroupChangeType.GroupChangeDelete: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.GroupChangeType.GroupChangeDelete, dest); break;
+					case com.quareno.got.protocol.GroupChangeType.GROUP_CHANGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.GroupChangeType.GROUP_CHANGE, dest); break;
+					case com.quareno.got.protocol.GroupChangeType.GROUP_DISMISS: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.GroupChangeType.GROUP_DISMISS, dest); break;
+					case com.quareno.got.protocol.GroupChangeType.GROUP_JOIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.GroupChangeType.GROUP_JOIN, dest); break;
 					// Enum values outside the three members throw instead of being written as an
 					// unknown number.
 					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, dePara); break;
@@ -140,9 +140,9 @@ namespace com.quareno.got.protocol {
 					// this mapping has no member for it.
 					int enumValue = source.ReadInt32();
 					switch (enumValue) {
-						case 1: value=global::com.quareno.got.protocol.GroupChangeType.GroupChangeUpdate; break;
-						case 2: value=global::com.quareno.got.protocol.GroupChangeType.GroupChangeCreate; break;
-						case 3: value=global::com.quareno.got.protocol.GroupChangeType.GroupChangeDelete; break;
+						case 1: value=global::com.quareno.got.protocol.GroupChangeType.GROUP_CHANGE; break;
+						case 2: value=global::com.quareno.got.protocol.GroupChangeType.GROUP_DISMISS; break;
+						case 3: value=global::com.quareno.got.protocol.GroupChangeType.GROUP_JOIN; break;
 						default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.GroupChangeType), enumValue); break;
 					}
 					instance.type = value;
@@ -153,7 +153,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCChatGroupChange(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCChatGroupChange(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCChurchNotify instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCChurchNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCChurchNotify),instance.GetType());
@@ -186,7 +186,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCChurchNotify(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCChurchNotify(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCityBuildingRemoved instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCityBuildingRemoved)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCityBuildingRemoved),instance.GetType());
@@ -224,7 +224,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCCityBuildingRemoved(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCCityBuildingRemoved(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCityBuildings instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCityBuildings)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCityBuildings),instance.GetType());
@@ -263,7 +263,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCCityBuildings(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCCityBuildings(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCClientSimplifiedMode instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCClientSimplifiedMode)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCClientSimplifiedMode),instance.GetType());
@@ -338,7 +338,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCClientSimplifiedMode(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCClientSimplifiedMode(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCollectAssemblyPlayerInfo instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCollectAssemblyPlayerInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCollectAssemblyPlayerInfo),instance.GetType());
@@ -393,7 +393,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCCollectAssemblyPlayerInfo(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCCollectAssemblyPlayerInfo(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCommanderGuideActivityInfoUpdate instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCommanderGuideActivityInfoUpdate)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCommanderGuideActivityInfoUpdate),instance.GetType());
@@ -438,7 +438,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCCommanderGuideActivityInfoUpdate(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCCommanderGuideActivityInfoUpdate(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCommanderPassAddScore instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCommanderPassAddScore)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCommanderPassAddScore),instance.GetType());
@@ -477,7 +477,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCCommanderPassAddScore(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCCommanderPassAddScore(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCommanderPassInfo instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCommanderPassInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCommanderPassInfo),instance.GetType());
@@ -510,7 +510,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCCommanderPassInfo(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCCommanderPassInfo(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCommanderPassStartInfo instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCommanderPassStartInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCommanderPassStartInfo),instance.GetType());

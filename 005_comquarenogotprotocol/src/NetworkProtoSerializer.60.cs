@@ -29,7 +29,7 @@ namespace com.quareno.got.protocol
                 // roundId takes ten bytes, because an int32 varint is sign-extended to 64 bits.
                 if(num != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                 }
             }
@@ -39,59 +39,59 @@ namespace com.quareno.got.protocol
                 // warType as it already was, which for a new object is that same default.
                 if(num != default(global::com.quareno.got.protocol.AllianceWarTypeEnum))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     // This switch maps each member to a fixed wire integer from 0 to 15 instead of
                     // casting. The C# numeric values of the enum therefore do not have to match
                     // the wire. Adding a member needs a case here and in every matching switch, or
                     // writing it fails.
                     switch(num)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ONE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWO:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THREE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOUR:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIVE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIX:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEVEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_EIGHT:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NINE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ELEVEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWELVE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THIRTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                             global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOURTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                             global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIFTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIXTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                             global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                             break;
                         default:
@@ -149,52 +149,52 @@ namespace com.quareno.got.protocol
                             switch(num3)
                             {
                                 case 0:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ONE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWO;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THREE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOUR;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIVE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIX;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEVEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_EIGHT;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NINE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ELEVEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWELVE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THIRTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOURTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIFTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIXTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num3);
@@ -263,57 +263,57 @@ namespace com.quareno.got.protocol
                 global::com.quareno.got.protocol.AllianceWarTypeEnum num = obj.warType;
                 if(num != default(global::com.quareno.got.protocol.AllianceWarTypeEnum))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     // This mapping must stay in step with the request writer and both readers. A
                     // member has to map to the same wire integer in all four places.
                     switch(num)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ONE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWO:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THREE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOUR:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIVE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIX:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEVEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_EIGHT:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NINE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ELEVEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWELVE:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THIRTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
                             global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOURTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
                             global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIFTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIXTEEN:
+                        case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                             global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                             break;
                         default:
@@ -371,52 +371,52 @@ namespace com.quareno.got.protocol
                             switch(num2)
                             {
                                 case 0:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ONE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
                                     break;
                                 case 1:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWO;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
                                     break;
                                 case 2:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THREE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                     break;
                                 case 3:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOUR;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
                                     break;
                                 case 4:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIVE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
                                     break;
                                 case 5:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIX;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
                                     break;
                                 case 6:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SEVEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
                                     break;
                                 case 7:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_EIGHT;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
                                     break;
                                 case 8:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_NINE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
                                     break;
                                 case 9:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
                                     break;
                                 case 10:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_ELEVEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                     break;
                                 case 11:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_TWELVE;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
                                     break;
                                 case 12:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_THIRTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
                                     break;
                                 case 13:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FOURTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
                                     break;
                                 case 14:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_FIFTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
                                     break;
                                 case 15:
-                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.AWT_SIXTEEN;
+                                    warTypeValue = global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num2);
@@ -453,13 +453,13 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum obj, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.AWPWOL_PLAYOFFSWINSIDE:
+                case global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.AWPWOL_PLAYOFFSLOSERSIDE:
+                case global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_LOSE_GROUP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -477,9 +477,9 @@ namespace com.quareno.got.protocol
             switch(num)
             {
                 case 1:
-                    return global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.AWPWOL_PLAYOFFSWINSIDE;
+                    return global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_WINNER_GROUP;
                 case 2:
-                    return global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.AWPWOL_PLAYOFFSLOSERSIDE;
+                    return global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.A_WAR_PLAYOFFS_LOSE_GROUP;
                 // 0 and every number other than 1 and 2 are rejected. The return that follows
                 // exists because C# requires a value on every path and cannot see that the call
                 // throws.
@@ -505,7 +505,7 @@ namespace com.quareno.got.protocol
                 int num = obj.buffId;
                 if(num != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                 }
             }
@@ -516,7 +516,7 @@ namespace com.quareno.got.protocol
                 // byte except the last.
                 if(num2 != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
                 }
             }
@@ -592,7 +592,7 @@ namespace com.quareno.got.protocol
                 long num = obj.startTime;
                 if(num != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
                 }
             }
@@ -600,7 +600,7 @@ namespace com.quareno.got.protocol
                 long num2 = obj.endTime;
                 if(num2 != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
                 }
             }
@@ -608,7 +608,7 @@ namespace com.quareno.got.protocol
                 long num3 = obj.nextStartTime;
                 if(num3 != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
                 }
             }
@@ -616,7 +616,7 @@ namespace com.quareno.got.protocol
                 long num4 = obj.nextEndTime;
                 if(num4 != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
                 }
             }
@@ -806,7 +806,7 @@ namespace com.quareno.got.protocol
                 int num = obj.round;
                 if(num != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                 }
             }
@@ -814,7 +814,7 @@ namespace com.quareno.got.protocol
                 int num2 = obj.taskId;
                 if(num2 != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
                 }
             }
@@ -822,7 +822,7 @@ namespace com.quareno.got.protocol
                 long num3 = obj.process;
                 if(num3 != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
                 }
             }
@@ -830,7 +830,7 @@ namespace com.quareno.got.protocol
                 long num4 = obj.value;
                 if(num4 != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
                 }
             }
@@ -838,24 +838,24 @@ namespace com.quareno.got.protocol
                 global::com.quareno.got.protocol.AllianceWarTaskStatus num5 = obj.taskStatus;
                 if(num5 != default(global::com.quareno.got.protocol.AllianceWarTaskStatus))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                     // The wire integers for each status are fixed here and in the reader. They do
                     // not depend on the C# numeric values of AllianceWarTaskStatus.
                     switch(num5)
                     {
-                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_NULL:
+                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_NO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_DOING:
+                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_PROCESSING:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_COMPLETE:
+                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_FINSH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_EXAM:
+                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_AWARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_UNKNOWN:
+                        case global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_OUT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             break;
                         default:
@@ -939,19 +939,19 @@ namespace com.quareno.got.protocol
                             switch(num6)
                             {
                                 case 0:
-                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_NULL;
+                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_NO;
                                     break;
                                 case 1:
-                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_DOING;
+                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_PROCESSING;
                                     break;
                                 case 2:
-                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_COMPLETE;
+                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_FINSH;
                                     break;
                                 case 3:
-                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_EXAM;
+                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_AWARD;
                                     break;
                                 case 4:
-                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AWTS_UNKNOWN;
+                                    taskStatusValue = global::com.quareno.got.protocol.AllianceWarTaskStatus.AW_TASK_OUT;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTaskStatus), num6);

@@ -44,16 +44,16 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
             // PlayerSignUp is the value this writer leaves out, not wire 0 as the other fields do.
             // A message carrying PlayerSignUp therefore has no field 1, and the reader then leaves
             // phase as the instance already held it.
-            if(tmp != AllianceWarPhase.PlayerSignUp) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != AllianceWarPhase.ALLIANCE_SEASON_IDLE) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
-            case AllianceWarPhase.PlayerSignUp: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-            case AllianceWarPhase.Hiding: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-            case AllianceWarPhase.ReadyFight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
-            case AllianceWarPhase.BattlingFight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
-            case AllianceWarPhase.InterlvalFight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
-            case AllianceWarPhase.TryFight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
-            case AllianceWarPhase.SeasonRest: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
-            case AllianceWarPhase.SeasonClose: global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer); break;
+            case AllianceWarPhase.ALLIANCE_SEASON_IDLE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+            case AllianceWarPhase.ALLIANCE_WAR_APPLY: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+            case AllianceWarPhase.ALLIANCE_WAR_READY: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+            case AllianceWarPhase.ALLIANCE_WAR_ENTER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
+            case AllianceWarPhase.ALLIANCE_WAR_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
+            case AllianceWarPhase.ALLIANCE_ROUND_IDLE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
+            case AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
+            case AllianceWarPhase.ALLIANCE_WAR_CHAMPION: global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer); break;
             // Only the eight phases listed above have wire numbers. Any other value, Inserial
             // included, throws here instead of being written.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) tmp); break;
@@ -63,19 +63,19 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
             int tmp = instance.round;
             // Zero is omitted. For example, round 5 is written as field header (2<<3)|0 = 0x10
             // followed by 0x05, and round 0 writes nothing.
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // Negative ints are encoded as 64-bit varints, so any negative round takes ten bytes
             // after the header.
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             int tmp = instance.season;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             int tmp = instance.battleRound;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         // Preserved unknown fields are written after all known ones, so they always trail the
@@ -92,14 +92,14 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
             // Wire numbers are mapped one by one rather than cast to the enum. An unknown number
             // throws instead of producing an undefined enum value.
             case 1: if((object) instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new SCGloryArenaPhase(), reader); } int tmp5 = reader.ReadInt32(); switch(tmp5) {
-            case 1: tmp4 = AllianceWarPhase.PlayerSignUp; break;
-            case 2: tmp4 = AllianceWarPhase.Hiding; break;
-            case 3: tmp4 = AllianceWarPhase.ReadyFight; break;
-            case 4: tmp4 = AllianceWarPhase.BattlingFight; break;
-            case 5: tmp4 = AllianceWarPhase.InterlvalFight; break;
-            case 6: tmp4 = AllianceWarPhase.TryFight; break;
-            case 7: tmp4 = AllianceWarPhase.SeasonRest; break;
-            case 8: tmp4 = AllianceWarPhase.SeasonClose; break;
+            case 1: tmp4 = AllianceWarPhase.ALLIANCE_SEASON_IDLE; break;
+            case 2: tmp4 = AllianceWarPhase.ALLIANCE_WAR_APPLY; break;
+            case 3: tmp4 = AllianceWarPhase.ALLIANCE_WAR_READY; break;
+            case 4: tmp4 = AllianceWarPhase.ALLIANCE_WAR_ENTER; break;
+            case 5: tmp4 = AllianceWarPhase.ALLIANCE_WAR_BATTLE; break;
+            case 6: tmp4 = AllianceWarPhase.ALLIANCE_ROUND_IDLE; break;
+            case 7: tmp4 = AllianceWarPhase.ALLIANCE_WAR_WAIT_BATTLE_END; break;
+            case 8: tmp4 = AllianceWarPhase.ALLIANCE_WAR_CHAMPION; break;
             default: reader.ThrowEnumException(typeof(AllianceWarPhase), tmp5); break;
             } tmp4 = instance.phase = tmp4; break;
             case 2: if((object) instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new SCGloryArenaPhase(), reader); } instance.round = reader.ReadInt32(); break;
@@ -119,23 +119,23 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         if(((object) instance).GetType() != typeof(SCGloryArenaPlayerBaseInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCGloryArenaPlayerBaseInfo), ((object) instance).GetType()); }
         {
             int tmp = instance.isCommander;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             int tmp = instance.powerScoreRate;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             int tmp = instance.powerScoreBuff;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             bool tmp = instance.isHosting;
             // Only true is sent. False and absence look the same on the wire.
-            if(tmp == true) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp == true) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, writer); }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -171,14 +171,14 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         }
         {
             int tmp = instance.oldTitle;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             // The long is written as a plain varint, not zigzag. Non-negative kill counts stay
             // short, while any negative value takes ten bytes.
             long tmp = instance.totalKill;
-            if(tmp != (long)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (long)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, writer); }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -262,17 +262,17 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         if(((object) instance).GetType() != typeof(SCGloryArenaSingleCampInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCGloryArenaSingleCampInfo), ((object) instance).GetType()); }
         {
             int tmp = instance.campId;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             int tmp = instance.dragonBuildingId;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             int tmp = instance.castleSkinBuildingId;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
@@ -345,11 +345,11 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
             GloryArenaTeamNotifyType tmp = instance.scType;
             // Unlike phase and notifyType, scType has no default that is skipped. Field 1 is
             // always written, so every value must map to 1..3 or the write throws.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
-            case GloryArenaTeamNotifyType.SELF_SELECT: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-            case GloryArenaTeamNotifyType.SELECT_ROOM: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-            case GloryArenaTeamNotifyType.CHANGE_OPTION_STRATEGY: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+            case GloryArenaTeamNotifyType.TEAM_UPDATE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+            case GloryArenaTeamNotifyType.TEAM_DISSOLVE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+            case GloryArenaTeamNotifyType.TEAM_QUIT: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) tmp); break;
             }
         }
@@ -362,7 +362,7 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         }
         {
             long tmp = instance.teamId;
-            if(tmp != (long)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (long)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             // A zero teamId is not sent, so receivers see absence rather than an explicit zero.
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, writer); }
         }
@@ -376,9 +376,9 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         while((fieldTmp = reader.ReadFieldHeader()) > 0) {
             switch(fieldTmp) {
             case 1: if((object) instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new SCGloryArenaTeamInfo(), reader); } int tmp10 = reader.ReadInt32(); switch(tmp10) {
-            case 1: tmp9 = GloryArenaTeamNotifyType.SELF_SELECT; break;
-            case 2: tmp9 = GloryArenaTeamNotifyType.SELECT_ROOM; break;
-            case 3: tmp9 = GloryArenaTeamNotifyType.CHANGE_OPTION_STRATEGY; break;
+            case 1: tmp9 = GloryArenaTeamNotifyType.TEAM_UPDATE; break;
+            case 2: tmp9 = GloryArenaTeamNotifyType.TEAM_DISSOLVE; break;
+            case 3: tmp9 = GloryArenaTeamNotifyType.TEAM_QUIT; break;
             default: reader.ThrowEnumException(typeof(GloryArenaTeamNotifyType), tmp10); break;
             } tmp9 = instance.scType = tmp9; break;
             case 2: {
@@ -410,11 +410,11 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
             GloryArenaRoomNotifyType tmp = instance.notifyType;
             // SELF is the omitted default here, even though it maps to wire 1. A room message
             // without field 1 leaves notifyType as the reader's instance already had it.
-            if(tmp != GloryArenaRoomNotifyType.SELF) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != GloryArenaRoomNotifyType.ROOM_UPDATE) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
-            case GloryArenaRoomNotifyType.SELF: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-            case GloryArenaRoomNotifyType.ALL: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-            case GloryArenaRoomNotifyType.OPTION: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+            case GloryArenaRoomNotifyType.ROOM_UPDATE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+            case GloryArenaRoomNotifyType.ROOM_DISSOLVE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+            case GloryArenaRoomNotifyType.ROOM_QUIT: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) tmp); break;
             }  }
         }
@@ -428,7 +428,7 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         {
             // A zero roomId is omitted, like the other integer fields.
             int tmp = instance.roomId;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

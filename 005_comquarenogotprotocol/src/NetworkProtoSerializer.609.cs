@@ -26,13 +26,13 @@ namespace com.quareno.got.protocol
 				// The header is the field number shifted left by 3, OR'd with the wire type. Field
 				// 1 as a varint gives 0x08, and a totalScore of 300 follows as 0xAC 0x02. A
 				// negative int32 is sign-extended and takes 10 bytes.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num, P_1);
 			}
 			ScienceGamblePoolType scienceGamblePoolType = P_0.nextPoolType;
-			if (scienceGamblePoolType != ScienceGamblePoolType.LEVEL_1)
+			if (scienceGamblePoolType != ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ScienceGamblePoolType scienceGamblePoolType2 = scienceGamblePoolType;
 				// Wire numbers 1, 2 and 3 are fixed here rather than taken from the enum's numeric
 				// values, so renumbering the enum does not change the format. A new member needs a
@@ -40,13 +40,13 @@ namespace com.quareno.got.protocol
 				// never reaches this switch because of the check above.
 				switch (scienceGamblePoolType2)
 				{
-				case ScienceGamblePoolType.LEVEL_1:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case ScienceGamblePoolType.LEVEL_2:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case ScienceGamblePoolType.LEVEL_3:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -57,7 +57,7 @@ namespace com.quareno.got.protocol
 			int num2 = P_0.totalGames;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num2, P_1);
 			}
 			ScienceGambleSessionInfo scienceGambleSessionInfo = P_0.currentSession;
@@ -74,13 +74,13 @@ namespace com.quareno.got.protocol
 			int num3 = P_0.cabinsNum;
 			if (num3 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num3, P_1);
 			}
 			int num4 = P_0.captainNum;
 			if (num4 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num4, P_1);
 			}
 			// Unknown fields kept while reading are written back after the known ones. Data from a
@@ -126,13 +126,13 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_1;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK;
 						break;
 					case 2:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_2;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS;
 						break;
 					case 3:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_3;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ScienceGamblePoolType), num);
@@ -214,13 +214,13 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static void Write(ScienceGambleBarrelNumEffectType P_0, ProtoWriter P_1)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			switch (P_0)
 			{
-			case ScienceGambleBarrelNumEffectType.NUM_ADD:
+			case ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_ADD:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case ScienceGambleBarrelNumEffectType.NUM_CLEAR:
+			case ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_MULTIPLE:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
 			default:
@@ -239,9 +239,9 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return ScienceGambleBarrelNumEffectType.NUM_ADD;
+				return ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_ADD;
 			case 2:
-				return ScienceGambleBarrelNumEffectType.NUM_CLEAR;
+				return ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_MULTIPLE;
 			default:
 				P_1.ThrowEnumException(typeof(ScienceGambleBarrelNumEffectType), num);
 				return ScienceGambleBarrelNumEffectType.NUM_NULL;
@@ -262,23 +262,23 @@ namespace com.quareno.got.protocol
 			int num = P_0.barrelIndex;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num, P_1);
 			}
 			ScienceGambleBarrelType scienceGambleBarrelType = P_0.barrelType;
-			if (scienceGambleBarrelType != ScienceGambleBarrelType.MAGNIFICATION)
+			if (scienceGambleBarrelType != ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_KEY)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ScienceGambleBarrelType scienceGambleBarrelType2 = scienceGambleBarrelType;
 				switch (scienceGambleBarrelType2)
 				{
-				case ScienceGambleBarrelType.MAGNIFICATION:
+				case ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_KEY:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case ScienceGambleBarrelType.RESTORE_COUNT:
+				case ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_QUALITY:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case ScienceGambleBarrelType.NUM_EFFECT:
+				case ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_NUM:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -287,16 +287,16 @@ namespace com.quareno.got.protocol
 				}
 			}
 			ScienceGambleBarrelNumEffectType scienceGambleBarrelNumEffectType = P_0.operation;
-			if (scienceGambleBarrelNumEffectType != ScienceGambleBarrelNumEffectType.NUM_ADD)
+			if (scienceGambleBarrelNumEffectType != ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_ADD)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ScienceGambleBarrelNumEffectType scienceGambleBarrelNumEffectType2 = scienceGambleBarrelNumEffectType;
 				switch (scienceGambleBarrelNumEffectType2)
 				{
-				case ScienceGambleBarrelNumEffectType.NUM_ADD:
+				case ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_ADD:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case ScienceGambleBarrelNumEffectType.NUM_CLEAR:
+				case ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_MULTIPLE:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
 				default:
@@ -307,7 +307,7 @@ namespace com.quareno.got.protocol
 			int num2 = P_0.value;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num2, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -344,13 +344,13 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						scienceGambleBarrelType = ScienceGambleBarrelType.MAGNIFICATION;
+						scienceGambleBarrelType = ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_KEY;
 						break;
 					case 2:
-						scienceGambleBarrelType = ScienceGambleBarrelType.RESTORE_COUNT;
+						scienceGambleBarrelType = ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_QUALITY;
 						break;
 					case 3:
-						scienceGambleBarrelType = ScienceGambleBarrelType.NUM_EFFECT;
+						scienceGambleBarrelType = ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_NUM;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ScienceGambleBarrelType), num);
@@ -369,10 +369,10 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						scienceGambleBarrelNumEffectType = ScienceGambleBarrelNumEffectType.NUM_ADD;
+						scienceGambleBarrelNumEffectType = ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_ADD;
 						break;
 					case 2:
-						scienceGambleBarrelNumEffectType = ScienceGambleBarrelNumEffectType.NUM_CLEAR;
+						scienceGambleBarrelNumEffectType = ScienceGambleBarrelNumEffectType.SCIENCE_GAMBLE_BARREL_NUM_MULTIPLE;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ScienceGambleBarrelNumEffectType), num);
@@ -409,16 +409,16 @@ namespace com.quareno.got.protocol
 
 		private static void Write(ScienceGambleBarrelType P_0, ProtoWriter P_1)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			switch (P_0)
 			{
-			case ScienceGambleBarrelType.MAGNIFICATION:
+			case ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_KEY:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case ScienceGambleBarrelType.RESTORE_COUNT:
+			case ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_QUALITY:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case ScienceGambleBarrelType.NUM_EFFECT:
+			case ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_NUM:
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
 			default:
@@ -437,11 +437,11 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 1:
-				return ScienceGambleBarrelType.MAGNIFICATION;
+				return ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_KEY;
 			case 2:
-				return ScienceGambleBarrelType.RESTORE_COUNT;
+				return ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_QUALITY;
 			case 3:
-				return ScienceGambleBarrelType.NUM_EFFECT;
+				return ScienceGambleBarrelType.SCIENCE_GAMBLE_BARREL_NUM;
 			default:
 				P_1.ThrowEnumException(typeof(ScienceGambleBarrelType), num);
 				return ScienceGambleBarrelType.BARREL_NULL;
@@ -461,41 +461,41 @@ namespace com.quareno.got.protocol
 			int num = P_0.finalQuality;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num, P_1);
 			}
 			int num2 = P_0.finalCount;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num2, P_1);
 			}
 			int num3 = P_0.addScore;
 			if (num3 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num3, P_1);
 			}
 			int num4 = P_0.totalScore;
 			if (num4 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num4, P_1);
 			}
 			ScienceGamblePoolType scienceGamblePoolType = P_0.nextPoolLevel;
-			if (scienceGamblePoolType != ScienceGamblePoolType.LEVEL_1)
+			if (scienceGamblePoolType != ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ScienceGamblePoolType scienceGamblePoolType2 = scienceGamblePoolType;
 				switch (scienceGamblePoolType2)
 				{
-				case ScienceGamblePoolType.LEVEL_1:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case ScienceGamblePoolType.LEVEL_2:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case ScienceGamblePoolType.LEVEL_3:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -507,29 +507,29 @@ namespace com.quareno.got.protocol
 			bool isUpgraded = P_0.isUpgraded;
 			if (isUpgraded)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isUpgraded, P_1);
 			}
 			int num5 = P_0.gameAmount;
 			if (num5 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num5, P_1);
 			}
 			ScienceGamblePoolType scienceGamblePoolType3 = P_0.poolLevel;
-			if (scienceGamblePoolType3 != ScienceGamblePoolType.LEVEL_1)
+			if (scienceGamblePoolType3 != ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
 				ScienceGamblePoolType scienceGamblePoolType4 = scienceGamblePoolType3;
 				switch (scienceGamblePoolType4)
 				{
-				case ScienceGamblePoolType.LEVEL_1:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case ScienceGamblePoolType.LEVEL_2:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case ScienceGamblePoolType.LEVEL_3:
+				case ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
 				default:
@@ -540,13 +540,13 @@ namespace com.quareno.got.protocol
 			int num6 = P_0.cabinsNum;
 			if (num6 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num6, P_1);
 			}
 			int num7 = P_0.captainNum;
 			if (num7 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num7, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -612,13 +612,13 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_1;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK;
 						break;
 					case 2:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_2;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS;
 						break;
 					case 3:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_3;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ScienceGamblePoolType), num);
@@ -657,13 +657,13 @@ namespace com.quareno.got.protocol
 					switch (num)
 					{
 					case 1:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_1;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_DECK;
 						break;
 					case 2:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_2;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CABINS;
 						break;
 					case 3:
-						scienceGamblePoolType = ScienceGamblePoolType.LEVEL_3;
+						scienceGamblePoolType = ScienceGamblePoolType.SCIENCE_GAMBLE_POOL_CAPTAIN;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ScienceGamblePoolType), num);
@@ -721,7 +721,7 @@ namespace com.quareno.got.protocol
 			long num = P_0.playerId;
 			if (num != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(num, P_1);
 			}
 			string text = P_0.nickname;
@@ -733,7 +733,7 @@ namespace com.quareno.got.protocol
 			int num2 = P_0.lordId;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num2, P_1);
 			}
 			string text2 = P_0.icon;
@@ -745,13 +745,13 @@ namespace com.quareno.got.protocol
 			int num3 = P_0.iconBox;
 			if (num3 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num3, P_1);
 			}
 			int num4 = P_0.kingdomId;
 			if (num4 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num4, P_1);
 			}
 			string text3 = P_0.allianceCode;
@@ -764,13 +764,13 @@ namespace com.quareno.got.protocol
 			long num5 = P_0.rewardTime;
 			if (num5 != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(num5, P_1);
 			}
 			int num6 = P_0.poolLevel;
 			if (num6 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num6, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -909,7 +909,7 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(ScienceGambleJackpotRecordRequest), P_0.GetType());
 			}
 			int activityId = P_0.activityId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(activityId, P_1);
 			ProtoWriter.AppendExtensionData(P_0, P_1);
 		}

@@ -19,24 +19,24 @@ namespace com.quareno.got.protocol
       int num = P_0.level;
       if (num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       LimitPkType limitPkType = P_0.type;
       // LPT_Multi is treated as the default and never written. A reader that sees no field 2 keeps
       // whatever the target object already holds. So it reads back as LPT_Multi only if a fresh
       // instance starts with that value.
-      if (limitPkType != LimitPkType.LPT_Multi)
+      if (limitPkType != LimitPkType.BUILDING)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         // Wire numbers are fixed by this mapping (LPT_Multi = 1, LPT_Friend = 2), not by the
         // enum's numeric values. Any other member throws and stops the write.
         switch (limitPkType)
         {
-          case LimitPkType.LPT_Multi:
+          case LimitPkType.BUILDING:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case LimitPkType.LPT_Friend:
+          case LimitPkType.SCIENCE:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
           default:
@@ -46,15 +46,15 @@ namespace com.quareno.got.protocol
       }
       LimitPkStatus limitPkStatus = P_0.status;
       // LPS_MyTurn is the omitted default here, in the same way as type above.
-      if (limitPkStatus != LimitPkStatus.LPS_MyTurn)
+      if (limitPkStatus != LimitPkStatus.PK_STATUS)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         switch (limitPkStatus)
         {
-          case LimitPkStatus.LPS_MyTurn:
+          case LimitPkStatus.PK_STATUS:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case LimitPkStatus.LPS_MyFriendTurn:
+          case LimitPkStatus.CD_STATUS:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
           default:
@@ -65,13 +65,13 @@ namespace com.quareno.got.protocol
       int num1 = P_0.myPowerUp;
       if (num1 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
       }
       int num2 = P_0.robotPowerUp;
       if (num2 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
       }
       string allianceCode = P_0.robotAllianceCode;
@@ -91,26 +91,26 @@ namespace com.quareno.got.protocol
       int num3 = P_0.icon;
       if (num3 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
       }
       int num4 = P_0.startTime;
       if (num4 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
       }
       bool flag1 = P_0.isGot;
       // Only true is written, so false and "absent" look the same to the reader.
       if (flag1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(flag1, P_1);
       }
       bool flag2 = P_0.isLogin;
       if (flag2)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(flag2, P_1);
       }
       // Re-emits fields that Read stored as extension data because it had no case for them. A
@@ -156,10 +156,10 @@ namespace com.quareno.got.protocol
             switch (num2)
             {
               case 1:
-                type = LimitPkType.LPT_Multi;
+                type = LimitPkType.BUILDING;
                 break;
               case 2:
-                type = LimitPkType.LPT_Friend;
+                type = LimitPkType.SCIENCE;
                 break;
               default:
                 // Wire values other than 1 or 2 throw and abort the whole read. They are not
@@ -181,10 +181,10 @@ namespace com.quareno.got.protocol
             switch (num3)
             {
               case 1:
-                status = LimitPkStatus.LPS_MyTurn;
+                status = LimitPkStatus.PK_STATUS;
                 break;
               case 2:
-                status = LimitPkStatus.LPS_MyFriendTurn;
+                status = LimitPkStatus.CD_STATUS;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (LimitPkStatus), num3);
@@ -311,13 +311,13 @@ namespace com.quareno.got.protocol
       int num1 = P_0.myPowerUp;
       if (num1 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
       }
       int num2 = P_0.robotPowerUp;
       if (num2 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) P_0, P_1);
@@ -393,18 +393,18 @@ namespace com.quareno.got.protocol
       PhotoChangeResultEnum photoChangeResultEnum = P_0.result;
       // PhotoChage_success is the omitted default. On the wire, a success result looks the same as
       // no result field at all.
-      if (photoChangeResultEnum != PhotoChangeResultEnum.PhotoChage_success)
+      if (photoChangeResultEnum != PhotoChangeResultEnum.CHECK_REVIEW_REJECT)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         switch (photoChangeResultEnum)
         {
-          case PhotoChangeResultEnum.PhotoChage_success:
+          case PhotoChangeResultEnum.CHECK_REVIEW_REJECT:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case PhotoChangeResultEnum.PhotoChage_unknow:
+          case PhotoChangeResultEnum.CHECK_SUCCESS:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
-          case PhotoChangeResultEnum.PhotoChage_urlIdError:
+          case PhotoChangeResultEnum.CHECK_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
             break;
           default:
@@ -451,17 +451,17 @@ namespace com.quareno.got.protocol
             int num = P_1.ReadInt32();
             // Starts at PhotoChage_success. The default branch throws, so this starting value is
             // never assigned for an unknown number.
-            PhotoChangeResultEnum result = PhotoChangeResultEnum.PhotoChage_success;
+            PhotoChangeResultEnum result = PhotoChangeResultEnum.CHECK_SUCCESS;
             switch (num)
             {
               case 1:
-                result = PhotoChangeResultEnum.PhotoChage_success;
+                result = PhotoChangeResultEnum.CHECK_REVIEW_REJECT;
                 break;
               case 2:
-                result = PhotoChangeResultEnum.PhotoChage_unknow;
+                result = PhotoChangeResultEnum.CHECK_SUCCESS;
                 break;
               case 3:
-                result = PhotoChangeResultEnum.PhotoChage_urlIdError;
+                result = PhotoChangeResultEnum.CHECK_ERROR;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (PhotoChangeResultEnum), num);
@@ -496,27 +496,27 @@ namespace com.quareno.got.protocol
       LostPlacePhase lostPlacePhase = P_0.phase;
       // LPP_None is the omitted default. It maps to wire value 0, unlike the enums above, whose
       // wire numbers start at 1.
-      if (lostPlacePhase != LostPlacePhase.LPP_None)
+      if (lostPlacePhase != LostPlacePhase.LOST_PLACE_SEASON_IDLE)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         switch (lostPlacePhase)
         {
-          case LostPlacePhase.LPP_None:
+          case LostPlacePhase.LOST_PLACE_SEASON_IDLE:
             ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
             break;
-          case LostPlacePhase.LPP_Date:
+          case LostPlacePhase.LOST_PLACE_APPLY:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case LostPlacePhase.LPP_Promotion:
+          case LostPlacePhase.LOST_PLACE_MATCH_WAR:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
-          case LostPlacePhase.LPP_Sorties:
+          case LostPlacePhase.LOST_PLACE_MATCH_CAMP_SETTING:
             ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
             break;
-          case LostPlacePhase.LPP_Field:
+          case LostPlacePhase.LOST_PLACE_BATTLE:
             ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
             break;
-          case LostPlacePhase.LPP_Battle:
+          case LostPlacePhase.LOST_PLACE_SETTLE:
             ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
             break;
           default:
@@ -527,7 +527,7 @@ namespace com.quareno.got.protocol
       int seasonId = P_0.seasonId;
       if (seasonId != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(seasonId, P_1);
       }
       // The three times and bindingAllianceId are 64-bit varints. Each is written only when it is
@@ -535,41 +535,41 @@ namespace com.quareno.got.protocol
       long phaseEndTime = P_0.phaseEndTime;
       if (phaseEndTime != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(phaseEndTime, P_1);
       }
       bool flag = P_0.isApply;
       if (flag)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(flag, P_1);
       }
       long seasonEndTime = P_0.seasonEndTime;
       if (seasonEndTime != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(seasonEndTime, P_1);
       }
       long battleStartTime = P_0.battleStartTime;
       if (battleStartTime != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(battleStartTime, P_1);
       }
       LostPlaceMatchLevelEnum placeMatchLevelEnum = P_0.level;
       // LPMLE_Low is the omitted default. The members map to wire values 1, 2 and 3 in that order.
-      if (placeMatchLevelEnum != LostPlaceMatchLevelEnum.LPMLE_Low)
+      if (placeMatchLevelEnum != LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
         switch (placeMatchLevelEnum)
         {
-          case LostPlaceMatchLevelEnum.LPMLE_Low:
+          case LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE:
             ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
             break;
-          case LostPlaceMatchLevelEnum.LPMLE_Mid:
+          case LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE:
             ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
             break;
-          case LostPlaceMatchLevelEnum.LPMLE_Hight:
+          case LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE:
             ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
             break;
           default:
@@ -580,7 +580,7 @@ namespace com.quareno.got.protocol
       long bindingAllianceId = P_0.bindingAllianceId;
       if (bindingAllianceId != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(bindingAllianceId, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) P_0, P_1);
@@ -605,28 +605,28 @@ namespace com.quareno.got.protocol
               P_0 = activityBaseInfo;
             }
             int num1 = P_1.ReadInt32();
-            LostPlacePhase phase = LostPlacePhase.LPP_None;
+            LostPlacePhase phase = LostPlacePhase.LOST_PLACE_APPLY;
             switch (num1)
             {
               // An explicit 0 on the wire is accepted and maps to LPP_None, even though Write
               // never sends it.
               case 0:
-                phase = LostPlacePhase.LPP_None;
+                phase = LostPlacePhase.LOST_PLACE_SEASON_IDLE;
                 break;
               case 1:
-                phase = LostPlacePhase.LPP_Date;
+                phase = LostPlacePhase.LOST_PLACE_APPLY;
                 break;
               case 2:
-                phase = LostPlacePhase.LPP_Promotion;
+                phase = LostPlacePhase.LOST_PLACE_MATCH_WAR;
                 break;
               case 3:
-                phase = LostPlacePhase.LPP_Sorties;
+                phase = LostPlacePhase.LOST_PLACE_MATCH_CAMP_SETTING;
                 break;
               case 4:
-                phase = LostPlacePhase.LPP_Field;
+                phase = LostPlacePhase.LOST_PLACE_BATTLE;
                 break;
               case 5:
-                phase = LostPlacePhase.LPP_Battle;
+                phase = LostPlacePhase.LOST_PLACE_SETTLE;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (LostPlacePhase), num1);
@@ -692,17 +692,17 @@ namespace com.quareno.got.protocol
               P_0 = activityBaseInfo;
             }
             int num6 = P_1.ReadInt32();
-            LostPlaceMatchLevelEnum level = LostPlaceMatchLevelEnum.LPMLE_Low;
+            LostPlaceMatchLevelEnum level = LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE;
             switch (num6)
             {
               case 1:
-                level = LostPlaceMatchLevelEnum.LPMLE_Low;
+                level = LostPlaceMatchLevelEnum.LOST_PLACE_SUPER_LEAGUE;
                 break;
               case 2:
-                level = LostPlaceMatchLevelEnum.LPMLE_Mid;
+                level = LostPlaceMatchLevelEnum.LOST_PLACE_JIA_LEAGUE;
                 break;
               case 3:
-                level = LostPlaceMatchLevelEnum.LPMLE_Hight;
+                level = LostPlaceMatchLevelEnum.LOST_PLACE_YI_LEAGUE;
                 break;
               default:
                 P_1.ThrowEnumException(typeof (LostPlaceMatchLevelEnum), num6);
@@ -748,7 +748,7 @@ namespace com.quareno.got.protocol
       bool isSetting = P_0.isSetting;
       if (isSetting)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(isSetting, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) P_0, P_1);
@@ -830,13 +830,13 @@ namespace com.quareno.got.protocol
       int homeId = P_0.homeId;
       if (homeId != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(homeId, P_1);
       }
       int homeIdCd = P_0.homeIdCd;
       if (homeIdCd != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(homeIdCd, P_1);
       }
       // A null list and an empty list both write nothing, and they look the same to the reader.
@@ -856,7 +856,7 @@ namespace com.quareno.got.protocol
       int declareNum = P_0.declareNum;
       if (declareNum != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(declareNum, P_1);
       }
       // Same per-element layout as above, under field 5.

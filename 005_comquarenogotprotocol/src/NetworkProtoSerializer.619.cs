@@ -12,13 +12,13 @@ namespace com.quareno.got.protocol {
       // to 7, a reader sees zero and absence the same way, except when merging into an existing
       // object.
       long num = value.worldId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(num, writer);
       int num1 = value.miracleId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
       int num2 = value.flag;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
       MiracleGarrisonInfo info = value.garrisons;
       if (info != null) {
@@ -32,17 +32,17 @@ namespace com.quareno.got.protocol {
       }
       int num3 = value.curNum;
       if (num3 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
       }
       long num4 = value.limit;
       if (num4 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
       }
       long num5 = value.allianceWarId;
       if (num5 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num5, writer);
       }
       // Unknown fields captured by AppendExtensionData on read are written back after the known
@@ -128,36 +128,36 @@ namespace com.quareno.got.protocol {
       }
       long num = value.worldOpenTime;
       if (num != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
       }
       AllianceWarTypeEnum @enum = value.warType;
       // ALLIANCE_WAR_NONE is the default and is never put on the wire. This matches the reader,
       // which starts from ALLIANCE_WAR_NONE when field 3 is absent.
-      if (@enum != AllianceWarTypeEnum.ALLIANCE_WAR_NONE) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+      if (@enum != AllianceWarTypeEnum.NONE_WAR) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         switch (@enum) {
           // A value outside the listed members, such as an integer cast to the enum, throws
           // instead of sending a number the other side may not map.
           default: {
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, @enum);
             break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_NONE: { ProtoBuf.ProtoWriter.WriteInt32(0, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_GUARD: { ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_OCCUPY: { ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_KILLKING: { ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_DEMOCRACY: { ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TEACH: { ProtoBuf.ProtoWriter.WriteInt32(5, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_DEALONE: { ProtoBuf.ProtoWriter.WriteInt32(6, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_GROUND_FIGHT: { ProtoBuf.ProtoWriter.WriteInt32(7, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_NAVAL_FIGHT: { ProtoBuf.ProtoWriter.WriteInt32(8, writer); break; }
-          case AllianceWarTypeEnum.MILITARYRANK_FIGHT: { ProtoBuf.ProtoWriter.WriteInt32(9, writer); break; }
-          case AllianceWarTypeEnum.RACE_ORE: { ProtoBuf.ProtoWriter.WriteInt32(10, writer); break; }
-          case AllianceWarTypeEnum.RACE_WHOLE: { ProtoBuf.ProtoWriter.WriteInt32(11, writer); break; }
-          case AllianceWarTypeEnum.RACE_MIRACLE: { ProtoBuf.ProtoWriter.WriteInt32(12, writer); break; }
-          case AllianceWarTypeEnum.RACE_KILL: { ProtoBuf.ProtoWriter.WriteInt32(13, writer); break; }
-          case AllianceWarTypeEnum.RACE_FOOD: { ProtoBuf.ProtoWriter.WriteInt32(14, writer); break; }
-          case AllianceWarTypeEnum.RACE_WOOD: { ProtoBuf.ProtoWriter.WriteInt32(15, writer); break; }
+          case AllianceWarTypeEnum.NONE_WAR: { ProtoBuf.ProtoWriter.WriteInt32(0, writer); break; }
+          case AllianceWarTypeEnum.AVA_WAR: { ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; }
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR: { ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; }
+          case AllianceWarTypeEnum.OVERLORD_WAR: { ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; }
+          case AllianceWarTypeEnum.RTS_WORLD: { ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; }
+          case AllianceWarTypeEnum.ESSOS_WAR: { ProtoBuf.ProtoWriter.WriteInt32(5, writer); break; }
+          case AllianceWarTypeEnum.LOST_PLACE: { ProtoBuf.ProtoWriter.WriteInt32(6, writer); break; }
+          case AllianceWarTypeEnum.NAVAL_WAR: { ProtoBuf.ProtoWriter.WriteInt32(7, writer); break; }
+          case AllianceWarTypeEnum.GLORYWAR: { ProtoBuf.ProtoWriter.WriteInt32(8, writer); break; }
+          case AllianceWarTypeEnum.RING_WAR: { ProtoBuf.ProtoWriter.WriteInt32(9, writer); break; }
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR: { ProtoBuf.ProtoWriter.WriteInt32(10, writer); break; }
+          case AllianceWarTypeEnum.LIGHT_KING_WAR: { ProtoBuf.ProtoWriter.WriteInt32(11, writer); break; }
+          case AllianceWarTypeEnum.ALLIANCE_SECRET: { ProtoBuf.ProtoWriter.WriteInt32(12, writer); break; }
+          case AllianceWarTypeEnum.GLORY_ARENA: { ProtoBuf.ProtoWriter.WriteInt32(13, writer); break; }
+          case AllianceWarTypeEnum.RUIN_GUARD: { ProtoBuf.ProtoWriter.WriteInt32(14, writer); break; }
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: { ProtoBuf.ProtoWriter.WriteInt32(15, writer); break; }
         }
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -166,7 +166,7 @@ namespace com.quareno.got.protocol {
       int i;
       // Holds the decoded war type. It starts at ALLIANCE_WAR_NONE, the same default the writer
       // omits.
-      AllianceWarTypeEnum enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_NONE;
+      AllianceWarTypeEnum enum0 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
       while ((i = reader.ReadFieldHeader()) > 0) {
         switch (i) {
           default: {
@@ -186,7 +186,7 @@ namespace com.quareno.got.protocol {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Each entry is read into a fresh object, because null is passed, and added in wire
               // order.
-              MiracleState item = Read(null, reader);
+              MiracleState item = Read((MiracleState)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               list1.Add(item);
             } while (reader.TryReadFieldHeader(num));
@@ -205,22 +205,22 @@ namespace com.quareno.got.protocol {
               default: {
                 reader.ThrowEnumException(typeof(AllianceWarTypeEnum), num2);
                 break; }
-              case 0: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_NONE; break; }
-              case 1: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_GUARD; break; }
-              case 2: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_OCCUPY; break; }
-              case 3: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_KILLKING; break; }
-              case 4: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_DEMOCRACY; break; }
-              case 5: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_TEACH; break; }
-              case 6: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_DEALONE; break; }
-              case 7: { enum0 = AllianceWarTypeEnum.ALLIANCE_GROUND_FIGHT; break; }
-              case 8: { enum0 = AllianceWarTypeEnum.ALLIANCE_NAVAL_FIGHT; break; }
-              case 9: { enum0 = AllianceWarTypeEnum.MILITARYRANK_FIGHT; break; }
-              case 10: { enum0 = AllianceWarTypeEnum.RACE_ORE; break; }
-              case 11: { enum0 = AllianceWarTypeEnum.RACE_WHOLE; break; }
-              case 12: { enum0 = AllianceWarTypeEnum.RACE_MIRACLE; break; }
-              case 13: { enum0 = AllianceWarTypeEnum.RACE_KILL; break; }
-              case 14: { enum0 = AllianceWarTypeEnum.RACE_FOOD; break; }
-              case 15: { enum0 = AllianceWarTypeEnum.RACE_WOOD; break; }
+              case 0: { enum0 = AllianceWarTypeEnum.NONE_WAR; break; }
+              case 1: { enum0 = AllianceWarTypeEnum.AVA_WAR; break; }
+              case 2: { enum0 = AllianceWarTypeEnum.WHITE_WALKER_WAR; break; }
+              case 3: { enum0 = AllianceWarTypeEnum.OVERLORD_WAR; break; }
+              case 4: { enum0 = AllianceWarTypeEnum.RTS_WORLD; break; }
+              case 5: { enum0 = AllianceWarTypeEnum.ESSOS_WAR; break; }
+              case 6: { enum0 = AllianceWarTypeEnum.LOST_PLACE; break; }
+              case 7: { enum0 = AllianceWarTypeEnum.NAVAL_WAR; break; }
+              case 8: { enum0 = AllianceWarTypeEnum.GLORYWAR; break; }
+              case 9: { enum0 = AllianceWarTypeEnum.RING_WAR; break; }
+              case 10: { enum0 = AllianceWarTypeEnum.DIG_TREASURE_WAR; break; }
+              case 11: { enum0 = AllianceWarTypeEnum.LIGHT_KING_WAR; break; }
+              case 12: { enum0 = AllianceWarTypeEnum.ALLIANCE_SECRET; break; }
+              case 13: { enum0 = AllianceWarTypeEnum.GLORY_ARENA; break; }
+              case 14: { enum0 = AllianceWarTypeEnum.RUIN_GUARD; break; }
+              case 15: { enum0 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break; }
             }
             enum0 = value.warType = enum0;
             break; }
@@ -245,7 +245,7 @@ namespace com.quareno.got.protocol {
       // omitted.
       int num = value.rewardStatus;
       if (num != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -288,32 +288,32 @@ namespace com.quareno.got.protocol {
       long num = value.moreAllianceId;
       // moreAllianceId is always written, even when zero, so field 1 is present on every message
       // of this type.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(num, writer);
       AllianceWarTypeEnum @enum = value.warType;
-      if (@enum != AllianceWarTypeEnum.ALLIANCE_WAR_NONE) {
+      if (@enum != AllianceWarTypeEnum.NONE_WAR) {
         // Same enum rules as SCMiracleNotify: NONE is omitted, and an unnamed value throws.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         switch (@enum) {
           default: {
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, @enum);
             break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_NONE: { ProtoBuf.ProtoWriter.WriteInt32(0, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_GUARD: { ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_OCCUPY: { ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_KILLKING: { ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_DEMOCRACY: { ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_TEACH: { ProtoBuf.ProtoWriter.WriteInt32(5, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_WAR_DEALONE: { ProtoBuf.ProtoWriter.WriteInt32(6, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_GROUND_FIGHT: { ProtoBuf.ProtoWriter.WriteInt32(7, writer); break; }
-          case AllianceWarTypeEnum.ALLIANCE_NAVAL_FIGHT: { ProtoBuf.ProtoWriter.WriteInt32(8, writer); break; }
-          case AllianceWarTypeEnum.MILITARYRANK_FIGHT: { ProtoBuf.ProtoWriter.WriteInt32(9, writer); break; }
-          case AllianceWarTypeEnum.RACE_ORE: { ProtoBuf.ProtoWriter.WriteInt32(10, writer); break; }
-          case AllianceWarTypeEnum.RACE_WHOLE: { ProtoBuf.ProtoWriter.WriteInt32(11, writer); break; }
-          case AllianceWarTypeEnum.RACE_MIRACLE: { ProtoBuf.ProtoWriter.WriteInt32(12, writer); break; }
-          case AllianceWarTypeEnum.RACE_KILL: { ProtoBuf.ProtoWriter.WriteInt32(13, writer); break; }
-          case AllianceWarTypeEnum.RACE_FOOD: { ProtoBuf.ProtoWriter.WriteInt32(14, writer); break; }
-          case AllianceWarTypeEnum.RACE_WOOD: { ProtoBuf.ProtoWriter.WriteInt32(15, writer); break; }
+          case AllianceWarTypeEnum.NONE_WAR: { ProtoBuf.ProtoWriter.WriteInt32(0, writer); break; }
+          case AllianceWarTypeEnum.AVA_WAR: { ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; }
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR: { ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; }
+          case AllianceWarTypeEnum.OVERLORD_WAR: { ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; }
+          case AllianceWarTypeEnum.RTS_WORLD: { ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; }
+          case AllianceWarTypeEnum.ESSOS_WAR: { ProtoBuf.ProtoWriter.WriteInt32(5, writer); break; }
+          case AllianceWarTypeEnum.LOST_PLACE: { ProtoBuf.ProtoWriter.WriteInt32(6, writer); break; }
+          case AllianceWarTypeEnum.NAVAL_WAR: { ProtoBuf.ProtoWriter.WriteInt32(7, writer); break; }
+          case AllianceWarTypeEnum.GLORYWAR: { ProtoBuf.ProtoWriter.WriteInt32(8, writer); break; }
+          case AllianceWarTypeEnum.RING_WAR: { ProtoBuf.ProtoWriter.WriteInt32(9, writer); break; }
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR: { ProtoBuf.ProtoWriter.WriteInt32(10, writer); break; }
+          case AllianceWarTypeEnum.LIGHT_KING_WAR: { ProtoBuf.ProtoWriter.WriteInt32(11, writer); break; }
+          case AllianceWarTypeEnum.ALLIANCE_SECRET: { ProtoBuf.ProtoWriter.WriteInt32(12, writer); break; }
+          case AllianceWarTypeEnum.GLORY_ARENA: { ProtoBuf.ProtoWriter.WriteInt32(13, writer); break; }
+          case AllianceWarTypeEnum.RUIN_GUARD: { ProtoBuf.ProtoWriter.WriteInt32(14, writer); break; }
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: { ProtoBuf.ProtoWriter.WriteInt32(15, writer); break; }
         }
       }
       // Target entries go out as field 3 and marches as field 4. The reader collects each run
@@ -342,7 +342,7 @@ namespace com.quareno.got.protocol {
     }
     private static SCMoreAllianceAssemblyNum Read(SCMoreAllianceAssemblyNum value, ProtoBuf.ProtoReader reader) {
       int i;
-      AllianceWarTypeEnum enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_NONE;
+      AllianceWarTypeEnum enum0 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
       while ((i = reader.ReadFieldHeader()) > 0) {
         switch (i) {
           default: {
@@ -363,22 +363,22 @@ namespace com.quareno.got.protocol {
               default: {
                 reader.ThrowEnumException(typeof(AllianceWarTypeEnum), num1);
                 break; }
-              case 0: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_NONE; break; }
-              case 1: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_GUARD; break; }
-              case 2: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_OCCUPY; break; }
-              case 3: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_KILLKING; break; }
-              case 4: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_DEMOCRACY; break; }
-              case 5: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_TEACH; break; }
-              case 6: { enum0 = AllianceWarTypeEnum.ALLIANCE_WAR_DEALONE; break; }
-              case 7: { enum0 = AllianceWarTypeEnum.ALLIANCE_GROUND_FIGHT; break; }
-              case 8: { enum0 = AllianceWarTypeEnum.ALLIANCE_NAVAL_FIGHT; break; }
-              case 9: { enum0 = AllianceWarTypeEnum.MILITARYRANK_FIGHT; break; }
-              case 10: { enum0 = AllianceWarTypeEnum.RACE_ORE; break; }
-              case 11: { enum0 = AllianceWarTypeEnum.RACE_WHOLE; break; }
-              case 12: { enum0 = AllianceWarTypeEnum.RACE_MIRACLE; break; }
-              case 13: { enum0 = AllianceWarTypeEnum.RACE_KILL; break; }
-              case 14: { enum0 = AllianceWarTypeEnum.RACE_FOOD; break; }
-              case 15: { enum0 = AllianceWarTypeEnum.RACE_WOOD; break; }
+              case 0: { enum0 = AllianceWarTypeEnum.NONE_WAR; break; }
+              case 1: { enum0 = AllianceWarTypeEnum.AVA_WAR; break; }
+              case 2: { enum0 = AllianceWarTypeEnum.WHITE_WALKER_WAR; break; }
+              case 3: { enum0 = AllianceWarTypeEnum.OVERLORD_WAR; break; }
+              case 4: { enum0 = AllianceWarTypeEnum.RTS_WORLD; break; }
+              case 5: { enum0 = AllianceWarTypeEnum.ESSOS_WAR; break; }
+              case 6: { enum0 = AllianceWarTypeEnum.LOST_PLACE; break; }
+              case 7: { enum0 = AllianceWarTypeEnum.NAVAL_WAR; break; }
+              case 8: { enum0 = AllianceWarTypeEnum.GLORYWAR; break; }
+              case 9: { enum0 = AllianceWarTypeEnum.RING_WAR; break; }
+              case 10: { enum0 = AllianceWarTypeEnum.DIG_TREASURE_WAR; break; }
+              case 11: { enum0 = AllianceWarTypeEnum.LIGHT_KING_WAR; break; }
+              case 12: { enum0 = AllianceWarTypeEnum.ALLIANCE_SECRET; break; }
+              case 13: { enum0 = AllianceWarTypeEnum.GLORY_ARENA; break; }
+              case 14: { enum0 = AllianceWarTypeEnum.RUIN_GUARD; break; }
+              case 15: { enum0 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break; }
             }
             enum0 = value.warType = enum0;
             break; }
@@ -390,7 +390,7 @@ namespace com.quareno.got.protocol {
             do {
               List<AssemblyTargetInfo> list1 = list;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-              AssemblyTargetInfo item = Read(null, reader);
+              AssemblyTargetInfo item = Read((AssemblyTargetInfo)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               list1.Add(item);
             } while (reader.TryReadFieldHeader(num2));
@@ -403,7 +403,7 @@ namespace com.quareno.got.protocol {
             do {
               List<AssemblyMarchBrief> list1 = list;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-              AssemblyMarchBrief item = Read(null, reader);
+              AssemblyMarchBrief item = Read((AssemblyMarchBrief)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               list1.Add(item);
             } while (reader.TryReadFieldHeader(num2));
@@ -419,13 +419,13 @@ namespace com.quareno.got.protocol {
       int num = value.grid;
       // grid is always written, even when zero. hpChangeNum goes out only when non-zero, so a zero
       // change shows up only as an absent field 2.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       int num1 = value.hpChangeNum;
       if (num1 != 0) {
         // A negative Int32 on a Varint field is sign-extended to 64 bits and takes ten bytes. For
         // example, -1 costs ten bytes plus the header.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -463,7 +463,7 @@ namespace com.quareno.got.protocol {
       int num = value.merchantId;
       // merchantId is always written, even when zero, unlike createTime and scType, which are
       // skipped at zero.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       // buyItemPos is written unpacked, with each element getting its own field 2 header and
       // varint. For example, three positions cost three headers and three values. A null or empty
@@ -472,18 +472,18 @@ namespace com.quareno.got.protocol {
       if (list != null) {
         var list0 = list;
         foreach (var item in list0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteInt32(item, writer);
         }   
       }
       long num1 = value.createTime;
       if (num1 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num1, writer);
       }
       int num2 = value.scType;
       if (num2 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);

@@ -21,29 +21,29 @@ namespace com.quareno.got.protocol {
 						int enumValue = reader.ReadInt32();
 						switch (enumValue)
 						{
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_resident_candidate:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_resident_candidate;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.WORLD_TEAM_AMOUNT:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.WORLD_TEAM_AMOUNT;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_resident_applicant:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_resident_applicant;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.TERRITORY_MAX_AMOUNT:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.TERRITORY_MAX_AMOUNT;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_woshen_forum:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_woshen_forum;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.COUNTRY_VOTE:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.COUNTRY_VOTE;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_evaluate:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_evaluate;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.TERRITORY_PRODUCE_TIMES:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.TERRITORY_PRODUCE_TIMES;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_qq_share:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_qq_share;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_FARM_HOUSE_ADD:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_FARM_HOUSE_ADD;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_weibo_share:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_weibo_share;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_SMELTERY_ADD:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_SMELTERY_ADD;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_wechat_share:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_wechat_share;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.TAVERN_SILVER_LEVEL:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.TAVERN_SILVER_LEVEL;
 								break;
-							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_forum_sign:
-								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.privilege_version_forum_sign;
+							case (int)global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_BUILDING_FREE_CD:
+								PrivilegeUnlockType = global::com.quareno.got.protocol.PrivilegeUnlockType.MANOR_BUILDING_FREE_CD;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.PrivilegeUnlockType), enumValue);
@@ -89,14 +89,14 @@ namespace com.quareno.got.protocol {
 			global::com.quareno.got.protocol.PromptStyle PromptStyle = obj.style;
 			// Field 1 is written even when the style is the default. A style other than topbar or
 			// dialog throws from ThrowEnumException.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (PromptStyle)
 			{
-				case com.quareno.got.protocol.PromptStyle.topbar:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.PromptStyle.topbar, writer);
+				case com.quareno.got.protocol.PromptStyle.BLOCK:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.PromptStyle.BLOCK, writer);
 					break;
-				case com.quareno.got.protocol.PromptStyle.dialog:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.PromptStyle.dialog, writer);
+				case com.quareno.got.protocol.PromptStyle.ERROR:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.PromptStyle.ERROR, writer);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, PromptStyle);
@@ -106,7 +106,7 @@ namespace com.quareno.got.protocol {
 			// wire. Int32 varints are sign-extended to 64 bits, so -1 encodes as ten bytes while 1
 			// takes one.
 			int field2 = obj.reqId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)field2, writer);
 			string field3 = obj.prompt;
 			// A null prompt is omitted. When reading, a missing field 3 leaves prompt as the
@@ -136,7 +136,7 @@ namespace com.quareno.got.protocol {
 			int num;
 			// This is a placeholder, as in the privilege reader. Field 1 overwrites it, and style
 			// is untouched when that field is missing.
-			global::com.quareno.got.protocol.PromptStyle PromptStyle = global::com.quareno.got.protocol.PromptStyle.topbar;
+			global::com.quareno.got.protocol.PromptStyle PromptStyle = global::com.quareno.got.protocol.PromptStyle.BLOCK;
 			while ((num = reader.ReadFieldHeader()) > 0)
 				switch (num)
 				{
@@ -145,11 +145,11 @@ namespace com.quareno.got.protocol {
 						int enumValue = reader.ReadInt32();
 						switch (enumValue)
 						{
-							case (int)global::com.quareno.got.protocol.PromptStyle.topbar:
-								PromptStyle = global::com.quareno.got.protocol.PromptStyle.topbar;
+							case (int)global::com.quareno.got.protocol.PromptStyle.BLOCK:
+								PromptStyle = global::com.quareno.got.protocol.PromptStyle.BLOCK;
 								break;
-							case (int)global::com.quareno.got.protocol.PromptStyle.dialog:
-								PromptStyle = global::com.quareno.got.protocol.PromptStyle.dialog;
+							case (int)global::com.quareno.got.protocol.PromptStyle.ERROR:
+								PromptStyle = global::com.quareno.got.protocol.PromptStyle.ERROR;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.PromptStyle), enumValue);
@@ -237,7 +237,7 @@ namespace com.quareno.got.protocol {
 				// The wire number is 4, not 2. Fields 2 and 3 are not mapped and end up in
 				// extension data when read. clicked_red_dot is written only when true, so false
 				// and absent read back the same.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(field2, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -296,7 +296,7 @@ namespace com.quareno.got.protocol {
 			// already held.
 			if(field2)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(field2, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -428,15 +428,15 @@ namespace com.quareno.got.protocol {
 			// pveId and elitePveId are always written, even when zero. modeType is written only
 			// when non-zero, so a reader cannot tell zero from absent for that field.
 			int field1 = obj.pveId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)field1, writer);
 			int field2 = obj.elitePveId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)field2, writer);
 			int field3 = obj.modeType;
 			if(field3 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)field3, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -525,13 +525,13 @@ namespace com.quareno.got.protocol {
 			// leaves the old values in place when these fields are absent.
 			if(field1 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)field1, writer);
 			}
 			long field2 = obj.targetWorldId;
 			if(field2 != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				// targetWorldId is a plain 64-bit varint, so a negative id takes ten bytes and
 				// small positive ids take one or two.
 				global::ProtoBuf.ProtoWriter.WriteInt64((long)field2, writer);

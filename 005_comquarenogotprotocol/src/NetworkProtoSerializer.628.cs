@@ -13,7 +13,7 @@ namespace com.quareno.got.protocol
             // it in place; fields absent from the stream keep their current values. Fields may
             // arrive in any order, and a repeated scalar field overwrites the earlier value.
             int fieldNumber;
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_NONE;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 switch (fieldNumber)
@@ -65,82 +65,82 @@ namespace com.quareno.got.protocol
                         {
                             case 0:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_NONE;
+                                warType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
                             }
                             case 1:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_MAPCOPY;
+                                warType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
                             }
                             case 2:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_MAPCOPY_PEACE;
+                                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
                             }
                             case 3:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_MAPCOPY_NORMAL;
+                                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
                             }
                             case 4:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_MAPCOPY_HARD;
+                                warType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
                             }
                             case 5:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_MAPCOPY_HELL;
+                                warType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
                             }
                             case 6:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_CITYBATTLE;
+                                warType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
                             }
                             case 7:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_BORDERBATTLE;
+                                warType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
                             }
                             case 8:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_UNIONBATTLE;
+                                warType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
                             }
                             case 9:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_CASTLE_NORMAL;
+                                warType = AllianceWarTypeEnum.RING_WAR;
                                 break;
                             }
                             case 10:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_CASTLE_MEDIUM;
+                                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
                             }
                             case 11:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_CASTLE_HARD;
+                                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
                             }
                             case 12:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_BOSS_GVG;
+                                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
                             }
                             case 13:
                             {
-                                warType = AllianceWarTypeEnum.CHALLENGE_BOSS_GVG;
+                                warType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
                             }
                             case 14:
                             {
-                                warType = AllianceWarTypeEnum.BLACKMARKET_GVG;
+                                warType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             }
                             case 15:
                             {
-                                warType = AllianceWarTypeEnum.ALLIANCE_WAR_HERO;
+                                warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
                                 break;
                             }
                             default:
@@ -192,7 +192,7 @@ namespace com.quareno.got.protocol
             
             long msgId = instance.msgId;
             // msgId is always written, even when it is 0, so the reader always sees field 1.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(msgId, dest);
             // Preserved unknown fields go last, after every known field. A reader handles them the
             // same way in any position.
@@ -246,7 +246,7 @@ namespace com.quareno.got.protocol
                 {
                     // Ids are written unpacked: each id gets its own header. For example, three
                     // ids give three field-1 varint entries.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(taskId, dest);
                 }
             
@@ -292,7 +292,7 @@ namespace com.quareno.got.protocol
                         SubItemToken packedToken = ProtoReader.StartSubItem(source);
                         // Values are read until the packed length is exhausted. A packed block of
                         // length 0 adds nothing.
-                        while(ProtoReader.HasSubValue(WireType.Varint, source))
+                        while(ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             val_list.Add(source.ReadInt32());
                         }
@@ -326,7 +326,7 @@ namespace com.quareno.got.protocol
             }
             
             int id = instance.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
             ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
         }
@@ -503,39 +503,39 @@ namespace com.quareno.got.protocol
             }
             
             int season = instance.season;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(season, dest);
             bool isOpen = instance.isOpen;
             // isOpen is sent only when true. An absent field 2 leaves the reader's value
             // untouched, which is false on a fresh instance.
             if(isOpen != false)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(isOpen, dest);
             }
             
             RingWarLeague type = instance.type;
             // type is always written. Only the four named leagues map to wire values 1..4, and any
             // other enum value makes the write throw.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch (type)
             {
-                case RingWarLeague.RING_WAR_LEAGUE_1:
+                case RingWarLeague.RING_WAR_BRONZE:
                 {
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
-                case RingWarLeague.RING_WAR_LEAGUE_2:
+                case RingWarLeague.RING_WAR_SILVER:
                 {
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
-                case RingWarLeague.RING_WAR_LEAGUE_3:
+                case RingWarLeague.RING_WAR_GOLD:
                 {
                     ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
-                case RingWarLeague.RING_WAR_LEAGUE_4:
+                case RingWarLeague.RING_WAR_DIAMOND:
                 {
                     ProtoWriter.WriteInt32(4, dest);
                     break;
@@ -551,30 +551,30 @@ namespace com.quareno.got.protocol
             RingWarPhase phase = instance.phase;
             // phase is always written, using wire values 1..5 from ENROLL through FINISH. An
             // unnamed phase value throws.
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             switch (phase)
             {
-                case RingWarPhase.RING_WAR_PHASE_ENROLL:
+                case RingWarPhase.RING_WAR_IDLE:
                 {
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
-                case RingWarPhase.RING_WAR_PHASE_ARRANGEMENT:
+                case RingWarPhase.RING_WAR_BATTLE:
                 {
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
-                case RingWarPhase.RING_WAR_PHASE_READY:
+                case RingWarPhase.RING_WAR_PLAYOFFS_IDLE:
                 {
                     ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
-                case RingWarPhase.RING_WAR_PHASE_PROCESSING:
+                case RingWarPhase.RING_WAR_PLAYOFFS_BATTLE:
                 {
                     ProtoWriter.WriteInt32(4, dest);
                     break;
                 }
-                case RingWarPhase.RING_WAR_PHASE_FINISH:
+                case RingWarPhase.RING_WAR_CHAMPION:
                 {
                     ProtoWriter.WriteInt32(5, dest);
                     break;
@@ -592,7 +592,7 @@ namespace com.quareno.got.protocol
             // explicit 0.
             if(warId != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(warId, dest);
             }
             
@@ -600,7 +600,7 @@ namespace com.quareno.got.protocol
             // isBye is sent only when true.
             if(isBye != false)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(isBye, dest);
             }
             
@@ -609,7 +609,7 @@ namespace com.quareno.got.protocol
             // nextSeasonStartTime below.
             if(seasonStartTime != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(seasonStartTime, dest);
             }
             
@@ -617,34 +617,34 @@ namespace com.quareno.got.protocol
             // roundId is omitted when 0.
             if(roundId != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(roundId, dest);
             }
             
             RingWarLeague unlockType = instance.unlockType;
             // RING_WAR_LEAGUE_1 is treated as unlockType's default and not sent. A reader that
             // sees no field 9 keeps the instance's current value.
-            if(unlockType != RingWarLeague.RING_WAR_LEAGUE_1)
+            if(unlockType != RingWarLeague.RING_WAR_BRONZE)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 switch (unlockType)
                 {
-                    case RingWarLeague.RING_WAR_LEAGUE_1:
+                    case RingWarLeague.RING_WAR_BRONZE:
                     {
                         ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                    case RingWarLeague.RING_WAR_LEAGUE_2:
+                    case RingWarLeague.RING_WAR_SILVER:
                     {
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     }
-                    case RingWarLeague.RING_WAR_LEAGUE_3:
+                    case RingWarLeague.RING_WAR_GOLD:
                     {
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     }
-                    case RingWarLeague.RING_WAR_LEAGUE_4:
+                    case RingWarLeague.RING_WAR_DIAMOND:
                     {
                         ProtoWriter.WriteInt32(4, dest);
                         break;
@@ -662,7 +662,7 @@ namespace com.quareno.got.protocol
             int nextSeasonStartTime = instance.nextSeasonStartTime;
             if(nextSeasonStartTime != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(nextSeasonStartTime, dest);
             }
             
@@ -701,22 +701,22 @@ namespace com.quareno.got.protocol
                         {
                             case 1:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_1;
+                                league = RingWarLeague.RING_WAR_BRONZE;
                                 break;
                             }
                             case 2:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_2;
+                                league = RingWarLeague.RING_WAR_SILVER;
                                 break;
                             }
                             case 3:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_3;
+                                league = RingWarLeague.RING_WAR_GOLD;
                                 break;
                             }
                             case 4:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_4;
+                                league = RingWarLeague.RING_WAR_DIAMOND;
                                 break;
                             }
                             default:
@@ -740,27 +740,27 @@ namespace com.quareno.got.protocol
                         {
                             case 1:
                             {
-                                phase = RingWarPhase.RING_WAR_PHASE_ENROLL;
+                                phase = RingWarPhase.RING_WAR_IDLE;
                                 break;
                             }
                             case 2:
                             {
-                                phase = RingWarPhase.RING_WAR_PHASE_ARRANGEMENT;
+                                phase = RingWarPhase.RING_WAR_BATTLE;
                                 break;
                             }
                             case 3:
                             {
-                                phase = RingWarPhase.RING_WAR_PHASE_READY;
+                                phase = RingWarPhase.RING_WAR_PLAYOFFS_IDLE;
                                 break;
                             }
                             case 4:
                             {
-                                phase = RingWarPhase.RING_WAR_PHASE_PROCESSING;
+                                phase = RingWarPhase.RING_WAR_PLAYOFFS_BATTLE;
                                 break;
                             }
                             case 5:
                             {
-                                phase = RingWarPhase.RING_WAR_PHASE_FINISH;
+                                phase = RingWarPhase.RING_WAR_CHAMPION;
                                 break;
                             }
                             default:
@@ -812,22 +812,22 @@ namespace com.quareno.got.protocol
                         {
                             case 1:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_1;
+                                league = RingWarLeague.RING_WAR_BRONZE;
                                 break;
                             }
                             case 2:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_2;
+                                league = RingWarLeague.RING_WAR_SILVER;
                                 break;
                             }
                             case 3:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_3;
+                                league = RingWarLeague.RING_WAR_GOLD;
                                 break;
                             }
                             case 4:
                             {
-                                league = RingWarLeague.RING_WAR_LEAGUE_4;
+                                league = RingWarLeague.RING_WAR_DIAMOND;
                                 break;
                             }
                             default:
@@ -905,10 +905,10 @@ namespace com.quareno.got.protocol
             long fightFrame = instance.fightFrame;
             // fightFrame and fightFrameTime are always written, even when 0, so readers always
             // receive fields 3 and 4.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(fightFrame, dest);
             long fightFrameTime = instance.fightFrameTime;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt64(fightFrameTime, dest);
             ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
         }

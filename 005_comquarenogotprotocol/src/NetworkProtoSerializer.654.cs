@@ -85,7 +85,7 @@ namespace com.quareno.got.protocol {
       int tmp2 = obj.bounty;
       // bounty is written even when zero. For example, 300 encodes as 0x08 0xAC 0x02 (header, then
       // 300 as a two-byte varint), and 0 encodes as 0x08 0x00.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // WriteInt32 sign-extends negative values to 64 bits, so any negative bounty takes ten bytes
       // after the header.
       ProtoWriter.WriteInt32(tmp2, dest);
@@ -109,7 +109,7 @@ namespace com.quareno.got.protocol {
     private static void Write(SetBountyResponse obj, ProtoWriter dest) {
       if(obj.GetType()!=typeof(global::com.quareno.got.protocol.SetBountyResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SetBountyResponse), obj.GetType());
       bool tmp2 = obj.succ;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // succ is always written, so false still costs two bytes (0x08 0x00) instead of being left
       // out.
       ProtoWriter.WriteBoolean(tmp2, dest);
@@ -133,10 +133,10 @@ namespace com.quareno.got.protocol {
     private static void Write(SetCastleGridRequest obj, ProtoWriter dest) {
       if(obj.GetType()!=typeof(global::com.quareno.got.protocol.SetCastleGridRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SetCastleGridRequest), obj.GetType());
       int tmp2 = obj.grid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(tmp2, dest);
       global::com.quareno.got.protocol.AllianceWarTypeEnum tmp3 = obj.warType;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       global::com.quareno.got.protocol.AllianceWarTypeEnum tmp4 = tmp3;
       // Each enum member is mapped to its wire number case by case rather than cast. Renaming or
       // reordering the C# members therefore leaves the wire values unchanged. A value outside this
@@ -144,29 +144,29 @@ namespace com.quareno.got.protocol {
       // being sent. The same table appears in both Write and both Read methods for the castle grid
       // messages, so a new war type has to be added to all four.
       switch (tmp4) {
-        case AllianceWarTypeEnum.NULL_TYPE: ProtoWriter.WriteInt32((int)0, dest); break;
-        case AllianceWarTypeEnum.CASTLE_WAR: ProtoWriter.WriteInt32((int)1, dest); break;
-        case AllianceWarTypeEnum.TREASURE_WAR: ProtoWriter.WriteInt32((int)2, dest); break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR: ProtoWriter.WriteInt32((int)3, dest); break;
-        case AllianceWarTypeEnum.LORD_WAR: ProtoWriter.WriteInt32((int)4, dest); break;
-        case AllianceWarTypeEnum.SANCTUM_RACE_MATCH: ProtoWriter.WriteInt32((int)5, dest); break;
-        case AllianceWarTypeEnum.BATTLE_OF_CASTLE_TOWN: ProtoWriter.WriteInt32((int)6, dest); break;
-        case AllianceWarTypeEnum.VALLEY_OF_THE_BRAVE: ProtoWriter.WriteInt32((int)7, dest); break;
-        case AllianceWarTypeEnum.CRYSTAL_PROLONGING_TERRITORY: ProtoWriter.WriteInt32((int)8, dest); break;
-        case AllianceWarTypeEnum.KINGLY_WAY: ProtoWriter.WriteInt32((int)9, dest); break;
-        case AllianceWarTypeEnum.ROYAL_PALACE: ProtoWriter.WriteInt32((int)10, dest); break;
-        case AllianceWarTypeEnum.ROYAL_PALACE_WAR_CARD: ProtoWriter.WriteInt32((int)11, dest); break;
-        case AllianceWarTypeEnum.WORLDBOSS_WAR: ProtoWriter.WriteInt32((int)12, dest); break;
-        case AllianceWarTypeEnum.VP_WAR: ProtoWriter.WriteInt32((int)13, dest); break;
-        case AllianceWarTypeEnum.NEWPROLONGINGTERRITORY_WAR: ProtoWriter.WriteInt32((int)14, dest); break;
-        case AllianceWarTypeEnum.HOSTAGEBATTLE_WAR: ProtoWriter.WriteInt32((int)15, dest); break;
+        case AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32((int)0, dest); break;
+        case AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32((int)1, dest); break;
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32((int)2, dest); break;
+        case AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32((int)3, dest); break;
+        case AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32((int)4, dest); break;
+        case AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32((int)5, dest); break;
+        case AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32((int)6, dest); break;
+        case AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32((int)7, dest); break;
+        case AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32((int)8, dest); break;
+        case AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32((int)9, dest); break;
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32((int)10, dest); break;
+        case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32((int)11, dest); break;
+        case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32((int)12, dest); break;
+        case AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32((int)13, dest); break;
+        case AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32((int)14, dest); break;
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32((int)15, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, tmp4); break;
       }
       long tmp5 = obj.worldId;
       // worldId is sent only when non-zero, with header byte 0x18 for field 3 as a varint. The
       // reader leaves worldId at its default when the field is absent, so 0 and absent decode the
       // same.
-      if (tmp5 != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt64(tmp5, dest); }
+      if (tmp5 != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt64(tmp5, dest); }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::com.quareno.got.protocol.SetCastleGridRequest Read(global::com.quareno.got.protocol.SetCastleGridRequest value, ProtoReader source) {
@@ -184,22 +184,22 @@ namespace com.quareno.got.protocol {
         // than yielding an undefined enum value.
         int read0 = source.ReadInt32();
       switch (read0) {
-        case 0: livetmp10 = AllianceWarTypeEnum.NULL_TYPE; break;
-        case 1: livetmp10 = AllianceWarTypeEnum.CASTLE_WAR; break;
-        case 2: livetmp10 = AllianceWarTypeEnum.TREASURE_WAR; break;
-        case 3: livetmp10 = AllianceWarTypeEnum.ALLIANCE_WAR; break;
-        case 4: livetmp10 = AllianceWarTypeEnum.LORD_WAR; break;
-        case 5: livetmp10 = AllianceWarTypeEnum.SANCTUM_RACE_MATCH; break;
-        case 6: livetmp10 = AllianceWarTypeEnum.BATTLE_OF_CASTLE_TOWN; break;
-        case 7: livetmp10 = AllianceWarTypeEnum.VALLEY_OF_THE_BRAVE; break;
-        case 8: livetmp10 = AllianceWarTypeEnum.CRYSTAL_PROLONGING_TERRITORY; break;
-        case 9: livetmp10 = AllianceWarTypeEnum.KINGLY_WAY; break;
-        case 10: livetmp10 = AllianceWarTypeEnum.ROYAL_PALACE; break;
-        case 11: livetmp10 = AllianceWarTypeEnum.ROYAL_PALACE_WAR_CARD; break;
-        case 12: livetmp10 = AllianceWarTypeEnum.WORLDBOSS_WAR; break;
-        case 13: livetmp10 = AllianceWarTypeEnum.VP_WAR; break;
-        case 14: livetmp10 = AllianceWarTypeEnum.NEWPROLONGINGTERRITORY_WAR; break;
-        case 15: livetmp10 = AllianceWarTypeEnum.HOSTAGEBATTLE_WAR; break;
+        case 0: livetmp10 = AllianceWarTypeEnum.NONE_WAR; break;
+        case 1: livetmp10 = AllianceWarTypeEnum.AVA_WAR; break;
+        case 2: livetmp10 = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+        case 3: livetmp10 = AllianceWarTypeEnum.OVERLORD_WAR; break;
+        case 4: livetmp10 = AllianceWarTypeEnum.RTS_WORLD; break;
+        case 5: livetmp10 = AllianceWarTypeEnum.ESSOS_WAR; break;
+        case 6: livetmp10 = AllianceWarTypeEnum.LOST_PLACE; break;
+        case 7: livetmp10 = AllianceWarTypeEnum.NAVAL_WAR; break;
+        case 8: livetmp10 = AllianceWarTypeEnum.GLORYWAR; break;
+        case 9: livetmp10 = AllianceWarTypeEnum.RING_WAR; break;
+        case 10: livetmp10 = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+        case 11: livetmp10 = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+        case 12: livetmp10 = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+        case 13: livetmp10 = AllianceWarTypeEnum.GLORY_ARENA; break;
+        case 14: livetmp10 = AllianceWarTypeEnum.RUIN_GUARD; break;
+        case 15: livetmp10 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), read0); break;
       }
       // If field 2 appears more than once, the last occurrence wins, because livetmp10 is
@@ -221,36 +221,36 @@ namespace com.quareno.got.protocol {
     private static void Write(SetCastleGridResponse obj, ProtoWriter dest) {
       if(obj.GetType()!=typeof(global::com.quareno.got.protocol.SetCastleGridResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SetCastleGridResponse), obj.GetType());
       int tmp2 = obj.grid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(tmp2, dest);
       global::com.quareno.got.protocol.AllianceWarTypeEnum tmp3 = obj.warType;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       global::com.quareno.got.protocol.AllianceWarTypeEnum tmp4 = tmp3;
       switch (tmp4) {
-        case AllianceWarTypeEnum.NULL_TYPE: ProtoWriter.WriteInt32((int)0, dest); break;
-        case AllianceWarTypeEnum.CASTLE_WAR: ProtoWriter.WriteInt32((int)1, dest); break;
-        case AllianceWarTypeEnum.TREASURE_WAR: ProtoWriter.WriteInt32((int)2, dest); break;
-        case AllianceWarTypeEnum.ALLIANCE_WAR: ProtoWriter.WriteInt32((int)3, dest); break;
-        case AllianceWarTypeEnum.LORD_WAR: ProtoWriter.WriteInt32((int)4, dest); break;
-        case AllianceWarTypeEnum.SANCTUM_RACE_MATCH: ProtoWriter.WriteInt32((int)5, dest); break;
-        case AllianceWarTypeEnum.BATTLE_OF_CASTLE_TOWN: ProtoWriter.WriteInt32((int)6, dest); break;
-        case AllianceWarTypeEnum.VALLEY_OF_THE_BRAVE: ProtoWriter.WriteInt32((int)7, dest); break;
-        case AllianceWarTypeEnum.CRYSTAL_PROLONGING_TERRITORY: ProtoWriter.WriteInt32((int)8, dest); break;
-        case AllianceWarTypeEnum.KINGLY_WAY: ProtoWriter.WriteInt32((int)9, dest); break;
-        case AllianceWarTypeEnum.ROYAL_PALACE: ProtoWriter.WriteInt32((int)10, dest); break;
-        case AllianceWarTypeEnum.ROYAL_PALACE_WAR_CARD: ProtoWriter.WriteInt32((int)11, dest); break;
-        case AllianceWarTypeEnum.WORLDBOSS_WAR: ProtoWriter.WriteInt32((int)12, dest); break;
-        case AllianceWarTypeEnum.VP_WAR: ProtoWriter.WriteInt32((int)13, dest); break;
-        case AllianceWarTypeEnum.NEWPROLONGINGTERRITORY_WAR: ProtoWriter.WriteInt32((int)14, dest); break;
-        case AllianceWarTypeEnum.HOSTAGEBATTLE_WAR: ProtoWriter.WriteInt32((int)15, dest); break;
+        case AllianceWarTypeEnum.NONE_WAR: ProtoWriter.WriteInt32((int)0, dest); break;
+        case AllianceWarTypeEnum.AVA_WAR: ProtoWriter.WriteInt32((int)1, dest); break;
+        case AllianceWarTypeEnum.WHITE_WALKER_WAR: ProtoWriter.WriteInt32((int)2, dest); break;
+        case AllianceWarTypeEnum.OVERLORD_WAR: ProtoWriter.WriteInt32((int)3, dest); break;
+        case AllianceWarTypeEnum.RTS_WORLD: ProtoWriter.WriteInt32((int)4, dest); break;
+        case AllianceWarTypeEnum.ESSOS_WAR: ProtoWriter.WriteInt32((int)5, dest); break;
+        case AllianceWarTypeEnum.LOST_PLACE: ProtoWriter.WriteInt32((int)6, dest); break;
+        case AllianceWarTypeEnum.NAVAL_WAR: ProtoWriter.WriteInt32((int)7, dest); break;
+        case AllianceWarTypeEnum.GLORYWAR: ProtoWriter.WriteInt32((int)8, dest); break;
+        case AllianceWarTypeEnum.RING_WAR: ProtoWriter.WriteInt32((int)9, dest); break;
+        case AllianceWarTypeEnum.DIG_TREASURE_WAR: ProtoWriter.WriteInt32((int)10, dest); break;
+        case AllianceWarTypeEnum.LIGHT_KING_WAR: ProtoWriter.WriteInt32((int)11, dest); break;
+        case AllianceWarTypeEnum.ALLIANCE_SECRET: ProtoWriter.WriteInt32((int)12, dest); break;
+        case AllianceWarTypeEnum.GLORY_ARENA: ProtoWriter.WriteInt32((int)13, dest); break;
+        case AllianceWarTypeEnum.RUIN_GUARD: ProtoWriter.WriteInt32((int)14, dest); break;
+        case AllianceWarTypeEnum.BOUNTY_PLUS_SLG: ProtoWriter.WriteInt32((int)15, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, tmp4); break;
       }
       int tmp5 = obj.resCode;
       // resCode and warId are omitted when zero, unlike grid and warType, which are always
       // written. A receiver cannot tell a zero resCode from an absent one.
-      if (tmp5 != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp5, dest); }
+      if (tmp5 != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp5, dest); }
       int tmp6 = obj.warId;
-      if (tmp6 != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp6, dest); }
+      if (tmp6 != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp6, dest); }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::com.quareno.got.protocol.SetCastleGridResponse Read(global::com.quareno.got.protocol.SetCastleGridResponse value, ProtoReader source) {
@@ -266,22 +266,22 @@ namespace com.quareno.got.protocol {
         if (value == null) { global::com.quareno.got.protocol.SetCastleGridResponse val = new global::com.quareno.got.protocol.SetCastleGridResponse(); ProtoReader.NoteObject(val, source); value = val; }
         int read0 = source.ReadInt32();
       switch (read0) {
-        case 0: livetmp12 = AllianceWarTypeEnum.NULL_TYPE; break;
-        case 1: livetmp12 = AllianceWarTypeEnum.CASTLE_WAR; break;
-        case 2: livetmp12 = AllianceWarTypeEnum.TREASURE_WAR; break;
-        case 3: livetmp12 = AllianceWarTypeEnum.ALLIANCE_WAR; break;
-        case 4: livetmp12 = AllianceWarTypeEnum.LORD_WAR; break;
-        case 5: livetmp12 = AllianceWarTypeEnum.SANCTUM_RACE_MATCH; break;
-        case 6: livetmp12 = AllianceWarTypeEnum.BATTLE_OF_CASTLE_TOWN; break;
-        case 7: livetmp12 = AllianceWarTypeEnum.VALLEY_OF_THE_BRAVE; break;
-        case 8: livetmp12 = AllianceWarTypeEnum.CRYSTAL_PROLONGING_TERRITORY; break;
-        case 9: livetmp12 = AllianceWarTypeEnum.KINGLY_WAY; break;
-        case 10: livetmp12 = AllianceWarTypeEnum.ROYAL_PALACE; break;
-        case 11: livetmp12 = AllianceWarTypeEnum.ROYAL_PALACE_WAR_CARD; break;
-        case 12: livetmp12 = AllianceWarTypeEnum.WORLDBOSS_WAR; break;
-        case 13: livetmp12 = AllianceWarTypeEnum.VP_WAR; break;
-        case 14: livetmp12 = AllianceWarTypeEnum.NEWPROLONGINGTERRITORY_WAR; break;
-        case 15: livetmp12 = AllianceWarTypeEnum.HOSTAGEBATTLE_WAR; break;
+        case 0: livetmp12 = AllianceWarTypeEnum.NONE_WAR; break;
+        case 1: livetmp12 = AllianceWarTypeEnum.AVA_WAR; break;
+        case 2: livetmp12 = AllianceWarTypeEnum.WHITE_WALKER_WAR; break;
+        case 3: livetmp12 = AllianceWarTypeEnum.OVERLORD_WAR; break;
+        case 4: livetmp12 = AllianceWarTypeEnum.RTS_WORLD; break;
+        case 5: livetmp12 = AllianceWarTypeEnum.ESSOS_WAR; break;
+        case 6: livetmp12 = AllianceWarTypeEnum.LOST_PLACE; break;
+        case 7: livetmp12 = AllianceWarTypeEnum.NAVAL_WAR; break;
+        case 8: livetmp12 = AllianceWarTypeEnum.GLORYWAR; break;
+        case 9: livetmp12 = AllianceWarTypeEnum.RING_WAR; break;
+        case 10: livetmp12 = AllianceWarTypeEnum.DIG_TREASURE_WAR; break;
+        case 11: livetmp12 = AllianceWarTypeEnum.LIGHT_KING_WAR; break;
+        case 12: livetmp12 = AllianceWarTypeEnum.ALLIANCE_SECRET; break;
+        case 13: livetmp12 = AllianceWarTypeEnum.GLORY_ARENA; break;
+        case 14: livetmp12 = AllianceWarTypeEnum.RUIN_GUARD; break;
+        case 15: livetmp12 = AllianceWarTypeEnum.BOUNTY_PLUS_SLG; break;
         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), read0); break;
       }
       global::com.quareno.got.protocol.AllianceWarTypeEnum _warType = value.warType = livetmp12;
@@ -307,7 +307,7 @@ namespace com.quareno.got.protocol {
       int tmp2 = obj.status;
       // A zero status is not sent. An all-default request therefore encodes as zero bytes plus any
       // extension data, and Read still returns an instance with status 0.
-      if (tmp2 != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp2, dest); }
+      if (tmp2 != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp2, dest); }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::com.quareno.got.protocol.SetCastleLostMoveRequest Read(global::com.quareno.got.protocol.SetCastleLostMoveRequest value, ProtoReader source) {
@@ -330,7 +330,7 @@ namespace com.quareno.got.protocol {
       int tmp2 = obj.status;
       // Same rule as the request: status 0 is left off the wire and decodes back to 0 through the
       // default.
-      if (tmp2 != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp2, dest); }
+      if (tmp2 != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp2, dest); }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::com.quareno.got.protocol.SetCastleLostMoveResponse Read(global::com.quareno.got.protocol.SetCastleLostMoveResponse value, ProtoReader source) {
@@ -353,10 +353,10 @@ namespace com.quareno.got.protocol {
       int tmp2 = obj.bookmark;
       // bookmark and blessingId are both written even when zero. A request always carries at least
       // four bytes: two headers and two one-byte values.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(tmp2, dest);
       int tmp3 = obj.blessingId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(tmp3, dest);
       ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -384,9 +384,9 @@ namespace com.quareno.got.protocol {
       int tmp2 = obj.bookmark;
       // Unlike the request, the response omits bookmark and wishBlessingId when zero. A message
       // with both at zero encodes to nothing but extension data.
-      if (tmp2 != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp2, dest); }
+      if (tmp2 != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp2, dest); }
       int tmp3 = obj.wishBlessingId;
-      if (tmp3 != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp3, dest); }
+      if (tmp3 != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp3, dest); }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::com.quareno.got.protocol.SetDragonBlessingWishResponse Read(global::com.quareno.got.protocol.SetDragonBlessingWishResponse value, ProtoReader source) {
@@ -417,7 +417,7 @@ namespace com.quareno.got.protocol {
       // Each element gets its own field header (unpacked encoding) rather than one length-prefixed
       // block. For example, [5, 7] encodes as 0x08 0x05 0x08 0x07. A null or empty list writes
       // nothing, and list order and duplicates are kept as they are.
-      if (tmp5 != null) { foreach (int tmp3 in tmp5) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp3, dest); } }
+      if (tmp5 != null) { foreach (int tmp3 in tmp5) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp3, dest); } }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
   }

@@ -37,10 +37,10 @@ namespace com.quareno.got.protocol
                     int value = source.ReadInt32();
                     switch (value)
                     {
-                        case 0: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.SECONDARY_NONE; break;
-                        case 1: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.SECONDARY_SET; break;
-                        case 2: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.SECONDARY_PENDING; break;
-                        case 3: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.SECONDARY_LOCKED; break;
+                        case 0: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_UNSET; break;
+                        case 1: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_NOT_VERIFY; break;
+                        case 2: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_VERIFIED; break;
+                        case 3: status = global::com.quareno.got.protocol.SecondaryPasswordStatus.STATUS_RESET_VERIFIED; break;
                         // Only wire values 0 to 3 are accepted. Any other number throws and fails
                         // the whole read; it is not skipped or kept as extension data.
                         default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.SecondaryPasswordStatus), value); break;
@@ -87,10 +87,10 @@ namespace com.quareno.got.protocol
             // (0x08 0x00). A negative value is sign-extended to a ten-byte varint, so -1 takes
             // eleven bytes including its header.
             int position = instance.position;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(position, dest);
             int heroId = instance.heroId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(heroId, dest);
             // Retained unknown fields are written after the known ones. The encoded order is field
             // 1, field 2, then extension data.
@@ -167,19 +167,19 @@ namespace com.quareno.got.protocol
             int position = instance.position;
             if (position != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(position, dest);
             }
             int heroId = instance.heroId;
             if (heroId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(heroId, dest);
             }
             int decoration2Id = instance.decoration2Id;
             if (decoration2Id != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(decoration2Id, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -250,7 +250,7 @@ namespace com.quareno.got.protocol
             // The flag is written even when false, so the message is never empty. False encodes as
             // 0x08 0x00 and true as 0x08 0x01.
             bool skip = instance.skip;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(skip, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -298,7 +298,7 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SetSkipSecondaryPasswordResponse), instance.GetType());
             }
             bool skip = instance.skip;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(skip, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -628,10 +628,10 @@ namespace com.quareno.got.protocol
             }
             // id and status are always written, even when zero. Only param1 is optional.
             int id = instance.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
             int status = instance.status;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(status, dest);
             string param1 = instance.param1;
             // Null and the empty string are both omitted, so the wire never distinguishes them. A
@@ -723,7 +723,7 @@ namespace com.quareno.got.protocol
             int exchangeId = instance.exchangeId;
             if (exchangeId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(exchangeId, dest);
             }
             List<global::com.quareno.got.protocol.SevenGodExchangeShareReq> reqList = instance.reqList;
@@ -869,7 +869,7 @@ namespace com.quareno.got.protocol
             int exchangeId = instance.exchangeId;
             if (exchangeId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(exchangeId, dest);
             }
             // needItemIds and giveItemIds share the same element type. Only the field number, 3 or
@@ -902,21 +902,21 @@ namespace com.quareno.got.protocol
             long createTime = instance.createTime;
             if (createTime != default(long))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(createTime, dest);
             }
             long endTime = instance.endTime;
             if (endTime != default(long))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(endTime, dest);
             }
             global::com.quareno.got.protocol.SevenGodExchangeStatus status = instance.status;
             // S_WAIT_SHARE is treated as the default and is left off the wire. A reader must take
             // an absent field 7 as S_WAIT_SHARE for the status to round-trip.
-            if (status != global::com.quareno.got.protocol.SevenGodExchangeStatus.S_WAIT_SHARE)
+            if (status != global::com.quareno.got.protocol.SevenGodExchangeStatus.SEVEN_GOD_EXCHANGE_STATUS_OPEN)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 global::com.quareno.got.protocol.SevenGodExchangeStatus value = status;
                 // The wire numbers are fixed here at 1 to 4, apart from whatever the enum's own
                 // values are. For example, S_WAIT_REQ goes out as header 0x38 followed by 0x02.
@@ -924,10 +924,10 @@ namespace com.quareno.got.protocol
                 // map.
                 switch (value)
                 {
-                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.S_WAIT_SHARE: ProtoWriter.WriteInt32(1, dest); break;
-                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.S_WAIT_REQ: ProtoWriter.WriteInt32(2, dest); break;
-                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.S_SUCCUESS: ProtoWriter.WriteInt32(3, dest); break;
-                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.S_FAIL: ProtoWriter.WriteInt32(4, dest); break;
+                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.SEVEN_GOD_EXCHANGE_STATUS_OPEN: ProtoWriter.WriteInt32(1, dest); break;
+                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.SEVEN_GOD_EXCHANGE_STATUS_SUCCESS: ProtoWriter.WriteInt32(2, dest); break;
+                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.SEVEN_GOD_EXCHANGE_STATUS_OUT: ProtoWriter.WriteInt32(3, dest); break;
+                    case global::com.quareno.got.protocol.SevenGodExchangeStatus.SEVEN_GOD_EXCHANGE_STATUS_CANCEL: ProtoWriter.WriteInt32(4, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, value); break;
                 }
             }

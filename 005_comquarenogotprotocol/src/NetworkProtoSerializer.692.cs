@@ -21,7 +21,7 @@ namespace com.quareno.got.protocol
             // A zero id is not sent, and the reader then leaves activityId as it was.
             if(__activityId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__activityId, writer);
             }
             System.Collections.Generic.List<com.quareno.got.protocol.TaskActivityRow> __rows = obj.rows;
@@ -46,53 +46,53 @@ namespace com.quareno.got.protocol
             // whatever template the target object already had.
             if(__template != default(global::com.quareno.got.protocol.PayActivityTemplate))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (__template)
                 {
-                    case global::com.quareno.got.protocol.PayActivityTemplate.ActivityCommon:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ActivityCommon, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.COMMON:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.COMMON, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.First:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.First, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.Continuous:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.Continuous, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.DailyCalc:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.DailyCalc, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.Daily:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.Daily, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneZero:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneZero, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneOne:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneOne, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneTwoToSixteen:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneTwoToSixteen, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.GraceDay:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.GraceDay, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.Holiday:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.Holiday, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.FirstTime:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.FirstTime, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.Nei:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.Nei, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.Wai:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.Wai, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.CarnivalTemplate:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.CarnivalTemplate, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS, writer);
                         break;
-                    case global::com.quareno.got.protocol.PayActivityTemplate.SignTemplate:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.SignTemplate, writer);
+                    case global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS, writer);
                         break;
                     // Values outside the listed members, such as an arbitrary integer cast to the
                     // enum, raise an error instead of being sent.
@@ -195,49 +195,49 @@ namespace com.quareno.got.protocol
                         switch (_template)
                         {
                             case 0:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.ActivityCommon;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.COMMON;
                                 break;
                             case 1001:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.First;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.NORTH_KING;
                                 break;
                             case 1002:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.Continuous;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.KINGDOM_CELEBRATION;
                                 break;
                             case 1003:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.DailyCalc;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.CARNIVAL;
                                 break;
                             case 1004:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.Daily;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.ANNIVERSARY;
                                 break;
                             case 1005:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneZero;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.RECALL_ACTIVITY;
                                 break;
                             case 1006:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneOne;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.BIG_LOTTERY;
                                 break;
                             case 1007:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.OnlyOneTwoToSixteen;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.DRAGON_HISTORY_ACTIVITY;
                                 break;
                             case 1008:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.GraceDay;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.PLAYER_COMMON_ACTIVITY;
                                 break;
                             case 1009:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.Holiday;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.ICE_FESTIVAL_ACTIVITY;
                                 break;
                             case 1010:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.Nei;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY;
                                 break;
                             case 1011:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.Wai;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_SHOP;
                                 break;
                             case 1012:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.FirstTime;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.SEVEN_GOD_TASK;
                                 break;
                             case 101130:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.CarnivalTemplate;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.PLAYOFF_ID_GUESS;
                                 break;
                             case 101131:
-                                __template = global::com.quareno.got.protocol.PayActivityTemplate.SignTemplate;
+                                __template = global::com.quareno.got.protocol.PayActivityTemplate.RTS_PLAYOFF_ID_GUESS;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.PayActivityTemplate), _template);
@@ -316,7 +316,7 @@ namespace com.quareno.got.protocol
         /// no default value is skipped here.
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.TaskActivityEnum obj, ProtoWriter writer) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
                 case global::com.quareno.got.protocol.TaskActivityEnum.Mission:
                     ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskActivityEnum.Mission, writer);
@@ -368,14 +368,14 @@ namespace com.quareno.got.protocol
             var __taskId = obj.taskId;
             if(__taskId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__taskId, writer);
             }
             var __status = obj.status;
             // A zero status is omitted, so the reader keeps the target object's current status.
             if(__status != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__status, writer);
             }
             var __curTaskValue = obj.curTaskValue;
@@ -383,19 +383,19 @@ namespace com.quareno.got.protocol
             // bytes as a varint.
             if(__curTaskValue != default(long))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(__curTaskValue, writer);
             }
             var __awardMaxValue = obj.awardMaxValue;
             if(__awardMaxValue != default(long))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(__awardMaxValue, writer);
             }
             var __selectIndex = obj.selectIndex;
             if(__selectIndex != default(int))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__selectIndex, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -460,13 +460,13 @@ namespace com.quareno.got.protocol
             var __activityId = obj.activityId;
             if(__activityId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__activityId, writer);
             }
             var __taskId = obj.taskId;
             if(__taskId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__taskId, writer);
             }
             var __type = obj.type;
@@ -474,7 +474,7 @@ namespace com.quareno.got.protocol
             // carries no field 3.
             if(__type != global::com.quareno.got.protocol.TaskActivityEnum.Mission)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (__type)
                 {
                     case global::com.quareno.got.protocol.TaskActivityEnum.Mission:
@@ -498,7 +498,7 @@ namespace com.quareno.got.protocol
             var __taskValue = obj.taskValue;
             if(__taskValue != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__taskValue, writer);
             }
             string __taskDec = obj.taskDec;
@@ -520,7 +520,7 @@ namespace com.quareno.got.protocol
             var __isShowoff = obj.isShowoff;
             if(__isShowoff != default(int))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__isShowoff, writer);
             }
             string __activityPic = obj.activityPic;
@@ -532,42 +532,42 @@ namespace com.quareno.got.protocol
             var __taskContentType = obj.taskContentType;
             if(__taskContentType != default(int))
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__taskContentType, writer);
             }
             var __taskDay = obj.taskDay;
             if(__taskDay != default(int))
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__taskDay, writer);
             }
             var __guideId = obj.guideId;
             if(__guideId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__guideId, writer);
             }
             var __carnivalType = obj.carnivalType;
             // Same rule as field 3: a Mission carnival type carries no field 12.
-            if(__carnivalType != global::com.quareno.got.protocol.CarnivalTypeEnum.Mission)
+            if(__carnivalType != global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_ACTIVITY)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 switch (__carnivalType)
                 {
-                    case global::com.quareno.got.protocol.CarnivalTypeEnum.Mission:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.Mission, writer);
+                    case global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_ACTIVITY, writer);
                         break;
-                    case global::com.quareno.got.protocol.CarnivalTypeEnum.Exchange:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.Exchange, writer);
+                    case global::com.quareno.got.protocol.CarnivalTypeEnum.DAILY_FRESH_CARNIVAL:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.DAILY_FRESH_CARNIVAL, writer);
                         break;
-                    case global::com.quareno.got.protocol.CarnivalTypeEnum.Capital:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.Capital, writer);
+                    case global::com.quareno.got.protocol.CarnivalTypeEnum.RANK_CARNIVAL:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.RANK_CARNIVAL, writer);
                         break;
-                    case global::com.quareno.got.protocol.CarnivalTypeEnum.CarnivalTaskRank:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.CarnivalTaskRank, writer);
+                    case global::com.quareno.got.protocol.CarnivalTypeEnum.NORMAL_CARNIVAL:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.NORMAL_CARNIVAL, writer);
                         break;
-                    case global::com.quareno.got.protocol.CarnivalTypeEnum.MissionShow:
-                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.MissionShow, writer);
+                    case global::com.quareno.got.protocol.CarnivalTypeEnum.SELECT_CARNIVAL:
+                        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CarnivalTypeEnum.SELECT_CARNIVAL, writer);
                         break;
                     default:
                         ProtoWriter.ThrowEnumException(writer, __carnivalType);
@@ -589,7 +589,7 @@ namespace com.quareno.got.protocol
             var __classification = obj.classification;
             if(__classification != default(int))
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__classification, writer);
             }
             string __classificationDec = obj.classificationDec;
@@ -608,13 +608,13 @@ namespace com.quareno.got.protocol
             // Only true is written, as field 17 with value 1.
             if(__isDuplicate != default(bool))
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(__isDuplicate, writer);
             }
             var __allianceGiftId = obj.allianceGiftId;
             if(__allianceGiftId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__allianceGiftId, writer);
             }
             // Extension data goes last, after field 18.

@@ -14,13 +14,13 @@ namespace com.quareno.got.protocol {
 			// heroId is written even when it is 0, so the receiver always sees field 1. For
 			// example, heroId 5 with isTop false encodes as the header byte 8, computed as (1 <<
 			// 3) | varint, followed by 5 and nothing else.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt32(f, P_1);
 			global::System.Boolean g = P_0.@isTop;
 			// A false isTop is never put on the wire, so the reader leaves the field at whatever
 			// the object already holds. Unpinning therefore relies on that value being false.
 			if (g) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(g, P_1);
 			}
 			// Unknown fields kept from an earlier read are re-emitted after the known ones, so a
@@ -64,12 +64,12 @@ namespace com.quareno.got.protocol {
 			// Unlike the request, a heroId of 0 is omitted here. A response with heroId 0, isTop
 			// false and isTopTime 0 therefore writes no known fields at all.
 			if ((f = g) != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(f, P_1);
 			}
 			global::System.Boolean h = P_0.@isTop;
 			if (h) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(h, P_1);
 			}
 			global::System.Int64 i;
@@ -77,7 +77,7 @@ namespace com.quareno.got.protocol {
 			// isTopTime is a 64-bit varint and is omitted when 0, so a reader cannot tell a zero
 			// time from an absent one.
 			if ((i = j) != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt64(i, P_1);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
@@ -109,14 +109,14 @@ namespace com.quareno.got.protocol {
 			if (((object)(P_0)).GetType() != typeof(global::com.quareno.got.protocol.TeamAlertReadyRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.TeamAlertReadyRequest), ((object)(P_0)).GetType());
 			global::com.quareno.got.protocol.TeamTypeEnum e;
 			e = P_0.@teamType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			// TeamTypeEnum has a fixed wire mapping: ATTACK_LINEUP is 0 and DEFEND_LINEUP is 1.
 			// Adding a member needs a new case here and in every reader, or it will throw.
 			switch (e) {
-				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
 				default:
@@ -132,17 +132,17 @@ namespace com.quareno.got.protocol {
 			int i;
 			// This default is never applied when field 1 is absent, because teamType is only
 			// assigned inside case 1. An absent field leaves the object's own value in place.
-			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamAlertReadyRequest()), P_1);
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 0:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
 							case 1:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							default:
 								// Any wire value other than 0 or 1, for example 2, throws instead
@@ -165,12 +165,12 @@ namespace com.quareno.got.protocol {
 			if (((object)(P_0)).GetType() != typeof(global::com.quareno.got.protocol.TeamAlertReadyResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.TeamAlertReadyResponse), ((object)(P_0)).GetType());
 			global::com.quareno.got.protocol.TeamTypeEnum e;
 			e = P_0.@teamType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (e) {
-				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
 				default:
@@ -181,17 +181,17 @@ namespace com.quareno.got.protocol {
 		}
 		private static com.quareno.got.protocol.TeamAlertReadyResponse Read(global::com.quareno.got.protocol.TeamAlertReadyResponse P_0, global::ProtoBuf.ProtoReader P_1) {
 			int i;
-			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamAlertReadyResponse()), P_1);
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 0:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
 							case 1:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), v);
@@ -211,12 +211,12 @@ namespace com.quareno.got.protocol {
 			if (((object)(P_0)).GetType() != typeof(global::com.quareno.got.protocol.TeamApplyPlayersDetailRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.TeamApplyPlayersDetailRequest), ((object)(P_0)).GetType());
 			global::com.quareno.got.protocol.TeamTypeEnum e;
 			e = P_0.@teamType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (e) {
-				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
 				default:
@@ -227,17 +227,17 @@ namespace com.quareno.got.protocol {
 		}
 		private static com.quareno.got.protocol.TeamApplyPlayersDetailRequest Read(global::com.quareno.got.protocol.TeamApplyPlayersDetailRequest P_0, global::ProtoBuf.ProtoReader P_1) {
 			int i;
-			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamApplyPlayersDetailRequest()), P_1);
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 0:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
 							case 1:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), v);
@@ -257,7 +257,7 @@ namespace com.quareno.got.protocol {
 			if (((object)(P_0)).GetType() != typeof(global::com.quareno.got.protocol.TeamApplyPlayersDetailResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.TeamApplyPlayersDetailResponse), ((object)(P_0)).GetType());
 			global::System.Int64 i;
 			i = P_0.@teamId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt64(i, P_1);
 			global::System.Collections.Generic.List<global::com.quareno.got.protocol.TeamPlayerInfo> f = P_0.@players;
 			// A null list and an empty list both produce no field 2 entries, and a reader cannot
@@ -275,12 +275,12 @@ namespace com.quareno.got.protocol {
 			global::com.quareno.got.protocol.TeamTypeEnum j = P_0.@teamType;
 			// teamType is field 3 in this message but field 1 in the request. Field numbers are
 			// set per message, not shared.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 			switch (j) {
-				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
 				default:
@@ -291,7 +291,7 @@ namespace com.quareno.got.protocol {
 		}
 		private static com.quareno.got.protocol.TeamApplyPlayersDetailResponse Read(global::com.quareno.got.protocol.TeamApplyPlayersDetailResponse P_0, global::ProtoBuf.ProtoReader P_1) {
 			int i;
-			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamApplyPlayersDetailResponse()), P_1);
@@ -320,10 +320,10 @@ namespace com.quareno.got.protocol {
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 0:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
 							case 1:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), v);
@@ -345,15 +345,15 @@ namespace com.quareno.got.protocol {
 			e = P_0.@type;
 			// TeamPassSettingType uses wire values 1 to 3 with no 0. ALL_PASS is 1,
 			// ATTACK_2_OF_3_PASS is 2 and ATTACK_3_OF_3_PASS is 3.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (e) {
-				case global::com.quareno.got.protocol.TeamPassSettingType.ALL_PASS:
+				case global::com.quareno.got.protocol.TeamPassSettingType.LEADER_PASS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamPassSettingType.ATTACK_2_OF_3_PASS:
+				case global::com.quareno.got.protocol.TeamPassSettingType.ANYONE_AUTO:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamPassSettingType.ATTACK_3_OF_3_PASS:
+				case global::com.quareno.got.protocol.TeamPassSettingType.INVITE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, P_1);
 					break;
 				default:
@@ -366,20 +366,20 @@ namespace com.quareno.got.protocol {
 			int i;
 			// As with teamType elsewhere, this ALL_PASS default is not written to the object when
 			// field 1 is missing.
-			global::com.quareno.got.protocol.TeamPassSettingType e = global::com.quareno.got.protocol.TeamPassSettingType.ALL_PASS;
+			global::com.quareno.got.protocol.TeamPassSettingType e = global::com.quareno.got.protocol.TeamPassSettingType.LEADER_PASS;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamAutoPassSettingInfo()), P_1);
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 1:
-								e = global::com.quareno.got.protocol.TeamPassSettingType.ALL_PASS;
+								e = global::com.quareno.got.protocol.TeamPassSettingType.LEADER_PASS;
 								break;
 							case 2:
-								e = global::com.quareno.got.protocol.TeamPassSettingType.ATTACK_2_OF_3_PASS;
+								e = global::com.quareno.got.protocol.TeamPassSettingType.ANYONE_AUTO;
 								break;
 							case 3:
-								e = global::com.quareno.got.protocol.TeamPassSettingType.ATTACK_3_OF_3_PASS;
+								e = global::com.quareno.got.protocol.TeamPassSettingType.INVITE;
 								break;
 							default:
 								// A wire value of 0, which is the protobuf default for an unset
@@ -405,20 +405,20 @@ namespace com.quareno.got.protocol {
 			if (((object)(P_0)).GetType() != typeof(global::com.quareno.got.protocol.TeamChangeTargetRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.TeamChangeTargetRequest), ((object)(P_0)).GetType());
 			global::System.Int64 e;
 			e = P_0.@teamId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt64(e, P_1);
 			global::System.Int32 f;
 			f = P_0.@gridId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt32(f, P_1);
 			global::com.quareno.got.protocol.TeamTypeEnum g;
 			g = P_0.@teamType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 			switch (g) {
-				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
 				default:
@@ -429,7 +429,7 @@ namespace com.quareno.got.protocol {
 		}
 		private static com.quareno.got.protocol.TeamChangeTargetRequest Read(global::com.quareno.got.protocol.TeamChangeTargetRequest P_0, global::ProtoBuf.ProtoReader P_1) {
 			int i;
-			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamChangeTargetRequest()), P_1);
@@ -444,10 +444,10 @@ namespace com.quareno.got.protocol {
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 0:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
 							case 1:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), v);
@@ -468,12 +468,12 @@ namespace com.quareno.got.protocol {
 			global::com.quareno.got.protocol.TeamTypeEnum e;
 			e = P_0.@teamType;
 			// Here teamType is field 1, whereas TeamChangeTargetRequest carries it as field 3.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (e) {
-				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.TREASURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
 					break;
-				case global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP:
+				case global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
 					break;
 				default:
@@ -484,17 +484,17 @@ namespace com.quareno.got.protocol {
 		}
 		private static com.quareno.got.protocol.TeamChangeTargetResponse Read(global::com.quareno.got.protocol.TeamChangeTargetResponse P_0, global::ProtoBuf.ProtoReader P_1) {
 			int i;
-			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+			global::com.quareno.got.protocol.TeamTypeEnum e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 			while ((i = P_1.ReadFieldHeader()) > 0) switch (i) {
 					case 1:
 						if (((object)(P_0)) == null) global::ProtoBuf.ProtoReader.NoteObject((object)(P_0 = new global::com.quareno.got.protocol.TeamChangeTargetResponse()), P_1);
 						int v = P_1.ReadInt32();
 						switch (v) {
 							case 0:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.TREASURE;
 								break;
 							case 1:
-								e = global::com.quareno.got.protocol.TeamTypeEnum.DEFEND_LINEUP;
+								e = global::com.quareno.got.protocol.TeamTypeEnum.MARRIAGE;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), v);

@@ -21,7 +21,7 @@ namespace com.quareno.got.protocol
             int id = value.id;
             if (id != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(id, writer);
             }
             TreasureHuntType type = value.type;
@@ -29,16 +29,16 @@ namespace com.quareno.got.protocol
             // field 2 keeps whatever type its target already holds. Other values are sent as their
             // own wire numbers (Track_Great 1, Track_Minor 2), not as the enum's underlying
             // integer. Any value outside these two members throws.
-            if (type != TreasureHuntType.Track_Great)
+            if (type != TreasureHuntType.TREASURE_HUNT_TYPE_NORMAL)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (type)
                 {
-                    case TreasureHuntType.Track_Great:
+                    case TreasureHuntType.TREASURE_HUNT_TYPE_NORMAL:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case TreasureHuntType.Track_Minor:
+                    case TreasureHuntType.TREASURE_HUNT_TYPE_GOLD:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
@@ -51,36 +51,36 @@ namespace com.quareno.got.protocol
             // ten-byte varint.
             if (value.curPos != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.curPos, writer);
             }
             if (value.passPos != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.passPos, writer);
             }
             TreasureHuntPointStatus status = value.status;
             // Point_Ready is the default that is left out, here and for runStatus below. The
             // statuses travel as wire numbers 1 to 4: Point_Ready 1, Point_Active 2, Point_Finish
             // 3, Point_Finished 4.
-            if (status != TreasureHuntPointStatus.Point_Ready)
+            if (status != TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 switch (status)
                 {
-                    case TreasureHuntPointStatus.Point_Ready:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case TreasureHuntPointStatus.Point_Active:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X2:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case TreasureHuntPointStatus.Point_Finish:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X4:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
-                    case TreasureHuntPointStatus.Point_Finished:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X8:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
 
@@ -91,28 +91,28 @@ namespace com.quareno.got.protocol
             }
             if (value.sourceId != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.sourceId, writer);
             }
             TreasureHuntPointStatus runStatus = value.runStatus;
-            if (runStatus != TreasureHuntPointStatus.Point_Ready)
+            if (runStatus != TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 switch (runStatus)
                 {
-                    case TreasureHuntPointStatus.Point_Ready:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case TreasureHuntPointStatus.Point_Active:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X2:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case TreasureHuntPointStatus.Point_Finish:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X4:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
-                    case TreasureHuntPointStatus.Point_Finished:
+                    case TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X8:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
 
@@ -165,11 +165,11 @@ namespace com.quareno.got.protocol
                         switch (typeValue)
                         {
                             case 1:
-                                type = TreasureHuntType.Track_Great;
+                                type = TreasureHuntType.TREASURE_HUNT_TYPE_NORMAL;
                                 break;
 
                             case 2:
-                                type = TreasureHuntType.Track_Minor;
+                                type = TreasureHuntType.TREASURE_HUNT_TYPE_GOLD;
                                 break;
 
                             default:
@@ -212,19 +212,19 @@ namespace com.quareno.got.protocol
                         switch (statusValue)
                         {
                             case 1:
-                                status = TreasureHuntPointStatus.Point_Ready;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1;
                                 break;
 
                             case 2:
-                                status = TreasureHuntPointStatus.Point_Active;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X2;
                                 break;
 
                             case 3:
-                                status = TreasureHuntPointStatus.Point_Finish;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X4;
                                 break;
 
                             case 4:
-                                status = TreasureHuntPointStatus.Point_Finished;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X8;
                                 break;
 
                             default:
@@ -257,19 +257,19 @@ namespace com.quareno.got.protocol
                         switch (runStatusValue)
                         {
                             case 1:
-                                status = TreasureHuntPointStatus.Point_Ready;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X1;
                                 break;
 
                             case 2:
-                                status = TreasureHuntPointStatus.Point_Active;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X2;
                                 break;
 
                             case 3:
-                                status = TreasureHuntPointStatus.Point_Finish;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X4;
                                 break;
 
                             case 4:
-                                status = TreasureHuntPointStatus.Point_Finished;
+                                status = TreasureHuntPointStatus.TREASURE_HUNT_POINT_STATUS_X8;
                                 break;
 
                             default:
@@ -311,18 +311,18 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(TreasureHuntRewardEnum value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case TreasureHuntRewardEnum.REWARD_NORMAL:
+                case TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_NO:
                     ProtoWriter.WriteInt32(0, writer);
                     return;
 
-                case TreasureHuntRewardEnum.REWARD_GREAT:
+                case TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_MULTIPLE:
                     ProtoWriter.WriteInt32(1, writer);
                     return;
 
-                case TreasureHuntRewardEnum.REWARD_MINOR:
+                case TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_GOLD:
                     ProtoWriter.WriteInt32(2, writer);
                     return;
 
@@ -341,18 +341,18 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 0:
-                    return TreasureHuntRewardEnum.REWARD_NORMAL;
+                    return TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_NO;
 
                 case 1:
-                    return TreasureHuntRewardEnum.REWARD_GREAT;
+                    return TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_MULTIPLE;
 
                 case 2:
-                    return TreasureHuntRewardEnum.REWARD_MINOR;
+                    return TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_GOLD;
             }
             reader.ThrowEnumException(typeof(TreasureHuntRewardEnum), num);
             // Reached only if ThrowEnumException returns. The result is then REWARD_NORMAL, the
             // member tied to wire value 0.
-            return TreasureHuntRewardEnum.REWARD_NORMAL;
+            return TreasureHuntRewardEnum.TREASURE_HUNT_REWARD_ENUM_GOLD;
         }
 
         /// <summary>
@@ -361,14 +361,14 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(TreasureHuntType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case TreasureHuntType.Track_Great:
+                case TreasureHuntType.TREASURE_HUNT_TYPE_NORMAL:
                     ProtoWriter.WriteInt32(1, writer);
                     return;
 
-                case TreasureHuntType.Track_Minor:
+                case TreasureHuntType.TREASURE_HUNT_TYPE_GOLD:
                     ProtoWriter.WriteInt32(2, writer);
                     return;
 
@@ -384,10 +384,10 @@ namespace com.quareno.got.protocol
             switch (num)
             {
                 case 1:
-                    return TreasureHuntType.Track_Great;
+                    return TreasureHuntType.TREASURE_HUNT_TYPE_NORMAL;
 
                 case 2:
-                    return TreasureHuntType.Track_Minor;
+                    return TreasureHuntType.TREASURE_HUNT_TYPE_GOLD;
             }
             reader.ThrowEnumException(typeof(TreasureHuntType), num);
             // Reached only if ThrowEnumException returns. The enum default is returned here
@@ -406,31 +406,31 @@ namespace com.quareno.got.protocol
             // value takes ten bytes.
             if (treasureId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(treasureId, writer);
             }
             if (value.confId != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.confId, writer);
             }
             TreasureStatus status = value.status;
             // Treasure_NotObtain is the default that is left out. The statuses travel as 1 to 3:
             // Treasure_NotObtain 1, Treasure_Obtained 2, Treasure_Lost 3.
-            if (status != TreasureStatus.Treasure_NotObtain)
+            if (status != TreasureStatus.STATUS_NORMAL)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (status)
                 {
-                    case TreasureStatus.Treasure_NotObtain:
+                    case TreasureStatus.STATUS_NORMAL:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case TreasureStatus.Treasure_Obtained:
+                    case TreasureStatus.STATUS_EQUIPPED:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case TreasureStatus.Treasure_Lost:
+                    case TreasureStatus.STATUS_CONSIGN:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
@@ -442,12 +442,12 @@ namespace com.quareno.got.protocol
             // locked and canConsign are written only when true, so false and absent read the same.
             if (value.locked)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(value.locked, writer);
             }
             if (value.power != 0L)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(value.power, writer);
             }
             string iconName = value.iconName;
@@ -476,12 +476,12 @@ namespace com.quareno.got.protocol
             }
             if (value.canConsign)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(value.canConsign, writer);
             }
             if (value.creator != 0L)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(value.creator, writer);
             }
             ProtoWriter.AppendExtensionData(value, writer);
@@ -527,15 +527,15 @@ namespace com.quareno.got.protocol
                         switch (statusValue)
                         {
                             case 1:
-                                status = TreasureStatus.Treasure_NotObtain;
+                                status = TreasureStatus.STATUS_NORMAL;
                                 break;
 
                             case 2:
-                                status = TreasureStatus.Treasure_Obtained;
+                                status = TreasureStatus.STATUS_EQUIPPED;
                                 break;
 
                             case 3:
-                                status = TreasureStatus.Treasure_Lost;
+                                status = TreasureStatus.STATUS_CONSIGN;
                                 break;
 
                             default:
@@ -702,9 +702,9 @@ namespace com.quareno.got.protocol
             }
             // Both counters are written even when zero, unlike the optional fields elsewhere in
             // this file. A zero count is sent explicitly.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value.treasureIncTimes, writer);
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value.treasureLimit, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -764,9 +764,9 @@ namespace com.quareno.got.protocol
             }
             // treasureId and isLock are always written. An unlock, with isLock false, goes out as
             // 0x10 0x00: the field 2 varint tag (2 << 3) | 0, then the value 0.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value.treasureId, writer);
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value.isLock, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -868,29 +868,29 @@ namespace com.quareno.got.protocol
             // time read the same.
             if (value.worldId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(value.worldId, writer);
             }
             // treasureType is sent as a plain int32, not through an enum table, so any number
             // passes through unchecked.
             if (value.treasureType != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.treasureType, writer);
             }
             if (value.itemId != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.itemId, writer);
             }
             if (value.amount != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.amount, writer);
             }
             if (value.time != 0L)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(value.time, writer);
             }
             ProtoWriter.AppendExtensionData(value, writer);

@@ -14,7 +14,7 @@ namespace com.quareno.got.protocol {
             int field;
             // Staging local for field 3. It reaches value.template only when field 3 is present on
             // the wire.
-            PayActivityTemplate template = PayActivityTemplate.NONE_TEMPLATE;
+            PayActivityTemplate template = PayActivityTemplate.COMMON;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 switch (field) {
                     case 1: {
@@ -73,43 +73,43 @@ namespace com.quareno.got.protocol {
                         int templateValue = reader.ReadInt32();
                         switch (templateValue) {
                             case 0:
-                                template = PayActivityTemplate.NONE_TEMPLATE;
+                                template = PayActivityTemplate.COMMON;
                                 break;
 
                             case 0x3e9:
-                                template = PayActivityTemplate.TWO_SECOND_CUP;
+                                template = PayActivityTemplate.NORTH_KING;
                                 break;
 
                             case 0x3ea:
-                                template = PayActivityTemplate.THREE_ONSALE;
+                                template = PayActivityTemplate.KINGDOM_CELEBRATION;
                                 break;
 
                             case 0x3eb:
-                                template = PayActivityTemplate.FOUR_FIRSTRECHARGE;
+                                template = PayActivityTemplate.CARNIVAL;
                                 break;
 
                             case 0x3ec:
-                                template = PayActivityTemplate.FIVE_SINGLECHARGE;
+                                template = PayActivityTemplate.ANNIVERSARY;
                                 break;
 
                             case 0x3ed:
-                                template = PayActivityTemplate.SIX_MONTHCARDGIFT;
+                                template = PayActivityTemplate.RECALL_ACTIVITY;
                                 break;
 
                             case 0x3ee:
-                                template = PayActivityTemplate.SEVEN_LIMITSTOREBUY;
+                                template = PayActivityTemplate.BIG_LOTTERY;
                                 break;
 
                             case 0x3ef:
-                                template = PayActivityTemplate.EIGHT_DISCOUNT;
+                                template = PayActivityTemplate.DRAGON_HISTORY_ACTIVITY;
                                 break;
 
                             case 0x3f0:
-                                template = PayActivityTemplate.NINE_VIPGIFT;
+                                template = PayActivityTemplate.PLAYER_COMMON_ACTIVITY;
                                 break;
 
                             case 0x3f1:
-                                template = PayActivityTemplate.TEN_LIMITEDTIMEBAG;
+                                template = PayActivityTemplate.ICE_FESTIVAL_ACTIVITY;
                                 break;
 
                             case 0x18c12:
@@ -117,7 +117,7 @@ namespace com.quareno.got.protocol {
                                 break;
 
                             case 0x3f2:
-                                template = PayActivityTemplate.ELEVEN_BIRTHDAYGIFT;
+                                template = PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY;
                                 break;
 
                             case 0x18c13:
@@ -125,11 +125,11 @@ namespace com.quareno.got.protocol {
                                 break;
 
                             case 0x3f3:
-                                template = PayActivityTemplate.TWELVE_MONTHREWARD;
+                                template = PayActivityTemplate.SEVEN_GOD_SHOP;
                                 break;
 
                             case 0x3f4:
-                                template = PayActivityTemplate.THIRTEEN_CHESTREWARD;
+                                template = PayActivityTemplate.SEVEN_GOD_TASK;
                                 break;
                             // An unlisted number makes ThrowEnumException throw, so the read fails
                             // instead of storing an unknown template.
@@ -250,16 +250,16 @@ namespace com.quareno.got.protocol {
             TreasuryStatus status = value.status;
             // TREASURY_PRE_BOX is never sent. On read, a missing field 1 leaves status untouched,
             // so the object's initial status stands in for it.
-            if (status != TreasuryStatus.TREASURY_PRE_BOX) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            if (status != TreasuryStatus.TREASURY_SELECT) {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Status members map to wire numbers 1 and 2. Read(TreasuryInfo) uses the reverse
                 // table and throws on any other number.
                 switch (status) {
-                    case TreasuryStatus.TREASURY_PRE_BOX:
+                    case TreasuryStatus.TREASURY_SELECT:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case TreasuryStatus.TREASURY_RECEIVED_BOX:
+                    case TreasuryStatus.TREASURY_REWARD:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
@@ -285,52 +285,52 @@ namespace com.quareno.got.protocol {
             }
             int activityId = value.activityId;
             if (activityId != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(activityId, writer);
             }
             PayActivityTemplate template = value.template;
             // NONE_TEMPLATE is omitted. The wire numbers below must match the tables in both Read
             // methods, or a round trip throws or changes the template.
-            if (template != PayActivityTemplate.NONE_TEMPLATE) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            if (template != PayActivityTemplate.COMMON) {
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 switch (template) {
-                    case PayActivityTemplate.NONE_TEMPLATE:
+                    case PayActivityTemplate.COMMON:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
 
-                    case PayActivityTemplate.TWO_SECOND_CUP:
+                    case PayActivityTemplate.NORTH_KING:
                         ProtoWriter.WriteInt32(0x3e9, writer);
                         break;
 
-                    case PayActivityTemplate.THREE_ONSALE:
+                    case PayActivityTemplate.KINGDOM_CELEBRATION:
                         ProtoWriter.WriteInt32(0x3ea, writer);
                         break;
 
-                    case PayActivityTemplate.FOUR_FIRSTRECHARGE:
+                    case PayActivityTemplate.CARNIVAL:
                         ProtoWriter.WriteInt32(0x3eb, writer);
                         break;
 
-                    case PayActivityTemplate.FIVE_SINGLECHARGE:
+                    case PayActivityTemplate.ANNIVERSARY:
                         ProtoWriter.WriteInt32(0x3ec, writer);
                         break;
 
-                    case PayActivityTemplate.SIX_MONTHCARDGIFT:
+                    case PayActivityTemplate.RECALL_ACTIVITY:
                         ProtoWriter.WriteInt32(0x3ed, writer);
                         break;
 
-                    case PayActivityTemplate.SEVEN_LIMITSTOREBUY:
+                    case PayActivityTemplate.BIG_LOTTERY:
                         ProtoWriter.WriteInt32(0x3ee, writer);
                         break;
 
-                    case PayActivityTemplate.EIGHT_DISCOUNT:
+                    case PayActivityTemplate.DRAGON_HISTORY_ACTIVITY:
                         ProtoWriter.WriteInt32(0x3ef, writer);
                         break;
 
-                    case PayActivityTemplate.NINE_VIPGIFT:
+                    case PayActivityTemplate.PLAYER_COMMON_ACTIVITY:
                         ProtoWriter.WriteInt32(0x3f0, writer);
                         break;
 
-                    case PayActivityTemplate.TEN_LIMITEDTIMEBAG:
+                    case PayActivityTemplate.ICE_FESTIVAL_ACTIVITY:
                         ProtoWriter.WriteInt32(0x3f1, writer);
                         break;
 
@@ -338,7 +338,7 @@ namespace com.quareno.got.protocol {
                         ProtoWriter.WriteInt32(0x18c12, writer);
                         break;
 
-                    case PayActivityTemplate.ELEVEN_BIRTHDAYGIFT:
+                    case PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY:
                         ProtoWriter.WriteInt32(0x3f2, writer);
                         break;
 
@@ -346,11 +346,11 @@ namespace com.quareno.got.protocol {
                         ProtoWriter.WriteInt32(0x18c13, writer);
                         break;
 
-                    case PayActivityTemplate.TWELVE_MONTHREWARD:
+                    case PayActivityTemplate.SEVEN_GOD_SHOP:
                         ProtoWriter.WriteInt32(0x3f3, writer);
                         break;
 
-                    case PayActivityTemplate.THIRTEEN_CHESTREWARD:
+                    case PayActivityTemplate.SEVEN_GOD_TASK:
                         ProtoWriter.WriteInt32(0x3f4, writer);
                         break;
                     // A template value outside the named members fails the write instead of being
@@ -362,7 +362,7 @@ namespace com.quareno.got.protocol {
             }
             int resetNum = value.resetNum;
             if (resetNum != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(resetNum, writer);
             }
             List<int> accumulateRewardGot = value.accumulateRewardGot;
@@ -370,13 +370,13 @@ namespace com.quareno.got.protocol {
                 // Ids always go out unpacked, with one header per id. Read(TreasuryInfo) accepts
                 // this form and the packed form alike.
                 foreach (int gotId in accumulateRewardGot) {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(gotId, writer);
                 }
             }
             int accumulate = value.accumulate;
             if (accumulate != 0) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(accumulate, writer);
             }
             // Written last, after all known fields, so preserved unknown fields follow the known
@@ -393,7 +393,7 @@ namespace com.quareno.got.protocol {
             // These locals only stage decoded enum values. They reach the object only when their
             // field is present.
             TreasuryStatus status = default(TreasuryStatus);
-            PayActivityTemplate template = PayActivityTemplate.NONE_TEMPLATE;
+            PayActivityTemplate template = PayActivityTemplate.COMMON;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 switch (field) {
                     case 1: {
@@ -407,11 +407,11 @@ namespace com.quareno.got.protocol {
                         // including 0.
                         switch (statusValue) {
                             case 1:
-                                status = TreasuryStatus.TREASURY_PRE_BOX;
+                                status = TreasuryStatus.TREASURY_SELECT;
                                 break;
 
                             case 2:
-                                status = TreasuryStatus.TREASURY_RECEIVED_BOX;
+                                status = TreasuryStatus.TREASURY_REWARD;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(TreasuryStatus), statusValue);
@@ -459,43 +459,43 @@ namespace com.quareno.got.protocol {
                         int templateValue = reader.ReadInt32();
                         switch (templateValue) {
                             case 0:
-                                template = PayActivityTemplate.NONE_TEMPLATE;
+                                template = PayActivityTemplate.COMMON;
                                 break;
 
                             case 0x3e9:
-                                template = PayActivityTemplate.TWO_SECOND_CUP;
+                                template = PayActivityTemplate.NORTH_KING;
                                 break;
 
                             case 0x3ea:
-                                template = PayActivityTemplate.THREE_ONSALE;
+                                template = PayActivityTemplate.KINGDOM_CELEBRATION;
                                 break;
 
                             case 0x3eb:
-                                template = PayActivityTemplate.FOUR_FIRSTRECHARGE;
+                                template = PayActivityTemplate.CARNIVAL;
                                 break;
 
                             case 0x3ec:
-                                template = PayActivityTemplate.FIVE_SINGLECHARGE;
+                                template = PayActivityTemplate.ANNIVERSARY;
                                 break;
 
                             case 0x3ed:
-                                template = PayActivityTemplate.SIX_MONTHCARDGIFT;
+                                template = PayActivityTemplate.RECALL_ACTIVITY;
                                 break;
 
                             case 0x3ee:
-                                template = PayActivityTemplate.SEVEN_LIMITSTOREBUY;
+                                template = PayActivityTemplate.BIG_LOTTERY;
                                 break;
 
                             case 0x3ef:
-                                template = PayActivityTemplate.EIGHT_DISCOUNT;
+                                template = PayActivityTemplate.DRAGON_HISTORY_ACTIVITY;
                                 break;
 
                             case 0x3f0:
-                                template = PayActivityTemplate.NINE_VIPGIFT;
+                                template = PayActivityTemplate.PLAYER_COMMON_ACTIVITY;
                                 break;
 
                             case 0x3f1:
-                                template = PayActivityTemplate.TEN_LIMITEDTIMEBAG;
+                                template = PayActivityTemplate.ICE_FESTIVAL_ACTIVITY;
                                 break;
 
                             case 0x18c12:
@@ -503,7 +503,7 @@ namespace com.quareno.got.protocol {
                                 break;
 
                             case 0x3f2:
-                                template = PayActivityTemplate.ELEVEN_BIRTHDAYGIFT;
+                                template = PayActivityTemplate.SPECIAL_FIREWORK_ACTIVITY;
                                 break;
 
                             case 0x18c13:
@@ -511,11 +511,11 @@ namespace com.quareno.got.protocol {
                                 break;
 
                             case 0x3f3:
-                                template = PayActivityTemplate.TWELVE_MONTHREWARD;
+                                template = PayActivityTemplate.SEVEN_GOD_SHOP;
                                 break;
 
                             case 0x3f4:
-                                template = PayActivityTemplate.THIRTEEN_CHESTREWARD;
+                                template = PayActivityTemplate.SEVEN_GOD_TASK;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(PayActivityTemplate), templateValue);
@@ -558,7 +558,7 @@ namespace com.quareno.got.protocol {
                             break;
                         }
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                             accumulateRewardGot.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token, reader);
@@ -602,10 +602,10 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TreasuryLotteryRequest), value.GetType());
             }
             int pos = value.pos;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(pos, writer);
             int activityId = value.activityId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(activityId, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -666,7 +666,7 @@ namespace com.quareno.got.protocol {
             }
             int activityId = value.activityId;
             if (activityId != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(activityId, writer);
             }
             TreasuryReward rewards = value.rewards;
@@ -738,7 +738,7 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TreasuryResetRequest), value.GetType());
             }
             int activityId = value.activityId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(activityId, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -783,7 +783,7 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TreasuryResetResponse), value.GetType());
             }
             int activityId = value.activityId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(activityId, writer);
             TreasuryInfo info = value.info;
             if (info != null) {
@@ -854,20 +854,20 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TreasuryReward), value.GetType());
             }
             TreasuryRewardLevel level = value.level;
-            if (level != TreasuryRewardLevel.TREASURY_LOW) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            if (level != TreasuryRewardLevel.TREASURY_REWARD_LOW) {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Levels map to wire numbers 1, 2 and 3 for LOW, MID and HIGH. The matching reader
                 // must use the same numbers.
                 switch (level) {
-                    case TreasuryRewardLevel.TREASURY_LOW:
+                    case TreasuryRewardLevel.TREASURY_REWARD_LOW:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case TreasuryRewardLevel.TREASURY_MID:
+                    case TreasuryRewardLevel.TREASURY_REWARD_MID:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case TreasuryRewardLevel.TREASURY_HIGH:
+                    case TreasuryRewardLevel.TREASURY_REWARD_HIGH:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
@@ -889,12 +889,12 @@ namespace com.quareno.got.protocol {
             }
             int id = value.id;
             if (id != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(id, writer);
             }
             int pos = value.pos;
             if (pos != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(pos, writer);
             }
             ProtoWriter.AppendExtensionData(value, writer);

@@ -21,7 +21,7 @@ namespace com.quareno.got.protocol
 			// soldierId is written even when it is 0, so field 1 is always present. For example,
 			// soldierId 300 encodes as tag byte 0x08 (field 1, varint) followed by 0xAC 0x02.
 			int soldierId1 = P_0.soldierId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
 			ProtoBuf.ProtoWriter.WriteInt32(soldierId1, P_1);
 			// Unknown fields captured during Read are written back after the known fields, so they
 			// survive a read-then-write round trip.
@@ -84,7 +84,7 @@ namespace com.quareno.got.protocol
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnlockSoldierResponse), P_0.GetType());
 			}
 			int soldierId1 = P_0.soldierId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
 			ProtoBuf.ProtoWriter.WriteInt32(soldierId1, P_1);
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)P_0, P_1);
 		}
@@ -209,7 +209,7 @@ namespace com.quareno.got.protocol
 			{
 				foreach (int num in zoneIds)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
 					ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
 				}
 			}
@@ -250,7 +250,7 @@ namespace com.quareno.got.protocol
 						// Packed form: varints are read until the length-delimited block is used
 						// up.
 						SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(P_1);
-						while (ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, P_1))
+						while (ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, P_1))
 						{
 							intList.Add(P_1.ReadInt32());
 						}
@@ -360,7 +360,7 @@ namespace com.quareno.got.protocol
 			long num = P_0.allianceId;
 			if (num != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
 			}
 			string name = P_0.name;
@@ -379,37 +379,37 @@ namespace com.quareno.got.protocol
 			int icon1 = P_0.icon;
 			if (icon1 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt32(icon1, P_1);
 			}
 			int language1 = P_0.language;
 			if (language1 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt32(language1, P_1);
 			}
 			int count1 = P_0.count;
 			if (count1 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt32(count1, P_1);
 			}
 			int recruitStatus1 = P_0.recruitStatus;
 			if (recruitStatus1 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt32(recruitStatus1, P_1);
 			}
 			long worldId1 = P_0.worldId;
 			if (worldId1 != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt64(worldId1, P_1);
 			}
 			long leaderId1 = P_0.leaderId;
 			if (leaderId1 != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt64(leaderId1, P_1);
 			}
 			string leaderName = P_0.leaderName;
@@ -434,7 +434,7 @@ namespace com.quareno.got.protocol
 			long moreAllianceId1 = P_0.moreAllianceId;
 			if (moreAllianceId1 != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt64(moreAllianceId1, P_1);
 			}
 			// Fields are emitted in ascending number order, 1 through 12, with unknown fields
@@ -619,44 +619,44 @@ namespace com.quareno.got.protocol
 			// Fields 1 to 3 are always written, even when they are zero or AS_idle. Fields 4 and 5
 			// are written only when non-zero.
 			long allianceId = P_0.allianceId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
 			ProtoBuf.ProtoWriter.WriteInt64(allianceId, P_1);
 			int num = P_0.GiftCount;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
 			ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
 			AllianceStatusFlag allianceStatusFlag = P_0.allianceStatusFlag;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
 			AllianceStatusFlag num3 = allianceStatusFlag;
 			// Each enum member is mapped to its wire number explicitly instead of by a numeric
 			// cast, so the wire values stay 0 to 8 whatever the enum's underlying values are. Any
 			// other value throws instead of writing an unknown number.
 			switch (num3)
 			{
-				case AllianceStatusFlag.AS_idle:
+				case AllianceStatusFlag.NORMAL_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
 					break;
-				case AllianceStatusFlag.AS_create:
+				case AllianceStatusFlag.CREATE_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case AllianceStatusFlag.AS_join:
+				case AllianceStatusFlag.JOIN_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case AllianceStatusFlag.AS_leader_kick:
+				case AllianceStatusFlag.DISSOLVE_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case AllianceStatusFlag.AS_self_quit:
+				case AllianceStatusFlag.KICK_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case AllianceStatusFlag.AS_disband:
+				case AllianceStatusFlag.LEAVE_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
 					break;
-				case AllianceStatusFlag.AS_merge:
+				case AllianceStatusFlag.MORE_ALLIANCE_JOIN_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
 					break;
-				case AllianceStatusFlag.AS_transfer_leader:
+				case AllianceStatusFlag.MORE_ALLIANCE_QUIT_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
 					break;
-				case AllianceStatusFlag.AS_merge_cancel:
+				case AllianceStatusFlag.MORE_ALLIANCE_DISSOLVE_STATUS:
 					ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
 					break;
 				default:
@@ -666,13 +666,13 @@ namespace com.quareno.got.protocol
 			long moreAllianceId = P_0.moreAllianceId;
 			if (moreAllianceId != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt64(moreAllianceId, P_1);
 			}
 			long allianceSecretId1 = P_0.allianceSecretId;
 			if (allianceSecretId1 != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt64(allianceSecretId1, P_1);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)P_0, P_1);
@@ -682,7 +682,7 @@ namespace com.quareno.got.protocol
 		{
 			// Holds the status most recently decoded in this call. It is copied into P_0 each time
 			// field 3 is read.
-			AllianceStatusFlag allianceStatusFlag1 = AllianceStatusFlag.AS_idle;
+			AllianceStatusFlag allianceStatusFlag1 = AllianceStatusFlag.NORMAL_STATUS;
 			int num1;
 			while ((num1 = P_1.ReadFieldHeader()) > 0)
 			{
@@ -721,31 +721,31 @@ namespace com.quareno.got.protocol
 						switch (num2)
 						{
 							case 0:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_idle;
+								allianceStatusFlag1 = AllianceStatusFlag.NORMAL_STATUS;
 								break;
 							case 1:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_create;
+								allianceStatusFlag1 = AllianceStatusFlag.CREATE_STATUS;
 								break;
 							case 2:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_join;
+								allianceStatusFlag1 = AllianceStatusFlag.JOIN_STATUS;
 								break;
 							case 3:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_leader_kick;
+								allianceStatusFlag1 = AllianceStatusFlag.DISSOLVE_STATUS;
 								break;
 							case 4:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_self_quit;
+								allianceStatusFlag1 = AllianceStatusFlag.KICK_STATUS;
 								break;
 							case 5:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_disband;
+								allianceStatusFlag1 = AllianceStatusFlag.LEAVE_STATUS;
 								break;
 							case 6:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_merge;
+								allianceStatusFlag1 = AllianceStatusFlag.MORE_ALLIANCE_JOIN_STATUS;
 								break;
 							case 7:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_transfer_leader;
+								allianceStatusFlag1 = AllianceStatusFlag.MORE_ALLIANCE_QUIT_STATUS;
 								break;
 							case 8:
-								allianceStatusFlag1 = AllianceStatusFlag.AS_merge_cancel;
+								allianceStatusFlag1 = AllianceStatusFlag.MORE_ALLIANCE_DISSOLVE_STATUS;
 								break;
 							default:
 								P_1.ThrowEnumException(typeof(AllianceStatusFlag), num2);
@@ -802,44 +802,44 @@ namespace com.quareno.got.protocol
 			BattleGamePlayType battleGamePlayType = P_0.playType;
 			// BGPT_IDLE is treated as the default and left out, so a receiver finds no field 1 for
 			// it.
-			if (battleGamePlayType != (BattleGamePlayType.BGPT_IDLE))
+			if (battleGamePlayType != (BattleGamePlayType.GAME_PLAY_DIG_TREASURE))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
 				// Wire numbers start at 1, not 0. For example, BGPT_PVE is written as 5 and
 				// BGPT_WorldQuest as 11. A member not listed here throws.
 				switch (battleGamePlayType)
 				{
-					case BattleGamePlayType.BGPT_IDLE:
+					case BattleGamePlayType.GAME_PLAY_DIG_TREASURE:
 						ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 						break;
-					case BattleGamePlayType.BGPT_SLG:
+					case BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION:
 						ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 						break;
-					case BattleGamePlayType.BGPT_PVP:
+					case BattleGamePlayType.GAME_PLAY_ESCORT_FUNCTION_ALLIANCE:
 						ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 						break;
-					case BattleGamePlayType.BGPT_ACTIVITY:
+					case BattleGamePlayType.GAME_PLAY_ADVISER_EXPLORE:
 						ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
 						break;
-					case BattleGamePlayType.BGPT_PVE:
+					case BattleGamePlayType.GAME_PLAY_RING_ATTACK:
 						ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
 						break;
-					case BattleGamePlayType.BGPT_ATLAS:
+					case BattleGamePlayType.GAME_PLAY_RING_DEFENSE:
 						ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
 						break;
-					case BattleGamePlayType.BGPT_FightToken:
+					case BattleGamePlayType.GAME_PLAY_GLORY_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
 						break;
-					case BattleGamePlayType.BGPT_ArenaMatch:
+					case BattleGamePlayType.GAME_PLAY_OVERLORD_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
 						break;
-					case BattleGamePlayType.BGPT_GuildBoss:
+					case BattleGamePlayType.GAME_PLAY_NAVAL_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
 						break;
-					case BattleGamePlayType.BGPT_TroopEncamp:
+					case BattleGamePlayType.GAME_PLAY_ESSOS_WAR:
 						ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
 						break;
-					case BattleGamePlayType.BGPT_WorldQuest:
+					case BattleGamePlayType.GAME_PLAY_CASTLE_WALL:
 						ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
 						break;
 					default:

@@ -18,7 +18,7 @@ namespace com.quareno.got.protocol
 			// commanderSPId is always written, even when 0. Field 1 as a varint gives a header
 			// byte of (1 << 3) | 0 = 0x08, so an id of 5 goes out as 08 05.
 			int commanderSPId = message.commanderSPId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(commanderSPId, writer);
 
 			// Unknown fields kept from an earlier read are written back after the known ones, so a
@@ -148,59 +148,59 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(UseWhiteWalkerMiracleSkillRequest), message.GetType());
 			}
 			AllianceWarTypeEnum warType = message.warType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The wire numbers are mapped case by case, so they do not depend on the numeric
 			// values of the C# enum members. ALLIANCE_WAR_TYPE_SIXTEEN is sent as 15, giving 08
 			// 0F. Any member not listed throws instead of being sent.
 			AllianceWarTypeEnum value = warType;
 			switch (value)
 			{
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ONE:
+			case AllianceWarTypeEnum.NONE_WAR:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWO:
+			case AllianceWarTypeEnum.AVA_WAR:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THREE:
+			case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOUR:
+			case AllianceWarTypeEnum.OVERLORD_WAR:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIVE:
+			case AllianceWarTypeEnum.RTS_WORLD:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIX:
+			case AllianceWarTypeEnum.ESSOS_WAR:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEVEN:
+			case AllianceWarTypeEnum.LOST_PLACE:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EIGHT:
+			case AllianceWarTypeEnum.NAVAL_WAR:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NINE:
+			case AllianceWarTypeEnum.GLORYWAR:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TEN:
+			case AllianceWarTypeEnum.RING_WAR:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ELEVEN:
+			case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWELVE:
+			case AllianceWarTypeEnum.LIGHT_KING_WAR:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THIRTEEN:
+			case AllianceWarTypeEnum.ALLIANCE_SECRET:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOURTEEN:
+			case AllianceWarTypeEnum.GLORY_ARENA:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIFTEEN:
+			case AllianceWarTypeEnum.RUIN_GUARD:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIXTEEN:
+			case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				ProtoWriter.WriteInt32(15, writer);
 				break;
 			default:
@@ -210,13 +210,13 @@ namespace com.quareno.got.protocol
 			// miracleId is always written. A negative int32 is sent as a 10-byte varint, as in any
 			// protobuf encoding.
 			int miracleId = message.miracleId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(miracleId, writer);
 			int buffId = message.buffId;
 			// buffId is left out when it is 0, so 0 and an absent field look the same on the wire.
 			if (buffId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(buffId, writer);
 			}
 
@@ -228,7 +228,7 @@ namespace com.quareno.got.protocol
 			int field;
 			// This local is only a placeholder. message.warType is set only when field 1 is
 			// actually present.
-			AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ONE;
+			AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
 				int raw;
@@ -247,52 +247,52 @@ namespace com.quareno.got.protocol
 					switch (raw)
 					{
 					case 0:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ONE;
+						warType = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWO;
+						warType = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THREE;
+						warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOUR;
+						warType = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIVE;
+						warType = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIX;
+						warType = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEVEN;
+						warType = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EIGHT;
+						warType = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NINE;
+						warType = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TEN;
+						warType = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ELEVEN;
+						warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWELVE;
+						warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THIRTEEN;
+						warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOURTEEN;
+						warType = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIFTEEN;
+						warType = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIXTEEN;
+						warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(AllianceWarTypeEnum), raw);
@@ -353,56 +353,56 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(UseWhiteWalkerMiracleSkillResponse), message.GetType());
 			}
 			AllianceWarTypeEnum warType = message.warType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			AllianceWarTypeEnum value = warType;
 			switch (value)
 			{
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ONE:
+			case AllianceWarTypeEnum.NONE_WAR:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWO:
+			case AllianceWarTypeEnum.AVA_WAR:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THREE:
+			case AllianceWarTypeEnum.WHITE_WALKER_WAR:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOUR:
+			case AllianceWarTypeEnum.OVERLORD_WAR:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIVE:
+			case AllianceWarTypeEnum.RTS_WORLD:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIX:
+			case AllianceWarTypeEnum.ESSOS_WAR:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEVEN:
+			case AllianceWarTypeEnum.LOST_PLACE:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EIGHT:
+			case AllianceWarTypeEnum.NAVAL_WAR:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NINE:
+			case AllianceWarTypeEnum.GLORYWAR:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TEN:
+			case AllianceWarTypeEnum.RING_WAR:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ELEVEN:
+			case AllianceWarTypeEnum.DIG_TREASURE_WAR:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWELVE:
+			case AllianceWarTypeEnum.LIGHT_KING_WAR:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THIRTEEN:
+			case AllianceWarTypeEnum.ALLIANCE_SECRET:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOURTEEN:
+			case AllianceWarTypeEnum.GLORY_ARENA:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIFTEEN:
+			case AllianceWarTypeEnum.RUIN_GUARD:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIXTEEN:
+			case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
 				ProtoWriter.WriteInt32(15, writer);
 				break;
 			default:
@@ -410,23 +410,23 @@ namespace com.quareno.got.protocol
 				break;
 			}
 			int miracleId = message.miracleId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(miracleId, writer);
 			// useLevel is always written. buffId and effectValue, like buffId in the request, are
 			// left out when 0.
 			int useLevel = message.useLevel;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(useLevel, writer);
 			int buffId = message.buffId;
 			if (buffId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(buffId, writer);
 			}
 			int effectValue = message.effectValue;
 			if (effectValue != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(effectValue, writer);
 			}
 
@@ -436,7 +436,7 @@ namespace com.quareno.got.protocol
 		private static UseWhiteWalkerMiracleSkillResponse Read(UseWhiteWalkerMiracleSkillResponse message, ProtoReader reader)
 		{
 			int field;
-			AllianceWarTypeEnum warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ONE;
+			AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
 				int raw;
@@ -453,52 +453,52 @@ namespace com.quareno.got.protocol
 					switch (raw)
 					{
 					case 0:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ONE;
+						warType = AllianceWarTypeEnum.NONE_WAR;
 						break;
 					case 1:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWO;
+						warType = AllianceWarTypeEnum.AVA_WAR;
 						break;
 					case 2:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THREE;
+						warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
 						break;
 					case 3:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOUR;
+						warType = AllianceWarTypeEnum.OVERLORD_WAR;
 						break;
 					case 4:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIVE;
+						warType = AllianceWarTypeEnum.RTS_WORLD;
 						break;
 					case 5:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIX;
+						warType = AllianceWarTypeEnum.ESSOS_WAR;
 						break;
 					case 6:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEVEN;
+						warType = AllianceWarTypeEnum.LOST_PLACE;
 						break;
 					case 7:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_EIGHT;
+						warType = AllianceWarTypeEnum.NAVAL_WAR;
 						break;
 					case 8:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NINE;
+						warType = AllianceWarTypeEnum.GLORYWAR;
 						break;
 					case 9:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TEN;
+						warType = AllianceWarTypeEnum.RING_WAR;
 						break;
 					case 10:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_ELEVEN;
+						warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
 						break;
 					case 11:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_TWELVE;
+						warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
 						break;
 					case 12:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_THIRTEEN;
+						warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
 						break;
 					case 13:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FOURTEEN;
+						warType = AllianceWarTypeEnum.GLORY_ARENA;
 						break;
 					case 14:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_FIFTEEN;
+						warType = AllianceWarTypeEnum.RUIN_GUARD;
 						break;
 					case 15:
-						warType = AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SIXTEEN;
+						warType = AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(AllianceWarTypeEnum), raw);
@@ -583,17 +583,17 @@ namespace com.quareno.got.protocol
 			// Wire values are 0 for OPERATE_SET, 1 for OPERATE_ADD and 2 for OPERATE_REDUCE. Any
 			// other value throws.
 			OperateType type = message.type;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			OperateType value = type;
 			switch (value)
 			{
-			case OperateType.OPERATE_SET:
+			case OperateType.NORMALLY:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case OperateType.OPERATE_ADD:
+			case OperateType.IMMEDIATELY:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case OperateType.OPERATE_REDUCE:
+			case OperateType.IMMEDIATELY_NOT_GOLD:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -602,10 +602,10 @@ namespace com.quareno.got.protocol
 			}
 			// id and num are always written, including when they are 0.
 			int id = message.id;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 			int num = message.num;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 			List<DisplayResource> exchangeRes = message.exchangeRes;
 			// A null list writes nothing. Each element gets its own field-4 header, which is (4 <<
@@ -628,7 +628,7 @@ namespace com.quareno.got.protocol
 		{
 			int field;
 			// This local is only a placeholder. message.type is set only when field 1 is present.
-			OperateType type = OperateType.OPERATE_SET;
+			OperateType type = OperateType.NORMALLY;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
 				int raw;
@@ -645,13 +645,13 @@ namespace com.quareno.got.protocol
 					switch (raw)
 					{
 					case 0:
-						type = OperateType.OPERATE_SET;
+						type = OperateType.NORMALLY;
 						break;
 					case 1:
-						type = OperateType.OPERATE_ADD;
+						type = OperateType.IMMEDIATELY;
 						break;
 					case 2:
-						type = OperateType.OPERATE_REDUCE;
+						type = OperateType.IMMEDIATELY_NOT_GOLD;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(OperateType), raw);
@@ -831,22 +831,22 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(VerifySecondaryPasswordResponse), message.GetType());
 			}
 			SecondaryPasswordStatus status = message.status;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Wire values are 0 for OK, 1 for GENERATE, 2 for MISMATCH and 3 for FREEZE. Any other
 			// value throws rather than being sent.
 			SecondaryPasswordStatus value = status;
 			switch (value)
 			{
-			case SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_OK:
+			case SecondaryPasswordStatus.STATUS_UNSET:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_GENERATE:
+			case SecondaryPasswordStatus.STATUS_NOT_VERIFY:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_MISMATCH:
+			case SecondaryPasswordStatus.STATUS_VERIFIED:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_FREEZE:
+			case SecondaryPasswordStatus.STATUS_RESET_VERIFIED:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -862,7 +862,7 @@ namespace com.quareno.got.protocol
 			int field;
 			// If field 1 never appears, message.status is not touched. This default only feeds the
 			// switch below.
-			SecondaryPasswordStatus type = SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_OK;
+			SecondaryPasswordStatus type = SecondaryPasswordStatus.STATUS_UNSET;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
 				if (field == 1)
@@ -878,16 +878,16 @@ namespace com.quareno.got.protocol
 					switch (raw)
 					{
 					case 0:
-						type = SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_OK;
+						type = SecondaryPasswordStatus.STATUS_UNSET;
 						break;
 					case 1:
-						type = SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_GENERATE;
+						type = SecondaryPasswordStatus.STATUS_NOT_VERIFY;
 						break;
 					case 2:
-						type = SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_MISMATCH;
+						type = SecondaryPasswordStatus.STATUS_VERIFIED;
 						break;
 					case 3:
-						type = SecondaryPasswordStatus.SECONDARY_PASSWORD_STATUS_FREEZE;
+						type = SecondaryPasswordStatus.STATUS_RESET_VERIFIED;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(SecondaryPasswordStatus), raw);
@@ -921,16 +921,16 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static void Write(VersionActivityEnum value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (value)
 			{
-			case VersionActivityEnum.VERSION_ACTIVITY_EMERGENCY:
+			case VersionActivityEnum.STORY_ACTIVITY:
 				ProtoWriter.WriteInt32(1, writer);
 				return;
-			case VersionActivityEnum.VERSION_ACTIVITY_ROYALBANQUET:
+			case VersionActivityEnum.BATTLE_PASS_ACTIVITY:
 				ProtoWriter.WriteInt32(2, writer);
 				return;
-			case VersionActivityEnum.VERSION_ACTIVITY_WORLD_CUP:
+			case VersionActivityEnum.CROSS_WAR:
 				ProtoWriter.WriteInt32(3, writer);
 				return;
 			default:

@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 namespace com.quareno.got.protocol
 {
-    public sealed class NetworkProtoSerializer : TypeModel
+    public sealed partial class NetworkProtoSerializer : TypeModel
     {
         private static VersionActivityEnum Read(VersionActivityEnum instanceValue, global::ProtoBuf.ProtoReader source)
         {
@@ -12,11 +12,11 @@ namespace com.quareno.got.protocol
             switch(num)
             {
             case 1:
-                    return VersionActivityEnum.VERSION_ACT_ENUM_ACTIVITY;
+                    return VersionActivityEnum.STORY_ACTIVITY;
             case 2:
-                    return VersionActivityEnum.VERSION_ACT_ENUM_EXCHANGE;
+                    return VersionActivityEnum.BATTLE_PASS_ACTIVITY;
             case 3:
-                    return VersionActivityEnum.VERSION_ACT_ENUM_EXPORT;
+                    return VersionActivityEnum.CROSS_WAR;
             default:
                     source.ThrowEnumException(typeof(VersionActivityEnum), num); break;
             }
@@ -36,16 +36,16 @@ namespace com.quareno.got.protocol
                 // type and id are written even when they hold their default. For example, ACTIVITY
                 // with id 0 still encodes as 08 01 10 00, where 0x08 is field 1 varint and 0x10 is
                 // field 2 varint.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 {
                     VersionActivityEnum __enum = tmp;
                     switch(__enum)
                     {
-                    case VersionActivityEnum.VERSION_ACT_ENUM_ACTIVITY:
+                    case VersionActivityEnum.STORY_ACTIVITY:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest); break;
-                    case VersionActivityEnum.VERSION_ACT_ENUM_EXCHANGE:
+                    case VersionActivityEnum.BATTLE_PASS_ACTIVITY:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest); break;
-                    case VersionActivityEnum.VERSION_ACT_ENUM_EXPORT:
+                    case VersionActivityEnum.CROSS_WAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), dest); break;
                     default:
                             // Any value outside the three named members, such as a cast from an
@@ -57,7 +57,7 @@ namespace com.quareno.got.protocol
             }
             {
                 int tmp = instance.id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             if(instance.info != null)
@@ -107,11 +107,11 @@ namespace com.quareno.got.protocol
                         switch(num)
                         {
                         case 1:
-                                instance.type = VersionActivityEnum.VERSION_ACT_ENUM_ACTIVITY; break;
+                                instance.type = VersionActivityEnum.STORY_ACTIVITY; break;
                         case 2:
-                                instance.type = VersionActivityEnum.VERSION_ACT_ENUM_EXCHANGE; break;
+                                instance.type = VersionActivityEnum.BATTLE_PASS_ACTIVITY; break;
                         case 3:
-                                instance.type = VersionActivityEnum.VERSION_ACT_ENUM_EXPORT; break;
+                                instance.type = VersionActivityEnum.CROSS_WAR; break;
                         default:
                                 source.ThrowEnumException(typeof(VersionActivityEnum), num); break;
                         }
@@ -163,7 +163,7 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(VideoGuideInfo), instance.GetType());
             {
                 int tmp = instance.id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             {
@@ -173,7 +173,7 @@ namespace com.quareno.got.protocol
                 // is false.
                 if(tmp == true)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
                 }
             }
@@ -271,7 +271,7 @@ namespace com.quareno.got.protocol
             switch(num)
             {
             case 1:
-                    return VideoGuideType.VIDEO_GUIDE_ZOOM_IN_WRONGFUL_UNIT;
+                    return VideoGuideType.NORTHWAR_GUIDE;
             default:
                     source.ThrowEnumException(typeof(VideoGuideType), num); break;
             }
@@ -282,10 +282,10 @@ namespace com.quareno.got.protocol
         {
             // This writer emits its own field 1 header before the value, so
             // VIDEO_GUIDE_ZOOM_IN_WRONGFUL_UNIT encodes as 08 01.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(tmp)
             {
-            case VideoGuideType.VIDEO_GUIDE_ZOOM_IN_WRONGFUL_UNIT:
+            case VideoGuideType.NORTHWAR_GUIDE:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest); break;
             default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
@@ -301,7 +301,7 @@ namespace com.quareno.got.protocol
             {
                 // isFortress is always written, so false still costs two bytes, 08 00.
                 bool tmp = instance.isFortress;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
             if(instance.process != null)
@@ -365,13 +365,13 @@ namespace com.quareno.got.protocol
 
         private static void Write(VillageOperate tmp, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(tmp)
             {
             // Each member has a fixed wire number. Any other VillageOperate value throws after the
             // header has already gone out.
-            case VillageOperate.VILLAGE_OP_SHOW_FOR_MAIN_CITY: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest); break;
-            case VillageOperate.VILLAGE_OP_SHOW_FOR_FORTRESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest); break;
+            case VillageOperate.GIVE_UP_1: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest); break;
+            case VillageOperate.UP_GRADE_2: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
             }
         }
@@ -382,9 +382,9 @@ namespace com.quareno.got.protocol
             switch(num)
             {
             case 1:
-                    return VillageOperate.VILLAGE_OP_SHOW_FOR_MAIN_CITY;
+                    return VillageOperate.GIVE_UP_1;
             case 2:
-                    return VillageOperate.VILLAGE_OP_SHOW_FOR_FORTRESS;
+                    return VillageOperate.UP_GRADE_2;
             default:
                     // A wire value of 0 or anything above 2 throws rather than mapping to a
                     // member.
@@ -401,12 +401,12 @@ namespace com.quareno.got.protocol
                 // pos and isAward are always written. For example, pos 3 with isAward true encodes
                 // as 08 03 10 01.
                 int tmp = instance.pos;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             {
                 bool tmp = instance.isAward;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -453,7 +453,7 @@ namespace com.quareno.got.protocol
                 // pos is written even when 0, giving 08 00, so the request is never empty on the
                 // wire.
                 int tmp = instance.pos;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -507,7 +507,7 @@ namespace com.quareno.got.protocol
                 // int32 takes ten bytes on the wire.
                 if(tmp != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
                 }
             }

@@ -17,10 +17,10 @@ namespace com.quareno.got.protocol {
       VoyageType _type = value.type;
       // Unlike VoyageResponse and VoyageRewardHistory, this message writes its type even when it
       // is EXPLORE, so field 1 is always on the wire.
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       VoyageType typeValue = _type;
       switch(typeValue) {
-      case VoyageType.EXPLORE:
+      case VoyageType.NORMAL_VOYAGE:
         {
           // These literals must equal the numeric values of the enum members. Read matches the
           // wire value against (int)VoyageType, so changing either side alone breaks
@@ -28,17 +28,17 @@ namespace com.quareno.got.protocol {
           ProtoWriter.WriteInt32(1, writer);
           break;
         }
-      case VoyageType.FREE_EXPLORE:
+      case VoyageType.LEGEND_VOYAGE:
         {
           ProtoWriter.WriteInt32(2, writer);
           break;
         }
-      case VoyageType.CRYSTAL_EXPLORE:
+      case VoyageType.NORMAL_CRYSTAL:
         {
           ProtoWriter.WriteInt32(3, writer);
           break;
         }
-      case VoyageType.ONEKEY_EXPLORE:
+      case VoyageType.LEGEND_CRYSTAL:
         {
           ProtoWriter.WriteInt32(4, writer);
           break;
@@ -55,22 +55,22 @@ namespace com.quareno.got.protocol {
       // still sent: a negative int32 is sign-extended to a 10-byte varint, so -1 costs 10 bytes
       // while 1 costs 1.
       if(_id != 0) {
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_id, writer);
       }
       int _lucky = value.lucky;
       if(_lucky != 0) {
-        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_lucky, writer);
       }
       long _crystal = value.crystal;
       if(_crystal != 0L) {
-        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_crystal, writer);
       }
       long _myCrystal = value.myCrystal;
       if(_myCrystal != 0L) {
-        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_myCrystal, writer);
       }
       // Each entry gets its own field-6 header with a length prefix from Start/EndSubItem. A null
@@ -95,18 +95,18 @@ namespace com.quareno.got.protocol {
       }
       int _voyageGold = value.voyageGold;
       if(_voyageGold != 0) {
-        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_voyageGold, writer);
       }
       int _free = value.free;
       if(_free != 0) {
-        ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_free, writer);
       }
       bool _consumeReward = value.consumeReward;
       // Booleans are written only when true; false never reaches the wire.
       if(_consumeReward) {
-        ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteBoolean(_consumeReward, writer);
       }
       // Unknown fields that Read captured are written back after all known fields. A message from
@@ -132,24 +132,24 @@ namespace com.quareno.got.protocol {
             if(value == null) ProtoReader.NoteObject(value = new VoyageExploreResponse(), reader);
             int raw = reader.ReadInt32();
             switch(raw) {
-            case (int)VoyageType.EXPLORE:
+            case (int)VoyageType.NORMAL_VOYAGE:
               {
-                type = VoyageType.EXPLORE;
+                type = VoyageType.NORMAL_VOYAGE;
                 break;
               }
-            case (int)VoyageType.FREE_EXPLORE:
+            case (int)VoyageType.LEGEND_VOYAGE:
               {
-                type = VoyageType.FREE_EXPLORE;
+                type = VoyageType.LEGEND_VOYAGE;
                 break;
               }
-            case (int)VoyageType.CRYSTAL_EXPLORE:
+            case (int)VoyageType.NORMAL_CRYSTAL:
               {
-                type = VoyageType.CRYSTAL_EXPLORE;
+                type = VoyageType.NORMAL_CRYSTAL;
                 break;
               }
-            case (int)VoyageType.ONEKEY_EXPLORE:
+            case (int)VoyageType.LEGEND_CRYSTAL:
               {
-                type = VoyageType.ONEKEY_EXPLORE;
+                type = VoyageType.LEGEND_CRYSTAL;
                 break;
               }
             default:
@@ -268,7 +268,7 @@ namespace com.quareno.got.protocol {
       if(value.GetType() != typeof(VoyageRedPoints)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VoyageRedPoints), value.GetType());
       bool _isBox = value.isBox;
       if(_isBox) {
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteBoolean(_isBox, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);
@@ -302,25 +302,25 @@ namespace com.quareno.got.protocol {
     private static void Write(VoyageRequest value, ProtoWriter writer) {
       if(value.GetType() != typeof(VoyageRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VoyageRequest), value.GetType());
       VoyageType _type = value.type;
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       VoyageType typeValue = _type;
       switch(typeValue) {
-      case VoyageType.EXPLORE:
+      case VoyageType.NORMAL_VOYAGE:
         {
           ProtoWriter.WriteInt32(1, writer);
           break;
         }
-      case VoyageType.FREE_EXPLORE:
+      case VoyageType.LEGEND_VOYAGE:
         {
           ProtoWriter.WriteInt32(2, writer);
           break;
         }
-      case VoyageType.CRYSTAL_EXPLORE:
+      case VoyageType.NORMAL_CRYSTAL:
         {
           ProtoWriter.WriteInt32(3, writer);
           break;
         }
-      case VoyageType.ONEKEY_EXPLORE:
+      case VoyageType.LEGEND_CRYSTAL:
         {
           ProtoWriter.WriteInt32(4, writer);
           break;
@@ -343,24 +343,24 @@ namespace com.quareno.got.protocol {
             if(value == null) ProtoReader.NoteObject(value = new VoyageRequest(), reader);
             int raw = reader.ReadInt32();
             switch(raw) {
-            case (int)VoyageType.EXPLORE:
+            case (int)VoyageType.NORMAL_VOYAGE:
               {
-                type = VoyageType.EXPLORE;
+                type = VoyageType.NORMAL_VOYAGE;
                 break;
               }
-            case (int)VoyageType.FREE_EXPLORE:
+            case (int)VoyageType.LEGEND_VOYAGE:
               {
-                type = VoyageType.FREE_EXPLORE;
+                type = VoyageType.LEGEND_VOYAGE;
                 break;
               }
-            case (int)VoyageType.CRYSTAL_EXPLORE:
+            case (int)VoyageType.NORMAL_CRYSTAL:
               {
-                type = VoyageType.CRYSTAL_EXPLORE;
+                type = VoyageType.NORMAL_CRYSTAL;
                 break;
               }
-            case (int)VoyageType.ONEKEY_EXPLORE:
+            case (int)VoyageType.LEGEND_CRYSTAL:
               {
-                type = VoyageType.ONEKEY_EXPLORE;
+                type = VoyageType.LEGEND_CRYSTAL;
                 break;
               }
             default:
@@ -393,32 +393,32 @@ namespace com.quareno.got.protocol {
       if(value.GetType() != typeof(VoyageResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VoyageResponse), value.GetType());
       int _id = value.id;
       if(_id != 0) {
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_id, writer);
       }
       VoyageType _type = value.type;
       // EXPLORE is the default here and is not written. A reader that finds no field 2 never
       // assigns type, so the received object keeps whatever type it already held.
-      if(_type != VoyageType.EXPLORE) {
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      if(_type != VoyageType.NORMAL_VOYAGE) {
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         VoyageType typeValue = _type;
         switch(typeValue) {
-        case VoyageType.EXPLORE:
+        case VoyageType.NORMAL_VOYAGE:
           {
             ProtoWriter.WriteInt32(1, writer);
             break;
           }
-        case VoyageType.FREE_EXPLORE:
+        case VoyageType.LEGEND_VOYAGE:
           {
             ProtoWriter.WriteInt32(2, writer);
             break;
           }
-        case VoyageType.CRYSTAL_EXPLORE:
+        case VoyageType.NORMAL_CRYSTAL:
           {
             ProtoWriter.WriteInt32(3, writer);
             break;
           }
-        case VoyageType.ONEKEY_EXPLORE:
+        case VoyageType.LEGEND_CRYSTAL:
           {
             ProtoWriter.WriteInt32(4, writer);
             break;
@@ -432,17 +432,17 @@ namespace com.quareno.got.protocol {
       }
       long _crystal = value.crystal;
       if(_crystal != 0L) {
-        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_crystal, writer);
       }
       int _free = value.free;
       if(_free != 0) {
-        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_free, writer);
       }
       long _time = value.time;
       if(_time != 0L) {
-        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_time, writer);
       }
       // Player and crystal histories share the entry type but use separate field numbers, 6 and 7,
@@ -467,34 +467,34 @@ namespace com.quareno.got.protocol {
       }
       long _myCrystal = value.myCrystal;
       if(_myCrystal != 0L) {
-        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_myCrystal, writer);
       }
       long _openTime = value.openTime;
       if(_openTime != 0L) {
-        ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_openTime, writer);
       }
       VoyageStatus _status = value.status;
       // CLOSE is the default and is not written, even though it maps to 0 on the wire. Read starts
       // its local status at CLOSE, but it only assigns value.status when field 10 arrives.
-      if(_status != VoyageStatus.CLOSE) {
-        ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+      if(_status != VoyageStatus.VOYAGE_END) {
+        ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         VoyageStatus statusValue = _status;
         switch(statusValue) {
-        case VoyageStatus.CLOSE:
+        case VoyageStatus.VOYAGE_END:
           {
             // This branch can't run, because the guard above already excludes CLOSE. It keeps the
             // switch complete for every member.
             ProtoWriter.WriteInt32(0, writer);
             break;
           }
-        case VoyageStatus.OPEN:
+        case VoyageStatus.VOYAGE_PROCESSING:
           {
             ProtoWriter.WriteInt32(1, writer);
             break;
           }
-        case VoyageStatus.COUNTDOWN:
+        case VoyageStatus.VOYAGE_SHOP:
           {
             ProtoWriter.WriteInt32(2, writer);
             break;
@@ -508,22 +508,22 @@ namespace com.quareno.got.protocol {
       }
       int _lucky = value.lucky;
       if(_lucky != 0) {
-        ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_lucky, writer);
       }
       int _voyageGold = value.voyageGold;
       if(_voyageGold != 0) {
-        ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_voyageGold, writer);
       }
       bool _consumeReward = value.consumeReward;
       if(_consumeReward) {
-        ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteBoolean(_consumeReward, writer);
       }
       int _seasonId = value.seasonId;
       if(_seasonId != 0) {
-        ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_seasonId, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);
@@ -532,7 +532,7 @@ namespace com.quareno.got.protocol {
       int field;
       VoyageType type = default(VoyageType);
       // Starting at CLOSE matches the writer, which omits CLOSE.
-      VoyageStatus status = VoyageStatus.CLOSE;
+      VoyageStatus status = VoyageStatus.VOYAGE_END;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch(field) {
         case 1:
@@ -547,24 +547,24 @@ namespace com.quareno.got.protocol {
             if(value == null) ProtoReader.NoteObject(value = new VoyageResponse(), reader);
             int raw = reader.ReadInt32();
             switch(raw) {
-            case (int)VoyageType.EXPLORE:
+            case (int)VoyageType.NORMAL_VOYAGE:
               {
-                type = VoyageType.EXPLORE;
+                type = VoyageType.NORMAL_VOYAGE;
                 break;
               }
-            case (int)VoyageType.FREE_EXPLORE:
+            case (int)VoyageType.LEGEND_VOYAGE:
               {
-                type = VoyageType.FREE_EXPLORE;
+                type = VoyageType.LEGEND_VOYAGE;
                 break;
               }
-            case (int)VoyageType.CRYSTAL_EXPLORE:
+            case (int)VoyageType.NORMAL_CRYSTAL:
               {
-                type = VoyageType.CRYSTAL_EXPLORE;
+                type = VoyageType.NORMAL_CRYSTAL;
                 break;
               }
-            case (int)VoyageType.ONEKEY_EXPLORE:
+            case (int)VoyageType.LEGEND_CRYSTAL:
               {
-                type = VoyageType.ONEKEY_EXPLORE;
+                type = VoyageType.LEGEND_CRYSTAL;
                 break;
               }
             default:
@@ -646,19 +646,19 @@ namespace com.quareno.got.protocol {
             if(value == null) ProtoReader.NoteObject(value = new VoyageResponse(), reader);
             int raw = reader.ReadInt32();
             switch(raw) {
-            case (int)VoyageStatus.CLOSE:
+            case (int)VoyageStatus.VOYAGE_END:
               {
-                status = VoyageStatus.CLOSE;
+                status = VoyageStatus.VOYAGE_END;
                 break;
               }
-            case (int)VoyageStatus.OPEN:
+            case (int)VoyageStatus.VOYAGE_PROCESSING:
               {
-                status = VoyageStatus.OPEN;
+                status = VoyageStatus.VOYAGE_PROCESSING;
                 break;
               }
-            case (int)VoyageStatus.COUNTDOWN:
+            case (int)VoyageStatus.VOYAGE_SHOP:
               {
-                status = VoyageStatus.COUNTDOWN;
+                status = VoyageStatus.VOYAGE_SHOP;
                 break;
               }
             default:
@@ -725,36 +725,36 @@ namespace com.quareno.got.protocol {
       }
       int _rewardId = value.rewardId;
       if(_rewardId != 0) {
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_rewardId, writer);
       }
       int _count = value.count;
       if(_count != 0) {
-        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_count, writer);
       }
       VoyageType _type = value.type;
-      if(_type != VoyageType.EXPLORE) {
-        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+      if(_type != VoyageType.NORMAL_VOYAGE) {
+        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         VoyageType typeValue = _type;
         switch(typeValue) {
-        case VoyageType.EXPLORE:
+        case VoyageType.NORMAL_VOYAGE:
           {
             // This branch can't run, because the guard above already excludes EXPLORE.
             ProtoWriter.WriteInt32(1, writer);
             break;
           }
-        case VoyageType.FREE_EXPLORE:
+        case VoyageType.LEGEND_VOYAGE:
           {
             ProtoWriter.WriteInt32(2, writer);
             break;
           }
-        case VoyageType.CRYSTAL_EXPLORE:
+        case VoyageType.NORMAL_CRYSTAL:
           {
             ProtoWriter.WriteInt32(3, writer);
             break;
           }
-        case VoyageType.ONEKEY_EXPLORE:
+        case VoyageType.LEGEND_CRYSTAL:
           {
             ProtoWriter.WriteInt32(4, writer);
             break;
@@ -774,17 +774,17 @@ namespace com.quareno.got.protocol {
       }
       long _worldId = value.worldId;
       if(_worldId != 0L) {
-        ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_worldId, writer);
       }
       int _rewardType = value.rewardType;
       if(_rewardType != 0) {
-        ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_rewardType, writer);
       }
       long _time = value.time;
       if(_time != 0L) {
-        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_time, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);

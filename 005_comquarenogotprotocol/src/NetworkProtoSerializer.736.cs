@@ -99,7 +99,7 @@ namespace com.quareno.got.protocol
             long weaponKeyId = instance.weaponKeyId;
             // weaponKeyId is always written, even when it is zero, unlike the optional fields in
             // the share and take-off messages. A negative id encodes as a ten-byte varint.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponKeyId, writer);
             // Extension data goes after the known fields. Protobuf readers accept fields in any
             // order, so a field this model does not know still reads back in its original position
@@ -148,7 +148,7 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WeaponRefineResponse), instance.GetType());
             }
             long weaponKeyId = instance.weaponKeyId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponKeyId, writer);
             System.Collections.Generic.List<WeaponAttribute> list = instance.weaponAttribute;
             // A null list and an empty list both write nothing for field 2, so they cannot be told
@@ -239,11 +239,11 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WeaponSellLockRequest), instance.GetType());
             }
             long weaponKeyId = instance.weaponKeyId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponKeyId, writer);
             bool isLock = instance.isLock;
             // isLock is always written, even when false, so the receiver always sees field 2.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(isLock, writer);
             ProtoWriter.AppendExtensionData(instance, writer);
         }
@@ -306,12 +306,12 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WeaponSellLockResponse), instance.GetType());
             }
             long weaponKeyId = instance.weaponKeyId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponKeyId, writer);
             bool isLock = instance.isLock;
             // The response has the same layout as WeaponSellLockRequest: field 1 is the key and
             // field 2 is isLock, always written.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(isLock, writer);
             ProtoWriter.AppendExtensionData(instance, writer);
         }
@@ -439,99 +439,99 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WeaponShareRequest), instance.GetType());
             }
             long weaponId = instance.weaponId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponId, writer);
             ChatChannel channel = instance.channel;
             // The channel field is always written, since there is no zero or skip case. Every
             // value of the enum must therefore appear in the switch below, or writing throws.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Wire numbers are chosen by member name, not by the enum's numeric value. This table
             // alone fixes what goes on the wire, so reordering or renumbering the enum changes
             // nothing here unless the cases change too. A member not listed throws, and by then
             // the field-2 header is already in the output.
             switch (channel)
             {
-                case ChatChannel.World:
+                case ChatChannel.CHAT_WORLD:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
 
-                case ChatChannel.Sys:
+                case ChatChannel.CHAT_ALLIANCE:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
 
-                case ChatChannel.GM:
+                case ChatChannel.CHAT_PRIVATE:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
 
-                case ChatChannel.Guild:
+                case ChatChannel.CHAT_GROUP:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
 
-                case ChatChannel.Private:
+                case ChatChannel.CHAT_CROSS_GROUP:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
 
-                case ChatChannel.Battle:
+                case ChatChannel.CHAT_WHITE_WALKER:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
 
-                case ChatChannel.Tie:
+                case ChatChannel.CHAT_OVERLORD_WAR:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
 
-                case ChatChannel.VIP:
+                case ChatChannel.CHAT_MY_LANGUAGE:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
 
-                case ChatChannel.Voices:
+                case ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
 
-                case ChatChannel.Record:
+                case ChatChannel.CHAT_GLORY_WAR:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
 
-                case ChatChannel.BattleTroops:
+                case ChatChannel.CHAT_ESSOS_WAR:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
 
-                case ChatChannel.Transaction:
+                case ChatChannel.CHAT_NAVAL_WAR:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
 
-                case ChatChannel.TransactionAmount:
+                case ChatChannel.CHAT_LOST_PLACE_WAR:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
 
-                case ChatChannel.Release:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
 
-                case ChatChannel.Help:
+                case ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
 
-                case ChatChannel.Room:
+                case ChatChannel.CHAT_MORE_ALLIANCE:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
 
-                case ChatChannel.Guess:
+                case ChatChannel.CHAT_GLOARY_ARENA:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
 
-                case ChatChannel.Camp:
+                case ChatChannel.CHAT_GLOARY_ARENA_CAMP:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
 
-                case ChatChannel.Troop:
+                case ChatChannel.CHAT_RG_CAMP:
                     ProtoWriter.WriteInt32(19, writer);
                     break;
 
-                case ChatChannel.SingleInvite:
+                case ChatChannel.CHAT_RG_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(20, writer);
                     break;
 
-                case ChatChannel.HorseRace:
+                case ChatChannel.NORTH_WAR_SPECTATOR:
                     ProtoWriter.WriteInt32(21, writer);
                     break;
 
@@ -545,7 +545,7 @@ namespace com.quareno.got.protocol
             // already held.
             if (targetPlayerId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(targetPlayerId, writer);
             }
             ProtoWriter.AppendExtensionData(instance, writer);
@@ -585,87 +585,87 @@ namespace com.quareno.got.protocol
                         switch (channelValue)
                         {
                             case 1:
-                                channel = ChatChannel.World;
+                                channel = ChatChannel.CHAT_WORLD;
                                 break;
 
                             case 2:
-                                channel = ChatChannel.Sys;
+                                channel = ChatChannel.CHAT_ALLIANCE;
                                 break;
 
                             case 3:
-                                channel = ChatChannel.GM;
+                                channel = ChatChannel.CHAT_PRIVATE;
                                 break;
 
                             case 4:
-                                channel = ChatChannel.Guild;
+                                channel = ChatChannel.CHAT_GROUP;
                                 break;
 
                             case 5:
-                                channel = ChatChannel.Private;
+                                channel = ChatChannel.CHAT_CROSS_GROUP;
                                 break;
 
                             case 6:
-                                channel = ChatChannel.Battle;
+                                channel = ChatChannel.CHAT_WHITE_WALKER;
                                 break;
 
                             case 7:
-                                channel = ChatChannel.Tie;
+                                channel = ChatChannel.CHAT_OVERLORD_WAR;
                                 break;
 
                             case 8:
-                                channel = ChatChannel.VIP;
+                                channel = ChatChannel.CHAT_MY_LANGUAGE;
                                 break;
 
                             case 9:
-                                channel = ChatChannel.Voices;
+                                channel = ChatChannel.CHAT_ALLIANCE_WAR_SPECTATOR;
                                 break;
 
                             case 10:
-                                channel = ChatChannel.Record;
+                                channel = ChatChannel.CHAT_GLORY_WAR;
                                 break;
 
                             case 11:
-                                channel = ChatChannel.BattleTroops;
+                                channel = ChatChannel.CHAT_ESSOS_WAR;
                                 break;
 
                             case 12:
-                                channel = ChatChannel.Transaction;
+                                channel = ChatChannel.CHAT_NAVAL_WAR;
                                 break;
 
                             case 13:
-                                channel = ChatChannel.TransactionAmount;
+                                channel = ChatChannel.CHAT_LOST_PLACE_WAR;
                                 break;
 
                             case 14:
-                                channel = ChatChannel.Release;
+                                channel = ChatChannel.CHAT_LOST_PLACE_CAMP;
                                 break;
 
                             case 15:
-                                channel = ChatChannel.Help;
+                                channel = ChatChannel.CHAT_LOST_PLACE_CAMP_COMMANDER;
                                 break;
 
                             case 16:
-                                channel = ChatChannel.Room;
+                                channel = ChatChannel.CHAT_MORE_ALLIANCE;
                                 break;
 
                             case 17:
-                                channel = ChatChannel.Guess;
+                                channel = ChatChannel.CHAT_GLOARY_ARENA;
                                 break;
 
                             case 18:
-                                channel = ChatChannel.Camp;
+                                channel = ChatChannel.CHAT_GLOARY_ARENA_CAMP;
                                 break;
 
                             case 19:
-                                channel = ChatChannel.Troop;
+                                channel = ChatChannel.CHAT_RG_CAMP;
                                 break;
 
                             case 20:
-                                channel = ChatChannel.SingleInvite;
+                                channel = ChatChannel.CHAT_RG_WAR_SPECTATOR;
                                 break;
 
                             case 21:
-                                channel = ChatChannel.HorseRace;
+                                channel = ChatChannel.NORTH_WAR_SPECTATOR;
                                 break;
 
                             // An unknown channel number is not kept as extension data the way
@@ -750,18 +750,18 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WeaponTakeOffRequest), instance.GetType());
             }
             long weaponKeyId = instance.weaponKeyId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponKeyId, writer);
             int heroId = instance.heroId;
             // heroId is always written, even when it is zero, unlike isShowTip below.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(heroId, writer);
             bool isShowTip = instance.isShowTip;
             // isShowTip is written only when true. On read, a missing field 3 leaves the
             // instance's existing value in place.
             if (isShowTip)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isShowTip, writer);
             }
             ProtoWriter.AppendExtensionData(instance, writer);
@@ -839,14 +839,14 @@ namespace com.quareno.got.protocol
             // WeaponTakeOffRequest, field 1 is weaponKeyId and heroId is field 2. Numbers are per
             // message and must not be copied across.
             int heroId = instance.heroId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(heroId, writer);
             long offWeaponKeyId = instance.offWeaponKeyId;
             // offWeaponKeyId is left out when zero, so zero and absent are indistinguishable to
             // the reader.
             if (offWeaponKeyId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(offWeaponKeyId, writer);
             }
             bool isShowTip = instance.isShowTip;
@@ -854,7 +854,7 @@ namespace com.quareno.got.protocol
             // the reader's instance unchanged.
             if (isShowTip)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isShowTip, writer);
             }
             ProtoWriter.AppendExtensionData(instance, writer);
@@ -929,7 +929,7 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WeaponUpgradeRequest), instance.GetType());
             }
             long weaponKeyId = instance.weaponKeyId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponKeyId, writer);
             // A null or empty list writes no field 2 at all. The reader then adds nothing.
             System.Collections.Generic.List<long> list = instance.consumeWeaponKeyId;
@@ -940,7 +940,7 @@ namespace com.quareno.got.protocol
                     // Each id is written unpacked, with its own field-2 header, which matches the
                     // non-packed branch of the reader. The reader also takes the packed form, so
                     // either encoding reads back here.
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(consumeKeyId, writer);
                 }
             }
@@ -999,7 +999,7 @@ namespace com.quareno.got.protocol
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // This reads varints until the length-delimited block is used up. A
                         // zero-length block adds no ids.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             list.Add(reader.ReadInt64());
                         }

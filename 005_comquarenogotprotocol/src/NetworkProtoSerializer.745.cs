@@ -596,13 +596,13 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (obj)
 			{
-			case global::com.quareno.got.protocol.WesterosRewardStatus.ChapterNone:
+			case global::com.quareno.got.protocol.WesterosRewardStatus.W_CAN_NOT_RECEIVE:
 				ProtoWriter.WriteInt32(0, writer);
 				return;
-			case global::com.quareno.got.protocol.WesterosRewardStatus.ChapterFinished:
+			case global::com.quareno.got.protocol.WesterosRewardStatus.W_CAN_RECEIVE:
 				ProtoWriter.WriteInt32(1, writer);
 				return;
-			case global::com.quareno.got.protocol.WesterosRewardStatus.ChapterReceived:
+			case global::com.quareno.got.protocol.WesterosRewardStatus.W_HAS_RECEIVED:
 				ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
@@ -617,11 +617,11 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 0:
-				return global::com.quareno.got.protocol.WesterosRewardStatus.ChapterNone;
+				return global::com.quareno.got.protocol.WesterosRewardStatus.W_CAN_NOT_RECEIVE;
 			case 1:
-				return global::com.quareno.got.protocol.WesterosRewardStatus.ChapterFinished;
+				return global::com.quareno.got.protocol.WesterosRewardStatus.W_CAN_RECEIVE;
 			case 2:
-				return global::com.quareno.got.protocol.WesterosRewardStatus.ChapterReceived;
+				return global::com.quareno.got.protocol.WesterosRewardStatus.W_HAS_RECEIVED;
 			}
 			// Wire values outside 0..2 throw. The following return exists only to satisfy the
 			// compiler.
@@ -638,16 +638,16 @@ namespace com.quareno.got.protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (obj)
 			{
-			case global::com.quareno.got.protocol.WesterosTaskStatus.TaskOpened:
+			case global::com.quareno.got.protocol.WesterosTaskStatus.W_PROCESSING:
 				ProtoWriter.WriteInt32(0, writer);
 				return;
-			case global::com.quareno.got.protocol.WesterosTaskStatus.TaskShouldReceive:
+			case global::com.quareno.got.protocol.WesterosTaskStatus.W_FINSH:
 				ProtoWriter.WriteInt32(1, writer);
 				return;
-			case global::com.quareno.got.protocol.WesterosTaskStatus.TaskReceived:
+			case global::com.quareno.got.protocol.WesterosTaskStatus.W_UNOPEN:
 				ProtoWriter.WriteInt32(2, writer);
 				return;
-			case global::com.quareno.got.protocol.WesterosTaskStatus.TaskClosed:
+			case global::com.quareno.got.protocol.WesterosTaskStatus.W_FAILED:
 				ProtoWriter.WriteInt32(3, writer);
 				return;
 			}
@@ -660,13 +660,13 @@ namespace com.quareno.got.protocol
 			switch (num)
 			{
 			case 0:
-				return global::com.quareno.got.protocol.WesterosTaskStatus.TaskOpened;
+				return global::com.quareno.got.protocol.WesterosTaskStatus.W_PROCESSING;
 			case 1:
-				return global::com.quareno.got.protocol.WesterosTaskStatus.TaskShouldReceive;
+				return global::com.quareno.got.protocol.WesterosTaskStatus.W_FINSH;
 			case 2:
-				return global::com.quareno.got.protocol.WesterosTaskStatus.TaskReceived;
+				return global::com.quareno.got.protocol.WesterosTaskStatus.W_UNOPEN;
 			case 3:
-				return global::com.quareno.got.protocol.WesterosTaskStatus.TaskClosed;
+				return global::com.quareno.got.protocol.WesterosTaskStatus.W_FAILED;
 			}
 			// Wire values outside 0..3 throw instead of producing an undefined enum value.
 			reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.WesterosTaskStatus), num);
@@ -676,11 +676,11 @@ namespace com.quareno.got.protocol
 		private static void Write(global::com.quareno.got.protocol.WhiteWalkerArmyType obj, ProtoBuf.ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			// The wire values are not contiguous: Army travels as 1 and DIG as 99. Any other enum
+			// The wire values are not contiguous: SMALL_FORCE travels as 1 and BIG_FORCE as 99. Any other enum
 			// value throws.
-			if (obj != global::com.quareno.got.protocol.WhiteWalkerArmyType.Army)
+			if (obj != global::com.quareno.got.protocol.WhiteWalkerArmyType.SMALL_FORCE)
 			{
-				if (obj == global::com.quareno.got.protocol.WhiteWalkerArmyType.DIG)
+				if (obj == global::com.quareno.got.protocol.WhiteWalkerArmyType.BIG_FORCE)
 				{
 					ProtoWriter.WriteInt32(99, writer);
 					return;
@@ -703,12 +703,12 @@ namespace com.quareno.got.protocol
 			{
 				if (num == 99)
 				{
-					return global::com.quareno.got.protocol.WhiteWalkerArmyType.DIG;
+					return global::com.quareno.got.protocol.WhiteWalkerArmyType.BIG_FORCE;
 				}
 			}
 			else
 			{
-				return global::com.quareno.got.protocol.WhiteWalkerArmyType.Army;
+				return global::com.quareno.got.protocol.WhiteWalkerArmyType.SMALL_FORCE;
 			}
 			reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.WhiteWalkerArmyType), num);
 			return default(global::com.quareno.got.protocol.WhiteWalkerArmyType);
@@ -721,14 +721,14 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.WhiteWalkerAsset), obj.GetType());
 			}
 			global::com.quareno.got.protocol.WhiteWalkerResourceType resType = obj.resType;
-			// Only WWRESCOIN has a wire value (2). It is also the default, so it is omitted from
+			// Only WHITE_WALKER_ADV_ORE has a wire value (2). It is also the default, so it is omitted from
 			// the output. Any other resType value reaches the inner check and throws instead of
 			// being written.
-			if (resType != global::com.quareno.got.protocol.WhiteWalkerResourceType.WWRESCOIN)
+			if (resType != global::com.quareno.got.protocol.WhiteWalkerResourceType.WHITE_WALKER_ADV_ORE)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				global::com.quareno.got.protocol.WhiteWalkerResourceType whiteWalkerResourceType = resType;
-				if (whiteWalkerResourceType == global::com.quareno.got.protocol.WhiteWalkerResourceType.WWRESCOIN)
+				if (whiteWalkerResourceType == global::com.quareno.got.protocol.WhiteWalkerResourceType.WHITE_WALKER_ADV_ORE)
 				{
 					ProtoWriter.WriteInt32(2, writer);
 				}
@@ -749,8 +749,8 @@ namespace com.quareno.got.protocol
 
 		private static global::com.quareno.got.protocol.WhiteWalkerAsset Read(global::com.quareno.got.protocol.WhiteWalkerAsset obj, ProtoBuf.ProtoReader reader)
 		{
-			// Because the writer never emits WWRESCOIN, a round trip depends on a freshly
-			// constructed WhiteWalkerAsset already holding WWRESCOIN. When field 1 is absent,
+			// Because the writer never emits WHITE_WALKER_ADV_ORE, a round trip depends on a freshly
+			// constructed WhiteWalkerAsset already holding WHITE_WALKER_ADV_ORE. When field 1 is absent,
 			// obj.resType keeps whatever the constructor set.
 			global::com.quareno.got.protocol.WhiteWalkerResourceType resType = default(global::com.quareno.got.protocol.WhiteWalkerResourceType);
 			int num;
@@ -793,7 +793,7 @@ namespace com.quareno.got.protocol
 					// before obj.resType is touched.
 					if (num3 == 2)
 					{
-						resType = global::com.quareno.got.protocol.WhiteWalkerResourceType.WWRESCOIN;
+						resType = global::com.quareno.got.protocol.WhiteWalkerResourceType.WHITE_WALKER_ADV_ORE;
 					}
 					else
 					{

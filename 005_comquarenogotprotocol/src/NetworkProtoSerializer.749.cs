@@ -16,16 +16,16 @@ namespace com.quareno.got.protocol
       WhiteWalkerBigRank bigRank = value.bigRank;
       // Both enums are always written, even at their default. For example, Sword goes out as
       // header byte 0x08 followed by 0x02.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (bigRank)
       {
-        case WhiteWalkerBigRank.WhiteWalkerBigRank_Season:
+        case WhiteWalkerBigRank.RANK_PERSONAL:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case WhiteWalkerBigRank.WhiteWalkerBigRank_Sword:
+        case WhiteWalkerBigRank.RANK_LEAGUE:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case WhiteWalkerBigRank.WhiteWalkerBigRank_Fighter:
+        case WhiteWalkerBigRank.RANK_HISTORY:
           ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -35,16 +35,16 @@ namespace com.quareno.got.protocol
           break;
       }
       WhiteWalkerSmallRank smallRank = value.smallRank;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       switch (smallRank)
       {
-        case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Day:
+        case WhiteWalkerSmallRank.RANK_BEST:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Week:
+        case WhiteWalkerSmallRank.RANK_HONOR:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Season:
+        case WhiteWalkerSmallRank.RANK_FLOWER:
           ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -106,13 +106,13 @@ namespace com.quareno.got.protocol
             switch (bigRankValue)
             {
               case 1:
-                whiteWalkerBigRank = WhiteWalkerBigRank.WhiteWalkerBigRank_Season;
+                whiteWalkerBigRank = WhiteWalkerBigRank.RANK_PERSONAL;
                 break;
               case 2:
-                whiteWalkerBigRank = WhiteWalkerBigRank.WhiteWalkerBigRank_Sword;
+                whiteWalkerBigRank = WhiteWalkerBigRank.RANK_LEAGUE;
                 break;
               case 3:
-                whiteWalkerBigRank = WhiteWalkerBigRank.WhiteWalkerBigRank_Fighter;
+                whiteWalkerBigRank = WhiteWalkerBigRank.RANK_HISTORY;
                 break;
               default:
                 // An unknown number on the wire throws. The raw int is not kept, so a member added
@@ -129,13 +129,13 @@ namespace com.quareno.got.protocol
             switch (smallRankValue)
             {
               case 1:
-                whiteWalkerSmallRank = WhiteWalkerSmallRank.WhiteWalkerSmallRank_Day;
+                whiteWalkerSmallRank = WhiteWalkerSmallRank.RANK_BEST;
                 break;
               case 2:
-                whiteWalkerSmallRank = WhiteWalkerSmallRank.WhiteWalkerSmallRank_Week;
+                whiteWalkerSmallRank = WhiteWalkerSmallRank.RANK_HONOR;
                 break;
               case 3:
-                whiteWalkerSmallRank = WhiteWalkerSmallRank.WhiteWalkerSmallRank_Season;
+                whiteWalkerSmallRank = WhiteWalkerSmallRank.RANK_FLOWER;
                 break;
               default:
                 reader.ThrowEnumException(typeof (WhiteWalkerSmallRank), smallRankValue);
@@ -264,9 +264,9 @@ namespace com.quareno.got.protocol
 
     private static void Write(WhiteWalkerResourceType value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-      // Only Food is mapped, to wire number 2, so it writes 0x08 0x02. Every other value throws.
-      if (value == WhiteWalkerResourceType.WhiteWalkerResourceType_Food)
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      // Only WHITE_WALKER_ADV_ORE is mapped, to wire number 2, so it writes 0x08 0x02. Every other value throws.
+      if (value == WhiteWalkerResourceType.WHITE_WALKER_ADV_ORE)
       {
         ProtoWriter.WriteInt32(2, writer);
         return;
@@ -280,7 +280,7 @@ namespace com.quareno.got.protocol
       // Only 2 is accepted. Zero, 1 or any other number throws, since this enum has no wire
       // mapping for them.
       if (i == 2)
-        return WhiteWalkerResourceType.WhiteWalkerResourceType_Food;
+        return WhiteWalkerResourceType.WHITE_WALKER_ADV_ORE;
       reader.ThrowEnumException(typeof (WhiteWalkerResourceType), i);
       return default (WhiteWalkerResourceType);
     }
@@ -291,26 +291,26 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof (WhiteWalkerSeasonHistory), value.GetType());
       // Season, start and end are written even when zero, so a reader always sees them.
       int season = value.season;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(season, writer);
       int start = value.start;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(start, writer);
       int end = value.end;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(end, writer);
       long honor = value.honor;
       // A zero honor or rank is left off the wire. Reading such a message never sets the property,
       // so it keeps whatever the new or passed-in object held.
       if (honor != 0L)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt64(honor, writer);
       }
       int rank = value.rank;
       if (rank != 0)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(rank, writer);
       }
       List<RankData> players = value.players;
@@ -403,7 +403,7 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof (WhiteWalkerShareRequest), value.GetType());
       // The request always sends targetPlayerId, zero included. The response below omits a zero.
       long playerId = value.targetPlayerId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt64(playerId, writer);
       ProtoWriter.AppendExtensionData((IExtensible) value, writer);
     }
@@ -440,7 +440,7 @@ namespace com.quareno.got.protocol
       // A zero id is omitted. Read back, targetPlayerId keeps the value the object already had.
       if (playerId != 0L)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(playerId, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) value, writer);
@@ -476,16 +476,16 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(WhiteWalkerSmallRank value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
-        case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Day:
+        case WhiteWalkerSmallRank.RANK_BEST:
           ProtoWriter.WriteInt32(1, writer);
           return;
-        case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Week:
+        case WhiteWalkerSmallRank.RANK_HONOR:
           ProtoWriter.WriteInt32(2, writer);
           return;
-        case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Season:
+        case WhiteWalkerSmallRank.RANK_FLOWER:
           ProtoWriter.WriteInt32(3, writer);
           return;
         default:
@@ -501,11 +501,11 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return WhiteWalkerSmallRank.WhiteWalkerSmallRank_Day;
+          return WhiteWalkerSmallRank.RANK_BEST;
         case 2:
-          return WhiteWalkerSmallRank.WhiteWalkerSmallRank_Week;
+          return WhiteWalkerSmallRank.RANK_HONOR;
         case 3:
-          return WhiteWalkerSmallRank.WhiteWalkerSmallRank_Season;
+          return WhiteWalkerSmallRank.RANK_FLOWER;
         default:
           reader.ThrowEnumException(typeof (WhiteWalkerSmallRank), num);
           return default (WhiteWalkerSmallRank);
@@ -518,10 +518,10 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof (WhiteWalkerSoldierInfo), value.GetType());
       // Type and num are always written, zero included.
       int type = value.type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(type, writer);
       int num = value.num;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       ProtoWriter.AppendExtensionData((IExtensible) value, writer);
     }
@@ -564,7 +564,7 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof (WhiteWalkerTransResourceRequest), value.GetType());
       // TargetGrid is always written, zero included.
       int targetGrid = value.TargetGrid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(targetGrid, writer);
       List<WorldMarchResource> resources = value.Resources;
       if (resources != null)
@@ -586,59 +586,59 @@ namespace com.quareno.got.protocol
       AllianceWarTypeEnum warType = value.warType;
       // AW_Defend is never written, so the AW_Defend case below is never reached. When field 3 is
       // absent, this writer meant AW_Defend.
-      if (warType != AllianceWarTypeEnum.AW_Defend)
+      if (warType != AllianceWarTypeEnum.NONE_WAR)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         // The wire numbers 0 to 15 come from this table, not from the C# enum's own values. They
         // must match the peer's numbering. A new enum member with no case here makes Write throw.
         switch (warType)
         {
-          case AllianceWarTypeEnum.AW_Defend:
+          case AllianceWarTypeEnum.NONE_WAR:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case AllianceWarTypeEnum.AW_Attack:
+          case AllianceWarTypeEnum.AVA_WAR:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case AllianceWarTypeEnum.AW_Occupy:
+          case AllianceWarTypeEnum.WHITE_WALKER_WAR:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case AllianceWarTypeEnum.AW_BeAttack:
+          case AllianceWarTypeEnum.OVERLORD_WAR:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case AllianceWarTypeEnum.AW_Move:
+          case AllianceWarTypeEnum.RTS_WORLD:
             ProtoWriter.WriteInt32(4, writer);
             break;
-          case AllianceWarTypeEnum.AW_MoveCentre:
+          case AllianceWarTypeEnum.ESSOS_WAR:
             ProtoWriter.WriteInt32(5, writer);
             break;
-          case AllianceWarTypeEnum.AW_RecallCentre:
+          case AllianceWarTypeEnum.LOST_PLACE:
             ProtoWriter.WriteInt32(6, writer);
             break;
-          case AllianceWarTypeEnum.AW_SupportDefence:
+          case AllianceWarTypeEnum.NAVAL_WAR:
             ProtoWriter.WriteInt32(7, writer);
             break;
-          case AllianceWarTypeEnum.AW_GetCityResource:
+          case AllianceWarTypeEnum.GLORYWAR:
             ProtoWriter.WriteInt32(8, writer);
             break;
-          case AllianceWarTypeEnum.AW_BeAttackByDesert:
+          case AllianceWarTypeEnum.RING_WAR:
             ProtoWriter.WriteInt32(9, writer);
             break;
-          case AllianceWarTypeEnum.AW_ExploreDungeon:
+          case AllianceWarTypeEnum.DIG_TREASURE_WAR:
             ProtoWriter.WriteInt32(10, writer);
             break;
-          case AllianceWarTypeEnum.AW_AllianceCityMove:
+          case AllianceWarTypeEnum.LIGHT_KING_WAR:
             ProtoWriter.WriteInt32(11, writer);
             break;
-          case AllianceWarTypeEnum.AW_DefenceAssistance:
+          case AllianceWarTypeEnum.ALLIANCE_SECRET:
             ProtoWriter.WriteInt32(12, writer);
             break;
-          case AllianceWarTypeEnum.AW_ExploreBoss:
+          case AllianceWarTypeEnum.GLORY_ARENA:
             ProtoWriter.WriteInt32(13, writer);
             break;
-          case AllianceWarTypeEnum.AW_SupportMonster:
+          case AllianceWarTypeEnum.RUIN_GUARD:
             ProtoWriter.WriteInt32(14, writer);
             break;
-          case AllianceWarTypeEnum.AW_GateBossResidence:
+          case AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
             ProtoWriter.WriteInt32(15, writer);
             break;
           default:

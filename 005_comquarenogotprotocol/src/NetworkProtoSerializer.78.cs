@@ -68,7 +68,7 @@ namespace com.quareno.got.protocol
             long num = instance.happenTime;
             // Field 1 is written even when happenTime is 0, unlike the fields elsewhere that are
             // skipped at 0 or null. Its header byte is (1 << 3) | 0 = 0x08.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Int64 values go out as plain varints. For example, 300 becomes the two bytes 0xAC
             // 0x02, while any negative value takes the full 10 bytes.
             global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
@@ -144,7 +144,7 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.AntiWarHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AntiWarHero), instance.GetType());
             long num = instance.playerId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
             string str = instance.nickname;
             if (str != null)
@@ -153,22 +153,22 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.ProtoWriter.WriteString(str, dest);
             }
             global::com.quareno.got.protocol.NkHeroEnum num2 = instance.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             // The field-3 header is already written when an unmapped value reaches the default
             // branch. The output then ends with a header that has no value, followed by the
             // exception.
             switch (num2)
             {
-                case global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_NUMERATION:
+                case global::com.quareno.got.protocol.NkHeroEnum.KILL_HERO:
                     // Enum members go out as their numeric values, not their names. Renaming a
                     // member leaves the wire format unchanged, but renumbering one changes it.
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_NUMERATION, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NkHeroEnum.KILL_HERO, dest);
                     break;
-                case global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_SOARES:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_SOARES, dest);
+                case global::com.quareno.got.protocol.NkHeroEnum.LOST_HERO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NkHeroEnum.LOST_HERO, dest);
                     break;
-                case global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_ZROOSU:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_ZROOSU, dest);
+                case global::com.quareno.got.protocol.NkHeroEnum.MEAT_GRINDER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NkHeroEnum.MEAT_GRINDER, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num2);
@@ -196,13 +196,13 @@ namespace com.quareno.got.protocol
             // same. playerId, by contrast, is always written.
             if (num3 != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
             }
             long num4 = instance.param2;
             if (num4 != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -238,9 +238,9 @@ namespace com.quareno.got.protocol
                         global::com.quareno.got.protocol.NkHeroEnum num4 = default(global::com.quareno.got.protocol.NkHeroEnum);
                         switch (num3)
                         {
-                            case 1: num4 = global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_NUMERATION; break;
-                            case 2: num4 = global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_SOARES; break;
-                            case 3: num4 = global::com.quareno.got.protocol.NkHeroEnum.NK_HERO_ZROOSU; break;
+                            case 1: num4 = global::com.quareno.got.protocol.NkHeroEnum.KILL_HERO; break;
+                            case 2: num4 = global::com.quareno.got.protocol.NkHeroEnum.LOST_HERO; break;
+                            case 3: num4 = global::com.quareno.got.protocol.NkHeroEnum.MEAT_GRINDER; break;
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NkHeroEnum), num3); break;
                         }
                         instance.type = num4;
@@ -290,17 +290,17 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.AppearanceInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AppearanceInfo), instance.GetType());
             global::com.quareno.got.protocol.AppearanceType num = instance.appearanceType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN, dest);
+                case global::com.quareno.got.protocol.AppearanceType.LordTitle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.LordTitle, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD, dest);
+                case global::com.quareno.got.protocol.AppearanceType.IconBox:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.IconBox, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER, dest);
+                case global::com.quareno.got.protocol.AppearanceType.ChatBubble:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.ChatBubble, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
@@ -308,18 +308,18 @@ namespace com.quareno.got.protocol
             }
             // appearanceId and expireTime are always written, including when they are 0.
             int num2 = instance.appearanceId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             long num3 = instance.expireTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
             // Both flags are written even when false, at two bytes each. For example, a false
             // redPoint is 0x20 0x00.
             bool flag = instance.redPoint;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
             bool flag2 = instance.isInUse;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(flag2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -339,9 +339,9 @@ namespace com.quareno.got.protocol
                         global::com.quareno.got.protocol.AppearanceType num3 = default(global::com.quareno.got.protocol.AppearanceType);
                         switch (num2)
                         {
-                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN; break;
-                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD; break;
-                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER; break;
+                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.LordTitle; break;
+                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.IconBox; break;
+                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.ChatBubble; break;
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AppearanceType), num2); break;
                         }
                         instance.appearanceType = num3;
@@ -382,24 +382,24 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.AppearanceRedPointCancelRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AppearanceRedPointCancelRequest), instance.GetType());
             global::com.quareno.got.protocol.AppearanceType num = instance.appearanceType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN, dest);
+                case global::com.quareno.got.protocol.AppearanceType.LordTitle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.LordTitle, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD, dest);
+                case global::com.quareno.got.protocol.AppearanceType.IconBox:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.IconBox, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER, dest);
+                case global::com.quareno.got.protocol.AppearanceType.ChatBubble:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.ChatBubble, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
                     break;
             }
             int num2 = instance.appearanceId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -419,9 +419,9 @@ namespace com.quareno.got.protocol
                         global::com.quareno.got.protocol.AppearanceType num3 = default(global::com.quareno.got.protocol.AppearanceType);
                         switch (num2)
                         {
-                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN; break;
-                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD; break;
-                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER; break;
+                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.LordTitle; break;
+                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.IconBox; break;
+                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.ChatBubble; break;
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AppearanceType), num2); break;
                         }
                         instance.appearanceType = num3;
@@ -447,24 +447,24 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.AppearanceRedPointCancelResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AppearanceRedPointCancelResponse), instance.GetType());
             global::com.quareno.got.protocol.AppearanceType num = instance.appearanceType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN, dest);
+                case global::com.quareno.got.protocol.AppearanceType.LordTitle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.LordTitle, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD, dest);
+                case global::com.quareno.got.protocol.AppearanceType.IconBox:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.IconBox, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER, dest);
+                case global::com.quareno.got.protocol.AppearanceType.ChatBubble:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.ChatBubble, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
                     break;
             }
             int num2 = instance.appearanceId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -483,9 +483,9 @@ namespace com.quareno.got.protocol
                         global::com.quareno.got.protocol.AppearanceType num3 = default(global::com.quareno.got.protocol.AppearanceType);
                         switch (num2)
                         {
-                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN; break;
-                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD; break;
-                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER; break;
+                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.LordTitle; break;
+                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.IconBox; break;
+                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.ChatBubble; break;
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AppearanceType), num2); break;
                         }
                         instance.appearanceType = num3;
@@ -509,17 +509,17 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.AppearanceType instance, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN, dest);
+                case global::com.quareno.got.protocol.AppearanceType.LordTitle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.LordTitle, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD, dest);
+                case global::com.quareno.got.protocol.AppearanceType.IconBox:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.IconBox, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER, dest);
+                case global::com.quareno.got.protocol.AppearanceType.ChatBubble:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.ChatBubble, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
@@ -535,9 +535,9 @@ namespace com.quareno.got.protocol
             int num = source.ReadInt32();
             switch (num)
             {
-                case 1: return global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN;
-                case 2: return global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD;
-                case 3: return global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER;
+                case 1: return global::com.quareno.got.protocol.AppearanceType.LordTitle;
+                case 2: return global::com.quareno.got.protocol.AppearanceType.IconBox;
+                case 3: return global::com.quareno.got.protocol.AppearanceType.ChatBubble;
                 default:
                     source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AppearanceType), num);
                     // This return is unreachable once the exception is thrown. It is present only
@@ -552,24 +552,24 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.AppearanceUnloadRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AppearanceUnloadRequest), instance.GetType());
             global::com.quareno.got.protocol.AppearanceType num = instance.appearanceType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN, dest);
+                case global::com.quareno.got.protocol.AppearanceType.LordTitle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.LordTitle, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD, dest);
+                case global::com.quareno.got.protocol.AppearanceType.IconBox:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.IconBox, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER, dest);
+                case global::com.quareno.got.protocol.AppearanceType.ChatBubble:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.ChatBubble, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
                     break;
             }
             int num2 = instance.appearanceId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -588,9 +588,9 @@ namespace com.quareno.got.protocol
                         global::com.quareno.got.protocol.AppearanceType num3 = default(global::com.quareno.got.protocol.AppearanceType);
                         switch (num2)
                         {
-                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN; break;
-                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD; break;
-                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER; break;
+                            case 1: num3 = global::com.quareno.got.protocol.AppearanceType.LordTitle; break;
+                            case 2: num3 = global::com.quareno.got.protocol.AppearanceType.IconBox; break;
+                            case 3: num3 = global::com.quareno.got.protocol.AppearanceType.ChatBubble; break;
                             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AppearanceType), num2); break;
                         }
                         instance.appearanceType = num3;
@@ -665,24 +665,24 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.AppearanceUseRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AppearanceUseRequest), instance.GetType());
             global::com.quareno.got.protocol.AppearanceType num = instance.appearanceType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN, dest);
+                case global::com.quareno.got.protocol.AppearanceType.LordTitle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.LordTitle, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_HEAD, dest);
+                case global::com.quareno.got.protocol.AppearanceType.IconBox:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.IconBox, dest);
                     break;
-                case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.APPEARANCE_OTHER, dest);
+                case global::com.quareno.got.protocol.AppearanceType.ChatBubble:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AppearanceType.ChatBubble, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
                     break;
             }
             int num2 = instance.appearanceId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }

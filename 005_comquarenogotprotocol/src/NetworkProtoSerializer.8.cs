@@ -64,13 +64,13 @@ namespace com.quareno.got.protocol
       RedPointTypeEnum redPointType = instance.redPointType;
       // The header is written before the value is checked. If an unknown redPointType throws here,
       // dest already holds a header with no value, so output from a failed write must not be sent.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (redPointType)
       {
-        case RedPointTypeEnum.ACTIVE_UNROLL_CARD_FREE:
+        case RedPointTypeEnum.ACTIVITY_RED_POINT_CALENDAR:
           ProtoBuf.ProtoWriter.WriteInt32((int) redPointType, dest);
           break;
-        case RedPointTypeEnum.UNROLL_CARD_CHANCE:
+        case RedPointTypeEnum.ACTIVITY_RED_POINT_ANNIVERSARY:
           ProtoBuf.ProtoWriter.WriteInt32((int) redPointType, dest);
           break;
         default:
@@ -97,10 +97,10 @@ namespace com.quareno.got.protocol
             // Only wire values 1 and 2 are accepted. A 0 or any other number throws instead of
             // falling back to a default member.
             case 1:
-              redPointTypeEnum = RedPointTypeEnum.ACTIVE_UNROLL_CARD_FREE;
+              redPointTypeEnum = RedPointTypeEnum.ACTIVITY_RED_POINT_CALENDAR;
               break;
             case 2:
-              redPointTypeEnum = RedPointTypeEnum.UNROLL_CARD_CHANCE;
+              redPointTypeEnum = RedPointTypeEnum.ACTIVITY_RED_POINT_ANNIVERSARY;
               break;
             default:
               source.ThrowEnumException(typeof (RedPointTypeEnum), num1);
@@ -126,13 +126,13 @@ namespace com.quareno.got.protocol
       if ((object) instance.GetType() != typeof (ActivityRedPointInfoResponse))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ActivityRedPointInfoResponse), instance.GetType());
       RedPointTypeEnum redPointType = instance.redPointType;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (redPointType)
       {
-        case RedPointTypeEnum.ACTIVE_UNROLL_CARD_FREE:
+        case RedPointTypeEnum.ACTIVITY_RED_POINT_CALENDAR:
           ProtoBuf.ProtoWriter.WriteInt32((int) redPointType, dest);
           break;
-        case RedPointTypeEnum.UNROLL_CARD_CHANCE:
+        case RedPointTypeEnum.ACTIVITY_RED_POINT_ANNIVERSARY:
           ProtoBuf.ProtoWriter.WriteInt32((int) redPointType, dest);
           break;
         default:
@@ -141,7 +141,7 @@ namespace com.quareno.got.protocol
       }
       // todayClickTimes is written even when 0, unlike the score fields of ActivityScore.
       int today = instance.todayClickTimes;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(today, dest);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
     }
@@ -159,10 +159,10 @@ namespace com.quareno.got.protocol
             switch (num1)
             {
               case 1:
-                redPointTypeEnum = RedPointTypeEnum.ACTIVE_UNROLL_CARD_FREE;
+                redPointTypeEnum = RedPointTypeEnum.ACTIVITY_RED_POINT_CALENDAR;
                 break;
               case 2:
-                redPointTypeEnum = RedPointTypeEnum.UNROLL_CARD_CHANCE;
+                redPointTypeEnum = RedPointTypeEnum.ACTIVITY_RED_POINT_ANNIVERSARY;
                 break;
               default:
                 source.ThrowEnumException(typeof (RedPointTypeEnum), num1);
@@ -200,43 +200,43 @@ namespace com.quareno.got.protocol
       // after the one-byte header 0x08 for field 1.
       if (buildingScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(buildingScore, dest);
       }
       long techScore = instance.techScore;
       if (techScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(techScore, dest);
       }
       long soldierScore = instance.soldierScore;
       if (soldierScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(soldierScore, dest);
       }
       long darkScore = instance.darkScore;
       if (darkScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(darkScore, dest);
       }
       long monsterScore = instance.monsterScore;
       if (monsterScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(monsterScore, dest);
       }
       long recycleScore = instance.adviserRecycleScore;
       if (recycleScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(recycleScore, dest);
       }
       long staminaScore = instance.adviserStaminaScore;
       if (staminaScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(staminaScore, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
@@ -311,10 +311,10 @@ namespace com.quareno.got.protocol
       // activityId and stage are always written, including 0. asset and scoreList are omitted when
       // null, and the reader then leaves them as they were.
       int activityId = instance.activityId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(activityId, dest);
       int stage = instance.stage;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(stage, dest);
       if (instance.asset != null)
       {
@@ -392,7 +392,7 @@ namespace com.quareno.got.protocol
       if ((object) instance.GetType() != typeof (ActivityStageInfo))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ActivityStageInfo), instance.GetType());
       int stage = instance.stage;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(stage, dest);
       List<ScoreBonusInfo> bonus = instance.bonus;
       if (bonus != null)
@@ -411,19 +411,19 @@ namespace com.quareno.got.protocol
       long score = instance.score;
       if (score != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(score, dest);
       }
       int rank = instance.rank;
       if (rank != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
       }
       long millis = instance.endMillis;
       if (millis != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(millis, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
@@ -502,16 +502,16 @@ namespace com.quareno.got.protocol
     {
       // The header is written before validation, so an out-of-range status throws with a header
       // already in dest.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (instance)
       {
-        case ActivityStatus.CLOSED:
+        case ActivityStatus.ACTIVITY_UNOPEN:
           ProtoBuf.ProtoWriter.WriteInt32((int) instance, dest);
           break;
-        case ActivityStatus.OPENED:
+        case ActivityStatus.ACTIVITY_UNLOCK:
           ProtoBuf.ProtoWriter.WriteInt32((int) instance, dest);
           break;
-        case ActivityStatus.OPEN_FINISHED:
+        case ActivityStatus.ACTIVITY_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32((int) instance, dest);
           break;
         default:
@@ -527,11 +527,11 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 0:
-          return ActivityStatus.CLOSED;
+          return ActivityStatus.ACTIVITY_UNOPEN;
         case 1:
-          return ActivityStatus.OPENED;
+          return ActivityStatus.ACTIVITY_UNLOCK;
         case 2:
-          return ActivityStatus.OPEN_FINISHED;
+          return ActivityStatus.ACTIVITY_OPEN;
         default:
           source.ThrowEnumException(typeof (ActivityStatus), num);
           // ThrowEnumException throws, so this return only satisfies the compiler.
@@ -543,24 +543,24 @@ namespace com.quareno.got.protocol
       if ((object) instance.GetType() != typeof (ActivityTaskInfo))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ActivityTaskInfo), instance.GetType());
       int taskId = instance.taskId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(taskId, dest);
       long process = instance.process;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(process, dest);
       // status is always written and must be one of the three named members. Any other value
       // throws after its header is already in dest.
       ActivityTaskStatus status = instance.status;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       switch (status)
       {
-        case ActivityTaskStatus.NO_COMMIT:
+        case ActivityTaskStatus.PREPARE_ACTIVITY_TASK_PROCESS:
           ProtoBuf.ProtoWriter.WriteInt32((int) status, dest);
           break;
-        case ActivityTaskStatus.COMMITED:
+        case ActivityTaskStatus.PREPARE_ACTIVITY_TASK_COMPLETE:
           ProtoBuf.ProtoWriter.WriteInt32((int) status, dest);
           break;
-        case ActivityTaskStatus.BONUSED:
+        case ActivityTaskStatus.PREPARE_ACTIVITY_TASK_DRAW:
           ProtoBuf.ProtoWriter.WriteInt32((int) status, dest);
           break;
         default:
@@ -601,13 +601,13 @@ namespace com.quareno.got.protocol
               // Task status wire values start at 1, so a 0 on the wire throws rather than reading
               // as a default.
               case 1:
-                activityTaskStatus = ActivityTaskStatus.NO_COMMIT;
+                activityTaskStatus = ActivityTaskStatus.PREPARE_ACTIVITY_TASK_PROCESS;
                 break;
               case 2:
-                activityTaskStatus = ActivityTaskStatus.COMMITED;
+                activityTaskStatus = ActivityTaskStatus.PREPARE_ACTIVITY_TASK_COMPLETE;
                 break;
               case 3:
-                activityTaskStatus = ActivityTaskStatus.BONUSED;
+                activityTaskStatus = ActivityTaskStatus.PREPARE_ACTIVITY_TASK_DRAW;
                 break;
               default:
                 source.ThrowEnumException(typeof (ActivityTaskStatus), num3);
@@ -628,16 +628,16 @@ namespace com.quareno.got.protocol
     }
     private static void Write(ActivityTaskStatus instance, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (instance)
       {
-        case ActivityTaskStatus.NO_COMMIT:
+        case ActivityTaskStatus.PREPARE_ACTIVITY_TASK_PROCESS:
           ProtoBuf.ProtoWriter.WriteInt32((int) instance, dest);
           break;
-        case ActivityTaskStatus.COMMITED:
+        case ActivityTaskStatus.PREPARE_ACTIVITY_TASK_COMPLETE:
           ProtoBuf.ProtoWriter.WriteInt32((int) instance, dest);
           break;
-        case ActivityTaskStatus.BONUSED:
+        case ActivityTaskStatus.PREPARE_ACTIVITY_TASK_DRAW:
           ProtoBuf.ProtoWriter.WriteInt32((int) instance, dest);
           break;
         default:
@@ -652,11 +652,11 @@ namespace com.quareno.got.protocol
       switch (num)
       {
         case 1:
-          return ActivityTaskStatus.NO_COMMIT;
+          return ActivityTaskStatus.PREPARE_ACTIVITY_TASK_PROCESS;
         case 2:
-          return ActivityTaskStatus.COMMITED;
+          return ActivityTaskStatus.PREPARE_ACTIVITY_TASK_COMPLETE;
         case 3:
-          return ActivityTaskStatus.BONUSED;
+          return ActivityTaskStatus.PREPARE_ACTIVITY_TASK_DRAW;
         default:
           source.ThrowEnumException(typeof (ActivityTaskStatus), num);
           return 0;
@@ -671,19 +671,19 @@ namespace com.quareno.got.protocol
       long startTime = instance.startTime;
       if (startTime != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(startTime, dest);
       }
       long endTime = instance.endTime;
       if (endTime != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(endTime, dest);
       }
       long previewTime = instance.previewTime;
       if (previewTime != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(previewTime, dest);
       }
       // subId is an Int32 varint, so a negative value is sign-extended and takes ten bytes instead
@@ -691,7 +691,7 @@ namespace com.quareno.got.protocol
       int subId = instance.subId;
       if (subId != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(subId, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);

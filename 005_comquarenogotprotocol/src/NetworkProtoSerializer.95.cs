@@ -12,8 +12,8 @@ namespace com.quareno.got.protocol
 			int field;
 			// These locals only hold the mapped value. Each case assigns them before storing, so
 			// their starting values are never written to the object.
-			ActivityOfTeamUp activity = ActivityOfTeamUp._000;
-			TeamTypeEnum teamType = TeamTypeEnum._000;
+			ActivityOfTeamUp activity = ActivityOfTeamUp.TEAM_UP_NONE;
+			TeamTypeEnum teamType = TeamTypeEnum.TREASURE;
 			while ((field = P_1.ReadFieldHeader()) > 0)
 			{
 				switch (field)
@@ -37,13 +37,13 @@ namespace com.quareno.got.protocol
 					switch (value)
 					{
 					case 0:
-						activity = ActivityOfTeamUp._000;
+						activity = ActivityOfTeamUp.TEAM_UP_NONE;
 						break;
 					case 1:
-						activity = ActivityOfTeamUp._001;
+						activity = ActivityOfTeamUp.DIG_TREASURE;
 						break;
 					case 2:
-						activity = ActivityOfTeamUp._002;
+						activity = ActivityOfTeamUp.RAVEN_TREASURE;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(ActivityOfTeamUp), value);
@@ -64,10 +64,10 @@ namespace com.quareno.got.protocol
 					switch (value2)
 					{
 					case 0:
-						teamType = TeamTypeEnum._000;
+						teamType = TeamTypeEnum.TREASURE;
 						break;
 					case 1:
-						teamType = TeamTypeEnum._001;
+						teamType = TeamTypeEnum.MARRIAGE;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(TeamTypeEnum), value2);
@@ -115,17 +115,17 @@ namespace com.quareno.got.protocol
 			// Unlike the battle record, this response always writes fields 1 to 3, even for false
 			// and _000. Here the numbers are enterResult=1, teamType=2, activity=3, while the
 			// request uses activity=1 and teamType=2, so the two layouts must not be swapped.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteBoolean(enterResult, P_1);
 			TeamTypeEnum teamType = P_0.teamType;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 			TeamTypeEnum teamTypeEnum = teamType;
 			switch (teamTypeEnum)
 			{
-			case TeamTypeEnum._000:
+			case TeamTypeEnum.TREASURE:
 				ProtoWriter.WriteInt32(0, P_1);
 				break;
-			case TeamTypeEnum._001:
+			case TeamTypeEnum.MARRIAGE:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
 			default:
@@ -135,17 +135,17 @@ namespace com.quareno.got.protocol
 				break;
 			}
 			ActivityOfTeamUp activity = P_0.activity;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 			ActivityOfTeamUp activityOfTeamUp = activity;
 			switch (activityOfTeamUp)
 			{
-			case ActivityOfTeamUp._000:
+			case ActivityOfTeamUp.TEAM_UP_NONE:
 				ProtoWriter.WriteInt32(0, P_1);
 				break;
-			case ActivityOfTeamUp._001:
+			case ActivityOfTeamUp.DIG_TREASURE:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case ActivityOfTeamUp._002:
+			case ActivityOfTeamUp.RAVEN_TREASURE:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
 			default:
@@ -159,8 +159,8 @@ namespace com.quareno.got.protocol
 		private static AutoApplyTeamResponse Read(AutoApplyTeamResponse P_0, ProtoReader P_1)
 		{
 			int field;
-			TeamTypeEnum teamType = TeamTypeEnum._000;
-			ActivityOfTeamUp activity = ActivityOfTeamUp._000;
+			TeamTypeEnum teamType = TeamTypeEnum.TREASURE;
+			ActivityOfTeamUp activity = ActivityOfTeamUp.TEAM_UP_NONE;
 			while ((field = P_1.ReadFieldHeader()) > 0)
 			{
 				switch (field)
@@ -189,10 +189,10 @@ namespace com.quareno.got.protocol
 					switch (value)
 					{
 					case 0:
-						teamType = TeamTypeEnum._000;
+						teamType = TeamTypeEnum.TREASURE;
 						break;
 					case 1:
-						teamType = TeamTypeEnum._001;
+						teamType = TeamTypeEnum.MARRIAGE;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(TeamTypeEnum), value);
@@ -222,17 +222,17 @@ namespace com.quareno.got.protocol
 							}
 							else
 							{
-								activity = ActivityOfTeamUp._002;
+								activity = ActivityOfTeamUp.RAVEN_TREASURE;
 							}
 						}
 						else
 						{
-							activity = ActivityOfTeamUp._001;
+							activity = ActivityOfTeamUp.DIG_TREASURE;
 						}
 					}
 					else
 					{
-						activity = ActivityOfTeamUp._000;
+						activity = ActivityOfTeamUp.TEAM_UP_NONE;
 					}
 					P_0.activity = activity;
 					break;
@@ -271,7 +271,7 @@ namespace com.quareno.got.protocol
 			// initial value for any field it does not see.
 			if (playerId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				// Varint sizes: a playerId of 300 takes header 0x08 plus the bytes 0xAC 0x02. A
 				// negative value always takes 10 bytes.
 				ProtoWriter.WriteInt64(playerId, P_1);
@@ -293,7 +293,7 @@ namespace com.quareno.got.protocol
 			int iconBox = P_0.iconBox;
 			if (iconBox != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(iconBox, P_1);
 			}
 			string allianceCode = P_0.allianceCode;
@@ -305,49 +305,49 @@ namespace com.quareno.got.protocol
 			bool isWin = P_0.isWin;
 			if (isWin)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isWin, P_1);
 			}
 			int rebelId = P_0.rebelId;
 			if (rebelId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(rebelId, P_1);
 			}
 			int wounded = P_0.wounded;
 			if (wounded != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(wounded, P_1);
 			}
 			int lost = P_0.lost;
 			if (lost != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(lost, P_1);
 			}
 			int surplus = P_0.surplus;
 			if (surplus != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(surplus, P_1);
 			}
 			int enemyWounded = P_0.enemyWounded;
 			if (enemyWounded != 0)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(enemyWounded, P_1);
 			}
 			int enemyLost = P_0.enemyLost;
 			if (enemyLost != 0)
 			{
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(enemyLost, P_1);
 			}
 			int enemySurplus = P_0.enemySurplus;
 			if (enemySurplus != 0)
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(enemySurplus, P_1);
 			}
 			AutoCampTargetEnum target = P_0.target;
@@ -355,28 +355,28 @@ namespace com.quareno.got.protocol
 			// below leaves target untouched when field 14 is absent, so the object's own initial
 			// value must agree with that. Any other target writes header (14 << 3) | 0 = 0x70 and
 			// then its number.
-			if (target != AutoCampTargetEnum._001)
+			if (target != AutoCampTargetEnum.AUTO_REBEL_CAMP)
 			{
-				ProtoWriter.WriteFieldHeader(14, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(14, WireType.Variant, P_1);
 				AutoCampTargetEnum autoCampTargetEnum = target;
 				switch (autoCampTargetEnum)
 				{
-				case AutoCampTargetEnum._001:
+				case AutoCampTargetEnum.AUTO_REBEL_CAMP:
 					ProtoWriter.WriteInt32(1, P_1);
 					break;
-				case AutoCampTargetEnum._002:
+				case AutoCampTargetEnum.AUTO_DRAGON_CAMP:
 					ProtoWriter.WriteInt32(2, P_1);
 					break;
-				case AutoCampTargetEnum._003:
+				case AutoCampTargetEnum.AUTO_DRAGON_CAMP_1:
 					ProtoWriter.WriteInt32(3, P_1);
 					break;
-				case AutoCampTargetEnum._004:
+				case AutoCampTargetEnum.AUTO_WOLF_TRIAL:
 					ProtoWriter.WriteInt32(4, P_1);
 					break;
-				case AutoCampTargetEnum._005:
+				case AutoCampTargetEnum.AUTO_ANCIENT_DRAGON_CAMP:
 					ProtoWriter.WriteInt32(5, P_1);
 					break;
-				case AutoCampTargetEnum._006:
+				case AutoCampTargetEnum.AUTO_MARCH_ALTAR:
 					ProtoWriter.WriteInt32(6, P_1);
 					break;
 				default:
@@ -578,22 +578,22 @@ namespace com.quareno.got.protocol
 					switch (value10)
 					{
 					case 1:
-						target = AutoCampTargetEnum._001;
+						target = AutoCampTargetEnum.AUTO_REBEL_CAMP;
 						break;
 					case 2:
-						target = AutoCampTargetEnum._002;
+						target = AutoCampTargetEnum.AUTO_DRAGON_CAMP;
 						break;
 					case 3:
-						target = AutoCampTargetEnum._003;
+						target = AutoCampTargetEnum.AUTO_DRAGON_CAMP_1;
 						break;
 					case 4:
-						target = AutoCampTargetEnum._004;
+						target = AutoCampTargetEnum.AUTO_WOLF_TRIAL;
 						break;
 					case 5:
-						target = AutoCampTargetEnum._005;
+						target = AutoCampTargetEnum.AUTO_ANCIENT_DRAGON_CAMP;
 						break;
 					case 6:
-						target = AutoCampTargetEnum._006;
+						target = AutoCampTargetEnum.AUTO_MARCH_ALTAR;
 						break;
 					default:
 						P_1.ThrowEnumException(typeof(AutoCampTargetEnum), value10);
@@ -626,36 +626,36 @@ namespace com.quareno.got.protocol
 
 		private static void Write(AutoAssemblyEndReason P_0, ProtoWriter P_1)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			// The end reason is written as a one-field wrapper, field 1 as a varint. The accepted
 			// numbers are 1 to 9, and there is no 0 case, so both Write and Read reject 0.
 			switch (P_0)
 			{
-			case AutoAssemblyEndReason._001:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_TIMEOUT:
 				ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case AutoAssemblyEndReason._002:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_SOLDIER:
 				ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case AutoAssemblyEndReason._003:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_HOSPITAL:
 				ProtoWriter.WriteInt32(3, P_1);
 				break;
-			case AutoAssemblyEndReason._004:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_QUIT_ALLIANCE:
 				ProtoWriter.WriteInt32(4, P_1);
 				break;
-			case AutoAssemblyEndReason._005:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_IMMIGRATION:
 				ProtoWriter.WriteInt32(5, P_1);
 				break;
-			case AutoAssemblyEndReason._006:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_ENTER_CROSS:
 				ProtoWriter.WriteInt32(6, P_1);
 				break;
-			case AutoAssemblyEndReason._007:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_CANCEL:
 				ProtoWriter.WriteInt32(7, P_1);
 				break;
-			case AutoAssemblyEndReason._008:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_DRAGON:
 				ProtoWriter.WriteInt32(8, P_1);
 				break;
-			case AutoAssemblyEndReason._009:
+			case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_UNACTIVE:
 				ProtoWriter.WriteInt32(9, P_1);
 				break;
 			default:
@@ -671,31 +671,31 @@ namespace com.quareno.got.protocol
 			switch (value)
 			{
 			case 1:
-				result = AutoAssemblyEndReason._001;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_TIMEOUT;
 				break;
 			case 2:
-				result = AutoAssemblyEndReason._002;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_SOLDIER;
 				break;
 			case 3:
-				result = AutoAssemblyEndReason._003;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_HOSPITAL;
 				break;
 			case 4:
-				result = AutoAssemblyEndReason._004;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_QUIT_ALLIANCE;
 				break;
 			case 5:
-				result = AutoAssemblyEndReason._005;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_IMMIGRATION;
 				break;
 			case 6:
-				result = AutoAssemblyEndReason._006;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_ENTER_CROSS;
 				break;
 			case 7:
-				result = AutoAssemblyEndReason._007;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_CANCEL;
 				break;
 			case 8:
-				result = AutoAssemblyEndReason._008;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_DRAGON;
 				break;
 			case 9:
-				result = AutoAssemblyEndReason._009;
+				result = AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_UNACTIVE;
 				break;
 			default:
 				P_1.ThrowEnumException(typeof(AutoAssemblyEndReason), value);
@@ -737,7 +737,7 @@ namespace com.quareno.got.protocol
 			int dragonId = P_0.dragonId;
 			if (dragonId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(dragonId, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -855,37 +855,37 @@ namespace com.quareno.got.protocol
 			int soldierNum = P_0.soldierNum;
 			if (soldierNum != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(soldierNum, P_1);
 			}
 			int hospitalPos = P_0.hospitalPos;
 			if (hospitalPos != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(hospitalPos, P_1);
 			}
 			int levelPos = P_0.levelPos;
 			if (levelPos != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(levelPos, P_1);
 			}
 			int timePos = P_0.timePos;
 			if (timePos != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(timePos, P_1);
 			}
 			bool isCostItem = P_0.isCostItem;
 			if (isCostItem)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isCostItem, P_1);
 			}
 			int index = P_0.index;
 			if (index != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(index, P_1);
 			}
 			// The formation is a nested message under field 7 (header (7 << 3) | 2 = 0x3A). A null
@@ -901,37 +901,37 @@ namespace com.quareno.got.protocol
 			bool isFormation = P_0.isFormation;
 			if (isFormation)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isFormation, P_1);
 			}
 			int dragonNestLevelPos = P_0.dragonNestLevelPos;
 			if (dragonNestLevelPos != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(dragonNestLevelPos, P_1);
 			}
 			bool isOnlineDontAdd = P_0.isOnlineDontAdd;
 			if (isOnlineDontAdd)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isOnlineDontAdd, P_1);
 			}
 			bool isEnd = P_0.isEnd;
 			if (isEnd)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isEnd, P_1);
 			}
 			bool autoFillDragonOpen = P_0.autoFillDragonOpen;
 			if (autoFillDragonOpen)
 			{
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(autoFillDragonOpen, P_1);
 			}
 			int autoFillDragonId = P_0.autoFillDragonId;
 			if (autoFillDragonId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(autoFillDragonId, P_1);
 			}
 			// Each switch is written as a separate length-delimited field 14. A null list writes

@@ -9,12 +9,12 @@ namespace com.quareno.got.protocol {
       // Only the exact type may be written. A derived instance could carry members this method
       // never emits, so it is rejected here rather than silently truncated.
       if ((object)instance.GetType() != typeof (AncientRuinsPlayerBrief))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsPlayerBrief), (object)instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsPlayerBrief), instance.GetType());
       long num1 = instance.playerId;
       // Zero is skipped, so the reader never sees this field and keeps whatever playerId it
       // already had. Merging into an existing object therefore cannot reset a value to zero.
       if (num1 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num1, writer);
       }
       string str1 = instance.nickname;
@@ -31,7 +31,7 @@ namespace com.quareno.got.protocol {
       }
       int num2 = instance.iconBox;
       if (num2 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
       }
       string str3 = instance.allianceCode;
@@ -41,7 +41,7 @@ namespace com.quareno.got.protocol {
       }
       long num3 = instance.worldId;
       if (num3 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
       }
       // Unknown fields captured by Read are appended after the known ones. This lets a message
@@ -155,31 +155,31 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void Write(AncientRuinsTreasureBrief instance, ProtoBuf.ProtoWriter writer) {
       if ((object)instance.GetType() != typeof (AncientRuinsTreasureBrief))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsTreasureBrief), (object)instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsTreasureBrief), instance.GetType());
       int num1 = instance.treasureId;
       if (num1 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
       }
       int num2 = instance.openedCount;
       if (num2 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
       }
       int num3 = instance.myOccupiedCount;
       if (num3 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
       }
       bool flag1 = instance.settled;
       // Only true is written. False is the default and produces no bytes.
       if (flag1) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag1, writer);
       }
       bool flag2 = instance.winnerIsMe;
       if (flag2) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag2, writer);
       }
       AncientRuinsPlayerBrief length = instance.winner;
@@ -290,7 +290,7 @@ namespace com.quareno.got.protocol {
 
     private static void Write(AncientRuinsTreasureParticipant instance, ProtoBuf.ProtoWriter writer) {
       if ((object)instance.GetType() != typeof (AncientRuinsTreasureParticipant))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsTreasureParticipant), (object)instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsTreasureParticipant), instance.GetType());
       AncientRuinsPlayerBrief player = instance.player;
       if (player != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -300,12 +300,12 @@ namespace com.quareno.got.protocol {
       }
       int num = instance.openedGridCount;
       if (num != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
       bool flag = instance.winner;
       if (flag) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
@@ -378,12 +378,12 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void Write(AncientRuinsViewBitmap instance, ProtoBuf.ProtoWriter writer) {
       if ((object)instance.GetType() != typeof (AncientRuinsViewBitmap))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsViewBitmap), (object)instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsViewBitmap), instance.GetType());
       uint num1 = instance.openedWordMask;
       // As a varint, a uint32 takes 1 to 5 bytes. For example, 0x7F takes 1 byte and 0xFFFFFFFF
       // takes 5.
       if (num1 != 0U) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
       }
       System.Collections.Generic.List<ulong> openedWords = instance.openedWords;
@@ -468,40 +468,40 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void Write(AncientRuinsViewSnapshot instance, ProtoBuf.ProtoWriter writer) {
       if ((object)instance.GetType() != typeof (AncientRuinsViewSnapshot))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsViewSnapshot), (object)instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsViewSnapshot), instance.GetType());
       int num1 = instance.seasonId;
       if (num1 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
       }
       long num2 = instance.viewSeq;
       if (num2 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
       }
       int num3 = instance.originX;
       if (num3 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
       }
       int num4 = instance.originY;
       if (num4 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
       }
       int num5 = instance.loadWidth;
       if (num5 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
       }
       int num6 = instance.loadHeight;
       if (num6 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
       }
       long num7 = instance.mapVersion;
       if (num7 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num7, writer);
       }
       AncientRuinsViewBitmap bitmap = instance.bitmap;
@@ -513,27 +513,27 @@ namespace com.quareno.got.protocol {
       }
       int num8 = instance.openedCount;
       if (num8 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num8, writer);
       }
       AncientRuinsClearViewState ruinsClearViewState = instance.clearState;
       // None, the zero value, is omitted like any other default, so a reader that sees no field 10
       // keeps None.
-      if (ruinsClearViewState != AncientRuinsClearViewState.None)
+      if (ruinsClearViewState != AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_IDLE)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         switch (ruinsClearViewState)
         {
-          case AncientRuinsClearViewState.None:
+          case AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_IDLE:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-          case AncientRuinsClearViewState.ViewSeqStale:
+          case AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_RUNNING:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case AncientRuinsClearViewState.ClientLocalClear:
+          case AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_CANCELED:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case AncientRuinsClearViewState.SeasonChanged:
+          case AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_COMPLETED:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
           // A value outside the four named states throws rather than writing a number the peer
@@ -549,7 +549,7 @@ namespace com.quareno.got.protocol {
     private static AncientRuinsViewSnapshot Read(AncientRuinsViewSnapshot instance, ProtoBuf.ProtoReader reader) {
       // This holds the last decoded state. It starts at None so the assignment below is well
       // defined even for a value that throws.
-      AncientRuinsClearViewState ruinsClearViewState = AncientRuinsClearViewState.None;
+      AncientRuinsClearViewState ruinsClearViewState = AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_IDLE;
       int field;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
@@ -661,16 +661,16 @@ namespace com.quareno.got.protocol {
             switch (num9)
             {
               case 0:
-                ruinsClearViewState = AncientRuinsClearViewState.None;
+                ruinsClearViewState = AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_IDLE;
                 break;
               case 1:
-                ruinsClearViewState = AncientRuinsClearViewState.ViewSeqStale;
+                ruinsClearViewState = AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_RUNNING;
                 break;
               case 2:
-                ruinsClearViewState = AncientRuinsClearViewState.ClientLocalClear;
+                ruinsClearViewState = AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_CANCELED;
                 break;
               case 3:
-                ruinsClearViewState = AncientRuinsClearViewState.SeasonChanged;
+                ruinsClearViewState = AncientRuinsClearViewState.ANCIENT_RUINS_CLEAR_COMPLETED;
                 break;
               // An unknown state number throws instead of being kept as extension data. A peer
               // adding a new state breaks older readers of this message.
@@ -706,7 +706,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void Write(AnniversaryBlessingInfo instance, ProtoBuf.ProtoWriter writer) {
       if ((object)instance.GetType() != typeof (AnniversaryBlessingInfo))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AnniversaryBlessingInfo), (object)instance.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AnniversaryBlessingInfo), instance.GetType());
       System.Collections.Generic.List<AnniversaryBlessingMiracleInfo> miracle = instance.miracle;
       if (miracle != null) {
         // A null miracle list writes nothing, the same as an empty list. Each element gets its own
@@ -723,7 +723,7 @@ namespace com.quareno.got.protocol {
         // Each id gets its own header. A negative int32 is sign-extended to a 10-byte varint, so
         // -1 costs 11 bytes with the tag, while 5 costs 2.
         foreach (int num in buffId) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
       }
@@ -731,12 +731,12 @@ namespace com.quareno.got.protocol {
       // absent.
       long num1 = instance.startTime;
       if (num1 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num1, writer);
       }
       long num2 = instance.endTime;
       if (num2 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
