@@ -112,13 +112,12 @@ namespace com.quareno.got.tests
                         catch (ProtoException e) when (Refused.Match(e.Message) is { Success: true } m && refused.Add(m.Groups[1].Value)) { }
                     }
                     byte[] expected = Encode(runtime, value);
-                    if (!bytes.SequenceEqual(expected))
+                    if (!bytes.SequenceEqual(expected)) failures.Add(ProtocolSweep.FirstDifference(type, expected, bytes));
+                    else
                     {
-                        failures.Add(ProtocolSweep.FirstDifference(type, expected, bytes));
-                        continue;
+                        byte[] again = Encode(Model, Decode(Model, bytes, type));
+                        if (!again.SequenceEqual(bytes)) failures.Add("round trip: " + ProtocolSweep.FirstDifference(type, bytes, again));
                     }
-                    byte[] again = Encode(Model, Decode(Model, bytes, type));
-                    if (!again.SequenceEqual(bytes)) failures.Add("round trip: " + ProtocolSweep.FirstDifference(type, bytes, again));
                 }
                 catch (Exception e)
                 {
