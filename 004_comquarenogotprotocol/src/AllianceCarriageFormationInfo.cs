@@ -8,6 +8,15 @@ namespace com.quareno.got.protocol
 	[Serializable, ProtoContract(Name = @"AllianceCarriageFormationInfo")]
 	public class AllianceCarriageFormationInfo : IExtensible
 	{
+		private CarriageFormationInfo _formation;
+		[ProtoMember(1, IsRequired = false, Name = @"formation", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public CarriageFormationInfo formation
+		{
+			get { return _formation; }
+			set { _formation = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{

@@ -42,6 +42,51 @@ namespace com.quareno.got.protocol
 			set { _endTime = value; }
 		}
 
+		private CarriagePlayerBaseInfo _owner;
+		[ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"owner", DataFormat = ProtoBuf.DataFormat.Default)]
+		[System.ComponentModel.DefaultValue(null)]
+		public CarriagePlayerBaseInfo owner
+		{
+			get { return _owner; }
+			set { _owner = value; }
+		}
+
+		private AllianceCarriageLeaderInfo _leaderInfo;
+		[ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"leaderInfo", DataFormat = ProtoBuf.DataFormat.Default)]
+		[System.ComponentModel.DefaultValue(null)]
+		public AllianceCarriageLeaderInfo leaderInfo
+		{
+			get { return _leaderInfo; }
+			set { _leaderInfo = value; }
+		}
+
+		private AllianceCarriageMarchData _marchData;
+		[ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"marchData", DataFormat = ProtoBuf.DataFormat.Default)]
+		[System.ComponentModel.DefaultValue(null)]
+		public AllianceCarriageMarchData marchData
+		{
+			get { return _marchData; }
+			set { _marchData = value; }
+		}
+
+		private DisplayAssetPackage _leaderAsset;
+		[ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"leaderAsset", DataFormat = ProtoBuf.DataFormat.Default)]
+		[System.ComponentModel.DefaultValue(null)]
+		public DisplayAssetPackage leaderAsset
+		{
+			get { return _leaderAsset; }
+			set { _leaderAsset = value; }
+		}
+
+		private DisplayAssetPackage _leaderLoseAsset;
+		[ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"leaderLoseAsset", DataFormat = ProtoBuf.DataFormat.Default)]
+		[System.ComponentModel.DefaultValue(null)]
+		public DisplayAssetPackage leaderLoseAsset
+		{
+			get { return _leaderLoseAsset; }
+			set { _leaderLoseAsset = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{

@@ -17,6 +17,15 @@ namespace com.quareno.got.protocol
 			set { _pos = value; }
 		}
 
+		private EscortFunctionBattleCopyData _battleData;
+		[ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"battleData", DataFormat = ProtoBuf.DataFormat.Default)]
+		[System.ComponentModel.DefaultValue(null)]
+		public EscortFunctionBattleCopyData battleData
+		{
+			get { return _battleData; }
+			set { _battleData = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
