@@ -65,28 +65,6 @@ namespace com.quareno.got.tests
             ContractAssert.Equal(response, decoded.castleSkinTopResponse);
         }
 
-        /// <summary>
-        /// Registered types whose Write/Read still disagree with their attributes or refuse every member of an enum they
-        /// hold (README, "How the protocol contracts and NetworkProtoSerializer were made to agree"). Any other type that
-        /// disagrees fails the sweep, and so does a listed type that agrees.
-        /// </summary>
-        static readonly HashSet<string> KnownDisagreements = new HashSet<string>
-        {
-            // Read maps AllianceWarTypeEnum by names that the enum holds under other values, so the value its Write puts
-            // on the wire does not come back.
-            "PlayerInfo", "LoginResponse", "ReconnectResponse", "MarchTimeResponse", "NpcSearchRequest",
-            // DisplayEventDoingType's member is written as another value than its own.
-            "EventDoingInfoResponse",
-            // Envelopes: one message refuses every TreasureType member that another one accepts, and the fill takes one
-            // value per enum; AllianceLabel inside the label messages then differs by two bytes.
-            "CSMessage", "CSMessage_3", "SCMessage", "SCMessage_3",
-            "ProtoAcrossNorthWarEnvelop", "ProtoAdviserExploreEnvelope", "ProtoAllianceEnvelope", "ProtoAllianceSecretEnvelope",
-            "ProtoAllianceWarEnvelope", "ProtoChatEnvelope", "ProtoDigTreasureWarEnvelop", "ProtoEverydayChallengeGroupEnvelop",
-            "ProtoGloryWarEnvelop", "ProtoGroupActivityEnvelop", "ProtoHorseWarEnvelope", "ProtoLostPlaceEnvelope",
-            "ProtoMoreAllianceEnvelope", "ProtoMulticastEnvelope", "ProtoPlayerEnvelope", "ProtoRingWarEnvelop",
-            "ProtoRtsWorldEnvelope", "ProtoWorldEnvelope",
-        };
-
         [Fact]
         public void EveryRegisteredTypeEncodesAsItsAttributesSayAndRoundTrips()
         {
@@ -96,7 +74,6 @@ namespace com.quareno.got.tests
             foreach (Type type in KnownTypes().Keys.OrderBy(t => t.Name))
             {
                 if (type.IsEnum) continue;
-                int before = failures.Count;
                 try
                 {
                     // An enum member that the model's switch for it refuses ("No wire-value is mapped to the enum
@@ -122,11 +99,6 @@ namespace com.quareno.got.tests
                 catch (Exception e)
                 {
                     failures.Add($"{type.Name}: {e.GetType().Name}: {e.Message}");
-                }
-                if (KnownDisagreements.Contains(type.Name))
-                {
-                    if (failures.Count == before) failures.Add(type.Name + " agrees now: take it off KnownDisagreements");
-                    else failures.RemoveAt(before);
                 }
             }
             Assert.True(failures.Count == 0, failures.Count + " types:\n" + string.Join("\n", failures));

@@ -40,9 +40,9 @@ namespace com.quareno.got.protocol
 			set { _round = value; }
 		}
 
-		private AllianceWarTypeEnum _warType = AllianceWarTypeEnum.ALLIANCE_WAR_NULL;
-		[global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.ALLIANCE_WAR_NULL)]
+		private AllianceWarTypeEnum _warType;
 		[ProtoMember(5, IsRequired = false, Name = @"warType", DataFormat = DataFormat.Default)]
+		[DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
 		public AllianceWarTypeEnum warType
 		{
 			get { return _warType; }

@@ -10,9 +10,5 @@ namespace com.quareno.got.protocol
 
 		[ProtoEnum(Name = @"STATUS_DONE", Value = 2)]
 		STATUS_DONE = 2,
-		[global::ProtoBuf.ProtoEnum(Name = @"REPADE", Value = 3)]
-		REPADE = 3,
-		[global::ProtoBuf.ProtoEnum(Name = @"NEW", Value = 4)]
-		NEW = 4,
 	}
 }

@@ -308,37 +308,7 @@ namespace com.quareno.got.protocol
     [global::ProtoBuf.ProtoEnum(Name=@"TYPE_BREASTPLATE", Value=14)]
     TYPE_BREASTPLATE = 14,
     [global::ProtoBuf.ProtoEnum(Name=@"TYPE_SHOULDER_ARMOR", Value=15)]
-    TYPE_SHOULDER_ARMOR = 15,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_EXP", Value = 16)]
-    TYPE_EXP = 16,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_GOLD", Value = 17)]
-    TYPE_GOLD = 17,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_EXPEDITION_COUNT", Value = 18)]
-    TYPE_EXPEDITION_COUNT = 18,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_MILITARY_HONOR", Value = 19)]
-    TYPE_MILITARY_HONOR = 19,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_BANNER", Value = 20)]
-    TYPE_BANNER = 20,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_FEAT_POINT", Value = 21)]
-    TYPE_FEAT_POINT = 21,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_DONATE_POINT", Value = 22)]
-    TYPE_DONATE_POINT = 22,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_ZHULU_SCORE", Value = 23)]
-    TYPE_ZHULU_SCORE = 23,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_ARMOR", Value = 24)]
-    TYPE_ARMOR = 24,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_FOOD", Value = 25)]
-    TYPE_FOOD = 25,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_WEAPON", Value = 26)]
-    TYPE_WEAPON = 26,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_ENEMY_JIN_BI", Value = 27)]
-    TYPE_ENEMY_JIN_BI = 27,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_ENEMY_SUPPLIES", Value = 28)]
-    TYPE_ENEMY_SUPPLIES = 28,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_ENEMY_XP", Value = 29)]
-    TYPE_ENEMY_XP = 29,
-    [global::ProtoBuf.ProtoEnum(Name = @"TYPE_RESOURCE_TIMES", Value = 30)]
-    TYPE_RESOURCE_TIMES = 30,
+    TYPE_SHOULDER_ARMOR = 15
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TreasuryRewardLevel")]

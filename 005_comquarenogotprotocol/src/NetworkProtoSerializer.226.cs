@@ -475,14 +475,14 @@ namespace com.quareno.got.protocol
 			{
 				foreach (DisplayEventDoingType displayEventDoingType in marks)
 				{
-					// Each mark gets its own header, unpacked: REPADE is written as 1, NEW as 2,
-					// and anything else throws. Three marks therefore take six bytes, one header
-					// byte and one value byte each.
+					// Each mark gets its own header, unpacked: STATUS_DOING is written as 1,
+					// STATUS_DONE as 2, and anything else throws. Three marks therefore take six
+					// bytes, one header byte and one value byte each.
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					DisplayEventDoingType doingType = displayEventDoingType;
-					if (doingType != DisplayEventDoingType.REPADE)
+					if (doingType != DisplayEventDoingType.STATUS_DOING)
 					{
-						if (doingType != DisplayEventDoingType.NEW)
+						if (doingType != DisplayEventDoingType.STATUS_DONE)
 						{
 							ProtoWriter.ThrowEnumException(writer, displayEventDoingType);
 						}
@@ -549,12 +549,12 @@ namespace com.quareno.got.protocol
 								}
 								else
 								{
-									displayEventDoingType = DisplayEventDoingType.NEW;
+									displayEventDoingType = DisplayEventDoingType.STATUS_DONE;
 								}
 							}
 							else
 							{
-								displayEventDoingType = DisplayEventDoingType.REPADE;
+								displayEventDoingType = DisplayEventDoingType.STATUS_DOING;
 							}
 							list2.Add(displayEventDoingType);
 						}
@@ -577,12 +577,12 @@ namespace com.quareno.got.protocol
 								}
 								else
 								{
-									displayEventDoingType = DisplayEventDoingType.NEW;
+									displayEventDoingType = DisplayEventDoingType.STATUS_DONE;
 								}
 							}
 							else
 							{
-								displayEventDoingType = DisplayEventDoingType.REPADE;
+								displayEventDoingType = DisplayEventDoingType.STATUS_DOING;
 							}
 							list3.Add(displayEventDoingType);
 						}

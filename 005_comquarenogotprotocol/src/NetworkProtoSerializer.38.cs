@@ -386,7 +386,7 @@ namespace com.quareno.got.protocol {
     }
     /// <summary>
     /// Writes small, allianceId, season and round unconditionally. warType is skipped at
-    /// ALLIANCE_WAR_NULL and campId at zero, and extension data goes last.
+    /// NONE_WAR and campId at zero, and extension data goes last.
     /// </summary>
     private static void Write(com.quareno.got.protocol.AlliancePlayerRankRequest instance, global::ProtoBuf.ProtoWriter dest) {
       // A subclass throws here, as in the other writers, because only this type's fields would be
@@ -434,40 +434,40 @@ namespace com.quareno.got.protocol {
       global::ProtoBuf.ProtoWriter.WriteInt32(_4, dest);
       com.quareno.got.protocol.AllianceWarTypeEnum _5 = instance.warType;
       int _6;
-      // ALLIANCE_WAR_NULL is never written, so field 5 is absent from the wire. The reader then
+      // NONE_WAR is never written, so field 5 is absent from the wire. The reader then
       // leaves warType as the instance already has it.
-      if(_5 != com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NULL)
+      if(_5 != com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
       { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         switch(_5) {
-        case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NULL: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NULL, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.Kill_Call_War: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Kill_Call_War, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.Assit_Occupy_War: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Assit_Occupy_War, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.Kill_Power_War: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Kill_Power_War, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.Hurt_Power_War: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Hurt_Power_War, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.Assit_Occupy_Power_War: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Assit_Occupy_Power_War, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.Beat_Duels_War: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Beat_Duels_War, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.Kill_Boss_War: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Kill_Boss_War, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.Initiative_Occupy_War: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.Initiative_Occupy_War, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_ONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_ONE, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_TEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_TEN, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_FIFTY: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_FIFTY, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_HUNDRED: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_HUNDRED, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_TWOHUNDRED: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_TWOHUNDRED, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, dest);
           break;
-        case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_TRIEETYFIVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_TRIEETYFIVE, dest);
+        case com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, dest);
           break;
         // Any value from 0 to 15 is written as its number, named or not. 16, 20 or -1 throws after
         // the field 5 header has been written.
@@ -553,35 +553,35 @@ namespace com.quareno.got.protocol {
             if(instance == null) {  global::ProtoBuf.ProtoReader.NoteObject(instance = new com.quareno.got.protocol.AlliancePlayerRankRequest(), source); }
             int _5 = source.ReadInt32();
             switch(_5) {
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NULL: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_NULL);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.Kill_Call_War: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.Kill_Call_War);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.Assit_Occupy_War: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.Assit_Occupy_War);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.Kill_Power_War: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.Kill_Power_War);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.Hurt_Power_War: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.Hurt_Power_War);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.Assit_Occupy_Power_War: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.Assit_Occupy_Power_War);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.Beat_Duels_War: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.Beat_Duels_War);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.Kill_Boss_War: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.Kill_Boss_War);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.Initiative_Occupy_War: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.Initiative_Occupy_War);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_ONE: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_ONE);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_TEN: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_TEN);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_FIFTY: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_FIFTY);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_HUNDRED: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_HUNDRED);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_TWOHUNDRED: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_TWOHUNDRED);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA);
               break;
-            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_TRIEETYFIVE: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TOP_TRIEETYFIVE);
+            case (int)com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD: nested_warType = (com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD);
               break;
             // The reader uses the same 0 to 15 range as the writer. A war type with no named
             // member still reads, while 16 or -1 throws.
@@ -592,7 +592,7 @@ namespace com.quareno.got.protocol {
               }
               break;
             }
-            // When field 5 is missing, as it always is for ALLIANCE_WAR_NULL, this line never runs
+            // When field 5 is missing, as it always is for NONE_WAR, this line never runs
             // and warType keeps the instance's value.
             instance.warType = nested_warType;
             continue;

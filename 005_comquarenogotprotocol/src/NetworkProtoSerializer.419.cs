@@ -16,7 +16,7 @@ namespace com.quareno.got.protocol
             int field;
             // This seed is only the starting value for the mapping below. Every branch of the
             // inner switch either overwrites it or throws.
-            AllianceWarTypeEnum warType = AllianceWarTypeEnum.DEFAULT;
+            AllianceWarTypeEnum warType = AllianceWarTypeEnum.NONE_WAR;
             // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item,
             // which ends the loop. A repeated scalar field overwrites the value read earlier.
             while ((field = reader.ReadFieldHeader()) > 0) switch (field)
@@ -55,50 +55,50 @@ namespace com.quareno.got.protocol
                         int rawWarType = reader.ReadInt32();
                         switch (rawWarType)
                         {
-                            case ((int)AllianceWarTypeEnum.DEFAULT):
-                                warType = AllianceWarTypeEnum.DEFAULT;
+                            case ((int)AllianceWarTypeEnum.NONE_WAR):
+                                warType = AllianceWarTypeEnum.NONE_WAR;
                                 break;
-                            case ((int)AllianceWarTypeEnum.ONE_HOUR):
-                                warType = AllianceWarTypeEnum.ONE_HOUR;
+                            case ((int)AllianceWarTypeEnum.AVA_WAR):
+                                warType = AllianceWarTypeEnum.AVA_WAR;
                                 break;
-                            case ((int)AllianceWarTypeEnum.TWO_HOUR):
-                                warType = AllianceWarTypeEnum.TWO_HOUR;
+                            case ((int)AllianceWarTypeEnum.WHITE_WALKER_WAR):
+                                warType = AllianceWarTypeEnum.WHITE_WALKER_WAR;
                                 break;
-                            case ((int)AllianceWarTypeEnum.THREE_HOUR):
-                                warType = AllianceWarTypeEnum.THREE_HOUR;
+                            case ((int)AllianceWarTypeEnum.OVERLORD_WAR):
+                                warType = AllianceWarTypeEnum.OVERLORD_WAR;
                                 break;
-                            case ((int)AllianceWarTypeEnum.ONEHALF_HOUR):
-                                warType = AllianceWarTypeEnum.ONEHALF_HOUR;
+                            case ((int)AllianceWarTypeEnum.RTS_WORLD):
+                                warType = AllianceWarTypeEnum.RTS_WORLD;
                                 break;
-                            case ((int)AllianceWarTypeEnum.FOUR_HOUR):
-                                warType = AllianceWarTypeEnum.FOUR_HOUR;
+                            case ((int)AllianceWarTypeEnum.ESSOS_WAR):
+                                warType = AllianceWarTypeEnum.ESSOS_WAR;
                                 break;
-                            case ((int)AllianceWarTypeEnum.FIVE_HOUR):
-                                warType = AllianceWarTypeEnum.FIVE_HOUR;
+                            case ((int)AllianceWarTypeEnum.LOST_PLACE):
+                                warType = AllianceWarTypeEnum.LOST_PLACE;
                                 break;
-                            case ((int)AllianceWarTypeEnum.SIX_HOUR):
-                                warType = AllianceWarTypeEnum.SIX_HOUR;
+                            case ((int)AllianceWarTypeEnum.NAVAL_WAR):
+                                warType = AllianceWarTypeEnum.NAVAL_WAR;
                                 break;
-                            case ((int)AllianceWarTypeEnum.SEVEN_HOUR):
-                                warType = AllianceWarTypeEnum.SEVEN_HOUR;
+                            case ((int)AllianceWarTypeEnum.GLORYWAR):
+                                warType = AllianceWarTypeEnum.GLORYWAR;
                                 break;
-                            case ((int)AllianceWarTypeEnum.EIGHT_HOUR):
-                                warType = AllianceWarTypeEnum.EIGHT_HOUR;
+                            case ((int)AllianceWarTypeEnum.RING_WAR):
+                                warType = AllianceWarTypeEnum.RING_WAR;
                                 break;
-                            case ((int)AllianceWarTypeEnum.NINE_HOUR):
-                                warType = AllianceWarTypeEnum.NINE_HOUR;
+                            case ((int)AllianceWarTypeEnum.DIG_TREASURE_WAR):
+                                warType = AllianceWarTypeEnum.DIG_TREASURE_WAR;
                                 break;
-                            case ((int)AllianceWarTypeEnum.TEN_HOUR):
-                                warType = AllianceWarTypeEnum.TEN_HOUR;
+                            case ((int)AllianceWarTypeEnum.LIGHT_KING_WAR):
+                                warType = AllianceWarTypeEnum.LIGHT_KING_WAR;
                                 break;
-                            case ((int)AllianceWarTypeEnum.ELEVEN_HOUR):
-                                warType = AllianceWarTypeEnum.ELEVEN_HOUR;
+                            case ((int)AllianceWarTypeEnum.ALLIANCE_SECRET):
+                                warType = AllianceWarTypeEnum.ALLIANCE_SECRET;
                                 break;
-                            case ((int)AllianceWarTypeEnum.TWELVE_HOUR):
-                                warType = AllianceWarTypeEnum.TWELVE_HOUR;
+                            case ((int)AllianceWarTypeEnum.GLORY_ARENA):
+                                warType = AllianceWarTypeEnum.GLORY_ARENA;
                                 break;
-                            case ((int)AllianceWarTypeEnum.SIXTEEN_HOUR):
-                                warType = AllianceWarTypeEnum.SIXTEEN_HOUR;
+                            case ((int)AllianceWarTypeEnum.RUIN_GUARD):
+                                warType = AllianceWarTypeEnum.RUIN_GUARD;
                                 break;
                             default:
                                 // An undefined war type value is not kept as extension data the
@@ -112,7 +112,7 @@ namespace com.quareno.got.protocol
                         // The mapped value is stored on obj.warType and copied back into the
                         // local. When field 3 appears more than once, the last occurrence wins. If
                         // field 3 never arrives, obj.warType keeps whatever the object already
-                        // held, because the DEFAULT seed of the local is never applied to it.
+                        // held, because the NONE_WAR seed of the local is never applied to it.
                         warType = obj.warType = (warType);
                         break;
                     default:

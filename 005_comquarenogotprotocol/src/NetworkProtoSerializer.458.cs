@@ -877,50 +877,50 @@ namespace com.quareno.got.protocol
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
           switch (val)
           {
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ATT:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ATT, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DEF:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.DEF, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.INTERCEPT:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.INTERCEPT, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.TRANSPORT:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.TRANSPORT, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.MOVE_BATTLE:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.MOVE_BATTLE, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.MOVE_SUPPORT:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.MOVE_SUPPORT, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.MOVE_RETURN:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.MOVE_RETURN, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.FONTIER_RESOURCE:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.FONTIER_RESOURCE, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.FONTIER_ATT:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.FONTIER_ATT, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.FONTIER_DEF:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.FONTIER_DEF, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_FIGHT_ATT:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_FIGHT_ATT, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_FIGHT_DEF:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_FIGHT_DEF, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_FIGHT_RESOURCE:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_FIGHT_RESOURCE, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.SCENARIO:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.SCENARIO, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD, writer);
               break;
-            case global::com.quareno.got.protocol.AllianceWarTypeEnum.COLLECT:
-              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.COLLECT, writer);
+            case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
+              global::ProtoBuf.ProtoWriter.WriteInt32((int) global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG, writer);
               break;
             default:
               // Non-zero war types that are not listed above throw, after the field-4 header has

@@ -227,21 +227,21 @@ namespace com.quareno.got.protocol {
                       ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, writer);
                       switch (lastEnterMapType)
                       {
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_Desert:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_Trench:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_Room:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_SpecialFortress:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_West_Desert:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_East_Sea:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_South_Desert:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_North_Trench:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_MultiAlliance_World:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_MultiAlliance_Friendly:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_MultiAlliance_Fog:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_MultiAlliance_Vortex:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_Glory_One:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_Glory_Two:
-                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeEnum_Glory_Three:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD:
+                          case global::com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG:
                               // The cast writes the member's integer value, so each enum member's
                               // number must stay fixed for the reader to map it back.
                               ProtoBuf.ProtoWriter.WriteInt32((int)lastEnterMapType, writer);

@@ -530,53 +530,53 @@ namespace com.quareno.got.protocol
 							// other number throws and aborts the read.
 							switch (__enum_lastEnterMapType)
 							{
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR;
 									break;
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.KVK):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.KVK;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.AVA_WAR;
 									break;
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.FINAL):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.FINAL;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER_WAR;
 									break;
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALKER;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD_WAR;
 									break;
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_WAR):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_WAR;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.RTS_WORLD;
 									break;
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_WAR_KINGDOM):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_WAR_KINGDOM;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.ESSOS_WAR;
 									break;
 								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR):
 									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.RING_WAR;
 									break;
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.OVERLORD;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.LOST_PLACE;
 									break;
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALK_KVK):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.WHITE_WALK_KVK;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.NAVAL_WAR;
 									break;
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.TIME_HOLE):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.TIME_HOLE;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.GLORYWAR;
 									break;
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_TOURNAMENT):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_TOURNAMENT;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.DIG_TREASURE_WAR;
 									break;
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.MINI_GOLORY_WAR):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.MINI_GOLORY_WAR;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.LIGHT_KING_WAR;
 									break;
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.ACROSS_NORTH_WAR):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.ACROSS_NORTH_WAR;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_SECRET;
 									break;
 								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD):
 									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD;
 									break;
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD_MINI_GLORY):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.RUIN_GUARD_MINI_GLORY;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.GLORY_ARENA;
 									break;
-								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.FAMILY_RING_WAR_KVK):
-									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.FAMILY_RING_WAR_KVK;
+								case (int)(com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG):
+									lastEnterMapTypeValue = com.quareno.got.protocol.AllianceWarTypeEnum.BOUNTY_PLUS_SLG;
 									break;
 								default:
 									source.ThrowEnumException(typeof(com.quareno.got.protocol.AllianceWarTypeEnum), __enum_lastEnterMapType);

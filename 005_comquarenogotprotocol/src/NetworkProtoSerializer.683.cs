@@ -184,21 +184,21 @@ public sealed partial class NetworkProtoSerializer : TypeModel
       // Field 1 is always written, even for the first member. A value outside the listed members
       // throws, so no unlisted number reaches the wire.
       default: ProtoWriter.ThrowEnumException(dest, val); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_EXP: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_EXP, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_GOLD: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_GOLD, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_EXPEDITION_COUNT: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_EXPEDITION_COUNT, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_MILITARY_HONOR: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_MILITARY_HONOR, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_BANNER: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_BANNER, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_FEAT_POINT: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_FEAT_POINT, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_DONATE_POINT: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_DONATE_POINT, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_ZHULU_SCORE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_ZHULU_SCORE, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_ARMOR: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_ARMOR, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_FOOD: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_FOOD, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_WEAPON: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_WEAPON, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_JIN_BI: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_JIN_BI, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_SUPPLIES: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_SUPPLIES, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_XP: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_XP, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_RESOURCE_TIMES: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_RESOURCE_TIMES, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_NONE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_NONE, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_KNIFE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_KNIFE, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_SWORD: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_SWORD, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_AXE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_AXE, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_GUN: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_GUN, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_HAMMER: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_HAMMER, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_DAGGER: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_DAGGER, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_PLATE_ARMOR: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_PLATE_ARMOR, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_HELMET: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_HELMET, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_ARM_GUARD: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_ARM_GUARD, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_SPEAR: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_SPEAR, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_BOW: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_BOW, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_HALBERD: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_HALBERD, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_KNEE_GUARD: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_KNEE_GUARD, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_BREASTPLATE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_BREASTPLATE, dest); break;
     }
     // A null name is omitted entirely. An empty string is still written as field 2 with length 0.
     if(value.iconName != null) {
@@ -217,7 +217,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel
     int num;
     // Placeholder only. value.type is assigned only after field 1 has been read, so a message
     // without field 1 keeps whatever type the new object starts with.
-    global::com.quareno.got.protocol.TreasureType val = global::com.quareno.got.protocol.TreasureType.TYPE_EXP;
+    global::com.quareno.got.protocol.TreasureType val = global::com.quareno.got.protocol.TreasureType.TYPE_NONE;
     while((num = source.ReadFieldHeader()) > 0)
     {
       switch (num)
@@ -233,21 +233,21 @@ public sealed partial class NetworkProtoSerializer : TypeModel
             // A number with no matching TreasureType throws here instead of being kept as unknown
             // data, so older code fails on a newer enum member.
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.TreasureType), raw); break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_EXP: val = global::com.quareno.got.protocol.TreasureType.TYPE_EXP; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_GOLD: val = global::com.quareno.got.protocol.TreasureType.TYPE_GOLD; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_EXPEDITION_COUNT: val = global::com.quareno.got.protocol.TreasureType.TYPE_EXPEDITION_COUNT; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_MILITARY_HONOR: val = global::com.quareno.got.protocol.TreasureType.TYPE_MILITARY_HONOR; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_BANNER: val = global::com.quareno.got.protocol.TreasureType.TYPE_BANNER; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_FEAT_POINT: val = global::com.quareno.got.protocol.TreasureType.TYPE_FEAT_POINT; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_DONATE_POINT: val = global::com.quareno.got.protocol.TreasureType.TYPE_DONATE_POINT; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_ZHULU_SCORE: val = global::com.quareno.got.protocol.TreasureType.TYPE_ZHULU_SCORE; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_ARMOR: val = global::com.quareno.got.protocol.TreasureType.TYPE_ARMOR; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_FOOD: val = global::com.quareno.got.protocol.TreasureType.TYPE_FOOD; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_WEAPON: val = global::com.quareno.got.protocol.TreasureType.TYPE_WEAPON; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_JIN_BI: val = global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_JIN_BI; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_SUPPLIES: val = global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_SUPPLIES; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_XP: val = global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_XP; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_RESOURCE_TIMES: val = global::com.quareno.got.protocol.TreasureType.TYPE_RESOURCE_TIMES; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_NONE: val = global::com.quareno.got.protocol.TreasureType.TYPE_NONE; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_KNIFE: val = global::com.quareno.got.protocol.TreasureType.TYPE_KNIFE; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_SWORD: val = global::com.quareno.got.protocol.TreasureType.TYPE_SWORD; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_AXE: val = global::com.quareno.got.protocol.TreasureType.TYPE_AXE; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_GUN: val = global::com.quareno.got.protocol.TreasureType.TYPE_GUN; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_HAMMER: val = global::com.quareno.got.protocol.TreasureType.TYPE_HAMMER; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_DAGGER: val = global::com.quareno.got.protocol.TreasureType.TYPE_DAGGER; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_PLATE_ARMOR: val = global::com.quareno.got.protocol.TreasureType.TYPE_PLATE_ARMOR; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_HELMET: val = global::com.quareno.got.protocol.TreasureType.TYPE_HELMET; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_ARM_GUARD: val = global::com.quareno.got.protocol.TreasureType.TYPE_ARM_GUARD; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_SPEAR: val = global::com.quareno.got.protocol.TreasureType.TYPE_SPEAR; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_BOW: val = global::com.quareno.got.protocol.TreasureType.TYPE_BOW; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_HALBERD: val = global::com.quareno.got.protocol.TreasureType.TYPE_HALBERD; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_KNEE_GUARD: val = global::com.quareno.got.protocol.TreasureType.TYPE_KNEE_GUARD; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_BREASTPLATE: val = global::com.quareno.got.protocol.TreasureType.TYPE_BREASTPLATE; break;
           }
           value.type = val;
           break;
@@ -289,21 +289,21 @@ public sealed partial class NetworkProtoSerializer : TypeModel
       // As in the request writer: field 1 is always emitted, and values outside the listed members
       // throw.
       default: ProtoWriter.ThrowEnumException(dest, val); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_EXP: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_EXP, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_GOLD: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_GOLD, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_EXPEDITION_COUNT: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_EXPEDITION_COUNT, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_MILITARY_HONOR: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_MILITARY_HONOR, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_BANNER: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_BANNER, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_FEAT_POINT: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_FEAT_POINT, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_DONATE_POINT: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_DONATE_POINT, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_ZHULU_SCORE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_ZHULU_SCORE, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_ARMOR: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_ARMOR, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_FOOD: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_FOOD, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_WEAPON: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_WEAPON, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_JIN_BI: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_JIN_BI, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_SUPPLIES: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_SUPPLIES, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_XP: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_XP, dest); break;
-        case global::com.quareno.got.protocol.TreasureType.TYPE_RESOURCE_TIMES: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_RESOURCE_TIMES, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_NONE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_NONE, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_KNIFE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_KNIFE, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_SWORD: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_SWORD, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_AXE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_AXE, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_GUN: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_GUN, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_HAMMER: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_HAMMER, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_DAGGER: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_DAGGER, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_PLATE_ARMOR: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_PLATE_ARMOR, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_HELMET: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_HELMET, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_ARM_GUARD: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_ARM_GUARD, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_SPEAR: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_SPEAR, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_BOW: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_BOW, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_HALBERD: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_HALBERD, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_KNEE_GUARD: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_KNEE_GUARD, dest); break;
+        case global::com.quareno.got.protocol.TreasureType.TYPE_BREASTPLATE: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TreasureType.TYPE_BREASTPLATE, dest); break;
     }
     if(value.iconName != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -317,7 +317,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel
     int num;
     // Placeholder only, as in the request reader. It is assigned to value.type only after field 1
     // has been read.
-    global::com.quareno.got.protocol.TreasureType val = global::com.quareno.got.protocol.TreasureType.TYPE_EXP;
+    global::com.quareno.got.protocol.TreasureType val = global::com.quareno.got.protocol.TreasureType.TYPE_NONE;
     while((num = source.ReadFieldHeader()) > 0)
     {
       switch (num)
@@ -332,21 +332,21 @@ public sealed partial class NetworkProtoSerializer : TypeModel
           {
             // Unknown enum numbers throw, the same as in the request reader.
             default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.TreasureType), raw); break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_EXP: val = global::com.quareno.got.protocol.TreasureType.TYPE_EXP; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_GOLD: val = global::com.quareno.got.protocol.TreasureType.TYPE_GOLD; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_EXPEDITION_COUNT: val = global::com.quareno.got.protocol.TreasureType.TYPE_EXPEDITION_COUNT; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_MILITARY_HONOR: val = global::com.quareno.got.protocol.TreasureType.TYPE_MILITARY_HONOR; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_BANNER: val = global::com.quareno.got.protocol.TreasureType.TYPE_BANNER; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_FEAT_POINT: val = global::com.quareno.got.protocol.TreasureType.TYPE_FEAT_POINT; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_DONATE_POINT: val = global::com.quareno.got.protocol.TreasureType.TYPE_DONATE_POINT; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_ZHULU_SCORE: val = global::com.quareno.got.protocol.TreasureType.TYPE_ZHULU_SCORE; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_ARMOR: val = global::com.quareno.got.protocol.TreasureType.TYPE_ARMOR; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_FOOD: val = global::com.quareno.got.protocol.TreasureType.TYPE_FOOD; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_WEAPON: val = global::com.quareno.got.protocol.TreasureType.TYPE_WEAPON; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_JIN_BI: val = global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_JIN_BI; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_SUPPLIES: val = global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_SUPPLIES; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_XP: val = global::com.quareno.got.protocol.TreasureType.TYPE_ENEMY_XP; break;
-						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_RESOURCE_TIMES: val = global::com.quareno.got.protocol.TreasureType.TYPE_RESOURCE_TIMES; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_NONE: val = global::com.quareno.got.protocol.TreasureType.TYPE_NONE; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_KNIFE: val = global::com.quareno.got.protocol.TreasureType.TYPE_KNIFE; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_SWORD: val = global::com.quareno.got.protocol.TreasureType.TYPE_SWORD; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_AXE: val = global::com.quareno.got.protocol.TreasureType.TYPE_AXE; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_GUN: val = global::com.quareno.got.protocol.TreasureType.TYPE_GUN; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_HAMMER: val = global::com.quareno.got.protocol.TreasureType.TYPE_HAMMER; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_DAGGER: val = global::com.quareno.got.protocol.TreasureType.TYPE_DAGGER; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_PLATE_ARMOR: val = global::com.quareno.got.protocol.TreasureType.TYPE_PLATE_ARMOR; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_HELMET: val = global::com.quareno.got.protocol.TreasureType.TYPE_HELMET; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_ARM_GUARD: val = global::com.quareno.got.protocol.TreasureType.TYPE_ARM_GUARD; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_SPEAR: val = global::com.quareno.got.protocol.TreasureType.TYPE_SPEAR; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_BOW: val = global::com.quareno.got.protocol.TreasureType.TYPE_BOW; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_HALBERD: val = global::com.quareno.got.protocol.TreasureType.TYPE_HALBERD; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_KNEE_GUARD: val = global::com.quareno.got.protocol.TreasureType.TYPE_KNEE_GUARD; break;
+						case (int)global::com.quareno.got.protocol.TreasureType.TYPE_BREASTPLATE: val = global::com.quareno.got.protocol.TreasureType.TYPE_BREASTPLATE; break;
           }
           value.type = val;
           break;

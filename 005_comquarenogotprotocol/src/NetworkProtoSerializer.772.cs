@@ -57,9 +57,9 @@ namespace com.quareno.got.protocol{
         /// </summary>
         private static WorldMoveCastleRequest Read(WorldMoveCastleRequest P_0, ProtoReader P_1)
         {
-            // Starts as WarTypeEnumNone, but it is copied into warType only when field 4 arrives.
+            // Starts as NONE_WAR, but it is copied into warType only when field 4 arrives.
             // A missing field 4 keeps the object's current value.
-            int field;AllianceWarTypeEnum num9 = AllianceWarTypeEnum.WarTypeEnumNone;
+            int field;AllianceWarTypeEnum num9 = AllianceWarTypeEnum.NONE_WAR;
             while((field = P_1.ReadFieldHeader()) > 0) { switch(field)
                 {
                     case 1:
@@ -170,7 +170,7 @@ namespace com.quareno.got.protocol{
         /// </summary>
         private static WorldMoveCastleResponse Read(WorldMoveCastleResponse P_0, ProtoReader P_1)
         {
-            int field;AllianceWarTypeEnum num5 = AllianceWarTypeEnum.WarTypeEnumNone;
+            int field;AllianceWarTypeEnum num5 = AllianceWarTypeEnum.NONE_WAR;
             while((field = P_1.ReadFieldHeader()) > 0) { switch(field)
                 {
                     case 1:
@@ -301,7 +301,7 @@ namespace com.quareno.got.protocol{
         /// </summary>
         private static WorldNewObjectNotify Read(WorldNewObjectNotify P_0, ProtoReader P_1)
         {
-            int field;AllianceWarTypeEnum num10 = AllianceWarTypeEnum.WarTypeEnumNone;
+            int field;AllianceWarTypeEnum num10 = AllianceWarTypeEnum.NONE_WAR;
             while((field = P_1.ReadFieldHeader()) > 0) { switch(field)
                 {
                     case 1:
