@@ -5,7 +5,7 @@ namespace com.quareno.got.config
 {
     #region Messages
     /// <summary>
-    /// Badge row: type carries tag 1 and name carries tag 6. The other members start at their
+    /// Badge row: type, unlocknum, ID, UI_Type and flag_title carry tags 1 to 5 and name carries tag 6. The other members start at their
     /// defaults of 0, "" or an empty list.
     /// </summary>
     [global::ProtoBuf.ProtoContract(Name=@"Union_badge")]
