@@ -319,7 +319,7 @@ namespace com.quareno.got.protocol {
             // Values are appended to an existing list rather than replacing it. Reading into an
             // instance that already holds ids extends it, so duplicates are kept.
             global::System.Collections.Generic.List<int> list3 = instance.claimedTaskIds;
-            if (list3 == null) list3 = new global::System.Collections.Generic.List<int>();
+            if (list3 == null) instance.claimedTaskIds = list3 = new global::System.Collections.Generic.List<int>();
             // Both layouts of the repeated field are accepted. One layout is a run of separate
             // varint entries, each with its own field-3 header. The other is a single
             // length-delimited packed block.
