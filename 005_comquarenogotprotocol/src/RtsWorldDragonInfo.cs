@@ -14,7 +14,7 @@ namespace com.quareno.got.protocol
     {
         private int _dragonId;
         private bool _isOut;
-        private string _name;
+        private string _name = "";
         private int _level;
         private int _rank;
         private List<DragonSoulStoneInfo> _stones = new List<DragonSoulStoneInfo>();
