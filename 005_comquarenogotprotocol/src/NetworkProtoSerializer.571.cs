@@ -48,7 +48,7 @@ namespace com.quareno.got.protocol
 						List<global::com.quareno.got.protocol.RuinsActivitySlotItem> repeated = P_0.items;
 						if (repeated == null)
 						{
-							repeated = new List<global::com.quareno.got.protocol.RuinsActivitySlotItem>();
+							P_0.items = repeated = new List<global::com.quareno.got.protocol.RuinsActivitySlotItem>();
 						}
 						// TryReadFieldHeader takes further headers only while they repeat this
 						// field number. A later, non-adjacent run of field 2 comes back through
@@ -867,7 +867,7 @@ namespace com.quareno.got.protocol
 						List<Int32> repeated = P_0.targetIds;
 						if (repeated == null)
 						{
-							repeated = new List<Int32>();
+							P_0.targetIds = repeated = new List<Int32>();
 						}
 						// Both encodings are accepted. A varint header means one id per header,
 						// the unpacked form Write emits. A length-delimited header means a packed

@@ -327,7 +327,7 @@ namespace com.quareno.got.protocol {
                     }
                     System.Collections.Generic.List<int> list2 = message.randomLevels;
                     if (list2 == null) {
-                        list2 = new System.Collections.Generic.List<int>();
+                        message.randomLevels = list2 = new System.Collections.Generic.List<int>();
                     }
                     // Field 6 accepts both encodings of a repeated int. The packed form arrives as
                     // wire type String: header 0x32, then a byte length, then the varints. For
