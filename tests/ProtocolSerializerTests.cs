@@ -127,6 +127,17 @@ namespace com.quareno.got.tests
         }
 
         [Fact]
+        public void ReadingIntoAnInstanceWhoseListIsNullKeepsTheEntries()
+        {
+            var result = new SCAcrossNorthMatchingResult { randomLevels = null };
+
+            // Field 6, varint 3: one random level.
+            Model.Deserialize(new MemoryStream(new byte[] { 0x30, 0x03 }), result, typeof(SCAcrossNorthMatchingResult));
+
+            Assert.Equal(new[] { 3 }, result.randomLevels);
+        }
+
+        [Fact]
         public void UnknownFieldIsKeptAndWrittenBack()
         {
             // miracleId 5 (field 1), worldId 7 (field 2), then field 9 = 300, which AbandonMiracleRequest does not declare.
