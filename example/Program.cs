@@ -21,7 +21,7 @@ static class Program
 
     static readonly Dictionary<string, Part> Parts = new Dictionary<string, Part>
     {
-        // Config tables are read with the precompiled model of part 002.
+        // Config tables are read with the precompiled model, ConfigProtoSerializer.
         ["config"] = new Part { Assembly = typeof(com.quareno.got.config.ConfigProtoSerializer).Assembly, Namespace = "com.quareno.got.config", Model = () => new com.quareno.got.config.ConfigProtoSerializer() },
         // Scene files are read with protobuf-net's own model, as Serializer does.
         ["scene"] = new Part { Assembly = typeof(com.quareno.got.scene.scene_settings).Assembly, Namespace = "com.quareno.got.scene", Model = () => RuntimeTypeModel.Default },
