@@ -16,7 +16,7 @@ namespace com.quareno.got.protocol
         {
             // The header is written before the value is checked, so an unknown value throws after
             // a partial field is already in the writer.
-            ProtoWriter.WriteFieldHeader(1, (WireType)0, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0)
             {
                 case GloryArenaSetCommanderType.GLORY_ARENA_SET_COMMANDER_TYPE_ADD:
@@ -78,7 +78,7 @@ namespace com.quareno.got.protocol
             }
             ChatChannel chatChannel = P_0.channel;
             // Field 1 is always written, even for the first member, unlike receiverId below.
-            ProtoWriter.WriteFieldHeader(1, (WireType)0, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             // Wire values are fixed per member and not taken from the enum's numeric values.
             // Reordering ChatChannel members therefore does not change the wire format. A new
             // member needs a case here and in Read, or both sides throw on it.
@@ -156,7 +156,7 @@ namespace com.quareno.got.protocol
             // receiverId at 0.
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(num, P_1);
             }
             // Unknown fields stored by an earlier read are written after the known ones. This lets
@@ -301,7 +301,7 @@ namespace com.quareno.got.protocol
             bool flag = P_0.isSpecial;
             if (flag)
             {
-                ProtoWriter.WriteFieldHeader(1, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag, P_1);
             }
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -353,7 +353,7 @@ namespace com.quareno.got.protocol
             bool flag = P_0.isSpecial;
             if (flag)
             {
-                ProtoWriter.WriteFieldHeader(1, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag, P_1);
             }
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -402,7 +402,7 @@ namespace com.quareno.got.protocol
             }
             // shareType is written even when it is 0, so field 1 is always present.
             int num = P_0.shareType;
-            ProtoWriter.WriteFieldHeader(1, (WireType)0, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num, P_1);
             List<GloryArenaShareReq> list = P_0.reqList;
             // A null list writes no field 2 entries, which is the same output as an empty list.
@@ -413,7 +413,7 @@ namespace com.quareno.got.protocol
                     // Each element is its own length-delimited field 2 entry. StartSubItem and
                     // EndSubItem frame it and supply its length prefix. Repeated messages cannot
                     // be packed, so the element count equals the number of field 2 headers.
-                    ProtoWriter.WriteFieldHeader(2, (WireType)2, P_1);
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, P_1);
                     SubItemToken val = ProtoWriter.StartSubItem(item, P_1);
                     Write(item, P_1);
                     ProtoWriter.EndSubItem(val, P_1);
@@ -496,7 +496,7 @@ namespace com.quareno.got.protocol
             }
             // shareType is always written, even when it is 0.
             int num = P_0.shareType;
-            ProtoWriter.WriteFieldHeader(1, (WireType)0, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num, P_1);
             ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -612,7 +612,7 @@ namespace com.quareno.got.protocol
             // teamId is always written, even when it is 0. The optional fields below are skipped
             // at their default values.
             long num = P_0.teamId;
-            ProtoWriter.WriteFieldHeader(1, (WireType)0, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             List<GloryArenaTeamPlayerInfo> list = P_0.members;
             if (list != null)
@@ -621,7 +621,7 @@ namespace com.quareno.got.protocol
                 // writes none.
                 foreach (GloryArenaTeamPlayerInfo item in list)
                 {
-                    ProtoWriter.WriteFieldHeader(2, (WireType)2, P_1);
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, P_1);
                     SubItemToken val = ProtoWriter.StartSubItem(item, P_1);
                     Write(item, P_1);
                     ProtoWriter.EndSubItem(val, P_1);
@@ -630,25 +630,25 @@ namespace com.quareno.got.protocol
             long num2 = P_0.createTime;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(num2, P_1);
             }
             int num3 = P_0.teamLimitNum;
             if (num3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num3, P_1);
             }
             int num4 = P_0.season;
             if (num4 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num4, P_1);
             }
             int num5 = P_0.applyRound;
             if (num5 != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num5, P_1);
             }
             AllianceWarApplyEnum allianceWarApplyEnum = P_0.applyGroup;
@@ -657,7 +657,7 @@ namespace com.quareno.got.protocol
             // if the reader treats a missing field 7 as GROUP_XIYUANJUN.
             if (allianceWarApplyEnum != AllianceWarApplyEnum.FIRST_TIME)
             {
-                ProtoWriter.WriteFieldHeader(7, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
                 switch (allianceWarApplyEnum)
                 {
                     case AllianceWarApplyEnum.FIRST_TIME:
@@ -695,71 +695,71 @@ namespace com.quareno.got.protocol
             long num6 = P_0.warId;
             if (num6 != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(num6, P_1);
             }
             string text = P_0.desc;
             // Both null and "" are omitted, so a reader cannot tell them apart.
             if (text != null && text != "")
             {
-                ProtoWriter.WriteFieldHeader(9, (WireType)2, P_1);
+                ProtoWriter.WriteFieldHeader(9, WireType.String, P_1);
                 ProtoWriter.WriteString(text, P_1);
             }
             bool flag = P_0.isApply;
             // isApply travels only when true.
             if (flag)
             {
-                ProtoWriter.WriteFieldHeader(10, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag, P_1);
             }
             long num7 = P_0.chatGroupId;
             if (num7 != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(num7, P_1);
             }
             long num8 = P_0.recommendEnd;
             if (num8 != 0)
             {
-                ProtoWriter.WriteFieldHeader(12, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(num8, P_1);
             }
             int num9 = P_0.showApplyGroup;
             if (num9 != 0)
             {
-                ProtoWriter.WriteFieldHeader(13, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num9, P_1);
             }
             long num10 = P_0.powerLimit;
             if (num10 != 0)
             {
-                ProtoWriter.WriteFieldHeader(14, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(num10, P_1);
             }
             string text2 = P_0.teamName;
             // As with desc, a null or empty teamName writes no field 15.
             if (text2 != null && text2 != "")
             {
-                ProtoWriter.WriteFieldHeader(15, (WireType)2, P_1);
+                ProtoWriter.WriteFieldHeader(15, WireType.String, P_1);
                 ProtoWriter.WriteString(text2, P_1);
             }
             bool flag2 = P_0.isPrivate;
             // isPrivate travels only when true. A missing field 16 means false.
             if (flag2)
             {
-                ProtoWriter.WriteFieldHeader(16, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag2, P_1);
             }
             int num11 = P_0.languageId;
             if (num11 != 0)
             {
-                ProtoWriter.WriteFieldHeader(17, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num11, P_1);
             }
             long num12 = P_0.teamScore;
             if (num12 != 0)
             {
-                ProtoWriter.WriteFieldHeader(18, (WireType)0, P_1);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(num12, P_1);
             }
             // Known fields go out in ascending field-number order, 1 to 18, followed by any stored

@@ -353,13 +353,13 @@ namespace com.quareno.got.protocol
             // varint, and a true flag at field 1 costs two bytes: header 0x08, then value 0x01.
             if (isSpecial)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isSpecial, writer);
             }
             bool isReady = value.isReady;
             if (isReady)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isReady, writer);
             }
             // Extension data collected by Read is written after the known fields, so unknown
@@ -431,13 +431,13 @@ namespace com.quareno.got.protocol
             bool isSpecial = value.isSpecial;
             if (isSpecial)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isSpecial, writer);
             }
             bool isReady = value.isReady;
             if (isReady)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isReady, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
@@ -505,7 +505,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.GloryArenaTeamNotifyType value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
                 case ((global::com.quareno.got.protocol.GloryArenaTeamNotifyType)1):
@@ -555,7 +555,7 @@ namespace com.quareno.got.protocol
             long pid = value.pid;
             // The field 1 header is (1 << 3) | 0 = 8, one byte. A pid of 0 therefore still costs
             // two bytes: 0x08 0x00.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(pid, writer);
             string name = value.name;
             // Both null and empty strings are left off the wire. The reader then leaves the field
@@ -565,19 +565,19 @@ namespace com.quareno.got.protocol
             {
                 // Wire type 2 is length-delimited: header (2 << 3) | 2 = 18, then the UTF-8 byte
                 // count, then the bytes. A name of "Ann" takes 1 + 1 + 3 = 5 bytes.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)2, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.ProtoWriter.WriteString(name, writer);
             }
             string icon = value.icon;
             if (((icon != default(string)) && !(icon == ((string)""))))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)2, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.ProtoWriter.WriteString(icon, writer);
             }
             string allianceCode = value.allianceCode;
             if (((allianceCode != default(string)) && !(allianceCode == ((string)""))))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, (global::ProtoBuf.WireType)2, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.ProtoWriter.WriteString(allianceCode, writer);
             }
             int iconBox = value.iconBox;
@@ -585,68 +585,68 @@ namespace com.quareno.got.protocol
             // 32-bit value is sign-extended and takes ten bytes.
             if (iconBox != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(iconBox, writer);
             }
             bool isOk = value.isOk;
             if (isOk)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isOk, writer);
             }
             bool isResetTeam = value.isResetTeam;
             if (isResetTeam)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isResetTeam, writer);
             }
             bool isOnline = value.isOnline;
             if (isOnline)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isOnline, writer);
             }
             long power = value.power;
             // Zero is skipped. A negative 64-bit value is written as a ten-byte varint.
             if (power != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(power, writer);
             }
             bool hasTicket = value.hasTicket;
             if (hasTicket)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(hasTicket, writer);
             }
             long gloryArenaScore = value.gloryArenaScore;
             if (gloryArenaScore != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(gloryArenaScore, writer);
             }
             int gloryArenaTitle = value.gloryArenaTitle;
             if (gloryArenaTitle != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(gloryArenaTitle, writer);
             }
             int joinNum = value.joinNum;
             if (joinNum != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(joinNum, writer);
             }
             int joinWarNum = value.joinWarNum;
             if (joinWarNum != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(joinWarNum, writer);
             }
             long totalKill = value.totalKill;
             if (totalKill != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(totalKill, writer);
             }
             bool isSingleReg = value.isSingleReg;
@@ -654,20 +654,20 @@ namespace com.quareno.got.protocol
             {
                 // Fields 16 and above need a two-byte header. Field 16 is (16 << 3) | 0 = 128,
                 // which as a varint is 0x80 0x01, so a true isSingleReg costs three bytes.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isSingleReg, writer);
             }
             long score = value.score;
             if (score != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(score, writer);
             }
             bool isSpecial = value.isSpecial;
             if (isSpecial)
             {
                 // The field 18 header is (18 << 3) | 0 = 144, written as 0x90 0x01.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isSpecial, writer);
             }
             // Unknown fields kept by Read are written last, after field 18.

@@ -145,7 +145,7 @@ namespace com.quareno.got.protocol
                         // varints back to back, so field 7 holding 1, 2, 3 is 3A 03 01 02 03. Any
                         // other wire type means one header per value, 38 01 38 02 38 03, which the
                         // do-while below reads.
-                        if (P_1.WireType != (ProtoBuf.WireType)2)
+                        if (P_1.WireType != ProtoBuf.WireType.String)
                         {
                             // Keeps the field number so the loop goes on only while the next
                             // header repeats it. TryReadFieldHeader leaves any other header
@@ -160,7 +160,7 @@ namespace com.quareno.got.protocol
                             // Reads varints until the length set by StartSubItem is used up.
                             // EndSubItem must follow to restore the outer limit, or the rest of
                             // the message is read as part of this list.
-                            while (ProtoBuf.ProtoReader.HasSubValue((ProtoBuf.WireType)0, P_1)) { R_5.Add(P_1.ReadInt32()); }
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, P_1)) { R_5.Add(P_1.ReadInt32()); }
                             ProtoBuf.ProtoReader.EndSubItem(R_7,P_1);
                         }
                     }
@@ -263,7 +263,7 @@ namespace com.quareno.got.protocol
                 // activityId 5 is written as 08 05, while activityId 0 writes no bytes.
                 if (R_5 != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                     // WriteInt32 encodes a negative value as a ten-byte varint, so negative values
                     // cost ten bytes on the wire.
                     ProtoBuf.ProtoWriter.WriteInt32(R_5, P_1);
@@ -271,7 +271,7 @@ namespace com.quareno.got.protocol
                 R_5 = P_0.accumulate;
                 if (R_5 != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt32(R_5, P_1);
                 }
                 R_6 = P_0.accumulateRewardGot;
@@ -282,7 +282,7 @@ namespace com.quareno.got.protocol
                     // packed one.
                     foreach (int R_1 in R_6)
                     {
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, P_1);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                         ProtoBuf.ProtoWriter.WriteInt32(R_1, P_1);
                     }
                 }
@@ -296,7 +296,7 @@ namespace com.quareno.got.protocol
                             // Each reward is a length-delimited sub-message under field 4, whose
                             // tag byte is 22. StartSubItem and EndSubItem together produce the
                             // length prefix around the body that Write emits.
-                            ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, P_1);
+                            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, P_1);
                             {
                                 ProtoBuf.SubItemToken R_4 = ProtoBuf.ProtoWriter.StartSubItem(R_2, P_1);
                                 Write(R_2, P_1);
@@ -310,7 +310,7 @@ namespace com.quareno.got.protocol
                 R_5 = P_0.curPos;
                 if (R_5 != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)0, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt32(R_5, P_1);
                 }
                 // Unknown fields kept from an earlier read are written after all the known fields.
@@ -351,7 +351,7 @@ namespace com.quareno.got.protocol
                         ProtoBuf.SubItemToken R_7;
                         // Same packed and unpacked rule as wishPos in the config. Field 3 packed
                         // starts with 1A and a length; unpacked, each value starts with 18.
-                        if (P_1.WireType != (ProtoBuf.WireType)2)
+                        if (P_1.WireType != ProtoBuf.WireType.String)
                         {
                             int R_6 = P_1.FieldNumber;
                             do { R_5.Add(P_1.ReadInt32()); }
@@ -360,7 +360,7 @@ namespace com.quareno.got.protocol
                         else
                         {
                             R_7 = ProtoBuf.ProtoReader.StartSubItem(P_1);
-                            while (ProtoBuf.ProtoReader.HasSubValue((ProtoBuf.WireType)0, P_1)) { R_5.Add(P_1.ReadInt32()); }
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, P_1)) { R_5.Add(P_1.ReadInt32()); }
                             ProtoBuf.ProtoReader.EndSubItem(R_7,P_1);
                         }
                     }
@@ -416,7 +416,7 @@ namespace com.quareno.got.protocol
                 R_5 = P_0.activityId;
                 // Unlike the response, the request always writes activityId. A zero is sent
                 // explicitly as 08 00, so the reader always sees field 1.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(R_5, P_1);
                 ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
             }
@@ -457,7 +457,7 @@ namespace com.quareno.got.protocol
                 R_5 = P_0.activityId;
                 if (R_5 != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt32(R_5, P_1);
                 }
                 R_6 = P_0.reward;
@@ -465,7 +465,7 @@ namespace com.quareno.got.protocol
                 {
                     // The reward is written only when present, as a length-delimited sub-message
                     // under field 2.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, P_1);
                     {
                         ProtoBuf.SubItemToken R_8 = ProtoBuf.ProtoWriter.StartSubItem(R_6, P_1);
                         Write(R_6, P_1);
@@ -537,7 +537,7 @@ namespace com.quareno.got.protocol
                 R_5 = P_0.dropId;
                 if (R_5 != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt32(R_5, P_1);
                 }
                 // Zero is not written, so a slot of zero reads back as the receiver's current
@@ -545,7 +545,7 @@ namespace com.quareno.got.protocol
                 R_5 = P_0.wishPos;
                 if (R_5 != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt32(R_5, P_1);
                 }
                 ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -601,7 +601,7 @@ namespace com.quareno.got.protocol
                 if (R_6 != null)
                 {
                     // The asset is written only when present, under field 1 with tag byte 0A.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, P_1);
                     {
                         ProtoBuf.SubItemToken R_8 = ProtoBuf.ProtoWriter.StartSubItem(R_6, P_1);
                         Write(R_6, P_1);
@@ -613,7 +613,7 @@ namespace com.quareno.got.protocol
                 R_5 = P_0.pos;
                 if (R_5 != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt32(R_5, P_1);
                 }
                 ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -682,13 +682,13 @@ namespace com.quareno.got.protocol
                 // present on the wire.
                 int R_6;
                 R_6 = P_0.itemId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(R_6, P_1);
             }
             {
                 int R_6;
                 R_6 = P_0.pos;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(R_6, P_1);
             }
             // Extension data follows the two known fields.
@@ -741,7 +741,7 @@ namespace com.quareno.got.protocol
                 R_5 = P_0.activityId;
                 // activityId is always written, zero included. The reward list is written only
                 // when it is non-null, one sub-message per entry.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(R_5, P_1);
             }
             {
@@ -753,7 +753,7 @@ namespace com.quareno.got.protocol
                     {
                         // Each selection is a length-delimited sub-message under field 2, whose
                         // tag byte is 12.
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, P_1);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, P_1);
                         {
                             ProtoBuf.SubItemToken R_6 = ProtoBuf.ProtoWriter.StartSubItem(R_2, P_1);
                             Write(R_2, P_1);
@@ -827,7 +827,7 @@ namespace com.quareno.got.protocol
                 // existing object keeps its previous value.
                 if (R_5 != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt32(R_5, P_1);
                 }
                 ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);

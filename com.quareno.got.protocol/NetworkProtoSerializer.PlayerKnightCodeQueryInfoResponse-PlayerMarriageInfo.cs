@@ -76,10 +76,10 @@ namespace com.quareno.got.protocol
             // For example, playerId 300 goes out as header 0x08 followed by the varint bytes 0xAC
             // 0x02.
             long m = P_0.playerId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(m, P_1);
             long n = P_0.worldId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(n, P_1);
             // Fields 3 to 5 are skipped only when null. An empty string is still sent as a
             // zero-length field, unlike in PlayerMarriageInfo. The header for field 3 is (3 << 3)
@@ -87,36 +87,36 @@ namespace com.quareno.got.protocol
             string f = P_0.allianceCode;
             if (f != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, P_1);
                 ProtoBuf.ProtoWriter.WriteString(f, P_1);
             }
             string g = P_0.playerName;
             if (g != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, P_1);
                 ProtoBuf.ProtoWriter.WriteString(g, P_1);
             }
             string h = P_0.playerIcon;
             if (h != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)2, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, P_1);
                 ProtoBuf.ProtoWriter.WriteString(h, P_1);
             }
             int o = P_0.playerIconBox;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)0, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(o, P_1);
             int p = P_0.castleLevel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, (ProtoBuf.WireType)0, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(p, P_1);
             long q = P_0.score;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, (ProtoBuf.WireType)0, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(q, P_1);
             // Fields 9, 11, 12 and 13 are omitted at zero, so a reader cannot tell zero from
             // absent. The header for field 13 is (13 << 3) | 0 = 0x68.
             int i = P_0.relation;
             if (i != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(i, P_1);
             }
             // No field number 10 is written. A field 10 arriving in Read falls to the default case
@@ -124,19 +124,19 @@ namespace com.quareno.got.protocol
             int j = P_0.knightLevel;
             if (j != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(j, P_1);
             }
             long k = P_0.publishTime;
             if (k != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(k, P_1);
             }
             long l = P_0.applyTime;
             if (l != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(13, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(l, P_1);
             }
             // Unknown fields captured during Read are appended after the known ones, so a message
@@ -313,21 +313,21 @@ namespace com.quareno.got.protocol
             // taskId and taskType are always written, even at 0. process1 and process2 are written
             // only when non-zero.
             int j = P_0.taskId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(j, P_1);
             int k = P_0.taskType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(k, P_1);
             long f = P_0.process1;
             if (f != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(f, P_1);
             }
             long g = P_0.process2;
             if (g != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(g, P_1);
             }
             PlayerKnightTaskStatus h = P_0.status;
@@ -336,7 +336,7 @@ namespace com.quareno.got.protocol
             // if that starting value is notAccept.
             if (h != PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_PROCESSING)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
                 PlayerKnightTaskStatus i = h;
                 switch (i)
                 {
@@ -508,7 +508,7 @@ namespace com.quareno.got.protocol
                 while (value.MoveNext())
                 {
                     PlayerKnightTask current = value.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, P_1);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, P_1);
                     Write(current, P_1);
                     ProtoBuf.ProtoWriter.EndSubItem(token, P_1);
@@ -523,7 +523,7 @@ namespace com.quareno.got.protocol
                 while (enumerator.MoveNext())
                 {
                     ApprenticeTask current2 = enumerator.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, P_1);
                     ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(current2, P_1);
                     Write(current2, P_1);
                     ProtoBuf.ProtoWriter.EndSubItem(token2, P_1);
@@ -623,7 +623,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(PlayerKnightTaskStatus P_0, ProtoBuf.ProtoWriter P_1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
             case PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_PROCESSING:
@@ -677,13 +677,13 @@ namespace com.quareno.got.protocol
             int f = P_0.value;
             if (f != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(f, P_1);
             }
             int g = P_0.status;
             if (g != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(g, P_1);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -746,7 +746,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(PlayerMark P_0, ProtoBuf.ProtoWriter P_1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
             case PlayerMark.NORMAL_PLAYER:
@@ -815,7 +815,7 @@ namespace com.quareno.got.protocol
             long f = P_0.playerId;
             if (f != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(f, P_1);
             }
             string g = P_0.name;
@@ -823,43 +823,43 @@ namespace com.quareno.got.protocol
             // leaves name at the object's starting value instead of setting it.
             if (g != null && !(g == ""))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, P_1);
                 ProtoBuf.ProtoWriter.WriteString(g, P_1);
             }
             string h = P_0.allianceCode;
             if (h != null && !(h == ""))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, P_1);
                 ProtoBuf.ProtoWriter.WriteString(h, P_1);
             }
             string i = P_0.allianceName;
             if (i != null && !(i == ""))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, P_1);
                 ProtoBuf.ProtoWriter.WriteString(i, P_1);
             }
             int j = P_0.lordId;
             if (j != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(j, P_1);
             }
             int k = P_0.allianceIcon;
             if (k != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(k, P_1);
             }
             string l = P_0.photoUrl;
             if (l != null && !(l == ""))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, (ProtoBuf.WireType)2, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, P_1);
                 ProtoBuf.ProtoWriter.WriteString(l, P_1);
             }
             int m = P_0.iconBox;
             if (m != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, (ProtoBuf.WireType)0, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(m, P_1);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);

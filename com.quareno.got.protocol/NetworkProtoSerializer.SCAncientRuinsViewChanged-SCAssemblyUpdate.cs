@@ -277,7 +277,7 @@ namespace com.quareno.got.protocol
             {
                 // Wire type 0 is varint. The header byte is (1 << 3) | 0 = 0x08, so a count of 5
                 // encodes as 08 05.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
             }
             // Unknown fields kept by Read are written after all known fields.
@@ -332,7 +332,7 @@ namespace com.quareno.got.protocol
             // The type field is always written, with no default-skipping. Members map to wire
             // numbers 1 to 3 by name, not by their C# numeric values.
             AppearanceType appearanceType = obj.appearanceType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (appearanceType)
             {
                 case AppearanceType.LordTitle:
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol
             int appearanceId = obj.appearanceId;
 
             // The id is always written, even when zero: header 0x10, (2 << 3) | 0.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(appearanceId, writer);
 
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -453,7 +453,7 @@ namespace com.quareno.got.protocol
 
             int applyCount = obj.applyCount;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // A negative int32 is sign-extended to a ten-byte varint, per the protobuf encoding.
             global::ProtoBuf.ProtoWriter.WriteInt32(applyCount, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -516,7 +516,7 @@ namespace com.quareno.got.protocol
                     ArcheryLotteryActivityConfig val = configs[i];
                     // Each element gets its own field-1 header with wire type 2, length-delimited.
                     // The header byte is (1 << 3) | 2 = 0x0A.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)2, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                     // StartSubItem reserves room for the length prefix. EndSubItem fills it in
                     // once the nested size is known.
                     SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer);
@@ -588,14 +588,14 @@ namespace com.quareno.got.protocol
             // assemblyId is always written as a 64-bit varint, even when zero.
             long assemblyId = obj.assemblyId;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(assemblyId, writer);
             // The condition is written only when non-null, under header 0x12, (2 << 3) | 2. When
             // it is absent, a reader keeps whatever condition its instance already had.
             AssemblySoldierConditionInfo condition = obj.condition;
             if (condition != null)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)2, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(condition, writer);
                 Write(condition, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -604,7 +604,7 @@ namespace com.quareno.got.protocol
             // W_SCENE_STAR_TYPE as wire 0.
             AllianceWarTypeEnum warType = obj.warType;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)0, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             // Each member is written as an explicit wire number, 0 through 15, independent of its
             // C# numeric value. A new member must be added to this switch, the one in
             // SCAssemblyUpdate's Write, and both Read switches. Otherwise the writer throws or the
@@ -820,7 +820,7 @@ namespace com.quareno.got.protocol
                 for (int i = 0; i < assemblies.Count; i++)
                 {
                     RtsAssembly val = assemblies[i];
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)2, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                     SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer);
                     Write(val, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -832,7 +832,7 @@ namespace com.quareno.got.protocol
             // its instance already had.
             if (warType != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 switch (warType)
                 {
                     case AllianceWarTypeEnum.NONE_WAR:
