@@ -13,7 +13,7 @@ namespace com.quareno.got.protocol
         /// value coming in is the field's current value, boxed as object, and whatever Read returns
         /// goes back to the caller as object.
         /// </summary>
-        private static object _5699(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedSpecialGiftType(object value, global::ProtoBuf.ProtoReader reader)
         {
             // Null is the only case that gets a substitute value. Any real value, including a
             // boxed zero, is passed through to Read unchanged.
@@ -30,12 +30,11 @@ namespace com.quareno.got.protocol
             return Read((global::com.quareno.got.protocol.SpecialGiftType)0, reader);
         }
         /// <summary>
-        /// Every method from here down to _6343 repeats the shape of _5699 for one enum type: null
-        /// becomes that enum's zero, and any other value must unbox to that enum or throws. The
-        /// methods are not declared in numeric order of their names; for example, _6140 comes
-        /// before _5889.
+        /// Every method from here down to ReadBoxedWinterfellTrialItemRefundReason repeats the shape
+        /// of ReadBoxedSpecialGiftType for one enum type: null becomes that enum's zero, and any
+        /// other value must unbox to that enum or throws.
         /// </summary>
-        private static object _5787(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedSuperGiftType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -43,7 +42,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.SuperGiftType)0, reader);
         }
-        private static object _5792(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedSurpriseEventStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -51,7 +50,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.SurpriseEventStatus)0, reader);
         }
-        private static object _6009(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedUasAddictionType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -59,7 +58,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.UasAddictionType)0, reader);
         }
-        private static object _6140(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedVoyageType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -67,7 +66,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.VoyageType)0, reader);
         }
-        private static object _5889(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTradeUpdateType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -75,7 +74,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TradeUpdateType)0, reader);
         }
-        private static object _5946(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTreasureHuntPointStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -83,7 +82,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TreasureHuntPointStatus)0, reader);
         }
-        private static object _6306(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWhiteWalkerSmallRank(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -91,7 +90,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WhiteWalkerSmallRank)0, reader);
         }
-        private static object _6147(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWallStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -99,7 +98,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WallStatus)0, reader);
         }
-        private static object _5679(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedSmallPassRewardType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -107,7 +106,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.SmallPassRewardType)0, reader);
         }
-        private static object _6448(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedYZShopType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -115,7 +114,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.YZShopType)0, reader);
         }
-        private static object _6339(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWinterfellBossState(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -123,7 +122,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WinterfellBossState)0, reader);
         }
-        private static object _6111(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedVillageOperate(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -131,7 +130,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.VillageOperate)0, reader);
         }
-        private static object _6292(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWhiteWalkerHonorRank(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -139,7 +138,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WhiteWalkerHonorRank)0, reader);
         }
-        private static object _5743(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedStagePhotoExchangeChatStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -147,7 +146,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.StagePhotoExchangeChatStatus)0, reader);
         }
-        private static object _6341(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWinterFellItemStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -155,7 +154,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WinterFellItemStatus)0, reader);
         }
-        private static object _5971(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTreasureSortType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -163,7 +162,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TreasureSortType)0, reader);
         }
-        private static object _6333(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWildingAttackPlayerStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -171,7 +170,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WildingAttackPlayerStatus)0, reader);
         }
-        private static object _5827(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTaskStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -179,7 +178,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TaskStatus)0, reader);
         }
-        private static object _5880(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTotalPreSetIDEnum(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -187,7 +186,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TotalPreSetIDEnum)0, reader);
         }
-        private static object _5877(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTotalPreSetFunctionEnum(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -195,7 +194,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TotalPreSetFunctionEnum)0, reader);
         }
-        private static object _5814(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTargetCoordinateType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -203,7 +202,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TargetCoordinateType)0, reader);
         }
-        private static object _5865(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTitleOperateType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -211,7 +210,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TitleOperateType)0, reader);
         }
-        private static object _6118(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedVipType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -219,7 +218,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.VipType)0, reader);
         }
-        private static object _6426(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWorldPreciousDepositsStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -227,7 +226,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WorldPreciousDepositsStatus)0, reader);
         }
-        private static object _5947(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTreasureHuntPointType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -235,7 +234,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TreasureHuntPointType)0, reader);
         }
-        private static object _6139(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedVoyageStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -243,7 +242,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.VoyageStatus)0, reader);
         }
-        private static object _5950(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTreasureHuntRewardEnum(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -251,7 +250,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TreasureHuntRewardEnum)0, reader);
         }
-        private static object _6313(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWhiteWarMapObjType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -259,7 +258,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WhiteWarMapObjType)0, reader);
         }
-        private static object _5718(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedSpreadCooperationTaskType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -267,7 +266,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.SpreadCooperationTaskType)0, reader);
         }
-        private static object _6281(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWhiteWalkerBuildingType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -275,7 +274,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WhiteWalkerBuildingType)0, reader);
         }
-        private static object _5828(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTaskStatusEnum(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -283,7 +282,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TaskStatusEnum)0, reader);
         }
-        private static object _5818(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTaskActivityEnum(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -291,7 +290,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TaskActivityEnum)0, reader);
         }
-        private static object _5767(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedStrategyCategory(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -299,7 +298,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.StrategyCategory)0, reader);
         }
-        private static object _5774(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedStrategySortTag(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -307,7 +306,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.StrategySortTag)0, reader);
         }
-        private static object _6332(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWildingAttackOpeningConditionsPlayerStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -315,7 +314,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus)0, reader);
         }
-        private static object _5993(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTriggerType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -323,7 +322,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TriggerType)0, reader);
         }
-        private static object _6120(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedVoteStatusEnum(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -331,7 +330,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.VoteStatusEnum)0, reader);
         }
-        private static object _6109(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedVideoGuideType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -339,7 +338,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.VideoGuideType)0, reader);
         }
-        private static object _5793(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedSurpriseEventType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -347,7 +346,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.SurpriseEventType)0, reader);
         }
-        private static object _6453(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedZoneStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -355,7 +354,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.ZoneStatus)0, reader);
         }
-        private static object _6278(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWhiteWalkerBigRank(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -363,7 +362,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WhiteWalkerBigRank)0, reader);
         }
-        private static object _5972(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTreasureStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -371,7 +370,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TreasureStatus)0, reader);
         }
-        private static object _6272(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWesterosRewardStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -379,7 +378,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WesterosRewardStatus)0, reader);
         }
-        private static object _5761(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedStatusType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -387,7 +386,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.StatusType)0, reader);
         }
-        private static object _5765(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedStoryStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -395,7 +394,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.StoryStatus)0, reader);
         }
-        private static object _5768(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedStrategyMapLod(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -403,7 +402,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.StrategyMapLod)0, reader);
         }
-        private static object _5829(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTaskTypeEnum(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -411,7 +410,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TaskTypeEnum)0, reader);
         }
-        private static object _5823(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTaskEnum(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -419,7 +418,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TaskEnum)0, reader);
         }
-        private static object _6273(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWesterosTaskStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -427,7 +426,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WesterosTaskStatus)0, reader);
         }
-        private static object _6298(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWhiteWalkerPhase(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -435,7 +434,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WhiteWalkerPhase)0, reader);
         }
-        private static object _6133(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedVoyageRewardHistoryType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -443,7 +442,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.VoyageRewardHistoryType)0, reader);
         }
-        private static object _6124(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedVoyageConsumeRewardStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -451,7 +450,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.VoyageConsumeRewardStatus)0, reader);
         }
-        private static object _6321(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWildingAttackDefenseStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -459,7 +458,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WildingAttackDefenseStatus)0, reader);
         }
-        private static object _5810(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedNorveFenChannelType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -467,7 +466,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.NorveFenChannelType)0, reader);
         }
-        private static object _5766(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedStoryType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -475,7 +474,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.StoryType)0, reader);
         }
-        private static object _5974(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTreasureType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -483,7 +482,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TreasureType)0, reader);
         }
-        private static object _5716(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedSpreadCanonizedTaskStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -491,7 +490,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.SpreadCanonizedTaskStatus)0, reader);
         }
-        private static object _5717(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedSpreadCodeType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -499,7 +498,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.SpreadCodeType)0, reader);
         }
-        private static object _5731(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedSrpgFormationType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -507,7 +506,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.SrpgFormationType)0, reader);
         }
-        private static object _5760(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedStatisticsType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -515,7 +514,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.StatisticsType)0, reader);
         }
-        private static object _5848(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTeamStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -523,7 +522,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TeamStatus)0, reader);
         }
-        private static object _6106(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedVersionActivityEnum(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -531,7 +530,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.VersionActivityEnum)0, reader);
         }
-        private static object _5844(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTeamPassSettingType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -539,7 +538,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TeamPassSettingType)0, reader);
         }
-        private static object _5951(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTreasureHuntType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -547,7 +546,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TreasureHuntType)0, reader);
         }
-        private static object _5988(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTreasuryStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -555,7 +554,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TreasuryStatus)0, reader);
         }
-        private static object _5967(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTreasureSaleLogType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -563,7 +562,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TreasureSaleLogType)0, reader);
         }
-        private static object _5985(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTreasuryRewardLevel(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -571,7 +570,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TreasuryRewardLevel)0, reader);
         }
-        private static object _5849(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedTeamTypeEnum(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -579,7 +578,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.TeamTypeEnum)0, reader);
         }
-        private static object _6274(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWhiteWalkerArmyType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -587,7 +586,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WhiteWalkerArmyType)0, reader);
         }
-        private static object _6302(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWhiteWalkerResourceType(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -595,7 +594,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WhiteWalkerResourceType)0, reader);
         }
-        private static object _6340(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWinterfellBossUpdateStatus(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -603,7 +602,7 @@ namespace com.quareno.got.protocol
             }
             return Read((global::com.quareno.got.protocol.WinterfellBossUpdateStatus)0, reader);
         }
-        private static object _6343(object value, global::ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedWinterfellTrialItemRefundReason(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {

@@ -9,7 +9,7 @@ namespace com.quareno.got.protocol
         /// null or hold an AcrossNorthMainRank. A null value does not mean nothing is read: Read
         /// still runs, starting from the enum's zero value.
         /// </summary>
-        private static object _21(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAcrossNorthMainRank(object value, ProtoBuf.ProtoReader reader)
         {
             // Both branches assign result before the single return, so no path can return it
             // unassigned.
@@ -30,7 +30,7 @@ result = Read((AcrossNorthMainRank)value,reader);
         /// Reads an AcrossNorthSmallRank. A null value starts from its zero value; any other
         /// non-matching type throws on unboxing.
         /// </summary>
-        private static object _36(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAcrossNorthSmallRank(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -42,7 +42,7 @@ result = Read((AcrossNorthSmallRank)value,reader);
         /// <summary>
         /// Reads an ActivityCardBoxStatus. A null value starts from the zero value.
         /// </summary>
-        private static object _54(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedActivityCardBoxStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -54,7 +54,7 @@ result = Read((ActivityCardBoxStatus)value,reader);
         /// <summary>
         /// Reads an ActivityCardType. Null starts from default(ActivityCardType), which is zero.
         /// </summary>
-        private static object _56(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedActivityCardType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -66,7 +66,7 @@ result = Read((ActivityCardType)value,reader);
         /// <summary>
         /// Reads an ActivityCarnivalEnter. A null value starts from its zero value.
         /// </summary>
-        private static object _58(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedActivityCarnivalEnter(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -78,7 +78,7 @@ result = Read((ActivityCarnivalEnter)value,reader);
         /// <summary>
         /// Reads an ActivityEnum. Null starts from its zero value.
         /// </summary>
-        private static object _62(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedActivityEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -90,7 +90,7 @@ result = Read((ActivityEnum)value,reader);
         /// <summary>
         /// Reads an ActivityOfTeamUp. Null starts from default(ActivityOfTeamUp), which is zero.
         /// </summary>
-        private static object _67(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedActivityOfTeamUp(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -102,7 +102,7 @@ result = Read((ActivityOfTeamUp)value,reader);
         /// <summary>
         /// Reads an ActivityOldPlayerTaskType. Null starts from its zero value.
         /// </summary>
-        private static object _72(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedActivityOldPlayerTaskType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -114,7 +114,7 @@ result = Read((ActivityOldPlayerTaskType)value,reader);
         /// <summary>
         /// Reads an ActivityStatus. Null starts from its zero value; other types throw on unboxing.
         /// </summary>
-        private static object _81(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedActivityStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -126,7 +126,7 @@ result = Read((ActivityStatus)value,reader);
         /// <summary>
         /// Reads an ActivityTaskStatus. Null starts from its zero value.
         /// </summary>
-        private static object _83(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedActivityTaskStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -138,7 +138,7 @@ result = Read((ActivityTaskStatus)value,reader);
         /// <summary>
         /// Reads an ActivityType. Null starts from default(ActivityType), which is zero.
         /// </summary>
-        private static object _85(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedActivityType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -152,7 +152,7 @@ result = Read((ActivityType)value,reader);
         /// ActivityType passed here is cast to ActivityTypeEnum, not routed to the ActivityType
         /// reader.
         /// </summary>
-        private static object _86(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedActivityTypeEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -164,7 +164,7 @@ result = Read((ActivityTypeEnum)value,reader);
         /// <summary>
         /// Reads an AdventureTaskStatus. Null starts from its zero value.
         /// </summary>
-        private static object _93(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAdventureTaskStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -176,7 +176,7 @@ result = Read((AdventureTaskStatus)value,reader);
         /// <summary>
         /// Reads an AdviserExploreEventBattleType. Null starts from its zero value.
         /// </summary>
-        private static object _113(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAdviserExploreEventBattleType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -188,7 +188,7 @@ result = Read((AdviserExploreEventBattleType)value,reader);
         /// <summary>
         /// Reads an AdviserExploreEventLogType. Null starts from its zero value.
         /// </summary>
-        private static object _123(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAdviserExploreEventLogType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -201,7 +201,7 @@ result = Read((AdviserExploreEventLogType)value,reader);
         /// Reads an AdviserExploreState. Null starts from default(AdviserExploreState), which is
         /// zero.
         /// </summary>
-        private static object _143(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAdviserExploreState(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -213,7 +213,7 @@ result = Read((AdviserExploreState)value,reader);
         /// <summary>
         /// Reads an AdviserExploreTeamNotifyType. Null starts from its zero value.
         /// </summary>
-        private static object _153(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAdviserExploreTeamNotifyType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -225,7 +225,7 @@ result = Read((AdviserExploreTeamNotifyType)value,reader);
         /// <summary>
         /// Reads an AdviserLimitTimeShopStatus. Null starts from its zero value.
         /// </summary>
-        private static object _163(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAdviserLimitTimeShopStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -237,7 +237,7 @@ result = Read((AdviserLimitTimeShopStatus)value,reader);
         /// <summary>
         /// Reads an AdviserPassTaskState. Null starts from its zero value.
         /// </summary>
-        private static object _168(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAdviserPassTaskState(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -249,7 +249,7 @@ result = Read((AdviserPassTaskState)value,reader);
         /// <summary>
         /// Reads an AlchemyBoxBattleRewardStatus. Null starts from its zero value.
         /// </summary>
-        private static object _188(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAlchemyBoxBattleRewardStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -261,7 +261,7 @@ result = Read((AlchemyBoxBattleRewardStatus)value,reader);
         /// <summary>
         /// Reads an AlchemyBoxCheckScene. Null starts from its zero value.
         /// </summary>
-        private static object _189(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAlchemyBoxCheckScene(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -274,7 +274,7 @@ result = Read((AlchemyBoxCheckScene)value,reader);
         /// Reads an ALLIANCE_WAR_POSITION, keeping the type name exactly as declared. Null starts
         /// from its zero value.
         /// </summary>
-        private static object _207(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedALLIANCE_WAR_POSITION(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -286,7 +286,7 @@ result = Read((ALLIANCE_WAR_POSITION)value,reader);
         /// <summary>
         /// Reads an AllianceAssistantContentType. Null starts from its zero value.
         /// </summary>
-        private static object _214(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceAssistantContentType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -298,7 +298,7 @@ result = Read((AllianceAssistantContentType)value,reader);
         /// <summary>
         /// Reads an AllianceBossRank. Null starts from its zero value.
         /// </summary>
-        private static object _224(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceBossRank(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -310,7 +310,7 @@ result = Read((AllianceBossRank)value,reader);
         /// <summary>
         /// Reads an AllianceBossSmallRank. Null starts from its zero value.
         /// </summary>
-        private static object _227(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceBossSmallRank(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -322,7 +322,7 @@ result = Read((AllianceBossSmallRank)value,reader);
         /// <summary>
         /// Reads an AllianceBubbleType. Null starts from its zero value.
         /// </summary>
-        private static object _229(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceBubbleType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -334,7 +334,7 @@ result = Read((AllianceBubbleType)value,reader);
         /// <summary>
         /// Reads an AllianceCarriageStatus. Null starts from its zero value.
         /// </summary>
-        private static object _259(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceCarriageStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -346,7 +346,7 @@ result = Read((AllianceCarriageStatus)value,reader);
         /// <summary>
         /// Reads an AllianceChallengeFlagEnum. Null starts from its zero value.
         /// </summary>
-        private static object _269(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceChallengeFlagEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -358,7 +358,7 @@ result = Read((AllianceChallengeFlagEnum)value,reader);
         /// <summary>
         /// Reads an AllianceChallengeOnceFightType. Null starts from its zero value.
         /// </summary>
-        private static object _272(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceChallengeOnceFightType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -370,7 +370,7 @@ result = Read((AllianceChallengeOnceFightType)value,reader);
         /// <summary>
         /// Reads an AllianceChallengeRewardStatusEnum. Null starts from its zero value.
         /// </summary>
-        private static object _283(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceChallengeRewardStatusEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -382,7 +382,7 @@ result = Read((AllianceChallengeRewardStatusEnum)value,reader);
         /// <summary>
         /// Reads an AllianceChatOption. Null starts from its zero value.
         /// </summary>
-        private static object _286(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceChatOption(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -394,7 +394,7 @@ result = Read((AllianceChatOption)value,reader);
         /// <summary>
         /// Reads an AllianceJoinConditionEnum. Null starts from its zero value.
         /// </summary>
-        private static object _325(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceJoinConditionEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -406,7 +406,7 @@ result = Read((AllianceJoinConditionEnum)value,reader);
         /// <summary>
         /// Reads an AllianceLabelType. Null starts from its zero value.
         /// </summary>
-        private static object _331(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceLabelType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -418,7 +418,7 @@ result = Read((AllianceLabelType)value,reader);
         /// <summary>
         /// Reads an AllianceLogType. Null starts from its zero value.
         /// </summary>
-        private static object _336(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceLogType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -430,7 +430,7 @@ result = Read((AllianceLogType)value,reader);
         /// <summary>
         /// Reads an AllianceManagerAction. Null starts from its zero value.
         /// </summary>
-        private static object _339(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceManagerAction(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -442,7 +442,7 @@ result = Read((AllianceManagerAction)value,reader);
         /// <summary>
         /// Reads an AlliancePlayerListType. Null starts from its zero value.
         /// </summary>
-        private static object _364(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAlliancePlayerListType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -454,7 +454,7 @@ result = Read((AlliancePlayerListType)value,reader);
         /// <summary>
         /// Reads an AlliancePost. Null starts from default(AlliancePost), which is zero.
         /// </summary>
-        private static object _367(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAlliancePost(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -466,7 +466,7 @@ result = Read((AlliancePost)value,reader);
         /// <summary>
         /// Reads an AllianceScheduleStatusEnum. Null starts from its zero value.
         /// </summary>
-        private static object _394(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceScheduleStatusEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -478,7 +478,7 @@ result = Read((AllianceScheduleStatusEnum)value,reader);
         /// <summary>
         /// Reads an AllianceScheduleTypeEnum. Null starts from its zero value.
         /// </summary>
-        private static object _395(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceScheduleTypeEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -490,7 +490,7 @@ result = Read((AllianceScheduleTypeEnum)value,reader);
         /// <summary>
         /// Reads an AllianceSecretDifficultySmallRank. Null starts from its zero value.
         /// </summary>
-        private static object _400(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceSecretDifficultySmallRank(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -502,7 +502,7 @@ result = Read((AllianceSecretDifficultySmallRank)value,reader);
         /// <summary>
         /// Reads an AllianceSecretMainRank. Null starts from its zero value.
         /// </summary>
-        private static object _402(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceSecretMainRank(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -515,7 +515,7 @@ result = Read((AllianceSecretMainRank)value,reader);
         /// Reads an AllianceStatusFlag. Null starts from the zero value, which has all bits clear
         /// if this enum is used as flags.
         /// </summary>
-        private static object _412(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceStatusFlag(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -527,7 +527,7 @@ result = Read((AllianceStatusFlag)value,reader);
         /// <summary>
         /// Reads an AllianceWarAllianceScoreType. Null starts from its zero value.
         /// </summary>
-        private static object _426(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceWarAllianceScoreType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -539,7 +539,7 @@ result = Read((AllianceWarAllianceScoreType)value,reader);
         /// <summary>
         /// Reads an AllianceWarApplyEnum. Null starts from its zero value.
         /// </summary>
-        private static object _427(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceWarApplyEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -551,7 +551,7 @@ result = Read((AllianceWarApplyEnum)value,reader);
         /// <summary>
         /// Reads an AllianceWarBattleInfoTemplate. Null starts from its zero value.
         /// </summary>
-        private static object _435(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceWarBattleInfoTemplate(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -563,7 +563,7 @@ result = Read((AllianceWarBattleInfoTemplate)value,reader);
         /// <summary>
         /// Reads an AllianceWarBattleState. Null starts from its zero value.
         /// </summary>
-        private static object _436(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceWarBattleState(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -575,7 +575,7 @@ result = Read((AllianceWarBattleState)value,reader);
         /// <summary>
         /// Reads an AllianceWarMatchLevelEnum. Null starts from its zero value.
         /// </summary>
-        private static object _456(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceWarMatchLevelEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -587,7 +587,7 @@ result = Read((AllianceWarMatchLevelEnum)value,reader);
         /// <summary>
         /// Reads an AllianceWarPhase. Null starts from its zero value.
         /// </summary>
-        private static object _469(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceWarPhase(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -599,7 +599,7 @@ result = Read((AllianceWarPhase)value,reader);
         /// <summary>
         /// Reads an AllianceWarPlayoffsGuessingTypeEnum. Null starts from its zero value.
         /// </summary>
-        private static object _481(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceWarPlayoffsGuessingTypeEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -611,7 +611,7 @@ result = Read((AllianceWarPlayoffsGuessingTypeEnum)value,reader);
         /// <summary>
         /// Reads an AllianceWarPlayoffsWinOrLoseEnum. Null starts from its zero value.
         /// </summary>
-        private static object _498(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceWarPlayoffsWinOrLoseEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -623,7 +623,7 @@ result = Read((AllianceWarPlayoffsWinOrLoseEnum)value,reader);
         /// <summary>
         /// Reads an AllianceWarReportType. Null starts from its zero value.
         /// </summary>
-        private static object _518(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceWarReportType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -635,7 +635,7 @@ result = Read((AllianceWarReportType)value,reader);
         /// <summary>
         /// Reads an AllianceWarSmallRank. Null starts from its zero value.
         /// </summary>
-        private static object _529(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceWarSmallRank(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -647,7 +647,7 @@ result = Read((AllianceWarSmallRank)value,reader);
         /// <summary>
         /// Reads an AllianceWarStageEnum. Null starts from its zero value.
         /// </summary>
-        private static object _530(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceWarStageEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -659,7 +659,7 @@ result = Read((AllianceWarStageEnum)value,reader);
         /// <summary>
         /// Reads an AllianceWarTaskStatus. Null starts from its zero value.
         /// </summary>
-        private static object _540(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceWarTaskStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -671,7 +671,7 @@ result = Read((AllianceWarTaskStatus)value,reader);
         /// <summary>
         /// Reads an AllianceWarTypeEnum. Null starts from its zero value.
         /// </summary>
-        private static object _543(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAllianceWarTypeEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -683,7 +683,7 @@ result = Read((AllianceWarTypeEnum)value,reader);
         /// <summary>
         /// Reads an AncientRuinsClearViewState. Null starts from its zero value.
         /// </summary>
-        private static object _588(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAncientRuinsClearViewState(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -695,7 +695,7 @@ result = Read((AncientRuinsClearViewState)value,reader);
         /// <summary>
         /// Reads an AncientRuinsDigType. Null starts from its zero value.
         /// </summary>
-        private static object _591(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAncientRuinsDigType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -707,7 +707,7 @@ result = Read((AncientRuinsDigType)value,reader);
         /// <summary>
         /// Reads an AncientRuinsMinimapEncoding. Null starts from its zero value.
         /// </summary>
-        private static object _595(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAncientRuinsMinimapEncoding(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -719,7 +719,7 @@ result = Read((AncientRuinsMinimapEncoding)value,reader);
         /// <summary>
         /// Reads an AncientRuinsOperationState. Null starts from its zero value.
         /// </summary>
-        private static object _596(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAncientRuinsOperationState(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -731,7 +731,7 @@ result = Read((AncientRuinsOperationState)value,reader);
         /// <summary>
         /// Reads an AncientRuinsPhase. Null starts from its zero value.
         /// </summary>
-        private static object _597(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAncientRuinsPhase(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -743,7 +743,7 @@ result = Read((AncientRuinsPhase)value,reader);
         /// <summary>
         /// Reads an AnniversaryType. Null starts from its zero value.
         /// </summary>
-        private static object _622(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAnniversaryType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -755,7 +755,7 @@ result = Read((AnniversaryType)value,reader);
         /// <summary>
         /// Reads an AppearanceType. Null starts from its zero value.
         /// </summary>
-        private static object _631(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAppearanceType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -767,7 +767,7 @@ result = Read((AppearanceType)value,reader);
         /// <summary>
         /// Reads an ApplyGuardDay. Null starts from its zero value.
         /// </summary>
-        private static object _642(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedApplyGuardDay(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -779,7 +779,7 @@ result = Read((ApplyGuardDay)value,reader);
         /// <summary>
         /// Reads an ApplyStatus. Null starts from its zero value.
         /// </summary>
-        private static object _649(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedApplyStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -791,7 +791,7 @@ result = Read((ApplyStatus)value,reader);
         /// <summary>
         /// Reads an ArchivesEnum. Null starts from its zero value.
         /// </summary>
-        private static object _675(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedArchivesEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -803,7 +803,7 @@ result = Read((ArchivesEnum)value,reader);
         /// <summary>
         /// Reads an ArenaPrizeType. Null starts from its zero value.
         /// </summary>
-        private static object _698(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedArenaPrizeType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -815,7 +815,7 @@ result = Read((ArenaPrizeType)value,reader);
         /// <summary>
         /// Reads an ArmsRebelCampSoldierTypeEnum. Null starts from its zero value.
         /// </summary>
-        private static object _726(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedArmsRebelCampSoldierTypeEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -827,7 +827,7 @@ result = Read((ArmsRebelCampSoldierTypeEnum)value,reader);
         /// <summary>
         /// Reads an ArmyFormationAdviserNoticeReason. Null starts from its zero value.
         /// </summary>
-        private static object _730(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedArmyFormationAdviserNoticeReason(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -839,7 +839,7 @@ result = Read((ArmyFormationAdviserNoticeReason)value,reader);
         /// <summary>
         /// Reads an ArmyFormationWeaponNoticeReason. Null starts from its zero value.
         /// </summary>
-        private static object _733(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedArmyFormationWeaponNoticeReason(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -851,7 +851,7 @@ result = Read((ArmyFormationWeaponNoticeReason)value,reader);
         /// <summary>
         /// Reads an AssemblyChatType. Null starts from its zero value.
         /// </summary>
-        private static object _738(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAssemblyChatType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -863,7 +863,7 @@ result = Read((AssemblyChatType)value,reader);
         /// <summary>
         /// Reads an AssemblyMarchStatus. Null starts from its zero value.
         /// </summary>
-        private static object _746(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAssemblyMarchStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -875,7 +875,7 @@ result = Read((AssemblyMarchStatus)value,reader);
         /// <summary>
         /// Reads an AssemblyStatus. Null starts from its zero value.
         /// </summary>
-        private static object _755(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAssemblyStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -888,7 +888,7 @@ result = Read((AssemblyStatus)value,reader);
         /// Reads an AssemblyType. This resolves within this namespace and ProtoBuf only; no
         /// System.Reflection import is in scope here.
         /// </summary>
-        private static object _758(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAssemblyType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -900,7 +900,7 @@ result = Read((AssemblyType)value,reader);
         /// <summary>
         /// Reads an AttackCityStage. Null starts from its zero value.
         /// </summary>
-        private static object _762(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAttackCityStage(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -912,7 +912,7 @@ result = Read((AttackCityStage)value,reader);
         /// <summary>
         /// Reads an AttackType. Null starts from its zero value.
         /// </summary>
-        private static object _769(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAttackType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -924,7 +924,7 @@ result = Read((AttackType)value,reader);
         /// <summary>
         /// Reads an AutoAssemblyEndReason. Null starts from its zero value.
         /// </summary>
-        private static object _776(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAutoAssemblyEndReason(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -936,7 +936,7 @@ result = Read((AutoAssemblyEndReason)value,reader);
         /// <summary>
         /// Reads an AutoAssemblyRecordType. Null starts from its zero value.
         /// </summary>
-        private static object _785(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAutoAssemblyRecordType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -948,7 +948,7 @@ result = Read((AutoAssemblyRecordType)value,reader);
         /// <summary>
         /// Reads an AutoCampTargetEnum. Null starts from its zero value.
         /// </summary>
-        private static object _791(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAutoCampTargetEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -960,7 +960,7 @@ result = Read((AutoCampTargetEnum)value,reader);
         /// <summary>
         /// Reads an AutoHarvestStopReason. Null starts from its zero value.
         /// </summary>
-        private static object _793(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAutoHarvestStopReason(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -972,7 +972,7 @@ result = Read((AutoHarvestStopReason)value,reader);
         /// <summary>
         /// Reads an AutoHuntCreatureCloseReason. Null starts from its zero value.
         /// </summary>
-        private static object _796(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAutoHuntCreatureCloseReason(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -984,7 +984,7 @@ result = Read((AutoHuntCreatureCloseReason)value,reader);
         /// <summary>
         /// Reads an AwakeHeroQuality. Null starts from its zero value.
         /// </summary>
-        private static object _805(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedAwakeHeroQuality(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -996,7 +996,7 @@ result = Read((AwakeHeroQuality)value,reader);
         /// <summary>
         /// Reads a BaseGift. Null starts from default(BaseGift), which is zero.
         /// </summary>
-        private static object _825(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedBaseGift(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1008,7 +1008,7 @@ result = Read((BaseGift)value,reader);
         /// <summary>
         /// Reads a BattleGamePlayType. Null starts from its zero value.
         /// </summary>
-        private static object _833(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedBattleGamePlayType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1020,7 +1020,7 @@ result = Read((BattleGamePlayType)value,reader);
         /// <summary>
         /// Reads a BattlePassBuyEnum. Null starts from its zero value.
         /// </summary>
-        private static object _837(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedBattlePassBuyEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1032,7 +1032,7 @@ result = Read((BattlePassBuyEnum)value,reader);
         /// <summary>
         /// Reads a BattlePassClickEnum. Null starts from its zero value.
         /// </summary>
-        private static object _840(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedBattlePassClickEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1044,7 +1044,7 @@ result = Read((BattlePassClickEnum)value,reader);
         /// <summary>
         /// Reads a BattleSoldierExtraType. Null starts from its zero value.
         /// </summary>
-        private static object _859(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedBattleSoldierExtraType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1056,7 +1056,7 @@ result = Read((BattleSoldierExtraType)value,reader);
         /// <summary>
         /// Reads a BountyPlusEventStatus. Null starts from its zero value.
         /// </summary>
-        private static object _905(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedBountyPlusEventStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1068,7 +1068,7 @@ result = Read((BountyPlusEventStatus)value,reader);
         /// <summary>
         /// Reads a BountyPlusEventType. Null starts from its zero value.
         /// </summary>
-        private static object _906(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedBountyPlusEventType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1080,7 +1080,7 @@ result = Read((BountyPlusEventType)value,reader);
         /// <summary>
         /// Reads a BountyTaskLogType. Null starts from its zero value.
         /// </summary>
-        private static object _926(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedBountyTaskLogType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1092,7 +1092,7 @@ result = Read((BountyTaskLogType)value,reader);
         /// <summary>
         /// Reads a BountyTaskStatus. Null starts from its zero value.
         /// </summary>
-        private static object _932(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedBountyTaskStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1104,7 +1104,7 @@ result = Read((BountyTaskStatus)value,reader);
         /// <summary>
         /// Reads a BoxActivityEnum. Null starts from its zero value.
         /// </summary>
-        private static object _933(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedBoxActivityEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1116,7 +1116,7 @@ result = Read((BoxActivityEnum)value,reader);
         /// <summary>
         /// Reads a BriefCautionType. Null starts from its zero value.
         /// </summary>
-        private static object _940(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedBriefCautionType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1128,7 +1128,7 @@ result = Read((BriefCautionType)value,reader);
         /// <summary>
         /// Reads a BurningCrusadeLevel. Null starts from its zero value.
         /// </summary>
-        private static object _957(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedBurningCrusadeLevel(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1140,7 +1140,7 @@ result = Read((BurningCrusadeLevel)value,reader);
         /// <summary>
         /// Reads a CampConsumeResourceType. Null starts from its zero value.
         /// </summary>
-        private static object _1048(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCampConsumeResourceType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1152,7 +1152,7 @@ result = Read((CampConsumeResourceType)value,reader);
         /// <summary>
         /// Reads a CampTaskEnum. Null starts from its zero value.
         /// </summary>
-        private static object _1050(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCampTaskEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1165,7 +1165,7 @@ result = Read((CampTaskEnum)value,reader);
         /// Reads a CardType. This is a separate enum from CardTypeEnum, so the two are not
         /// interchangeable here.
         /// </summary>
-        private static object _1094(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCardType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1177,7 +1177,7 @@ result = Read((CardType)value,reader);
         /// <summary>
         /// Reads a CardTypeEnum. Null starts from its zero value.
         /// </summary>
-        private static object _1095(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCardTypeEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1189,7 +1189,7 @@ result = Read((CardTypeEnum)value,reader);
         /// <summary>
         /// Reads a CarnivalActivityRewardTimesType. Null starts from its zero value.
         /// </summary>
-        private static object _1096(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCarnivalActivityRewardTimesType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1201,7 +1201,7 @@ result = Read((CarnivalActivityRewardTimesType)value,reader);
         /// <summary>
         /// Reads a CarnivalTypeEnum. Null starts from its zero value.
         /// </summary>
-        private static object _1098(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCarnivalTypeEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1213,7 +1213,7 @@ result = Read((CarnivalTypeEnum)value,reader);
         /// <summary>
         /// Reads a CastElementType. Null starts from its zero value.
         /// </summary>
-        private static object _1102(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCastElementType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1225,7 +1225,7 @@ result = Read((CastElementType)value,reader);
         /// <summary>
         /// Reads a ChannelActivityType. Null starts from its zero value.
         /// </summary>
-        private static object _1181(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedChannelActivityType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1237,7 +1237,7 @@ result = Read((ChannelActivityType)value,reader);
         /// <summary>
         /// Reads a ChapterPrizeBox. Null starts from its zero value.
         /// </summary>
-        private static object _1188(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedChapterPrizeBox(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1249,7 +1249,7 @@ result = Read((ChapterPrizeBox)value,reader);
         /// <summary>
         /// Reads a ChapterTaskStatus. Null starts from its zero value.
         /// </summary>
-        private static object _1190(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedChapterTaskStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1261,7 +1261,7 @@ result = Read((ChapterTaskStatus)value,reader);
         /// <summary>
         /// Reads a ChatChannel. Null starts from its zero value.
         /// </summary>
-        private static object _1194(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedChatChannel(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1273,7 +1273,7 @@ result = Read((ChatChannel)value,reader);
         /// <summary>
         /// Reads a ChatGroupType. Null starts from its zero value.
         /// </summary>
-        private static object _1223(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedChatGroupType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1285,7 +1285,7 @@ result = Read((ChatGroupType)value,reader);
         /// <summary>
         /// Reads a ChatMessageTag. Null starts from its zero value.
         /// </summary>
-        private static object _1225(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedChatMessageTag(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1297,7 +1297,7 @@ result = Read((ChatMessageTag)value,reader);
         /// <summary>
         /// Reads a ClientPlatform. Null starts from its zero value.
         /// </summary>
-        private static object _1274(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedClientPlatform(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1309,7 +1309,7 @@ result = Read((ClientPlatform)value,reader);
         /// <summary>
         /// Reads a CodeEnum. Null starts from its zero value.
         /// </summary>
-        private static object _1283(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCodeEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1322,7 +1322,7 @@ result = Read((CodeEnum)value,reader);
         /// Reads a Color. Only ProtoBuf is imported, so this name does not resolve to
         /// System.Drawing.Color.
         /// </summary>
-        private static object _1285(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedColor(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1334,7 +1334,7 @@ result = Read((Color)value,reader);
         /// <summary>
         /// Reads a CommanderGuideActivityType. Null starts from its zero value.
         /// </summary>
-        private static object _1299(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCommanderGuideActivityType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1346,7 +1346,7 @@ result = Read((CommanderGuideActivityType)value,reader);
         /// <summary>
         /// Reads a CommanderPassBuyEnum. Null starts from its zero value.
         /// </summary>
-        private static object _1302(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCommanderPassBuyEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1358,7 +1358,7 @@ result = Read((CommanderPassBuyEnum)value,reader);
         /// <summary>
         /// Reads a CommanderPassProgram. Null starts from its zero value.
         /// </summary>
-        private static object _1314(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCommanderPassProgram(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1370,7 +1370,7 @@ result = Read((CommanderPassProgram)value,reader);
         /// <summary>
         /// Reads a CommanderRecallPassBuyEnum. Null starts from its zero value.
         /// </summary>
-        private static object _1319(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCommanderRecallPassBuyEnum(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1382,7 +1382,7 @@ result = Read((CommanderRecallPassBuyEnum)value,reader);
         /// <summary>
         /// Reads a CommanderRecallPassProgram. Null starts from its zero value.
         /// </summary>
-        private static object _1329(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCommanderRecallPassProgram(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1394,7 +1394,7 @@ result = Read((CommanderRecallPassProgram)value,reader);
         /// <summary>
         /// Reads a CommonOperateTimes. Null starts from its zero value.
         /// </summary>
-        private static object _1344(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCommonOperateTimes(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1406,7 +1406,7 @@ result = Read((CommonOperateTimes)value,reader);
         /// <summary>
         /// Reads a CommonTaskActivityType. Null starts from its zero value.
         /// </summary>
-        private static object _1351(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCommonTaskActivityType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1418,7 +1418,7 @@ result = Read((CommonTaskActivityType)value,reader);
         /// <summary>
         /// Reads a ConditionType. Null starts from its zero value.
         /// </summary>
-        private static object _1357(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedConditionType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1430,7 +1430,7 @@ result = Read((ConditionType)value,reader);
         /// <summary>
         /// Reads a ContinuousBuyGiftType. Null starts from its zero value.
         /// </summary>
-        private static object _1361(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedContinuousBuyGiftType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1442,7 +1442,7 @@ result = Read((ContinuousBuyGiftType)value,reader);
         /// <summary>
         /// Reads a Country. Null starts from default(Country), which is zero.
         /// </summary>
-        private static object _1367(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCountry(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1454,7 +1454,7 @@ result = Read((Country)value,reader);
         /// <summary>
         /// Reads a CouponType. Null starts from its zero value.
         /// </summary>
-        private static object _1369(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCouponType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1466,7 +1466,7 @@ result = Read((CouponType)value,reader);
         /// <summary>
         /// Reads a CrossWarMode. Null starts from its zero value.
         /// </summary>
-        private static object _1419(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCrossWarMode(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1478,7 +1478,7 @@ result = Read((CrossWarMode)value,reader);
         /// <summary>
         /// Reads a CrossWarPhase. Null starts from its zero value.
         /// </summary>
-        private static object _1420(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCrossWarPhase(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1490,7 +1490,7 @@ result = Read((CrossWarPhase)value,reader);
         /// <summary>
         /// Reads a CrossWarRankType. Null starts from its zero value.
         /// </summary>
-        private static object _1423(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCrossWarRankType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1502,7 +1502,7 @@ result = Read((CrossWarRankType)value,reader);
         /// <summary>
         /// Reads a CrossWarReward. Null starts from its zero value.
         /// </summary>
-        private static object _1424(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCrossWarReward(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1514,7 +1514,7 @@ result = Read((CrossWarReward)value,reader);
         /// <summary>
         /// Reads a CrossWarShop. Null starts from its zero value.
         /// </summary>
-        private static object _1427(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedCrossWarShop(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1526,7 +1526,7 @@ result = Read((CrossWarShop)value,reader);
         /// <summary>
         /// Reads a DailyStageType. Null starts from its zero value.
         /// </summary>
-        private static object _1452(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedDailyStageType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1538,7 +1538,7 @@ result = Read((DailyStageType)value,reader);
         /// <summary>
         /// Reads a DailyTaskStatus. Null starts from its zero value.
         /// </summary>
-        private static object _1456(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedDailyTaskStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1550,7 +1550,7 @@ result = Read((DailyTaskStatus)value,reader);
         /// <summary>
         /// Reads a DamagedType. Null starts from its zero value.
         /// </summary>
-        private static object _1457(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedDamagedType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1562,7 +1562,7 @@ result = Read((DamagedType)value,reader);
         /// <summary>
         /// Reads a DecorationOperateType. Null starts from its zero value.
         /// </summary>
-        private static object _1464(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedDecorationOperateType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1574,7 +1574,7 @@ result = Read((DecorationOperateType)value,reader);
         /// <summary>
         /// Reads a DecorationStatus. Null starts from its zero value.
         /// </summary>
-        private static object _1465(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedDecorationStatus(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1586,7 +1586,7 @@ result = Read((DecorationStatus)value,reader);
         /// <summary>
         /// Reads a DecorationType. Null starts from its zero value.
         /// </summary>
-        private static object _1466(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedDecorationType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1598,7 +1598,7 @@ result = Read((DecorationType)value,reader);
         /// <summary>
         /// Reads a DialogueType. Null starts from its zero value.
         /// </summary>
-        private static object _1521(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedDialogueType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1610,7 +1610,7 @@ result = Read((DialogueType)value,reader);
         /// <summary>
         /// Reads a DigTreasureWarSmallRank. Null starts from its zero value.
         /// </summary>
-        private static object _1546(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedDigTreasureWarSmallRank(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {
@@ -1623,7 +1623,7 @@ result = Read((DigTreasureWarSmallRank)value,reader);
         /// Reads a DisplayAssetType. As in every reader above, only null falls back to the zero
         /// value, and the result is boxed on return.
         /// </summary>
-        private static object _1556(object value, ProtoBuf.ProtoReader reader)
+        private static object ReadBoxedDisplayAssetType(object value, ProtoBuf.ProtoReader reader)
         {
             object result;
             if (value != null) {

@@ -12,7 +12,7 @@ namespace com.quareno.got.protocol
 		/// Read unchanged in both branches, so the branches differ only in the starting value
 		/// handed to Read.
 		/// </summary>
-		private static object _3302(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLostPlaceActivityRankEnum(object P_0, ProtoReader P_1)
 		{
 			// An enumeration is a value type, so a boxed one is never null. Null is therefore the
 			// only way a caller can say there is no current value. Any non-null object goes down
@@ -32,7 +32,7 @@ namespace com.quareno.got.protocol
 			return Read(LostPlaceActivityRankEnum.LOST_PLACE_ACTIVITY_RANK_ENUM_PERSONAL, P_1);
 		}
 
-		private static object _3380(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLostPlaceCityBattleType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -44,7 +44,7 @@ namespace com.quareno.got.protocol
 			return Read(LostPlaceCityBattleType.lpcb_small, P_1);
 		}
 
-		private static object _3418(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLostPlaceImpeachStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -53,7 +53,7 @@ namespace com.quareno.got.protocol
 			return Read(LostPlaceImpeachStatus.lpElection_Status_Impeach_Vote, P_1);
 		}
 
-		private static object _3433(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLostPlaceMatchLevelEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -62,7 +62,7 @@ namespace com.quareno.got.protocol
 			return Read(LostPlaceMatchLevelEnum.LOST_PLACE_MATCH_LEVEL_ONE, P_1);
 		}
 
-		private static object _3439(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLostPlaceNpcSearchType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -71,7 +71,7 @@ namespace com.quareno.got.protocol
 			return Read(LostPlaceNpcSearchType.LOST_PLACE_NPC_SEARCH_ALL, P_1);
 		}
 
-		private static object _3455(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLostPlacePersonalCarApplicationStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -80,7 +80,7 @@ namespace com.quareno.got.protocol
 			return Read(LostPlacePersonalCarApplicationStatus.LpApplication_Applying, P_1);
 		}
 
-		private static object _3467(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLostPlacePhase(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -89,7 +89,7 @@ namespace com.quareno.got.protocol
 			return Read(LostPlacePhase.lpp_peace, P_1);
 		}
 
-		private static object _3474(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLostPlacePlayerType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -98,7 +98,7 @@ namespace com.quareno.got.protocol
 			return Read(LostPlacePlayerType.SELF, P_1);
 		}
 
-		private static object _3482(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLostPlaceProgressStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -107,7 +107,7 @@ namespace com.quareno.got.protocol
 			return Read(LostPlaceProgressStatus.LpProgress_Status_Noseason, P_1);
 		}
 
-		private static object _3492(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLostPlaceResource(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -116,7 +116,7 @@ namespace com.quareno.got.protocol
 			return Read(LostPlaceResource.LP_NONE, P_1);
 		}
 
-		private static object _3499(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLostPlaceSearchPlayerType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -125,7 +125,7 @@ namespace com.quareno.got.protocol
 			return Read(LostPlaceSearchPlayerType.ALL_PLAYER, P_1);
 		}
 
-		private static object _3533(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLostPlaceWarCamp(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -134,7 +134,7 @@ namespace com.quareno.got.protocol
 			return Read(LostPlaceWarCamp.LP_WAR_A_CUST, P_1);
 		}
 
-		private static object _3554(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLotteryType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -143,7 +143,7 @@ namespace com.quareno.got.protocol
 			return Read(LotteryType.LOTTERY_TYPE_COPPER, P_1);
 		}
 
-		private static object _3555(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLPMarchSpecialEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -152,7 +152,7 @@ namespace com.quareno.got.protocol
 			return Read(LPMarchSpecialEnum.LPMARCH_SPECIAL_NORMAL, P_1);
 		}
 
-		private static object _3556(object P_0, ProtoReader P_1)
+		private static object ReadBoxedLpOperateMarch(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -161,7 +161,7 @@ namespace com.quareno.got.protocol
 			return Read(LpOperateMarch.LP_OPERATE_FORWARD, P_1);
 		}
 
-		private static object _3575(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMailTemplate(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -173,7 +173,7 @@ namespace com.quareno.got.protocol
 			return Read(MailTemplate.NORMAL, P_1);
 		}
 
-		private static object _3576(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMailType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -182,7 +182,7 @@ namespace com.quareno.got.protocol
 			return Read(MailType.NOTICE_MAIL, P_1);
 		}
 
-		private static object _3577(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMailWarType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -191,7 +191,7 @@ namespace com.quareno.got.protocol
 			return Read(MailWarType.MAIL_WAR_TYPE_CITY, P_1);
 		}
 
-		private static object _3594(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMapEmojiType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -200,7 +200,7 @@ namespace com.quareno.got.protocol
 			return Read(MapEmojiType.MAP_EMOJI_TYPE_NONE, P_1);
 		}
 
-		private static object _3600(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMarchQueueStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -209,7 +209,7 @@ namespace com.quareno.got.protocol
 			return Read(MarchQueueStatus.Far_Call_Someone, P_1);
 		}
 
-		private static object _3618(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMarriageProposalChatStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -218,7 +218,7 @@ namespace com.quareno.got.protocol
 			return Read(MarriageProposalChatStatus.Marriage_Request, P_1);
 		}
 
-		private static object _3632(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMarriageStageEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -227,7 +227,7 @@ namespace com.quareno.got.protocol
 			return Read(MarriageStageEnum.Marriage_Stage_None, P_1);
 		}
 
-		private static object _3646(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMemberFlag(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -236,7 +236,7 @@ namespace com.quareno.got.protocol
 			return Read(MemberFlag.NONE, P_1);
 		}
 
-		private static object _3647(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMemberGrade(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -245,7 +245,7 @@ namespace com.quareno.got.protocol
 			return Read(MemberGrade.GM, P_1);
 		}
 
-		private static object _3663(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMessageType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -259,7 +259,7 @@ namespace com.quareno.got.protocol
 		/// named member. P_0 is handled as in the other readers and must be a boxed
 		/// MobilizationTaskRange when not null.
 		/// </summary>
-		private static object _3681(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMobilizationTaskRange(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -271,7 +271,7 @@ namespace com.quareno.got.protocol
 			return Read(default(MobilizationTaskRange), P_1);
 		}
 
-		private static object _3695(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMoblizationRewardStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -280,7 +280,7 @@ namespace com.quareno.got.protocol
 			return Read(MoblizationRewardStatus.Mobilization_Reward_Status_Not_Get, P_1);
 		}
 
-		private static object _3697(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMoblizationTaskStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -289,7 +289,7 @@ namespace com.quareno.got.protocol
 			return Read(MoblizationTaskStatus.Mobilization_Task_Status_INIT, P_1);
 		}
 
-		private static object _3715(object P_0, ProtoReader P_1)
+		private static object ReadBoxedModuleTimesType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -298,7 +298,7 @@ namespace com.quareno.got.protocol
 			return Read(ModuleTimesType.LP_PRESIDENTIAL, P_1);
 		}
 
-		private static object _3717(object P_0, ProtoReader P_1)
+		private static object ReadBoxedMonsterStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -307,7 +307,7 @@ namespace com.quareno.got.protocol
 			return Read(MonsterStatus.MONSTER_STATUS_NORMAL, P_1);
 		}
 
-		private static object _3786(object P_0, ProtoReader P_1)
+		private static object ReadBoxedNavalWarStageBattleTopType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -316,7 +316,7 @@ namespace com.quareno.got.protocol
 			return Read(NavalWarStageBattleTopType.RANK_STAND, P_1);
 		}
 
-		private static object _3787(object P_0, ProtoReader P_1)
+		private static object ReadBoxedNavalWarStageEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -325,7 +325,7 @@ namespace com.quareno.got.protocol
 			return Read(NavalWarStageEnum.NAVAL_WAR_STAGE_READY, P_1);
 		}
 
-		private static object _3795(object P_0, ProtoReader P_1)
+		private static object ReadBoxedNewDigTreasureMarchStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -334,7 +334,7 @@ namespace com.quareno.got.protocol
 			return Read(NewDigTreasureMarchStatus.NEW_DIG_TREASURE_IDLE, P_1);
 		}
 
-		private static object _3797(object P_0, ProtoReader P_1)
+		private static object ReadBoxedNewDigTreasureMineStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -343,7 +343,7 @@ namespace com.quareno.got.protocol
 			return Read(NewDigTreasureMineStatus.NEW_DIG_TREASURE_MINE_READY, P_1);
 		}
 
-		private static object _3852(object P_0, ProtoReader P_1)
+		private static object ReadBoxedNewPveTaskType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -352,7 +352,7 @@ namespace com.quareno.got.protocol
 			return Read(NewPveTaskType.NEW_PVE_ADVANCED_TASK, P_1);
 		}
 
-		private static object _3859(object P_0, ProtoReader P_1)
+		private static object ReadBoxedNewSpreadTaskType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -361,7 +361,7 @@ namespace com.quareno.got.protocol
 			return Read(NewSpreadTaskType.NEW_SPREAD_TASK_OPEN_SHARE, P_1);
 		}
 
-		private static object _3887(object P_0, ProtoReader P_1)
+		private static object ReadBoxedNightKingReward(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -370,7 +370,7 @@ namespace com.quareno.got.protocol
 			return Read(NightKingReward.WIN_GOLD_KEY, P_1);
 		}
 
-		private static object _3888(object P_0, ProtoReader P_1)
+		private static object ReadBoxedNkAreaStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -379,7 +379,7 @@ namespace com.quareno.got.protocol
 			return Read(NkAreaStatus.AREA_PROTECT, P_1);
 		}
 
-		private static object _3889(object P_0, ProtoReader P_1)
+		private static object ReadBoxedNkHeroEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -388,7 +388,7 @@ namespace com.quareno.got.protocol
 			return Read(NkHeroEnum.NK_SEA, P_1);
 		}
 
-		private static object _3924(object P_0, ProtoReader P_1)
+		private static object ReadBoxedNorthWarModeType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -397,7 +397,7 @@ namespace com.quareno.got.protocol
 			return Read(NorthWarModeType.NORTH_WAR_MODE_BASIC, P_1);
 		}
 
-		private static object _3936(object P_0, ProtoReader P_1)
+		private static object ReadBoxedNPCType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -406,7 +406,7 @@ namespace com.quareno.got.protocol
 			return Read(NPCType.NPC_TYPE_HUMAN, P_1);
 		}
 
-		private static object _3940(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOfficialPermission(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -415,7 +415,7 @@ namespace com.quareno.got.protocol
 			return Read(OfficialPermission.OP_Hall_Setting, P_1);
 		}
 
-		private static object _3942(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOldPlayerActivityType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -424,7 +424,7 @@ namespace com.quareno.got.protocol
 			return Read(OldPlayerActivityType.GET_LEVEL_10_BUILDING, P_1);
 		}
 
-		private static object _3943(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOldPlayerGiftType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -433,7 +433,7 @@ namespace com.quareno.got.protocol
 			return Read(OldPlayerGiftType.GIFT_CURRENCYGIFT, P_1);
 		}
 
-		private static object _3962(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOneYuanActivityRoundStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -442,7 +442,7 @@ namespace com.quareno.got.protocol
 			return Read(OneYuanActivityRoundStatus.ONE_YUAN_ACTIVITY_ROUND_STATUS_NOT_OPENED, P_1);
 		}
 
-		private static object _3966(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOneYuanItemStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -451,7 +451,7 @@ namespace com.quareno.got.protocol
 			return Read(OneYuanItemStatus.ONE_YUAN_ITEM_STATUS_NONE, P_1);
 		}
 
-		private static object _3968(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOneYuanPlayerLogType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -460,7 +460,7 @@ namespace com.quareno.got.protocol
 			return Read(OneYuanPlayerLogType.ONE_YUAN_LOG_TYPE_MAIL, P_1);
 		}
 
-		private static object _3984(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOperateActivityStat(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -469,7 +469,7 @@ namespace com.quareno.got.protocol
 			return Read(OperateActivityStat.OPERATE_ACTIVITY_STAT_1, P_1);
 		}
 
-		private static object _3985(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOperateActivityType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -478,7 +478,7 @@ namespace com.quareno.got.protocol
 			return Read(OperateActivityType.OPERATE_ACTIVITY_TYPE_CITY_OR_MILITION, P_1);
 		}
 
-		private static object _3988(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOperateCityEventFailReason(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -487,7 +487,7 @@ namespace com.quareno.got.protocol
 			return Read(OperateCityEventFailReason.OCEFR_NOT_EXCEPT_CITY, P_1);
 		}
 
-		private static object _3997(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOperateType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -496,7 +496,7 @@ namespace com.quareno.got.protocol
 			return Read(OperateType.OT_CASTLE, P_1);
 		}
 
-		private static object _4005(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOverloadType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -505,7 +505,7 @@ namespace com.quareno.got.protocol
 			return Read(OverloadType.OT_FATAL, P_1);
 		}
 
-		private static object _4016(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOverlordWarBigRank(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -514,7 +514,7 @@ namespace com.quareno.got.protocol
 			return Read(OverlordWarBigRank.OVERLORD_WAR_BIG_RANK_ONE, P_1);
 		}
 
-		private static object _4030(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOverlordWarPhase(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -523,7 +523,7 @@ namespace com.quareno.got.protocol
 			return Read(OverlordWarPhase.OVERLORD_WAR_PHASE_PREPARE, P_1);
 		}
 
-		private static object _4036(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOverlordWarSmallRank(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -532,7 +532,7 @@ namespace com.quareno.got.protocol
 			return Read(OverlordWarSmallRank.OVERLORD_WAR_SMALL_RANK_ONE, P_1);
 		}
 
-		private static object _4039(object P_0, ProtoReader P_1)
+		private static object ReadBoxedOverlordWarSwitchResult(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -541,7 +541,7 @@ namespace com.quareno.got.protocol
 			return Read(OverlordWarSwitchResult.OVERLORD_WAR_SWITCH_RESULT_SUCCESS, P_1);
 		}
 
-		private static object _4041(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPaidQueueEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -550,7 +550,7 @@ namespace com.quareno.got.protocol
 			return Read(PaidQueueEnum.PAID_QUEUE_ENUM_BUILD, P_1);
 		}
 
-		private static object _4048(object P_0, ProtoReader P_1)
+		private static object ReadBoxedParamOriginType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -559,7 +559,7 @@ namespace com.quareno.got.protocol
 			return Read(ParamOriginType.PARAM_ORIGIN_TYPE_SYSTEM, P_1);
 		}
 
-		private static object _4055(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPayActivityTemplate(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -568,7 +568,7 @@ namespace com.quareno.got.protocol
 			return Read(PayActivityTemplate.PAY_ACTIVITY_TEMPLATE_1, P_1);
 		}
 
-		private static object _4080(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPBExpandType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -577,7 +577,7 @@ namespace com.quareno.got.protocol
 			return Read(PBExpandType.PB_EXPAND_TYPE_ICON_FRAME, P_1);
 		}
 
-		private static object _4100(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPeerageType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -586,7 +586,7 @@ namespace com.quareno.got.protocol
 			return Read(PeerageType.KING, P_1);
 		}
 
-		private static object _4110(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPersonalCarriageStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -595,7 +595,7 @@ namespace com.quareno.got.protocol
 			return Read(PersonalCarriageStatus.Personal_Carriage_1, P_1);
 		}
 
-		private static object _4117(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPhotoChangeResultEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -604,7 +604,7 @@ namespace com.quareno.got.protocol
 			return Read(PhotoChangeResultEnum.PhotoChangeResultEnum_NotFindCity, P_1);
 		}
 
-		private static object _4119(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPhotoEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -613,7 +613,7 @@ namespace com.quareno.got.protocol
 			return Read(PhotoEnum.PhotoEnum_Mine, P_1);
 		}
 
-		private static object _4140(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPlayerCommonActivitySubType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -622,7 +622,7 @@ namespace com.quareno.got.protocol
 			return Read(PlayerCommonActivitySubType.PCACT_DEF, P_1);
 		}
 
-		private static object _4143(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPlayerFormationType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -631,7 +631,7 @@ namespace com.quareno.got.protocol
 			return Read(PlayerFormationType.FORMATION_INFANTRY, P_1);
 		}
 
-		private static object _4144(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPlayerIdentityEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -640,7 +640,7 @@ namespace com.quareno.got.protocol
 			return Read(PlayerIdentityEnum.PLAYER_COMMON, P_1);
 		}
 
-		private static object _4152(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPlayerKnightTaskStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -649,7 +649,7 @@ namespace com.quareno.got.protocol
 			return Read(PlayerKnightTaskStatus.PLAYER_KNIGHT_TASK_STATUS_NOT_AVAILABLE, P_1);
 		}
 
-		private static object _4154(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPlayerMark(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -658,7 +658,7 @@ namespace com.quareno.got.protocol
 			return Read(PlayerMark.PLAYER_MARK_UNDEFINED, P_1);
 		}
 
-		private static object _4160(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPlayerSkinType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -667,7 +667,7 @@ namespace com.quareno.got.protocol
 			return Read(PlayerSkinType.Asoalte, P_1);
 		}
 
-		private static object _4163(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPlayerZone(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -676,7 +676,7 @@ namespace com.quareno.got.protocol
 			return Read(PlayerZone.PDSTRING_PLAYER, P_1);
 		}
 
-		private static object _4167(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPointRewardStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -685,7 +685,7 @@ namespace com.quareno.got.protocol
 			return Read(PointRewardStatus.POINT_REWARD_UNABLE_RECEIVE, P_1);
 		}
 
-		private static object _4176(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPowerChangedReason(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -694,7 +694,7 @@ namespace com.quareno.got.protocol
 			return Read(PowerChangedReason.PCR_OPEN_ADVANCED_SKILL, P_1);
 		}
 
-		private static object _4185(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPresetSortEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -703,7 +703,7 @@ namespace com.quareno.got.protocol
 			return Read(PresetSortEnum.CABANT, P_1);
 		}
 
-		private static object _4191(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPrisonState(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -712,7 +712,7 @@ namespace com.quareno.got.protocol
 			return Read(PrisonState.INSIDE, P_1);
 		}
 
-		private static object _4192(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPrivilegeUnlockType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -721,7 +721,7 @@ namespace com.quareno.got.protocol
 			return Read(PrivilegeUnlockType.PRIVILEGE_UNLOCK_TYPE_PERSON_HERO, P_1);
 		}
 
-		private static object _4196(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPromptStyle(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -730,7 +730,7 @@ namespace com.quareno.got.protocol
 			return Read(PromptStyle.PROMPT_STYLE_COM_SUCCEED, P_1);
 		}
 
-		private static object _4270(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPveRecommendType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -739,7 +739,7 @@ namespace com.quareno.got.protocol
 			return Read(PveRecommendType.PVE_RECOMMEND_NORMART, P_1);
 		}
 
-		private static object _4287(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPvpWarServerStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -748,7 +748,7 @@ namespace com.quareno.got.protocol
 			return Read(PvpWarServerStatus.SERVER_STATUS_ONLINE, P_1);
 		}
 
-		private static object _4288(object P_0, ProtoReader P_1)
+		private static object ReadBoxedPvpWarStage(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -757,7 +757,7 @@ namespace com.quareno.got.protocol
 			return Read(PvpWarStage.PWS_OPEN, P_1);
 		}
 
-		private static object _4291(object P_0, ProtoReader P_1)
+		private static object ReadBoxedQqGameGotRewardType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -766,7 +766,7 @@ namespace com.quareno.got.protocol
 			return Read(QqGameGotRewardType.GOT_REWARD_UNGET, P_1);
 		}
 
-		private static object _4295(object P_0, ProtoReader P_1)
+		private static object ReadBoxedQqGameLevel(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -775,7 +775,7 @@ namespace com.quareno.got.protocol
 			return Read(QqGameLevel.QQGAME_VIP_ZERO, P_1);
 		}
 
-		private static object _4297(object P_0, ProtoReader P_1)
+		private static object ReadBoxedQqGiftStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -784,7 +784,7 @@ namespace com.quareno.got.protocol
 			return Read(QqGiftStatus.GIFT_UNACTIVE, P_1);
 		}
 
-		private static object _4316(object P_0, ProtoReader P_1)
+		private static object ReadBoxedQueryRankType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -793,7 +793,7 @@ namespace com.quareno.got.protocol
 			return Read(QueryRankType.QRT_LEVEL, P_1);
 		}
 
-		private static object _4338(object P_0, ProtoReader P_1)
+		private static object ReadBoxedQuickFunctionType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -802,7 +802,7 @@ namespace com.quareno.got.protocol
 			return Read(QuickFunctionType.QFT_STRENGHTEN, P_1);
 		}
 
-		private static object _4352(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRacingLevelEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -811,7 +811,7 @@ namespace com.quareno.got.protocol
 			return Read(RacingLevelEnum.RACING_LEVEL_NONE, P_1);
 		}
 
-		private static object _4359(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRankListType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -820,7 +820,7 @@ namespace com.quareno.got.protocol
 			return Read(RankListType.RLT_TOTAL10, P_1);
 		}
 
-		private static object _4360(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRankType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -829,7 +829,7 @@ namespace com.quareno.got.protocol
 			return Read(RankType.RT_ALLIANCE, P_1);
 		}
 
-		private static object _4361(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRavenNews(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -838,7 +838,7 @@ namespace com.quareno.got.protocol
 			return Read(RavenNews.TECHNOLOGY_UPGRADE, P_1);
 		}
 
-		private static object _4397(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRecallActivitySubType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -847,7 +847,7 @@ namespace com.quareno.got.protocol
 			return Read(RecallActivitySubType.RECALL_TYPE_BACK, P_1);
 		}
 
-		private static object _4403(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRecallRewardEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -856,7 +856,7 @@ namespace com.quareno.got.protocol
 			return Read(RecallRewardEnum.ACTIVITY_RECALL_SIGN_REWARD_EQUIP_BLUE, P_1);
 		}
 
-		private static object _4518(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRedPoint(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -865,7 +865,7 @@ namespace com.quareno.got.protocol
 			return Read(RedPoint.RED_POINT_TASK, P_1);
 		}
 
-		private static object _4521(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRedPointTypeEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -874,7 +874,7 @@ namespace com.quareno.got.protocol
 			return Read(RedPointTypeEnum.TASK, P_1);
 		}
 
-		private static object _4539(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRejectType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -883,7 +883,7 @@ namespace com.quareno.got.protocol
 			return Read(RejectType.PLAYGROUND, P_1);
 		}
 
-		private static object _4540(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRelation(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -892,7 +892,7 @@ namespace com.quareno.got.protocol
 			return Read(Relation.ALLIANCE, P_1);
 		}
 
-		private static object _4549(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRemoveHistorianNewMsgType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -901,7 +901,7 @@ namespace com.quareno.got.protocol
 			return Read(RemoveHistorianNewMsgType.REMOVE_HISTORIAN_NEW_MSG_MAIL, P_1);
 		}
 
-		private static object _4568(object P_0, ProtoReader P_1)
+		private static object ReadBoxedReportType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -910,7 +910,7 @@ namespace com.quareno.got.protocol
 			return Read(ReportType.REPORT_TYPE_ADVERTISE, P_1);
 		}
 
-		private static object _4587(object P_0, ProtoReader P_1)
+		private static object ReadBoxedResource(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -919,7 +919,7 @@ namespace com.quareno.got.protocol
 			return Read(Resource.HEADQUARTER, P_1);
 		}
 
-		private static object _4607(object P_0, ProtoReader P_1)
+		private static object ReadBoxedrewardStatusEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -928,7 +928,7 @@ namespace com.quareno.got.protocol
 			return Read(rewardStatusEnum.REWARD_UNABLE_RECEIVE, P_1);
 		}
 
-		private static object _4611(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRingWarArmyPos(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -937,7 +937,7 @@ namespace com.quareno.got.protocol
 			return Read(RingWarArmyPos.RING_WAR_ARMY_POS_HOVER_SEA, P_1);
 		}
 
-		private static object _4612(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRingWarArmyType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -946,7 +946,7 @@ namespace com.quareno.got.protocol
 			return Read(RingWarArmyType.RING_WAR_ARMY_TYPE_OUR, P_1);
 		}
 
-		private static object _4636(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRingWarLeague(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -955,7 +955,7 @@ namespace com.quareno.got.protocol
 			return Read(RingWarLeague.RING_WAR_LEAGUE_OUR, P_1);
 		}
 
-		private static object _4637(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRingWarPhase(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -964,7 +964,7 @@ namespace com.quareno.got.protocol
 			return Read(RingWarPhase.RING_WAR_PHASE_PREPARE, P_1);
 		}
 
-		private static object _4662(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRingWarSmallRank(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -973,7 +973,7 @@ namespace com.quareno.got.protocol
 			return Read(RingWarSmallRank.RING_WAR_SMALL_RANK_ONE, P_1);
 		}
 
-		private static object _4680(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRtsAPSkillReqType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -982,7 +982,7 @@ namespace com.quareno.got.protocol
 			return Read(RtsAPSkillReqType.RTSAP_TYPE_POWER, P_1);
 		}
 
-		private static object _4688(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRtsAssemblyStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -991,7 +991,7 @@ namespace com.quareno.got.protocol
 			return Read(RtsAssemblyStatus.RTSAS_WAITTING_GATHER, P_1);
 		}
 
-		private static object _4727(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRtsMarchStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1000,7 +1000,7 @@ namespace com.quareno.got.protocol
 			return Read(RtsMarchStatus.MARCH_STATUS_MARCH, P_1);
 		}
 
-		private static object _4728(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRtsMarchType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1009,7 +1009,7 @@ namespace com.quareno.got.protocol
 			return Read(RtsMarchType.MARCHTYPE_ATTACK, P_1);
 		}
 
-		private static object _4731(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRtsNotifyEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1018,7 +1018,7 @@ namespace com.quareno.got.protocol
 			return Read(RtsNotifyEnum.RTS_NOTIFY_WIN_ZOMBIE_AMULET, P_1);
 		}
 
-		private static object _4748(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRtsWarWinterFellStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1027,7 +1027,7 @@ namespace com.quareno.got.protocol
 			return Read(RtsWarWinterFellStatus.RWWS_NOT_OPENED, P_1);
 		}
 
-		private static object _4760(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRuinGuardBuildingAttackType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1036,7 +1036,7 @@ namespace com.quareno.got.protocol
 			return Read(RuinGuardBuildingAttackType.BUILDING_ATTACK_SHELL, P_1);
 		}
 
-		private static object _4762(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRuinGuardBuildingTimeType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1045,7 +1045,7 @@ namespace com.quareno.got.protocol
 			return Read(RuinGuardBuildingTimeType.BUILDING_INIT, P_1);
 		}
 
-		private static object _4765(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRuinGuardCampEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1054,7 +1054,7 @@ namespace com.quareno.got.protocol
 			return Read(RuinGuardCampEnum.RUIN_GUARD_CAMP_A, P_1);
 		}
 
-		private static object _4773(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRuinGuardLogType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1063,7 +1063,7 @@ namespace com.quareno.got.protocol
 			return Read(RuinGuardLogType.RuinGuard_Mission_Home, P_1);
 		}
 
-		private static object _4777(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRuinGuardPersonScoreType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1072,7 +1072,7 @@ namespace com.quareno.got.protocol
 			return Read(RuinGuardPersonScoreType.RuinGuard_Person_Activity, P_1);
 		}
 
-		private static object _4791(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRuinGuardWarRankType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1081,7 +1081,7 @@ namespace com.quareno.got.protocol
 			return Read(RuinGuardWarRankType.RuinGuardWar_Whole_turn, P_1);
 		}
 
-		private static object _4797(object P_0, ProtoReader P_1)
+		private static object ReadBoxedRuinGuardWarSpecialParamType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1090,7 +1090,7 @@ namespace com.quareno.got.protocol
 			return Read(RuinGuardWarSpecialParamType.RGWT_Begin_Time, P_1);
 		}
 
-		private static object _5129(object P_0, ProtoReader P_1)
+		private static object ReadBoxedScienceGambleBarrelNumEffectType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1101,7 +1101,7 @@ namespace com.quareno.got.protocol
 			return Read(ScienceGambleBarrelNumEffectType.ScienaceGambleBarrelNumEffectTypeNone, P_1);
 		}
 
-		private static object _5131(object P_0, ProtoReader P_1)
+		private static object ReadBoxedScienceGambleBarrelType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1110,7 +1110,7 @@ namespace com.quareno.got.protocol
 			return Read(ScienceGambleBarrelType.ScienceGambleBarrelTypeNormal, P_1);
 		}
 
-		private static object _5138(object P_0, ProtoReader P_1)
+		private static object ReadBoxedScienceGamblePoolType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1119,7 +1119,7 @@ namespace com.quareno.got.protocol
 			return Read(ScienceGamblePoolType.ScienceGamblePoolTypeNone, P_1);
 		}
 
-		private static object _5415(object P_0, ProtoReader P_1)
+		private static object ReadBoxedSCUpgradeAccountType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1128,7 +1128,7 @@ namespace com.quareno.got.protocol
 			return Read(SCUpgradeAccountType.SC_UPGRADE_ACCOUNT_TYPE_NONE, P_1);
 		}
 
-		private static object _5460(object P_0, ProtoReader P_1)
+		private static object ReadBoxedSearchAllianceConditionAWEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1137,7 +1137,7 @@ namespace com.quareno.got.protocol
 			return Read(SearchAllianceConditionAWEnum.SEARCH_ALLIANCE_CONDITION_AW_STAR, P_1);
 		}
 
-		private static object _5461(object P_0, ProtoReader P_1)
+		private static object ReadBoxedSearchAllianceConditionRTSEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1146,7 +1146,7 @@ namespace com.quareno.got.protocol
 			return Read(SearchAllianceConditionRTSEnum.SEARCH_ALLIANCE_CONDITION_STAR, P_1);
 		}
 
-		private static object _5477(object P_0, ProtoReader P_1)
+		private static object ReadBoxedSeason(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1155,7 +1155,7 @@ namespace com.quareno.got.protocol
 			return Read(Season.WINTER, P_1);
 		}
 
-		private static object _5480(object P_0, ProtoReader P_1)
+		private static object ReadBoxedSecondaryPasswordStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1164,7 +1164,7 @@ namespace com.quareno.got.protocol
 			return Read(SecondaryPasswordStatus.SPUnSet, P_1);
 		}
 
-		private static object _5504(object P_0, ProtoReader P_1)
+		private static object ReadBoxedSendType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1173,7 +1173,7 @@ namespace com.quareno.got.protocol
 			return Read(SendType.ERR, P_1);
 		}
 
-		private static object _5508(object P_0, ProtoReader P_1)
+		private static object ReadBoxedServerTypeEnum(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1182,7 +1182,7 @@ namespace com.quareno.got.protocol
 			return Read(ServerTypeEnum.SERVER_TYPE_NORMAL, P_1);
 		}
 
-		private static object _5568(object P_0, ProtoReader P_1)
+		private static object ReadBoxedSevenGodExchangeLogType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1191,7 +1191,7 @@ namespace com.quareno.got.protocol
 			return Read(SevenGodExchangeLogType.SG_ELT_TIME_CHANGE, P_1);
 		}
 
-		private static object _5571(object P_0, ProtoReader P_1)
+		private static object ReadBoxedSevenGodExchangeStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1200,7 +1200,7 @@ namespace com.quareno.got.protocol
 			return Read(SevenGodExchangeStatus.SG_ITEM_UNREACH, P_1);
 		}
 
-		private static object _5575(object P_0, ProtoReader P_1)
+		private static object ReadBoxedSevenGodSubActivityType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1209,7 +1209,7 @@ namespace com.quareno.got.protocol
 			return Read(SevenGodSubActivityType.SG_SAT_SHARE, P_1);
 		}
 
-		private static object _5579(object P_0, ProtoReader P_1)
+		private static object ReadBoxedSevenTaskStatus(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1218,7 +1218,7 @@ namespace com.quareno.got.protocol
 			return Read(SevenTaskStatus.SEVEN_TASK_STATUS_NORMAL, P_1);
 		}
 
-		private static object _5587(object P_0, ProtoReader P_1)
+		private static object ReadBoxedShareBattleMailType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1227,7 +1227,7 @@ namespace com.quareno.got.protocol
 			return Read(ShareBattleMailType.SHARE_BATTLE_MAIL_PVP, P_1);
 		}
 
-		private static object _5600(object P_0, ProtoReader P_1)
+		private static object ReadBoxedShareType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1236,7 +1236,7 @@ namespace com.quareno.got.protocol
 			return Read(ShareType.ST_ChatLink, P_1);
 		}
 
-		private static object _5617(object P_0, ProtoReader P_1)
+		private static object ReadBoxedShopType(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1245,7 +1245,7 @@ namespace com.quareno.got.protocol
 			return Read(ShopType.Fairy, P_1);
 		}
 
-		private static object _5625(object P_0, ProtoReader P_1)
+		private static object ReadBoxedSide(object P_0, ProtoReader P_1)
 		{
 			if (P_0 != null)
 			{
@@ -1254,7 +1254,7 @@ namespace com.quareno.got.protocol
 			return Read(Side.Attacker, P_1);
 		}
 
-		private static object _5658(object P_0, ProtoReader P_1)
+		private static object ReadBoxedSlotMachineLotteryType(object P_0, ProtoReader P_1)
 		{
 			// This is the last reader in this part. Like every reader above, it has no state,
 			// touches no fields and catches nothing, so an exception from the unboxing or from

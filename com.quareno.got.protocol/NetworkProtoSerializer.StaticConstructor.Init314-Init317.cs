@@ -439,7 +439,7 @@ namespace com.quareno.got.protocol
       /// <summary>
       /// Covers the types after WorldSwitchRequest in name order that have a Write and a Read:
       /// 6438 through 6441, then 6444 and 6445 after WoundedSoldiersResponse (6443, Init2), and
-      /// 6448 through 6453, the keys of the boxed readers _6448 (YZShopType) and _6453 (ZoneStatus).
+      /// 6448 through 6453, the keys of the boxed readers ReadBoxedYZShopType and ReadBoxedZoneStatus.
       /// </summary>
       private static void Init317() {
           knownTypes.Add(typeof(WorldSwitchResponse), 6438);
