@@ -200,7 +200,7 @@ namespace com.quareno.got.protocol
             }
             {
                 global::com.quareno.got.protocol.AllianceWarTypeEnum val = obj.warType;
-                // WAR_2_2_2_2 is not written. Any other listed war type produces field 15.
+                // NONE_WAR is not written. Any other listed war type produces field 15.
                 if (val != global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE_WAR)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
@@ -591,8 +591,8 @@ namespace com.quareno.got.protocol
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         int value = reader.ReadInt32();
-                        // warType is numbered from 0: wire 0 is WAR_2_2_2_2, wire 1 is WAR_2V2,
-                        // and so on up to wire 14, which is WAR_15V15.
+                        // warType is numbered from 0: wire 0 is NONE_WAR, wire 1 is AVA_WAR,
+                        // and so on up to wire 14, which is RUIN_GUARD.
                         switch(value)
                         {
                             case 0:
