@@ -36704,14 +36704,6 @@ namespace com.quareno.got.protocol
 				Write(v613, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
-			SCCrossWarPersonalScore v614 = instance.scCrossWarPersonalScore;
-			if (v614 != null)
-			{
-				ProtoWriter.WriteFieldHeader(21978, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(v614, writer);
-				Write(v614, writer);
-				ProtoWriter.EndSubItem(token, writer);
-			}
 			CrossWarBaseInfoResponse v615 = instance.crossWarBaseInfoResponse;
 			if (v615 != null)
 			{
@@ -36774,6 +36766,14 @@ namespace com.quareno.got.protocol
 				ProtoWriter.WriteFieldHeader(21997, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(v622, writer);
 				Write(v622, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+			SCCrossWarPersonalScore v614 = instance.scCrossWarPersonalScore;
+			if (v614 != null)
+			{
+				ProtoWriter.WriteFieldHeader(21998, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(v614, writer);
+				Write(v614, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 			SCCrossWarLeagueScore v623 = instance.scCrossWarLeagueScore;
@@ -44189,7 +44189,7 @@ namespace com.quareno.got.protocol
 					ProtoReader.EndSubItem(token, reader);
 					break;
 				}
-				case 21978:
+				case 21998:
 				{
 					if (instance == null)
 					{

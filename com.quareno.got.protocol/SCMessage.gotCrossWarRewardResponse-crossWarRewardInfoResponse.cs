@@ -33,11 +33,7 @@ namespace com.quareno.got.protocol {
       get { return _scCrossWarPhase; }
       set { _scCrossWarPhase = value; }
     }
-    /// <summary>
-    /// The tag 21978 is the one read and written for this field, whatever its place among the
-    /// neighbouring tags.
-    /// </summary>
-    [global::ProtoBuf.ProtoMember(21978, IsRequired = false, Name=@"scCrossWarPersonalScore", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(21998, IsRequired = false, Name=@"scCrossWarPersonalScore", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCCrossWarPersonalScore scCrossWarPersonalScore
     {

@@ -66,6 +66,17 @@ namespace com.quareno.got.tests
         }
 
         [Fact]
+        public void PersonalScoreIsReadFromTheFieldAfterThePhase()
+        {
+            // SCMessage field 21998, an empty SCCrossWarPersonalScore: between scCrossWarPhase (21997) and scCrossWarLeagueScore (21999).
+            byte[] message = Varint(21998UL << 3 | 2).Concat(Varint(0)).ToArray();
+
+            var decoded = (SCMessage)Decode(Model, message, typeof(SCMessage));
+
+            Assert.NotNull(decoded.scCrossWarPersonalScore);
+        }
+
+        [Fact]
         public void EveryRegisteredTypeEncodesAsItsAttributesSayAndRoundTrips()
         {
             RuntimeTypeModel runtime = RuntimeTypeModel.Create();
