@@ -290,8 +290,8 @@ namespace com.quareno.got.protocol {
 							oldReadListField0.Add(item);
 						} while (reader.TryReadFieldHeader(fieldNumber0));
 						break;
-					// The braces give this case its own scope, so it can reuse the local names
-					// from case 3.
+					// Case 3's locals are in scope across the whole switch block, braces or not,
+					// so this case numbers its own.
 					case 4:
 						{
 							if ((object)value == null)
